@@ -85,8 +85,13 @@ namespace EMat.iBrows_180_250
         /// <summary>Selects the rows (fields, filter, key order) into the source and reads them.</summary>
         protected abstract void InitDatabase();
 
-        /// <summary>Loads row RowNumber of the source into the table buffer (a blank one for a new row); false when there is none.</summary>
-        public abstract bool DataInitialize(int RowNumber);
+        protected abstract void ResetIdentity();
+
+        /// <summary>Reads the source row into the table buffer (its identity and the fields that the rows show).</summary>
+        protected abstract void ReadRecord(System.Data.DataRowView cr);
+
+        /// <summary>The initial values of a new row in the table buffer.</summary>
+        protected abstract void BlankRecord();
 
         protected abstract bool IsDirty();
         protected abstract void ResetDirty();
@@ -186,6 +191,23 @@ namespace EMat.iBrows_180_250
                     TableControl.ViewRefresh();
                 }
             }
+        }
+
+        /// <summary>Loads row RowNumber of the source into the table buffer (a blank one for a new row); false when there is none.</summary>
+        public virtual bool DataInitialize(int RowNumber)
+        {
+            ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (Source == null || !Source.HasRow(RowNumber))
+                    return false;
+                ReadRecord(Source.ReadRow(RowNumber));
+            }
+            else
+            {
+                BlankRecord();
+            }
+            return true;
         }
 
         public virtual bool RowLoadData(int RowNumber)

@@ -72,52 +72,50 @@ namespace EMat.iBrows_180_250
                 DataSourcetableASDokM.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableASDokM.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableASDokM == null || !DataSourcetableASDokM.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableASDokM.ReadRow(RowNumber);
-                tableASDokM.ReadIdentity(rowView);
-                tableASDokM.ReadSyZak(rowView);
-                tableASDokM.ReadSyMag(rowView);
-                tableASDokM.ReadSyDok(rowView);
-                tableASDokM.ReadRok(rowView);
-                tableASDokM.ReadObrB01(rowView);
-                tableASDokM.ReadObrB02(rowView);
-                tableASDokM.ReadObrB03(rowView);
-                tableASDokM.ReadObrB04(rowView);
-                tableASDokM.ReadObrB05(rowView);
-                tableASDokM.ReadObrB06(rowView);
-                tableASDokM.ReadObrB07(rowView);
-                tableASDokM.ReadObrB08(rowView);
-                tableASDokM.ReadObrB09(rowView);
-                tableASDokM.ReadObrB10(rowView);
-                tableASDokM.ReadObrB11(rowView);
-                tableASDokM.ReadObrB12(rowView);
-            }
-            else
-            {
-                tableASDokM.SyZak.SY_zakladu_Z = 0;
-                tableASDokM.SyMag.SY_magazynu_Z = 0;
-                tableASDokM.SyDok.SY_dokumentu_Z = "";
-                tableASDokM.Rok.Rok = 0;
-                tableASDokM.ObrB01.wartosc = 0;
-                tableASDokM.ObrB02.wartosc = 0;
-                tableASDokM.ObrB03.wartosc = 0;
-                tableASDokM.ObrB04.wartosc = 0;
-                tableASDokM.ObrB05.wartosc = 0;
-                tableASDokM.ObrB06.wartosc = 0;
-                tableASDokM.ObrB07.wartosc = 0;
-                tableASDokM.ObrB08.wartosc = 0;
-                tableASDokM.ObrB09.wartosc = 0;
-                tableASDokM.ObrB10.wartosc = 0;
-                tableASDokM.ObrB11.wartosc = 0;
-                tableASDokM.ObrB12.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableASDokM.ReadIdentity(cr);
+            tableASDokM.ReadSyZak(cr);
+            tableASDokM.ReadSyMag(cr);
+            tableASDokM.ReadSyDok(cr);
+            tableASDokM.ReadRok(cr);
+            tableASDokM.ReadObrB01(cr);
+            tableASDokM.ReadObrB02(cr);
+            tableASDokM.ReadObrB03(cr);
+            tableASDokM.ReadObrB04(cr);
+            tableASDokM.ReadObrB05(cr);
+            tableASDokM.ReadObrB06(cr);
+            tableASDokM.ReadObrB07(cr);
+            tableASDokM.ReadObrB08(cr);
+            tableASDokM.ReadObrB09(cr);
+            tableASDokM.ReadObrB10(cr);
+            tableASDokM.ReadObrB11(cr);
+            tableASDokM.ReadObrB12(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableASDokM.SyZak.SY_zakladu_Z = 0;
+            tableASDokM.SyMag.SY_magazynu_Z = 0;
+            tableASDokM.SyDok.SY_dokumentu_Z = "";
+            tableASDokM.Rok.Rok = 0;
+            tableASDokM.ObrB01.wartosc = 0;
+            tableASDokM.ObrB02.wartosc = 0;
+            tableASDokM.ObrB03.wartosc = 0;
+            tableASDokM.ObrB04.wartosc = 0;
+            tableASDokM.ObrB05.wartosc = 0;
+            tableASDokM.ObrB06.wartosc = 0;
+            tableASDokM.ObrB07.wartosc = 0;
+            tableASDokM.ObrB08.wartosc = 0;
+            tableASDokM.ObrB09.wartosc = 0;
+            tableASDokM.ObrB10.wartosc = 0;
+            tableASDokM.ObrB11.wartosc = 0;
+            tableASDokM.ObrB12.wartosc = 0;
         }
 
         protected override bool IsDirty()

@@ -130,174 +130,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableASMag.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableASMag.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableASMag == null || !DataSourcetableASMag.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableASMag.ReadRow(RowNumber);
-                tableASMag.ReadIdentity(rowView);
-                tableASMag.ReadSyZak(rowView);
-                tableASMag.ReadSyMag(rowView);
-                tableASMag.ReadRok(rowView);
-                tableASMag.ReadWPrz01(rowView);
-                tableASMag.ReadWPrz02(rowView);
-                tableASMag.ReadWPrz03(rowView);
-                tableASMag.ReadWPrz04(rowView);
-                tableASMag.ReadWPrz05(rowView);
-                tableASMag.ReadWPrz06(rowView);
-                tableASMag.ReadWPrz07(rowView);
-                tableASMag.ReadWPrz08(rowView);
-                tableASMag.ReadWPrz09(rowView);
-                tableASMag.ReadWPrz10(rowView);
-                tableASMag.ReadWPrz11(rowView);
-                tableASMag.ReadWPrz12(rowView);
-                tableASMag.ReadWRoz01(rowView);
-                tableASMag.ReadWRoz02(rowView);
-                tableASMag.ReadWRoz03(rowView);
-                tableASMag.ReadWRoz04(rowView);
-                tableASMag.ReadWRoz05(rowView);
-                tableASMag.ReadWRoz06(rowView);
-                tableASMag.ReadWRoz07(rowView);
-                tableASMag.ReadWRoz08(rowView);
-                tableASMag.ReadWRoz09(rowView);
-                tableASMag.ReadWRoz10(rowView);
-                tableASMag.ReadWRoz11(rowView);
-                tableASMag.ReadWRoz12(rowView);
-                tableASMag.ReadWZak01(rowView);
-                tableASMag.ReadWZak02(rowView);
-                tableASMag.ReadWZak03(rowView);
-                tableASMag.ReadWZak04(rowView);
-                tableASMag.ReadWZak05(rowView);
-                tableASMag.ReadWZak06(rowView);
-                tableASMag.ReadWZak07(rowView);
-                tableASMag.ReadWZak08(rowView);
-                tableASMag.ReadWZak09(rowView);
-                tableASMag.ReadWZak10(rowView);
-                tableASMag.ReadWZak11(rowView);
-                tableASMag.ReadWZak12(rowView);
-                tableASMag.ReadWSprz01(rowView);
-                tableASMag.ReadWSprz02(rowView);
-                tableASMag.ReadWSprz03(rowView);
-                tableASMag.ReadWSprz04(rowView);
-                tableASMag.ReadWSprz05(rowView);
-                tableASMag.ReadWSprz06(rowView);
-                tableASMag.ReadWSprz07(rowView);
-                tableASMag.ReadWSprz08(rowView);
-                tableASMag.ReadWSprz09(rowView);
-                tableASMag.ReadWSprz10(rowView);
-                tableASMag.ReadWSprz11(rowView);
-                tableASMag.ReadWSprz12(rowView);
-                tableASMag.ReadWZuz01(rowView);
-                tableASMag.ReadWZuz02(rowView);
-                tableASMag.ReadWZuz03(rowView);
-                tableASMag.ReadWZuz04(rowView);
-                tableASMag.ReadWZuz05(rowView);
-                tableASMag.ReadWZuz06(rowView);
-                tableASMag.ReadWZuz07(rowView);
-                tableASMag.ReadWZuz08(rowView);
-                tableASMag.ReadWZuz09(rowView);
-                tableASMag.ReadWZuz10(rowView);
-                tableASMag.ReadWZuz11(rowView);
-                tableASMag.ReadWZuz12(rowView);
-                tableASMag.ReadWBORR(rowView);
-                tableASMag.ReadWBZOO(rowView);
-                tableASMag.ReadWSprS01(rowView);
-                tableASMag.ReadWSprS02(rowView);
-                tableASMag.ReadWSprS03(rowView);
-                tableASMag.ReadWSprS04(rowView);
-                tableASMag.ReadWSprS05(rowView);
-                tableASMag.ReadWSprS06(rowView);
-                tableASMag.ReadWSprS07(rowView);
-                tableASMag.ReadWSprS08(rowView);
-                tableASMag.ReadWSprS09(rowView);
-                tableASMag.ReadWSprS10(rowView);
-                tableASMag.ReadWSprS11(rowView);
-                tableASMag.ReadWSprS12(rowView);
-            }
-            else
-            {
-                tableASMag.SyZak.SY_zakladu_Z = 0;
-                tableASMag.SyMag.SY_magazynu_Z = 0;
-                tableASMag.Rok.Rok = 0;
-                tableASMag.WPrz01.wartosc = 0;
-                tableASMag.WPrz02.wartosc = 0;
-                tableASMag.WPrz03.wartosc = 0;
-                tableASMag.WPrz04.wartosc = 0;
-                tableASMag.WPrz05.wartosc = 0;
-                tableASMag.WPrz06.wartosc = 0;
-                tableASMag.WPrz07.wartosc = 0;
-                tableASMag.WPrz08.wartosc = 0;
-                tableASMag.WPrz09.wartosc = 0;
-                tableASMag.WPrz10.wartosc = 0;
-                tableASMag.WPrz11.wartosc = 0;
-                tableASMag.WPrz12.wartosc = 0;
-                tableASMag.WRoz01.wartosc = 0;
-                tableASMag.WRoz02.wartosc = 0;
-                tableASMag.WRoz03.wartosc = 0;
-                tableASMag.WRoz04.wartosc = 0;
-                tableASMag.WRoz05.wartosc = 0;
-                tableASMag.WRoz06.wartosc = 0;
-                tableASMag.WRoz07.wartosc = 0;
-                tableASMag.WRoz08.wartosc = 0;
-                tableASMag.WRoz09.wartosc = 0;
-                tableASMag.WRoz10.wartosc = 0;
-                tableASMag.WRoz11.wartosc = 0;
-                tableASMag.WRoz12.wartosc = 0;
-                tableASMag.WZak01.wartosc = 0;
-                tableASMag.WZak02.wartosc = 0;
-                tableASMag.WZak03.wartosc = 0;
-                tableASMag.WZak04.wartosc = 0;
-                tableASMag.WZak05.wartosc = 0;
-                tableASMag.WZak06.wartosc = 0;
-                tableASMag.WZak07.wartosc = 0;
-                tableASMag.WZak08.wartosc = 0;
-                tableASMag.WZak09.wartosc = 0;
-                tableASMag.WZak10.wartosc = 0;
-                tableASMag.WZak11.wartosc = 0;
-                tableASMag.WZak12.wartosc = 0;
-                tableASMag.WSprz01.wartosc = 0;
-                tableASMag.WSprz02.wartosc = 0;
-                tableASMag.WSprz03.wartosc = 0;
-                tableASMag.WSprz04.wartosc = 0;
-                tableASMag.WSprz05.wartosc = 0;
-                tableASMag.WSprz06.wartosc = 0;
-                tableASMag.WSprz07.wartosc = 0;
-                tableASMag.WSprz08.wartosc = 0;
-                tableASMag.WSprz09.wartosc = 0;
-                tableASMag.WSprz10.wartosc = 0;
-                tableASMag.WSprz11.wartosc = 0;
-                tableASMag.WSprz12.wartosc = 0;
-                tableASMag.WZuz01.wartosc = 0;
-                tableASMag.WZuz02.wartosc = 0;
-                tableASMag.WZuz03.wartosc = 0;
-                tableASMag.WZuz04.wartosc = 0;
-                tableASMag.WZuz05.wartosc = 0;
-                tableASMag.WZuz06.wartosc = 0;
-                tableASMag.WZuz07.wartosc = 0;
-                tableASMag.WZuz08.wartosc = 0;
-                tableASMag.WZuz09.wartosc = 0;
-                tableASMag.WZuz10.wartosc = 0;
-                tableASMag.WZuz11.wartosc = 0;
-                tableASMag.WZuz12.wartosc = 0;
-                tableASMag.WBORR.wartosc = 0;
-                tableASMag.WBZOO.wartosc = 0;
-                tableASMag.WSprS01.wartosc = 0;
-                tableASMag.WSprS02.wartosc = 0;
-                tableASMag.WSprS03.wartosc = 0;
-                tableASMag.WSprS04.wartosc = 0;
-                tableASMag.WSprS05.wartosc = 0;
-                tableASMag.WSprS06.wartosc = 0;
-                tableASMag.WSprS07.wartosc = 0;
-                tableASMag.WSprS08.wartosc = 0;
-                tableASMag.WSprS09.wartosc = 0;
-                tableASMag.WSprS10.wartosc = 0;
-                tableASMag.WSprS11.wartosc = 0;
-                tableASMag.WSprS12.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ASMagTable.Read(tableASMag, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ASMagTable.Blank(tableASMag);
         }
 
         protected override bool IsDirty()

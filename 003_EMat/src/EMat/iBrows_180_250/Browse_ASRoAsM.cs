@@ -129,172 +129,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableASRoAsM.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableASRoAsM.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableASRoAsM == null || !DataSourcetableASRoAsM.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableASRoAsM.ReadRow(RowNumber);
-                tableASRoAsM.ReadIdentity(rowView);
-                tableASRoAsM.ReadSyZak(rowView);
-                tableASRoAsM.ReadSyMag(rowView);
-                tableASRoAsM.ReadRoAs(rowView);
-                tableASRoAsM.ReadRok(rowView);
-                tableASRoAsM.ReadWPrz01(rowView);
-                tableASRoAsM.ReadWPrz02(rowView);
-                tableASRoAsM.ReadWPrz03(rowView);
-                tableASRoAsM.ReadWPrz04(rowView);
-                tableASRoAsM.ReadWPrz05(rowView);
-                tableASRoAsM.ReadWPrz06(rowView);
-                tableASRoAsM.ReadWPrz07(rowView);
-                tableASRoAsM.ReadWPrz08(rowView);
-                tableASRoAsM.ReadWPrz09(rowView);
-                tableASRoAsM.ReadWPrz10(rowView);
-                tableASRoAsM.ReadWPrz11(rowView);
-                tableASRoAsM.ReadWPrz12(rowView);
-                tableASRoAsM.ReadWRoz01(rowView);
-                tableASRoAsM.ReadWRoz02(rowView);
-                tableASRoAsM.ReadWRoz03(rowView);
-                tableASRoAsM.ReadWRoz04(rowView);
-                tableASRoAsM.ReadWRoz05(rowView);
-                tableASRoAsM.ReadWRoz06(rowView);
-                tableASRoAsM.ReadWRoz07(rowView);
-                tableASRoAsM.ReadWRoz08(rowView);
-                tableASRoAsM.ReadWRoz09(rowView);
-                tableASRoAsM.ReadWRoz10(rowView);
-                tableASRoAsM.ReadWRoz11(rowView);
-                tableASRoAsM.ReadWRoz12(rowView);
-                tableASRoAsM.ReadWZak01(rowView);
-                tableASRoAsM.ReadWZak02(rowView);
-                tableASRoAsM.ReadWZak03(rowView);
-                tableASRoAsM.ReadWZak04(rowView);
-                tableASRoAsM.ReadWZak05(rowView);
-                tableASRoAsM.ReadWZak06(rowView);
-                tableASRoAsM.ReadWZak07(rowView);
-                tableASRoAsM.ReadWZak08(rowView);
-                tableASRoAsM.ReadWZak09(rowView);
-                tableASRoAsM.ReadWZak10(rowView);
-                tableASRoAsM.ReadWZak11(rowView);
-                tableASRoAsM.ReadWZak12(rowView);
-                tableASRoAsM.ReadWSprz01(rowView);
-                tableASRoAsM.ReadWSprz02(rowView);
-                tableASRoAsM.ReadWSprz03(rowView);
-                tableASRoAsM.ReadWSprz04(rowView);
-                tableASRoAsM.ReadWSprz05(rowView);
-                tableASRoAsM.ReadWSprz06(rowView);
-                tableASRoAsM.ReadWSprz07(rowView);
-                tableASRoAsM.ReadWSprz08(rowView);
-                tableASRoAsM.ReadWSprz09(rowView);
-                tableASRoAsM.ReadWSprz10(rowView);
-                tableASRoAsM.ReadWSprz11(rowView);
-                tableASRoAsM.ReadWSprz12(rowView);
-                tableASRoAsM.ReadWZuz01(rowView);
-                tableASRoAsM.ReadWZuz02(rowView);
-                tableASRoAsM.ReadWZuz03(rowView);
-                tableASRoAsM.ReadWZuz04(rowView);
-                tableASRoAsM.ReadWZuz05(rowView);
-                tableASRoAsM.ReadWZuz06(rowView);
-                tableASRoAsM.ReadWZuz07(rowView);
-                tableASRoAsM.ReadWZuz08(rowView);
-                tableASRoAsM.ReadWZuz09(rowView);
-                tableASRoAsM.ReadWZuz10(rowView);
-                tableASRoAsM.ReadWZuz11(rowView);
-                tableASRoAsM.ReadWZuz12(rowView);
-                tableASRoAsM.ReadWSprS01(rowView);
-                tableASRoAsM.ReadWSprS02(rowView);
-                tableASRoAsM.ReadWSprS03(rowView);
-                tableASRoAsM.ReadWSprS04(rowView);
-                tableASRoAsM.ReadWSprS05(rowView);
-                tableASRoAsM.ReadWSprS06(rowView);
-                tableASRoAsM.ReadWSprS07(rowView);
-                tableASRoAsM.ReadWSprS08(rowView);
-                tableASRoAsM.ReadWSprS09(rowView);
-                tableASRoAsM.ReadWSprS10(rowView);
-                tableASRoAsM.ReadWSprS11(rowView);
-                tableASRoAsM.ReadWSprS12(rowView);
-            }
-            else
-            {
-                tableASRoAsM.SyZak.SY_zakladu_Z = 0;
-                tableASRoAsM.SyMag.SY_magazynu_Z = 0;
-                tableASRoAsM.RoAs.SY_RD_asortymentu_Z = "";
-                tableASRoAsM.Rok.Rok = 0;
-                tableASRoAsM.WPrz01.wartosc = 0;
-                tableASRoAsM.WPrz02.wartosc = 0;
-                tableASRoAsM.WPrz03.wartosc = 0;
-                tableASRoAsM.WPrz04.wartosc = 0;
-                tableASRoAsM.WPrz05.wartosc = 0;
-                tableASRoAsM.WPrz06.wartosc = 0;
-                tableASRoAsM.WPrz07.wartosc = 0;
-                tableASRoAsM.WPrz08.wartosc = 0;
-                tableASRoAsM.WPrz09.wartosc = 0;
-                tableASRoAsM.WPrz10.wartosc = 0;
-                tableASRoAsM.WPrz11.wartosc = 0;
-                tableASRoAsM.WPrz12.wartosc = 0;
-                tableASRoAsM.WRoz01.wartosc = 0;
-                tableASRoAsM.WRoz02.wartosc = 0;
-                tableASRoAsM.WRoz03.wartosc = 0;
-                tableASRoAsM.WRoz04.wartosc = 0;
-                tableASRoAsM.WRoz05.wartosc = 0;
-                tableASRoAsM.WRoz06.wartosc = 0;
-                tableASRoAsM.WRoz07.wartosc = 0;
-                tableASRoAsM.WRoz08.wartosc = 0;
-                tableASRoAsM.WRoz09.wartosc = 0;
-                tableASRoAsM.WRoz10.wartosc = 0;
-                tableASRoAsM.WRoz11.wartosc = 0;
-                tableASRoAsM.WRoz12.wartosc = 0;
-                tableASRoAsM.WZak01.wartosc = 0;
-                tableASRoAsM.WZak02.wartosc = 0;
-                tableASRoAsM.WZak03.wartosc = 0;
-                tableASRoAsM.WZak04.wartosc = 0;
-                tableASRoAsM.WZak05.wartosc = 0;
-                tableASRoAsM.WZak06.wartosc = 0;
-                tableASRoAsM.WZak07.wartosc = 0;
-                tableASRoAsM.WZak08.wartosc = 0;
-                tableASRoAsM.WZak09.wartosc = 0;
-                tableASRoAsM.WZak10.wartosc = 0;
-                tableASRoAsM.WZak11.wartosc = 0;
-                tableASRoAsM.WZak12.wartosc = 0;
-                tableASRoAsM.WSprz01.wartosc = 0;
-                tableASRoAsM.WSprz02.wartosc = 0;
-                tableASRoAsM.WSprz03.wartosc = 0;
-                tableASRoAsM.WSprz04.wartosc = 0;
-                tableASRoAsM.WSprz05.wartosc = 0;
-                tableASRoAsM.WSprz06.wartosc = 0;
-                tableASRoAsM.WSprz07.wartosc = 0;
-                tableASRoAsM.WSprz08.wartosc = 0;
-                tableASRoAsM.WSprz09.wartosc = 0;
-                tableASRoAsM.WSprz10.wartosc = 0;
-                tableASRoAsM.WSprz11.wartosc = 0;
-                tableASRoAsM.WSprz12.wartosc = 0;
-                tableASRoAsM.WZuz01.wartosc = 0;
-                tableASRoAsM.WZuz02.wartosc = 0;
-                tableASRoAsM.WZuz03.wartosc = 0;
-                tableASRoAsM.WZuz04.wartosc = 0;
-                tableASRoAsM.WZuz05.wartosc = 0;
-                tableASRoAsM.WZuz06.wartosc = 0;
-                tableASRoAsM.WZuz07.wartosc = 0;
-                tableASRoAsM.WZuz08.wartosc = 0;
-                tableASRoAsM.WZuz09.wartosc = 0;
-                tableASRoAsM.WZuz10.wartosc = 0;
-                tableASRoAsM.WZuz11.wartosc = 0;
-                tableASRoAsM.WZuz12.wartosc = 0;
-                tableASRoAsM.WSprS01.wartosc = 0;
-                tableASRoAsM.WSprS02.wartosc = 0;
-                tableASRoAsM.WSprS03.wartosc = 0;
-                tableASRoAsM.WSprS04.wartosc = 0;
-                tableASRoAsM.WSprS05.wartosc = 0;
-                tableASRoAsM.WSprS06.wartosc = 0;
-                tableASRoAsM.WSprS07.wartosc = 0;
-                tableASRoAsM.WSprS08.wartosc = 0;
-                tableASRoAsM.WSprS09.wartosc = 0;
-                tableASRoAsM.WSprS10.wartosc = 0;
-                tableASRoAsM.WSprS11.wartosc = 0;
-                tableASRoAsM.WSprS12.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ASRoAsMTable.Read(tableASRoAsM, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ASRoAsMTable.Blank(tableASRoAsM);
         }
 
         protected override bool IsDirty()

@@ -80,74 +80,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableAStanKosz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableAStanKosz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableAStanKosz == null || !DataSourcetableAStanKosz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableAStanKosz.ReadRow(RowNumber);
-                tableAStanKosz.ReadIdentity(rowView);
-                tableAStanKosz.ReadSyZak(rowView);
-                tableAStanKosz.ReadSyStan(rowView);
-                tableAStanKosz.ReadRok(rowView);
-                tableAStanKosz.ReadKoszt01(rowView);
-                tableAStanKosz.ReadKoszt02(rowView);
-                tableAStanKosz.ReadKoszt03(rowView);
-                tableAStanKosz.ReadKoszt04(rowView);
-                tableAStanKosz.ReadKoszt05(rowView);
-                tableAStanKosz.ReadKoszt06(rowView);
-                tableAStanKosz.ReadKoszt07(rowView);
-                tableAStanKosz.ReadKoszt08(rowView);
-                tableAStanKosz.ReadKoszt09(rowView);
-                tableAStanKosz.ReadKoszt10(rowView);
-                tableAStanKosz.ReadKoszt11(rowView);
-                tableAStanKosz.ReadKoszt12(rowView);
-                tableAStanKosz.ReadPrzych01(rowView);
-                tableAStanKosz.ReadPrzych02(rowView);
-                tableAStanKosz.ReadPrzych03(rowView);
-                tableAStanKosz.ReadPrzych04(rowView);
-                tableAStanKosz.ReadPrzych05(rowView);
-                tableAStanKosz.ReadPrzych06(rowView);
-                tableAStanKosz.ReadPrzych07(rowView);
-                tableAStanKosz.ReadPrzych08(rowView);
-                tableAStanKosz.ReadPrzych09(rowView);
-                tableAStanKosz.ReadPrzych10(rowView);
-                tableAStanKosz.ReadPrzych11(rowView);
-                tableAStanKosz.ReadPrzych12(rowView);
-            }
-            else
-            {
-                tableAStanKosz.SyZak.SY_zakladu_Z = 0;
-                tableAStanKosz.SyStan.Konto_anal_ = 0;
-                tableAStanKosz.Rok.Rok = 0;
-                tableAStanKosz.Koszt01.wartosc = 0;
-                tableAStanKosz.Koszt02.wartosc = 0;
-                tableAStanKosz.Koszt03.wartosc = 0;
-                tableAStanKosz.Koszt04.wartosc = 0;
-                tableAStanKosz.Koszt05.wartosc = 0;
-                tableAStanKosz.Koszt06.wartosc = 0;
-                tableAStanKosz.Koszt07.wartosc = 0;
-                tableAStanKosz.Koszt08.wartosc = 0;
-                tableAStanKosz.Koszt09.wartosc = 0;
-                tableAStanKosz.Koszt10.wartosc = 0;
-                tableAStanKosz.Koszt11.wartosc = 0;
-                tableAStanKosz.Koszt12.wartosc = 0;
-                tableAStanKosz.Przych01.wartosc = 0;
-                tableAStanKosz.Przych02.wartosc = 0;
-                tableAStanKosz.Przych03.wartosc = 0;
-                tableAStanKosz.Przych04.wartosc = 0;
-                tableAStanKosz.Przych05.wartosc = 0;
-                tableAStanKosz.Przych06.wartosc = 0;
-                tableAStanKosz.Przych07.wartosc = 0;
-                tableAStanKosz.Przych08.wartosc = 0;
-                tableAStanKosz.Przych09.wartosc = 0;
-                tableAStanKosz.Przych10.wartosc = 0;
-                tableAStanKosz.Przych11.wartosc = 0;
-                tableAStanKosz.Przych12.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_AStanKoszTable.Read(tableAStanKosz, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_AStanKoszTable.Blank(tableAStanKosz);
         }
 
         protected override bool IsDirty()

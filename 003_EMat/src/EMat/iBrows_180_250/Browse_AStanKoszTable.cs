@@ -46,65 +46,77 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableAStanKosz.ReadIdentity(cr);
-            tableAStanKosz.ReadSyZak(cr);
-            tableAStanKosz.ReadSyStan(cr);
-            tableAStanKosz.ReadRok(cr);
-            tableAStanKosz.ReadKoszt01(cr);
-            tableAStanKosz.ReadKoszt02(cr);
-            tableAStanKosz.ReadKoszt03(cr);
-            tableAStanKosz.ReadKoszt04(cr);
-            tableAStanKosz.ReadKoszt05(cr);
-            tableAStanKosz.ReadKoszt06(cr);
-            tableAStanKosz.ReadKoszt07(cr);
-            tableAStanKosz.ReadKoszt08(cr);
-            tableAStanKosz.ReadKoszt09(cr);
-            tableAStanKosz.ReadKoszt10(cr);
-            tableAStanKosz.ReadKoszt11(cr);
-            tableAStanKosz.ReadKoszt12(cr);
-            tableAStanKosz.ReadPrzych01(cr);
-            tableAStanKosz.ReadPrzych02(cr);
-            tableAStanKosz.ReadPrzych03(cr);
-            tableAStanKosz.ReadPrzych04(cr);
-            tableAStanKosz.ReadPrzych05(cr);
-            tableAStanKosz.ReadPrzych06(cr);
-            tableAStanKosz.ReadPrzych07(cr);
-            tableAStanKosz.ReadPrzych08(cr);
-            tableAStanKosz.ReadPrzych09(cr);
-            tableAStanKosz.ReadPrzych10(cr);
-            tableAStanKosz.ReadPrzych11(cr);
-            tableAStanKosz.ReadPrzych12(cr);
+            Read(tableAStanKosz, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableAStanKosz.SyZak.SY_zakladu_Z = 0;
-            tableAStanKosz.SyStan.Konto_anal_ = 0;
-            tableAStanKosz.Rok.Rok = 0;
-            tableAStanKosz.Koszt01.wartosc = 0;
-            tableAStanKosz.Koszt02.wartosc = 0;
-            tableAStanKosz.Koszt03.wartosc = 0;
-            tableAStanKosz.Koszt04.wartosc = 0;
-            tableAStanKosz.Koszt05.wartosc = 0;
-            tableAStanKosz.Koszt06.wartosc = 0;
-            tableAStanKosz.Koszt07.wartosc = 0;
-            tableAStanKosz.Koszt08.wartosc = 0;
-            tableAStanKosz.Koszt09.wartosc = 0;
-            tableAStanKosz.Koszt10.wartosc = 0;
-            tableAStanKosz.Koszt11.wartosc = 0;
-            tableAStanKosz.Koszt12.wartosc = 0;
-            tableAStanKosz.Przych01.wartosc = 0;
-            tableAStanKosz.Przych02.wartosc = 0;
-            tableAStanKosz.Przych03.wartosc = 0;
-            tableAStanKosz.Przych04.wartosc = 0;
-            tableAStanKosz.Przych05.wartosc = 0;
-            tableAStanKosz.Przych06.wartosc = 0;
-            tableAStanKosz.Przych07.wartosc = 0;
-            tableAStanKosz.Przych08.wartosc = 0;
-            tableAStanKosz.Przych09.wartosc = 0;
-            tableAStanKosz.Przych10.wartosc = 0;
-            tableAStanKosz.Przych11.wartosc = 0;
-            tableAStanKosz.Przych12.wartosc = 0;
+            Blank(tableAStanKosz);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableAStanKosz buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadKoszt01(cr);
+            buffer.ReadKoszt02(cr);
+            buffer.ReadKoszt03(cr);
+            buffer.ReadKoszt04(cr);
+            buffer.ReadKoszt05(cr);
+            buffer.ReadKoszt06(cr);
+            buffer.ReadKoszt07(cr);
+            buffer.ReadKoszt08(cr);
+            buffer.ReadKoszt09(cr);
+            buffer.ReadKoszt10(cr);
+            buffer.ReadKoszt11(cr);
+            buffer.ReadKoszt12(cr);
+            buffer.ReadPrzych01(cr);
+            buffer.ReadPrzych02(cr);
+            buffer.ReadPrzych03(cr);
+            buffer.ReadPrzych04(cr);
+            buffer.ReadPrzych05(cr);
+            buffer.ReadPrzych06(cr);
+            buffer.ReadPrzych07(cr);
+            buffer.ReadPrzych08(cr);
+            buffer.ReadPrzych09(cr);
+            buffer.ReadPrzych10(cr);
+            buffer.ReadPrzych11(cr);
+            buffer.ReadPrzych12(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableAStanKosz buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.Rok.Rok = 0;
+            buffer.Koszt01.wartosc = 0;
+            buffer.Koszt02.wartosc = 0;
+            buffer.Koszt03.wartosc = 0;
+            buffer.Koszt04.wartosc = 0;
+            buffer.Koszt05.wartosc = 0;
+            buffer.Koszt06.wartosc = 0;
+            buffer.Koszt07.wartosc = 0;
+            buffer.Koszt08.wartosc = 0;
+            buffer.Koszt09.wartosc = 0;
+            buffer.Koszt10.wartosc = 0;
+            buffer.Koszt11.wartosc = 0;
+            buffer.Koszt12.wartosc = 0;
+            buffer.Przych01.wartosc = 0;
+            buffer.Przych02.wartosc = 0;
+            buffer.Przych03.wartosc = 0;
+            buffer.Przych04.wartosc = 0;
+            buffer.Przych05.wartosc = 0;
+            buffer.Przych06.wartosc = 0;
+            buffer.Przych07.wartosc = 0;
+            buffer.Przych08.wartosc = 0;
+            buffer.Przych09.wartosc = 0;
+            buffer.Przych10.wartosc = 0;
+            buffer.Przych11.wartosc = 0;
+            buffer.Przych12.wartosc = 0;
         }
 
         protected override void RegisterSearchableValues()

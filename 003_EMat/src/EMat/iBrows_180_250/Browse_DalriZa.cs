@@ -88,84 +88,82 @@ namespace EMat.iBrows_180_250
                 DataSourcetableDalriZa.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDalriZa.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDalriZa == null || !DataSourcetableDalriZa.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDalriZa.ReadRow(RowNumber);
-                tableDalriZa.ReadIdentity(rowView);
-                tableDalriZa.ReadSyZak(rowView);
-                tableDalriZa.ReadSyMag(rowView);
-                tableDalriZa.ReadFenviVo(rowView);
-                tableDalriZa.ReadMies(rowView);
-                tableDalriZa.ReadIPrz(rowView);
-                tableDalriZa.ReadIRoz(rowView);
-                tableDalriZa.ReadIZak(rowView);
-                tableDalriZa.ReadIProd(rowView);
-                tableDalriZa.ReadIZuz(rowView);
-                tableDalriZa.ReadISprzKr(rowView);
-                tableDalriZa.ReadISprzEx(rowView);
-                tableDalriZa.ReadNumeric_12(rowView);
-                tableDalriZa.ReadNumeric_13(rowView);
-                tableDalriZa.ReadNumeric_14(rowView);
-                tableDalriZa.ReadNumeric_15(rowView);
-                tableDalriZa.ReadINadw(rowView);
-                tableDalriZa.ReadINied(rowView);
-                tableDalriZa.ReadWPrz(rowView);
-                tableDalriZa.ReadWRoz(rowView);
-                tableDalriZa.ReadWZak(rowView);
-                tableDalriZa.ReadWProd(rowView);
-                tableDalriZa.ReadWZuz(rowView);
-                tableDalriZa.ReadWSprzKr(rowView);
-                tableDalriZa.ReadWSprzEx(rowView);
-                tableDalriZa.ReadNumeric_25(rowView);
-                tableDalriZa.ReadNumeric_26(rowView);
-                tableDalriZa.ReadNumeric_27(rowView);
-                tableDalriZa.ReadNumeric_28(rowView);
-                tableDalriZa.ReadWNadw(rowView);
-                tableDalriZa.ReadWNied(rowView);
-                tableDalriZa.ReadKosztKr(rowView);
-                tableDalriZa.ReadKosztEx(rowView);
-            }
-            else
-            {
-                tableDalriZa.SyZak.SY_zakladu_Z = 0;
-                tableDalriZa.SyMag.SY_magazynu_Z = 0;
-                tableDalriZa.FenviVo.SY_asortymentu_Z = "";
-                tableDalriZa.Mies = 0;
-                tableDalriZa.IPrz.ilosc = 0;
-                tableDalriZa.IRoz.ilosc = 0;
-                tableDalriZa.IZak.ilosc = 0;
-                tableDalriZa.IProd.ilosc = 0;
-                tableDalriZa.IZuz.ilosc = 0;
-                tableDalriZa.ISprzKr.ilosc = 0;
-                tableDalriZa.ISprzEx.ilosc = 0;
-                tableDalriZa.Numeric_12.ilosc = 0;
-                tableDalriZa.Numeric_13.ilosc = 0;
-                tableDalriZa.Numeric_14.ilosc = 0;
-                tableDalriZa.Numeric_15.ilosc = 0;
-                tableDalriZa.INadw.ilosc = 0;
-                tableDalriZa.INied.ilosc = 0;
-                tableDalriZa.WPrz.wartosc = 0;
-                tableDalriZa.WRoz.wartosc = 0;
-                tableDalriZa.WZak.wartosc = 0;
-                tableDalriZa.WProd.wartosc = 0;
-                tableDalriZa.WZuz.wartosc = 0;
-                tableDalriZa.WSprzKr.wartosc = 0;
-                tableDalriZa.WSprzEx.wartosc = 0;
-                tableDalriZa.Numeric_25.wartosc = 0;
-                tableDalriZa.Numeric_26.wartosc = 0;
-                tableDalriZa.Numeric_27.wartosc = 0;
-                tableDalriZa.Numeric_28.wartosc = 0;
-                tableDalriZa.WNadw.wartosc = 0;
-                tableDalriZa.WNied.wartosc = 0;
-                tableDalriZa.KosztKr.wartosc = 0;
-                tableDalriZa.KosztEx.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableDalriZa.ReadIdentity(cr);
+            tableDalriZa.ReadSyZak(cr);
+            tableDalriZa.ReadSyMag(cr);
+            tableDalriZa.ReadFenviVo(cr);
+            tableDalriZa.ReadMies(cr);
+            tableDalriZa.ReadIPrz(cr);
+            tableDalriZa.ReadIRoz(cr);
+            tableDalriZa.ReadIZak(cr);
+            tableDalriZa.ReadIProd(cr);
+            tableDalriZa.ReadIZuz(cr);
+            tableDalriZa.ReadISprzKr(cr);
+            tableDalriZa.ReadISprzEx(cr);
+            tableDalriZa.ReadNumeric_12(cr);
+            tableDalriZa.ReadNumeric_13(cr);
+            tableDalriZa.ReadNumeric_14(cr);
+            tableDalriZa.ReadNumeric_15(cr);
+            tableDalriZa.ReadINadw(cr);
+            tableDalriZa.ReadINied(cr);
+            tableDalriZa.ReadWPrz(cr);
+            tableDalriZa.ReadWRoz(cr);
+            tableDalriZa.ReadWZak(cr);
+            tableDalriZa.ReadWProd(cr);
+            tableDalriZa.ReadWZuz(cr);
+            tableDalriZa.ReadWSprzKr(cr);
+            tableDalriZa.ReadWSprzEx(cr);
+            tableDalriZa.ReadNumeric_25(cr);
+            tableDalriZa.ReadNumeric_26(cr);
+            tableDalriZa.ReadNumeric_27(cr);
+            tableDalriZa.ReadNumeric_28(cr);
+            tableDalriZa.ReadWNadw(cr);
+            tableDalriZa.ReadWNied(cr);
+            tableDalriZa.ReadKosztKr(cr);
+            tableDalriZa.ReadKosztEx(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableDalriZa.SyZak.SY_zakladu_Z = 0;
+            tableDalriZa.SyMag.SY_magazynu_Z = 0;
+            tableDalriZa.FenviVo.SY_asortymentu_Z = "";
+            tableDalriZa.Mies = 0;
+            tableDalriZa.IPrz.ilosc = 0;
+            tableDalriZa.IRoz.ilosc = 0;
+            tableDalriZa.IZak.ilosc = 0;
+            tableDalriZa.IProd.ilosc = 0;
+            tableDalriZa.IZuz.ilosc = 0;
+            tableDalriZa.ISprzKr.ilosc = 0;
+            tableDalriZa.ISprzEx.ilosc = 0;
+            tableDalriZa.Numeric_12.ilosc = 0;
+            tableDalriZa.Numeric_13.ilosc = 0;
+            tableDalriZa.Numeric_14.ilosc = 0;
+            tableDalriZa.Numeric_15.ilosc = 0;
+            tableDalriZa.INadw.ilosc = 0;
+            tableDalriZa.INied.ilosc = 0;
+            tableDalriZa.WPrz.wartosc = 0;
+            tableDalriZa.WRoz.wartosc = 0;
+            tableDalriZa.WZak.wartosc = 0;
+            tableDalriZa.WProd.wartosc = 0;
+            tableDalriZa.WZuz.wartosc = 0;
+            tableDalriZa.WSprzKr.wartosc = 0;
+            tableDalriZa.WSprzEx.wartosc = 0;
+            tableDalriZa.Numeric_25.wartosc = 0;
+            tableDalriZa.Numeric_26.wartosc = 0;
+            tableDalriZa.Numeric_27.wartosc = 0;
+            tableDalriZa.Numeric_28.wartosc = 0;
+            tableDalriZa.WNadw.wartosc = 0;
+            tableDalriZa.WNied.wartosc = 0;
+            tableDalriZa.KosztKr.wartosc = 0;
+            tableDalriZa.KosztEx.wartosc = 0;
         }
 
         protected override bool IsDirty()

@@ -46,77 +46,89 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDefPk.ReadIdentity(cr);
-            tableDefPk.ReadSyZak(cr);
-            tableDefPk.ReadSyMag(cr);
-            tableDefPk.ReadSyDok(cr);
-            tableDefPk.ReadRoAs(cr);
-            tableDefPk.ReadWgTran(cr);
-            tableDefPk.ReadWgVAT(cr);
-            tableDefPk.ReadDziennie(cr);
-            tableDefPk.ReadRejestr(cr);
-            tableDefPk.ReadKonto1(cr);
-            tableDefPk.ReadKonto2(cr);
-            tableDefPk.ReadKonto3(cr);
-            tableDefPk.ReadNumeric_12(cr);
-            tableDefPk.ReadNumeric_13(cr);
-            tableDefPk.ReadNumeric_14(cr);
-            tableDefPk.ReadDate_15(cr);
-            tableDefPk.ReadDate_16(cr);
-            tableDefPk.ReadDate_17(cr);
-            tableDefPk.ReadLogical_18(cr);
-            tableDefPk.ReadLogical_19(cr);
-            tableDefPk.ReadLogical_20(cr);
-            tableDefPk.ReadAlpha_21(cr);
-            tableDefPk.ReadAlpha_22(cr);
-            tableDefPk.ReadAlpha_23(cr);
-            tableDefPk.ReadAlpha_24(cr);
-            tableDefPk.ReadAlpha_25(cr);
-            tableDefPk.ReadAlpha_26(cr);
-            tableDefPk.ReadAlpha_27(cr);
-            tableDefPk.ReadAlpha_28(cr);
-            tableDefPk.ReadAlpha_29(cr);
-            tableDefPk.ReadAlpha_30(cr);
-            tableDefPk.ReadAlpha_31(cr);
-            tableDefPk.ReadAlpha_32(cr);
-            tableDefPk.ReadAlpha_33(cr);
+            Read(tableDefPk, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDefPk.SyZak.SY_zakladu_Z = 0;
-            tableDefPk.SyMag.SY_magazynu_Z = 0;
-            tableDefPk.SyDok.SY_dokumentu_Z = "";
-            tableDefPk.RoAs.SY_RD_asortymentu_Z = "";
-            tableDefPk.WgTran.Tak_Nie_P = false;
-            tableDefPk.WgVAT.Tak_Nie_P = false;
-            tableDefPk.Dziennie.Tak_Nie_P = false;
-            tableDefPk.Rejestr.Rejestr = "";
-            tableDefPk.Konto1.Konto_synt_ = 0;
-            tableDefPk.Konto2.Konto_subs_ = 0;
-            tableDefPk.Konto3.Konto_anal_ = 0;
-            tableDefPk.Numeric_12.Obroty = 0;
-            tableDefPk.Numeric_13.Obroty = 0;
-            tableDefPk.Numeric_14.Obroty = 0;
-            tableDefPk.Date_15 = Dates.InitialDate;
-            tableDefPk.Date_16 = Dates.InitialDate;
-            tableDefPk.Date_17 = Dates.InitialDate;
-            tableDefPk.Logical_18.Tak_Nie_P = false;
-            tableDefPk.Logical_19.Tak_Nie_P = false;
-            tableDefPk.Logical_20.Tak_Nie_P = false;
-            tableDefPk.Alpha_21 = "";
-            tableDefPk.Alpha_22 = "";
-            tableDefPk.Alpha_23 = "";
-            tableDefPk.Alpha_24 = "";
-            tableDefPk.Alpha_25 = "";
-            tableDefPk.Alpha_26 = "";
-            tableDefPk.Alpha_27 = "";
-            tableDefPk.Alpha_28 = "";
-            tableDefPk.Alpha_29 = "";
-            tableDefPk.Alpha_30 = "";
-            tableDefPk.Alpha_31 = "";
-            tableDefPk.Alpha_32 = "";
-            tableDefPk.Alpha_33 = "";
+            Blank(tableDefPk);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDefPk buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadRoAs(cr);
+            buffer.ReadWgTran(cr);
+            buffer.ReadWgVAT(cr);
+            buffer.ReadDziennie(cr);
+            buffer.ReadRejestr(cr);
+            buffer.ReadKonto1(cr);
+            buffer.ReadKonto2(cr);
+            buffer.ReadKonto3(cr);
+            buffer.ReadNumeric_12(cr);
+            buffer.ReadNumeric_13(cr);
+            buffer.ReadNumeric_14(cr);
+            buffer.ReadDate_15(cr);
+            buffer.ReadDate_16(cr);
+            buffer.ReadDate_17(cr);
+            buffer.ReadLogical_18(cr);
+            buffer.ReadLogical_19(cr);
+            buffer.ReadLogical_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+            buffer.ReadAlpha_25(cr);
+            buffer.ReadAlpha_26(cr);
+            buffer.ReadAlpha_27(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDefPk buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.RoAs.SY_RD_asortymentu_Z = "";
+            buffer.WgTran.Tak_Nie_P = false;
+            buffer.WgVAT.Tak_Nie_P = false;
+            buffer.Dziennie.Tak_Nie_P = false;
+            buffer.Rejestr.Rejestr = "";
+            buffer.Konto1.Konto_synt_ = 0;
+            buffer.Konto2.Konto_subs_ = 0;
+            buffer.Konto3.Konto_anal_ = 0;
+            buffer.Numeric_12.Obroty = 0;
+            buffer.Numeric_13.Obroty = 0;
+            buffer.Numeric_14.Obroty = 0;
+            buffer.Date_15 = Dates.InitialDate;
+            buffer.Date_16 = Dates.InitialDate;
+            buffer.Date_17 = Dates.InitialDate;
+            buffer.Logical_18.Tak_Nie_P = false;
+            buffer.Logical_19.Tak_Nie_P = false;
+            buffer.Logical_20.Tak_Nie_P = false;
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
+            buffer.Alpha_25 = "";
+            buffer.Alpha_26 = "";
+            buffer.Alpha_27 = "";
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -98,110 +98,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableDokOperWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDokOperWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDokOperWyp == null || !DataSourcetableDokOperWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDokOperWyp.ReadRow(RowNumber);
-                tableDokOperWyp.ReadIdentity(rowView);
-                tableDokOperWyp.ReadSyZak(rowView);
-                tableDokOperWyp.ReadSyStan(rowView);
-                tableDokOperWyp.ReadSyMOd(rowView);
-                tableDokOperWyp.ReadSyDok(rowView);
-                tableDokOperWyp.ReadNrDok(rowView);
-                tableDokOperWyp.ReadDzSyst(rowView);
-                tableDokOperWyp.ReadDzWyst(rowView);
-                tableDokOperWyp.ReadDzReal(rowView);
-                tableDokOperWyp.ReadPotw(rowView);
-                tableDokOperWyp.ReadPrzeTran(rowView);
-                tableDokOperWyp.ReadAkcept(rowView);
-                tableDokOperWyp.ReadDowodFk(rowView);
-                tableDokOperWyp.ReadKonto1(rowView);
-                tableDokOperWyp.ReadKonto2(rowView);
-                tableDokOperWyp.ReadKonto3(rowView);
-                tableDokOperWyp.ReadGRZ(rowView);
-                tableDokOperWyp.ReadZD(rowView);
-                tableDokOperWyp.ReadMPK1(rowView);
-                tableDokOperWyp.ReadMPK2(rowView);
-                tableDokOperWyp.ReadMPK3(rowView);
-                tableDokOperWyp.ReadGRZ_MPK(rowView);
-                tableDokOperWyp.ReadZD_MPK(rowView);
-                tableDokOperWyp.ReadSyZlec(rowView);
-                tableDokOperWyp.ReadTresc(rowView);
-                tableDokOperWyp.ReadRD_Analityki(rowView);
-                tableDokOperWyp.ReadPartner(rowView);
-                tableDokOperWyp.ReadPartSyStan(rowView);
-                tableDokOperWyp.ReadPartSyMod(rowView);
-                tableDokOperWyp.ReadDowodKth(rowView);
-                tableDokOperWyp.ReadKoment(rowView);
-                tableDokOperWyp.ReadSyBranz(rowView);
-                tableDokOperWyp.ReadRok(rowView);
-                tableDokOperWyp.ReadMies(rowView);
-                tableDokOperWyp.ReadWedycji(rowView);
-                tableDokOperWyp.ReadNrzam(rowView);
-                tableDokOperWyp.ReadPartSyDok(rowView);
-                tableDokOperWyp.ReadData(rowView);
-                tableDokOperWyp.ReadLog1(rowView);
-                tableDokOperWyp.ReadNum1(rowView);
-                tableDokOperWyp.ReadNum2(rowView);
-                tableDokOperWyp.ReadNum3(rowView);
-                tableDokOperWyp.ReadOpis1(rowView);
-                tableDokOperWyp.ReadLog2(rowView);
-                tableDokOperWyp.ReadLog3(rowView);
-                tableDokOperWyp.ReadSyBranz_1(rowView);
-            }
-            else
-            {
-                tableDokOperWyp.SyZak.SY_zakladu_Z = 0;
-                tableDokOperWyp.SyStan.Konto_anal_ = 0;
-                tableDokOperWyp.SyMOd.Konto_anal_ = 0;
-                tableDokOperWyp.SyDok.SY_dokumentu_Z = "";
-                tableDokOperWyp.NrDok.NR_dokumentu = 0;
-                tableDokOperWyp.DzSyst = Dates.InitialDate;
-                tableDokOperWyp.DzWyst = Dates.InitialDate;
-                tableDokOperWyp.DzReal = Dates.InitialDate;
-                tableDokOperWyp.Potw.Tak_Nie_P = false;
-                tableDokOperWyp.PrzeTran.Tak_Nie_P = false;
-                tableDokOperWyp.Akcept.Tak_Nie_P = false;
-                tableDokOperWyp.DowodFk.Dowod = "";
-                tableDokOperWyp.Konto1.Konto_synt_ = 0;
-                tableDokOperWyp.Konto2.Konto_subs_ = 0;
-                tableDokOperWyp.Konto3.Konto_anal_ = 0;
-                tableDokOperWyp.GRZ.Symb_GRZ = "";
-                tableDokOperWyp.ZD.SYMB_Zdarzenia = "";
-                tableDokOperWyp.MPK1.Konto_synt_ = 0;
-                tableDokOperWyp.MPK2.Konto_subs_ = 0;
-                tableDokOperWyp.MPK3.Konto_anal_ = 0;
-                tableDokOperWyp.GRZ_MPK.Symb_GRZ = "";
-                tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia = "";
-                tableDokOperWyp.SyZlec.Zlecenie_Z = "";
-                tableDokOperWyp.Tresc.Tresc = "";
-                tableDokOperWyp.RD_Analityki = "";
-                tableDokOperWyp.Partner.Konto_anal_ = 0;
-                tableDokOperWyp.PartSyStan.Konto_anal_ = 0;
-                tableDokOperWyp.PartSyMod.Konto_anal_ = 0;
-                tableDokOperWyp.DowodKth.Nr_dokumentu_1 = "";
-                tableDokOperWyp.Koment.Komentarz = "";
-                tableDokOperWyp.SyBranz.Operator = "";
-                tableDokOperWyp.Rok.Rok = 0;
-                tableDokOperWyp.Mies = 0;
-                tableDokOperWyp.Wedycji.Tak_Nie_P = false;
-                tableDokOperWyp.Nrzam.Nr_dokumentu_1 = "";
-                tableDokOperWyp.PartSyDok.SY_dokumentu_Z = "";
-                tableDokOperWyp.Data = Dates.InitialDate;
-                tableDokOperWyp.Log1.Tak_Nie_P = false;
-                tableDokOperWyp.Num1.Cena = 0;
-                tableDokOperWyp.Num2.Cena = 0;
-                tableDokOperWyp.Num3.Cena = 0;
-                tableDokOperWyp.Opis1 = "";
-                tableDokOperWyp.Log2.Tak_Nie_P = false;
-                tableDokOperWyp.Log3.Tak_Nie_P = false;
-                tableDokOperWyp.SyBranz_1.Konto_anal_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DokOperWypTable.Read(tableDokOperWyp, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DokOperWypTable.Blank(tableDokOperWyp);
         }
 
         protected override bool IsDirty()

@@ -46,101 +46,113 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDokOperWyp.ReadIdentity(cr);
-            tableDokOperWyp.ReadSyZak(cr);
-            tableDokOperWyp.ReadSyStan(cr);
-            tableDokOperWyp.ReadSyMOd(cr);
-            tableDokOperWyp.ReadSyDok(cr);
-            tableDokOperWyp.ReadNrDok(cr);
-            tableDokOperWyp.ReadDzSyst(cr);
-            tableDokOperWyp.ReadDzWyst(cr);
-            tableDokOperWyp.ReadDzReal(cr);
-            tableDokOperWyp.ReadPotw(cr);
-            tableDokOperWyp.ReadPrzeTran(cr);
-            tableDokOperWyp.ReadAkcept(cr);
-            tableDokOperWyp.ReadDowodFk(cr);
-            tableDokOperWyp.ReadKonto1(cr);
-            tableDokOperWyp.ReadKonto2(cr);
-            tableDokOperWyp.ReadKonto3(cr);
-            tableDokOperWyp.ReadGRZ(cr);
-            tableDokOperWyp.ReadZD(cr);
-            tableDokOperWyp.ReadMPK1(cr);
-            tableDokOperWyp.ReadMPK2(cr);
-            tableDokOperWyp.ReadMPK3(cr);
-            tableDokOperWyp.ReadGRZ_MPK(cr);
-            tableDokOperWyp.ReadZD_MPK(cr);
-            tableDokOperWyp.ReadSyZlec(cr);
-            tableDokOperWyp.ReadTresc(cr);
-            tableDokOperWyp.ReadRD_Analityki(cr);
-            tableDokOperWyp.ReadPartner(cr);
-            tableDokOperWyp.ReadPartSyStan(cr);
-            tableDokOperWyp.ReadPartSyMod(cr);
-            tableDokOperWyp.ReadDowodKth(cr);
-            tableDokOperWyp.ReadKoment(cr);
-            tableDokOperWyp.ReadSyBranz(cr);
-            tableDokOperWyp.ReadRok(cr);
-            tableDokOperWyp.ReadMies(cr);
-            tableDokOperWyp.ReadWedycji(cr);
-            tableDokOperWyp.ReadNrzam(cr);
-            tableDokOperWyp.ReadPartSyDok(cr);
-            tableDokOperWyp.ReadData(cr);
-            tableDokOperWyp.ReadLog1(cr);
-            tableDokOperWyp.ReadNum1(cr);
-            tableDokOperWyp.ReadNum2(cr);
-            tableDokOperWyp.ReadNum3(cr);
-            tableDokOperWyp.ReadOpis1(cr);
-            tableDokOperWyp.ReadLog2(cr);
-            tableDokOperWyp.ReadLog3(cr);
-            tableDokOperWyp.ReadSyBranz_1(cr);
+            Read(tableDokOperWyp, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDokOperWyp.SyZak.SY_zakladu_Z = 0;
-            tableDokOperWyp.SyStan.Konto_anal_ = 0;
-            tableDokOperWyp.SyMOd.Konto_anal_ = 0;
-            tableDokOperWyp.SyDok.SY_dokumentu_Z = "";
-            tableDokOperWyp.NrDok.NR_dokumentu = 0;
-            tableDokOperWyp.DzSyst = Dates.InitialDate;
-            tableDokOperWyp.DzWyst = Dates.InitialDate;
-            tableDokOperWyp.DzReal = Dates.InitialDate;
-            tableDokOperWyp.Potw.Tak_Nie_P = false;
-            tableDokOperWyp.PrzeTran.Tak_Nie_P = false;
-            tableDokOperWyp.Akcept.Tak_Nie_P = false;
-            tableDokOperWyp.DowodFk.Dowod = "";
-            tableDokOperWyp.Konto1.Konto_synt_ = 0;
-            tableDokOperWyp.Konto2.Konto_subs_ = 0;
-            tableDokOperWyp.Konto3.Konto_anal_ = 0;
-            tableDokOperWyp.GRZ.Symb_GRZ = "";
-            tableDokOperWyp.ZD.SYMB_Zdarzenia = "";
-            tableDokOperWyp.MPK1.Konto_synt_ = 0;
-            tableDokOperWyp.MPK2.Konto_subs_ = 0;
-            tableDokOperWyp.MPK3.Konto_anal_ = 0;
-            tableDokOperWyp.GRZ_MPK.Symb_GRZ = "";
-            tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia = "";
-            tableDokOperWyp.SyZlec.Zlecenie_Z = "";
-            tableDokOperWyp.Tresc.Tresc = "";
-            tableDokOperWyp.RD_Analityki = "";
-            tableDokOperWyp.Partner.Konto_anal_ = 0;
-            tableDokOperWyp.PartSyStan.Konto_anal_ = 0;
-            tableDokOperWyp.PartSyMod.Konto_anal_ = 0;
-            tableDokOperWyp.DowodKth.Nr_dokumentu_1 = "";
-            tableDokOperWyp.Koment.Komentarz = "";
-            tableDokOperWyp.SyBranz.Operator = "";
-            tableDokOperWyp.Rok.Rok = 0;
-            tableDokOperWyp.Mies = 0;
-            tableDokOperWyp.Wedycji.Tak_Nie_P = false;
-            tableDokOperWyp.Nrzam.Nr_dokumentu_1 = "";
-            tableDokOperWyp.PartSyDok.SY_dokumentu_Z = "";
-            tableDokOperWyp.Data = Dates.InitialDate;
-            tableDokOperWyp.Log1.Tak_Nie_P = false;
-            tableDokOperWyp.Num1.Cena = 0;
-            tableDokOperWyp.Num2.Cena = 0;
-            tableDokOperWyp.Num3.Cena = 0;
-            tableDokOperWyp.Opis1 = "";
-            tableDokOperWyp.Log2.Tak_Nie_P = false;
-            tableDokOperWyp.Log3.Tak_Nie_P = false;
-            tableDokOperWyp.SyBranz_1.Konto_anal_ = 0;
+            Blank(tableDokOperWyp);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDokOperWyp buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyMOd(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+            buffer.ReadDzSyst(cr);
+            buffer.ReadDzWyst(cr);
+            buffer.ReadDzReal(cr);
+            buffer.ReadPotw(cr);
+            buffer.ReadPrzeTran(cr);
+            buffer.ReadAkcept(cr);
+            buffer.ReadDowodFk(cr);
+            buffer.ReadKonto1(cr);
+            buffer.ReadKonto2(cr);
+            buffer.ReadKonto3(cr);
+            buffer.ReadGRZ(cr);
+            buffer.ReadZD(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadGRZ_MPK(cr);
+            buffer.ReadZD_MPK(cr);
+            buffer.ReadSyZlec(cr);
+            buffer.ReadTresc(cr);
+            buffer.ReadRD_Analityki(cr);
+            buffer.ReadPartner(cr);
+            buffer.ReadPartSyStan(cr);
+            buffer.ReadPartSyMod(cr);
+            buffer.ReadDowodKth(cr);
+            buffer.ReadKoment(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMies(cr);
+            buffer.ReadWedycji(cr);
+            buffer.ReadNrzam(cr);
+            buffer.ReadPartSyDok(cr);
+            buffer.ReadData(cr);
+            buffer.ReadLog1(cr);
+            buffer.ReadNum1(cr);
+            buffer.ReadNum2(cr);
+            buffer.ReadNum3(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadLog2(cr);
+            buffer.ReadLog3(cr);
+            buffer.ReadSyBranz_1(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDokOperWyp buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyMOd.Konto_anal_ = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
+            buffer.DzSyst = Dates.InitialDate;
+            buffer.DzWyst = Dates.InitialDate;
+            buffer.DzReal = Dates.InitialDate;
+            buffer.Potw.Tak_Nie_P = false;
+            buffer.PrzeTran.Tak_Nie_P = false;
+            buffer.Akcept.Tak_Nie_P = false;
+            buffer.DowodFk.Dowod = "";
+            buffer.Konto1.Konto_synt_ = 0;
+            buffer.Konto2.Konto_subs_ = 0;
+            buffer.Konto3.Konto_anal_ = 0;
+            buffer.GRZ.Symb_GRZ = "";
+            buffer.ZD.SYMB_Zdarzenia = "";
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.GRZ_MPK.Symb_GRZ = "";
+            buffer.ZD_MPK.SYMB_Zdarzenia = "";
+            buffer.SyZlec.Zlecenie_Z = "";
+            buffer.Tresc.Tresc = "";
+            buffer.RD_Analityki = "";
+            buffer.Partner.Konto_anal_ = 0;
+            buffer.PartSyStan.Konto_anal_ = 0;
+            buffer.PartSyMod.Konto_anal_ = 0;
+            buffer.DowodKth.Nr_dokumentu_1 = "";
+            buffer.Koment.Komentarz = "";
+            buffer.SyBranz.Operator = "";
+            buffer.Rok.Rok = 0;
+            buffer.Mies = 0;
+            buffer.Wedycji.Tak_Nie_P = false;
+            buffer.Nrzam.Nr_dokumentu_1 = "";
+            buffer.PartSyDok.SY_dokumentu_Z = "";
+            buffer.Data = Dates.InitialDate;
+            buffer.Log1.Tak_Nie_P = false;
+            buffer.Num1.Cena = 0;
+            buffer.Num2.Cena = 0;
+            buffer.Num3.Cena = 0;
+            buffer.Opis1 = "";
+            buffer.Log2.Tak_Nie_P = false;
+            buffer.Log3.Tak_Nie_P = false;
+            buffer.SyBranz_1.Konto_anal_ = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -65,44 +65,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableDokOperZdarzMPK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDokOperZdarzMPK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDokOperZdarzMPK == null || !DataSourcetableDokOperZdarzMPK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDokOperZdarzMPK.ReadRow(RowNumber);
-                tableDokOperZdarzMPK.ReadIdentity(rowView);
-                tableDokOperZdarzMPK.ReadRok(rowView);
-                tableDokOperZdarzMPK.ReadMc(rowView);
-                tableDokOperZdarzMPK.ReadSyZak(rowView);
-                tableDokOperZdarzMPK.ReadSyMag(rowView);
-                tableDokOperZdarzMPK.ReadSyDok(rowView);
-                tableDokOperZdarzMPK.ReadNrDok(rowView);
-                tableDokOperZdarzMPK.ReadMPK_1(rowView);
-                tableDokOperZdarzMPK.ReadMPK_2(rowView);
-                tableDokOperZdarzMPK.ReadMPK_3(rowView);
-                tableDokOperZdarzMPK.ReadGrZd(rowView);
-                tableDokOperZdarzMPK.ReadZdarz(rowView);
-                tableDokOperZdarzMPK.ReadOpis(rowView);
-            }
-            else
-            {
-                tableDokOperZdarzMPK.Rok.Rok = 0;
-                tableDokOperZdarzMPK.Mc = 0;
-                tableDokOperZdarzMPK.SyZak.SY_zakladu_Z = 0;
-                tableDokOperZdarzMPK.SyMag.SY_magazynu_Z = 0;
-                tableDokOperZdarzMPK.SyDok.SY_dokumentu_Z = "";
-                tableDokOperZdarzMPK.NrDok.NR_dokumentu = 0;
-                tableDokOperZdarzMPK.MPK_1.Konto_synt_ = 0;
-                tableDokOperZdarzMPK.MPK_2.Konto_subs_ = 0;
-                tableDokOperZdarzMPK.MPK_3.Konto_anal_ = 0;
-                tableDokOperZdarzMPK.GrZd.Symb_GRZ = "";
-                tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia = "";
-                tableDokOperZdarzMPK.Opis = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DokOperZdarzMPKTable.Read(tableDokOperZdarzMPK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DokOperZdarzMPKTable.Blank(tableDokOperZdarzMPK);
         }
 
         protected override bool IsDirty()

@@ -46,35 +46,47 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDokOperZdarzMPK.ReadIdentity(cr);
-            tableDokOperZdarzMPK.ReadRok(cr);
-            tableDokOperZdarzMPK.ReadMc(cr);
-            tableDokOperZdarzMPK.ReadSyZak(cr);
-            tableDokOperZdarzMPK.ReadSyMag(cr);
-            tableDokOperZdarzMPK.ReadSyDok(cr);
-            tableDokOperZdarzMPK.ReadNrDok(cr);
-            tableDokOperZdarzMPK.ReadMPK_1(cr);
-            tableDokOperZdarzMPK.ReadMPK_2(cr);
-            tableDokOperZdarzMPK.ReadMPK_3(cr);
-            tableDokOperZdarzMPK.ReadGrZd(cr);
-            tableDokOperZdarzMPK.ReadZdarz(cr);
-            tableDokOperZdarzMPK.ReadOpis(cr);
+            Read(tableDokOperZdarzMPK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDokOperZdarzMPK.Rok.Rok = 0;
-            tableDokOperZdarzMPK.Mc = 0;
-            tableDokOperZdarzMPK.SyZak.SY_zakladu_Z = 0;
-            tableDokOperZdarzMPK.SyMag.SY_magazynu_Z = 0;
-            tableDokOperZdarzMPK.SyDok.SY_dokumentu_Z = "";
-            tableDokOperZdarzMPK.NrDok.NR_dokumentu = 0;
-            tableDokOperZdarzMPK.MPK_1.Konto_synt_ = 0;
-            tableDokOperZdarzMPK.MPK_2.Konto_subs_ = 0;
-            tableDokOperZdarzMPK.MPK_3.Konto_anal_ = 0;
-            tableDokOperZdarzMPK.GrZd.Symb_GRZ = "";
-            tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia = "";
-            tableDokOperZdarzMPK.Opis = "";
+            Blank(tableDokOperZdarzMPK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDokOperZdarzMPK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMc(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+            buffer.ReadMPK_1(cr);
+            buffer.ReadMPK_2(cr);
+            buffer.ReadMPK_3(cr);
+            buffer.ReadGrZd(cr);
+            buffer.ReadZdarz(cr);
+            buffer.ReadOpis(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDokOperZdarzMPK buffer)
+        {
+            buffer.Rok.Rok = 0;
+            buffer.Mc = 0;
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
+            buffer.MPK_1.Konto_synt_ = 0;
+            buffer.MPK_2.Konto_subs_ = 0;
+            buffer.MPK_3.Konto_anal_ = 0;
+            buffer.GrZd.Symb_GRZ = "";
+            buffer.Zdarz.SYMB_Zdarzenia = "";
+            buffer.Opis = "";
         }
 
         protected override void RegisterSearchableValues()

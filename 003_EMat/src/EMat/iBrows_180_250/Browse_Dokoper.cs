@@ -97,108 +97,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableDokoper.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDokoper.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDokoper == null || !DataSourcetableDokoper.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDokoper.ReadRow(RowNumber);
-                tableDokoper.ReadIdentity(rowView);
-                tableDokoper.ReadSyZak(rowView);
-                tableDokoper.ReadSyMag(rowView);
-                tableDokoper.ReadSyDok(rowView);
-                tableDokoper.ReadNrDok(rowView);
-                tableDokoper.ReadDzSyst(rowView);
-                tableDokoper.ReadDzWyst(rowView);
-                tableDokoper.ReadDzReal(rowView);
-                tableDokoper.ReadPotw(rowView);
-                tableDokoper.ReadPrzeTran(rowView);
-                tableDokoper.ReadAkcept(rowView);
-                tableDokoper.ReadDowodFk(rowView);
-                tableDokoper.ReadKonto1(rowView);
-                tableDokoper.ReadKonto2(rowView);
-                tableDokoper.ReadKonto3(rowView);
-                tableDokoper.ReadSymb_GRZ(rowView);
-                tableDokoper.ReadSYMB_Zdarzenia(rowView);
-                tableDokoper.ReadMPK1(rowView);
-                tableDokoper.ReadMPK2(rowView);
-                tableDokoper.ReadMPK3(rowView);
-                tableDokoper.ReadGRZ_MPK(rowView);
-                tableDokoper.ReadZdarz_MPK(rowView);
-                tableDokoper.ReadSyStan(rowView);
-                tableDokoper.ReadSyZlec(rowView);
-                tableDokoper.ReadTresc(rowView);
-                tableDokoper.ReadRD_Analityki(rowView);
-                tableDokoper.ReadPartner(rowView);
-                tableDokoper.ReadDowodKth(rowView);
-                tableDokoper.ReadKoment(rowView);
-                tableDokoper.ReadSyBranz(rowView);
-                tableDokoper.ReadRok(rowView);
-                tableDokoper.ReadMies(rowView);
-                tableDokoper.ReadWedycji(rowView);
-                tableDokoper.ReadNrzam(rowView);
-                tableDokoper.ReadSyMOd(rowView);
-                tableDokoper.ReadPartSyDok(rowView);
-                tableDokoper.ReadZap_Data(rowView);
-                tableDokoper.ReadBylaFaktura(rowView);
-                tableDokoper.ReadIloPrzekIDokDod(rowView);
-                tableDokoper.ReadGdyTPPto1(rowView);
-                tableDokoper.ReadTemperatura(rowView);
-                tableDokoper.ReadOpis1(rowView);
-                tableDokoper.ReadSystemFakt(rowView);
-                tableDokoper.ReadAuto_Zwrot(rowView);
-                tableDokoper.ReadSyBranz_1(rowView);
-            }
-            else
-            {
-                tableDokoper.SyZak.SY_zakladu_Z = 0;
-                tableDokoper.SyMag.SY_magazynu_Z = 0;
-                tableDokoper.SyDok.SY_dokumentu_Z = "";
-                tableDokoper.NrDok.NR_dokumentu = 0;
-                tableDokoper.DzSyst = Dates.InitialDate;
-                tableDokoper.DzWyst = Dates.InitialDate;
-                tableDokoper.DzReal = Dates.InitialDate;
-                tableDokoper.Potw.Tak_Nie_P = false;
-                tableDokoper.PrzeTran.Tak_Nie_P = false;
-                tableDokoper.Akcept.Tak_Nie_P = false;
-                tableDokoper.DowodFk.Dowod = "";
-                tableDokoper.Konto1.Konto_synt_ = 0;
-                tableDokoper.Konto2.Konto_subs_ = 0;
-                tableDokoper.Konto3.Konto_anal_ = 0;
-                tableDokoper.Symb_GRZ.Symb_GRZ = "";
-                tableDokoper.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
-                tableDokoper.MPK1.Konto_synt_ = 0;
-                tableDokoper.MPK2.Konto_subs_ = 0;
-                tableDokoper.MPK3.Konto_anal_ = 0;
-                tableDokoper.GRZ_MPK.Symb_GRZ = "";
-                tableDokoper.Zdarz_MPK.SYMB_Zdarzenia = "";
-                tableDokoper.SyStan.Konto_anal_ = 0;
-                tableDokoper.SyZlec.Zlecenie_Z = "";
-                tableDokoper.Tresc.Tresc = "";
-                tableDokoper.RD_Analityki = "";
-                tableDokoper.Partner.Konto_anal_ = 0;
-                tableDokoper.DowodKth.Tresc = "";
-                tableDokoper.Koment.Komentarz = "";
-                tableDokoper.SyBranz.Operator = "";
-                tableDokoper.Rok.Rok = 0;
-                tableDokoper.Mies = 0;
-                tableDokoper.Wedycji.Tak_Nie_P = false;
-                tableDokoper.Nrzam.Nr_dokumentu_1 = "";
-                tableDokoper.SyMOd.Konto_anal_ = 0;
-                tableDokoper.PartSyDok.SY_dokumentu_Z = "";
-                tableDokoper.Zap_Data = Dates.InitialDate;
-                tableDokoper.BylaFaktura.Tak_Nie_P = false;
-                tableDokoper.IloPrzekIDokDod.Cena = 0;
-                tableDokoper.GdyTPPto1.Cena = 0;
-                tableDokoper.Temperatura.Cena = 0;
-                tableDokoper.Opis1 = "";
-                tableDokoper.SystemFakt.Tak_Nie_P = false;
-                tableDokoper.Auto_Zwrot.Tak_Nie_P = false;
-                tableDokoper.SyBranz_1.Konto_anal_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DokoperTable.Read(tableDokoper, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DokoperTable.Blank(tableDokoper);
         }
 
         protected override bool IsDirty()

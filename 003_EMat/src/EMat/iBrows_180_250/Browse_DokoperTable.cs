@@ -46,99 +46,111 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDokoper.ReadIdentity(cr);
-            tableDokoper.ReadSyZak(cr);
-            tableDokoper.ReadSyMag(cr);
-            tableDokoper.ReadSyDok(cr);
-            tableDokoper.ReadNrDok(cr);
-            tableDokoper.ReadDzSyst(cr);
-            tableDokoper.ReadDzWyst(cr);
-            tableDokoper.ReadDzReal(cr);
-            tableDokoper.ReadPotw(cr);
-            tableDokoper.ReadPrzeTran(cr);
-            tableDokoper.ReadAkcept(cr);
-            tableDokoper.ReadDowodFk(cr);
-            tableDokoper.ReadKonto1(cr);
-            tableDokoper.ReadKonto2(cr);
-            tableDokoper.ReadKonto3(cr);
-            tableDokoper.ReadSymb_GRZ(cr);
-            tableDokoper.ReadSYMB_Zdarzenia(cr);
-            tableDokoper.ReadMPK1(cr);
-            tableDokoper.ReadMPK2(cr);
-            tableDokoper.ReadMPK3(cr);
-            tableDokoper.ReadGRZ_MPK(cr);
-            tableDokoper.ReadZdarz_MPK(cr);
-            tableDokoper.ReadSyStan(cr);
-            tableDokoper.ReadSyZlec(cr);
-            tableDokoper.ReadTresc(cr);
-            tableDokoper.ReadRD_Analityki(cr);
-            tableDokoper.ReadPartner(cr);
-            tableDokoper.ReadDowodKth(cr);
-            tableDokoper.ReadKoment(cr);
-            tableDokoper.ReadSyBranz(cr);
-            tableDokoper.ReadRok(cr);
-            tableDokoper.ReadMies(cr);
-            tableDokoper.ReadWedycji(cr);
-            tableDokoper.ReadNrzam(cr);
-            tableDokoper.ReadSyMOd(cr);
-            tableDokoper.ReadPartSyDok(cr);
-            tableDokoper.ReadZap_Data(cr);
-            tableDokoper.ReadBylaFaktura(cr);
-            tableDokoper.ReadIloPrzekIDokDod(cr);
-            tableDokoper.ReadGdyTPPto1(cr);
-            tableDokoper.ReadTemperatura(cr);
-            tableDokoper.ReadOpis1(cr);
-            tableDokoper.ReadSystemFakt(cr);
-            tableDokoper.ReadAuto_Zwrot(cr);
-            tableDokoper.ReadSyBranz_1(cr);
+            Read(tableDokoper, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDokoper.SyZak.SY_zakladu_Z = 0;
-            tableDokoper.SyMag.SY_magazynu_Z = 0;
-            tableDokoper.SyDok.SY_dokumentu_Z = "";
-            tableDokoper.NrDok.NR_dokumentu = 0;
-            tableDokoper.DzSyst = Dates.InitialDate;
-            tableDokoper.DzWyst = Dates.InitialDate;
-            tableDokoper.DzReal = Dates.InitialDate;
-            tableDokoper.Potw.Tak_Nie_P = false;
-            tableDokoper.PrzeTran.Tak_Nie_P = false;
-            tableDokoper.Akcept.Tak_Nie_P = false;
-            tableDokoper.DowodFk.Dowod = "";
-            tableDokoper.Konto1.Konto_synt_ = 0;
-            tableDokoper.Konto2.Konto_subs_ = 0;
-            tableDokoper.Konto3.Konto_anal_ = 0;
-            tableDokoper.Symb_GRZ.Symb_GRZ = "";
-            tableDokoper.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
-            tableDokoper.MPK1.Konto_synt_ = 0;
-            tableDokoper.MPK2.Konto_subs_ = 0;
-            tableDokoper.MPK3.Konto_anal_ = 0;
-            tableDokoper.GRZ_MPK.Symb_GRZ = "";
-            tableDokoper.Zdarz_MPK.SYMB_Zdarzenia = "";
-            tableDokoper.SyStan.Konto_anal_ = 0;
-            tableDokoper.SyZlec.Zlecenie_Z = "";
-            tableDokoper.Tresc.Tresc = "";
-            tableDokoper.RD_Analityki = "";
-            tableDokoper.Partner.Konto_anal_ = 0;
-            tableDokoper.DowodKth.Tresc = "";
-            tableDokoper.Koment.Komentarz = "";
-            tableDokoper.SyBranz.Operator = "";
-            tableDokoper.Rok.Rok = 0;
-            tableDokoper.Mies = 0;
-            tableDokoper.Wedycji.Tak_Nie_P = false;
-            tableDokoper.Nrzam.Nr_dokumentu_1 = "";
-            tableDokoper.SyMOd.Konto_anal_ = 0;
-            tableDokoper.PartSyDok.SY_dokumentu_Z = "";
-            tableDokoper.Zap_Data = Dates.InitialDate;
-            tableDokoper.BylaFaktura.Tak_Nie_P = false;
-            tableDokoper.IloPrzekIDokDod.Cena = 0;
-            tableDokoper.GdyTPPto1.Cena = 0;
-            tableDokoper.Temperatura.Cena = 0;
-            tableDokoper.Opis1 = "";
-            tableDokoper.SystemFakt.Tak_Nie_P = false;
-            tableDokoper.Auto_Zwrot.Tak_Nie_P = false;
-            tableDokoper.SyBranz_1.Konto_anal_ = 0;
+            Blank(tableDokoper);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDokoper buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+            buffer.ReadDzSyst(cr);
+            buffer.ReadDzWyst(cr);
+            buffer.ReadDzReal(cr);
+            buffer.ReadPotw(cr);
+            buffer.ReadPrzeTran(cr);
+            buffer.ReadAkcept(cr);
+            buffer.ReadDowodFk(cr);
+            buffer.ReadKonto1(cr);
+            buffer.ReadKonto2(cr);
+            buffer.ReadKonto3(cr);
+            buffer.ReadSymb_GRZ(cr);
+            buffer.ReadSYMB_Zdarzenia(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadGRZ_MPK(cr);
+            buffer.ReadZdarz_MPK(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyZlec(cr);
+            buffer.ReadTresc(cr);
+            buffer.ReadRD_Analityki(cr);
+            buffer.ReadPartner(cr);
+            buffer.ReadDowodKth(cr);
+            buffer.ReadKoment(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMies(cr);
+            buffer.ReadWedycji(cr);
+            buffer.ReadNrzam(cr);
+            buffer.ReadSyMOd(cr);
+            buffer.ReadPartSyDok(cr);
+            buffer.ReadZap_Data(cr);
+            buffer.ReadBylaFaktura(cr);
+            buffer.ReadIloPrzekIDokDod(cr);
+            buffer.ReadGdyTPPto1(cr);
+            buffer.ReadTemperatura(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadSystemFakt(cr);
+            buffer.ReadAuto_Zwrot(cr);
+            buffer.ReadSyBranz_1(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDokoper buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
+            buffer.DzSyst = Dates.InitialDate;
+            buffer.DzWyst = Dates.InitialDate;
+            buffer.DzReal = Dates.InitialDate;
+            buffer.Potw.Tak_Nie_P = false;
+            buffer.PrzeTran.Tak_Nie_P = false;
+            buffer.Akcept.Tak_Nie_P = false;
+            buffer.DowodFk.Dowod = "";
+            buffer.Konto1.Konto_synt_ = 0;
+            buffer.Konto2.Konto_subs_ = 0;
+            buffer.Konto3.Konto_anal_ = 0;
+            buffer.Symb_GRZ.Symb_GRZ = "";
+            buffer.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.GRZ_MPK.Symb_GRZ = "";
+            buffer.Zdarz_MPK.SYMB_Zdarzenia = "";
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyZlec.Zlecenie_Z = "";
+            buffer.Tresc.Tresc = "";
+            buffer.RD_Analityki = "";
+            buffer.Partner.Konto_anal_ = 0;
+            buffer.DowodKth.Tresc = "";
+            buffer.Koment.Komentarz = "";
+            buffer.SyBranz.Operator = "";
+            buffer.Rok.Rok = 0;
+            buffer.Mies = 0;
+            buffer.Wedycji.Tak_Nie_P = false;
+            buffer.Nrzam.Nr_dokumentu_1 = "";
+            buffer.SyMOd.Konto_anal_ = 0;
+            buffer.PartSyDok.SY_dokumentu_Z = "";
+            buffer.Zap_Data = Dates.InitialDate;
+            buffer.BylaFaktura.Tak_Nie_P = false;
+            buffer.IloPrzekIDokDod.Cena = 0;
+            buffer.GdyTPPto1.Cena = 0;
+            buffer.Temperatura.Cena = 0;
+            buffer.Opis1 = "";
+            buffer.SystemFakt.Tak_Nie_P = false;
+            buffer.Auto_Zwrot.Tak_Nie_P = false;
+            buffer.SyBranz_1.Konto_anal_ = 0;
         }
 
         protected override void RegisterSearchableValues()

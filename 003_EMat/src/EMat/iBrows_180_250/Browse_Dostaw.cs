@@ -95,104 +95,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableDostaw.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDostaw.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDostaw == null || !DataSourcetableDostaw.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDostaw.ReadRow(RowNumber);
-                tableDostaw.ReadIdentity(rowView);
-                tableDostaw.ReadSyKth(rowView);
-                tableDostaw.ReadNazwaKth(rowView);
-                tableDostaw.ReadDzOtw(rowView);
-                tableDostaw.ReadDzEnd(rowView);
-                tableDostaw.ReadWObRU(rowView);
-                tableDostaw.ReadWObr01(rowView);
-                tableDostaw.ReadWObr02(rowView);
-                tableDostaw.ReadWObr03(rowView);
-                tableDostaw.ReadWObr04(rowView);
-                tableDostaw.ReadWObr05(rowView);
-                tableDostaw.ReadWObr06(rowView);
-                tableDostaw.ReadWObr07(rowView);
-                tableDostaw.ReadWObr08(rowView);
-                tableDostaw.ReadWObr09(rowView);
-                tableDostaw.ReadWObr10(rowView);
-                tableDostaw.ReadWObr11(rowView);
-                tableDostaw.ReadWObr12(rowView);
-                tableDostaw.ReadTRRU(rowView);
-                tableDostaw.ReadTRRR(rowView);
-                tableDostaw.ReadRD_analityk_P(rowView);
-                tableDostaw.ReadNumeric_21(rowView);
-                tableDostaw.ReadNumeric_22(rowView);
-                tableDostaw.ReadNumeric_23(rowView);
-                tableDostaw.ReadDate_24(rowView);
-                tableDostaw.ReadDate_25(rowView);
-                tableDostaw.ReadDate_26(rowView);
-                tableDostaw.ReadLogical_27(rowView);
-                tableDostaw.ReadLogical_28(rowView);
-                tableDostaw.ReadLogical_29(rowView);
-                tableDostaw.ReadAlpha_30(rowView);
-                tableDostaw.ReadAlpha_31(rowView);
-                tableDostaw.ReadAlpha_32(rowView);
-                tableDostaw.ReadAlpha_33(rowView);
-                tableDostaw.ReadAlpha_34(rowView);
-                tableDostaw.ReadAlpha_35(rowView);
-                tableDostaw.ReadAlpha_36(rowView);
-                tableDostaw.ReadAlpha_37(rowView);
-                tableDostaw.ReadAlpha_38(rowView);
-                tableDostaw.ReadAlpha_39(rowView);
-                tableDostaw.ReadAlpha_40(rowView);
-                tableDostaw.ReadAlpha_41(rowView);
-                tableDostaw.ReadAlpha_42(rowView);
-            }
-            else
-            {
-                tableDostaw.SyKth.Konto_anal_ = 0;
-                tableDostaw.NazwaKth.NZ_konta = "";
-                tableDostaw.DzOtw = Dates.InitialDate;
-                tableDostaw.DzEnd = Dates.InitialDate;
-                tableDostaw.WObRU.wartosc = 0;
-                tableDostaw.WObr01.wartosc = 0;
-                tableDostaw.WObr02.wartosc = 0;
-                tableDostaw.WObr03.wartosc = 0;
-                tableDostaw.WObr04.wartosc = 0;
-                tableDostaw.WObr05.wartosc = 0;
-                tableDostaw.WObr06.wartosc = 0;
-                tableDostaw.WObr07.wartosc = 0;
-                tableDostaw.WObr08.wartosc = 0;
-                tableDostaw.WObr09.wartosc = 0;
-                tableDostaw.WObr10.wartosc = 0;
-                tableDostaw.WObr11.wartosc = 0;
-                tableDostaw.WObr12.wartosc = 0;
-                tableDostaw.TRRU.Nr_kolejny = 0;
-                tableDostaw.TRRR.Nr_kolejny = 0;
-                tableDostaw.RD_analityk_P = "";
-                tableDostaw.Numeric_21.Obroty = 0;
-                tableDostaw.Numeric_22.Obroty = 0;
-                tableDostaw.Numeric_23.Obroty = 0;
-                tableDostaw.Date_24 = Dates.InitialDate;
-                tableDostaw.Date_25 = Dates.InitialDate;
-                tableDostaw.Date_26 = Dates.InitialDate;
-                tableDostaw.Logical_27.Tak_Nie_P = false;
-                tableDostaw.Logical_28.Tak_Nie_P = false;
-                tableDostaw.Logical_29.Tak_Nie_P = false;
-                tableDostaw.Alpha_30 = "";
-                tableDostaw.Alpha_31 = "";
-                tableDostaw.Alpha_32 = "";
-                tableDostaw.Alpha_33 = "";
-                tableDostaw.Alpha_34 = "";
-                tableDostaw.Alpha_35 = "";
-                tableDostaw.Alpha_36 = "";
-                tableDostaw.Alpha_37 = "";
-                tableDostaw.Alpha_38 = "";
-                tableDostaw.Alpha_39 = "";
-                tableDostaw.Alpha_40 = "";
-                tableDostaw.Alpha_41 = "";
-                tableDostaw.Alpha_42 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DostawTable.Read(tableDostaw, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DostawTable.Blank(tableDostaw);
         }
 
         protected override bool IsDirty()

@@ -46,95 +46,107 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDostaw.ReadIdentity(cr);
-            tableDostaw.ReadSyKth(cr);
-            tableDostaw.ReadNazwaKth(cr);
-            tableDostaw.ReadDzOtw(cr);
-            tableDostaw.ReadDzEnd(cr);
-            tableDostaw.ReadWObRU(cr);
-            tableDostaw.ReadWObr01(cr);
-            tableDostaw.ReadWObr02(cr);
-            tableDostaw.ReadWObr03(cr);
-            tableDostaw.ReadWObr04(cr);
-            tableDostaw.ReadWObr05(cr);
-            tableDostaw.ReadWObr06(cr);
-            tableDostaw.ReadWObr07(cr);
-            tableDostaw.ReadWObr08(cr);
-            tableDostaw.ReadWObr09(cr);
-            tableDostaw.ReadWObr10(cr);
-            tableDostaw.ReadWObr11(cr);
-            tableDostaw.ReadWObr12(cr);
-            tableDostaw.ReadTRRU(cr);
-            tableDostaw.ReadTRRR(cr);
-            tableDostaw.ReadRD_analityk_P(cr);
-            tableDostaw.ReadNumeric_21(cr);
-            tableDostaw.ReadNumeric_22(cr);
-            tableDostaw.ReadNumeric_23(cr);
-            tableDostaw.ReadDate_24(cr);
-            tableDostaw.ReadDate_25(cr);
-            tableDostaw.ReadDate_26(cr);
-            tableDostaw.ReadLogical_27(cr);
-            tableDostaw.ReadLogical_28(cr);
-            tableDostaw.ReadLogical_29(cr);
-            tableDostaw.ReadAlpha_30(cr);
-            tableDostaw.ReadAlpha_31(cr);
-            tableDostaw.ReadAlpha_32(cr);
-            tableDostaw.ReadAlpha_33(cr);
-            tableDostaw.ReadAlpha_34(cr);
-            tableDostaw.ReadAlpha_35(cr);
-            tableDostaw.ReadAlpha_36(cr);
-            tableDostaw.ReadAlpha_37(cr);
-            tableDostaw.ReadAlpha_38(cr);
-            tableDostaw.ReadAlpha_39(cr);
-            tableDostaw.ReadAlpha_40(cr);
-            tableDostaw.ReadAlpha_41(cr);
-            tableDostaw.ReadAlpha_42(cr);
+            Read(tableDostaw, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDostaw.SyKth.Konto_anal_ = 0;
-            tableDostaw.NazwaKth.NZ_konta = "";
-            tableDostaw.DzOtw = Dates.InitialDate;
-            tableDostaw.DzEnd = Dates.InitialDate;
-            tableDostaw.WObRU.wartosc = 0;
-            tableDostaw.WObr01.wartosc = 0;
-            tableDostaw.WObr02.wartosc = 0;
-            tableDostaw.WObr03.wartosc = 0;
-            tableDostaw.WObr04.wartosc = 0;
-            tableDostaw.WObr05.wartosc = 0;
-            tableDostaw.WObr06.wartosc = 0;
-            tableDostaw.WObr07.wartosc = 0;
-            tableDostaw.WObr08.wartosc = 0;
-            tableDostaw.WObr09.wartosc = 0;
-            tableDostaw.WObr10.wartosc = 0;
-            tableDostaw.WObr11.wartosc = 0;
-            tableDostaw.WObr12.wartosc = 0;
-            tableDostaw.TRRU.Nr_kolejny = 0;
-            tableDostaw.TRRR.Nr_kolejny = 0;
-            tableDostaw.RD_analityk_P = "";
-            tableDostaw.Numeric_21.Obroty = 0;
-            tableDostaw.Numeric_22.Obroty = 0;
-            tableDostaw.Numeric_23.Obroty = 0;
-            tableDostaw.Date_24 = Dates.InitialDate;
-            tableDostaw.Date_25 = Dates.InitialDate;
-            tableDostaw.Date_26 = Dates.InitialDate;
-            tableDostaw.Logical_27.Tak_Nie_P = false;
-            tableDostaw.Logical_28.Tak_Nie_P = false;
-            tableDostaw.Logical_29.Tak_Nie_P = false;
-            tableDostaw.Alpha_30 = "";
-            tableDostaw.Alpha_31 = "";
-            tableDostaw.Alpha_32 = "";
-            tableDostaw.Alpha_33 = "";
-            tableDostaw.Alpha_34 = "";
-            tableDostaw.Alpha_35 = "";
-            tableDostaw.Alpha_36 = "";
-            tableDostaw.Alpha_37 = "";
-            tableDostaw.Alpha_38 = "";
-            tableDostaw.Alpha_39 = "";
-            tableDostaw.Alpha_40 = "";
-            tableDostaw.Alpha_41 = "";
-            tableDostaw.Alpha_42 = "";
+            Blank(tableDostaw);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDostaw buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyKth(cr);
+            buffer.ReadNazwaKth(cr);
+            buffer.ReadDzOtw(cr);
+            buffer.ReadDzEnd(cr);
+            buffer.ReadWObRU(cr);
+            buffer.ReadWObr01(cr);
+            buffer.ReadWObr02(cr);
+            buffer.ReadWObr03(cr);
+            buffer.ReadWObr04(cr);
+            buffer.ReadWObr05(cr);
+            buffer.ReadWObr06(cr);
+            buffer.ReadWObr07(cr);
+            buffer.ReadWObr08(cr);
+            buffer.ReadWObr09(cr);
+            buffer.ReadWObr10(cr);
+            buffer.ReadWObr11(cr);
+            buffer.ReadWObr12(cr);
+            buffer.ReadTRRU(cr);
+            buffer.ReadTRRR(cr);
+            buffer.ReadRD_analityk_P(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadNumeric_22(cr);
+            buffer.ReadNumeric_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadDate_25(cr);
+            buffer.ReadDate_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadLogical_28(cr);
+            buffer.ReadLogical_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+            buffer.ReadAlpha_41(cr);
+            buffer.ReadAlpha_42(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDostaw buffer)
+        {
+            buffer.SyKth.Konto_anal_ = 0;
+            buffer.NazwaKth.NZ_konta = "";
+            buffer.DzOtw = Dates.InitialDate;
+            buffer.DzEnd = Dates.InitialDate;
+            buffer.WObRU.wartosc = 0;
+            buffer.WObr01.wartosc = 0;
+            buffer.WObr02.wartosc = 0;
+            buffer.WObr03.wartosc = 0;
+            buffer.WObr04.wartosc = 0;
+            buffer.WObr05.wartosc = 0;
+            buffer.WObr06.wartosc = 0;
+            buffer.WObr07.wartosc = 0;
+            buffer.WObr08.wartosc = 0;
+            buffer.WObr09.wartosc = 0;
+            buffer.WObr10.wartosc = 0;
+            buffer.WObr11.wartosc = 0;
+            buffer.WObr12.wartosc = 0;
+            buffer.TRRU.Nr_kolejny = 0;
+            buffer.TRRR.Nr_kolejny = 0;
+            buffer.RD_analityk_P = "";
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Numeric_22.Obroty = 0;
+            buffer.Numeric_23.Obroty = 0;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Date_25 = Dates.InitialDate;
+            buffer.Date_26 = Dates.InitialDate;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Logical_28.Tak_Nie_P = false;
+            buffer.Logical_29.Tak_Nie_P = false;
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
+            buffer.Alpha_41 = "";
+            buffer.Alpha_42 = "";
         }
 
         protected override void RegisterSearchableValues()

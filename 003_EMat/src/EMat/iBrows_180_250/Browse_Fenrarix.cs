@@ -103,120 +103,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableFenrarix.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableFenrarix.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableFenrarix == null || !DataSourcetableFenrarix.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableFenrarix.ReadRow(RowNumber);
-                tableFenrarix.ReadIdentity(rowView);
-                tableFenrarix.ReadDzPrz(rowView);
-                tableFenrarix.ReadDzRoz(rowView);
-                tableFenrarix.ReadDzZak(rowView);
-                tableFenrarix.ReadIBORRUB(rowView);
-                tableFenrarix.ReadWBORRUB(rowView);
-                tableFenrarix.ReadIBORR(rowView);
-                tableFenrarix.ReadIBZOO(rowView);
-                tableFenrarix.ReadWBORR(rowView);
-                tableFenrarix.ReadWBZOO(rowView);
-                tableFenrarix.ReadIPrz01(rowView);
-                tableFenrarix.ReadIPrz02(rowView);
-                tableFenrarix.ReadIPrz03(rowView);
-                tableFenrarix.ReadIPrz04(rowView);
-                tableFenrarix.ReadIPrz05(rowView);
-                tableFenrarix.ReadIPrz06(rowView);
-                tableFenrarix.ReadIPrz07(rowView);
-                tableFenrarix.ReadIPrz08(rowView);
-                tableFenrarix.ReadIPrz09(rowView);
-                tableFenrarix.ReadIPrz10(rowView);
-                tableFenrarix.ReadIPrz11(rowView);
-                tableFenrarix.ReadIPrz12(rowView);
-                tableFenrarix.ReadIRoz01(rowView);
-                tableFenrarix.ReadIRoz02(rowView);
-                tableFenrarix.ReadIRoz03(rowView);
-                tableFenrarix.ReadIRoz04(rowView);
-                tableFenrarix.ReadIRoz05(rowView);
-                tableFenrarix.ReadIRoz06(rowView);
-                tableFenrarix.ReadIRoz07(rowView);
-                tableFenrarix.ReadIRoz08(rowView);
-                tableFenrarix.ReadIRoz09(rowView);
-                tableFenrarix.ReadIRoz10(rowView);
-                tableFenrarix.ReadIRoz11(rowView);
-                tableFenrarix.ReadIRoz12(rowView);
-                tableFenrarix.ReadWPrz01(rowView);
-                tableFenrarix.ReadWPrz02(rowView);
-                tableFenrarix.ReadWPrz03(rowView);
-                tableFenrarix.ReadWPrz04(rowView);
-                tableFenrarix.ReadWPrz05(rowView);
-                tableFenrarix.ReadWPrz06(rowView);
-                tableFenrarix.ReadWPrz07(rowView);
-                tableFenrarix.ReadWPrz08(rowView);
-                tableFenrarix.ReadWPrz09(rowView);
-                tableFenrarix.ReadWPrz10(rowView);
-                tableFenrarix.ReadWPrz11(rowView);
-                tableFenrarix.ReadWPrz12(rowView);
-                tableFenrarix.ReadWRoz01(rowView);
-                tableFenrarix.ReadWRoz02(rowView);
-                tableFenrarix.ReadWRoz03(rowView);
-                tableFenrarix.ReadWRoz04(rowView);
-                tableFenrarix.ReadWRoz05(rowView);
-            }
-            else
-            {
-                tableFenrarix.DzPrz = Dates.InitialDate;
-                tableFenrarix.DzRoz = Dates.InitialDate;
-                tableFenrarix.DzZak = Dates.InitialDate;
-                tableFenrarix.IBORRUB.ilosc = 0;
-                tableFenrarix.WBORRUB.wartosc = 0;
-                tableFenrarix.IBORR.ilosc = 0;
-                tableFenrarix.IBZOO.ilosc = 0;
-                tableFenrarix.WBORR.wartosc = 0;
-                tableFenrarix.WBZOO.wartosc = 0;
-                tableFenrarix.IPrz01.ilosc = 0;
-                tableFenrarix.IPrz02.ilosc = 0;
-                tableFenrarix.IPrz03.ilosc = 0;
-                tableFenrarix.IPrz04.ilosc = 0;
-                tableFenrarix.IPrz05.ilosc = 0;
-                tableFenrarix.IPrz06.ilosc = 0;
-                tableFenrarix.IPrz07.ilosc = 0;
-                tableFenrarix.IPrz08.ilosc = 0;
-                tableFenrarix.IPrz09.ilosc = 0;
-                tableFenrarix.IPrz10.ilosc = 0;
-                tableFenrarix.IPrz11.ilosc = 0;
-                tableFenrarix.IPrz12.ilosc = 0;
-                tableFenrarix.IRoz01.ilosc = 0;
-                tableFenrarix.IRoz02.ilosc = 0;
-                tableFenrarix.IRoz03.ilosc = 0;
-                tableFenrarix.IRoz04.ilosc = 0;
-                tableFenrarix.IRoz05.ilosc = 0;
-                tableFenrarix.IRoz06.ilosc = 0;
-                tableFenrarix.IRoz07.ilosc = 0;
-                tableFenrarix.IRoz08.ilosc = 0;
-                tableFenrarix.IRoz09.ilosc = 0;
-                tableFenrarix.IRoz10.ilosc = 0;
-                tableFenrarix.IRoz11.ilosc = 0;
-                tableFenrarix.IRoz12.ilosc = 0;
-                tableFenrarix.WPrz01.wartosc = 0;
-                tableFenrarix.WPrz02.wartosc = 0;
-                tableFenrarix.WPrz03.wartosc = 0;
-                tableFenrarix.WPrz04.wartosc = 0;
-                tableFenrarix.WPrz05.wartosc = 0;
-                tableFenrarix.WPrz06.wartosc = 0;
-                tableFenrarix.WPrz07.wartosc = 0;
-                tableFenrarix.WPrz08.wartosc = 0;
-                tableFenrarix.WPrz09.wartosc = 0;
-                tableFenrarix.WPrz10.wartosc = 0;
-                tableFenrarix.WPrz11.wartosc = 0;
-                tableFenrarix.WPrz12.wartosc = 0;
-                tableFenrarix.WRoz01.wartosc = 0;
-                tableFenrarix.WRoz02.wartosc = 0;
-                tableFenrarix.WRoz03.wartosc = 0;
-                tableFenrarix.WRoz04.wartosc = 0;
-                tableFenrarix.WRoz05.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_FenrarixTable.Read(tableFenrarix, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_FenrarixTable.Blank(tableFenrarix);
         }
 
         protected override bool IsDirty()

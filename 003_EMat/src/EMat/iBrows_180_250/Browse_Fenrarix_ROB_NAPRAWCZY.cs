@@ -137,188 +137,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableFenrarix_ROB_NAPRAWCZY.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableFenrarix_ROB_NAPRAWCZY.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableFenrarix_ROB_NAPRAWCZY == null || !DataSourcetableFenrarix_ROB_NAPRAWCZY.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableFenrarix_ROB_NAPRAWCZY.ReadRow(RowNumber);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIdentity(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadSyZak(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadSyMag(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadFenviVo(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWyrCen(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadSyGrup(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadNaMat(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadSklad(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaEw(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaUm_Fabr(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaMx(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadDzOtw(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadDzPrz(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadDzRoz(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadDzZak(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIBORRUB(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWBORRUB(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIBORR(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIBZOO(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWBORR(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWBZOO(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz01(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz02(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz03(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz04(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz05(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz06(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz07(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz08(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz09(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz10(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz11(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIPrz12(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz01(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz02(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz03(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz04(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz05(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz06(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz07(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz08(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz09(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz10(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz11(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIRoz12(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz01(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz02(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz03(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz04(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz05(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz06(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz07(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz08(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz09(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz10(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz11(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWPrz12(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz01(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz02(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz03(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz04(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz05(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz06(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz07(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz08(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz09(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz10(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz11(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWRoz12(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadWOdch(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIxvaRaP(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadIxvaRaR(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadRezerwa(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadStan_minimalny(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadStan_maksymalny(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadBylaoper(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadKRST(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadDSP(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaSp1(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaSp2(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadCenaSp3(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadOpis(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadLog1(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadLog2(rowView);
-                tableFenrarix_ROB_NAPRAWCZY.ReadLog3(rowView);
-            }
-            else
-            {
-                tableFenrarix_ROB_NAPRAWCZY.SyZak.SY_zakladu_Z = 0;
-                tableFenrarix_ROB_NAPRAWCZY.SyMag.SY_magazynu_Z = 0;
-                tableFenrarix_ROB_NAPRAWCZY.FenviVo.SY_asortymentu_Z = "";
-                tableFenrarix_ROB_NAPRAWCZY.WyrCen.wyroznik_ceny_Z = 0;
-                tableFenrarix_ROB_NAPRAWCZY.SyGrup.SY_GR_asortymentu_Z = "";
-                tableFenrarix_ROB_NAPRAWCZY.NaMat.NZ_asortymentu = "";
-                tableFenrarix_ROB_NAPRAWCZY.Sklad.NR_katalog_asortym = "";
-                tableFenrarix_ROB_NAPRAWCZY.CenaEw.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.CenaUm_Fabr.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.CenaMx.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.DzOtw = Dates.InitialDate;
-                tableFenrarix_ROB_NAPRAWCZY.DzPrz = Dates.InitialDate;
-                tableFenrarix_ROB_NAPRAWCZY.DzRoz = Dates.InitialDate;
-                tableFenrarix_ROB_NAPRAWCZY.DzZak = Dates.InitialDate;
-                tableFenrarix_ROB_NAPRAWCZY.IBORRUB.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WBORRUB.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IBORR.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IBZOO.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WBORR.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WBZOO.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz01.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz02.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz03.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz04.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz05.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz06.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz07.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz08.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz09.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz10.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz11.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IPrz12.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz01.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz02.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz03.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz04.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz05.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz06.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz07.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz08.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz09.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz10.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz11.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IRoz12.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz01.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz02.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz03.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz04.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz05.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz06.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz07.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz08.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz09.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz10.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz11.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WPrz12.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz01.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz02.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz03.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz04.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz05.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz06.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz07.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz08.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz09.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz10.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz11.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WRoz12.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.WOdch.wartosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IxvaRaP.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.IxvaRaR.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.Rezerwa.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.Stan_minimalny.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.Stan_maksymalny.ilosc = 0;
-                tableFenrarix_ROB_NAPRAWCZY.Bylaoper.Tak_Nie_P = false;
-                tableFenrarix_ROB_NAPRAWCZY.KRST = 0;
-                tableFenrarix_ROB_NAPRAWCZY.DSP = "";
-                tableFenrarix_ROB_NAPRAWCZY.CenaSp1.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.CenaSp2.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.CenaSp3.Cena = 0;
-                tableFenrarix_ROB_NAPRAWCZY.Opis = "";
-                tableFenrarix_ROB_NAPRAWCZY.Log1.Tak_Nie_P = false;
-                tableFenrarix_ROB_NAPRAWCZY.Log2.Tak_Nie_P = false;
-                tableFenrarix_ROB_NAPRAWCZY.Log3.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Fenrarix_ROB_NAPRAWCZYTable.Read(tableFenrarix_ROB_NAPRAWCZY, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Fenrarix_ROB_NAPRAWCZYTable.Blank(tableFenrarix_ROB_NAPRAWCZY);
         }
 
         protected override bool IsDirty()

@@ -77,68 +77,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableFenteren.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableFenteren.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableFenteren == null || !DataSourcetableFenteren.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableFenteren.ReadRow(RowNumber);
-                tableFenteren.ReadIdentity(rowView);
-                tableFenteren.ReadFenviVo(rowView);
-                tableFenteren.ReadWyrCen(rowView);
-                tableFenteren.ReadSyGrup(rowView);
-                tableFenteren.ReadSyKth(rowView);
-                tableFenteren.ReadNaMat(rowView);
-                tableFenteren.ReadOpis(rowView);
-                tableFenteren.ReadTyp(rowView);
-                tableFenteren.ReadRoAs(rowView);
-                tableFenteren.ReadKatal(rowView);
-                tableFenteren.ReadJemi1(rowView);
-                tableFenteren.ReadJemi2(rowView);
-                tableFenteren.ReadJemi3(rowView);
-                tableFenteren.ReadJeMiW(rowView);
-                tableFenteren.ReadPrzel2(rowView);
-                tableFenteren.ReadPrzel3(rowView);
-                tableFenteren.ReadCenaEw(rowView);
-                tableFenteren.ReadCenaUm1(rowView);
-                tableFenteren.ReadCenaUm2(rowView);
-                tableFenteren.ReadMarzaH(rowView);
-                tableFenteren.ReadMarzaD(rowView);
-                tableFenteren.ReadStoVAT(rowView);
-                tableFenteren.ReadTarCel(rowView);
-                tableFenteren.ReadCPA(rowView);
-                tableFenteren.ReadHSCN(rowView);
-            }
-            else
-            {
-                tableFenteren.FenviVo.SY_asortymentu_Z = "";
-                tableFenteren.WyrCen.wyroznik_ceny_Z = 0;
-                tableFenteren.SyGrup.SY_GR_asortymentu_Z = "";
-                tableFenteren.SyKth.Konto_anal_ = 0;
-                tableFenteren.NaMat.NZ_asortymentu = "";
-                tableFenteren.Opis = "";
-                tableFenteren.Typ.TP_asortymentu = "";
-                tableFenteren.RoAs.SY_RD_asortymentu_Z = "";
-                tableFenteren.Katal.NR_katalog_asortym = "";
-                tableFenteren.Jemi1.Jednostka_miary = "";
-                tableFenteren.Jemi2.Jednostka_miary = "";
-                tableFenteren.Jemi3.Jednostka_miary = "";
-                tableFenteren.JeMiW.Przel_jedn_miary = 0;
-                tableFenteren.Przel2.Przel_jedn_miary = 0;
-                tableFenteren.Przel3.Przel_jedn_miary = 0;
-                tableFenteren.CenaEw.Cena = 0;
-                tableFenteren.CenaUm1.Cena = 0;
-                tableFenteren.CenaUm2.Cena = 0;
-                tableFenteren.MarzaH.marza_upust_VAT = 0;
-                tableFenteren.MarzaD.marza_upust_VAT = 0;
-                tableFenteren.StoVAT.marza_upust_VAT = 0;
-                tableFenteren.TarCel.TAR_CEL_CPA_HSCN_Z = "";
-                tableFenteren.CPA.TAR_CEL_CPA_HSCN_Z = "";
-                tableFenteren.HSCN.TAR_CEL_CPA_HSCN_Z = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_FenterenTable.Read(tableFenteren, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_FenterenTable.Blank(tableFenteren);
         }
 
         protected override bool IsDirty()

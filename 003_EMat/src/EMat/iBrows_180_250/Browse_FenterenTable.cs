@@ -46,59 +46,71 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableFenteren.ReadIdentity(cr);
-            tableFenteren.ReadFenviVo(cr);
-            tableFenteren.ReadWyrCen(cr);
-            tableFenteren.ReadSyGrup(cr);
-            tableFenteren.ReadSyKth(cr);
-            tableFenteren.ReadNaMat(cr);
-            tableFenteren.ReadOpis(cr);
-            tableFenteren.ReadTyp(cr);
-            tableFenteren.ReadRoAs(cr);
-            tableFenteren.ReadKatal(cr);
-            tableFenteren.ReadJemi1(cr);
-            tableFenteren.ReadJemi2(cr);
-            tableFenteren.ReadJemi3(cr);
-            tableFenteren.ReadJeMiW(cr);
-            tableFenteren.ReadPrzel2(cr);
-            tableFenteren.ReadPrzel3(cr);
-            tableFenteren.ReadCenaEw(cr);
-            tableFenteren.ReadCenaUm1(cr);
-            tableFenteren.ReadCenaUm2(cr);
-            tableFenteren.ReadMarzaH(cr);
-            tableFenteren.ReadMarzaD(cr);
-            tableFenteren.ReadStoVAT(cr);
-            tableFenteren.ReadTarCel(cr);
-            tableFenteren.ReadCPA(cr);
-            tableFenteren.ReadHSCN(cr);
+            Read(tableFenteren, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableFenteren.FenviVo.SY_asortymentu_Z = "";
-            tableFenteren.WyrCen.wyroznik_ceny_Z = 0;
-            tableFenteren.SyGrup.SY_GR_asortymentu_Z = "";
-            tableFenteren.SyKth.Konto_anal_ = 0;
-            tableFenteren.NaMat.NZ_asortymentu = "";
-            tableFenteren.Opis = "";
-            tableFenteren.Typ.TP_asortymentu = "";
-            tableFenteren.RoAs.SY_RD_asortymentu_Z = "";
-            tableFenteren.Katal.NR_katalog_asortym = "";
-            tableFenteren.Jemi1.Jednostka_miary = "";
-            tableFenteren.Jemi2.Jednostka_miary = "";
-            tableFenteren.Jemi3.Jednostka_miary = "";
-            tableFenteren.JeMiW.Przel_jedn_miary = 0;
-            tableFenteren.Przel2.Przel_jedn_miary = 0;
-            tableFenteren.Przel3.Przel_jedn_miary = 0;
-            tableFenteren.CenaEw.Cena = 0;
-            tableFenteren.CenaUm1.Cena = 0;
-            tableFenteren.CenaUm2.Cena = 0;
-            tableFenteren.MarzaH.marza_upust_VAT = 0;
-            tableFenteren.MarzaD.marza_upust_VAT = 0;
-            tableFenteren.StoVAT.marza_upust_VAT = 0;
-            tableFenteren.TarCel.TAR_CEL_CPA_HSCN_Z = "";
-            tableFenteren.CPA.TAR_CEL_CPA_HSCN_Z = "";
-            tableFenteren.HSCN.TAR_CEL_CPA_HSCN_Z = "";
+            Blank(tableFenteren);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableFenteren buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadSyGrup(cr);
+            buffer.ReadSyKth(cr);
+            buffer.ReadNaMat(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadRoAs(cr);
+            buffer.ReadKatal(cr);
+            buffer.ReadJemi1(cr);
+            buffer.ReadJemi2(cr);
+            buffer.ReadJemi3(cr);
+            buffer.ReadJeMiW(cr);
+            buffer.ReadPrzel2(cr);
+            buffer.ReadPrzel3(cr);
+            buffer.ReadCenaEw(cr);
+            buffer.ReadCenaUm1(cr);
+            buffer.ReadCenaUm2(cr);
+            buffer.ReadMarzaH(cr);
+            buffer.ReadMarzaD(cr);
+            buffer.ReadStoVAT(cr);
+            buffer.ReadTarCel(cr);
+            buffer.ReadCPA(cr);
+            buffer.ReadHSCN(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableFenteren buffer)
+        {
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.SyGrup.SY_GR_asortymentu_Z = "";
+            buffer.SyKth.Konto_anal_ = 0;
+            buffer.NaMat.NZ_asortymentu = "";
+            buffer.Opis = "";
+            buffer.Typ.TP_asortymentu = "";
+            buffer.RoAs.SY_RD_asortymentu_Z = "";
+            buffer.Katal.NR_katalog_asortym = "";
+            buffer.Jemi1.Jednostka_miary = "";
+            buffer.Jemi2.Jednostka_miary = "";
+            buffer.Jemi3.Jednostka_miary = "";
+            buffer.JeMiW.Przel_jedn_miary = 0;
+            buffer.Przel2.Przel_jedn_miary = 0;
+            buffer.Przel3.Przel_jedn_miary = 0;
+            buffer.CenaEw.Cena = 0;
+            buffer.CenaUm1.Cena = 0;
+            buffer.CenaUm2.Cena = 0;
+            buffer.MarzaH.marza_upust_VAT = 0;
+            buffer.MarzaD.marza_upust_VAT = 0;
+            buffer.StoVAT.marza_upust_VAT = 0;
+            buffer.TarCel.TAR_CEL_CPA_HSCN_Z = "";
+            buffer.CPA.TAR_CEL_CPA_HSCN_Z = "";
+            buffer.HSCN.TAR_CEL_CPA_HSCN_Z = "";
         }
 
         protected override void RegisterSearchableValues()

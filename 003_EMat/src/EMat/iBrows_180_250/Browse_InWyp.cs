@@ -69,52 +69,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableInWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableInWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableInWyp == null || !DataSourcetableInWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableInWyp.ReadRow(RowNumber);
-                tableInWyp.ReadIdentity(rowView);
-                tableInWyp.ReadSyZak(rowView);
-                tableInWyp.ReadSyStan(rowView);
-                tableInWyp.ReadSyMOd(rowView);
-                tableInWyp.ReadFenviVo(rowView);
-                tableInWyp.ReadWyrCen(rowView);
-                tableInWyp.ReadNaMat(rowView);
-                tableInWyp.ReadSyGrup(rowView);
-                tableInWyp.ReadNrArk(rowView);
-                tableInWyp.ReadNrPoz(rowView);
-                tableInWyp.ReadCenaEw(rowView);
-                tableInWyp.ReadIloKs(rowView);
-                tableInWyp.ReadIloIn(rowView);
-                tableInWyp.ReadWarKs(rowView);
-                tableInWyp.ReadPrzeTran(rowView);
-                tableInWyp.ReadSklad(rowView);
-                tableInWyp.ReadWarRoz(rowView);
-            }
-            else
-            {
-                tableInWyp.SyZak.SY_zakladu_Z = 0;
-                tableInWyp.SyStan.Konto_anal_ = 0;
-                tableInWyp.SyMOd.Konto_anal_ = 0;
-                tableInWyp.FenviVo.SY_asortymentu_Z = "";
-                tableInWyp.WyrCen.wyroznik_ceny_Z = 0;
-                tableInWyp.NaMat.NZ_asortymentu = "";
-                tableInWyp.SyGrup.SY_GR_asortymentu_Z = "";
-                tableInWyp.NrArk.SY_zakladu_Z = 0;
-                tableInWyp.NrPoz.NR_dokumentu = 0;
-                tableInWyp.CenaEw.Cena = 0;
-                tableInWyp.IloKs.ilosc = 0;
-                tableInWyp.IloIn.ilosc = 0;
-                tableInWyp.WarKs.wartosc = 0;
-                tableInWyp.PrzeTran.Tak_Nie_P = false;
-                tableInWyp.Sklad.NR_katalog_asortym = "";
-                tableInWyp.WarRoz.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_InWypTable.Read(tableInWyp, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_InWypTable.Blank(tableInWyp);
         }
 
         protected override bool IsDirty()

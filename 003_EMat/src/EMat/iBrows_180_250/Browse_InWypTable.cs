@@ -46,43 +46,55 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableInWyp.ReadIdentity(cr);
-            tableInWyp.ReadSyZak(cr);
-            tableInWyp.ReadSyStan(cr);
-            tableInWyp.ReadSyMOd(cr);
-            tableInWyp.ReadFenviVo(cr);
-            tableInWyp.ReadWyrCen(cr);
-            tableInWyp.ReadNaMat(cr);
-            tableInWyp.ReadSyGrup(cr);
-            tableInWyp.ReadNrArk(cr);
-            tableInWyp.ReadNrPoz(cr);
-            tableInWyp.ReadCenaEw(cr);
-            tableInWyp.ReadIloKs(cr);
-            tableInWyp.ReadIloIn(cr);
-            tableInWyp.ReadWarKs(cr);
-            tableInWyp.ReadPrzeTran(cr);
-            tableInWyp.ReadSklad(cr);
-            tableInWyp.ReadWarRoz(cr);
+            Read(tableInWyp, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableInWyp.SyZak.SY_zakladu_Z = 0;
-            tableInWyp.SyStan.Konto_anal_ = 0;
-            tableInWyp.SyMOd.Konto_anal_ = 0;
-            tableInWyp.FenviVo.SY_asortymentu_Z = "";
-            tableInWyp.WyrCen.wyroznik_ceny_Z = 0;
-            tableInWyp.NaMat.NZ_asortymentu = "";
-            tableInWyp.SyGrup.SY_GR_asortymentu_Z = "";
-            tableInWyp.NrArk.SY_zakladu_Z = 0;
-            tableInWyp.NrPoz.NR_dokumentu = 0;
-            tableInWyp.CenaEw.Cena = 0;
-            tableInWyp.IloKs.ilosc = 0;
-            tableInWyp.IloIn.ilosc = 0;
-            tableInWyp.WarKs.wartosc = 0;
-            tableInWyp.PrzeTran.Tak_Nie_P = false;
-            tableInWyp.Sklad.NR_katalog_asortym = "";
-            tableInWyp.WarRoz.wartosc = 0;
+            Blank(tableInWyp);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableInWyp buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyMOd(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadNaMat(cr);
+            buffer.ReadSyGrup(cr);
+            buffer.ReadNrArk(cr);
+            buffer.ReadNrPoz(cr);
+            buffer.ReadCenaEw(cr);
+            buffer.ReadIloKs(cr);
+            buffer.ReadIloIn(cr);
+            buffer.ReadWarKs(cr);
+            buffer.ReadPrzeTran(cr);
+            buffer.ReadSklad(cr);
+            buffer.ReadWarRoz(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableInWyp buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyMOd.Konto_anal_ = 0;
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.NaMat.NZ_asortymentu = "";
+            buffer.SyGrup.SY_GR_asortymentu_Z = "";
+            buffer.NrArk.SY_zakladu_Z = 0;
+            buffer.NrPoz.NR_dokumentu = 0;
+            buffer.CenaEw.Cena = 0;
+            buffer.IloKs.ilosc = 0;
+            buffer.IloIn.ilosc = 0;
+            buffer.WarKs.wartosc = 0;
+            buffer.PrzeTran.Tak_Nie_P = false;
+            buffer.Sklad.NR_katalog_asortym = "";
+            buffer.WarRoz.wartosc = 0;
         }
 
         protected override void RegisterSearchableValues()

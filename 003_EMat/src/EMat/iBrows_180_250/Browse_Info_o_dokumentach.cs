@@ -66,40 +66,38 @@ namespace EMat.iBrows_180_250
                 DataSourcetableInfo_o_dokumentach.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableInfo_o_dokumentach.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableInfo_o_dokumentach == null || !DataSourcetableInfo_o_dokumentach.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableInfo_o_dokumentach.ReadRow(RowNumber);
-                tableInfo_o_dokumentach.ReadIdentity(rowView);
-                tableInfo_o_dokumentach.ReadRok(rowView);
-                tableInfo_o_dokumentach.ReadSyZak(rowView);
-                tableInfo_o_dokumentach.ReadSyMag(rowView);
-                tableInfo_o_dokumentach.ReadSyStan(rowView);
-                tableInfo_o_dokumentach.ReadSyMod(rowView);
-                tableInfo_o_dokumentach.ReadSyDok(rowView);
-                tableInfo_o_dokumentach.ReadNrDok(rowView);
-                tableInfo_o_dokumentach.Readinfo(rowView);
-                tableInfo_o_dokumentach.ReadMiesiac(rowView);
-                tableInfo_o_dokumentach.Readid(rowView);
-            }
-            else
-            {
-                tableInfo_o_dokumentach.Rok.Rok = 0;
-                tableInfo_o_dokumentach.SyZak.SY_zakladu_Z = 0;
-                tableInfo_o_dokumentach.SyMag.SY_magazynu_Z = 0;
-                tableInfo_o_dokumentach.SyStan.Konto_anal_ = 0;
-                tableInfo_o_dokumentach.SyMod.Konto_anal_ = 0;
-                tableInfo_o_dokumentach.SyDok.SY_dokumentu_Z = "";
-                tableInfo_o_dokumentach.NrDok.NR_dokumentu = 0;
-                tableInfo_o_dokumentach.info.Tresc = "";
-                tableInfo_o_dokumentach.Miesiac = 0;
-                tableInfo_o_dokumentach.id = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableInfo_o_dokumentach.ReadIdentity(cr);
+            tableInfo_o_dokumentach.ReadRok(cr);
+            tableInfo_o_dokumentach.ReadSyZak(cr);
+            tableInfo_o_dokumentach.ReadSyMag(cr);
+            tableInfo_o_dokumentach.ReadSyStan(cr);
+            tableInfo_o_dokumentach.ReadSyMod(cr);
+            tableInfo_o_dokumentach.ReadSyDok(cr);
+            tableInfo_o_dokumentach.ReadNrDok(cr);
+            tableInfo_o_dokumentach.Readinfo(cr);
+            tableInfo_o_dokumentach.ReadMiesiac(cr);
+            tableInfo_o_dokumentach.Readid(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableInfo_o_dokumentach.Rok.Rok = 0;
+            tableInfo_o_dokumentach.SyZak.SY_zakladu_Z = 0;
+            tableInfo_o_dokumentach.SyMag.SY_magazynu_Z = 0;
+            tableInfo_o_dokumentach.SyStan.Konto_anal_ = 0;
+            tableInfo_o_dokumentach.SyMod.Konto_anal_ = 0;
+            tableInfo_o_dokumentach.SyDok.SY_dokumentu_Z = "";
+            tableInfo_o_dokumentach.NrDok.NR_dokumentu = 0;
+            tableInfo_o_dokumentach.info.Tresc = "";
+            tableInfo_o_dokumentach.Miesiac = 0;
+            tableInfo_o_dokumentach.id = "";
         }
 
         protected override bool IsDirty()

@@ -91,96 +91,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableInw.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableInw.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableInw == null || !DataSourcetableInw.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableInw.ReadRow(RowNumber);
-                tableInw.ReadIdentity(rowView);
-                tableInw.ReadSyZak(rowView);
-                tableInw.ReadSyMag(rowView);
-                tableInw.ReadFenviVo(rowView);
-                tableInw.ReadWyrCen(rowView);
-                tableInw.ReadNaMat(rowView);
-                tableInw.ReadSyGrup(rowView);
-                tableInw.ReadNrArk(rowView);
-                tableInw.ReadNrPoz(rowView);
-                tableInw.ReadCenaEw(rowView);
-                tableInw.ReadIloKs(rowView);
-                tableInw.ReadIloIn(rowView);
-                tableInw.ReadWarKs(rowView);
-                tableInw.ReadPrzeTran(rowView);
-                tableInw.ReadSklad(rowView);
-                tableInw.ReadWyroznik(rowView);
-                tableInw.ReadWarRoz(rowView);
-                tableInw.ReadNumeric_17(rowView);
-                tableInw.ReadNumeric_18(rowView);
-                tableInw.ReadNumeric_19(rowView);
-                tableInw.ReadDate_20(rowView);
-                tableInw.ReadDate_21(rowView);
-                tableInw.ReadDate_22(rowView);
-                tableInw.ReadLogical_23(rowView);
-                tableInw.ReadLogical_24(rowView);
-                tableInw.ReadLogical_25(rowView);
-                tableInw.ReadAlpha_26(rowView);
-                tableInw.ReadAlpha_27(rowView);
-                tableInw.ReadAlpha_28(rowView);
-                tableInw.ReadAlpha_29(rowView);
-                tableInw.ReadAlpha_30(rowView);
-                tableInw.ReadAlpha_31(rowView);
-                tableInw.ReadAlpha_32(rowView);
-                tableInw.ReadAlpha_33(rowView);
-                tableInw.ReadAlpha_34(rowView);
-                tableInw.ReadAlpha_35(rowView);
-                tableInw.ReadAlpha_36(rowView);
-                tableInw.ReadAlpha_37(rowView);
-                tableInw.ReadAlpha_38(rowView);
-            }
-            else
-            {
-                tableInw.SyZak.SY_zakladu_Z = 0;
-                tableInw.SyMag.SY_magazynu_Z = 0;
-                tableInw.FenviVo.SY_asortymentu_Z = "";
-                tableInw.WyrCen.wyroznik_ceny_Z = 0;
-                tableInw.NaMat.NZ_asortymentu = "";
-                tableInw.SyGrup.SY_GR_asortymentu_Z = "";
-                tableInw.NrArk.SY_zakladu_Z = 0;
-                tableInw.NrPoz.NR_dokumentu = 0;
-                tableInw.CenaEw.Cena = 0;
-                tableInw.IloKs.ilosc = 0;
-                tableInw.IloIn.ilosc = 0;
-                tableInw.WarKs.wartosc = 0;
-                tableInw.PrzeTran.Tak_Nie_P = false;
-                tableInw.Sklad.NR_katalog_asortym = "";
-                tableInw.Wyroznik.Tak_Nie_P = false;
-                tableInw.WarRoz.wartosc = 0;
-                tableInw.Numeric_17.Obroty = 0;
-                tableInw.Numeric_18.Obroty = 0;
-                tableInw.Numeric_19.Obroty = 0;
-                tableInw.Date_20 = Dates.InitialDate;
-                tableInw.Date_21 = Dates.InitialDate;
-                tableInw.Date_22 = Dates.InitialDate;
-                tableInw.Logical_23.Tak_Nie_P = false;
-                tableInw.Logical_24.Tak_Nie_P = false;
-                tableInw.Logical_25.Tak_Nie_P = false;
-                tableInw.Alpha_26 = "";
-                tableInw.Alpha_27 = "";
-                tableInw.Alpha_28 = "";
-                tableInw.Alpha_29 = "";
-                tableInw.Alpha_30 = "";
-                tableInw.Alpha_31 = "";
-                tableInw.Alpha_32 = "";
-                tableInw.Alpha_33 = "";
-                tableInw.Alpha_34 = "";
-                tableInw.Alpha_35 = "";
-                tableInw.Alpha_36 = "";
-                tableInw.Alpha_37 = "";
-                tableInw.Alpha_38 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_InwTable.Read(tableInw, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_InwTable.Blank(tableInw);
         }
 
         protected override bool IsDirty()

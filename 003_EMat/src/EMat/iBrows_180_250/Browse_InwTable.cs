@@ -46,87 +46,99 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableInw.ReadIdentity(cr);
-            tableInw.ReadSyZak(cr);
-            tableInw.ReadSyMag(cr);
-            tableInw.ReadFenviVo(cr);
-            tableInw.ReadWyrCen(cr);
-            tableInw.ReadNaMat(cr);
-            tableInw.ReadSyGrup(cr);
-            tableInw.ReadNrArk(cr);
-            tableInw.ReadNrPoz(cr);
-            tableInw.ReadCenaEw(cr);
-            tableInw.ReadIloKs(cr);
-            tableInw.ReadIloIn(cr);
-            tableInw.ReadWarKs(cr);
-            tableInw.ReadPrzeTran(cr);
-            tableInw.ReadSklad(cr);
-            tableInw.ReadWyroznik(cr);
-            tableInw.ReadWarRoz(cr);
-            tableInw.ReadNumeric_17(cr);
-            tableInw.ReadNumeric_18(cr);
-            tableInw.ReadNumeric_19(cr);
-            tableInw.ReadDate_20(cr);
-            tableInw.ReadDate_21(cr);
-            tableInw.ReadDate_22(cr);
-            tableInw.ReadLogical_23(cr);
-            tableInw.ReadLogical_24(cr);
-            tableInw.ReadLogical_25(cr);
-            tableInw.ReadAlpha_26(cr);
-            tableInw.ReadAlpha_27(cr);
-            tableInw.ReadAlpha_28(cr);
-            tableInw.ReadAlpha_29(cr);
-            tableInw.ReadAlpha_30(cr);
-            tableInw.ReadAlpha_31(cr);
-            tableInw.ReadAlpha_32(cr);
-            tableInw.ReadAlpha_33(cr);
-            tableInw.ReadAlpha_34(cr);
-            tableInw.ReadAlpha_35(cr);
-            tableInw.ReadAlpha_36(cr);
-            tableInw.ReadAlpha_37(cr);
-            tableInw.ReadAlpha_38(cr);
+            Read(tableInw, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableInw.SyZak.SY_zakladu_Z = 0;
-            tableInw.SyMag.SY_magazynu_Z = 0;
-            tableInw.FenviVo.SY_asortymentu_Z = "";
-            tableInw.WyrCen.wyroznik_ceny_Z = 0;
-            tableInw.NaMat.NZ_asortymentu = "";
-            tableInw.SyGrup.SY_GR_asortymentu_Z = "";
-            tableInw.NrArk.SY_zakladu_Z = 0;
-            tableInw.NrPoz.NR_dokumentu = 0;
-            tableInw.CenaEw.Cena = 0;
-            tableInw.IloKs.ilosc = 0;
-            tableInw.IloIn.ilosc = 0;
-            tableInw.WarKs.wartosc = 0;
-            tableInw.PrzeTran.Tak_Nie_P = false;
-            tableInw.Sklad.NR_katalog_asortym = "";
-            tableInw.Wyroznik.Tak_Nie_P = false;
-            tableInw.WarRoz.wartosc = 0;
-            tableInw.Numeric_17.Obroty = 0;
-            tableInw.Numeric_18.Obroty = 0;
-            tableInw.Numeric_19.Obroty = 0;
-            tableInw.Date_20 = Dates.InitialDate;
-            tableInw.Date_21 = Dates.InitialDate;
-            tableInw.Date_22 = Dates.InitialDate;
-            tableInw.Logical_23.Tak_Nie_P = false;
-            tableInw.Logical_24.Tak_Nie_P = false;
-            tableInw.Logical_25.Tak_Nie_P = false;
-            tableInw.Alpha_26 = "";
-            tableInw.Alpha_27 = "";
-            tableInw.Alpha_28 = "";
-            tableInw.Alpha_29 = "";
-            tableInw.Alpha_30 = "";
-            tableInw.Alpha_31 = "";
-            tableInw.Alpha_32 = "";
-            tableInw.Alpha_33 = "";
-            tableInw.Alpha_34 = "";
-            tableInw.Alpha_35 = "";
-            tableInw.Alpha_36 = "";
-            tableInw.Alpha_37 = "";
-            tableInw.Alpha_38 = "";
+            Blank(tableInw);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableInw buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadNaMat(cr);
+            buffer.ReadSyGrup(cr);
+            buffer.ReadNrArk(cr);
+            buffer.ReadNrPoz(cr);
+            buffer.ReadCenaEw(cr);
+            buffer.ReadIloKs(cr);
+            buffer.ReadIloIn(cr);
+            buffer.ReadWarKs(cr);
+            buffer.ReadPrzeTran(cr);
+            buffer.ReadSklad(cr);
+            buffer.ReadWyroznik(cr);
+            buffer.ReadWarRoz(cr);
+            buffer.ReadNumeric_17(cr);
+            buffer.ReadNumeric_18(cr);
+            buffer.ReadNumeric_19(cr);
+            buffer.ReadDate_20(cr);
+            buffer.ReadDate_21(cr);
+            buffer.ReadDate_22(cr);
+            buffer.ReadLogical_23(cr);
+            buffer.ReadLogical_24(cr);
+            buffer.ReadLogical_25(cr);
+            buffer.ReadAlpha_26(cr);
+            buffer.ReadAlpha_27(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableInw buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.NaMat.NZ_asortymentu = "";
+            buffer.SyGrup.SY_GR_asortymentu_Z = "";
+            buffer.NrArk.SY_zakladu_Z = 0;
+            buffer.NrPoz.NR_dokumentu = 0;
+            buffer.CenaEw.Cena = 0;
+            buffer.IloKs.ilosc = 0;
+            buffer.IloIn.ilosc = 0;
+            buffer.WarKs.wartosc = 0;
+            buffer.PrzeTran.Tak_Nie_P = false;
+            buffer.Sklad.NR_katalog_asortym = "";
+            buffer.Wyroznik.Tak_Nie_P = false;
+            buffer.WarRoz.wartosc = 0;
+            buffer.Numeric_17.Obroty = 0;
+            buffer.Numeric_18.Obroty = 0;
+            buffer.Numeric_19.Obroty = 0;
+            buffer.Date_20 = Dates.InitialDate;
+            buffer.Date_21 = Dates.InitialDate;
+            buffer.Date_22 = Dates.InitialDate;
+            buffer.Logical_23.Tak_Nie_P = false;
+            buffer.Logical_24.Tak_Nie_P = false;
+            buffer.Logical_25.Tak_Nie_P = false;
+            buffer.Alpha_26 = "";
+            buffer.Alpha_27 = "";
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -55,24 +55,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableKBranz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKBranz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKBranz == null || !DataSourcetableKBranz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKBranz.ReadRow(RowNumber);
-                tableKBranz.ReadIdentity(rowView);
-                tableKBranz.ReadSyBranz(rowView);
-                tableKBranz.ReadNaBranz(rowView);
-            }
-            else
-            {
-                tableKBranz.SyBranz.Operator = "";
-                tableKBranz.NaBranz.Nazwisko_i_Imie = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_KBranzTable.Read(tableKBranz, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_KBranzTable.Blank(tableKBranz);
         }
 
         protected override bool IsDirty()

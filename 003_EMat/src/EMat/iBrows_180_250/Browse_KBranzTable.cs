@@ -46,15 +46,27 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableKBranz.ReadIdentity(cr);
-            tableKBranz.ReadSyBranz(cr);
-            tableKBranz.ReadNaBranz(cr);
+            Read(tableKBranz, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableKBranz.SyBranz.Operator = "";
-            tableKBranz.NaBranz.Nazwisko_i_Imie = "";
+            Blank(tableKBranz);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableKBranz buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadNaBranz(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableKBranz buffer)
+        {
+            buffer.SyBranz.Operator = "";
+            buffer.NaBranz.Nazwisko_i_Imie = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -137,188 +137,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableKaWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKaWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKaWyp == null || !DataSourcetableKaWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKaWyp.ReadRow(RowNumber);
-                tableKaWyp.ReadIdentity(rowView);
-                tableKaWyp.ReadSyZak(rowView);
-                tableKaWyp.ReadSyStan(rowView);
-                tableKaWyp.ReadSyMOd(rowView);
-                tableKaWyp.ReadFenviVo(rowView);
-                tableKaWyp.ReadWyrCen(rowView);
-                tableKaWyp.ReadSyGrup(rowView);
-                tableKaWyp.ReadNaMat(rowView);
-                tableKaWyp.ReadSklad(rowView);
-                tableKaWyp.ReadCenaEw(rowView);
-                tableKaWyp.ReadCenaUm(rowView);
-                tableKaWyp.ReadCenaMx(rowView);
-                tableKaWyp.ReadDzOtw(rowView);
-                tableKaWyp.ReadDzPrz(rowView);
-                tableKaWyp.ReadDzRoz(rowView);
-                tableKaWyp.ReadDzZak(rowView);
-                tableKaWyp.ReadIBORRUB(rowView);
-                tableKaWyp.ReadWBORRUB(rowView);
-                tableKaWyp.ReadIBORR(rowView);
-                tableKaWyp.ReadIBZOO(rowView);
-                tableKaWyp.ReadWBORR(rowView);
-                tableKaWyp.ReadWBZOO(rowView);
-                tableKaWyp.ReadIPrz01(rowView);
-                tableKaWyp.ReadIPrz02(rowView);
-                tableKaWyp.ReadIPrz03(rowView);
-                tableKaWyp.ReadIPrz04(rowView);
-                tableKaWyp.ReadIPrz05(rowView);
-                tableKaWyp.ReadIPrz06(rowView);
-                tableKaWyp.ReadIPrz07(rowView);
-                tableKaWyp.ReadIPrz08(rowView);
-                tableKaWyp.ReadIPrz09(rowView);
-                tableKaWyp.ReadIPrz10(rowView);
-                tableKaWyp.ReadIPrz11(rowView);
-                tableKaWyp.ReadIPrz12(rowView);
-                tableKaWyp.ReadIRoz01(rowView);
-                tableKaWyp.ReadIRoz02(rowView);
-                tableKaWyp.ReadIRoz03(rowView);
-                tableKaWyp.ReadIRoz04(rowView);
-                tableKaWyp.ReadIRoz05(rowView);
-                tableKaWyp.ReadIRoz06(rowView);
-                tableKaWyp.ReadIRoz07(rowView);
-                tableKaWyp.ReadIRoz08(rowView);
-                tableKaWyp.ReadIRoz09(rowView);
-                tableKaWyp.ReadIRoz10(rowView);
-                tableKaWyp.ReadIRoz11(rowView);
-                tableKaWyp.ReadIRoz12(rowView);
-                tableKaWyp.ReadWPrz01(rowView);
-                tableKaWyp.ReadWPrz02(rowView);
-                tableKaWyp.ReadWPrz03(rowView);
-                tableKaWyp.ReadWPrz04(rowView);
-                tableKaWyp.ReadWPrz05(rowView);
-                tableKaWyp.ReadWPrz06(rowView);
-                tableKaWyp.ReadWPrz07(rowView);
-                tableKaWyp.ReadWPrz08(rowView);
-                tableKaWyp.ReadWPrz09(rowView);
-                tableKaWyp.ReadWPrz10(rowView);
-                tableKaWyp.ReadWPrz11(rowView);
-                tableKaWyp.ReadWPrz12(rowView);
-                tableKaWyp.ReadWRoz01(rowView);
-                tableKaWyp.ReadWRoz02(rowView);
-                tableKaWyp.ReadWRoz03(rowView);
-                tableKaWyp.ReadWRoz04(rowView);
-                tableKaWyp.ReadWRoz05(rowView);
-                tableKaWyp.ReadWRoz06(rowView);
-                tableKaWyp.ReadWRoz07(rowView);
-                tableKaWyp.ReadWRoz08(rowView);
-                tableKaWyp.ReadWRoz09(rowView);
-                tableKaWyp.ReadWRoz10(rowView);
-                tableKaWyp.ReadWRoz11(rowView);
-                tableKaWyp.ReadWRoz12(rowView);
-                tableKaWyp.ReadWOdch(rowView);
-                tableKaWyp.ReadIxvaRaP(rowView);
-                tableKaWyp.ReadIxvaRaR(rowView);
-                tableKaWyp.ReadRezerwa(rowView);
-                tableKaWyp.ReadStan_minimalny(rowView);
-                tableKaWyp.ReadStan_maksymalny(rowView);
-                tableKaWyp.ReadKRST(rowView);
-                tableKaWyp.ReadDSP(rowView);
-                tableKaWyp.ReadNum1(rowView);
-                tableKaWyp.ReadNum2(rowView);
-                tableKaWyp.ReadNum3(rowView);
-                tableKaWyp.ReadOpis(rowView);
-                tableKaWyp.ReadLog1(rowView);
-                tableKaWyp.ReadLog2(rowView);
-                tableKaWyp.ReadLog3(rowView);
-            }
-            else
-            {
-                tableKaWyp.SyZak.SY_zakladu_Z = 0;
-                tableKaWyp.SyStan.Konto_anal_ = 0;
-                tableKaWyp.SyMOd.Konto_anal_ = 0;
-                tableKaWyp.FenviVo.SY_asortymentu_Z = "";
-                tableKaWyp.WyrCen.wyroznik_ceny_Z = 0;
-                tableKaWyp.SyGrup.SY_GR_asortymentu_Z = "";
-                tableKaWyp.NaMat.NZ_asortymentu = "";
-                tableKaWyp.Sklad.NR_katalog_asortym = "";
-                tableKaWyp.CenaEw.Cena = 0;
-                tableKaWyp.CenaUm.Cena = 0;
-                tableKaWyp.CenaMx.Cena = 0;
-                tableKaWyp.DzOtw = Dates.InitialDate;
-                tableKaWyp.DzPrz = Dates.InitialDate;
-                tableKaWyp.DzRoz = Dates.InitialDate;
-                tableKaWyp.DzZak = Dates.InitialDate;
-                tableKaWyp.IBORRUB.ilosc = 0;
-                tableKaWyp.WBORRUB.wartosc = 0;
-                tableKaWyp.IBORR.ilosc = 0;
-                tableKaWyp.IBZOO.ilosc = 0;
-                tableKaWyp.WBORR.wartosc = 0;
-                tableKaWyp.WBZOO.wartosc = 0;
-                tableKaWyp.IPrz01.ilosc = 0;
-                tableKaWyp.IPrz02.ilosc = 0;
-                tableKaWyp.IPrz03.ilosc = 0;
-                tableKaWyp.IPrz04.ilosc = 0;
-                tableKaWyp.IPrz05.ilosc = 0;
-                tableKaWyp.IPrz06.ilosc = 0;
-                tableKaWyp.IPrz07.ilosc = 0;
-                tableKaWyp.IPrz08.ilosc = 0;
-                tableKaWyp.IPrz09.ilosc = 0;
-                tableKaWyp.IPrz10.ilosc = 0;
-                tableKaWyp.IPrz11.ilosc = 0;
-                tableKaWyp.IPrz12.ilosc = 0;
-                tableKaWyp.IRoz01.ilosc = 0;
-                tableKaWyp.IRoz02.ilosc = 0;
-                tableKaWyp.IRoz03.ilosc = 0;
-                tableKaWyp.IRoz04.ilosc = 0;
-                tableKaWyp.IRoz05.ilosc = 0;
-                tableKaWyp.IRoz06.ilosc = 0;
-                tableKaWyp.IRoz07.ilosc = 0;
-                tableKaWyp.IRoz08.ilosc = 0;
-                tableKaWyp.IRoz09.ilosc = 0;
-                tableKaWyp.IRoz10.ilosc = 0;
-                tableKaWyp.IRoz11.ilosc = 0;
-                tableKaWyp.IRoz12.ilosc = 0;
-                tableKaWyp.WPrz01.wartosc = 0;
-                tableKaWyp.WPrz02.wartosc = 0;
-                tableKaWyp.WPrz03.wartosc = 0;
-                tableKaWyp.WPrz04.wartosc = 0;
-                tableKaWyp.WPrz05.wartosc = 0;
-                tableKaWyp.WPrz06.wartosc = 0;
-                tableKaWyp.WPrz07.wartosc = 0;
-                tableKaWyp.WPrz08.wartosc = 0;
-                tableKaWyp.WPrz09.wartosc = 0;
-                tableKaWyp.WPrz10.wartosc = 0;
-                tableKaWyp.WPrz11.wartosc = 0;
-                tableKaWyp.WPrz12.wartosc = 0;
-                tableKaWyp.WRoz01.wartosc = 0;
-                tableKaWyp.WRoz02.wartosc = 0;
-                tableKaWyp.WRoz03.wartosc = 0;
-                tableKaWyp.WRoz04.wartosc = 0;
-                tableKaWyp.WRoz05.wartosc = 0;
-                tableKaWyp.WRoz06.wartosc = 0;
-                tableKaWyp.WRoz07.wartosc = 0;
-                tableKaWyp.WRoz08.wartosc = 0;
-                tableKaWyp.WRoz09.wartosc = 0;
-                tableKaWyp.WRoz10.wartosc = 0;
-                tableKaWyp.WRoz11.wartosc = 0;
-                tableKaWyp.WRoz12.wartosc = 0;
-                tableKaWyp.WOdch.wartosc = 0;
-                tableKaWyp.IxvaRaP.ilosc = 0;
-                tableKaWyp.IxvaRaR.ilosc = 0;
-                tableKaWyp.Rezerwa.ilosc = 0;
-                tableKaWyp.Stan_minimalny.ilosc = 0;
-                tableKaWyp.Stan_maksymalny.ilosc = 0;
-                tableKaWyp.KRST = 0;
-                tableKaWyp.DSP = "";
-                tableKaWyp.Num1.Cena = 0;
-                tableKaWyp.Num2.Cena = 0;
-                tableKaWyp.Num3.Cena = 0;
-                tableKaWyp.Opis = "";
-                tableKaWyp.Log1.Tak_Nie_P = false;
-                tableKaWyp.Log2.Tak_Nie_P = false;
-                tableKaWyp.Log3.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_KaWypTable.Read(tableKaWyp, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_KaWypTable.Blank(tableKaWyp);
         }
 
         protected override bool IsDirty()

@@ -57,26 +57,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableKonta_MPK_Filtr.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKonta_MPK_Filtr.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKonta_MPK_Filtr == null || !DataSourcetableKonta_MPK_Filtr.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKonta_MPK_Filtr.ReadRow(RowNumber);
-                tableKonta_MPK_Filtr.ReadIdentity(rowView);
-                tableKonta_MPK_Filtr.ReadSynt(rowView);
-                tableKonta_MPK_Filtr.ReadSubs(rowView);
-                tableKonta_MPK_Filtr.ReadAnal(rowView);
-            }
-            else
-            {
-                tableKonta_MPK_Filtr.Synt.Konto_synt_ = 0;
-                tableKonta_MPK_Filtr.Subs.Konto_subs_ = 0;
-                tableKonta_MPK_Filtr.Anal.Konto_anal_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Konta_MPK_FiltrTable.Read(tableKonta_MPK_Filtr, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Konta_MPK_FiltrTable.Blank(tableKonta_MPK_Filtr);
         }
 
         protected override bool IsDirty()

@@ -46,17 +46,29 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableKonta_MPK_Filtr.ReadIdentity(cr);
-            tableKonta_MPK_Filtr.ReadSynt(cr);
-            tableKonta_MPK_Filtr.ReadSubs(cr);
-            tableKonta_MPK_Filtr.ReadAnal(cr);
+            Read(tableKonta_MPK_Filtr, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableKonta_MPK_Filtr.Synt.Konto_synt_ = 0;
-            tableKonta_MPK_Filtr.Subs.Konto_subs_ = 0;
-            tableKonta_MPK_Filtr.Anal.Konto_anal_ = 0;
+            Blank(tableKonta_MPK_Filtr);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableKonta_MPK_Filtr buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSynt(cr);
+            buffer.ReadSubs(cr);
+            buffer.ReadAnal(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableKonta_MPK_Filtr buffer)
+        {
+            buffer.Synt.Konto_synt_ = 0;
+            buffer.Subs.Konto_subs_ = 0;
+            buffer.Anal.Konto_anal_ = 0;
         }
 
         protected override void RegisterSearchableValues()

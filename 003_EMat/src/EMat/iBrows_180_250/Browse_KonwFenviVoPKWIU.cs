@@ -64,36 +64,34 @@ namespace EMat.iBrows_180_250
                 DataSourcetableKonwFenviVoPKWIU.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKonwFenviVoPKWIU.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKonwFenviVoPKWIU == null || !DataSourcetableKonwFenviVoPKWIU.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKonwFenviVoPKWIU.ReadRow(RowNumber);
-                tableKonwFenviVoPKWIU.ReadIdentity(rowView);
-                tableKonwFenviVoPKWIU.ReadRok(rowView);
-                tableKonwFenviVoPKWIU.ReadFenviVo(rowView);
-                tableKonwFenviVoPKWIU.ReadWyrCen(rowView);
-                tableKonwFenviVoPKWIU.ReadPKWIU(rowView);
-                tableKonwFenviVoPKWIU.ReadDzSyst1(rowView);
-                tableKonwFenviVoPKWIU.ReadDzSyst2(rowView);
-                tableKonwFenviVoPKWIU.ReadIloKonw(rowView);
-                tableKonwFenviVoPKWIU.ReadOper(rowView);
-            }
-            else
-            {
-                tableKonwFenviVoPKWIU.Rok.Rok = 0;
-                tableKonwFenviVoPKWIU.FenviVo.SY_asortymentu_Z = "";
-                tableKonwFenviVoPKWIU.WyrCen.wyroznik_ceny_Z = 0;
-                tableKonwFenviVoPKWIU.PKWIU.SY_asortymentu_Z = "";
-                tableKonwFenviVoPKWIU.DzSyst1 = Dates.InitialDate;
-                tableKonwFenviVoPKWIU.DzSyst2 = Dates.InitialDate;
-                tableKonwFenviVoPKWIU.IloKonw = 0;
-                tableKonwFenviVoPKWIU.Oper.Operator = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKonwFenviVoPKWIU.ReadIdentity(cr);
+            tableKonwFenviVoPKWIU.ReadRok(cr);
+            tableKonwFenviVoPKWIU.ReadFenviVo(cr);
+            tableKonwFenviVoPKWIU.ReadWyrCen(cr);
+            tableKonwFenviVoPKWIU.ReadPKWIU(cr);
+            tableKonwFenviVoPKWIU.ReadDzSyst1(cr);
+            tableKonwFenviVoPKWIU.ReadDzSyst2(cr);
+            tableKonwFenviVoPKWIU.ReadIloKonw(cr);
+            tableKonwFenviVoPKWIU.ReadOper(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableKonwFenviVoPKWIU.Rok.Rok = 0;
+            tableKonwFenviVoPKWIU.FenviVo.SY_asortymentu_Z = "";
+            tableKonwFenviVoPKWIU.WyrCen.wyroznik_ceny_Z = 0;
+            tableKonwFenviVoPKWIU.PKWIU.SY_asortymentu_Z = "";
+            tableKonwFenviVoPKWIU.DzSyst1 = Dates.InitialDate;
+            tableKonwFenviVoPKWIU.DzSyst2 = Dates.InitialDate;
+            tableKonwFenviVoPKWIU.IloKonw = 0;
+            tableKonwFenviVoPKWIU.Oper.Operator = "";
         }
 
         protected override bool IsDirty()

@@ -84,76 +84,74 @@ namespace EMat.iBrows_180_250
                 DataSourcetableNagInWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableNagInWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableNagInWyp == null || !DataSourcetableNagInWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableNagInWyp.ReadRow(RowNumber);
-                tableNagInWyp.ReadIdentity(rowView);
-                tableNagInWyp.ReadSyZak(rowView);
-                tableNagInWyp.ReadSyStan(rowView);
-                tableNagInWyp.ReadSyMOd(rowView);
-                tableNagInWyp.ReadDzInwR(rowView);
-                tableNagInWyp.ReadDzInwZ(rowView);
-                tableNagInWyp.ReadWyroznik(rowView);
-                tableNagInWyp.ReadMatOdp(rowView);
-                tableNagInWyp.Read_1Ark(rowView);
-                tableNagInWyp.ReadNrOd1(rowView);
-                tableNagInWyp.ReadIlPozArk(rowView);
-                tableNagInWyp.ReadRodzInw(rowView);
-                tableNagInWyp.ReadSposInw(rowView);
-                tableNagInWyp.ReadPrzewKom(rowView);
-                tableNagInWyp.ReadCzlon1(rowView);
-                tableNagInWyp.ReadCzlon2(rowView);
-                tableNagInWyp.ReadCzlon3(rowView);
-                tableNagInWyp.ReadCzlon4(rowView);
-                tableNagInWyp.ReadCzlon5(rowView);
-                tableNagInWyp.ReadWycenil(rowView);
-                tableNagInWyp.ReadSprawdzil(rowView);
-                tableNagInWyp.ReadGodzR(rowView);
-                tableNagInWyp.ReadGodzZ(rowView);
-                tableNagInWyp.ReadRok(rowView);
-                tableNagInWyp.ReadMies(rowView);
-                tableNagInWyp.ReadSyDok_ND(rowView);
-                tableNagInWyp.ReadNrDok_ND(rowView);
-                tableNagInWyp.ReadSyDok_NW(rowView);
-                tableNagInWyp.ReadNrDok_NW(rowView);
-            }
-            else
-            {
-                tableNagInWyp.SyZak.SY_zakladu_Z = 0;
-                tableNagInWyp.SyStan.Konto_anal_ = 0;
-                tableNagInWyp.SyMOd.Konto_anal_ = 0;
-                tableNagInWyp.DzInwR = Dates.InitialDate;
-                tableNagInWyp.DzInwZ = Dates.InitialDate;
-                tableNagInWyp.Wyroznik.Tak_Nie_P = false;
-                tableNagInWyp.MatOdp.Tak_Nie_P = false;
-                tableNagInWyp._1Ark.Tak_Nie_P = false;
-                tableNagInWyp.NrOd1.Tak_Nie_P = false;
-                tableNagInWyp.IlPozArk.NR_dokumentu = 0;
-                tableNagInWyp.RodzInw.Nazwa_dokumentu = "";
-                tableNagInWyp.SposInw.Nazwa_dokumentu = "";
-                tableNagInWyp.PrzewKom.Nazwisko_i_Imie = "";
-                tableNagInWyp.Czlon1.Nazwisko_i_Imie = "";
-                tableNagInWyp.Czlon2.Nazwisko_i_Imie = "";
-                tableNagInWyp.Czlon3.Nazwisko_i_Imie = "";
-                tableNagInWyp.Czlon4.Nazwisko_i_Imie = "";
-                tableNagInWyp.Czlon5.Nazwisko_i_Imie = "";
-                tableNagInWyp.Wycenil.Nazwisko_i_Imie = "";
-                tableNagInWyp.Sprawdzil.Nazwisko_i_Imie = "";
-                tableNagInWyp.GodzR = TimeSpan.Zero;
-                tableNagInWyp.GodzZ = TimeSpan.Zero;
-                tableNagInWyp.Rok.Rok = 0;
-                tableNagInWyp.Mies = 0;
-                tableNagInWyp.SyDok_ND.SY_dokumentu_Z = "";
-                tableNagInWyp.NrDok_ND.NR_dokumentu = 0;
-                tableNagInWyp.SyDok_NW.SY_dokumentu_Z = "";
-                tableNagInWyp.NrDok_NW.NR_dokumentu = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableNagInWyp.ReadIdentity(cr);
+            tableNagInWyp.ReadSyZak(cr);
+            tableNagInWyp.ReadSyStan(cr);
+            tableNagInWyp.ReadSyMOd(cr);
+            tableNagInWyp.ReadDzInwR(cr);
+            tableNagInWyp.ReadDzInwZ(cr);
+            tableNagInWyp.ReadWyroznik(cr);
+            tableNagInWyp.ReadMatOdp(cr);
+            tableNagInWyp.Read_1Ark(cr);
+            tableNagInWyp.ReadNrOd1(cr);
+            tableNagInWyp.ReadIlPozArk(cr);
+            tableNagInWyp.ReadRodzInw(cr);
+            tableNagInWyp.ReadSposInw(cr);
+            tableNagInWyp.ReadPrzewKom(cr);
+            tableNagInWyp.ReadCzlon1(cr);
+            tableNagInWyp.ReadCzlon2(cr);
+            tableNagInWyp.ReadCzlon3(cr);
+            tableNagInWyp.ReadCzlon4(cr);
+            tableNagInWyp.ReadCzlon5(cr);
+            tableNagInWyp.ReadWycenil(cr);
+            tableNagInWyp.ReadSprawdzil(cr);
+            tableNagInWyp.ReadGodzR(cr);
+            tableNagInWyp.ReadGodzZ(cr);
+            tableNagInWyp.ReadRok(cr);
+            tableNagInWyp.ReadMies(cr);
+            tableNagInWyp.ReadSyDok_ND(cr);
+            tableNagInWyp.ReadNrDok_ND(cr);
+            tableNagInWyp.ReadSyDok_NW(cr);
+            tableNagInWyp.ReadNrDok_NW(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableNagInWyp.SyZak.SY_zakladu_Z = 0;
+            tableNagInWyp.SyStan.Konto_anal_ = 0;
+            tableNagInWyp.SyMOd.Konto_anal_ = 0;
+            tableNagInWyp.DzInwR = Dates.InitialDate;
+            tableNagInWyp.DzInwZ = Dates.InitialDate;
+            tableNagInWyp.Wyroznik.Tak_Nie_P = false;
+            tableNagInWyp.MatOdp.Tak_Nie_P = false;
+            tableNagInWyp._1Ark.Tak_Nie_P = false;
+            tableNagInWyp.NrOd1.Tak_Nie_P = false;
+            tableNagInWyp.IlPozArk.NR_dokumentu = 0;
+            tableNagInWyp.RodzInw.Nazwa_dokumentu = "";
+            tableNagInWyp.SposInw.Nazwa_dokumentu = "";
+            tableNagInWyp.PrzewKom.Nazwisko_i_Imie = "";
+            tableNagInWyp.Czlon1.Nazwisko_i_Imie = "";
+            tableNagInWyp.Czlon2.Nazwisko_i_Imie = "";
+            tableNagInWyp.Czlon3.Nazwisko_i_Imie = "";
+            tableNagInWyp.Czlon4.Nazwisko_i_Imie = "";
+            tableNagInWyp.Czlon5.Nazwisko_i_Imie = "";
+            tableNagInWyp.Wycenil.Nazwisko_i_Imie = "";
+            tableNagInWyp.Sprawdzil.Nazwisko_i_Imie = "";
+            tableNagInWyp.GodzR = TimeSpan.Zero;
+            tableNagInWyp.GodzZ = TimeSpan.Zero;
+            tableNagInWyp.Rok.Rok = 0;
+            tableNagInWyp.Mies = 0;
+            tableNagInWyp.SyDok_ND.SY_dokumentu_Z = "";
+            tableNagInWyp.NrDok_ND.NR_dokumentu = 0;
+            tableNagInWyp.SyDok_NW.SY_dokumentu_Z = "";
+            tableNagInWyp.NrDok_NW.NR_dokumentu = 0;
         }
 
         protected override bool IsDirty()

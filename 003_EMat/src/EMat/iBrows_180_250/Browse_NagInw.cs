@@ -104,116 +104,114 @@ namespace EMat.iBrows_180_250
                 DataSourcetableNagInw.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableNagInw.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableNagInw == null || !DataSourcetableNagInw.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableNagInw.ReadRow(RowNumber);
-                tableNagInw.ReadIdentity(rowView);
-                tableNagInw.ReadSyZak(rowView);
-                tableNagInw.ReadSyMag(rowView);
-                tableNagInw.ReadDzInwR(rowView);
-                tableNagInw.ReadDzInwZ(rowView);
-                tableNagInw.ReadWyroznik(rowView);
-                tableNagInw.Read_1Ark(rowView);
-                tableNagInw.ReadNrOd1(rowView);
-                tableNagInw.ReadIlPozArk(rowView);
-                tableNagInw.ReadRodzInw(rowView);
-                tableNagInw.ReadSposInw(rowView);
-                tableNagInw.ReadPrzewKom(rowView);
-                tableNagInw.ReadCzlon1(rowView);
-                tableNagInw.ReadCzlon2(rowView);
-                tableNagInw.ReadCzlon3(rowView);
-                tableNagInw.ReadCzlon4(rowView);
-                tableNagInw.ReadCzlon5(rowView);
-                tableNagInw.ReadWycenil(rowView);
-                tableNagInw.ReadSprawdzil(rowView);
-                tableNagInw.ReadGodzR(rowView);
-                tableNagInw.ReadGodzZ(rowView);
-                tableNagInw.ReadRok(rowView);
-                tableNagInw.ReadMies(rowView);
-                tableNagInw.ReadSyDok_ND(rowView);
-                tableNagInw.ReadNrDok_ND(rowView);
-                tableNagInw.ReadSyDok_NW(rowView);
-                tableNagInw.ReadNrDok_NW(rowView);
-                tableNagInw.ReadNumeric_27(rowView);
-                tableNagInw.ReadNumeric_28(rowView);
-                tableNagInw.ReadNumeric_29(rowView);
-                tableNagInw.ReadDate_30(rowView);
-                tableNagInw.ReadDate_31(rowView);
-                tableNagInw.ReadDate_32(rowView);
-                tableNagInw.ReadLogical_33(rowView);
-                tableNagInw.ReadLogical_34(rowView);
-                tableNagInw.ReadLogical_35(rowView);
-                tableNagInw.ReadAlpha_36(rowView);
-                tableNagInw.ReadAlpha_37(rowView);
-                tableNagInw.ReadAlpha_38(rowView);
-                tableNagInw.ReadAlpha_39(rowView);
-                tableNagInw.ReadAlpha_40(rowView);
-                tableNagInw.ReadAlpha_41(rowView);
-                tableNagInw.ReadAlpha_42(rowView);
-                tableNagInw.ReadAlpha_43(rowView);
-                tableNagInw.ReadAlpha_44(rowView);
-                tableNagInw.ReadAlpha_45(rowView);
-                tableNagInw.ReadAlpha_46(rowView);
-                tableNagInw.ReadAlpha_47(rowView);
-                tableNagInw.ReadAlpha_48(rowView);
-            }
-            else
-            {
-                tableNagInw.SyZak.SY_zakladu_Z = 0;
-                tableNagInw.SyMag.SY_magazynu_Z = 0;
-                tableNagInw.DzInwR = Dates.InitialDate;
-                tableNagInw.DzInwZ = Dates.InitialDate;
-                tableNagInw.Wyroznik.Tak_Nie_P = false;
-                tableNagInw._1Ark.Tak_Nie_P = false;
-                tableNagInw.NrOd1.Tak_Nie_P = false;
-                tableNagInw.IlPozArk.NR_dokumentu = 0;
-                tableNagInw.RodzInw.Nazwa_dokumentu = "";
-                tableNagInw.SposInw.Nazwa_dokumentu = "";
-                tableNagInw.PrzewKom.Nazwisko_i_Imie = "";
-                tableNagInw.Czlon1.Nazwisko_i_Imie = "";
-                tableNagInw.Czlon2.Nazwisko_i_Imie = "";
-                tableNagInw.Czlon3.Nazwisko_i_Imie = "";
-                tableNagInw.Czlon4.Nazwisko_i_Imie = "";
-                tableNagInw.Czlon5.Nazwisko_i_Imie = "";
-                tableNagInw.Wycenil.Nazwisko_i_Imie = "";
-                tableNagInw.Sprawdzil.Nazwisko_i_Imie = "";
-                tableNagInw.GodzR = TimeSpan.Zero;
-                tableNagInw.GodzZ = TimeSpan.Zero;
-                tableNagInw.Rok.Rok = 0;
-                tableNagInw.Mies = 0;
-                tableNagInw.SyDok_ND.SY_dokumentu_Z = "";
-                tableNagInw.NrDok_ND.NR_dokumentu = 0;
-                tableNagInw.SyDok_NW.SY_dokumentu_Z = "";
-                tableNagInw.NrDok_NW.NR_dokumentu = 0;
-                tableNagInw.Numeric_27.Obroty = 0;
-                tableNagInw.Numeric_28.Obroty = 0;
-                tableNagInw.Numeric_29.Obroty = 0;
-                tableNagInw.Date_30 = Dates.InitialDate;
-                tableNagInw.Date_31 = Dates.InitialDate;
-                tableNagInw.Date_32 = Dates.InitialDate;
-                tableNagInw.Logical_33.Tak_Nie_P = false;
-                tableNagInw.Logical_34.Tak_Nie_P = false;
-                tableNagInw.Logical_35.Tak_Nie_P = false;
-                tableNagInw.Alpha_36 = "";
-                tableNagInw.Alpha_37 = "";
-                tableNagInw.Alpha_38 = "";
-                tableNagInw.Alpha_39 = "";
-                tableNagInw.Alpha_40 = "";
-                tableNagInw.Alpha_41 = "";
-                tableNagInw.Alpha_42 = "";
-                tableNagInw.Alpha_43 = "";
-                tableNagInw.Alpha_44 = "";
-                tableNagInw.Alpha_45 = "";
-                tableNagInw.Alpha_46 = "";
-                tableNagInw.Alpha_47 = "";
-                tableNagInw.Alpha_48 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableNagInw.ReadIdentity(cr);
+            tableNagInw.ReadSyZak(cr);
+            tableNagInw.ReadSyMag(cr);
+            tableNagInw.ReadDzInwR(cr);
+            tableNagInw.ReadDzInwZ(cr);
+            tableNagInw.ReadWyroznik(cr);
+            tableNagInw.Read_1Ark(cr);
+            tableNagInw.ReadNrOd1(cr);
+            tableNagInw.ReadIlPozArk(cr);
+            tableNagInw.ReadRodzInw(cr);
+            tableNagInw.ReadSposInw(cr);
+            tableNagInw.ReadPrzewKom(cr);
+            tableNagInw.ReadCzlon1(cr);
+            tableNagInw.ReadCzlon2(cr);
+            tableNagInw.ReadCzlon3(cr);
+            tableNagInw.ReadCzlon4(cr);
+            tableNagInw.ReadCzlon5(cr);
+            tableNagInw.ReadWycenil(cr);
+            tableNagInw.ReadSprawdzil(cr);
+            tableNagInw.ReadGodzR(cr);
+            tableNagInw.ReadGodzZ(cr);
+            tableNagInw.ReadRok(cr);
+            tableNagInw.ReadMies(cr);
+            tableNagInw.ReadSyDok_ND(cr);
+            tableNagInw.ReadNrDok_ND(cr);
+            tableNagInw.ReadSyDok_NW(cr);
+            tableNagInw.ReadNrDok_NW(cr);
+            tableNagInw.ReadNumeric_27(cr);
+            tableNagInw.ReadNumeric_28(cr);
+            tableNagInw.ReadNumeric_29(cr);
+            tableNagInw.ReadDate_30(cr);
+            tableNagInw.ReadDate_31(cr);
+            tableNagInw.ReadDate_32(cr);
+            tableNagInw.ReadLogical_33(cr);
+            tableNagInw.ReadLogical_34(cr);
+            tableNagInw.ReadLogical_35(cr);
+            tableNagInw.ReadAlpha_36(cr);
+            tableNagInw.ReadAlpha_37(cr);
+            tableNagInw.ReadAlpha_38(cr);
+            tableNagInw.ReadAlpha_39(cr);
+            tableNagInw.ReadAlpha_40(cr);
+            tableNagInw.ReadAlpha_41(cr);
+            tableNagInw.ReadAlpha_42(cr);
+            tableNagInw.ReadAlpha_43(cr);
+            tableNagInw.ReadAlpha_44(cr);
+            tableNagInw.ReadAlpha_45(cr);
+            tableNagInw.ReadAlpha_46(cr);
+            tableNagInw.ReadAlpha_47(cr);
+            tableNagInw.ReadAlpha_48(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableNagInw.SyZak.SY_zakladu_Z = 0;
+            tableNagInw.SyMag.SY_magazynu_Z = 0;
+            tableNagInw.DzInwR = Dates.InitialDate;
+            tableNagInw.DzInwZ = Dates.InitialDate;
+            tableNagInw.Wyroznik.Tak_Nie_P = false;
+            tableNagInw._1Ark.Tak_Nie_P = false;
+            tableNagInw.NrOd1.Tak_Nie_P = false;
+            tableNagInw.IlPozArk.NR_dokumentu = 0;
+            tableNagInw.RodzInw.Nazwa_dokumentu = "";
+            tableNagInw.SposInw.Nazwa_dokumentu = "";
+            tableNagInw.PrzewKom.Nazwisko_i_Imie = "";
+            tableNagInw.Czlon1.Nazwisko_i_Imie = "";
+            tableNagInw.Czlon2.Nazwisko_i_Imie = "";
+            tableNagInw.Czlon3.Nazwisko_i_Imie = "";
+            tableNagInw.Czlon4.Nazwisko_i_Imie = "";
+            tableNagInw.Czlon5.Nazwisko_i_Imie = "";
+            tableNagInw.Wycenil.Nazwisko_i_Imie = "";
+            tableNagInw.Sprawdzil.Nazwisko_i_Imie = "";
+            tableNagInw.GodzR = TimeSpan.Zero;
+            tableNagInw.GodzZ = TimeSpan.Zero;
+            tableNagInw.Rok.Rok = 0;
+            tableNagInw.Mies = 0;
+            tableNagInw.SyDok_ND.SY_dokumentu_Z = "";
+            tableNagInw.NrDok_ND.NR_dokumentu = 0;
+            tableNagInw.SyDok_NW.SY_dokumentu_Z = "";
+            tableNagInw.NrDok_NW.NR_dokumentu = 0;
+            tableNagInw.Numeric_27.Obroty = 0;
+            tableNagInw.Numeric_28.Obroty = 0;
+            tableNagInw.Numeric_29.Obroty = 0;
+            tableNagInw.Date_30 = Dates.InitialDate;
+            tableNagInw.Date_31 = Dates.InitialDate;
+            tableNagInw.Date_32 = Dates.InitialDate;
+            tableNagInw.Logical_33.Tak_Nie_P = false;
+            tableNagInw.Logical_34.Tak_Nie_P = false;
+            tableNagInw.Logical_35.Tak_Nie_P = false;
+            tableNagInw.Alpha_36 = "";
+            tableNagInw.Alpha_37 = "";
+            tableNagInw.Alpha_38 = "";
+            tableNagInw.Alpha_39 = "";
+            tableNagInw.Alpha_40 = "";
+            tableNagInw.Alpha_41 = "";
+            tableNagInw.Alpha_42 = "";
+            tableNagInw.Alpha_43 = "";
+            tableNagInw.Alpha_44 = "";
+            tableNagInw.Alpha_45 = "";
+            tableNagInw.Alpha_46 = "";
+            tableNagInw.Alpha_47 = "";
+            tableNagInw.Alpha_48 = "";
         }
 
         protected override bool IsDirty()

@@ -95,104 +95,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableOdbior.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableOdbior.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableOdbior == null || !DataSourcetableOdbior.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableOdbior.ReadRow(RowNumber);
-                tableOdbior.ReadIdentity(rowView);
-                tableOdbior.ReadSyKth(rowView);
-                tableOdbior.ReadNazwaKth(rowView);
-                tableOdbior.ReadDzOtw(rowView);
-                tableOdbior.ReadDzEnd(rowView);
-                tableOdbior.ReadWObRU(rowView);
-                tableOdbior.ReadWObr01(rowView);
-                tableOdbior.ReadWObr02(rowView);
-                tableOdbior.ReadWObr03(rowView);
-                tableOdbior.ReadWObr04(rowView);
-                tableOdbior.ReadWObr05(rowView);
-                tableOdbior.ReadWObr06(rowView);
-                tableOdbior.ReadWObr07(rowView);
-                tableOdbior.ReadWObr08(rowView);
-                tableOdbior.ReadWObr09(rowView);
-                tableOdbior.ReadWObr10(rowView);
-                tableOdbior.ReadWObr11(rowView);
-                tableOdbior.ReadWObr12(rowView);
-                tableOdbior.ReadTRRU(rowView);
-                tableOdbior.ReadTRRR(rowView);
-                tableOdbior.ReadRD_analityk_P(rowView);
-                tableOdbior.ReadNumeric_21(rowView);
-                tableOdbior.ReadNumeric_22(rowView);
-                tableOdbior.ReadNumeric_23(rowView);
-                tableOdbior.ReadDate_24(rowView);
-                tableOdbior.ReadDate_25(rowView);
-                tableOdbior.ReadDate_26(rowView);
-                tableOdbior.ReadLogical_27(rowView);
-                tableOdbior.ReadLogical_28(rowView);
-                tableOdbior.ReadLogical_29(rowView);
-                tableOdbior.ReadAlpha_30(rowView);
-                tableOdbior.ReadAlpha_31(rowView);
-                tableOdbior.ReadAlpha_32(rowView);
-                tableOdbior.ReadAlpha_33(rowView);
-                tableOdbior.ReadAlpha_34(rowView);
-                tableOdbior.ReadAlpha_35(rowView);
-                tableOdbior.ReadAlpha_36(rowView);
-                tableOdbior.ReadAlpha_37(rowView);
-                tableOdbior.ReadAlpha_38(rowView);
-                tableOdbior.ReadAlpha_39(rowView);
-                tableOdbior.ReadAlpha_40(rowView);
-                tableOdbior.ReadAlpha_41(rowView);
-                tableOdbior.ReadAlpha_42(rowView);
-            }
-            else
-            {
-                tableOdbior.SyKth.Konto_anal_ = 0;
-                tableOdbior.NazwaKth.NZ_konta = "";
-                tableOdbior.DzOtw = Dates.InitialDate;
-                tableOdbior.DzEnd = Dates.InitialDate;
-                tableOdbior.WObRU.wartosc = 0;
-                tableOdbior.WObr01.wartosc = 0;
-                tableOdbior.WObr02.wartosc = 0;
-                tableOdbior.WObr03.wartosc = 0;
-                tableOdbior.WObr04.wartosc = 0;
-                tableOdbior.WObr05.wartosc = 0;
-                tableOdbior.WObr06.wartosc = 0;
-                tableOdbior.WObr07.wartosc = 0;
-                tableOdbior.WObr08.wartosc = 0;
-                tableOdbior.WObr09.wartosc = 0;
-                tableOdbior.WObr10.wartosc = 0;
-                tableOdbior.WObr11.wartosc = 0;
-                tableOdbior.WObr12.wartosc = 0;
-                tableOdbior.TRRU.Nr_kolejny = 0;
-                tableOdbior.TRRR.Nr_kolejny = 0;
-                tableOdbior.RD_analityk_P = "";
-                tableOdbior.Numeric_21.Obroty = 0;
-                tableOdbior.Numeric_22.Obroty = 0;
-                tableOdbior.Numeric_23.Obroty = 0;
-                tableOdbior.Date_24 = Dates.InitialDate;
-                tableOdbior.Date_25 = Dates.InitialDate;
-                tableOdbior.Date_26 = Dates.InitialDate;
-                tableOdbior.Logical_27.Tak_Nie_P = false;
-                tableOdbior.Logical_28.Tak_Nie_P = false;
-                tableOdbior.Logical_29.Tak_Nie_P = false;
-                tableOdbior.Alpha_30 = "";
-                tableOdbior.Alpha_31 = "";
-                tableOdbior.Alpha_32 = "";
-                tableOdbior.Alpha_33 = "";
-                tableOdbior.Alpha_34 = "";
-                tableOdbior.Alpha_35 = "";
-                tableOdbior.Alpha_36 = "";
-                tableOdbior.Alpha_37 = "";
-                tableOdbior.Alpha_38 = "";
-                tableOdbior.Alpha_39 = "";
-                tableOdbior.Alpha_40 = "";
-                tableOdbior.Alpha_41 = "";
-                tableOdbior.Alpha_42 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_OdbiorTable.Read(tableOdbior, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_OdbiorTable.Blank(tableOdbior);
         }
 
         protected override bool IsDirty()

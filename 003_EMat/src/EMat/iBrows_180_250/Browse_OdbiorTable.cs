@@ -46,95 +46,107 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableOdbior.ReadIdentity(cr);
-            tableOdbior.ReadSyKth(cr);
-            tableOdbior.ReadNazwaKth(cr);
-            tableOdbior.ReadDzOtw(cr);
-            tableOdbior.ReadDzEnd(cr);
-            tableOdbior.ReadWObRU(cr);
-            tableOdbior.ReadWObr01(cr);
-            tableOdbior.ReadWObr02(cr);
-            tableOdbior.ReadWObr03(cr);
-            tableOdbior.ReadWObr04(cr);
-            tableOdbior.ReadWObr05(cr);
-            tableOdbior.ReadWObr06(cr);
-            tableOdbior.ReadWObr07(cr);
-            tableOdbior.ReadWObr08(cr);
-            tableOdbior.ReadWObr09(cr);
-            tableOdbior.ReadWObr10(cr);
-            tableOdbior.ReadWObr11(cr);
-            tableOdbior.ReadWObr12(cr);
-            tableOdbior.ReadTRRU(cr);
-            tableOdbior.ReadTRRR(cr);
-            tableOdbior.ReadRD_analityk_P(cr);
-            tableOdbior.ReadNumeric_21(cr);
-            tableOdbior.ReadNumeric_22(cr);
-            tableOdbior.ReadNumeric_23(cr);
-            tableOdbior.ReadDate_24(cr);
-            tableOdbior.ReadDate_25(cr);
-            tableOdbior.ReadDate_26(cr);
-            tableOdbior.ReadLogical_27(cr);
-            tableOdbior.ReadLogical_28(cr);
-            tableOdbior.ReadLogical_29(cr);
-            tableOdbior.ReadAlpha_30(cr);
-            tableOdbior.ReadAlpha_31(cr);
-            tableOdbior.ReadAlpha_32(cr);
-            tableOdbior.ReadAlpha_33(cr);
-            tableOdbior.ReadAlpha_34(cr);
-            tableOdbior.ReadAlpha_35(cr);
-            tableOdbior.ReadAlpha_36(cr);
-            tableOdbior.ReadAlpha_37(cr);
-            tableOdbior.ReadAlpha_38(cr);
-            tableOdbior.ReadAlpha_39(cr);
-            tableOdbior.ReadAlpha_40(cr);
-            tableOdbior.ReadAlpha_41(cr);
-            tableOdbior.ReadAlpha_42(cr);
+            Read(tableOdbior, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableOdbior.SyKth.Konto_anal_ = 0;
-            tableOdbior.NazwaKth.NZ_konta = "";
-            tableOdbior.DzOtw = Dates.InitialDate;
-            tableOdbior.DzEnd = Dates.InitialDate;
-            tableOdbior.WObRU.wartosc = 0;
-            tableOdbior.WObr01.wartosc = 0;
-            tableOdbior.WObr02.wartosc = 0;
-            tableOdbior.WObr03.wartosc = 0;
-            tableOdbior.WObr04.wartosc = 0;
-            tableOdbior.WObr05.wartosc = 0;
-            tableOdbior.WObr06.wartosc = 0;
-            tableOdbior.WObr07.wartosc = 0;
-            tableOdbior.WObr08.wartosc = 0;
-            tableOdbior.WObr09.wartosc = 0;
-            tableOdbior.WObr10.wartosc = 0;
-            tableOdbior.WObr11.wartosc = 0;
-            tableOdbior.WObr12.wartosc = 0;
-            tableOdbior.TRRU.Nr_kolejny = 0;
-            tableOdbior.TRRR.Nr_kolejny = 0;
-            tableOdbior.RD_analityk_P = "";
-            tableOdbior.Numeric_21.Obroty = 0;
-            tableOdbior.Numeric_22.Obroty = 0;
-            tableOdbior.Numeric_23.Obroty = 0;
-            tableOdbior.Date_24 = Dates.InitialDate;
-            tableOdbior.Date_25 = Dates.InitialDate;
-            tableOdbior.Date_26 = Dates.InitialDate;
-            tableOdbior.Logical_27.Tak_Nie_P = false;
-            tableOdbior.Logical_28.Tak_Nie_P = false;
-            tableOdbior.Logical_29.Tak_Nie_P = false;
-            tableOdbior.Alpha_30 = "";
-            tableOdbior.Alpha_31 = "";
-            tableOdbior.Alpha_32 = "";
-            tableOdbior.Alpha_33 = "";
-            tableOdbior.Alpha_34 = "";
-            tableOdbior.Alpha_35 = "";
-            tableOdbior.Alpha_36 = "";
-            tableOdbior.Alpha_37 = "";
-            tableOdbior.Alpha_38 = "";
-            tableOdbior.Alpha_39 = "";
-            tableOdbior.Alpha_40 = "";
-            tableOdbior.Alpha_41 = "";
-            tableOdbior.Alpha_42 = "";
+            Blank(tableOdbior);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableOdbior buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyKth(cr);
+            buffer.ReadNazwaKth(cr);
+            buffer.ReadDzOtw(cr);
+            buffer.ReadDzEnd(cr);
+            buffer.ReadWObRU(cr);
+            buffer.ReadWObr01(cr);
+            buffer.ReadWObr02(cr);
+            buffer.ReadWObr03(cr);
+            buffer.ReadWObr04(cr);
+            buffer.ReadWObr05(cr);
+            buffer.ReadWObr06(cr);
+            buffer.ReadWObr07(cr);
+            buffer.ReadWObr08(cr);
+            buffer.ReadWObr09(cr);
+            buffer.ReadWObr10(cr);
+            buffer.ReadWObr11(cr);
+            buffer.ReadWObr12(cr);
+            buffer.ReadTRRU(cr);
+            buffer.ReadTRRR(cr);
+            buffer.ReadRD_analityk_P(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadNumeric_22(cr);
+            buffer.ReadNumeric_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadDate_25(cr);
+            buffer.ReadDate_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadLogical_28(cr);
+            buffer.ReadLogical_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+            buffer.ReadAlpha_41(cr);
+            buffer.ReadAlpha_42(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableOdbior buffer)
+        {
+            buffer.SyKth.Konto_anal_ = 0;
+            buffer.NazwaKth.NZ_konta = "";
+            buffer.DzOtw = Dates.InitialDate;
+            buffer.DzEnd = Dates.InitialDate;
+            buffer.WObRU.wartosc = 0;
+            buffer.WObr01.wartosc = 0;
+            buffer.WObr02.wartosc = 0;
+            buffer.WObr03.wartosc = 0;
+            buffer.WObr04.wartosc = 0;
+            buffer.WObr05.wartosc = 0;
+            buffer.WObr06.wartosc = 0;
+            buffer.WObr07.wartosc = 0;
+            buffer.WObr08.wartosc = 0;
+            buffer.WObr09.wartosc = 0;
+            buffer.WObr10.wartosc = 0;
+            buffer.WObr11.wartosc = 0;
+            buffer.WObr12.wartosc = 0;
+            buffer.TRRU.Nr_kolejny = 0;
+            buffer.TRRR.Nr_kolejny = 0;
+            buffer.RD_analityk_P = "";
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Numeric_22.Obroty = 0;
+            buffer.Numeric_23.Obroty = 0;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Date_25 = Dates.InitialDate;
+            buffer.Date_26 = Dates.InitialDate;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Logical_28.Tak_Nie_P = false;
+            buffer.Logical_29.Tak_Nie_P = false;
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
+            buffer.Alpha_41 = "";
+            buffer.Alpha_42 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -57,28 +57,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableOpis_G01.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableOpis_G01.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableOpis_G01 == null || !DataSourcetableOpis_G01.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableOpis_G01.ReadRow(RowNumber);
-                tableOpis_G01.ReadIdentity(rowView);
-                tableOpis_G01.ReadNR_wiersza(rowView);
-                tableOpis_G01.ReadSWW(rowView);
-                tableOpis_G01.ReadNZ_wiersza(rowView);
-                tableOpis_G01.ReadDoSumy(rowView);
-            }
-            else
-            {
-                tableOpis_G01.NR_wiersza.Il_poz_raport = 0;
-                tableOpis_G01.SWW.SWW = "";
-                tableOpis_G01.NZ_wiersza.Komentarz = "";
-                tableOpis_G01.DoSumy.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Opis_G01Table.Read(tableOpis_G01, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Opis_G01Table.Blank(tableOpis_G01);
         }
 
         protected override bool IsDirty()

@@ -46,19 +46,31 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableOpis_G01.ReadIdentity(cr);
-            tableOpis_G01.ReadNR_wiersza(cr);
-            tableOpis_G01.ReadSWW(cr);
-            tableOpis_G01.ReadNZ_wiersza(cr);
-            tableOpis_G01.ReadDoSumy(cr);
+            Read(tableOpis_G01, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableOpis_G01.NR_wiersza.Il_poz_raport = 0;
-            tableOpis_G01.SWW.SWW = "";
-            tableOpis_G01.NZ_wiersza.Komentarz = "";
-            tableOpis_G01.DoSumy.Tak_Nie_P = false;
+            Blank(tableOpis_G01);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableOpis_G01 buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNR_wiersza(cr);
+            buffer.ReadSWW(cr);
+            buffer.ReadNZ_wiersza(cr);
+            buffer.ReadDoSumy(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableOpis_G01 buffer)
+        {
+            buffer.NR_wiersza.Il_poz_raport = 0;
+            buffer.SWW.SWW = "";
+            buffer.NZ_wiersza.Komentarz = "";
+            buffer.DoSumy.Tak_Nie_P = false;
         }
 
         protected override void RegisterSearchableValues()

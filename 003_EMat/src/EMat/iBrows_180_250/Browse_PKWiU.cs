@@ -56,26 +56,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetablePKWiU.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablePKWiU.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablePKWiU == null || !DataSourcetablePKWiU.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablePKWiU.ReadRow(RowNumber);
-                tablePKWiU.ReadIdentity(rowView);
-                tablePKWiU.ReadFenviVo(rowView);
-                tablePKWiU.ReadWyrCen(rowView);
-                tablePKWiU.ReadPKWiU(rowView);
-            }
-            else
-            {
-                tablePKWiU.FenviVo.SY_asortymentu_Z = "";
-                tablePKWiU.WyrCen.wyroznik_ceny_Z = 0;
-                tablePKWiU.PKWiU.SY_asortymentu_Z = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_PKWiUTable.Read(tablePKWiU, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_PKWiUTable.Blank(tablePKWiU);
         }
 
         protected override bool IsDirty()

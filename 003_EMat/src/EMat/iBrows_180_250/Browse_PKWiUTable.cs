@@ -46,17 +46,29 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tablePKWiU.ReadIdentity(cr);
-            tablePKWiU.ReadFenviVo(cr);
-            tablePKWiU.ReadWyrCen(cr);
-            tablePKWiU.ReadPKWiU(cr);
+            Read(tablePKWiU, cr);
         }
 
         protected override void BlankRecord()
         {
-            tablePKWiU.FenviVo.SY_asortymentu_Z = "";
-            tablePKWiU.WyrCen.wyroznik_ceny_Z = 0;
-            tablePKWiU.PKWiU.SY_asortymentu_Z = "";
+            Blank(tablePKWiU);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TablePKWiU buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadPKWiU(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TablePKWiU buffer)
+        {
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.PKWiU.SY_asortymentu_Z = "";
         }
 
         protected override void RegisterSearchableValues()

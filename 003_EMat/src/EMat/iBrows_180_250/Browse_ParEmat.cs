@@ -103,120 +103,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableParEmat.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParEmat.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParEmat == null || !DataSourcetableParEmat.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParEmat.ReadRow(RowNumber);
-                tableParEmat.ReadIdentity(rowView);
-                tableParEmat.ReadSystemwersja(rowView);
-                tableParEmat.ReadRok(rowView);
-                tableParEmat.ReadMiesiac(rowView);
-                tableParEmat.ReadSprzedaz(rowView);
-                tableParEmat.ReadMetodyWyc(rowView);
-                tableParEmat.ReadDFenviVo(rowView);
-                tableParEmat.ReadNFenviVo(rowView);
-                tableParEmat.ReadWFenviVo(rowView);
-                tableParEmat.ReadDl1Czl(rowView);
-                tableParEmat.ReadDl2Czl(rowView);
-                tableParEmat.ReadDl3Czl(rowView);
-                tableParEmat.ReadSWW(rowView);
-                tableParEmat.ReadMin(rowView);
-                tableParEmat.ReadMax(rowView);
-                tableParEmat.ReadWyrCenFenteren(rowView);
-                tableParEmat.ReadWyrCenKaZlec(rowView);
-                tableParEmat.ReadCPA(rowView);
-                tableParEmat.ReadHSCN(rowView);
-                tableParEmat.ReadFenterenBranz(rowView);
-                tableParEmat.ReadNorma(rowView);
-                tableParEmat.ReadGatunek(rowView);
-                tableParEmat.ReadSklad(rowView);
-                tableParEmat.ReadTranURK(rowView);
-                tableParEmat.ReadKodKosz(rowView);
-                tableParEmat.ReadStanKosz(rowView);
-                tableParEmat.ReadRDAKth(rowView);
-                tableParEmat.ReadROAKth(rowView);
-                tableParEmat.ReadRPAKth(rowView);
-                tableParEmat.ReadCzytajMPK(rowView);
-                tableParEmat.Readczytajzlecpz(rowView);
-                tableParEmat.Readczytajzlecwz(rowView);
-                tableParEmat.ReadKontoMM1(rowView);
-                tableParEmat.ReadKontoMM2(rowView);
-                tableParEmat.ReadKontoMM3(rowView);
-                tableParEmat.ReadCzytaj_Konto_MM(rowView);
-                tableParEmat.ReadZD_StanKosz_MPK(rowView);
-                tableParEmat.ReadZD_ZlecMPK(rowView);
-                tableParEmat.ReadZD_Dowolne(rowView);
-                tableParEmat.ReadZD_Puste(rowView);
-                tableParEmat.ReadRozKoszDoFK(rowView);
-                tableParEmat.ReadPrzecena(rowView);
-                tableParEmat.ReadDokBezCen(rowView);
-                tableParEmat.ReadWieleZdarzen(rowView);
-                tableParEmat.ReadCzyPodstDomyslSWW(rowView);
-                tableParEmat.ReadLogical_45(rowView);
-                tableParEmat.ReadLogical_46(rowView);
-                tableParEmat.ReadData_1(rowView);
-                tableParEmat.ReadData_2(rowView);
-                tableParEmat.ReadData_3(rowView);
-                tableParEmat.ReadKoment_(rowView);
-            }
-            else
-            {
-                tableParEmat.Systemwersja = "";
-                tableParEmat.Rok.Rok = 0;
-                tableParEmat.Miesiac = 0;
-                tableParEmat.Sprzedaz.Tak_Nie_P = false;
-                tableParEmat.MetodyWyc = 0;
-                tableParEmat.DFenviVo = 0;
-                tableParEmat.NFenviVo.Tak_Nie_P = false;
-                tableParEmat.WFenviVo = "";
-                tableParEmat.Dl1Czl = 0;
-                tableParEmat.Dl2Czl = 0;
-                tableParEmat.Dl3Czl = 0;
-                tableParEmat.SWW = 0;
-                tableParEmat.Min.Tak_Nie_P = false;
-                tableParEmat.Max.Tak_Nie_P = false;
-                tableParEmat.WyrCenFenteren.Tak_Nie_P = false;
-                tableParEmat.WyrCenKaZlec.Tak_Nie_P = false;
-                tableParEmat.CPA.Tak_Nie_P = false;
-                tableParEmat.HSCN.Tak_Nie_P = false;
-                tableParEmat.FenterenBranz.Tak_Nie_P = false;
-                tableParEmat.Norma.Tak_Nie_P = false;
-                tableParEmat.Gatunek.Tak_Nie_P = false;
-                tableParEmat.Sklad.Tak_Nie_P = false;
-                tableParEmat.TranURK.Tak_Nie_P = false;
-                tableParEmat.KodKosz.Tak_Nie_P = false;
-                tableParEmat.StanKosz.Tak_Nie_P = false;
-                tableParEmat.RDAKth = "";
-                tableParEmat.ROAKth = "";
-                tableParEmat.RPAKth = "";
-                tableParEmat.CzytajMPK.Tak_Nie_P = false;
-                tableParEmat.czytajzlecpz.Tak_Nie_P = false;
-                tableParEmat.czytajzlecwz.Tak_Nie_P = false;
-                tableParEmat.KontoMM1.Konto_synt_ = 0;
-                tableParEmat.KontoMM2.Konto_subs_ = 0;
-                tableParEmat.KontoMM3.Konto_anal_ = 0;
-                tableParEmat.Czytaj_Konto_MM.Tak_Nie_P = false;
-                tableParEmat.ZD_StanKosz_MPK.Tak_Nie_P = false;
-                tableParEmat.ZD_ZlecMPK.Tak_Nie_P = false;
-                tableParEmat.ZD_Dowolne.Tak_Nie_P = false;
-                tableParEmat.ZD_Puste.Tak_Nie_P = false;
-                tableParEmat.RozKoszDoFK.Tak_Nie_P = false;
-                tableParEmat.Przecena.Tak_Nie_P = false;
-                tableParEmat.DokBezCen.Tak_Nie_P = false;
-                tableParEmat.WieleZdarzen.Tak_Nie_P = false;
-                tableParEmat.CzyPodstDomyslSWW.Tak_Nie_P = false;
-                tableParEmat.Logical_45.Tak_Nie_P = false;
-                tableParEmat.Logical_46.Tak_Nie_P = false;
-                tableParEmat.Data_1 = Dates.InitialDate;
-                tableParEmat.Data_2 = Dates.InitialDate;
-                tableParEmat.Data_3 = Dates.InitialDate;
-                tableParEmat.Koment_.Komentarz = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ParEmatTable.Read(tableParEmat, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ParEmatTable.Blank(tableParEmat);
         }
 
         protected override bool IsDirty()

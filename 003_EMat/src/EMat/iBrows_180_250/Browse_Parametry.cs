@@ -62,38 +62,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableParametry.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry == null || !DataSourcetableParametry.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry.ReadRow(RowNumber);
-                tableParametry.ReadIdentity(rowView);
-                tableParametry.ReadProgram(rowView);
-                tableParametry.ReadRok_S(rowView);
-                tableParametry.ReadParametr(rowView);
-                tableParametry.ReadTyp(rowView);
-                tableParametry.ReadLogiczny(rowView);
-                tableParametry.ReadNumeryczny(rowView);
-                tableParametry.ReadAlfa(rowView);
-                tableParametry.ReadOpis(rowView);
-                tableParametry.ReadPICTURE(rowView);
-            }
-            else
-            {
-                tableParametry.Program = "";
-                tableParametry.Rok_S.Rok = 0;
-                tableParametry.Parametr = "";
-                tableParametry.Typ = "";
-                tableParametry.Logiczny.Tak_Nie_P = false;
-                tableParametry.Numeryczny = 0;
-                tableParametry.Alfa = "";
-                tableParametry.Opis = "";
-                tableParametry.PICTURE = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ParametryTable.Read(tableParametry, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ParametryTable.Blank(tableParametry);
         }
 
         protected override bool IsDirty()

@@ -46,29 +46,41 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableParametry.ReadIdentity(cr);
-            tableParametry.ReadProgram(cr);
-            tableParametry.ReadRok_S(cr);
-            tableParametry.ReadParametr(cr);
-            tableParametry.ReadTyp(cr);
-            tableParametry.ReadLogiczny(cr);
-            tableParametry.ReadNumeryczny(cr);
-            tableParametry.ReadAlfa(cr);
-            tableParametry.ReadOpis(cr);
-            tableParametry.ReadPICTURE(cr);
+            Read(tableParametry, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableParametry.Program = "";
-            tableParametry.Rok_S.Rok = 0;
-            tableParametry.Parametr = "";
-            tableParametry.Typ = "";
-            tableParametry.Logiczny.Tak_Nie_P = false;
-            tableParametry.Numeryczny = 0;
-            tableParametry.Alfa = "";
-            tableParametry.Opis = "";
-            tableParametry.PICTURE = "";
+            Blank(tableParametry);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableParametry buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadRok_S(cr);
+            buffer.ReadParametr(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadLogiczny(cr);
+            buffer.ReadNumeryczny(cr);
+            buffer.ReadAlfa(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadPICTURE(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableParametry buffer)
+        {
+            buffer.Program = "";
+            buffer.Rok_S.Rok = 0;
+            buffer.Parametr = "";
+            buffer.Typ = "";
+            buffer.Logiczny.Tak_Nie_P = false;
+            buffer.Numeryczny = 0;
+            buffer.Alfa = "";
+            buffer.Opis = "";
+            buffer.PICTURE = "";
         }
 
         protected override void RegisterSearchableValues()

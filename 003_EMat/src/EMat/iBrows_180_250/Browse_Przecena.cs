@@ -60,34 +60,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetablePrzecena.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablePrzecena.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablePrzecena == null || !DataSourcetablePrzecena.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablePrzecena.ReadRow(RowNumber);
-                tablePrzecena.ReadIdentity(rowView);
-                tablePrzecena.ReadSyZak(rowView);
-                tablePrzecena.ReadSyMag(rowView);
-                tablePrzecena.ReadFenviVo(rowView);
-                tablePrzecena.ReadWyrCen(rowView);
-                tablePrzecena.ReadWartosc(rowView);
-                tablePrzecena.ReadCena_Przed(rowView);
-                tablePrzecena.ReadCena_Po(rowView);
-            }
-            else
-            {
-                tablePrzecena.SyZak.SY_zakladu_Z = 0;
-                tablePrzecena.SyMag.SY_magazynu_Z = 0;
-                tablePrzecena.FenviVo.SY_asortymentu_Z = "";
-                tablePrzecena.WyrCen.wyroznik_ceny_Z = 0;
-                tablePrzecena.Wartosc.wartosc = 0;
-                tablePrzecena.Cena_Przed.Cena = 0;
-                tablePrzecena.Cena_Po.Cena = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_PrzecenaTable.Read(tablePrzecena, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_PrzecenaTable.Blank(tablePrzecena);
         }
 
         protected override bool IsDirty()

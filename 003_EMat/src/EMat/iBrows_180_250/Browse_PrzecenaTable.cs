@@ -46,25 +46,37 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tablePrzecena.ReadIdentity(cr);
-            tablePrzecena.ReadSyZak(cr);
-            tablePrzecena.ReadSyMag(cr);
-            tablePrzecena.ReadFenviVo(cr);
-            tablePrzecena.ReadWyrCen(cr);
-            tablePrzecena.ReadWartosc(cr);
-            tablePrzecena.ReadCena_Przed(cr);
-            tablePrzecena.ReadCena_Po(cr);
+            Read(tablePrzecena, cr);
         }
 
         protected override void BlankRecord()
         {
-            tablePrzecena.SyZak.SY_zakladu_Z = 0;
-            tablePrzecena.SyMag.SY_magazynu_Z = 0;
-            tablePrzecena.FenviVo.SY_asortymentu_Z = "";
-            tablePrzecena.WyrCen.wyroznik_ceny_Z = 0;
-            tablePrzecena.Wartosc.wartosc = 0;
-            tablePrzecena.Cena_Przed.Cena = 0;
-            tablePrzecena.Cena_Po.Cena = 0;
+            Blank(tablePrzecena);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TablePrzecena buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadWartosc(cr);
+            buffer.ReadCena_Przed(cr);
+            buffer.ReadCena_Po(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TablePrzecena buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.Wartosc.wartosc = 0;
+            buffer.Cena_Przed.Cena = 0;
+            buffer.Cena_Po.Cena = 0;
         }
 
         protected override void RegisterSearchableValues()

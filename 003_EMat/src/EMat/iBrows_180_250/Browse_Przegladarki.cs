@@ -62,30 +62,28 @@ namespace EMat.iBrows_180_250
                 DataSourcetablePrzegladarki.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablePrzegladarki.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablePrzegladarki == null || !DataSourcetablePrzegladarki.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablePrzegladarki.ReadRow(RowNumber);
-                tablePrzegladarki.ReadIdentity(rowView);
-                tablePrzegladarki.ReadBaza(rowView);
-                tablePrzegladarki.ReadSymbol(rowView);
-                tablePrzegladarki.ReadOperator(rowView);
-                tablePrzegladarki.ReadOpis(rowView);
-                tablePrzegladarki.ReadNowe_Pryw(rowView);
-            }
-            else
-            {
-                tablePrzegladarki.Baza = "";
-                tablePrzegladarki.Symbol.Operator = "";
-                tablePrzegladarki.Operator.Operator = "";
-                tablePrzegladarki.Opis = "";
-                tablePrzegladarki.Nowe_Pryw.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tablePrzegladarki.ReadIdentity(cr);
+            tablePrzegladarki.ReadBaza(cr);
+            tablePrzegladarki.ReadSymbol(cr);
+            tablePrzegladarki.ReadOperator(cr);
+            tablePrzegladarki.ReadOpis(cr);
+            tablePrzegladarki.ReadNowe_Pryw(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tablePrzegladarki.Baza = "";
+            tablePrzegladarki.Symbol.Operator = "";
+            tablePrzegladarki.Operator.Operator = "";
+            tablePrzegladarki.Opis = "";
+            tablePrzegladarki.Nowe_Pryw.Tak_Nie_P = false;
         }
 
         protected override bool IsDirty()

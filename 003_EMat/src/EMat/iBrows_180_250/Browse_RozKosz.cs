@@ -94,102 +94,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableRozKosz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableRozKosz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableRozKosz == null || !DataSourcetableRozKosz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableRozKosz.ReadRow(RowNumber);
-                tableRozKosz.ReadIdentity(rowView);
-                tableRozKosz.ReadSyZak(rowView);
-                tableRozKosz.ReadMPK1(rowView);
-                tableRozKosz.ReadMPK2(rowView);
-                tableRozKosz.ReadMPK3(rowView);
-                tableRozKosz.ReadURK1(rowView);
-                tableRozKosz.ReadURK2(rowView);
-                tableRozKosz.ReadURK3(rowView);
-                tableRozKosz.ReadWZuz01(rowView);
-                tableRozKosz.ReadWZuz02(rowView);
-                tableRozKosz.ReadWZuz03(rowView);
-                tableRozKosz.ReadWZuz04(rowView);
-                tableRozKosz.ReadWZuz05(rowView);
-                tableRozKosz.ReadWZuz06(rowView);
-                tableRozKosz.ReadWZuz07(rowView);
-                tableRozKosz.ReadWZuz08(rowView);
-                tableRozKosz.ReadWZuz09(rowView);
-                tableRozKosz.ReadWZuz10(rowView);
-                tableRozKosz.ReadWZuz11(rowView);
-                tableRozKosz.ReadWZuz12(rowView);
-                tableRozKosz.ReadNumeric_20(rowView);
-                tableRozKosz.ReadNumeric_21(rowView);
-                tableRozKosz.ReadNumeric_22(rowView);
-                tableRozKosz.ReadDate_23(rowView);
-                tableRozKosz.ReadDate_24(rowView);
-                tableRozKosz.ReadDate_25(rowView);
-                tableRozKosz.ReadLogical_26(rowView);
-                tableRozKosz.ReadLogical_27(rowView);
-                tableRozKosz.ReadLogical_28(rowView);
-                tableRozKosz.ReadAlpha_29(rowView);
-                tableRozKosz.ReadAlpha_30(rowView);
-                tableRozKosz.ReadAlpha_31(rowView);
-                tableRozKosz.ReadAlpha_32(rowView);
-                tableRozKosz.ReadAlpha_33(rowView);
-                tableRozKosz.ReadAlpha_34(rowView);
-                tableRozKosz.ReadAlpha_35(rowView);
-                tableRozKosz.ReadAlpha_36(rowView);
-                tableRozKosz.ReadAlpha_37(rowView);
-                tableRozKosz.ReadAlpha_38(rowView);
-                tableRozKosz.ReadAlpha_39(rowView);
-                tableRozKosz.ReadAlpha_40(rowView);
-                tableRozKosz.ReadAlpha_41(rowView);
-            }
-            else
-            {
-                tableRozKosz.SyZak.SY_zakladu_Z = 0;
-                tableRozKosz.MPK1.Konto_synt_ = 0;
-                tableRozKosz.MPK2.Konto_subs_ = 0;
-                tableRozKosz.MPK3.Konto_anal_ = 0;
-                tableRozKosz.URK1.Konto_synt_ = 0;
-                tableRozKosz.URK2.Konto_subs_ = 0;
-                tableRozKosz.URK3.Konto_anal_ = 0;
-                tableRozKosz.WZuz01.wartosc = 0;
-                tableRozKosz.WZuz02.wartosc = 0;
-                tableRozKosz.WZuz03.wartosc = 0;
-                tableRozKosz.WZuz04.wartosc = 0;
-                tableRozKosz.WZuz05.wartosc = 0;
-                tableRozKosz.WZuz06.wartosc = 0;
-                tableRozKosz.WZuz07.wartosc = 0;
-                tableRozKosz.WZuz08.wartosc = 0;
-                tableRozKosz.WZuz09.wartosc = 0;
-                tableRozKosz.WZuz10.wartosc = 0;
-                tableRozKosz.WZuz11.wartosc = 0;
-                tableRozKosz.WZuz12.wartosc = 0;
-                tableRozKosz.Numeric_20.Obroty = 0;
-                tableRozKosz.Numeric_21.Obroty = 0;
-                tableRozKosz.Numeric_22.Obroty = 0;
-                tableRozKosz.Date_23 = Dates.InitialDate;
-                tableRozKosz.Date_24 = Dates.InitialDate;
-                tableRozKosz.Date_25 = Dates.InitialDate;
-                tableRozKosz.Logical_26.Tak_Nie_P = false;
-                tableRozKosz.Logical_27.Tak_Nie_P = false;
-                tableRozKosz.Logical_28.Tak_Nie_P = false;
-                tableRozKosz.Alpha_29 = "";
-                tableRozKosz.Alpha_30 = "";
-                tableRozKosz.Alpha_31 = "";
-                tableRozKosz.Alpha_32 = "";
-                tableRozKosz.Alpha_33 = "";
-                tableRozKosz.Alpha_34 = "";
-                tableRozKosz.Alpha_35 = "";
-                tableRozKosz.Alpha_36 = "";
-                tableRozKosz.Alpha_37 = "";
-                tableRozKosz.Alpha_38 = "";
-                tableRozKosz.Alpha_39 = "";
-                tableRozKosz.Alpha_40 = "";
-                tableRozKosz.Alpha_41 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_RozKoszTable.Read(tableRozKosz, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_RozKoszTable.Blank(tableRozKosz);
         }
 
         protected override bool IsDirty()

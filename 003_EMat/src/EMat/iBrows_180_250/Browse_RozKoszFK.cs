@@ -90,94 +90,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableRozKoszFK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableRozKoszFK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableRozKoszFK == null || !DataSourcetableRozKoszFK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableRozKoszFK.ReadRow(RowNumber);
-                tableRozKoszFK.ReadIdentity(rowView);
-                tableRozKoszFK.ReadRok(rowView);
-                tableRozKoszFK.ReadMies(rowView);
-                tableRozKoszFK.ReadSyZak(rowView);
-                tableRozKoszFK.ReadSyStan(rowView);
-                tableRozKoszFK.ReadMPK1(rowView);
-                tableRozKoszFK.ReadMPK2(rowView);
-                tableRozKoszFK.ReadMPK3(rowView);
-                tableRozKoszFK.ReadGRZMPK(rowView);
-                tableRozKoszFK.ReadSyZdarzMPK(rowView);
-                tableRozKoszFK.ReadGRZ_ZD(rowView);
-                tableRozKoszFK.ReadRDAnalityk(rowView);
-                tableRozKoszFK.ReadWarWN(rowView);
-                tableRozKoszFK.ReadFKWarWN(rowView);
-                tableRozKoszFK.ReadLiczFK(rowView);
-                tableRozKoszFK.ReadNrDowFK(rowView);
-                tableRozKoszFK.ReadNumeric_16(rowView);
-                tableRozKoszFK.ReadNumeric_17(rowView);
-                tableRozKoszFK.ReadNumeric_18(rowView);
-                tableRozKoszFK.ReadDate_19(rowView);
-                tableRozKoszFK.ReadDate_20(rowView);
-                tableRozKoszFK.ReadDate_21(rowView);
-                tableRozKoszFK.ReadLogical_22(rowView);
-                tableRozKoszFK.ReadLogical_23(rowView);
-                tableRozKoszFK.ReadLogical_24(rowView);
-                tableRozKoszFK.ReadAlpha_25(rowView);
-                tableRozKoszFK.ReadAlpha_26(rowView);
-                tableRozKoszFK.ReadAlpha_27(rowView);
-                tableRozKoszFK.ReadAlpha_28(rowView);
-                tableRozKoszFK.ReadAlpha_29(rowView);
-                tableRozKoszFK.ReadAlpha_30(rowView);
-                tableRozKoszFK.ReadAlpha_31(rowView);
-                tableRozKoszFK.ReadAlpha_32(rowView);
-                tableRozKoszFK.ReadAlpha_33(rowView);
-                tableRozKoszFK.ReadAlpha_34(rowView);
-                tableRozKoszFK.ReadAlpha_35(rowView);
-                tableRozKoszFK.ReadAlpha_36(rowView);
-                tableRozKoszFK.ReadAlpha_37(rowView);
-            }
-            else
-            {
-                tableRozKoszFK.Rok.Rok = 0;
-                tableRozKoszFK.Mies = 0;
-                tableRozKoszFK.SyZak.SY_zakladu_Z = 0;
-                tableRozKoszFK.SyStan.Konto_anal_ = 0;
-                tableRozKoszFK.MPK1.Konto_synt_ = 0;
-                tableRozKoszFK.MPK2.Konto_subs_ = 0;
-                tableRozKoszFK.MPK3.Konto_anal_ = 0;
-                tableRozKoszFK.GRZMPK.Symb_GRZ = "";
-                tableRozKoszFK.SyZdarzMPK.SYMB_Zdarzenia = "";
-                tableRozKoszFK.GRZ_ZD = "";
-                tableRozKoszFK.RDAnalityk = "";
-                tableRozKoszFK.WarWN.wartosc = 0;
-                tableRozKoszFK.FKWarWN.wartosc = 0;
-                tableRozKoszFK.LiczFK = 0;
-                tableRozKoszFK.NrDowFK.Nr_dokumentu_1 = "";
-                tableRozKoszFK.Numeric_16.Obroty = 0;
-                tableRozKoszFK.Numeric_17.Obroty = 0;
-                tableRozKoszFK.Numeric_18.Obroty = 0;
-                tableRozKoszFK.Date_19 = Dates.InitialDate;
-                tableRozKoszFK.Date_20 = Dates.InitialDate;
-                tableRozKoszFK.Date_21 = Dates.InitialDate;
-                tableRozKoszFK.Logical_22.Tak_Nie_P = false;
-                tableRozKoszFK.Logical_23.Tak_Nie_P = false;
-                tableRozKoszFK.Logical_24.Tak_Nie_P = false;
-                tableRozKoszFK.Alpha_25 = "";
-                tableRozKoszFK.Alpha_26 = "";
-                tableRozKoszFK.Alpha_27 = "";
-                tableRozKoszFK.Alpha_28 = "";
-                tableRozKoszFK.Alpha_29 = "";
-                tableRozKoszFK.Alpha_30 = "";
-                tableRozKoszFK.Alpha_31 = "";
-                tableRozKoszFK.Alpha_32 = "";
-                tableRozKoszFK.Alpha_33 = "";
-                tableRozKoszFK.Alpha_34 = "";
-                tableRozKoszFK.Alpha_35 = "";
-                tableRozKoszFK.Alpha_36 = "";
-                tableRozKoszFK.Alpha_37 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_RozKoszFKTable.Read(tableRozKoszFK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_RozKoszFKTable.Blank(tableRozKoszFK);
         }
 
         protected override bool IsDirty()

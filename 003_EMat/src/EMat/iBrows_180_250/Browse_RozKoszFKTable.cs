@@ -46,85 +46,97 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableRozKoszFK.ReadIdentity(cr);
-            tableRozKoszFK.ReadRok(cr);
-            tableRozKoszFK.ReadMies(cr);
-            tableRozKoszFK.ReadSyZak(cr);
-            tableRozKoszFK.ReadSyStan(cr);
-            tableRozKoszFK.ReadMPK1(cr);
-            tableRozKoszFK.ReadMPK2(cr);
-            tableRozKoszFK.ReadMPK3(cr);
-            tableRozKoszFK.ReadGRZMPK(cr);
-            tableRozKoszFK.ReadSyZdarzMPK(cr);
-            tableRozKoszFK.ReadGRZ_ZD(cr);
-            tableRozKoszFK.ReadRDAnalityk(cr);
-            tableRozKoszFK.ReadWarWN(cr);
-            tableRozKoszFK.ReadFKWarWN(cr);
-            tableRozKoszFK.ReadLiczFK(cr);
-            tableRozKoszFK.ReadNrDowFK(cr);
-            tableRozKoszFK.ReadNumeric_16(cr);
-            tableRozKoszFK.ReadNumeric_17(cr);
-            tableRozKoszFK.ReadNumeric_18(cr);
-            tableRozKoszFK.ReadDate_19(cr);
-            tableRozKoszFK.ReadDate_20(cr);
-            tableRozKoszFK.ReadDate_21(cr);
-            tableRozKoszFK.ReadLogical_22(cr);
-            tableRozKoszFK.ReadLogical_23(cr);
-            tableRozKoszFK.ReadLogical_24(cr);
-            tableRozKoszFK.ReadAlpha_25(cr);
-            tableRozKoszFK.ReadAlpha_26(cr);
-            tableRozKoszFK.ReadAlpha_27(cr);
-            tableRozKoszFK.ReadAlpha_28(cr);
-            tableRozKoszFK.ReadAlpha_29(cr);
-            tableRozKoszFK.ReadAlpha_30(cr);
-            tableRozKoszFK.ReadAlpha_31(cr);
-            tableRozKoszFK.ReadAlpha_32(cr);
-            tableRozKoszFK.ReadAlpha_33(cr);
-            tableRozKoszFK.ReadAlpha_34(cr);
-            tableRozKoszFK.ReadAlpha_35(cr);
-            tableRozKoszFK.ReadAlpha_36(cr);
-            tableRozKoszFK.ReadAlpha_37(cr);
+            Read(tableRozKoszFK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableRozKoszFK.Rok.Rok = 0;
-            tableRozKoszFK.Mies = 0;
-            tableRozKoszFK.SyZak.SY_zakladu_Z = 0;
-            tableRozKoszFK.SyStan.Konto_anal_ = 0;
-            tableRozKoszFK.MPK1.Konto_synt_ = 0;
-            tableRozKoszFK.MPK2.Konto_subs_ = 0;
-            tableRozKoszFK.MPK3.Konto_anal_ = 0;
-            tableRozKoszFK.GRZMPK.Symb_GRZ = "";
-            tableRozKoszFK.SyZdarzMPK.SYMB_Zdarzenia = "";
-            tableRozKoszFK.GRZ_ZD = "";
-            tableRozKoszFK.RDAnalityk = "";
-            tableRozKoszFK.WarWN.wartosc = 0;
-            tableRozKoszFK.FKWarWN.wartosc = 0;
-            tableRozKoszFK.LiczFK = 0;
-            tableRozKoszFK.NrDowFK.Nr_dokumentu_1 = "";
-            tableRozKoszFK.Numeric_16.Obroty = 0;
-            tableRozKoszFK.Numeric_17.Obroty = 0;
-            tableRozKoszFK.Numeric_18.Obroty = 0;
-            tableRozKoszFK.Date_19 = Dates.InitialDate;
-            tableRozKoszFK.Date_20 = Dates.InitialDate;
-            tableRozKoszFK.Date_21 = Dates.InitialDate;
-            tableRozKoszFK.Logical_22.Tak_Nie_P = false;
-            tableRozKoszFK.Logical_23.Tak_Nie_P = false;
-            tableRozKoszFK.Logical_24.Tak_Nie_P = false;
-            tableRozKoszFK.Alpha_25 = "";
-            tableRozKoszFK.Alpha_26 = "";
-            tableRozKoszFK.Alpha_27 = "";
-            tableRozKoszFK.Alpha_28 = "";
-            tableRozKoszFK.Alpha_29 = "";
-            tableRozKoszFK.Alpha_30 = "";
-            tableRozKoszFK.Alpha_31 = "";
-            tableRozKoszFK.Alpha_32 = "";
-            tableRozKoszFK.Alpha_33 = "";
-            tableRozKoszFK.Alpha_34 = "";
-            tableRozKoszFK.Alpha_35 = "";
-            tableRozKoszFK.Alpha_36 = "";
-            tableRozKoszFK.Alpha_37 = "";
+            Blank(tableRozKoszFK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableRozKoszFK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMies(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadGRZMPK(cr);
+            buffer.ReadSyZdarzMPK(cr);
+            buffer.ReadGRZ_ZD(cr);
+            buffer.ReadRDAnalityk(cr);
+            buffer.ReadWarWN(cr);
+            buffer.ReadFKWarWN(cr);
+            buffer.ReadLiczFK(cr);
+            buffer.ReadNrDowFK(cr);
+            buffer.ReadNumeric_16(cr);
+            buffer.ReadNumeric_17(cr);
+            buffer.ReadNumeric_18(cr);
+            buffer.ReadDate_19(cr);
+            buffer.ReadDate_20(cr);
+            buffer.ReadDate_21(cr);
+            buffer.ReadLogical_22(cr);
+            buffer.ReadLogical_23(cr);
+            buffer.ReadLogical_24(cr);
+            buffer.ReadAlpha_25(cr);
+            buffer.ReadAlpha_26(cr);
+            buffer.ReadAlpha_27(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableRozKoszFK buffer)
+        {
+            buffer.Rok.Rok = 0;
+            buffer.Mies = 0;
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.GRZMPK.Symb_GRZ = "";
+            buffer.SyZdarzMPK.SYMB_Zdarzenia = "";
+            buffer.GRZ_ZD = "";
+            buffer.RDAnalityk = "";
+            buffer.WarWN.wartosc = 0;
+            buffer.FKWarWN.wartosc = 0;
+            buffer.LiczFK = 0;
+            buffer.NrDowFK.Nr_dokumentu_1 = "";
+            buffer.Numeric_16.Obroty = 0;
+            buffer.Numeric_17.Obroty = 0;
+            buffer.Numeric_18.Obroty = 0;
+            buffer.Date_19 = Dates.InitialDate;
+            buffer.Date_20 = Dates.InitialDate;
+            buffer.Date_21 = Dates.InitialDate;
+            buffer.Logical_22.Tak_Nie_P = false;
+            buffer.Logical_23.Tak_Nie_P = false;
+            buffer.Logical_24.Tak_Nie_P = false;
+            buffer.Alpha_25 = "";
+            buffer.Alpha_26 = "";
+            buffer.Alpha_27 = "";
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
         }
 
         protected override void RegisterSearchableValues()

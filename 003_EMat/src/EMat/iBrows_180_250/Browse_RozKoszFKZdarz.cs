@@ -69,46 +69,44 @@ namespace EMat.iBrows_180_250
                 DataSourcetableRozKoszFKZdarz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableRozKoszFKZdarz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableRozKoszFKZdarz == null || !DataSourcetableRozKoszFKZdarz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableRozKoszFKZdarz.ReadRow(RowNumber);
-                tableRozKoszFKZdarz.ReadIdentity(rowView);
-                tableRozKoszFKZdarz.ReadRok(rowView);
-                tableRozKoszFKZdarz.ReadMies(rowView);
-                tableRozKoszFKZdarz.ReadSyZak(rowView);
-                tableRozKoszFKZdarz.ReadSyStan(rowView);
-                tableRozKoszFKZdarz.ReadMPK1(rowView);
-                tableRozKoszFKZdarz.ReadMPK2(rowView);
-                tableRozKoszFKZdarz.ReadMPK3(rowView);
-                tableRozKoszFKZdarz.ReadZestaw(rowView);
-                tableRozKoszFKZdarz.ReadWarWN(rowView);
-                tableRozKoszFKZdarz.ReadFKWarWN(rowView);
-                tableRozKoszFKZdarz.ReadLiczFK(rowView);
-                tableRozKoszFKZdarz.ReadNrDowFK(rowView);
-                tableRozKoszFKZdarz.ReadRD_Analityk(rowView);
-            }
-            else
-            {
-                tableRozKoszFKZdarz.Rok.Rok = 0;
-                tableRozKoszFKZdarz.Mies = 0;
-                tableRozKoszFKZdarz.SyZak.SY_zakladu_Z = 0;
-                tableRozKoszFKZdarz.SyStan.Konto_anal_ = 0;
-                tableRozKoszFKZdarz.MPK1.Konto_synt_ = 0;
-                tableRozKoszFKZdarz.MPK2.Konto_subs_ = 0;
-                tableRozKoszFKZdarz.MPK3.Konto_anal_ = 0;
-                tableRozKoszFKZdarz.Zestaw = 0;
-                tableRozKoszFKZdarz.WarWN.wartosc = 0;
-                tableRozKoszFKZdarz.FKWarWN.wartosc = 0;
-                tableRozKoszFKZdarz.LiczFK = 0;
-                tableRozKoszFKZdarz.NrDowFK.Nr_dokumentu_1 = "";
-                tableRozKoszFKZdarz.RD_Analityk = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableRozKoszFKZdarz.ReadIdentity(cr);
+            tableRozKoszFKZdarz.ReadRok(cr);
+            tableRozKoszFKZdarz.ReadMies(cr);
+            tableRozKoszFKZdarz.ReadSyZak(cr);
+            tableRozKoszFKZdarz.ReadSyStan(cr);
+            tableRozKoszFKZdarz.ReadMPK1(cr);
+            tableRozKoszFKZdarz.ReadMPK2(cr);
+            tableRozKoszFKZdarz.ReadMPK3(cr);
+            tableRozKoszFKZdarz.ReadZestaw(cr);
+            tableRozKoszFKZdarz.ReadWarWN(cr);
+            tableRozKoszFKZdarz.ReadFKWarWN(cr);
+            tableRozKoszFKZdarz.ReadLiczFK(cr);
+            tableRozKoszFKZdarz.ReadNrDowFK(cr);
+            tableRozKoszFKZdarz.ReadRD_Analityk(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableRozKoszFKZdarz.Rok.Rok = 0;
+            tableRozKoszFKZdarz.Mies = 0;
+            tableRozKoszFKZdarz.SyZak.SY_zakladu_Z = 0;
+            tableRozKoszFKZdarz.SyStan.Konto_anal_ = 0;
+            tableRozKoszFKZdarz.MPK1.Konto_synt_ = 0;
+            tableRozKoszFKZdarz.MPK2.Konto_subs_ = 0;
+            tableRozKoszFKZdarz.MPK3.Konto_anal_ = 0;
+            tableRozKoszFKZdarz.Zestaw = 0;
+            tableRozKoszFKZdarz.WarWN.wartosc = 0;
+            tableRozKoszFKZdarz.FKWarWN.wartosc = 0;
+            tableRozKoszFKZdarz.LiczFK = 0;
+            tableRozKoszFKZdarz.NrDowFK.Nr_dokumentu_1 = "";
+            tableRozKoszFKZdarz.RD_Analityk = "";
         }
 
         protected override bool IsDirty()

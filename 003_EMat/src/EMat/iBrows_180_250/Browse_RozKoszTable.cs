@@ -46,93 +46,105 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableRozKosz.ReadIdentity(cr);
-            tableRozKosz.ReadSyZak(cr);
-            tableRozKosz.ReadMPK1(cr);
-            tableRozKosz.ReadMPK2(cr);
-            tableRozKosz.ReadMPK3(cr);
-            tableRozKosz.ReadURK1(cr);
-            tableRozKosz.ReadURK2(cr);
-            tableRozKosz.ReadURK3(cr);
-            tableRozKosz.ReadWZuz01(cr);
-            tableRozKosz.ReadWZuz02(cr);
-            tableRozKosz.ReadWZuz03(cr);
-            tableRozKosz.ReadWZuz04(cr);
-            tableRozKosz.ReadWZuz05(cr);
-            tableRozKosz.ReadWZuz06(cr);
-            tableRozKosz.ReadWZuz07(cr);
-            tableRozKosz.ReadWZuz08(cr);
-            tableRozKosz.ReadWZuz09(cr);
-            tableRozKosz.ReadWZuz10(cr);
-            tableRozKosz.ReadWZuz11(cr);
-            tableRozKosz.ReadWZuz12(cr);
-            tableRozKosz.ReadNumeric_20(cr);
-            tableRozKosz.ReadNumeric_21(cr);
-            tableRozKosz.ReadNumeric_22(cr);
-            tableRozKosz.ReadDate_23(cr);
-            tableRozKosz.ReadDate_24(cr);
-            tableRozKosz.ReadDate_25(cr);
-            tableRozKosz.ReadLogical_26(cr);
-            tableRozKosz.ReadLogical_27(cr);
-            tableRozKosz.ReadLogical_28(cr);
-            tableRozKosz.ReadAlpha_29(cr);
-            tableRozKosz.ReadAlpha_30(cr);
-            tableRozKosz.ReadAlpha_31(cr);
-            tableRozKosz.ReadAlpha_32(cr);
-            tableRozKosz.ReadAlpha_33(cr);
-            tableRozKosz.ReadAlpha_34(cr);
-            tableRozKosz.ReadAlpha_35(cr);
-            tableRozKosz.ReadAlpha_36(cr);
-            tableRozKosz.ReadAlpha_37(cr);
-            tableRozKosz.ReadAlpha_38(cr);
-            tableRozKosz.ReadAlpha_39(cr);
-            tableRozKosz.ReadAlpha_40(cr);
-            tableRozKosz.ReadAlpha_41(cr);
+            Read(tableRozKosz, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableRozKosz.SyZak.SY_zakladu_Z = 0;
-            tableRozKosz.MPK1.Konto_synt_ = 0;
-            tableRozKosz.MPK2.Konto_subs_ = 0;
-            tableRozKosz.MPK3.Konto_anal_ = 0;
-            tableRozKosz.URK1.Konto_synt_ = 0;
-            tableRozKosz.URK2.Konto_subs_ = 0;
-            tableRozKosz.URK3.Konto_anal_ = 0;
-            tableRozKosz.WZuz01.wartosc = 0;
-            tableRozKosz.WZuz02.wartosc = 0;
-            tableRozKosz.WZuz03.wartosc = 0;
-            tableRozKosz.WZuz04.wartosc = 0;
-            tableRozKosz.WZuz05.wartosc = 0;
-            tableRozKosz.WZuz06.wartosc = 0;
-            tableRozKosz.WZuz07.wartosc = 0;
-            tableRozKosz.WZuz08.wartosc = 0;
-            tableRozKosz.WZuz09.wartosc = 0;
-            tableRozKosz.WZuz10.wartosc = 0;
-            tableRozKosz.WZuz11.wartosc = 0;
-            tableRozKosz.WZuz12.wartosc = 0;
-            tableRozKosz.Numeric_20.Obroty = 0;
-            tableRozKosz.Numeric_21.Obroty = 0;
-            tableRozKosz.Numeric_22.Obroty = 0;
-            tableRozKosz.Date_23 = Dates.InitialDate;
-            tableRozKosz.Date_24 = Dates.InitialDate;
-            tableRozKosz.Date_25 = Dates.InitialDate;
-            tableRozKosz.Logical_26.Tak_Nie_P = false;
-            tableRozKosz.Logical_27.Tak_Nie_P = false;
-            tableRozKosz.Logical_28.Tak_Nie_P = false;
-            tableRozKosz.Alpha_29 = "";
-            tableRozKosz.Alpha_30 = "";
-            tableRozKosz.Alpha_31 = "";
-            tableRozKosz.Alpha_32 = "";
-            tableRozKosz.Alpha_33 = "";
-            tableRozKosz.Alpha_34 = "";
-            tableRozKosz.Alpha_35 = "";
-            tableRozKosz.Alpha_36 = "";
-            tableRozKosz.Alpha_37 = "";
-            tableRozKosz.Alpha_38 = "";
-            tableRozKosz.Alpha_39 = "";
-            tableRozKosz.Alpha_40 = "";
-            tableRozKosz.Alpha_41 = "";
+            Blank(tableRozKosz);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableRozKosz buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadURK1(cr);
+            buffer.ReadURK2(cr);
+            buffer.ReadURK3(cr);
+            buffer.ReadWZuz01(cr);
+            buffer.ReadWZuz02(cr);
+            buffer.ReadWZuz03(cr);
+            buffer.ReadWZuz04(cr);
+            buffer.ReadWZuz05(cr);
+            buffer.ReadWZuz06(cr);
+            buffer.ReadWZuz07(cr);
+            buffer.ReadWZuz08(cr);
+            buffer.ReadWZuz09(cr);
+            buffer.ReadWZuz10(cr);
+            buffer.ReadWZuz11(cr);
+            buffer.ReadWZuz12(cr);
+            buffer.ReadNumeric_20(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadNumeric_22(cr);
+            buffer.ReadDate_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadDate_25(cr);
+            buffer.ReadLogical_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadLogical_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+            buffer.ReadAlpha_41(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableRozKosz buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.URK1.Konto_synt_ = 0;
+            buffer.URK2.Konto_subs_ = 0;
+            buffer.URK3.Konto_anal_ = 0;
+            buffer.WZuz01.wartosc = 0;
+            buffer.WZuz02.wartosc = 0;
+            buffer.WZuz03.wartosc = 0;
+            buffer.WZuz04.wartosc = 0;
+            buffer.WZuz05.wartosc = 0;
+            buffer.WZuz06.wartosc = 0;
+            buffer.WZuz07.wartosc = 0;
+            buffer.WZuz08.wartosc = 0;
+            buffer.WZuz09.wartosc = 0;
+            buffer.WZuz10.wartosc = 0;
+            buffer.WZuz11.wartosc = 0;
+            buffer.WZuz12.wartosc = 0;
+            buffer.Numeric_20.Obroty = 0;
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Numeric_22.Obroty = 0;
+            buffer.Date_23 = Dates.InitialDate;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Date_25 = Dates.InitialDate;
+            buffer.Logical_26.Tak_Nie_P = false;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Logical_28.Tak_Nie_P = false;
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
+            buffer.Alpha_41 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -61,36 +61,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSBranz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSBranz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSBranz == null || !DataSourcetableSBranz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSBranz.ReadRow(RowNumber);
-                tableSBranz.ReadIdentity(rowView);
-                tableSBranz.ReadSyBranz(rowView);
-                tableSBranz.ReadNazwa(rowView);
-                tableSBranz.ReadOpis1(rowView);
-                tableSBranz.ReadOpis2(rowView);
-                tableSBranz.ReadOpis3(rowView);
-                tableSBranz.ReadLog1(rowView);
-                tableSBranz.ReadLog2(rowView);
-                tableSBranz.ReadLog3(rowView);
-            }
-            else
-            {
-                tableSBranz.SyBranz.Konto_anal_ = 0;
-                tableSBranz.Nazwa.nazwa = "";
-                tableSBranz.Opis1 = "";
-                tableSBranz.Opis2 = "";
-                tableSBranz.Opis3 = "";
-                tableSBranz.Log1 = false;
-                tableSBranz.Log2 = false;
-                tableSBranz.Log3 = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SBranzTable.Read(tableSBranz, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SBranzTable.Blank(tableSBranz);
         }
 
         protected override bool IsDirty()

@@ -46,27 +46,39 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSBranz.ReadIdentity(cr);
-            tableSBranz.ReadSyBranz(cr);
-            tableSBranz.ReadNazwa(cr);
-            tableSBranz.ReadOpis1(cr);
-            tableSBranz.ReadOpis2(cr);
-            tableSBranz.ReadOpis3(cr);
-            tableSBranz.ReadLog1(cr);
-            tableSBranz.ReadLog2(cr);
-            tableSBranz.ReadLog3(cr);
+            Read(tableSBranz, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSBranz.SyBranz.Konto_anal_ = 0;
-            tableSBranz.Nazwa.nazwa = "";
-            tableSBranz.Opis1 = "";
-            tableSBranz.Opis2 = "";
-            tableSBranz.Opis3 = "";
-            tableSBranz.Log1 = false;
-            tableSBranz.Log2 = false;
-            tableSBranz.Log3 = false;
+            Blank(tableSBranz);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSBranz buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadOpis2(cr);
+            buffer.ReadOpis3(cr);
+            buffer.ReadLog1(cr);
+            buffer.ReadLog2(cr);
+            buffer.ReadLog3(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSBranz buffer)
+        {
+            buffer.SyBranz.Konto_anal_ = 0;
+            buffer.Nazwa.nazwa = "";
+            buffer.Opis1 = "";
+            buffer.Opis2 = "";
+            buffer.Opis3 = "";
+            buffer.Log1 = false;
+            buffer.Log2 = false;
+            buffer.Log3 = false;
         }
 
         protected override void RegisterSearchableValues()

@@ -80,74 +80,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSDok.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSDok.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSDok == null || !DataSourcetableSDok.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSDok.ReadRow(RowNumber);
-                tableSDok.ReadIdentity(rowView);
-                tableSDok.ReadSyDok(rowView);
-                tableSDok.ReadNaDok(rowView);
-                tableSDok.ReadPrzych(rowView);
-                tableSDok.ReadRozch(rowView);
-                tableSDok.ReadZakupKr(rowView);
-                tableSDok.ReadZakupIm(rowView);
-                tableSDok.ReadProd(rowView);
-                tableSDok.ReadSprzKr(rowView);
-                tableSDok.ReadSprzEx(rowView);
-                tableSDok.ReadZuz(rowView);
-                tableSDok.ReadMF(rowView);
-                tableSDok.ReadMM(rowView);
-                tableSDok.ReadNied(rowView);
-                tableSDok.ReadNadw(rowView);
-                tableSDok.ReadPr(rowView);
-                tableSDok.ReadPoz(rowView);
-                tableSDok.ReadAutoFK(rowView);
-                tableSDok.ReadZlec(rowView);
-                tableSDok.ReadAutoMM(rowView);
-                tableSDok.ReadBylaOper(rowView);
-                tableSDok.ReadAutoWyp(rowView);
-                tableSDok.ReadPartSyDok(rowView);
-                tableSDok.ReadPrz(rowView);
-                tableSDok.ReadKorekta(rowView);
-                tableSDok.ReadWyr(rowView);
-                tableSDok.ReadLogical_26(rowView);
-                tableSDok.ReadLogical_27(rowView);
-            }
-            else
-            {
-                tableSDok.SyDok.SY_dokumentu_Z = "";
-                tableSDok.NaDok.Nazwa_dokumentu = "";
-                tableSDok.Przych.Plus_minus_P = "";
-                tableSDok.Rozch.Plus_minus_P = "";
-                tableSDok.ZakupKr.Tak_Nie_P = false;
-                tableSDok.ZakupIm.Tak_Nie_P = false;
-                tableSDok.Prod.Tak_Nie_P = false;
-                tableSDok.SprzKr.Tak_Nie_P = false;
-                tableSDok.SprzEx.Tak_Nie_P = false;
-                tableSDok.Zuz.Tak_Nie_P = false;
-                tableSDok.MF.Tak_Nie_P = false;
-                tableSDok.MM.Tak_Nie_P = false;
-                tableSDok.Nied.Tak_Nie_P = false;
-                tableSDok.Nadw.Tak_Nie_P = false;
-                tableSDok.Pr.Tak_Nie_P = false;
-                tableSDok.Poz.Tak_Nie_P = false;
-                tableSDok.AutoFK.Tak_Nie_P = false;
-                tableSDok.Zlec.Tak_Nie_P = false;
-                tableSDok.AutoMM.Tak_Nie_P = false;
-                tableSDok.BylaOper.Tak_Nie_P = false;
-                tableSDok.AutoWyp.Tak_Nie_P = false;
-                tableSDok.PartSyDok.SY_dokumentu_Z = "";
-                tableSDok.Prz.Tak_Nie_P = false;
-                tableSDok.Korekta.Tak_Nie_P = false;
-                tableSDok.Wyr.Tak_Nie_P = false;
-                tableSDok.Logical_26.Tak_Nie_P = false;
-                tableSDok.Logical_27.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SDokTable.Read(tableSDok, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SDokTable.Blank(tableSDok);
         }
 
         protected override bool IsDirty()

@@ -93,100 +93,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSDokM.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSDokM.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSDokM == null || !DataSourcetableSDokM.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSDokM.ReadRow(RowNumber);
-                tableSDokM.ReadIdentity(rowView);
-                tableSDokM.ReadSyZak(rowView);
-                tableSDokM.ReadSyMag(rowView);
-                tableSDokM.ReadSyDok(rowView);
-                tableSDokM.ReadNrStart(rowView);
-                tableSDokM.ReadNumeruj(rowView);
-                tableSDokM.ReadDrukuj(rowView);
-                tableSDokM.ReadObrB01(rowView);
-                tableSDokM.ReadObrB02(rowView);
-                tableSDokM.ReadObrB03(rowView);
-                tableSDokM.ReadObrB04(rowView);
-                tableSDokM.ReadObrB05(rowView);
-                tableSDokM.ReadObrB06(rowView);
-                tableSDokM.ReadObrB07(rowView);
-                tableSDokM.ReadObrB08(rowView);
-                tableSDokM.ReadObrB09(rowView);
-                tableSDokM.ReadObrB10(rowView);
-                tableSDokM.ReadObrB11(rowView);
-                tableSDokM.ReadObrB12(rowView);
-                tableSDokM.ReadNumeric_19(rowView);
-                tableSDokM.ReadNumeric_20(rowView);
-                tableSDokM.ReadNumeric_21(rowView);
-                tableSDokM.ReadLogical_25(rowView);
-                tableSDokM.ReadLogical_26(rowView);
-                tableSDokM.ReadLogical_27(rowView);
-                tableSDokM.ReadDate_22(rowView);
-                tableSDokM.ReadDate_23(rowView);
-                tableSDokM.ReadDate_24(rowView);
-                tableSDokM.ReadAlpha_28(rowView);
-                tableSDokM.ReadAlpha_29(rowView);
-                tableSDokM.ReadAlpha_30(rowView);
-                tableSDokM.ReadAlpha_31(rowView);
-                tableSDokM.ReadAlpha_32(rowView);
-                tableSDokM.ReadAlpha_33(rowView);
-                tableSDokM.ReadAlpha_34(rowView);
-                tableSDokM.ReadAlpha_35(rowView);
-                tableSDokM.ReadAlpha_36(rowView);
-                tableSDokM.ReadAlpha_37(rowView);
-                tableSDokM.ReadAlpha_38(rowView);
-                tableSDokM.ReadAlpha_39(rowView);
-                tableSDokM.ReadAlpha_40(rowView);
-            }
-            else
-            {
-                tableSDokM.SyZak.SY_zakladu_Z = 0;
-                tableSDokM.SyMag.SY_magazynu_Z = 0;
-                tableSDokM.SyDok.SY_dokumentu_Z = "";
-                tableSDokM.NrStart.NR_dokumentu = 0;
-                tableSDokM.Numeruj.Tak_Nie_P = false;
-                tableSDokM.Drukuj.Tak_Nie_P = false;
-                tableSDokM.ObrB01.wartosc = 0;
-                tableSDokM.ObrB02.wartosc = 0;
-                tableSDokM.ObrB03.wartosc = 0;
-                tableSDokM.ObrB04.wartosc = 0;
-                tableSDokM.ObrB05.wartosc = 0;
-                tableSDokM.ObrB06.wartosc = 0;
-                tableSDokM.ObrB07.wartosc = 0;
-                tableSDokM.ObrB08.wartosc = 0;
-                tableSDokM.ObrB09.wartosc = 0;
-                tableSDokM.ObrB10.wartosc = 0;
-                tableSDokM.ObrB11.wartosc = 0;
-                tableSDokM.ObrB12.wartosc = 0;
-                tableSDokM.Numeric_19.Obroty = 0;
-                tableSDokM.Numeric_20.Obroty = 0;
-                tableSDokM.Numeric_21.Obroty = 0;
-                tableSDokM.Logical_25.Tak_Nie_P = false;
-                tableSDokM.Logical_26.Tak_Nie_P = false;
-                tableSDokM.Logical_27.Tak_Nie_P = false;
-                tableSDokM.Date_22 = Dates.InitialDate;
-                tableSDokM.Date_23 = Dates.InitialDate;
-                tableSDokM.Date_24 = Dates.InitialDate;
-                tableSDokM.Alpha_28 = "";
-                tableSDokM.Alpha_29 = "";
-                tableSDokM.Alpha_30 = "";
-                tableSDokM.Alpha_31 = "";
-                tableSDokM.Alpha_32 = "";
-                tableSDokM.Alpha_33 = "";
-                tableSDokM.Alpha_34 = "";
-                tableSDokM.Alpha_35 = "";
-                tableSDokM.Alpha_36 = "";
-                tableSDokM.Alpha_37 = "";
-                tableSDokM.Alpha_38 = "";
-                tableSDokM.Alpha_39 = "";
-                tableSDokM.Alpha_40 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SDokMTable.Read(tableSDokM, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SDokMTable.Blank(tableSDokM);
         }
 
         protected override bool IsDirty()

@@ -46,91 +46,103 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSDokM.ReadIdentity(cr);
-            tableSDokM.ReadSyZak(cr);
-            tableSDokM.ReadSyMag(cr);
-            tableSDokM.ReadSyDok(cr);
-            tableSDokM.ReadNrStart(cr);
-            tableSDokM.ReadNumeruj(cr);
-            tableSDokM.ReadDrukuj(cr);
-            tableSDokM.ReadObrB01(cr);
-            tableSDokM.ReadObrB02(cr);
-            tableSDokM.ReadObrB03(cr);
-            tableSDokM.ReadObrB04(cr);
-            tableSDokM.ReadObrB05(cr);
-            tableSDokM.ReadObrB06(cr);
-            tableSDokM.ReadObrB07(cr);
-            tableSDokM.ReadObrB08(cr);
-            tableSDokM.ReadObrB09(cr);
-            tableSDokM.ReadObrB10(cr);
-            tableSDokM.ReadObrB11(cr);
-            tableSDokM.ReadObrB12(cr);
-            tableSDokM.ReadNumeric_19(cr);
-            tableSDokM.ReadNumeric_20(cr);
-            tableSDokM.ReadNumeric_21(cr);
-            tableSDokM.ReadLogical_25(cr);
-            tableSDokM.ReadLogical_26(cr);
-            tableSDokM.ReadLogical_27(cr);
-            tableSDokM.ReadDate_22(cr);
-            tableSDokM.ReadDate_23(cr);
-            tableSDokM.ReadDate_24(cr);
-            tableSDokM.ReadAlpha_28(cr);
-            tableSDokM.ReadAlpha_29(cr);
-            tableSDokM.ReadAlpha_30(cr);
-            tableSDokM.ReadAlpha_31(cr);
-            tableSDokM.ReadAlpha_32(cr);
-            tableSDokM.ReadAlpha_33(cr);
-            tableSDokM.ReadAlpha_34(cr);
-            tableSDokM.ReadAlpha_35(cr);
-            tableSDokM.ReadAlpha_36(cr);
-            tableSDokM.ReadAlpha_37(cr);
-            tableSDokM.ReadAlpha_38(cr);
-            tableSDokM.ReadAlpha_39(cr);
-            tableSDokM.ReadAlpha_40(cr);
+            Read(tableSDokM, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSDokM.SyZak.SY_zakladu_Z = 0;
-            tableSDokM.SyMag.SY_magazynu_Z = 0;
-            tableSDokM.SyDok.SY_dokumentu_Z = "";
-            tableSDokM.NrStart.NR_dokumentu = 0;
-            tableSDokM.Numeruj.Tak_Nie_P = false;
-            tableSDokM.Drukuj.Tak_Nie_P = false;
-            tableSDokM.ObrB01.wartosc = 0;
-            tableSDokM.ObrB02.wartosc = 0;
-            tableSDokM.ObrB03.wartosc = 0;
-            tableSDokM.ObrB04.wartosc = 0;
-            tableSDokM.ObrB05.wartosc = 0;
-            tableSDokM.ObrB06.wartosc = 0;
-            tableSDokM.ObrB07.wartosc = 0;
-            tableSDokM.ObrB08.wartosc = 0;
-            tableSDokM.ObrB09.wartosc = 0;
-            tableSDokM.ObrB10.wartosc = 0;
-            tableSDokM.ObrB11.wartosc = 0;
-            tableSDokM.ObrB12.wartosc = 0;
-            tableSDokM.Numeric_19.Obroty = 0;
-            tableSDokM.Numeric_20.Obroty = 0;
-            tableSDokM.Numeric_21.Obroty = 0;
-            tableSDokM.Logical_25.Tak_Nie_P = false;
-            tableSDokM.Logical_26.Tak_Nie_P = false;
-            tableSDokM.Logical_27.Tak_Nie_P = false;
-            tableSDokM.Date_22 = Dates.InitialDate;
-            tableSDokM.Date_23 = Dates.InitialDate;
-            tableSDokM.Date_24 = Dates.InitialDate;
-            tableSDokM.Alpha_28 = "";
-            tableSDokM.Alpha_29 = "";
-            tableSDokM.Alpha_30 = "";
-            tableSDokM.Alpha_31 = "";
-            tableSDokM.Alpha_32 = "";
-            tableSDokM.Alpha_33 = "";
-            tableSDokM.Alpha_34 = "";
-            tableSDokM.Alpha_35 = "";
-            tableSDokM.Alpha_36 = "";
-            tableSDokM.Alpha_37 = "";
-            tableSDokM.Alpha_38 = "";
-            tableSDokM.Alpha_39 = "";
-            tableSDokM.Alpha_40 = "";
+            Blank(tableSDokM);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSDokM buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrStart(cr);
+            buffer.ReadNumeruj(cr);
+            buffer.ReadDrukuj(cr);
+            buffer.ReadObrB01(cr);
+            buffer.ReadObrB02(cr);
+            buffer.ReadObrB03(cr);
+            buffer.ReadObrB04(cr);
+            buffer.ReadObrB05(cr);
+            buffer.ReadObrB06(cr);
+            buffer.ReadObrB07(cr);
+            buffer.ReadObrB08(cr);
+            buffer.ReadObrB09(cr);
+            buffer.ReadObrB10(cr);
+            buffer.ReadObrB11(cr);
+            buffer.ReadObrB12(cr);
+            buffer.ReadNumeric_19(cr);
+            buffer.ReadNumeric_20(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadLogical_25(cr);
+            buffer.ReadLogical_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadDate_22(cr);
+            buffer.ReadDate_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSDokM buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrStart.NR_dokumentu = 0;
+            buffer.Numeruj.Tak_Nie_P = false;
+            buffer.Drukuj.Tak_Nie_P = false;
+            buffer.ObrB01.wartosc = 0;
+            buffer.ObrB02.wartosc = 0;
+            buffer.ObrB03.wartosc = 0;
+            buffer.ObrB04.wartosc = 0;
+            buffer.ObrB05.wartosc = 0;
+            buffer.ObrB06.wartosc = 0;
+            buffer.ObrB07.wartosc = 0;
+            buffer.ObrB08.wartosc = 0;
+            buffer.ObrB09.wartosc = 0;
+            buffer.ObrB10.wartosc = 0;
+            buffer.ObrB11.wartosc = 0;
+            buffer.ObrB12.wartosc = 0;
+            buffer.Numeric_19.Obroty = 0;
+            buffer.Numeric_20.Obroty = 0;
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Logical_25.Tak_Nie_P = false;
+            buffer.Logical_26.Tak_Nie_P = false;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Date_22 = Dates.InitialDate;
+            buffer.Date_23 = Dates.InitialDate;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
         }
 
         protected override void RegisterSearchableValues()

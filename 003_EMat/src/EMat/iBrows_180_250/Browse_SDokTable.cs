@@ -46,65 +46,77 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSDok.ReadIdentity(cr);
-            tableSDok.ReadSyDok(cr);
-            tableSDok.ReadNaDok(cr);
-            tableSDok.ReadPrzych(cr);
-            tableSDok.ReadRozch(cr);
-            tableSDok.ReadZakupKr(cr);
-            tableSDok.ReadZakupIm(cr);
-            tableSDok.ReadProd(cr);
-            tableSDok.ReadSprzKr(cr);
-            tableSDok.ReadSprzEx(cr);
-            tableSDok.ReadZuz(cr);
-            tableSDok.ReadMF(cr);
-            tableSDok.ReadMM(cr);
-            tableSDok.ReadNied(cr);
-            tableSDok.ReadNadw(cr);
-            tableSDok.ReadPr(cr);
-            tableSDok.ReadPoz(cr);
-            tableSDok.ReadAutoFK(cr);
-            tableSDok.ReadZlec(cr);
-            tableSDok.ReadAutoMM(cr);
-            tableSDok.ReadBylaOper(cr);
-            tableSDok.ReadAutoWyp(cr);
-            tableSDok.ReadPartSyDok(cr);
-            tableSDok.ReadPrz(cr);
-            tableSDok.ReadKorekta(cr);
-            tableSDok.ReadWyr(cr);
-            tableSDok.ReadLogical_26(cr);
-            tableSDok.ReadLogical_27(cr);
+            Read(tableSDok, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSDok.SyDok.SY_dokumentu_Z = "";
-            tableSDok.NaDok.Nazwa_dokumentu = "";
-            tableSDok.Przych.Plus_minus_P = "";
-            tableSDok.Rozch.Plus_minus_P = "";
-            tableSDok.ZakupKr.Tak_Nie_P = false;
-            tableSDok.ZakupIm.Tak_Nie_P = false;
-            tableSDok.Prod.Tak_Nie_P = false;
-            tableSDok.SprzKr.Tak_Nie_P = false;
-            tableSDok.SprzEx.Tak_Nie_P = false;
-            tableSDok.Zuz.Tak_Nie_P = false;
-            tableSDok.MF.Tak_Nie_P = false;
-            tableSDok.MM.Tak_Nie_P = false;
-            tableSDok.Nied.Tak_Nie_P = false;
-            tableSDok.Nadw.Tak_Nie_P = false;
-            tableSDok.Pr.Tak_Nie_P = false;
-            tableSDok.Poz.Tak_Nie_P = false;
-            tableSDok.AutoFK.Tak_Nie_P = false;
-            tableSDok.Zlec.Tak_Nie_P = false;
-            tableSDok.AutoMM.Tak_Nie_P = false;
-            tableSDok.BylaOper.Tak_Nie_P = false;
-            tableSDok.AutoWyp.Tak_Nie_P = false;
-            tableSDok.PartSyDok.SY_dokumentu_Z = "";
-            tableSDok.Prz.Tak_Nie_P = false;
-            tableSDok.Korekta.Tak_Nie_P = false;
-            tableSDok.Wyr.Tak_Nie_P = false;
-            tableSDok.Logical_26.Tak_Nie_P = false;
-            tableSDok.Logical_27.Tak_Nie_P = false;
+            Blank(tableSDok);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSDok buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNaDok(cr);
+            buffer.ReadPrzych(cr);
+            buffer.ReadRozch(cr);
+            buffer.ReadZakupKr(cr);
+            buffer.ReadZakupIm(cr);
+            buffer.ReadProd(cr);
+            buffer.ReadSprzKr(cr);
+            buffer.ReadSprzEx(cr);
+            buffer.ReadZuz(cr);
+            buffer.ReadMF(cr);
+            buffer.ReadMM(cr);
+            buffer.ReadNied(cr);
+            buffer.ReadNadw(cr);
+            buffer.ReadPr(cr);
+            buffer.ReadPoz(cr);
+            buffer.ReadAutoFK(cr);
+            buffer.ReadZlec(cr);
+            buffer.ReadAutoMM(cr);
+            buffer.ReadBylaOper(cr);
+            buffer.ReadAutoWyp(cr);
+            buffer.ReadPartSyDok(cr);
+            buffer.ReadPrz(cr);
+            buffer.ReadKorekta(cr);
+            buffer.ReadWyr(cr);
+            buffer.ReadLogical_26(cr);
+            buffer.ReadLogical_27(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSDok buffer)
+        {
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NaDok.Nazwa_dokumentu = "";
+            buffer.Przych.Plus_minus_P = "";
+            buffer.Rozch.Plus_minus_P = "";
+            buffer.ZakupKr.Tak_Nie_P = false;
+            buffer.ZakupIm.Tak_Nie_P = false;
+            buffer.Prod.Tak_Nie_P = false;
+            buffer.SprzKr.Tak_Nie_P = false;
+            buffer.SprzEx.Tak_Nie_P = false;
+            buffer.Zuz.Tak_Nie_P = false;
+            buffer.MF.Tak_Nie_P = false;
+            buffer.MM.Tak_Nie_P = false;
+            buffer.Nied.Tak_Nie_P = false;
+            buffer.Nadw.Tak_Nie_P = false;
+            buffer.Pr.Tak_Nie_P = false;
+            buffer.Poz.Tak_Nie_P = false;
+            buffer.AutoFK.Tak_Nie_P = false;
+            buffer.Zlec.Tak_Nie_P = false;
+            buffer.AutoMM.Tak_Nie_P = false;
+            buffer.BylaOper.Tak_Nie_P = false;
+            buffer.AutoWyp.Tak_Nie_P = false;
+            buffer.PartSyDok.SY_dokumentu_Z = "";
+            buffer.Prz.Tak_Nie_P = false;
+            buffer.Korekta.Tak_Nie_P = false;
+            buffer.Wyr.Tak_Nie_P = false;
+            buffer.Logical_26.Tak_Nie_P = false;
+            buffer.Logical_27.Tak_Nie_P = false;
         }
 
         protected override void RegisterSearchableValues()

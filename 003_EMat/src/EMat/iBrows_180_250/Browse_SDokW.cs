@@ -80,74 +80,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSDokW.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSDokW.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSDokW == null || !DataSourcetableSDokW.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSDokW.ReadRow(RowNumber);
-                tableSDokW.ReadIdentity(rowView);
-                tableSDokW.ReadSyDok(rowView);
-                tableSDokW.ReadNaDok(rowView);
-                tableSDokW.ReadPrzych(rowView);
-                tableSDokW.ReadRozch(rowView);
-                tableSDokW.ReadZakupKr(rowView);
-                tableSDokW.ReadZakupIm(rowView);
-                tableSDokW.ReadProd(rowView);
-                tableSDokW.ReadSprzKr(rowView);
-                tableSDokW.ReadSprzEx(rowView);
-                tableSDokW.ReadLikw(rowView);
-                tableSDokW.ReadZWmag(rowView);
-                tableSDokW.ReadMM(rowView);
-                tableSDokW.ReadNied(rowView);
-                tableSDokW.ReadNadw(rowView);
-                tableSDokW.ReadPr(rowView);
-                tableSDokW.ReadPoz(rowView);
-                tableSDokW.ReadAutoFK(rowView);
-                tableSDokW.ReadZlec(rowView);
-                tableSDokW.ReadAutoMM(rowView);
-                tableSDokW.ReadBylaOper(rowView);
-                tableSDokW.ReadAutoWyp(rowView);
-                tableSDokW.ReadPartSyDok(rowView);
-                tableSDokW.ReadPrz(rowView);
-                tableSDokW.ReadLogical_24(rowView);
-                tableSDokW.ReadLogical_25(rowView);
-                tableSDokW.ReadLogical_26(rowView);
-                tableSDokW.ReadLogical_27(rowView);
-            }
-            else
-            {
-                tableSDokW.SyDok.SY_dokumentu_Z = "";
-                tableSDokW.NaDok.Nazwa_dokumentu = "";
-                tableSDokW.Przych.Plus_minus_P = "";
-                tableSDokW.Rozch.Plus_minus_P = "";
-                tableSDokW.ZakupKr.Tak_Nie_P = false;
-                tableSDokW.ZakupIm.Tak_Nie_P = false;
-                tableSDokW.Prod.Tak_Nie_P = false;
-                tableSDokW.SprzKr.Tak_Nie_P = false;
-                tableSDokW.SprzEx.Tak_Nie_P = false;
-                tableSDokW.Likw.Tak_Nie_P = false;
-                tableSDokW.ZWmag.Tak_Nie_P = false;
-                tableSDokW.MM.Tak_Nie_P = false;
-                tableSDokW.Nied.Tak_Nie_P = false;
-                tableSDokW.Nadw.Tak_Nie_P = false;
-                tableSDokW.Pr.Tak_Nie_P = false;
-                tableSDokW.Poz.Tak_Nie_P = false;
-                tableSDokW.AutoFK.Tak_Nie_P = false;
-                tableSDokW.Zlec.Tak_Nie_P = false;
-                tableSDokW.AutoMM.Tak_Nie_P = false;
-                tableSDokW.BylaOper.Tak_Nie_P = false;
-                tableSDokW.AutoWyp.Tak_Nie_P = false;
-                tableSDokW.PartSyDok.SY_dokumentu_Z = "";
-                tableSDokW.Prz.Tak_Nie_P = false;
-                tableSDokW.Logical_24.Tak_Nie_P = false;
-                tableSDokW.Logical_25.Tak_Nie_P = false;
-                tableSDokW.Logical_26.Tak_Nie_P = false;
-                tableSDokW.Logical_27.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SDokWTable.Read(tableSDokW, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SDokWTable.Blank(tableSDokW);
         }
 
         protected override bool IsDirty()

@@ -46,65 +46,77 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSDokW.ReadIdentity(cr);
-            tableSDokW.ReadSyDok(cr);
-            tableSDokW.ReadNaDok(cr);
-            tableSDokW.ReadPrzych(cr);
-            tableSDokW.ReadRozch(cr);
-            tableSDokW.ReadZakupKr(cr);
-            tableSDokW.ReadZakupIm(cr);
-            tableSDokW.ReadProd(cr);
-            tableSDokW.ReadSprzKr(cr);
-            tableSDokW.ReadSprzEx(cr);
-            tableSDokW.ReadLikw(cr);
-            tableSDokW.ReadZWmag(cr);
-            tableSDokW.ReadMM(cr);
-            tableSDokW.ReadNied(cr);
-            tableSDokW.ReadNadw(cr);
-            tableSDokW.ReadPr(cr);
-            tableSDokW.ReadPoz(cr);
-            tableSDokW.ReadAutoFK(cr);
-            tableSDokW.ReadZlec(cr);
-            tableSDokW.ReadAutoMM(cr);
-            tableSDokW.ReadBylaOper(cr);
-            tableSDokW.ReadAutoWyp(cr);
-            tableSDokW.ReadPartSyDok(cr);
-            tableSDokW.ReadPrz(cr);
-            tableSDokW.ReadLogical_24(cr);
-            tableSDokW.ReadLogical_25(cr);
-            tableSDokW.ReadLogical_26(cr);
-            tableSDokW.ReadLogical_27(cr);
+            Read(tableSDokW, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSDokW.SyDok.SY_dokumentu_Z = "";
-            tableSDokW.NaDok.Nazwa_dokumentu = "";
-            tableSDokW.Przych.Plus_minus_P = "";
-            tableSDokW.Rozch.Plus_minus_P = "";
-            tableSDokW.ZakupKr.Tak_Nie_P = false;
-            tableSDokW.ZakupIm.Tak_Nie_P = false;
-            tableSDokW.Prod.Tak_Nie_P = false;
-            tableSDokW.SprzKr.Tak_Nie_P = false;
-            tableSDokW.SprzEx.Tak_Nie_P = false;
-            tableSDokW.Likw.Tak_Nie_P = false;
-            tableSDokW.ZWmag.Tak_Nie_P = false;
-            tableSDokW.MM.Tak_Nie_P = false;
-            tableSDokW.Nied.Tak_Nie_P = false;
-            tableSDokW.Nadw.Tak_Nie_P = false;
-            tableSDokW.Pr.Tak_Nie_P = false;
-            tableSDokW.Poz.Tak_Nie_P = false;
-            tableSDokW.AutoFK.Tak_Nie_P = false;
-            tableSDokW.Zlec.Tak_Nie_P = false;
-            tableSDokW.AutoMM.Tak_Nie_P = false;
-            tableSDokW.BylaOper.Tak_Nie_P = false;
-            tableSDokW.AutoWyp.Tak_Nie_P = false;
-            tableSDokW.PartSyDok.SY_dokumentu_Z = "";
-            tableSDokW.Prz.Tak_Nie_P = false;
-            tableSDokW.Logical_24.Tak_Nie_P = false;
-            tableSDokW.Logical_25.Tak_Nie_P = false;
-            tableSDokW.Logical_26.Tak_Nie_P = false;
-            tableSDokW.Logical_27.Tak_Nie_P = false;
+            Blank(tableSDokW);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSDokW buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNaDok(cr);
+            buffer.ReadPrzych(cr);
+            buffer.ReadRozch(cr);
+            buffer.ReadZakupKr(cr);
+            buffer.ReadZakupIm(cr);
+            buffer.ReadProd(cr);
+            buffer.ReadSprzKr(cr);
+            buffer.ReadSprzEx(cr);
+            buffer.ReadLikw(cr);
+            buffer.ReadZWmag(cr);
+            buffer.ReadMM(cr);
+            buffer.ReadNied(cr);
+            buffer.ReadNadw(cr);
+            buffer.ReadPr(cr);
+            buffer.ReadPoz(cr);
+            buffer.ReadAutoFK(cr);
+            buffer.ReadZlec(cr);
+            buffer.ReadAutoMM(cr);
+            buffer.ReadBylaOper(cr);
+            buffer.ReadAutoWyp(cr);
+            buffer.ReadPartSyDok(cr);
+            buffer.ReadPrz(cr);
+            buffer.ReadLogical_24(cr);
+            buffer.ReadLogical_25(cr);
+            buffer.ReadLogical_26(cr);
+            buffer.ReadLogical_27(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSDokW buffer)
+        {
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NaDok.Nazwa_dokumentu = "";
+            buffer.Przych.Plus_minus_P = "";
+            buffer.Rozch.Plus_minus_P = "";
+            buffer.ZakupKr.Tak_Nie_P = false;
+            buffer.ZakupIm.Tak_Nie_P = false;
+            buffer.Prod.Tak_Nie_P = false;
+            buffer.SprzKr.Tak_Nie_P = false;
+            buffer.SprzEx.Tak_Nie_P = false;
+            buffer.Likw.Tak_Nie_P = false;
+            buffer.ZWmag.Tak_Nie_P = false;
+            buffer.MM.Tak_Nie_P = false;
+            buffer.Nied.Tak_Nie_P = false;
+            buffer.Nadw.Tak_Nie_P = false;
+            buffer.Pr.Tak_Nie_P = false;
+            buffer.Poz.Tak_Nie_P = false;
+            buffer.AutoFK.Tak_Nie_P = false;
+            buffer.Zlec.Tak_Nie_P = false;
+            buffer.AutoMM.Tak_Nie_P = false;
+            buffer.BylaOper.Tak_Nie_P = false;
+            buffer.AutoWyp.Tak_Nie_P = false;
+            buffer.PartSyDok.SY_dokumentu_Z = "";
+            buffer.Prz.Tak_Nie_P = false;
+            buffer.Logical_24.Tak_Nie_P = false;
+            buffer.Logical_25.Tak_Nie_P = false;
+            buffer.Logical_26.Tak_Nie_P = false;
+            buffer.Logical_27.Tak_Nie_P = false;
         }
 
         protected override void RegisterSearchableValues()

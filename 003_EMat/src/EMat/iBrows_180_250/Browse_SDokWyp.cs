@@ -89,86 +89,84 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSDokWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSDokWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSDokWyp == null || !DataSourcetableSDokWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSDokWyp.ReadRow(RowNumber);
-                tableSDokWyp.ReadIdentity(rowView);
-                tableSDokWyp.ReadSyZak(rowView);
-                tableSDokWyp.ReadSyStan(rowView);
-                tableSDokWyp.ReadSyDok(rowView);
-                tableSDokWyp.ReadNrStart(rowView);
-                tableSDokWyp.ReadNumeruj(rowView);
-                tableSDokWyp.ReadDrukuj(rowView);
-                tableSDokWyp.ReadObrB01(rowView);
-                tableSDokWyp.ReadObrB02(rowView);
-                tableSDokWyp.ReadObrB03(rowView);
-                tableSDokWyp.ReadObrB04(rowView);
-                tableSDokWyp.ReadObrB05(rowView);
-                tableSDokWyp.ReadObrB06(rowView);
-                tableSDokWyp.ReadObrB07(rowView);
-                tableSDokWyp.ReadObrB08(rowView);
-                tableSDokWyp.ReadObrB09(rowView);
-                tableSDokWyp.ReadObrB10(rowView);
-                tableSDokWyp.ReadObrB11(rowView);
-                tableSDokWyp.ReadObrB12(rowView);
-                tableSDokWyp.ReadObrU01(rowView);
-                tableSDokWyp.ReadObrU02(rowView);
-                tableSDokWyp.ReadObrU03(rowView);
-                tableSDokWyp.ReadObrU04(rowView);
-                tableSDokWyp.ReadObrU05(rowView);
-                tableSDokWyp.ReadObrU06(rowView);
-                tableSDokWyp.ReadObrU07(rowView);
-                tableSDokWyp.ReadObrU08(rowView);
-                tableSDokWyp.ReadObrU09(rowView);
-                tableSDokWyp.ReadObrU10(rowView);
-                tableSDokWyp.ReadObrU11(rowView);
-                tableSDokWyp.ReadObrU12(rowView);
-                tableSDokWyp.ReadKonto1(rowView);
-                tableSDokWyp.ReadKonto2(rowView);
-                tableSDokWyp.ReadKonto3(rowView);
-            }
-            else
-            {
-                tableSDokWyp.SyZak.SY_zakladu_Z = 0;
-                tableSDokWyp.SyStan.Konto_anal_ = 0;
-                tableSDokWyp.SyDok.SY_dokumentu_Z = "";
-                tableSDokWyp.NrStart.NR_dokumentu = 0;
-                tableSDokWyp.Numeruj.Tak_Nie_P = false;
-                tableSDokWyp.Drukuj.Tak_Nie_P = false;
-                tableSDokWyp.ObrB01.wartosc = 0;
-                tableSDokWyp.ObrB02.wartosc = 0;
-                tableSDokWyp.ObrB03.wartosc = 0;
-                tableSDokWyp.ObrB04.wartosc = 0;
-                tableSDokWyp.ObrB05.wartosc = 0;
-                tableSDokWyp.ObrB06.wartosc = 0;
-                tableSDokWyp.ObrB07.wartosc = 0;
-                tableSDokWyp.ObrB08.wartosc = 0;
-                tableSDokWyp.ObrB09.wartosc = 0;
-                tableSDokWyp.ObrB10.wartosc = 0;
-                tableSDokWyp.ObrB11.wartosc = 0;
-                tableSDokWyp.ObrB12.wartosc = 0;
-                tableSDokWyp.ObrU01.wartosc = 0;
-                tableSDokWyp.ObrU02.wartosc = 0;
-                tableSDokWyp.ObrU03.wartosc = 0;
-                tableSDokWyp.ObrU04.wartosc = 0;
-                tableSDokWyp.ObrU05.wartosc = 0;
-                tableSDokWyp.ObrU06.wartosc = 0;
-                tableSDokWyp.ObrU07.wartosc = 0;
-                tableSDokWyp.ObrU08.wartosc = 0;
-                tableSDokWyp.ObrU09.wartosc = 0;
-                tableSDokWyp.ObrU10.wartosc = 0;
-                tableSDokWyp.ObrU11.wartosc = 0;
-                tableSDokWyp.ObrU12.wartosc = 0;
-                tableSDokWyp.Konto1.Konto_synt_ = 0;
-                tableSDokWyp.Konto2.Konto_subs_ = 0;
-                tableSDokWyp.Konto3.Konto_anal_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSDokWyp.ReadIdentity(cr);
+            tableSDokWyp.ReadSyZak(cr);
+            tableSDokWyp.ReadSyStan(cr);
+            tableSDokWyp.ReadSyDok(cr);
+            tableSDokWyp.ReadNrStart(cr);
+            tableSDokWyp.ReadNumeruj(cr);
+            tableSDokWyp.ReadDrukuj(cr);
+            tableSDokWyp.ReadObrB01(cr);
+            tableSDokWyp.ReadObrB02(cr);
+            tableSDokWyp.ReadObrB03(cr);
+            tableSDokWyp.ReadObrB04(cr);
+            tableSDokWyp.ReadObrB05(cr);
+            tableSDokWyp.ReadObrB06(cr);
+            tableSDokWyp.ReadObrB07(cr);
+            tableSDokWyp.ReadObrB08(cr);
+            tableSDokWyp.ReadObrB09(cr);
+            tableSDokWyp.ReadObrB10(cr);
+            tableSDokWyp.ReadObrB11(cr);
+            tableSDokWyp.ReadObrB12(cr);
+            tableSDokWyp.ReadObrU01(cr);
+            tableSDokWyp.ReadObrU02(cr);
+            tableSDokWyp.ReadObrU03(cr);
+            tableSDokWyp.ReadObrU04(cr);
+            tableSDokWyp.ReadObrU05(cr);
+            tableSDokWyp.ReadObrU06(cr);
+            tableSDokWyp.ReadObrU07(cr);
+            tableSDokWyp.ReadObrU08(cr);
+            tableSDokWyp.ReadObrU09(cr);
+            tableSDokWyp.ReadObrU10(cr);
+            tableSDokWyp.ReadObrU11(cr);
+            tableSDokWyp.ReadObrU12(cr);
+            tableSDokWyp.ReadKonto1(cr);
+            tableSDokWyp.ReadKonto2(cr);
+            tableSDokWyp.ReadKonto3(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableSDokWyp.SyZak.SY_zakladu_Z = 0;
+            tableSDokWyp.SyStan.Konto_anal_ = 0;
+            tableSDokWyp.SyDok.SY_dokumentu_Z = "";
+            tableSDokWyp.NrStart.NR_dokumentu = 0;
+            tableSDokWyp.Numeruj.Tak_Nie_P = false;
+            tableSDokWyp.Drukuj.Tak_Nie_P = false;
+            tableSDokWyp.ObrB01.wartosc = 0;
+            tableSDokWyp.ObrB02.wartosc = 0;
+            tableSDokWyp.ObrB03.wartosc = 0;
+            tableSDokWyp.ObrB04.wartosc = 0;
+            tableSDokWyp.ObrB05.wartosc = 0;
+            tableSDokWyp.ObrB06.wartosc = 0;
+            tableSDokWyp.ObrB07.wartosc = 0;
+            tableSDokWyp.ObrB08.wartosc = 0;
+            tableSDokWyp.ObrB09.wartosc = 0;
+            tableSDokWyp.ObrB10.wartosc = 0;
+            tableSDokWyp.ObrB11.wartosc = 0;
+            tableSDokWyp.ObrB12.wartosc = 0;
+            tableSDokWyp.ObrU01.wartosc = 0;
+            tableSDokWyp.ObrU02.wartosc = 0;
+            tableSDokWyp.ObrU03.wartosc = 0;
+            tableSDokWyp.ObrU04.wartosc = 0;
+            tableSDokWyp.ObrU05.wartosc = 0;
+            tableSDokWyp.ObrU06.wartosc = 0;
+            tableSDokWyp.ObrU07.wartosc = 0;
+            tableSDokWyp.ObrU08.wartosc = 0;
+            tableSDokWyp.ObrU09.wartosc = 0;
+            tableSDokWyp.ObrU10.wartosc = 0;
+            tableSDokWyp.ObrU11.wartosc = 0;
+            tableSDokWyp.ObrU12.wartosc = 0;
+            tableSDokWyp.Konto1.Konto_synt_ = 0;
+            tableSDokWyp.Konto2.Konto_subs_ = 0;
+            tableSDokWyp.Konto3.Konto_anal_ = 0;
         }
 
         protected override bool IsDirty()

@@ -57,26 +57,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSFil.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSFil.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSFil == null || !DataSourcetableSFil.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSFil.ReadRow(RowNumber);
-                tableSFil.ReadIdentity(rowView);
-                tableSFil.ReadSyFi(rowView);
-                tableSFil.ReadNaFi(rowView);
-                tableSFil.ReadAdfi(rowView);
-            }
-            else
-            {
-                tableSFil.SyFi.SY_magazynu_Z = 0;
-                tableSFil.NaFi.nazwa = "";
-                tableSFil.Adfi.nazwa = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SFilTable.Read(tableSFil, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SFilTable.Blank(tableSFil);
         }
 
         protected override bool IsDirty()

@@ -46,17 +46,29 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSFil.ReadIdentity(cr);
-            tableSFil.ReadSyFi(cr);
-            tableSFil.ReadNaFi(cr);
-            tableSFil.ReadAdfi(cr);
+            Read(tableSFil, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSFil.SyFi.SY_magazynu_Z = 0;
-            tableSFil.NaFi.nazwa = "";
-            tableSFil.Adfi.nazwa = "";
+            Blank(tableSFil);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSFil buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyFi(cr);
+            buffer.ReadNaFi(cr);
+            buffer.ReadAdfi(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSFil buffer)
+        {
+            buffer.SyFi.SY_magazynu_Z = 0;
+            buffer.NaFi.nazwa = "";
+            buffer.Adfi.nazwa = "";
         }
 
         protected override void RegisterSearchableValues()

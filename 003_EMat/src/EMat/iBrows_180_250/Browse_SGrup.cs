@@ -77,68 +77,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSGrup.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSGrup.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSGrup == null || !DataSourcetableSGrup.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSGrup.ReadRow(RowNumber);
-                tableSGrup.ReadIdentity(rowView);
-                tableSGrup.ReadSyGrup(rowView);
-                tableSGrup.ReadNaGrup(rowView);
-                tableSGrup.ReadNumeric_3(rowView);
-                tableSGrup.ReadNumeric_4(rowView);
-                tableSGrup.ReadNumeric_5(rowView);
-                tableSGrup.ReadDate_6(rowView);
-                tableSGrup.ReadDate_7(rowView);
-                tableSGrup.ReadDate_8(rowView);
-                tableSGrup.ReadLogical_9(rowView);
-                tableSGrup.ReadLogical_10(rowView);
-                tableSGrup.ReadLogical_11(rowView);
-                tableSGrup.ReadAlpha_12(rowView);
-                tableSGrup.ReadAlpha_13(rowView);
-                tableSGrup.ReadAlpha_14(rowView);
-                tableSGrup.ReadAlpha_15(rowView);
-                tableSGrup.ReadAlpha_16(rowView);
-                tableSGrup.ReadAlpha_17(rowView);
-                tableSGrup.ReadAlpha_18(rowView);
-                tableSGrup.ReadAlpha_19(rowView);
-                tableSGrup.ReadAlpha_20(rowView);
-                tableSGrup.ReadAlpha_21(rowView);
-                tableSGrup.ReadAlpha_22(rowView);
-                tableSGrup.ReadAlpha_23(rowView);
-                tableSGrup.ReadAlpha_24(rowView);
-            }
-            else
-            {
-                tableSGrup.SyGrup.SY_GR_asortymentu_Z = "";
-                tableSGrup.NaGrup.nazwa = "";
-                tableSGrup.Numeric_3.Obroty = 0;
-                tableSGrup.Numeric_4.Obroty = 0;
-                tableSGrup.Numeric_5.Obroty = 0;
-                tableSGrup.Date_6 = Dates.InitialDate;
-                tableSGrup.Date_7 = Dates.InitialDate;
-                tableSGrup.Date_8 = Dates.InitialDate;
-                tableSGrup.Logical_9.Tak_Nie_P = false;
-                tableSGrup.Logical_10.Tak_Nie_P = false;
-                tableSGrup.Logical_11.Tak_Nie_P = false;
-                tableSGrup.Alpha_12 = "";
-                tableSGrup.Alpha_13 = "";
-                tableSGrup.Alpha_14 = "";
-                tableSGrup.Alpha_15 = "";
-                tableSGrup.Alpha_16 = "";
-                tableSGrup.Alpha_17 = "";
-                tableSGrup.Alpha_18 = "";
-                tableSGrup.Alpha_19 = "";
-                tableSGrup.Alpha_20 = "";
-                tableSGrup.Alpha_21 = "";
-                tableSGrup.Alpha_22 = "";
-                tableSGrup.Alpha_23 = "";
-                tableSGrup.Alpha_24 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SGrupTable.Read(tableSGrup, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SGrupTable.Blank(tableSGrup);
         }
 
         protected override bool IsDirty()

@@ -46,59 +46,71 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSGrup.ReadIdentity(cr);
-            tableSGrup.ReadSyGrup(cr);
-            tableSGrup.ReadNaGrup(cr);
-            tableSGrup.ReadNumeric_3(cr);
-            tableSGrup.ReadNumeric_4(cr);
-            tableSGrup.ReadNumeric_5(cr);
-            tableSGrup.ReadDate_6(cr);
-            tableSGrup.ReadDate_7(cr);
-            tableSGrup.ReadDate_8(cr);
-            tableSGrup.ReadLogical_9(cr);
-            tableSGrup.ReadLogical_10(cr);
-            tableSGrup.ReadLogical_11(cr);
-            tableSGrup.ReadAlpha_12(cr);
-            tableSGrup.ReadAlpha_13(cr);
-            tableSGrup.ReadAlpha_14(cr);
-            tableSGrup.ReadAlpha_15(cr);
-            tableSGrup.ReadAlpha_16(cr);
-            tableSGrup.ReadAlpha_17(cr);
-            tableSGrup.ReadAlpha_18(cr);
-            tableSGrup.ReadAlpha_19(cr);
-            tableSGrup.ReadAlpha_20(cr);
-            tableSGrup.ReadAlpha_21(cr);
-            tableSGrup.ReadAlpha_22(cr);
-            tableSGrup.ReadAlpha_23(cr);
-            tableSGrup.ReadAlpha_24(cr);
+            Read(tableSGrup, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSGrup.SyGrup.SY_GR_asortymentu_Z = "";
-            tableSGrup.NaGrup.nazwa = "";
-            tableSGrup.Numeric_3.Obroty = 0;
-            tableSGrup.Numeric_4.Obroty = 0;
-            tableSGrup.Numeric_5.Obroty = 0;
-            tableSGrup.Date_6 = Dates.InitialDate;
-            tableSGrup.Date_7 = Dates.InitialDate;
-            tableSGrup.Date_8 = Dates.InitialDate;
-            tableSGrup.Logical_9.Tak_Nie_P = false;
-            tableSGrup.Logical_10.Tak_Nie_P = false;
-            tableSGrup.Logical_11.Tak_Nie_P = false;
-            tableSGrup.Alpha_12 = "";
-            tableSGrup.Alpha_13 = "";
-            tableSGrup.Alpha_14 = "";
-            tableSGrup.Alpha_15 = "";
-            tableSGrup.Alpha_16 = "";
-            tableSGrup.Alpha_17 = "";
-            tableSGrup.Alpha_18 = "";
-            tableSGrup.Alpha_19 = "";
-            tableSGrup.Alpha_20 = "";
-            tableSGrup.Alpha_21 = "";
-            tableSGrup.Alpha_22 = "";
-            tableSGrup.Alpha_23 = "";
-            tableSGrup.Alpha_24 = "";
+            Blank(tableSGrup);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSGrup buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyGrup(cr);
+            buffer.ReadNaGrup(cr);
+            buffer.ReadNumeric_3(cr);
+            buffer.ReadNumeric_4(cr);
+            buffer.ReadNumeric_5(cr);
+            buffer.ReadDate_6(cr);
+            buffer.ReadDate_7(cr);
+            buffer.ReadDate_8(cr);
+            buffer.ReadLogical_9(cr);
+            buffer.ReadLogical_10(cr);
+            buffer.ReadLogical_11(cr);
+            buffer.ReadAlpha_12(cr);
+            buffer.ReadAlpha_13(cr);
+            buffer.ReadAlpha_14(cr);
+            buffer.ReadAlpha_15(cr);
+            buffer.ReadAlpha_16(cr);
+            buffer.ReadAlpha_17(cr);
+            buffer.ReadAlpha_18(cr);
+            buffer.ReadAlpha_19(cr);
+            buffer.ReadAlpha_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSGrup buffer)
+        {
+            buffer.SyGrup.SY_GR_asortymentu_Z = "";
+            buffer.NaGrup.nazwa = "";
+            buffer.Numeric_3.Obroty = 0;
+            buffer.Numeric_4.Obroty = 0;
+            buffer.Numeric_5.Obroty = 0;
+            buffer.Date_6 = Dates.InitialDate;
+            buffer.Date_7 = Dates.InitialDate;
+            buffer.Date_8 = Dates.InitialDate;
+            buffer.Logical_9.Tak_Nie_P = false;
+            buffer.Logical_10.Tak_Nie_P = false;
+            buffer.Logical_11.Tak_Nie_P = false;
+            buffer.Alpha_12 = "";
+            buffer.Alpha_13 = "";
+            buffer.Alpha_14 = "";
+            buffer.Alpha_15 = "";
+            buffer.Alpha_16 = "";
+            buffer.Alpha_17 = "";
+            buffer.Alpha_18 = "";
+            buffer.Alpha_19 = "";
+            buffer.Alpha_20 = "";
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -77,68 +77,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSGrupZlec.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSGrupZlec.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSGrupZlec == null || !DataSourcetableSGrupZlec.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSGrupZlec.ReadRow(RowNumber);
-                tableSGrupZlec.ReadIdentity(rowView);
-                tableSGrupZlec.ReadSyGrup(rowView);
-                tableSGrupZlec.ReadNaGrup(rowView);
-                tableSGrupZlec.ReadNumeric_3(rowView);
-                tableSGrupZlec.ReadNumeric_4(rowView);
-                tableSGrupZlec.ReadNumeric_5(rowView);
-                tableSGrupZlec.ReadDate_6(rowView);
-                tableSGrupZlec.ReadDate_7(rowView);
-                tableSGrupZlec.ReadDate_8(rowView);
-                tableSGrupZlec.ReadLogical_9(rowView);
-                tableSGrupZlec.ReadLogical_10(rowView);
-                tableSGrupZlec.ReadLogical_11(rowView);
-                tableSGrupZlec.ReadAlpha_12(rowView);
-                tableSGrupZlec.ReadAlpha_13(rowView);
-                tableSGrupZlec.ReadAlpha_14(rowView);
-                tableSGrupZlec.ReadAlpha_15(rowView);
-                tableSGrupZlec.ReadAlpha_16(rowView);
-                tableSGrupZlec.ReadAlpha_17(rowView);
-                tableSGrupZlec.ReadAlpha_18(rowView);
-                tableSGrupZlec.ReadAlpha_19(rowView);
-                tableSGrupZlec.ReadAlpha_20(rowView);
-                tableSGrupZlec.ReadAlpha_21(rowView);
-                tableSGrupZlec.ReadAlpha_22(rowView);
-                tableSGrupZlec.ReadAlpha_23(rowView);
-                tableSGrupZlec.ReadAlpha_24(rowView);
-            }
-            else
-            {
-                tableSGrupZlec.SyGrup.SY_GR_asortymentu_Z = "";
-                tableSGrupZlec.NaGrup.nazwa = "";
-                tableSGrupZlec.Numeric_3.Obroty = 0;
-                tableSGrupZlec.Numeric_4.Obroty = 0;
-                tableSGrupZlec.Numeric_5.Obroty = 0;
-                tableSGrupZlec.Date_6 = Dates.InitialDate;
-                tableSGrupZlec.Date_7 = Dates.InitialDate;
-                tableSGrupZlec.Date_8 = Dates.InitialDate;
-                tableSGrupZlec.Logical_9.Tak_Nie_P = false;
-                tableSGrupZlec.Logical_10.Tak_Nie_P = false;
-                tableSGrupZlec.Logical_11.Tak_Nie_P = false;
-                tableSGrupZlec.Alpha_12 = "";
-                tableSGrupZlec.Alpha_13 = "";
-                tableSGrupZlec.Alpha_14 = "";
-                tableSGrupZlec.Alpha_15 = "";
-                tableSGrupZlec.Alpha_16 = "";
-                tableSGrupZlec.Alpha_17 = "";
-                tableSGrupZlec.Alpha_18 = "";
-                tableSGrupZlec.Alpha_19 = "";
-                tableSGrupZlec.Alpha_20 = "";
-                tableSGrupZlec.Alpha_21 = "";
-                tableSGrupZlec.Alpha_22 = "";
-                tableSGrupZlec.Alpha_23 = "";
-                tableSGrupZlec.Alpha_24 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SGrupZlecTable.Read(tableSGrupZlec, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SGrupZlecTable.Blank(tableSGrupZlec);
         }
 
         protected override bool IsDirty()

@@ -46,59 +46,71 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSGrupZlec.ReadIdentity(cr);
-            tableSGrupZlec.ReadSyGrup(cr);
-            tableSGrupZlec.ReadNaGrup(cr);
-            tableSGrupZlec.ReadNumeric_3(cr);
-            tableSGrupZlec.ReadNumeric_4(cr);
-            tableSGrupZlec.ReadNumeric_5(cr);
-            tableSGrupZlec.ReadDate_6(cr);
-            tableSGrupZlec.ReadDate_7(cr);
-            tableSGrupZlec.ReadDate_8(cr);
-            tableSGrupZlec.ReadLogical_9(cr);
-            tableSGrupZlec.ReadLogical_10(cr);
-            tableSGrupZlec.ReadLogical_11(cr);
-            tableSGrupZlec.ReadAlpha_12(cr);
-            tableSGrupZlec.ReadAlpha_13(cr);
-            tableSGrupZlec.ReadAlpha_14(cr);
-            tableSGrupZlec.ReadAlpha_15(cr);
-            tableSGrupZlec.ReadAlpha_16(cr);
-            tableSGrupZlec.ReadAlpha_17(cr);
-            tableSGrupZlec.ReadAlpha_18(cr);
-            tableSGrupZlec.ReadAlpha_19(cr);
-            tableSGrupZlec.ReadAlpha_20(cr);
-            tableSGrupZlec.ReadAlpha_21(cr);
-            tableSGrupZlec.ReadAlpha_22(cr);
-            tableSGrupZlec.ReadAlpha_23(cr);
-            tableSGrupZlec.ReadAlpha_24(cr);
+            Read(tableSGrupZlec, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSGrupZlec.SyGrup.SY_GR_asortymentu_Z = "";
-            tableSGrupZlec.NaGrup.nazwa = "";
-            tableSGrupZlec.Numeric_3.Obroty = 0;
-            tableSGrupZlec.Numeric_4.Obroty = 0;
-            tableSGrupZlec.Numeric_5.Obroty = 0;
-            tableSGrupZlec.Date_6 = Dates.InitialDate;
-            tableSGrupZlec.Date_7 = Dates.InitialDate;
-            tableSGrupZlec.Date_8 = Dates.InitialDate;
-            tableSGrupZlec.Logical_9.Tak_Nie_P = false;
-            tableSGrupZlec.Logical_10.Tak_Nie_P = false;
-            tableSGrupZlec.Logical_11.Tak_Nie_P = false;
-            tableSGrupZlec.Alpha_12 = "";
-            tableSGrupZlec.Alpha_13 = "";
-            tableSGrupZlec.Alpha_14 = "";
-            tableSGrupZlec.Alpha_15 = "";
-            tableSGrupZlec.Alpha_16 = "";
-            tableSGrupZlec.Alpha_17 = "";
-            tableSGrupZlec.Alpha_18 = "";
-            tableSGrupZlec.Alpha_19 = "";
-            tableSGrupZlec.Alpha_20 = "";
-            tableSGrupZlec.Alpha_21 = "";
-            tableSGrupZlec.Alpha_22 = "";
-            tableSGrupZlec.Alpha_23 = "";
-            tableSGrupZlec.Alpha_24 = "";
+            Blank(tableSGrupZlec);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSGrupZlec buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyGrup(cr);
+            buffer.ReadNaGrup(cr);
+            buffer.ReadNumeric_3(cr);
+            buffer.ReadNumeric_4(cr);
+            buffer.ReadNumeric_5(cr);
+            buffer.ReadDate_6(cr);
+            buffer.ReadDate_7(cr);
+            buffer.ReadDate_8(cr);
+            buffer.ReadLogical_9(cr);
+            buffer.ReadLogical_10(cr);
+            buffer.ReadLogical_11(cr);
+            buffer.ReadAlpha_12(cr);
+            buffer.ReadAlpha_13(cr);
+            buffer.ReadAlpha_14(cr);
+            buffer.ReadAlpha_15(cr);
+            buffer.ReadAlpha_16(cr);
+            buffer.ReadAlpha_17(cr);
+            buffer.ReadAlpha_18(cr);
+            buffer.ReadAlpha_19(cr);
+            buffer.ReadAlpha_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSGrupZlec buffer)
+        {
+            buffer.SyGrup.SY_GR_asortymentu_Z = "";
+            buffer.NaGrup.nazwa = "";
+            buffer.Numeric_3.Obroty = 0;
+            buffer.Numeric_4.Obroty = 0;
+            buffer.Numeric_5.Obroty = 0;
+            buffer.Date_6 = Dates.InitialDate;
+            buffer.Date_7 = Dates.InitialDate;
+            buffer.Date_8 = Dates.InitialDate;
+            buffer.Logical_9.Tak_Nie_P = false;
+            buffer.Logical_10.Tak_Nie_P = false;
+            buffer.Logical_11.Tak_Nie_P = false;
+            buffer.Alpha_12 = "";
+            buffer.Alpha_13 = "";
+            buffer.Alpha_14 = "";
+            buffer.Alpha_15 = "";
+            buffer.Alpha_16 = "";
+            buffer.Alpha_17 = "";
+            buffer.Alpha_18 = "";
+            buffer.Alpha_19 = "";
+            buffer.Alpha_20 = "";
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -78,70 +78,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSJemi.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSJemi.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSJemi == null || !DataSourcetableSJemi.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSJemi.ReadRow(RowNumber);
-                tableSJemi.ReadIdentity(rowView);
-                tableSJemi.ReadSyJemi(rowView);
-                tableSJemi.ReadNaJemi(rowView);
-                tableSJemi.ReadKodGUS(rowView);
-                tableSJemi.ReadNumeric_4(rowView);
-                tableSJemi.ReadNumeric_5(rowView);
-                tableSJemi.ReadNumeric_6(rowView);
-                tableSJemi.ReadDate_7(rowView);
-                tableSJemi.ReadDate_8(rowView);
-                tableSJemi.ReadDate_9(rowView);
-                tableSJemi.ReadLogical_10(rowView);
-                tableSJemi.ReadLogical_11(rowView);
-                tableSJemi.ReadLogical_12(rowView);
-                tableSJemi.ReadAlpha_13(rowView);
-                tableSJemi.ReadAlpha_14(rowView);
-                tableSJemi.ReadAlpha_15(rowView);
-                tableSJemi.ReadAlpha_16(rowView);
-                tableSJemi.ReadAlpha_17(rowView);
-                tableSJemi.ReadAlpha_18(rowView);
-                tableSJemi.ReadAlpha_19(rowView);
-                tableSJemi.ReadAlpha_20(rowView);
-                tableSJemi.ReadAlpha_21(rowView);
-                tableSJemi.ReadAlpha_22(rowView);
-                tableSJemi.ReadAlpha_23(rowView);
-                tableSJemi.ReadAlpha_24(rowView);
-                tableSJemi.ReadAlpha_25(rowView);
-            }
-            else
-            {
-                tableSJemi.SyJemi.Jednostka_miary = "";
-                tableSJemi.NaJemi.Nazwa_1 = "";
-                tableSJemi.KodGUS.Il_poz_raport = 0;
-                tableSJemi.Numeric_4.Obroty = 0;
-                tableSJemi.Numeric_5.Obroty = 0;
-                tableSJemi.Numeric_6.Obroty = 0;
-                tableSJemi.Date_7 = Dates.InitialDate;
-                tableSJemi.Date_8 = Dates.InitialDate;
-                tableSJemi.Date_9 = Dates.InitialDate;
-                tableSJemi.Logical_10.Tak_Nie_P = false;
-                tableSJemi.Logical_11.Tak_Nie_P = false;
-                tableSJemi.Logical_12.Tak_Nie_P = false;
-                tableSJemi.Alpha_13 = "";
-                tableSJemi.Alpha_14 = "";
-                tableSJemi.Alpha_15 = "";
-                tableSJemi.Alpha_16 = "";
-                tableSJemi.Alpha_17 = "";
-                tableSJemi.Alpha_18 = "";
-                tableSJemi.Alpha_19 = "";
-                tableSJemi.Alpha_20 = "";
-                tableSJemi.Alpha_21 = "";
-                tableSJemi.Alpha_22 = "";
-                tableSJemi.Alpha_23 = "";
-                tableSJemi.Alpha_24 = "";
-                tableSJemi.Alpha_25 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SJemiTable.Read(tableSJemi, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SJemiTable.Blank(tableSJemi);
         }
 
         protected override bool IsDirty()

@@ -46,61 +46,73 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSJemi.ReadIdentity(cr);
-            tableSJemi.ReadSyJemi(cr);
-            tableSJemi.ReadNaJemi(cr);
-            tableSJemi.ReadKodGUS(cr);
-            tableSJemi.ReadNumeric_4(cr);
-            tableSJemi.ReadNumeric_5(cr);
-            tableSJemi.ReadNumeric_6(cr);
-            tableSJemi.ReadDate_7(cr);
-            tableSJemi.ReadDate_8(cr);
-            tableSJemi.ReadDate_9(cr);
-            tableSJemi.ReadLogical_10(cr);
-            tableSJemi.ReadLogical_11(cr);
-            tableSJemi.ReadLogical_12(cr);
-            tableSJemi.ReadAlpha_13(cr);
-            tableSJemi.ReadAlpha_14(cr);
-            tableSJemi.ReadAlpha_15(cr);
-            tableSJemi.ReadAlpha_16(cr);
-            tableSJemi.ReadAlpha_17(cr);
-            tableSJemi.ReadAlpha_18(cr);
-            tableSJemi.ReadAlpha_19(cr);
-            tableSJemi.ReadAlpha_20(cr);
-            tableSJemi.ReadAlpha_21(cr);
-            tableSJemi.ReadAlpha_22(cr);
-            tableSJemi.ReadAlpha_23(cr);
-            tableSJemi.ReadAlpha_24(cr);
-            tableSJemi.ReadAlpha_25(cr);
+            Read(tableSJemi, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSJemi.SyJemi.Jednostka_miary = "";
-            tableSJemi.NaJemi.Nazwa_1 = "";
-            tableSJemi.KodGUS.Il_poz_raport = 0;
-            tableSJemi.Numeric_4.Obroty = 0;
-            tableSJemi.Numeric_5.Obroty = 0;
-            tableSJemi.Numeric_6.Obroty = 0;
-            tableSJemi.Date_7 = Dates.InitialDate;
-            tableSJemi.Date_8 = Dates.InitialDate;
-            tableSJemi.Date_9 = Dates.InitialDate;
-            tableSJemi.Logical_10.Tak_Nie_P = false;
-            tableSJemi.Logical_11.Tak_Nie_P = false;
-            tableSJemi.Logical_12.Tak_Nie_P = false;
-            tableSJemi.Alpha_13 = "";
-            tableSJemi.Alpha_14 = "";
-            tableSJemi.Alpha_15 = "";
-            tableSJemi.Alpha_16 = "";
-            tableSJemi.Alpha_17 = "";
-            tableSJemi.Alpha_18 = "";
-            tableSJemi.Alpha_19 = "";
-            tableSJemi.Alpha_20 = "";
-            tableSJemi.Alpha_21 = "";
-            tableSJemi.Alpha_22 = "";
-            tableSJemi.Alpha_23 = "";
-            tableSJemi.Alpha_24 = "";
-            tableSJemi.Alpha_25 = "";
+            Blank(tableSJemi);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSJemi buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyJemi(cr);
+            buffer.ReadNaJemi(cr);
+            buffer.ReadKodGUS(cr);
+            buffer.ReadNumeric_4(cr);
+            buffer.ReadNumeric_5(cr);
+            buffer.ReadNumeric_6(cr);
+            buffer.ReadDate_7(cr);
+            buffer.ReadDate_8(cr);
+            buffer.ReadDate_9(cr);
+            buffer.ReadLogical_10(cr);
+            buffer.ReadLogical_11(cr);
+            buffer.ReadLogical_12(cr);
+            buffer.ReadAlpha_13(cr);
+            buffer.ReadAlpha_14(cr);
+            buffer.ReadAlpha_15(cr);
+            buffer.ReadAlpha_16(cr);
+            buffer.ReadAlpha_17(cr);
+            buffer.ReadAlpha_18(cr);
+            buffer.ReadAlpha_19(cr);
+            buffer.ReadAlpha_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+            buffer.ReadAlpha_25(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSJemi buffer)
+        {
+            buffer.SyJemi.Jednostka_miary = "";
+            buffer.NaJemi.Nazwa_1 = "";
+            buffer.KodGUS.Il_poz_raport = 0;
+            buffer.Numeric_4.Obroty = 0;
+            buffer.Numeric_5.Obroty = 0;
+            buffer.Numeric_6.Obroty = 0;
+            buffer.Date_7 = Dates.InitialDate;
+            buffer.Date_8 = Dates.InitialDate;
+            buffer.Date_9 = Dates.InitialDate;
+            buffer.Logical_10.Tak_Nie_P = false;
+            buffer.Logical_11.Tak_Nie_P = false;
+            buffer.Logical_12.Tak_Nie_P = false;
+            buffer.Alpha_13 = "";
+            buffer.Alpha_14 = "";
+            buffer.Alpha_15 = "";
+            buffer.Alpha_16 = "";
+            buffer.Alpha_17 = "";
+            buffer.Alpha_18 = "";
+            buffer.Alpha_19 = "";
+            buffer.Alpha_20 = "";
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
+            buffer.Alpha_25 = "";
         }
 
         protected override void RegisterSearchableValues()

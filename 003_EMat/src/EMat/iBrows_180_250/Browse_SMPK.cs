@@ -83,80 +83,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSMPK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSMPK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSMPK == null || !DataSourcetableSMPK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSMPK.ReadRow(RowNumber);
-                tableSMPK.ReadIdentity(rowView);
-                tableSMPK.ReadMPK1(rowView);
-                tableSMPK.ReadMPK2(rowView);
-                tableSMPK.ReadMPK3(rowView);
-                tableSMPK.ReadNaMPK(rowView);
-                tableSMPK.ReadZlecenia(rowView);
-                tableSMPK.ReadPod(rowView);
-                tableSMPK.ReadPom(rowView);
-                tableSMPK.ReadPoz(rowView);
-                tableSMPK.ReadNumeric_9(rowView);
-                tableSMPK.ReadNumeric_10(rowView);
-                tableSMPK.ReadNumeric_11(rowView);
-                tableSMPK.ReadDate_12(rowView);
-                tableSMPK.ReadDate_13(rowView);
-                tableSMPK.ReadDate_14(rowView);
-                tableSMPK.ReadLogical_15(rowView);
-                tableSMPK.ReadLogical_16(rowView);
-                tableSMPK.ReadLogical_17(rowView);
-                tableSMPK.ReadAlpha_18(rowView);
-                tableSMPK.ReadAlpha_19(rowView);
-                tableSMPK.ReadAlpha_20(rowView);
-                tableSMPK.ReadAlpha_21(rowView);
-                tableSMPK.ReadAlpha_22(rowView);
-                tableSMPK.ReadAlpha_23(rowView);
-                tableSMPK.ReadAlpha_24(rowView);
-                tableSMPK.ReadAlpha_25(rowView);
-                tableSMPK.ReadAlpha_26(rowView);
-                tableSMPK.ReadAlpha_27(rowView);
-                tableSMPK.ReadAlpha_28(rowView);
-                tableSMPK.ReadAlpha_29(rowView);
-                tableSMPK.ReadAlpha_30(rowView);
-            }
-            else
-            {
-                tableSMPK.MPK1.Konto_synt_ = 0;
-                tableSMPK.MPK2.Konto_subs_ = 0;
-                tableSMPK.MPK3.Konto_anal_ = 0;
-                tableSMPK.NaMPK.nazwa = "";
-                tableSMPK.Zlecenia.Tak_Nie_P = false;
-                tableSMPK.Pod.Tak_Nie_P = false;
-                tableSMPK.Pom.Tak_Nie_P = false;
-                tableSMPK.Poz.Tak_Nie_P = false;
-                tableSMPK.Numeric_9.Obroty = 0;
-                tableSMPK.Numeric_10.Obroty = 0;
-                tableSMPK.Numeric_11.Obroty = 0;
-                tableSMPK.Date_12 = Dates.InitialDate;
-                tableSMPK.Date_13 = Dates.InitialDate;
-                tableSMPK.Date_14 = Dates.InitialDate;
-                tableSMPK.Logical_15.Tak_Nie_P = false;
-                tableSMPK.Logical_16.Tak_Nie_P = false;
-                tableSMPK.Logical_17.Tak_Nie_P = false;
-                tableSMPK.Alpha_18 = "";
-                tableSMPK.Alpha_19 = "";
-                tableSMPK.Alpha_20 = "";
-                tableSMPK.Alpha_21 = "";
-                tableSMPK.Alpha_22 = "";
-                tableSMPK.Alpha_23 = "";
-                tableSMPK.Alpha_24 = "";
-                tableSMPK.Alpha_25 = "";
-                tableSMPK.Alpha_26 = "";
-                tableSMPK.Alpha_27 = "";
-                tableSMPK.Alpha_28 = "";
-                tableSMPK.Alpha_29 = "";
-                tableSMPK.Alpha_30 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SMPKTable.Read(tableSMPK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SMPKTable.Blank(tableSMPK);
         }
 
         protected override bool IsDirty()

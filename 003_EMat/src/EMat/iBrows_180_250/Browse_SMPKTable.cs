@@ -46,71 +46,83 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSMPK.ReadIdentity(cr);
-            tableSMPK.ReadMPK1(cr);
-            tableSMPK.ReadMPK2(cr);
-            tableSMPK.ReadMPK3(cr);
-            tableSMPK.ReadNaMPK(cr);
-            tableSMPK.ReadZlecenia(cr);
-            tableSMPK.ReadPod(cr);
-            tableSMPK.ReadPom(cr);
-            tableSMPK.ReadPoz(cr);
-            tableSMPK.ReadNumeric_9(cr);
-            tableSMPK.ReadNumeric_10(cr);
-            tableSMPK.ReadNumeric_11(cr);
-            tableSMPK.ReadDate_12(cr);
-            tableSMPK.ReadDate_13(cr);
-            tableSMPK.ReadDate_14(cr);
-            tableSMPK.ReadLogical_15(cr);
-            tableSMPK.ReadLogical_16(cr);
-            tableSMPK.ReadLogical_17(cr);
-            tableSMPK.ReadAlpha_18(cr);
-            tableSMPK.ReadAlpha_19(cr);
-            tableSMPK.ReadAlpha_20(cr);
-            tableSMPK.ReadAlpha_21(cr);
-            tableSMPK.ReadAlpha_22(cr);
-            tableSMPK.ReadAlpha_23(cr);
-            tableSMPK.ReadAlpha_24(cr);
-            tableSMPK.ReadAlpha_25(cr);
-            tableSMPK.ReadAlpha_26(cr);
-            tableSMPK.ReadAlpha_27(cr);
-            tableSMPK.ReadAlpha_28(cr);
-            tableSMPK.ReadAlpha_29(cr);
-            tableSMPK.ReadAlpha_30(cr);
+            Read(tableSMPK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSMPK.MPK1.Konto_synt_ = 0;
-            tableSMPK.MPK2.Konto_subs_ = 0;
-            tableSMPK.MPK3.Konto_anal_ = 0;
-            tableSMPK.NaMPK.nazwa = "";
-            tableSMPK.Zlecenia.Tak_Nie_P = false;
-            tableSMPK.Pod.Tak_Nie_P = false;
-            tableSMPK.Pom.Tak_Nie_P = false;
-            tableSMPK.Poz.Tak_Nie_P = false;
-            tableSMPK.Numeric_9.Obroty = 0;
-            tableSMPK.Numeric_10.Obroty = 0;
-            tableSMPK.Numeric_11.Obroty = 0;
-            tableSMPK.Date_12 = Dates.InitialDate;
-            tableSMPK.Date_13 = Dates.InitialDate;
-            tableSMPK.Date_14 = Dates.InitialDate;
-            tableSMPK.Logical_15.Tak_Nie_P = false;
-            tableSMPK.Logical_16.Tak_Nie_P = false;
-            tableSMPK.Logical_17.Tak_Nie_P = false;
-            tableSMPK.Alpha_18 = "";
-            tableSMPK.Alpha_19 = "";
-            tableSMPK.Alpha_20 = "";
-            tableSMPK.Alpha_21 = "";
-            tableSMPK.Alpha_22 = "";
-            tableSMPK.Alpha_23 = "";
-            tableSMPK.Alpha_24 = "";
-            tableSMPK.Alpha_25 = "";
-            tableSMPK.Alpha_26 = "";
-            tableSMPK.Alpha_27 = "";
-            tableSMPK.Alpha_28 = "";
-            tableSMPK.Alpha_29 = "";
-            tableSMPK.Alpha_30 = "";
+            Blank(tableSMPK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSMPK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadNaMPK(cr);
+            buffer.ReadZlecenia(cr);
+            buffer.ReadPod(cr);
+            buffer.ReadPom(cr);
+            buffer.ReadPoz(cr);
+            buffer.ReadNumeric_9(cr);
+            buffer.ReadNumeric_10(cr);
+            buffer.ReadNumeric_11(cr);
+            buffer.ReadDate_12(cr);
+            buffer.ReadDate_13(cr);
+            buffer.ReadDate_14(cr);
+            buffer.ReadLogical_15(cr);
+            buffer.ReadLogical_16(cr);
+            buffer.ReadLogical_17(cr);
+            buffer.ReadAlpha_18(cr);
+            buffer.ReadAlpha_19(cr);
+            buffer.ReadAlpha_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+            buffer.ReadAlpha_25(cr);
+            buffer.ReadAlpha_26(cr);
+            buffer.ReadAlpha_27(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSMPK buffer)
+        {
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.NaMPK.nazwa = "";
+            buffer.Zlecenia.Tak_Nie_P = false;
+            buffer.Pod.Tak_Nie_P = false;
+            buffer.Pom.Tak_Nie_P = false;
+            buffer.Poz.Tak_Nie_P = false;
+            buffer.Numeric_9.Obroty = 0;
+            buffer.Numeric_10.Obroty = 0;
+            buffer.Numeric_11.Obroty = 0;
+            buffer.Date_12 = Dates.InitialDate;
+            buffer.Date_13 = Dates.InitialDate;
+            buffer.Date_14 = Dates.InitialDate;
+            buffer.Logical_15.Tak_Nie_P = false;
+            buffer.Logical_16.Tak_Nie_P = false;
+            buffer.Logical_17.Tak_Nie_P = false;
+            buffer.Alpha_18 = "";
+            buffer.Alpha_19 = "";
+            buffer.Alpha_20 = "";
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
+            buffer.Alpha_25 = "";
+            buffer.Alpha_26 = "";
+            buffer.Alpha_27 = "";
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
         }
 
         protected override void RegisterSearchableValues()

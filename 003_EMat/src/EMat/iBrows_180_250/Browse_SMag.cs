@@ -125,164 +125,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSMag.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSMag.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSMag == null || !DataSourcetableSMag.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSMag.ReadRow(RowNumber);
-                tableSMag.ReadIdentity(rowView);
-                tableSMag.ReadWPrz04(rowView);
-                tableSMag.ReadWPrz05(rowView);
-                tableSMag.ReadWPrz06(rowView);
-                tableSMag.ReadWPrz07(rowView);
-                tableSMag.ReadWPrz08(rowView);
-                tableSMag.ReadWPrz09(rowView);
-                tableSMag.ReadWPrz10(rowView);
-                tableSMag.ReadWPrz11(rowView);
-                tableSMag.ReadWPrz12(rowView);
-                tableSMag.ReadWRoz01(rowView);
-                tableSMag.ReadWRoz02(rowView);
-                tableSMag.ReadWRoz03(rowView);
-                tableSMag.ReadWRoz04(rowView);
-                tableSMag.ReadWRoz05(rowView);
-                tableSMag.ReadWRoz06(rowView);
-                tableSMag.ReadWRoz07(rowView);
-                tableSMag.ReadWRoz08(rowView);
-                tableSMag.ReadWRoz09(rowView);
-                tableSMag.ReadWRoz10(rowView);
-                tableSMag.ReadWRoz11(rowView);
-                tableSMag.ReadWRoz12(rowView);
-                tableSMag.ReadWZak01(rowView);
-                tableSMag.ReadWZak02(rowView);
-                tableSMag.ReadWZak03(rowView);
-                tableSMag.ReadWZak04(rowView);
-                tableSMag.ReadWZak05(rowView);
-                tableSMag.ReadWZak06(rowView);
-                tableSMag.ReadWZak07(rowView);
-                tableSMag.ReadWZak08(rowView);
-                tableSMag.ReadWZak09(rowView);
-                tableSMag.ReadWZak10(rowView);
-                tableSMag.ReadWZak11(rowView);
-                tableSMag.ReadWZak12(rowView);
-                tableSMag.ReadWSprz01(rowView);
-                tableSMag.ReadWSprz02(rowView);
-                tableSMag.ReadWSprz03(rowView);
-                tableSMag.ReadWSprz04(rowView);
-                tableSMag.ReadWSprz05(rowView);
-                tableSMag.ReadWSprz06(rowView);
-                tableSMag.ReadWSprz07(rowView);
-                tableSMag.ReadWSprz08(rowView);
-                tableSMag.ReadWSprz09(rowView);
-                tableSMag.ReadWSprz10(rowView);
-                tableSMag.ReadWSprz11(rowView);
-                tableSMag.ReadWSprz12(rowView);
-                tableSMag.ReadWZuz01(rowView);
-                tableSMag.ReadWZuz02(rowView);
-                tableSMag.ReadWZuz03(rowView);
-                tableSMag.ReadWZuz04(rowView);
-                tableSMag.ReadWZuz05(rowView);
-                tableSMag.ReadWZuz06(rowView);
-                tableSMag.ReadWZuz07(rowView);
-                tableSMag.ReadWZuz08(rowView);
-                tableSMag.ReadWZuz09(rowView);
-                tableSMag.ReadWZuz10(rowView);
-                tableSMag.ReadWZuz11(rowView);
-                tableSMag.ReadWZuz12(rowView);
-                tableSMag.ReadWBORRUB(rowView);
-                tableSMag.ReadWBORR(rowView);
-                tableSMag.ReadWBZOO(rowView);
-                tableSMag.ReadWSprS01(rowView);
-                tableSMag.ReadWSprS02(rowView);
-                tableSMag.ReadWSprS03(rowView);
-                tableSMag.ReadWSprS04(rowView);
-                tableSMag.ReadWSprS05(rowView);
-                tableSMag.ReadWSprS06(rowView);
-                tableSMag.ReadWSprS07(rowView);
-                tableSMag.ReadWSprS08(rowView);
-                tableSMag.ReadWSprS09(rowView);
-                tableSMag.ReadWSprS10(rowView);
-                tableSMag.ReadWSprS11(rowView);
-                tableSMag.ReadWSprS12(rowView);
-            }
-            else
-            {
-                tableSMag.WPrz04.wartosc = 0;
-                tableSMag.WPrz05.wartosc = 0;
-                tableSMag.WPrz06.wartosc = 0;
-                tableSMag.WPrz07.wartosc = 0;
-                tableSMag.WPrz08.wartosc = 0;
-                tableSMag.WPrz09.wartosc = 0;
-                tableSMag.WPrz10.wartosc = 0;
-                tableSMag.WPrz11.wartosc = 0;
-                tableSMag.WPrz12.wartosc = 0;
-                tableSMag.WRoz01.wartosc = 0;
-                tableSMag.WRoz02.wartosc = 0;
-                tableSMag.WRoz03.wartosc = 0;
-                tableSMag.WRoz04.wartosc = 0;
-                tableSMag.WRoz05.wartosc = 0;
-                tableSMag.WRoz06.wartosc = 0;
-                tableSMag.WRoz07.wartosc = 0;
-                tableSMag.WRoz08.wartosc = 0;
-                tableSMag.WRoz09.wartosc = 0;
-                tableSMag.WRoz10.wartosc = 0;
-                tableSMag.WRoz11.wartosc = 0;
-                tableSMag.WRoz12.wartosc = 0;
-                tableSMag.WZak01.wartosc = 0;
-                tableSMag.WZak02.wartosc = 0;
-                tableSMag.WZak03.wartosc = 0;
-                tableSMag.WZak04.wartosc = 0;
-                tableSMag.WZak05.wartosc = 0;
-                tableSMag.WZak06.wartosc = 0;
-                tableSMag.WZak07.wartosc = 0;
-                tableSMag.WZak08.wartosc = 0;
-                tableSMag.WZak09.wartosc = 0;
-                tableSMag.WZak10.wartosc = 0;
-                tableSMag.WZak11.wartosc = 0;
-                tableSMag.WZak12.wartosc = 0;
-                tableSMag.WSprz01.wartosc = 0;
-                tableSMag.WSprz02.wartosc = 0;
-                tableSMag.WSprz03.wartosc = 0;
-                tableSMag.WSprz04.wartosc = 0;
-                tableSMag.WSprz05.wartosc = 0;
-                tableSMag.WSprz06.wartosc = 0;
-                tableSMag.WSprz07.wartosc = 0;
-                tableSMag.WSprz08.wartosc = 0;
-                tableSMag.WSprz09.wartosc = 0;
-                tableSMag.WSprz10.wartosc = 0;
-                tableSMag.WSprz11.wartosc = 0;
-                tableSMag.WSprz12.wartosc = 0;
-                tableSMag.WZuz01.wartosc = 0;
-                tableSMag.WZuz02.wartosc = 0;
-                tableSMag.WZuz03.wartosc = 0;
-                tableSMag.WZuz04.wartosc = 0;
-                tableSMag.WZuz05.wartosc = 0;
-                tableSMag.WZuz06.wartosc = 0;
-                tableSMag.WZuz07.wartosc = 0;
-                tableSMag.WZuz08.wartosc = 0;
-                tableSMag.WZuz09.wartosc = 0;
-                tableSMag.WZuz10.wartosc = 0;
-                tableSMag.WZuz11.wartosc = 0;
-                tableSMag.WZuz12.wartosc = 0;
-                tableSMag.WBORRUB.wartosc = 0;
-                tableSMag.WBORR.wartosc = 0;
-                tableSMag.WBZOO.wartosc = 0;
-                tableSMag.WSprS01.wartosc = 0;
-                tableSMag.WSprS02.wartosc = 0;
-                tableSMag.WSprS03.wartosc = 0;
-                tableSMag.WSprS04.wartosc = 0;
-                tableSMag.WSprS05.wartosc = 0;
-                tableSMag.WSprS06.wartosc = 0;
-                tableSMag.WSprS07.wartosc = 0;
-                tableSMag.WSprS08.wartosc = 0;
-                tableSMag.WSprS09.wartosc = 0;
-                tableSMag.WSprS10.wartosc = 0;
-                tableSMag.WSprS11.wartosc = 0;
-                tableSMag.WSprS12.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SMagTable.Read(tableSMag, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SMagTable.Blank(tableSMag);
         }
 
         protected override bool IsDirty()

@@ -63,40 +63,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSModMag.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSModMag.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSModMag == null || !DataSourcetableSModMag.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSModMag.ReadRow(RowNumber);
-                tableSModMag.ReadIdentity(rowView);
-                tableSModMag.ReadSyZak(rowView);
-                tableSModMag.ReadSyMag(rowView);
-                tableSModMag.ReadOperator(rowView);
-                tableSModMag.ReadSyBranz(rowView);
-                tableSModMag.ReadOpis1(rowView);
-                tableSModMag.ReadOpis2(rowView);
-                tableSModMag.ReadOpis3(rowView);
-                tableSModMag.ReadLog1(rowView);
-                tableSModMag.ReadLog2(rowView);
-                tableSModMag.ReadLog3(rowView);
-            }
-            else
-            {
-                tableSModMag.SyZak.SY_zakladu_Z = 0;
-                tableSModMag.SyMag.SY_magazynu_Z = 0;
-                tableSModMag.Operator.Operator = "";
-                tableSModMag.SyBranz.Konto_anal_ = 0;
-                tableSModMag.Opis1.Komentarz = "";
-                tableSModMag.Opis2.Komentarz = "";
-                tableSModMag.Opis3.Komentarz = "";
-                tableSModMag.Log1 = false;
-                tableSModMag.Log2 = false;
-                tableSModMag.Log3 = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SModMagTable.Read(tableSModMag, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SModMagTable.Blank(tableSModMag);
         }
 
         protected override bool IsDirty()

@@ -46,31 +46,43 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSModMag.ReadIdentity(cr);
-            tableSModMag.ReadSyZak(cr);
-            tableSModMag.ReadSyMag(cr);
-            tableSModMag.ReadOperator(cr);
-            tableSModMag.ReadSyBranz(cr);
-            tableSModMag.ReadOpis1(cr);
-            tableSModMag.ReadOpis2(cr);
-            tableSModMag.ReadOpis3(cr);
-            tableSModMag.ReadLog1(cr);
-            tableSModMag.ReadLog2(cr);
-            tableSModMag.ReadLog3(cr);
+            Read(tableSModMag, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSModMag.SyZak.SY_zakladu_Z = 0;
-            tableSModMag.SyMag.SY_magazynu_Z = 0;
-            tableSModMag.Operator.Operator = "";
-            tableSModMag.SyBranz.Konto_anal_ = 0;
-            tableSModMag.Opis1.Komentarz = "";
-            tableSModMag.Opis2.Komentarz = "";
-            tableSModMag.Opis3.Komentarz = "";
-            tableSModMag.Log1 = false;
-            tableSModMag.Log2 = false;
-            tableSModMag.Log3 = false;
+            Blank(tableSModMag);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSModMag buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadOpis2(cr);
+            buffer.ReadOpis3(cr);
+            buffer.ReadLog1(cr);
+            buffer.ReadLog2(cr);
+            buffer.ReadLog3(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSModMag buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.Operator.Operator = "";
+            buffer.SyBranz.Konto_anal_ = 0;
+            buffer.Opis1.Komentarz = "";
+            buffer.Opis2.Komentarz = "";
+            buffer.Opis3.Komentarz = "";
+            buffer.Log1 = false;
+            buffer.Log2 = false;
+            buffer.Log3 = false;
         }
 
         protected override void RegisterSearchableValues()

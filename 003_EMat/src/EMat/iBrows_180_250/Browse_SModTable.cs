@@ -46,19 +46,31 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSMod.ReadIdentity(cr);
-            tableSMod.ReadSyZak(cr);
-            tableSMod.ReadSyStan(cr);
-            tableSMod.ReadSyMOd(cr);
-            tableSMod.ReadNaMOd(cr);
+            Read(tableSMod, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSMod.SyZak.SY_zakladu_Z = 0;
-            tableSMod.SyStan.Konto_anal_ = 0;
-            tableSMod.SyMOd.Konto_anal_ = 0;
-            tableSMod.NaMOd.nazwa = "";
+            Blank(tableSMod);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSMod buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyMOd(cr);
+            buffer.ReadNaMOd(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSMod buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyMOd.Konto_anal_ = 0;
+            buffer.NaMOd.nazwa = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -92,7 +92,7 @@ namespace EMat.iBrows_180_250
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableSRoAs.SetFields("WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,URK1,URK2,URK3,WSprS01,WSprS02,WSprS03,WSprS04");
+            tableSRoAs.SetFields("RoAs,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,URK1,URK2,URK3,WSprS01,WSprS02,WSprS03,WSprS04");
             tableSRoAs.CreateTable();
             tableSRoAs.SetWhereFilter("");
             tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, true));
@@ -101,116 +101,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSRoAs.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSRoAs.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSRoAs == null || !DataSourcetableSRoAs.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSRoAs.ReadRow(RowNumber);
-                tableSRoAs.ReadIdentity(rowView);
-                tableSRoAs.ReadWRoz08(rowView);
-                tableSRoAs.ReadWRoz09(rowView);
-                tableSRoAs.ReadWRoz10(rowView);
-                tableSRoAs.ReadWRoz11(rowView);
-                tableSRoAs.ReadWRoz12(rowView);
-                tableSRoAs.ReadWZak01(rowView);
-                tableSRoAs.ReadWZak02(rowView);
-                tableSRoAs.ReadWZak03(rowView);
-                tableSRoAs.ReadWZak04(rowView);
-                tableSRoAs.ReadWZak05(rowView);
-                tableSRoAs.ReadWZak06(rowView);
-                tableSRoAs.ReadWZak07(rowView);
-                tableSRoAs.ReadWZak08(rowView);
-                tableSRoAs.ReadWZak09(rowView);
-                tableSRoAs.ReadWZak10(rowView);
-                tableSRoAs.ReadWZak11(rowView);
-                tableSRoAs.ReadWZak12(rowView);
-                tableSRoAs.ReadWSprz01(rowView);
-                tableSRoAs.ReadWSprz02(rowView);
-                tableSRoAs.ReadWSprz03(rowView);
-                tableSRoAs.ReadWSprz04(rowView);
-                tableSRoAs.ReadWSprz05(rowView);
-                tableSRoAs.ReadWSprz06(rowView);
-                tableSRoAs.ReadWSprz07(rowView);
-                tableSRoAs.ReadWSprz08(rowView);
-                tableSRoAs.ReadWSprz09(rowView);
-                tableSRoAs.ReadWSprz10(rowView);
-                tableSRoAs.ReadWSprz11(rowView);
-                tableSRoAs.ReadWSprz12(rowView);
-                tableSRoAs.ReadWZuz01(rowView);
-                tableSRoAs.ReadWZuz02(rowView);
-                tableSRoAs.ReadWZuz03(rowView);
-                tableSRoAs.ReadWZuz04(rowView);
-                tableSRoAs.ReadWZuz05(rowView);
-                tableSRoAs.ReadWZuz06(rowView);
-                tableSRoAs.ReadWZuz07(rowView);
-                tableSRoAs.ReadWZuz08(rowView);
-                tableSRoAs.ReadWZuz09(rowView);
-                tableSRoAs.ReadWZuz10(rowView);
-                tableSRoAs.ReadWZuz11(rowView);
-                tableSRoAs.ReadWZuz12(rowView);
-                tableSRoAs.ReadURK1(rowView);
-                tableSRoAs.ReadURK2(rowView);
-                tableSRoAs.ReadURK3(rowView);
-                tableSRoAs.ReadWSprS01(rowView);
-                tableSRoAs.ReadWSprS02(rowView);
-                tableSRoAs.ReadWSprS03(rowView);
-                tableSRoAs.ReadWSprS04(rowView);
-            }
-            else
-            {
-                tableSRoAs.WRoz08.wartosc = 0;
-                tableSRoAs.WRoz09.wartosc = 0;
-                tableSRoAs.WRoz10.wartosc = 0;
-                tableSRoAs.WRoz11.wartosc = 0;
-                tableSRoAs.WRoz12.wartosc = 0;
-                tableSRoAs.WZak01.wartosc = 0;
-                tableSRoAs.WZak02.wartosc = 0;
-                tableSRoAs.WZak03.wartosc = 0;
-                tableSRoAs.WZak04.wartosc = 0;
-                tableSRoAs.WZak05.wartosc = 0;
-                tableSRoAs.WZak06.wartosc = 0;
-                tableSRoAs.WZak07.wartosc = 0;
-                tableSRoAs.WZak08.wartosc = 0;
-                tableSRoAs.WZak09.wartosc = 0;
-                tableSRoAs.WZak10.wartosc = 0;
-                tableSRoAs.WZak11.wartosc = 0;
-                tableSRoAs.WZak12.wartosc = 0;
-                tableSRoAs.WSprz01.wartosc = 0;
-                tableSRoAs.WSprz02.wartosc = 0;
-                tableSRoAs.WSprz03.wartosc = 0;
-                tableSRoAs.WSprz04.wartosc = 0;
-                tableSRoAs.WSprz05.wartosc = 0;
-                tableSRoAs.WSprz06.wartosc = 0;
-                tableSRoAs.WSprz07.wartosc = 0;
-                tableSRoAs.WSprz08.wartosc = 0;
-                tableSRoAs.WSprz09.wartosc = 0;
-                tableSRoAs.WSprz10.wartosc = 0;
-                tableSRoAs.WSprz11.wartosc = 0;
-                tableSRoAs.WSprz12.wartosc = 0;
-                tableSRoAs.WZuz01.wartosc = 0;
-                tableSRoAs.WZuz02.wartosc = 0;
-                tableSRoAs.WZuz03.wartosc = 0;
-                tableSRoAs.WZuz04.wartosc = 0;
-                tableSRoAs.WZuz05.wartosc = 0;
-                tableSRoAs.WZuz06.wartosc = 0;
-                tableSRoAs.WZuz07.wartosc = 0;
-                tableSRoAs.WZuz08.wartosc = 0;
-                tableSRoAs.WZuz09.wartosc = 0;
-                tableSRoAs.WZuz10.wartosc = 0;
-                tableSRoAs.WZuz11.wartosc = 0;
-                tableSRoAs.WZuz12.wartosc = 0;
-                tableSRoAs.URK1.Konto_synt_ = 0;
-                tableSRoAs.URK2.Konto_subs_ = 0;
-                tableSRoAs.URK3.Konto_anal_ = 0;
-                tableSRoAs.WSprS01.wartosc = 0;
-                tableSRoAs.WSprS02.wartosc = 0;
-                tableSRoAs.WSprS03.wartosc = 0;
-                tableSRoAs.WSprS04.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SRoAsTable.Read(tableSRoAs, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SRoAsTable.Blank(tableSRoAs);
         }
 
         protected override bool IsDirty()

@@ -46,107 +46,119 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSRoAs.ReadIdentity(cr);
-            tableSRoAs.ReadWRoz08(cr);
-            tableSRoAs.ReadWRoz09(cr);
-            tableSRoAs.ReadWRoz10(cr);
-            tableSRoAs.ReadWRoz11(cr);
-            tableSRoAs.ReadWRoz12(cr);
-            tableSRoAs.ReadWZak01(cr);
-            tableSRoAs.ReadWZak02(cr);
-            tableSRoAs.ReadWZak03(cr);
-            tableSRoAs.ReadWZak04(cr);
-            tableSRoAs.ReadWZak05(cr);
-            tableSRoAs.ReadWZak06(cr);
-            tableSRoAs.ReadWZak07(cr);
-            tableSRoAs.ReadWZak08(cr);
-            tableSRoAs.ReadWZak09(cr);
-            tableSRoAs.ReadWZak10(cr);
-            tableSRoAs.ReadWZak11(cr);
-            tableSRoAs.ReadWZak12(cr);
-            tableSRoAs.ReadWSprz01(cr);
-            tableSRoAs.ReadWSprz02(cr);
-            tableSRoAs.ReadWSprz03(cr);
-            tableSRoAs.ReadWSprz04(cr);
-            tableSRoAs.ReadWSprz05(cr);
-            tableSRoAs.ReadWSprz06(cr);
-            tableSRoAs.ReadWSprz07(cr);
-            tableSRoAs.ReadWSprz08(cr);
-            tableSRoAs.ReadWSprz09(cr);
-            tableSRoAs.ReadWSprz10(cr);
-            tableSRoAs.ReadWSprz11(cr);
-            tableSRoAs.ReadWSprz12(cr);
-            tableSRoAs.ReadWZuz01(cr);
-            tableSRoAs.ReadWZuz02(cr);
-            tableSRoAs.ReadWZuz03(cr);
-            tableSRoAs.ReadWZuz04(cr);
-            tableSRoAs.ReadWZuz05(cr);
-            tableSRoAs.ReadWZuz06(cr);
-            tableSRoAs.ReadWZuz07(cr);
-            tableSRoAs.ReadWZuz08(cr);
-            tableSRoAs.ReadWZuz09(cr);
-            tableSRoAs.ReadWZuz10(cr);
-            tableSRoAs.ReadWZuz11(cr);
-            tableSRoAs.ReadWZuz12(cr);
-            tableSRoAs.ReadURK1(cr);
-            tableSRoAs.ReadURK2(cr);
-            tableSRoAs.ReadURK3(cr);
-            tableSRoAs.ReadWSprS01(cr);
-            tableSRoAs.ReadWSprS02(cr);
-            tableSRoAs.ReadWSprS03(cr);
-            tableSRoAs.ReadWSprS04(cr);
+            Read(tableSRoAs, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSRoAs.WRoz08.wartosc = 0;
-            tableSRoAs.WRoz09.wartosc = 0;
-            tableSRoAs.WRoz10.wartosc = 0;
-            tableSRoAs.WRoz11.wartosc = 0;
-            tableSRoAs.WRoz12.wartosc = 0;
-            tableSRoAs.WZak01.wartosc = 0;
-            tableSRoAs.WZak02.wartosc = 0;
-            tableSRoAs.WZak03.wartosc = 0;
-            tableSRoAs.WZak04.wartosc = 0;
-            tableSRoAs.WZak05.wartosc = 0;
-            tableSRoAs.WZak06.wartosc = 0;
-            tableSRoAs.WZak07.wartosc = 0;
-            tableSRoAs.WZak08.wartosc = 0;
-            tableSRoAs.WZak09.wartosc = 0;
-            tableSRoAs.WZak10.wartosc = 0;
-            tableSRoAs.WZak11.wartosc = 0;
-            tableSRoAs.WZak12.wartosc = 0;
-            tableSRoAs.WSprz01.wartosc = 0;
-            tableSRoAs.WSprz02.wartosc = 0;
-            tableSRoAs.WSprz03.wartosc = 0;
-            tableSRoAs.WSprz04.wartosc = 0;
-            tableSRoAs.WSprz05.wartosc = 0;
-            tableSRoAs.WSprz06.wartosc = 0;
-            tableSRoAs.WSprz07.wartosc = 0;
-            tableSRoAs.WSprz08.wartosc = 0;
-            tableSRoAs.WSprz09.wartosc = 0;
-            tableSRoAs.WSprz10.wartosc = 0;
-            tableSRoAs.WSprz11.wartosc = 0;
-            tableSRoAs.WSprz12.wartosc = 0;
-            tableSRoAs.WZuz01.wartosc = 0;
-            tableSRoAs.WZuz02.wartosc = 0;
-            tableSRoAs.WZuz03.wartosc = 0;
-            tableSRoAs.WZuz04.wartosc = 0;
-            tableSRoAs.WZuz05.wartosc = 0;
-            tableSRoAs.WZuz06.wartosc = 0;
-            tableSRoAs.WZuz07.wartosc = 0;
-            tableSRoAs.WZuz08.wartosc = 0;
-            tableSRoAs.WZuz09.wartosc = 0;
-            tableSRoAs.WZuz10.wartosc = 0;
-            tableSRoAs.WZuz11.wartosc = 0;
-            tableSRoAs.WZuz12.wartosc = 0;
-            tableSRoAs.URK1.Konto_synt_ = 0;
-            tableSRoAs.URK2.Konto_subs_ = 0;
-            tableSRoAs.URK3.Konto_anal_ = 0;
-            tableSRoAs.WSprS01.wartosc = 0;
-            tableSRoAs.WSprS02.wartosc = 0;
-            tableSRoAs.WSprS03.wartosc = 0;
-            tableSRoAs.WSprS04.wartosc = 0;
+            Blank(tableSRoAs);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSRoAs buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadWRoz08(cr);
+            buffer.ReadWRoz09(cr);
+            buffer.ReadWRoz10(cr);
+            buffer.ReadWRoz11(cr);
+            buffer.ReadWRoz12(cr);
+            buffer.ReadWZak01(cr);
+            buffer.ReadWZak02(cr);
+            buffer.ReadWZak03(cr);
+            buffer.ReadWZak04(cr);
+            buffer.ReadWZak05(cr);
+            buffer.ReadWZak06(cr);
+            buffer.ReadWZak07(cr);
+            buffer.ReadWZak08(cr);
+            buffer.ReadWZak09(cr);
+            buffer.ReadWZak10(cr);
+            buffer.ReadWZak11(cr);
+            buffer.ReadWZak12(cr);
+            buffer.ReadWSprz01(cr);
+            buffer.ReadWSprz02(cr);
+            buffer.ReadWSprz03(cr);
+            buffer.ReadWSprz04(cr);
+            buffer.ReadWSprz05(cr);
+            buffer.ReadWSprz06(cr);
+            buffer.ReadWSprz07(cr);
+            buffer.ReadWSprz08(cr);
+            buffer.ReadWSprz09(cr);
+            buffer.ReadWSprz10(cr);
+            buffer.ReadWSprz11(cr);
+            buffer.ReadWSprz12(cr);
+            buffer.ReadWZuz01(cr);
+            buffer.ReadWZuz02(cr);
+            buffer.ReadWZuz03(cr);
+            buffer.ReadWZuz04(cr);
+            buffer.ReadWZuz05(cr);
+            buffer.ReadWZuz06(cr);
+            buffer.ReadWZuz07(cr);
+            buffer.ReadWZuz08(cr);
+            buffer.ReadWZuz09(cr);
+            buffer.ReadWZuz10(cr);
+            buffer.ReadWZuz11(cr);
+            buffer.ReadWZuz12(cr);
+            buffer.ReadURK1(cr);
+            buffer.ReadURK2(cr);
+            buffer.ReadURK3(cr);
+            buffer.ReadWSprS01(cr);
+            buffer.ReadWSprS02(cr);
+            buffer.ReadWSprS03(cr);
+            buffer.ReadWSprS04(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSRoAs buffer)
+        {
+            buffer.WRoz08.wartosc = 0;
+            buffer.WRoz09.wartosc = 0;
+            buffer.WRoz10.wartosc = 0;
+            buffer.WRoz11.wartosc = 0;
+            buffer.WRoz12.wartosc = 0;
+            buffer.WZak01.wartosc = 0;
+            buffer.WZak02.wartosc = 0;
+            buffer.WZak03.wartosc = 0;
+            buffer.WZak04.wartosc = 0;
+            buffer.WZak05.wartosc = 0;
+            buffer.WZak06.wartosc = 0;
+            buffer.WZak07.wartosc = 0;
+            buffer.WZak08.wartosc = 0;
+            buffer.WZak09.wartosc = 0;
+            buffer.WZak10.wartosc = 0;
+            buffer.WZak11.wartosc = 0;
+            buffer.WZak12.wartosc = 0;
+            buffer.WSprz01.wartosc = 0;
+            buffer.WSprz02.wartosc = 0;
+            buffer.WSprz03.wartosc = 0;
+            buffer.WSprz04.wartosc = 0;
+            buffer.WSprz05.wartosc = 0;
+            buffer.WSprz06.wartosc = 0;
+            buffer.WSprz07.wartosc = 0;
+            buffer.WSprz08.wartosc = 0;
+            buffer.WSprz09.wartosc = 0;
+            buffer.WSprz10.wartosc = 0;
+            buffer.WSprz11.wartosc = 0;
+            buffer.WSprz12.wartosc = 0;
+            buffer.WZuz01.wartosc = 0;
+            buffer.WZuz02.wartosc = 0;
+            buffer.WZuz03.wartosc = 0;
+            buffer.WZuz04.wartosc = 0;
+            buffer.WZuz05.wartosc = 0;
+            buffer.WZuz06.wartosc = 0;
+            buffer.WZuz07.wartosc = 0;
+            buffer.WZuz08.wartosc = 0;
+            buffer.WZuz09.wartosc = 0;
+            buffer.WZuz10.wartosc = 0;
+            buffer.WZuz11.wartosc = 0;
+            buffer.WZuz12.wartosc = 0;
+            buffer.URK1.Konto_synt_ = 0;
+            buffer.URK2.Konto_subs_ = 0;
+            buffer.URK3.Konto_anal_ = 0;
+            buffer.WSprS01.wartosc = 0;
+            buffer.WSprS02.wartosc = 0;
+            buffer.WSprS03.wartosc = 0;
+            buffer.WSprS04.wartosc = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -46,65 +46,77 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSUrk.ReadIdentity(cr);
-            tableSUrk.ReadSyURK(cr);
-            tableSUrk.ReadNaURK(cr);
-            tableSUrk.ReadURK1(cr);
-            tableSUrk.ReadURK2(cr);
-            tableSUrk.ReadURK3(cr);
-            tableSUrk.ReadNumeric_6(cr);
-            tableSUrk.ReadNumeric_7(cr);
-            tableSUrk.ReadNumeric_8(cr);
-            tableSUrk.ReadDate_9(cr);
-            tableSUrk.ReadDate_10(cr);
-            tableSUrk.ReadDate_11(cr);
-            tableSUrk.ReadLogical_12(cr);
-            tableSUrk.ReadLogical_13(cr);
-            tableSUrk.ReadLogical_14(cr);
-            tableSUrk.ReadAlpha_15(cr);
-            tableSUrk.ReadAlpha_16(cr);
-            tableSUrk.ReadAlpha_17(cr);
-            tableSUrk.ReadAlpha_18(cr);
-            tableSUrk.ReadAlpha_19(cr);
-            tableSUrk.ReadAlpha_20(cr);
-            tableSUrk.ReadAlpha_21(cr);
-            tableSUrk.ReadAlpha_22(cr);
-            tableSUrk.ReadAlpha_23(cr);
-            tableSUrk.ReadAlpha_24(cr);
-            tableSUrk.ReadAlpha_25(cr);
-            tableSUrk.ReadAlpha_26(cr);
-            tableSUrk.ReadAlpha_27(cr);
+            Read(tableSUrk, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSUrk.SyURK.Konto_anal_ = 0;
-            tableSUrk.NaURK.nazwa = "";
-            tableSUrk.URK1.Konto_synt_ = 0;
-            tableSUrk.URK2.Konto_subs_ = 0;
-            tableSUrk.URK3.Konto_anal_ = 0;
-            tableSUrk.Numeric_6.Obroty = 0;
-            tableSUrk.Numeric_7.Obroty = 0;
-            tableSUrk.Numeric_8.Obroty = 0;
-            tableSUrk.Date_9 = Dates.InitialDate;
-            tableSUrk.Date_10 = Dates.InitialDate;
-            tableSUrk.Date_11 = Dates.InitialDate;
-            tableSUrk.Logical_12.Tak_Nie_P = false;
-            tableSUrk.Logical_13.Tak_Nie_P = false;
-            tableSUrk.Logical_14.Tak_Nie_P = false;
-            tableSUrk.Alpha_15 = "";
-            tableSUrk.Alpha_16 = "";
-            tableSUrk.Alpha_17 = "";
-            tableSUrk.Alpha_18 = "";
-            tableSUrk.Alpha_19 = "";
-            tableSUrk.Alpha_20 = "";
-            tableSUrk.Alpha_21 = "";
-            tableSUrk.Alpha_22 = "";
-            tableSUrk.Alpha_23 = "";
-            tableSUrk.Alpha_24 = "";
-            tableSUrk.Alpha_25 = "";
-            tableSUrk.Alpha_26 = "";
-            tableSUrk.Alpha_27 = "";
+            Blank(tableSUrk);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSUrk buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyURK(cr);
+            buffer.ReadNaURK(cr);
+            buffer.ReadURK1(cr);
+            buffer.ReadURK2(cr);
+            buffer.ReadURK3(cr);
+            buffer.ReadNumeric_6(cr);
+            buffer.ReadNumeric_7(cr);
+            buffer.ReadNumeric_8(cr);
+            buffer.ReadDate_9(cr);
+            buffer.ReadDate_10(cr);
+            buffer.ReadDate_11(cr);
+            buffer.ReadLogical_12(cr);
+            buffer.ReadLogical_13(cr);
+            buffer.ReadLogical_14(cr);
+            buffer.ReadAlpha_15(cr);
+            buffer.ReadAlpha_16(cr);
+            buffer.ReadAlpha_17(cr);
+            buffer.ReadAlpha_18(cr);
+            buffer.ReadAlpha_19(cr);
+            buffer.ReadAlpha_20(cr);
+            buffer.ReadAlpha_21(cr);
+            buffer.ReadAlpha_22(cr);
+            buffer.ReadAlpha_23(cr);
+            buffer.ReadAlpha_24(cr);
+            buffer.ReadAlpha_25(cr);
+            buffer.ReadAlpha_26(cr);
+            buffer.ReadAlpha_27(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSUrk buffer)
+        {
+            buffer.SyURK.Konto_anal_ = 0;
+            buffer.NaURK.nazwa = "";
+            buffer.URK1.Konto_synt_ = 0;
+            buffer.URK2.Konto_subs_ = 0;
+            buffer.URK3.Konto_anal_ = 0;
+            buffer.Numeric_6.Obroty = 0;
+            buffer.Numeric_7.Obroty = 0;
+            buffer.Numeric_8.Obroty = 0;
+            buffer.Date_9 = Dates.InitialDate;
+            buffer.Date_10 = Dates.InitialDate;
+            buffer.Date_11 = Dates.InitialDate;
+            buffer.Logical_12.Tak_Nie_P = false;
+            buffer.Logical_13.Tak_Nie_P = false;
+            buffer.Logical_14.Tak_Nie_P = false;
+            buffer.Alpha_15 = "";
+            buffer.Alpha_16 = "";
+            buffer.Alpha_17 = "";
+            buffer.Alpha_18 = "";
+            buffer.Alpha_19 = "";
+            buffer.Alpha_20 = "";
+            buffer.Alpha_21 = "";
+            buffer.Alpha_22 = "";
+            buffer.Alpha_23 = "";
+            buffer.Alpha_24 = "";
+            buffer.Alpha_25 = "";
+            buffer.Alpha_26 = "";
+            buffer.Alpha_27 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -55,24 +55,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSWW_G01.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSWW_G01.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSWW_G01 == null || !DataSourcetableSWW_G01.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSWW_G01.ReadRow(RowNumber);
-                tableSWW_G01.ReadIdentity(rowView);
-                tableSWW_G01.ReadNR_wiersz(rowView);
-                tableSWW_G01.ReadSWW(rowView);
-            }
-            else
-            {
-                tableSWW_G01.NR_wiersz.Il_poz_raport = 0;
-                tableSWW_G01.SWW.SWW = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SWW_G01Table.Read(tableSWW_G01, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SWW_G01Table.Blank(tableSWW_G01);
         }
 
         protected override bool IsDirty()

@@ -46,15 +46,27 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSWW_G01.ReadIdentity(cr);
-            tableSWW_G01.ReadNR_wiersz(cr);
-            tableSWW_G01.ReadSWW(cr);
+            Read(tableSWW_G01, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSWW_G01.NR_wiersz.Il_poz_raport = 0;
-            tableSWW_G01.SWW.SWW = "";
+            Blank(tableSWW_G01);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSWW_G01 buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNR_wiersz(cr);
+            buffer.ReadSWW(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSWW_G01 buffer)
+        {
+            buffer.NR_wiersz.Il_poz_raport = 0;
+            buffer.SWW.SWW = "";
         }
 
         protected override void RegisterSearchableValues()

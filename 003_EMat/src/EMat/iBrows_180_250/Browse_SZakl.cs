@@ -117,7 +117,7 @@ namespace EMat.iBrows_180_250
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableSZakl.SetFields("WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,WBORRUB,WBORR,WBZOO,WSprS01,WSprS02,WSprS03,WSprS04,WSprS05,WSprS06,WSprS07,WSprS08,WSprS09,WSprS10,WSprS11,WSprS12,Numeric_80,Numeric_81,Numeric_82");
+            tableSZakl.SetFields("SyZak,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,WBORRUB,WBORR,WBZOO,WSprS01,WSprS02,WSprS03,WSprS04,WSprS05,WSprS06,WSprS07,WSprS08,WSprS09,WSprS10,WSprS11,WSprS12,Numeric_80,Numeric_81,Numeric_82");
             tableSZakl.CreateTable();
             tableSZakl.SetWhereFilter("");
             tableSZakl.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSZakl.GetKey(1, true));
@@ -126,166 +126,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSZakl.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSZakl.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSZakl == null || !DataSourcetableSZakl.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSZakl.ReadRow(RowNumber);
-                tableSZakl.ReadIdentity(rowView);
-                tableSZakl.ReadWPrz06(rowView);
-                tableSZakl.ReadWPrz07(rowView);
-                tableSZakl.ReadWPrz08(rowView);
-                tableSZakl.ReadWPrz09(rowView);
-                tableSZakl.ReadWPrz10(rowView);
-                tableSZakl.ReadWPrz11(rowView);
-                tableSZakl.ReadWPrz12(rowView);
-                tableSZakl.ReadWRoz01(rowView);
-                tableSZakl.ReadWRoz02(rowView);
-                tableSZakl.ReadWRoz03(rowView);
-                tableSZakl.ReadWRoz04(rowView);
-                tableSZakl.ReadWRoz05(rowView);
-                tableSZakl.ReadWRoz06(rowView);
-                tableSZakl.ReadWRoz07(rowView);
-                tableSZakl.ReadWRoz08(rowView);
-                tableSZakl.ReadWRoz09(rowView);
-                tableSZakl.ReadWRoz10(rowView);
-                tableSZakl.ReadWRoz11(rowView);
-                tableSZakl.ReadWRoz12(rowView);
-                tableSZakl.ReadWZak01(rowView);
-                tableSZakl.ReadWZak02(rowView);
-                tableSZakl.ReadWZak03(rowView);
-                tableSZakl.ReadWZak04(rowView);
-                tableSZakl.ReadWZak05(rowView);
-                tableSZakl.ReadWZak06(rowView);
-                tableSZakl.ReadWZak07(rowView);
-                tableSZakl.ReadWZak08(rowView);
-                tableSZakl.ReadWZak09(rowView);
-                tableSZakl.ReadWZak10(rowView);
-                tableSZakl.ReadWZak11(rowView);
-                tableSZakl.ReadWZak12(rowView);
-                tableSZakl.ReadWSprz01(rowView);
-                tableSZakl.ReadWSprz02(rowView);
-                tableSZakl.ReadWSprz03(rowView);
-                tableSZakl.ReadWSprz04(rowView);
-                tableSZakl.ReadWSprz05(rowView);
-                tableSZakl.ReadWSprz06(rowView);
-                tableSZakl.ReadWSprz07(rowView);
-                tableSZakl.ReadWSprz08(rowView);
-                tableSZakl.ReadWSprz09(rowView);
-                tableSZakl.ReadWSprz10(rowView);
-                tableSZakl.ReadWSprz11(rowView);
-                tableSZakl.ReadWSprz12(rowView);
-                tableSZakl.ReadWZuz01(rowView);
-                tableSZakl.ReadWZuz02(rowView);
-                tableSZakl.ReadWZuz03(rowView);
-                tableSZakl.ReadWZuz04(rowView);
-                tableSZakl.ReadWZuz05(rowView);
-                tableSZakl.ReadWZuz06(rowView);
-                tableSZakl.ReadWZuz07(rowView);
-                tableSZakl.ReadWZuz08(rowView);
-                tableSZakl.ReadWZuz09(rowView);
-                tableSZakl.ReadWZuz10(rowView);
-                tableSZakl.ReadWZuz11(rowView);
-                tableSZakl.ReadWZuz12(rowView);
-                tableSZakl.ReadWBORRUB(rowView);
-                tableSZakl.ReadWBORR(rowView);
-                tableSZakl.ReadWBZOO(rowView);
-                tableSZakl.ReadWSprS01(rowView);
-                tableSZakl.ReadWSprS02(rowView);
-                tableSZakl.ReadWSprS03(rowView);
-                tableSZakl.ReadWSprS04(rowView);
-                tableSZakl.ReadWSprS05(rowView);
-                tableSZakl.ReadWSprS06(rowView);
-                tableSZakl.ReadWSprS07(rowView);
-                tableSZakl.ReadWSprS08(rowView);
-                tableSZakl.ReadWSprS09(rowView);
-                tableSZakl.ReadWSprS10(rowView);
-                tableSZakl.ReadWSprS11(rowView);
-                tableSZakl.ReadWSprS12(rowView);
-                tableSZakl.ReadNumeric_80(rowView);
-                tableSZakl.ReadNumeric_81(rowView);
-                tableSZakl.ReadNumeric_82(rowView);
-            }
-            else
-            {
-                tableSZakl.WPrz06.wartosc = 0;
-                tableSZakl.WPrz07.wartosc = 0;
-                tableSZakl.WPrz08.wartosc = 0;
-                tableSZakl.WPrz09.wartosc = 0;
-                tableSZakl.WPrz10.wartosc = 0;
-                tableSZakl.WPrz11.wartosc = 0;
-                tableSZakl.WPrz12.wartosc = 0;
-                tableSZakl.WRoz01.wartosc = 0;
-                tableSZakl.WRoz02.wartosc = 0;
-                tableSZakl.WRoz03.wartosc = 0;
-                tableSZakl.WRoz04.wartosc = 0;
-                tableSZakl.WRoz05.wartosc = 0;
-                tableSZakl.WRoz06.wartosc = 0;
-                tableSZakl.WRoz07.wartosc = 0;
-                tableSZakl.WRoz08.wartosc = 0;
-                tableSZakl.WRoz09.wartosc = 0;
-                tableSZakl.WRoz10.wartosc = 0;
-                tableSZakl.WRoz11.wartosc = 0;
-                tableSZakl.WRoz12.wartosc = 0;
-                tableSZakl.WZak01.wartosc = 0;
-                tableSZakl.WZak02.wartosc = 0;
-                tableSZakl.WZak03.wartosc = 0;
-                tableSZakl.WZak04.wartosc = 0;
-                tableSZakl.WZak05.wartosc = 0;
-                tableSZakl.WZak06.wartosc = 0;
-                tableSZakl.WZak07.wartosc = 0;
-                tableSZakl.WZak08.wartosc = 0;
-                tableSZakl.WZak09.wartosc = 0;
-                tableSZakl.WZak10.wartosc = 0;
-                tableSZakl.WZak11.wartosc = 0;
-                tableSZakl.WZak12.wartosc = 0;
-                tableSZakl.WSprz01.wartosc = 0;
-                tableSZakl.WSprz02.wartosc = 0;
-                tableSZakl.WSprz03.wartosc = 0;
-                tableSZakl.WSprz04.wartosc = 0;
-                tableSZakl.WSprz05.wartosc = 0;
-                tableSZakl.WSprz06.wartosc = 0;
-                tableSZakl.WSprz07.wartosc = 0;
-                tableSZakl.WSprz08.wartosc = 0;
-                tableSZakl.WSprz09.wartosc = 0;
-                tableSZakl.WSprz10.wartosc = 0;
-                tableSZakl.WSprz11.wartosc = 0;
-                tableSZakl.WSprz12.wartosc = 0;
-                tableSZakl.WZuz01.wartosc = 0;
-                tableSZakl.WZuz02.wartosc = 0;
-                tableSZakl.WZuz03.wartosc = 0;
-                tableSZakl.WZuz04.wartosc = 0;
-                tableSZakl.WZuz05.wartosc = 0;
-                tableSZakl.WZuz06.wartosc = 0;
-                tableSZakl.WZuz07.wartosc = 0;
-                tableSZakl.WZuz08.wartosc = 0;
-                tableSZakl.WZuz09.wartosc = 0;
-                tableSZakl.WZuz10.wartosc = 0;
-                tableSZakl.WZuz11.wartosc = 0;
-                tableSZakl.WZuz12.wartosc = 0;
-                tableSZakl.WBORRUB.wartosc = 0;
-                tableSZakl.WBORR.wartosc = 0;
-                tableSZakl.WBZOO.wartosc = 0;
-                tableSZakl.WSprS01.wartosc = 0;
-                tableSZakl.WSprS02.wartosc = 0;
-                tableSZakl.WSprS03.wartosc = 0;
-                tableSZakl.WSprS04.wartosc = 0;
-                tableSZakl.WSprS05.wartosc = 0;
-                tableSZakl.WSprS06.wartosc = 0;
-                tableSZakl.WSprS07.wartosc = 0;
-                tableSZakl.WSprS08.wartosc = 0;
-                tableSZakl.WSprS09.wartosc = 0;
-                tableSZakl.WSprS10.wartosc = 0;
-                tableSZakl.WSprS11.wartosc = 0;
-                tableSZakl.WSprS12.wartosc = 0;
-                tableSZakl.Numeric_80.Obroty = 0;
-                tableSZakl.Numeric_81.Obroty = 0;
-                tableSZakl.Numeric_82.Obroty = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SZaklTable.Read(tableSZakl, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SZaklTable.Blank(tableSZakl);
         }
 
         protected override bool IsDirty()

@@ -84,7 +84,7 @@ namespace EMat.iBrows_180_250
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableSZlec.SetFields("");
+            tableSZlec.SetFields("SyZak,SyZlec,NaZlec,DzOtw,DzZam,RdDawca,ZlecDawca,Partner,Grupa_zleceń,Num1,Num2,Num3,DZEKP_Opis1,Wymiana,Log2,Log3,DzSys,Operator,Numeric_19,Numeric_20,Numeric_21,Date_22,Date_23,Date_24,Logical_25,Logical_26,Logical_27,Alpha_28,Alpha_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40");
             tableSZlec.CreateTable();
             tableSZlec.SetWhereFilter("");
             tableSZlec.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSZlec.GetKey(1, true));
@@ -93,100 +93,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableSZlec.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSZlec.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSZlec == null || !DataSourcetableSZlec.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSZlec.ReadRow(RowNumber);
-                tableSZlec.ReadIdentity(rowView);
-                tableSZlec.ReadSyZak(rowView);
-                tableSZlec.ReadSyZlec(rowView);
-                tableSZlec.ReadNaZlec(rowView);
-                tableSZlec.ReadDzOtw(rowView);
-                tableSZlec.ReadDzZam(rowView);
-                tableSZlec.ReadRdDawca(rowView);
-                tableSZlec.ReadZlecDawca(rowView);
-                tableSZlec.ReadPartner(rowView);
-                tableSZlec.ReadGrupa_zlecen(rowView);
-                tableSZlec.ReadNum1(rowView);
-                tableSZlec.ReadNum2(rowView);
-                tableSZlec.ReadNum3(rowView);
-                tableSZlec.ReadDZEKP_Opis1(rowView);
-                tableSZlec.ReadWymiana(rowView);
-                tableSZlec.ReadLog2(rowView);
-                tableSZlec.ReadLog3(rowView);
-                tableSZlec.ReadDzSys(rowView);
-                tableSZlec.ReadOperator(rowView);
-                tableSZlec.ReadNumeric_19(rowView);
-                tableSZlec.ReadNumeric_20(rowView);
-                tableSZlec.ReadNumeric_21(rowView);
-                tableSZlec.ReadDate_22(rowView);
-                tableSZlec.ReadDate_23(rowView);
-                tableSZlec.ReadDate_24(rowView);
-                tableSZlec.ReadLogical_25(rowView);
-                tableSZlec.ReadLogical_26(rowView);
-                tableSZlec.ReadLogical_27(rowView);
-                tableSZlec.ReadAlpha_28(rowView);
-                tableSZlec.ReadAlpha_29(rowView);
-                tableSZlec.ReadAlpha_30(rowView);
-                tableSZlec.ReadAlpha_31(rowView);
-                tableSZlec.ReadAlpha_32(rowView);
-                tableSZlec.ReadAlpha_33(rowView);
-                tableSZlec.ReadAlpha_34(rowView);
-                tableSZlec.ReadAlpha_35(rowView);
-                tableSZlec.ReadAlpha_36(rowView);
-                tableSZlec.ReadAlpha_37(rowView);
-                tableSZlec.ReadAlpha_38(rowView);
-                tableSZlec.ReadAlpha_39(rowView);
-                tableSZlec.ReadAlpha_40(rowView);
-            }
-            else
-            {
-                tableSZlec.SyZak.SY_zakladu_Z = 0;
-                tableSZlec.SyZlec.Zlecenie_Z = "";
-                tableSZlec.NaZlec.nazwa = "";
-                tableSZlec.DzOtw = Dates.InitialDate;
-                tableSZlec.DzZam = Dates.InitialDate;
-                tableSZlec.RdDawca = "";
-                tableSZlec.ZlecDawca.Konto_anal_ = 0;
-                tableSZlec.Partner.SY_zakladu_Z = 0;
-                tableSZlec.Grupa_zlecen.SY_GR_asortymentu_Z = "";
-                tableSZlec.Num1.Cena = 0;
-                tableSZlec.Num2.Cena = 0;
-                tableSZlec.Num3.Cena = 0;
-                tableSZlec.DZEKP_Opis1 = "";
-                tableSZlec.Wymiana.Tak_Nie_P = false;
-                tableSZlec.Log2.Tak_Nie_P = false;
-                tableSZlec.Log3.Tak_Nie_P = false;
-                tableSZlec.DzSys = Dates.InitialDate;
-                tableSZlec.Operator.Operator = "";
-                tableSZlec.Numeric_19.Obroty = 0;
-                tableSZlec.Numeric_20.Obroty = 0;
-                tableSZlec.Numeric_21.Obroty = 0;
-                tableSZlec.Date_22 = Dates.InitialDate;
-                tableSZlec.Date_23 = Dates.InitialDate;
-                tableSZlec.Date_24 = Dates.InitialDate;
-                tableSZlec.Logical_25.Tak_Nie_P = false;
-                tableSZlec.Logical_26.Tak_Nie_P = false;
-                tableSZlec.Logical_27.Tak_Nie_P = false;
-                tableSZlec.Alpha_28 = "";
-                tableSZlec.Alpha_29 = "";
-                tableSZlec.Alpha_30 = "";
-                tableSZlec.Alpha_31 = "";
-                tableSZlec.Alpha_32 = "";
-                tableSZlec.Alpha_33 = "";
-                tableSZlec.Alpha_34 = "";
-                tableSZlec.Alpha_35 = "";
-                tableSZlec.Alpha_36 = "";
-                tableSZlec.Alpha_37 = "";
-                tableSZlec.Alpha_38 = "";
-                tableSZlec.Alpha_39 = "";
-                tableSZlec.Alpha_40 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SZlecTable.Read(tableSZlec, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SZlecTable.Blank(tableSZlec);
         }
 
         protected override bool IsDirty()

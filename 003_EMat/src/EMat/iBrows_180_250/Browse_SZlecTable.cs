@@ -46,91 +46,103 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSZlec.ReadIdentity(cr);
-            tableSZlec.ReadSyZak(cr);
-            tableSZlec.ReadSyZlec(cr);
-            tableSZlec.ReadNaZlec(cr);
-            tableSZlec.ReadDzOtw(cr);
-            tableSZlec.ReadDzZam(cr);
-            tableSZlec.ReadRdDawca(cr);
-            tableSZlec.ReadZlecDawca(cr);
-            tableSZlec.ReadPartner(cr);
-            tableSZlec.ReadGrupa_zlecen(cr);
-            tableSZlec.ReadNum1(cr);
-            tableSZlec.ReadNum2(cr);
-            tableSZlec.ReadNum3(cr);
-            tableSZlec.ReadDZEKP_Opis1(cr);
-            tableSZlec.ReadWymiana(cr);
-            tableSZlec.ReadLog2(cr);
-            tableSZlec.ReadLog3(cr);
-            tableSZlec.ReadDzSys(cr);
-            tableSZlec.ReadOperator(cr);
-            tableSZlec.ReadNumeric_19(cr);
-            tableSZlec.ReadNumeric_20(cr);
-            tableSZlec.ReadNumeric_21(cr);
-            tableSZlec.ReadDate_22(cr);
-            tableSZlec.ReadDate_23(cr);
-            tableSZlec.ReadDate_24(cr);
-            tableSZlec.ReadLogical_25(cr);
-            tableSZlec.ReadLogical_26(cr);
-            tableSZlec.ReadLogical_27(cr);
-            tableSZlec.ReadAlpha_28(cr);
-            tableSZlec.ReadAlpha_29(cr);
-            tableSZlec.ReadAlpha_30(cr);
-            tableSZlec.ReadAlpha_31(cr);
-            tableSZlec.ReadAlpha_32(cr);
-            tableSZlec.ReadAlpha_33(cr);
-            tableSZlec.ReadAlpha_34(cr);
-            tableSZlec.ReadAlpha_35(cr);
-            tableSZlec.ReadAlpha_36(cr);
-            tableSZlec.ReadAlpha_37(cr);
-            tableSZlec.ReadAlpha_38(cr);
-            tableSZlec.ReadAlpha_39(cr);
-            tableSZlec.ReadAlpha_40(cr);
+            Read(tableSZlec, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSZlec.SyZak.SY_zakladu_Z = 0;
-            tableSZlec.SyZlec.Zlecenie_Z = "";
-            tableSZlec.NaZlec.nazwa = "";
-            tableSZlec.DzOtw = Dates.InitialDate;
-            tableSZlec.DzZam = Dates.InitialDate;
-            tableSZlec.RdDawca = "";
-            tableSZlec.ZlecDawca.Konto_anal_ = 0;
-            tableSZlec.Partner.SY_zakladu_Z = 0;
-            tableSZlec.Grupa_zlecen.SY_GR_asortymentu_Z = "";
-            tableSZlec.Num1.Cena = 0;
-            tableSZlec.Num2.Cena = 0;
-            tableSZlec.Num3.Cena = 0;
-            tableSZlec.DZEKP_Opis1 = "";
-            tableSZlec.Wymiana.Tak_Nie_P = false;
-            tableSZlec.Log2.Tak_Nie_P = false;
-            tableSZlec.Log3.Tak_Nie_P = false;
-            tableSZlec.DzSys = Dates.InitialDate;
-            tableSZlec.Operator.Operator = "";
-            tableSZlec.Numeric_19.Obroty = 0;
-            tableSZlec.Numeric_20.Obroty = 0;
-            tableSZlec.Numeric_21.Obroty = 0;
-            tableSZlec.Date_22 = Dates.InitialDate;
-            tableSZlec.Date_23 = Dates.InitialDate;
-            tableSZlec.Date_24 = Dates.InitialDate;
-            tableSZlec.Logical_25.Tak_Nie_P = false;
-            tableSZlec.Logical_26.Tak_Nie_P = false;
-            tableSZlec.Logical_27.Tak_Nie_P = false;
-            tableSZlec.Alpha_28 = "";
-            tableSZlec.Alpha_29 = "";
-            tableSZlec.Alpha_30 = "";
-            tableSZlec.Alpha_31 = "";
-            tableSZlec.Alpha_32 = "";
-            tableSZlec.Alpha_33 = "";
-            tableSZlec.Alpha_34 = "";
-            tableSZlec.Alpha_35 = "";
-            tableSZlec.Alpha_36 = "";
-            tableSZlec.Alpha_37 = "";
-            tableSZlec.Alpha_38 = "";
-            tableSZlec.Alpha_39 = "";
-            tableSZlec.Alpha_40 = "";
+            Blank(tableSZlec);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSZlec buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyZlec(cr);
+            buffer.ReadNaZlec(cr);
+            buffer.ReadDzOtw(cr);
+            buffer.ReadDzZam(cr);
+            buffer.ReadRdDawca(cr);
+            buffer.ReadZlecDawca(cr);
+            buffer.ReadPartner(cr);
+            buffer.ReadGrupa_zlecen(cr);
+            buffer.ReadNum1(cr);
+            buffer.ReadNum2(cr);
+            buffer.ReadNum3(cr);
+            buffer.ReadDZEKP_Opis1(cr);
+            buffer.ReadWymiana(cr);
+            buffer.ReadLog2(cr);
+            buffer.ReadLog3(cr);
+            buffer.ReadDzSys(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNumeric_19(cr);
+            buffer.ReadNumeric_20(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadDate_22(cr);
+            buffer.ReadDate_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadLogical_25(cr);
+            buffer.ReadLogical_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadAlpha_28(cr);
+            buffer.ReadAlpha_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSZlec buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyZlec.Zlecenie_Z = "";
+            buffer.NaZlec.nazwa = "";
+            buffer.DzOtw = Dates.InitialDate;
+            buffer.DzZam = Dates.InitialDate;
+            buffer.RdDawca = "";
+            buffer.ZlecDawca.Konto_anal_ = 0;
+            buffer.Partner.SY_zakladu_Z = 0;
+            buffer.Grupa_zlecen.SY_GR_asortymentu_Z = "";
+            buffer.Num1.Cena = 0;
+            buffer.Num2.Cena = 0;
+            buffer.Num3.Cena = 0;
+            buffer.DZEKP_Opis1 = "";
+            buffer.Wymiana.Tak_Nie_P = false;
+            buffer.Log2.Tak_Nie_P = false;
+            buffer.Log3.Tak_Nie_P = false;
+            buffer.DzSys = Dates.InitialDate;
+            buffer.Operator.Operator = "";
+            buffer.Numeric_19.Obroty = 0;
+            buffer.Numeric_20.Obroty = 0;
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Date_22 = Dates.InitialDate;
+            buffer.Date_23 = Dates.InitialDate;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Logical_25.Tak_Nie_P = false;
+            buffer.Logical_26.Tak_Nie_P = false;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Alpha_28 = "";
+            buffer.Alpha_29 = "";
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -95,104 +95,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStanKosz.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStanKosz.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStanKosz == null || !DataSourcetableStanKosz.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStanKosz.ReadRow(RowNumber);
-                tableStanKosz.ReadIdentity(rowView);
-                tableStanKosz.ReadSyZak(rowView);
-                tableStanKosz.ReadSyStan(rowView);
-                tableStanKosz.ReadNaStan(rowView);
-                tableStanKosz.ReadAdStan(rowView);
-                tableStanKosz.ReadZlecenia(rowView);
-                tableStanKosz.ReadOpis1(rowView);
-                tableStanKosz.ReadOpis2(rowView);
-                tableStanKosz.ReadOpis3(rowView);
-                tableStanKosz.ReadLpDzWyp(rowView);
-                tableStanKosz.ReadWyp1(rowView);
-                tableStanKosz.ReadWyp2(rowView);
-                tableStanKosz.ReadWyp3(rowView);
-                tableStanKosz.ReadUmorz1(rowView);
-                tableStanKosz.ReadUmorz2(rowView);
-                tableStanKosz.ReadUmorz3(rowView);
-                tableStanKosz.ReadGrzW(rowView);
-                tableStanKosz.ReadZdarzW(rowView);
-                tableStanKosz.ReadGrzU(rowView);
-                tableStanKosz.ReadZdarzU(rowView);
-                tableStanKosz.ReadDzSys(rowView);
-                tableStanKosz.ReadNumeric_21(rowView);
-                tableStanKosz.ReadNumeric_22(rowView);
-                tableStanKosz.ReadNumeric_23(rowView);
-                tableStanKosz.ReadDate_24(rowView);
-                tableStanKosz.ReadDate_25(rowView);
-                tableStanKosz.ReadDate_26(rowView);
-                tableStanKosz.ReadLogical_27(rowView);
-                tableStanKosz.ReadLogical_28(rowView);
-                tableStanKosz.ReadLogical_29(rowView);
-                tableStanKosz.ReadAlpha_30(rowView);
-                tableStanKosz.ReadAlpha_31(rowView);
-                tableStanKosz.ReadAlpha_32(rowView);
-                tableStanKosz.ReadAlpha_33(rowView);
-                tableStanKosz.ReadAlpha_34(rowView);
-                tableStanKosz.ReadAlpha_35(rowView);
-                tableStanKosz.ReadAlpha_36(rowView);
-                tableStanKosz.ReadAlpha_37(rowView);
-                tableStanKosz.ReadAlpha_38(rowView);
-                tableStanKosz.ReadAlpha_39(rowView);
-                tableStanKosz.ReadAlpha_40(rowView);
-                tableStanKosz.ReadAlpha_41(rowView);
-                tableStanKosz.ReadAlpha_42(rowView);
-            }
-            else
-            {
-                tableStanKosz.SyZak.SY_zakladu_Z = 0;
-                tableStanKosz.SyStan.Konto_anal_ = 0;
-                tableStanKosz.NaStan.nazwa = "";
-                tableStanKosz.AdStan.Ulica = "";
-                tableStanKosz.Zlecenia.Tak_Nie_P = false;
-                tableStanKosz.Opis1.Komentarz = "";
-                tableStanKosz.Opis2.Komentarz = "";
-                tableStanKosz.Opis3.Komentarz = "";
-                tableStanKosz.LpDzWyp.Lp_dziennika = 0;
-                tableStanKosz.Wyp1.Konto_synt_ = 0;
-                tableStanKosz.Wyp2.Konto_subs_ = 0;
-                tableStanKosz.Wyp3.Konto_anal_ = 0;
-                tableStanKosz.Umorz1.Konto_synt_ = 0;
-                tableStanKosz.Umorz2.Konto_subs_ = 0;
-                tableStanKosz.Umorz3.Konto_anal_ = 0;
-                tableStanKosz.GrzW.Symb_GRZ = "";
-                tableStanKosz.ZdarzW.SYMB_Zdarzenia = "";
-                tableStanKosz.GrzU.Symb_GRZ = "";
-                tableStanKosz.ZdarzU.SYMB_Zdarzenia = "";
-                tableStanKosz.DzSys = Dates.InitialDate;
-                tableStanKosz.Numeric_21.Obroty = 0;
-                tableStanKosz.Numeric_22.Obroty = 0;
-                tableStanKosz.Numeric_23.Obroty = 0;
-                tableStanKosz.Date_24 = Dates.InitialDate;
-                tableStanKosz.Date_25 = Dates.InitialDate;
-                tableStanKosz.Date_26 = Dates.InitialDate;
-                tableStanKosz.Logical_27.Tak_Nie_P = false;
-                tableStanKosz.Logical_28.Tak_Nie_P = false;
-                tableStanKosz.Logical_29.Tak_Nie_P = false;
-                tableStanKosz.Alpha_30 = "";
-                tableStanKosz.Alpha_31 = "";
-                tableStanKosz.Alpha_32 = "";
-                tableStanKosz.Alpha_33 = "";
-                tableStanKosz.Alpha_34 = "";
-                tableStanKosz.Alpha_35 = "";
-                tableStanKosz.Alpha_36 = "";
-                tableStanKosz.Alpha_37 = "";
-                tableStanKosz.Alpha_38 = "";
-                tableStanKosz.Alpha_39 = "";
-                tableStanKosz.Alpha_40 = "";
-                tableStanKosz.Alpha_41 = "";
-                tableStanKosz.Alpha_42 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StanKoszTable.Read(tableStanKosz, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StanKoszTable.Blank(tableStanKosz);
         }
 
         protected override bool IsDirty()

@@ -77,68 +77,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStanKoszMPK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStanKoszMPK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStanKoszMPK == null || !DataSourcetableStanKoszMPK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStanKoszMPK.ReadRow(RowNumber);
-                tableStanKoszMPK.ReadIdentity(rowView);
-                tableStanKoszMPK.ReadKoszt07(rowView);
-                tableStanKoszMPK.ReadKoszt08(rowView);
-                tableStanKoszMPK.ReadKoszt09(rowView);
-                tableStanKoszMPK.ReadKoszt10(rowView);
-                tableStanKoszMPK.ReadKoszt11(rowView);
-                tableStanKoszMPK.ReadKoszt12(rowView);
-                tableStanKoszMPK.ReadPrzych01(rowView);
-                tableStanKoszMPK.ReadPrzych02(rowView);
-                tableStanKoszMPK.ReadPrzych03(rowView);
-                tableStanKoszMPK.ReadPrzych04(rowView);
-                tableStanKoszMPK.ReadPrzych05(rowView);
-                tableStanKoszMPK.ReadPrzych06(rowView);
-                tableStanKoszMPK.ReadPrzych07(rowView);
-                tableStanKoszMPK.ReadPrzych08(rowView);
-                tableStanKoszMPK.ReadPrzych09(rowView);
-                tableStanKoszMPK.ReadPrzych10(rowView);
-                tableStanKoszMPK.ReadPrzych11(rowView);
-                tableStanKoszMPK.ReadPrzych12(rowView);
-                tableStanKoszMPK.ReadNumeric_33(rowView);
-                tableStanKoszMPK.ReadNumeric_34(rowView);
-                tableStanKoszMPK.ReadNumeric_35(rowView);
-                tableStanKoszMPK.ReadDate_36(rowView);
-                tableStanKoszMPK.ReadDate_37(rowView);
-                tableStanKoszMPK.ReadDate_38(rowView);
-            }
-            else
-            {
-                tableStanKoszMPK.Koszt07.wartosc = 0;
-                tableStanKoszMPK.Koszt08.wartosc = 0;
-                tableStanKoszMPK.Koszt09.wartosc = 0;
-                tableStanKoszMPK.Koszt10.wartosc = 0;
-                tableStanKoszMPK.Koszt11.wartosc = 0;
-                tableStanKoszMPK.Koszt12.wartosc = 0;
-                tableStanKoszMPK.Przych01.wartosc = 0;
-                tableStanKoszMPK.Przych02.wartosc = 0;
-                tableStanKoszMPK.Przych03.wartosc = 0;
-                tableStanKoszMPK.Przych04.wartosc = 0;
-                tableStanKoszMPK.Przych05.wartosc = 0;
-                tableStanKoszMPK.Przych06.wartosc = 0;
-                tableStanKoszMPK.Przych07.wartosc = 0;
-                tableStanKoszMPK.Przych08.wartosc = 0;
-                tableStanKoszMPK.Przych09.wartosc = 0;
-                tableStanKoszMPK.Przych10.wartosc = 0;
-                tableStanKoszMPK.Przych11.wartosc = 0;
-                tableStanKoszMPK.Przych12.wartosc = 0;
-                tableStanKoszMPK.Numeric_33.Obroty = 0;
-                tableStanKoszMPK.Numeric_34.Obroty = 0;
-                tableStanKoszMPK.Numeric_35.Obroty = 0;
-                tableStanKoszMPK.Date_36 = Dates.InitialDate;
-                tableStanKoszMPK.Date_37 = Dates.InitialDate;
-                tableStanKoszMPK.Date_38 = Dates.InitialDate;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StanKoszMPKTable.Read(tableStanKoszMPK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StanKoszMPKTable.Blank(tableStanKoszMPK);
         }
 
         protected override bool IsDirty()

@@ -46,59 +46,71 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStanKoszMPK.ReadIdentity(cr);
-            tableStanKoszMPK.ReadKoszt07(cr);
-            tableStanKoszMPK.ReadKoszt08(cr);
-            tableStanKoszMPK.ReadKoszt09(cr);
-            tableStanKoszMPK.ReadKoszt10(cr);
-            tableStanKoszMPK.ReadKoszt11(cr);
-            tableStanKoszMPK.ReadKoszt12(cr);
-            tableStanKoszMPK.ReadPrzych01(cr);
-            tableStanKoszMPK.ReadPrzych02(cr);
-            tableStanKoszMPK.ReadPrzych03(cr);
-            tableStanKoszMPK.ReadPrzych04(cr);
-            tableStanKoszMPK.ReadPrzych05(cr);
-            tableStanKoszMPK.ReadPrzych06(cr);
-            tableStanKoszMPK.ReadPrzych07(cr);
-            tableStanKoszMPK.ReadPrzych08(cr);
-            tableStanKoszMPK.ReadPrzych09(cr);
-            tableStanKoszMPK.ReadPrzych10(cr);
-            tableStanKoszMPK.ReadPrzych11(cr);
-            tableStanKoszMPK.ReadPrzych12(cr);
-            tableStanKoszMPK.ReadNumeric_33(cr);
-            tableStanKoszMPK.ReadNumeric_34(cr);
-            tableStanKoszMPK.ReadNumeric_35(cr);
-            tableStanKoszMPK.ReadDate_36(cr);
-            tableStanKoszMPK.ReadDate_37(cr);
-            tableStanKoszMPK.ReadDate_38(cr);
+            Read(tableStanKoszMPK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStanKoszMPK.Koszt07.wartosc = 0;
-            tableStanKoszMPK.Koszt08.wartosc = 0;
-            tableStanKoszMPK.Koszt09.wartosc = 0;
-            tableStanKoszMPK.Koszt10.wartosc = 0;
-            tableStanKoszMPK.Koszt11.wartosc = 0;
-            tableStanKoszMPK.Koszt12.wartosc = 0;
-            tableStanKoszMPK.Przych01.wartosc = 0;
-            tableStanKoszMPK.Przych02.wartosc = 0;
-            tableStanKoszMPK.Przych03.wartosc = 0;
-            tableStanKoszMPK.Przych04.wartosc = 0;
-            tableStanKoszMPK.Przych05.wartosc = 0;
-            tableStanKoszMPK.Przych06.wartosc = 0;
-            tableStanKoszMPK.Przych07.wartosc = 0;
-            tableStanKoszMPK.Przych08.wartosc = 0;
-            tableStanKoszMPK.Przych09.wartosc = 0;
-            tableStanKoszMPK.Przych10.wartosc = 0;
-            tableStanKoszMPK.Przych11.wartosc = 0;
-            tableStanKoszMPK.Przych12.wartosc = 0;
-            tableStanKoszMPK.Numeric_33.Obroty = 0;
-            tableStanKoszMPK.Numeric_34.Obroty = 0;
-            tableStanKoszMPK.Numeric_35.Obroty = 0;
-            tableStanKoszMPK.Date_36 = Dates.InitialDate;
-            tableStanKoszMPK.Date_37 = Dates.InitialDate;
-            tableStanKoszMPK.Date_38 = Dates.InitialDate;
+            Blank(tableStanKoszMPK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStanKoszMPK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadKoszt07(cr);
+            buffer.ReadKoszt08(cr);
+            buffer.ReadKoszt09(cr);
+            buffer.ReadKoszt10(cr);
+            buffer.ReadKoszt11(cr);
+            buffer.ReadKoszt12(cr);
+            buffer.ReadPrzych01(cr);
+            buffer.ReadPrzych02(cr);
+            buffer.ReadPrzych03(cr);
+            buffer.ReadPrzych04(cr);
+            buffer.ReadPrzych05(cr);
+            buffer.ReadPrzych06(cr);
+            buffer.ReadPrzych07(cr);
+            buffer.ReadPrzych08(cr);
+            buffer.ReadPrzych09(cr);
+            buffer.ReadPrzych10(cr);
+            buffer.ReadPrzych11(cr);
+            buffer.ReadPrzych12(cr);
+            buffer.ReadNumeric_33(cr);
+            buffer.ReadNumeric_34(cr);
+            buffer.ReadNumeric_35(cr);
+            buffer.ReadDate_36(cr);
+            buffer.ReadDate_37(cr);
+            buffer.ReadDate_38(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStanKoszMPK buffer)
+        {
+            buffer.Koszt07.wartosc = 0;
+            buffer.Koszt08.wartosc = 0;
+            buffer.Koszt09.wartosc = 0;
+            buffer.Koszt10.wartosc = 0;
+            buffer.Koszt11.wartosc = 0;
+            buffer.Koszt12.wartosc = 0;
+            buffer.Przych01.wartosc = 0;
+            buffer.Przych02.wartosc = 0;
+            buffer.Przych03.wartosc = 0;
+            buffer.Przych04.wartosc = 0;
+            buffer.Przych05.wartosc = 0;
+            buffer.Przych06.wartosc = 0;
+            buffer.Przych07.wartosc = 0;
+            buffer.Przych08.wartosc = 0;
+            buffer.Przych09.wartosc = 0;
+            buffer.Przych10.wartosc = 0;
+            buffer.Przych11.wartosc = 0;
+            buffer.Przych12.wartosc = 0;
+            buffer.Numeric_33.Obroty = 0;
+            buffer.Numeric_34.Obroty = 0;
+            buffer.Numeric_35.Obroty = 0;
+            buffer.Date_36 = Dates.InitialDate;
+            buffer.Date_37 = Dates.InitialDate;
+            buffer.Date_38 = Dates.InitialDate;
         }
 
         protected override void RegisterSearchableValues()

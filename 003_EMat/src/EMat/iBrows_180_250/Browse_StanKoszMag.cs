@@ -65,44 +65,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStanKoszMag.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStanKoszMag.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStanKoszMag == null || !DataSourcetableStanKoszMag.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStanKoszMag.ReadRow(RowNumber);
-                tableStanKoszMag.ReadIdentity(rowView);
-                tableStanKoszMag.ReadSyZak(rowView);
-                tableStanKoszMag.ReadSyMag(rowView);
-                tableStanKoszMag.ReadSyStan(rowView);
-                tableStanKoszMag.ReadOpis_1(rowView);
-                tableStanKoszMag.ReadOpis_2(rowView);
-                tableStanKoszMag.ReadOpis_3(rowView);
-                tableStanKoszMag.ReadLog_1(rowView);
-                tableStanKoszMag.ReadLog_2(rowView);
-                tableStanKoszMag.ReadLog_3(rowView);
-                tableStanKoszMag.ReadNum_1(rowView);
-                tableStanKoszMag.ReadNum_2(rowView);
-                tableStanKoszMag.ReadNum_3(rowView);
-            }
-            else
-            {
-                tableStanKoszMag.SyZak.SY_zakladu_Z = 0;
-                tableStanKoszMag.SyMag.SY_magazynu_Z = 0;
-                tableStanKoszMag.SyStan.Konto_anal_ = 0;
-                tableStanKoszMag.Opis_1.Komentarz = "";
-                tableStanKoszMag.Opis_2.Komentarz = "";
-                tableStanKoszMag.Opis_3.Komentarz = "";
-                tableStanKoszMag.Log_1.Tak_Nie_P = false;
-                tableStanKoszMag.Log_2.Tak_Nie_P = false;
-                tableStanKoszMag.Log_3.Tak_Nie_P = false;
-                tableStanKoszMag.Num_1.wartosc = 0;
-                tableStanKoszMag.Num_2.wartosc = 0;
-                tableStanKoszMag.Num_3.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StanKoszMagTable.Read(tableStanKoszMag, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StanKoszMagTable.Blank(tableStanKoszMag);
         }
 
         protected override bool IsDirty()

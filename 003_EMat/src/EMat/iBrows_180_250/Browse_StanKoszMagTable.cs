@@ -46,35 +46,47 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStanKoszMag.ReadIdentity(cr);
-            tableStanKoszMag.ReadSyZak(cr);
-            tableStanKoszMag.ReadSyMag(cr);
-            tableStanKoszMag.ReadSyStan(cr);
-            tableStanKoszMag.ReadOpis_1(cr);
-            tableStanKoszMag.ReadOpis_2(cr);
-            tableStanKoszMag.ReadOpis_3(cr);
-            tableStanKoszMag.ReadLog_1(cr);
-            tableStanKoszMag.ReadLog_2(cr);
-            tableStanKoszMag.ReadLog_3(cr);
-            tableStanKoszMag.ReadNum_1(cr);
-            tableStanKoszMag.ReadNum_2(cr);
-            tableStanKoszMag.ReadNum_3(cr);
+            Read(tableStanKoszMag, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStanKoszMag.SyZak.SY_zakladu_Z = 0;
-            tableStanKoszMag.SyMag.SY_magazynu_Z = 0;
-            tableStanKoszMag.SyStan.Konto_anal_ = 0;
-            tableStanKoszMag.Opis_1.Komentarz = "";
-            tableStanKoszMag.Opis_2.Komentarz = "";
-            tableStanKoszMag.Opis_3.Komentarz = "";
-            tableStanKoszMag.Log_1.Tak_Nie_P = false;
-            tableStanKoszMag.Log_2.Tak_Nie_P = false;
-            tableStanKoszMag.Log_3.Tak_Nie_P = false;
-            tableStanKoszMag.Num_1.wartosc = 0;
-            tableStanKoszMag.Num_2.wartosc = 0;
-            tableStanKoszMag.Num_3.wartosc = 0;
+            Blank(tableStanKoszMag);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStanKoszMag buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadOpis_1(cr);
+            buffer.ReadOpis_2(cr);
+            buffer.ReadOpis_3(cr);
+            buffer.ReadLog_1(cr);
+            buffer.ReadLog_2(cr);
+            buffer.ReadLog_3(cr);
+            buffer.ReadNum_1(cr);
+            buffer.ReadNum_2(cr);
+            buffer.ReadNum_3(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStanKoszMag buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.Opis_1.Komentarz = "";
+            buffer.Opis_2.Komentarz = "";
+            buffer.Opis_3.Komentarz = "";
+            buffer.Log_1.Tak_Nie_P = false;
+            buffer.Log_2.Tak_Nie_P = false;
+            buffer.Log_3.Tak_Nie_P = false;
+            buffer.Num_1.wartosc = 0;
+            buffer.Num_2.wartosc = 0;
+            buffer.Num_3.wartosc = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -46,37 +46,49 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStanKoszMag_II.ReadIdentity(cr);
-            tableStanKoszMag_II.ReadSyZak_M(cr);
-            tableStanKoszMag_II.ReadSyMag(cr);
-            tableStanKoszMag_II.ReadSyZak_S(cr);
-            tableStanKoszMag_II.ReadSyStan(cr);
-            tableStanKoszMag_II.ReadOpis_1(cr);
-            tableStanKoszMag_II.ReadOpis_2(cr);
-            tableStanKoszMag_II.ReadOpis_3(cr);
-            tableStanKoszMag_II.ReadLog_1(cr);
-            tableStanKoszMag_II.ReadLog_2(cr);
-            tableStanKoszMag_II.ReadLog_3(cr);
-            tableStanKoszMag_II.ReadNum_1(cr);
-            tableStanKoszMag_II.ReadNum_2(cr);
-            tableStanKoszMag_II.ReadNum_3(cr);
+            Read(tableStanKoszMag_II, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStanKoszMag_II.SyZak_M.SY_zakladu_Z = 0;
-            tableStanKoszMag_II.SyMag.SY_magazynu_Z = 0;
-            tableStanKoszMag_II.SyZak_S.SY_zakladu_Z = 0;
-            tableStanKoszMag_II.SyStan.Konto_anal_ = 0;
-            tableStanKoszMag_II.Opis_1.Komentarz = "";
-            tableStanKoszMag_II.Opis_2.Komentarz = "";
-            tableStanKoszMag_II.Opis_3.Komentarz = "";
-            tableStanKoszMag_II.Log_1.Tak_Nie_P = false;
-            tableStanKoszMag_II.Log_2.Tak_Nie_P = false;
-            tableStanKoszMag_II.Log_3.Tak_Nie_P = false;
-            tableStanKoszMag_II.Num_1.wartosc = 0;
-            tableStanKoszMag_II.Num_2.wartosc = 0;
-            tableStanKoszMag_II.Num_3.wartosc = 0;
+            Blank(tableStanKoszMag_II);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStanKoszMag_II buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak_M(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyZak_S(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadOpis_1(cr);
+            buffer.ReadOpis_2(cr);
+            buffer.ReadOpis_3(cr);
+            buffer.ReadLog_1(cr);
+            buffer.ReadLog_2(cr);
+            buffer.ReadLog_3(cr);
+            buffer.ReadNum_1(cr);
+            buffer.ReadNum_2(cr);
+            buffer.ReadNum_3(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStanKoszMag_II buffer)
+        {
+            buffer.SyZak_M.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyZak_S.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.Opis_1.Komentarz = "";
+            buffer.Opis_2.Komentarz = "";
+            buffer.Opis_3.Komentarz = "";
+            buffer.Log_1.Tak_Nie_P = false;
+            buffer.Log_2.Tak_Nie_P = false;
+            buffer.Log_3.Tak_Nie_P = false;
+            buffer.Num_1.wartosc = 0;
+            buffer.Num_2.wartosc = 0;
+            buffer.Num_3.wartosc = 0;
         }
 
         protected override void RegisterSearchableValues()

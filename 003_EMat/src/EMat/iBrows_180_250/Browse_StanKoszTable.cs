@@ -46,95 +46,107 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStanKosz.ReadIdentity(cr);
-            tableStanKosz.ReadSyZak(cr);
-            tableStanKosz.ReadSyStan(cr);
-            tableStanKosz.ReadNaStan(cr);
-            tableStanKosz.ReadAdStan(cr);
-            tableStanKosz.ReadZlecenia(cr);
-            tableStanKosz.ReadOpis1(cr);
-            tableStanKosz.ReadOpis2(cr);
-            tableStanKosz.ReadOpis3(cr);
-            tableStanKosz.ReadLpDzWyp(cr);
-            tableStanKosz.ReadWyp1(cr);
-            tableStanKosz.ReadWyp2(cr);
-            tableStanKosz.ReadWyp3(cr);
-            tableStanKosz.ReadUmorz1(cr);
-            tableStanKosz.ReadUmorz2(cr);
-            tableStanKosz.ReadUmorz3(cr);
-            tableStanKosz.ReadGrzW(cr);
-            tableStanKosz.ReadZdarzW(cr);
-            tableStanKosz.ReadGrzU(cr);
-            tableStanKosz.ReadZdarzU(cr);
-            tableStanKosz.ReadDzSys(cr);
-            tableStanKosz.ReadNumeric_21(cr);
-            tableStanKosz.ReadNumeric_22(cr);
-            tableStanKosz.ReadNumeric_23(cr);
-            tableStanKosz.ReadDate_24(cr);
-            tableStanKosz.ReadDate_25(cr);
-            tableStanKosz.ReadDate_26(cr);
-            tableStanKosz.ReadLogical_27(cr);
-            tableStanKosz.ReadLogical_28(cr);
-            tableStanKosz.ReadLogical_29(cr);
-            tableStanKosz.ReadAlpha_30(cr);
-            tableStanKosz.ReadAlpha_31(cr);
-            tableStanKosz.ReadAlpha_32(cr);
-            tableStanKosz.ReadAlpha_33(cr);
-            tableStanKosz.ReadAlpha_34(cr);
-            tableStanKosz.ReadAlpha_35(cr);
-            tableStanKosz.ReadAlpha_36(cr);
-            tableStanKosz.ReadAlpha_37(cr);
-            tableStanKosz.ReadAlpha_38(cr);
-            tableStanKosz.ReadAlpha_39(cr);
-            tableStanKosz.ReadAlpha_40(cr);
-            tableStanKosz.ReadAlpha_41(cr);
-            tableStanKosz.ReadAlpha_42(cr);
+            Read(tableStanKosz, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStanKosz.SyZak.SY_zakladu_Z = 0;
-            tableStanKosz.SyStan.Konto_anal_ = 0;
-            tableStanKosz.NaStan.nazwa = "";
-            tableStanKosz.AdStan.Ulica = "";
-            tableStanKosz.Zlecenia.Tak_Nie_P = false;
-            tableStanKosz.Opis1.Komentarz = "";
-            tableStanKosz.Opis2.Komentarz = "";
-            tableStanKosz.Opis3.Komentarz = "";
-            tableStanKosz.LpDzWyp.Lp_dziennika = 0;
-            tableStanKosz.Wyp1.Konto_synt_ = 0;
-            tableStanKosz.Wyp2.Konto_subs_ = 0;
-            tableStanKosz.Wyp3.Konto_anal_ = 0;
-            tableStanKosz.Umorz1.Konto_synt_ = 0;
-            tableStanKosz.Umorz2.Konto_subs_ = 0;
-            tableStanKosz.Umorz3.Konto_anal_ = 0;
-            tableStanKosz.GrzW.Symb_GRZ = "";
-            tableStanKosz.ZdarzW.SYMB_Zdarzenia = "";
-            tableStanKosz.GrzU.Symb_GRZ = "";
-            tableStanKosz.ZdarzU.SYMB_Zdarzenia = "";
-            tableStanKosz.DzSys = Dates.InitialDate;
-            tableStanKosz.Numeric_21.Obroty = 0;
-            tableStanKosz.Numeric_22.Obroty = 0;
-            tableStanKosz.Numeric_23.Obroty = 0;
-            tableStanKosz.Date_24 = Dates.InitialDate;
-            tableStanKosz.Date_25 = Dates.InitialDate;
-            tableStanKosz.Date_26 = Dates.InitialDate;
-            tableStanKosz.Logical_27.Tak_Nie_P = false;
-            tableStanKosz.Logical_28.Tak_Nie_P = false;
-            tableStanKosz.Logical_29.Tak_Nie_P = false;
-            tableStanKosz.Alpha_30 = "";
-            tableStanKosz.Alpha_31 = "";
-            tableStanKosz.Alpha_32 = "";
-            tableStanKosz.Alpha_33 = "";
-            tableStanKosz.Alpha_34 = "";
-            tableStanKosz.Alpha_35 = "";
-            tableStanKosz.Alpha_36 = "";
-            tableStanKosz.Alpha_37 = "";
-            tableStanKosz.Alpha_38 = "";
-            tableStanKosz.Alpha_39 = "";
-            tableStanKosz.Alpha_40 = "";
-            tableStanKosz.Alpha_41 = "";
-            tableStanKosz.Alpha_42 = "";
+            Blank(tableStanKosz);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStanKosz buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadNaStan(cr);
+            buffer.ReadAdStan(cr);
+            buffer.ReadZlecenia(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadOpis2(cr);
+            buffer.ReadOpis3(cr);
+            buffer.ReadLpDzWyp(cr);
+            buffer.ReadWyp1(cr);
+            buffer.ReadWyp2(cr);
+            buffer.ReadWyp3(cr);
+            buffer.ReadUmorz1(cr);
+            buffer.ReadUmorz2(cr);
+            buffer.ReadUmorz3(cr);
+            buffer.ReadGrzW(cr);
+            buffer.ReadZdarzW(cr);
+            buffer.ReadGrzU(cr);
+            buffer.ReadZdarzU(cr);
+            buffer.ReadDzSys(cr);
+            buffer.ReadNumeric_21(cr);
+            buffer.ReadNumeric_22(cr);
+            buffer.ReadNumeric_23(cr);
+            buffer.ReadDate_24(cr);
+            buffer.ReadDate_25(cr);
+            buffer.ReadDate_26(cr);
+            buffer.ReadLogical_27(cr);
+            buffer.ReadLogical_28(cr);
+            buffer.ReadLogical_29(cr);
+            buffer.ReadAlpha_30(cr);
+            buffer.ReadAlpha_31(cr);
+            buffer.ReadAlpha_32(cr);
+            buffer.ReadAlpha_33(cr);
+            buffer.ReadAlpha_34(cr);
+            buffer.ReadAlpha_35(cr);
+            buffer.ReadAlpha_36(cr);
+            buffer.ReadAlpha_37(cr);
+            buffer.ReadAlpha_38(cr);
+            buffer.ReadAlpha_39(cr);
+            buffer.ReadAlpha_40(cr);
+            buffer.ReadAlpha_41(cr);
+            buffer.ReadAlpha_42(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStanKosz buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.NaStan.nazwa = "";
+            buffer.AdStan.Ulica = "";
+            buffer.Zlecenia.Tak_Nie_P = false;
+            buffer.Opis1.Komentarz = "";
+            buffer.Opis2.Komentarz = "";
+            buffer.Opis3.Komentarz = "";
+            buffer.LpDzWyp.Lp_dziennika = 0;
+            buffer.Wyp1.Konto_synt_ = 0;
+            buffer.Wyp2.Konto_subs_ = 0;
+            buffer.Wyp3.Konto_anal_ = 0;
+            buffer.Umorz1.Konto_synt_ = 0;
+            buffer.Umorz2.Konto_subs_ = 0;
+            buffer.Umorz3.Konto_anal_ = 0;
+            buffer.GrzW.Symb_GRZ = "";
+            buffer.ZdarzW.SYMB_Zdarzenia = "";
+            buffer.GrzU.Symb_GRZ = "";
+            buffer.ZdarzU.SYMB_Zdarzenia = "";
+            buffer.DzSys = Dates.InitialDate;
+            buffer.Numeric_21.Obroty = 0;
+            buffer.Numeric_22.Obroty = 0;
+            buffer.Numeric_23.Obroty = 0;
+            buffer.Date_24 = Dates.InitialDate;
+            buffer.Date_25 = Dates.InitialDate;
+            buffer.Date_26 = Dates.InitialDate;
+            buffer.Logical_27.Tak_Nie_P = false;
+            buffer.Logical_28.Tak_Nie_P = false;
+            buffer.Logical_29.Tak_Nie_P = false;
+            buffer.Alpha_30 = "";
+            buffer.Alpha_31 = "";
+            buffer.Alpha_32 = "";
+            buffer.Alpha_33 = "";
+            buffer.Alpha_34 = "";
+            buffer.Alpha_35 = "";
+            buffer.Alpha_36 = "";
+            buffer.Alpha_37 = "";
+            buffer.Alpha_38 = "";
+            buffer.Alpha_39 = "";
+            buffer.Alpha_40 = "";
+            buffer.Alpha_41 = "";
+            buffer.Alpha_42 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -57,28 +57,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStosBlokada.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStosBlokada.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStosBlokada == null || !DataSourcetableStosBlokada.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStosBlokada.ReadRow(RowNumber);
-                tableStosBlokada.ReadIdentity(rowView);
-                tableStosBlokada.ReadSymbolBlokady(rowView);
-                tableStosBlokada.ReadOper(rowView);
-                tableStosBlokada.ReadData(rowView);
-                tableStosBlokada.ReadCzas(rowView);
-            }
-            else
-            {
-                tableStosBlokada.SymbolBlokady = "";
-                tableStosBlokada.Oper.Operator = "";
-                tableStosBlokada.Data = Dates.InitialDate;
-                tableStosBlokada.Czas = TimeSpan.Zero;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StosBlokadaTable.Read(tableStosBlokada, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StosBlokadaTable.Blank(tableStosBlokada);
         }
 
         protected override bool IsDirty()

@@ -46,19 +46,31 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStosBlokada.ReadIdentity(cr);
-            tableStosBlokada.ReadSymbolBlokady(cr);
-            tableStosBlokada.ReadOper(cr);
-            tableStosBlokada.ReadData(cr);
-            tableStosBlokada.ReadCzas(cr);
+            Read(tableStosBlokada, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStosBlokada.SymbolBlokady = "";
-            tableStosBlokada.Oper.Operator = "";
-            tableStosBlokada.Data = Dates.InitialDate;
-            tableStosBlokada.Czas = TimeSpan.Zero;
+            Blank(tableStosBlokada);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStosBlokada buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbolBlokady(cr);
+            buffer.ReadOper(cr);
+            buffer.ReadData(cr);
+            buffer.ReadCzas(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStosBlokada buffer)
+        {
+            buffer.SymbolBlokady = "";
+            buffer.Oper.Operator = "";
+            buffer.Data = Dates.InitialDate;
+            buffer.Czas = TimeSpan.Zero;
         }
 
         protected override void RegisterSearchableValues()

@@ -58,30 +58,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStosy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStosy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStosy == null || !DataSourcetableStosy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStosy.ReadRow(RowNumber);
-                tableStosy.ReadIdentity(rowView);
-                tableStosy.ReadRok(rowView);
-                tableStosy.ReadSyZak(rowView);
-                tableStosy.ReadSyMag(rowView);
-                tableStosy.ReadSyDok(rowView);
-                tableStosy.ReadNrDok(rowView);
-            }
-            else
-            {
-                tableStosy.Rok.Rok = 0;
-                tableStosy.SyZak.SY_zakladu_Z = 0;
-                tableStosy.SyMag.SY_magazynu_Z = 0;
-                tableStosy.SyDok.SY_dokumentu_Z = "";
-                tableStosy.NrDok.NR_dokumentu = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StosyTable.Read(tableStosy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StosyTable.Blank(tableStosy);
         }
 
         protected override bool IsDirty()

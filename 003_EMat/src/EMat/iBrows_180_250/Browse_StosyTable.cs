@@ -46,21 +46,33 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStosy.ReadIdentity(cr);
-            tableStosy.ReadRok(cr);
-            tableStosy.ReadSyZak(cr);
-            tableStosy.ReadSyMag(cr);
-            tableStosy.ReadSyDok(cr);
-            tableStosy.ReadNrDok(cr);
+            Read(tableStosy, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStosy.Rok.Rok = 0;
-            tableStosy.SyZak.SY_zakladu_Z = 0;
-            tableStosy.SyMag.SY_magazynu_Z = 0;
-            tableStosy.SyDok.SY_dokumentu_Z = "";
-            tableStosy.NrDok.NR_dokumentu = 0;
+            Blank(tableStosy);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStosy buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyMag(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStosy buffer)
+        {
+            buffer.Rok.Rok = 0;
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyMag.SY_magazynu_Z = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -58,30 +58,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableStosyWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStosyWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStosyWyp == null || !DataSourcetableStosyWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStosyWyp.ReadRow(RowNumber);
-                tableStosyWyp.ReadIdentity(rowView);
-                tableStosyWyp.ReadRok(rowView);
-                tableStosyWyp.ReadSyZak(rowView);
-                tableStosyWyp.ReadSyStan(rowView);
-                tableStosyWyp.ReadSyDok(rowView);
-                tableStosyWyp.ReadNrDok(rowView);
-            }
-            else
-            {
-                tableStosyWyp.Rok.Rok = 0;
-                tableStosyWyp.SyZak.SY_zakladu_Z = 0;
-                tableStosyWyp.SyStan.Konto_anal_ = 0;
-                tableStosyWyp.SyDok.SY_dokumentu_Z = "";
-                tableStosyWyp.NrDok.NR_dokumentu = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StosyWypTable.Read(tableStosyWyp, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StosyWypTable.Blank(tableStosyWyp);
         }
 
         protected override bool IsDirty()

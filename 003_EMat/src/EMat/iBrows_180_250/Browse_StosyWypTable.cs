@@ -46,21 +46,33 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStosyWyp.ReadIdentity(cr);
-            tableStosyWyp.ReadRok(cr);
-            tableStosyWyp.ReadSyZak(cr);
-            tableStosyWyp.ReadSyStan(cr);
-            tableStosyWyp.ReadSyDok(cr);
-            tableStosyWyp.ReadNrDok(cr);
+            Read(tableStosyWyp, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStosyWyp.Rok.Rok = 0;
-            tableStosyWyp.SyZak.SY_zakladu_Z = 0;
-            tableStosyWyp.SyStan.Konto_anal_ = 0;
-            tableStosyWyp.SyDok.SY_dokumentu_Z = "";
-            tableStosyWyp.NrDok.NR_dokumentu = 0;
+            Blank(tableStosyWyp);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStosyWyp buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStosyWyp buffer)
+        {
+            buffer.Rok.Rok = 0;
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
         }
 
         protected override void RegisterSearchableValues()

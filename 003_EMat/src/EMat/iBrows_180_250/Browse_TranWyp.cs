@@ -95,104 +95,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableTranWyp.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableTranWyp.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableTranWyp == null || !DataSourcetableTranWyp.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableTranWyp.ReadRow(RowNumber);
-                tableTranWyp.ReadIdentity(rowView);
-                tableTranWyp.ReadSyZak(rowView);
-                tableTranWyp.ReadSyStan(rowView);
-                tableTranWyp.ReadSyMOd(rowView);
-                tableTranWyp.ReadSyDok(rowView);
-                tableTranWyp.ReadNrDok(rowView);
-                tableTranWyp.ReadDzWyst(rowView);
-                tableTranWyp.ReadDzReal(rowView);
-                tableTranWyp.ReadFenviVo(rowView);
-                tableTranWyp.ReadWyrCen(rowView);
-                tableTranWyp.ReadIlo(rowView);
-                tableTranWyp.ReadCenaEw(rowView);
-                tableTranWyp.ReadCenaPrz(rowView);
-                tableTranWyp.ReadWarEw(rowView);
-                tableTranWyp.ReadWarPrz(rowView);
-                tableTranWyp.ReadStoVat(rowView);
-                tableTranWyp.ReadRoAs(rowView);
-                tableTranWyp.ReadPrzeTran(rowView);
-                tableTranWyp.ReadLpDz(rowView);
-                tableTranWyp.ReadRok(rowView);
-                tableTranWyp.ReadMies(rowView);
-                tableTranWyp.ReadKonto1(rowView);
-                tableTranWyp.ReadKonto2(rowView);
-                tableTranWyp.ReadKonto3(rowView);
-                tableTranWyp.ReadGRZ(rowView);
-                tableTranWyp.ReadZD(rowView);
-                tableTranWyp.ReadLpDow(rowView);
-                tableTranWyp.ReadData(rowView);
-                tableTranWyp.ReadPrzepisz_FifoLifo(rowView);
-                tableTranWyp.ReadLog2(rowView);
-                tableTranWyp.ReadMPK_1(rowView);
-                tableTranWyp.ReadMPK_2(rowView);
-                tableTranWyp.ReadMPK_3(rowView);
-                tableTranWyp.ReadSyBranz(rowView);
-                tableTranWyp.ReadNum1(rowView);
-                tableTranWyp.ReadNum2(rowView);
-                tableTranWyp.ReadNum3(rowView);
-                tableTranWyp.ReadOpis1(rowView);
-                tableTranWyp.ReadLog3(rowView);
-                tableTranWyp.ReadKRST(rowView);
-                tableTranWyp.ReadDSP(rowView);
-                tableTranWyp.ReadDzPartii(rowView);
-                tableTranWyp.ReadNrPartii(rowView);
-            }
-            else
-            {
-                tableTranWyp.SyZak.SY_zakladu_Z = 0;
-                tableTranWyp.SyStan.Konto_anal_ = 0;
-                tableTranWyp.SyMOd.Konto_anal_ = 0;
-                tableTranWyp.SyDok.SY_dokumentu_Z = "";
-                tableTranWyp.NrDok.NR_dokumentu = 0;
-                tableTranWyp.DzWyst = Dates.InitialDate;
-                tableTranWyp.DzReal = Dates.InitialDate;
-                tableTranWyp.FenviVo.SY_asortymentu_Z = "";
-                tableTranWyp.WyrCen.wyroznik_ceny_Z = 0;
-                tableTranWyp.Ilo.ilosc = 0;
-                tableTranWyp.CenaEw.Cena = 0;
-                tableTranWyp.CenaPrz.Cena = 0;
-                tableTranWyp.WarEw.wartosc = 0;
-                tableTranWyp.WarPrz.wartosc = 0;
-                tableTranWyp.StoVat.marza_upust_VAT = 0;
-                tableTranWyp.RoAs.SY_RD_asortymentu_Z = "";
-                tableTranWyp.PrzeTran.Tak_Nie_P = false;
-                tableTranWyp.LpDz.Lp_dziennika = 0;
-                tableTranWyp.Rok.Rok = 0;
-                tableTranWyp.Mies = 0;
-                tableTranWyp.Konto1.Konto_synt_ = 0;
-                tableTranWyp.Konto2.Konto_subs_ = 0;
-                tableTranWyp.Konto3.Konto_anal_ = 0;
-                tableTranWyp.GRZ.Symb_GRZ = "";
-                tableTranWyp.ZD.SYMB_Zdarzenia = "";
-                tableTranWyp.LpDow.Nr_kolejny = 0;
-                tableTranWyp.Data = Dates.InitialDate;
-                tableTranWyp.Przepisz_FifoLifo.Tak_Nie_P = false;
-                tableTranWyp.Log2.Tak_Nie_P = false;
-                tableTranWyp.MPK_1.Konto_synt_ = 0;
-                tableTranWyp.MPK_2.Konto_subs_ = 0;
-                tableTranWyp.MPK_3.Konto_anal_ = 0;
-                tableTranWyp.SyBranz.Konto_anal_ = 0;
-                tableTranWyp.Num1.Cena = 0;
-                tableTranWyp.Num2.Cena = 0;
-                tableTranWyp.Num3.Cena = 0;
-                tableTranWyp.Opis1 = "";
-                tableTranWyp.Log3.Tak_Nie_P = false;
-                tableTranWyp.KRST = 0;
-                tableTranWyp.DSP = "";
-                tableTranWyp.DzPartii = Dates.InitialDate;
-                tableTranWyp.NrPartii.Nr_kolejny = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_TranWypTable.Read(tableTranWyp, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_TranWypTable.Blank(tableTranWyp);
         }
 
         protected override bool IsDirty()

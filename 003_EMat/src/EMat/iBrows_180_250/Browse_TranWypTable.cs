@@ -46,95 +46,107 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableTranWyp.ReadIdentity(cr);
-            tableTranWyp.ReadSyZak(cr);
-            tableTranWyp.ReadSyStan(cr);
-            tableTranWyp.ReadSyMOd(cr);
-            tableTranWyp.ReadSyDok(cr);
-            tableTranWyp.ReadNrDok(cr);
-            tableTranWyp.ReadDzWyst(cr);
-            tableTranWyp.ReadDzReal(cr);
-            tableTranWyp.ReadFenviVo(cr);
-            tableTranWyp.ReadWyrCen(cr);
-            tableTranWyp.ReadIlo(cr);
-            tableTranWyp.ReadCenaEw(cr);
-            tableTranWyp.ReadCenaPrz(cr);
-            tableTranWyp.ReadWarEw(cr);
-            tableTranWyp.ReadWarPrz(cr);
-            tableTranWyp.ReadStoVat(cr);
-            tableTranWyp.ReadRoAs(cr);
-            tableTranWyp.ReadPrzeTran(cr);
-            tableTranWyp.ReadLpDz(cr);
-            tableTranWyp.ReadRok(cr);
-            tableTranWyp.ReadMies(cr);
-            tableTranWyp.ReadKonto1(cr);
-            tableTranWyp.ReadKonto2(cr);
-            tableTranWyp.ReadKonto3(cr);
-            tableTranWyp.ReadGRZ(cr);
-            tableTranWyp.ReadZD(cr);
-            tableTranWyp.ReadLpDow(cr);
-            tableTranWyp.ReadData(cr);
-            tableTranWyp.ReadPrzepisz_FifoLifo(cr);
-            tableTranWyp.ReadLog2(cr);
-            tableTranWyp.ReadMPK_1(cr);
-            tableTranWyp.ReadMPK_2(cr);
-            tableTranWyp.ReadMPK_3(cr);
-            tableTranWyp.ReadSyBranz(cr);
-            tableTranWyp.ReadNum1(cr);
-            tableTranWyp.ReadNum2(cr);
-            tableTranWyp.ReadNum3(cr);
-            tableTranWyp.ReadOpis1(cr);
-            tableTranWyp.ReadLog3(cr);
-            tableTranWyp.ReadKRST(cr);
-            tableTranWyp.ReadDSP(cr);
-            tableTranWyp.ReadDzPartii(cr);
-            tableTranWyp.ReadNrPartii(cr);
+            Read(tableTranWyp, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableTranWyp.SyZak.SY_zakladu_Z = 0;
-            tableTranWyp.SyStan.Konto_anal_ = 0;
-            tableTranWyp.SyMOd.Konto_anal_ = 0;
-            tableTranWyp.SyDok.SY_dokumentu_Z = "";
-            tableTranWyp.NrDok.NR_dokumentu = 0;
-            tableTranWyp.DzWyst = Dates.InitialDate;
-            tableTranWyp.DzReal = Dates.InitialDate;
-            tableTranWyp.FenviVo.SY_asortymentu_Z = "";
-            tableTranWyp.WyrCen.wyroznik_ceny_Z = 0;
-            tableTranWyp.Ilo.ilosc = 0;
-            tableTranWyp.CenaEw.Cena = 0;
-            tableTranWyp.CenaPrz.Cena = 0;
-            tableTranWyp.WarEw.wartosc = 0;
-            tableTranWyp.WarPrz.wartosc = 0;
-            tableTranWyp.StoVat.marza_upust_VAT = 0;
-            tableTranWyp.RoAs.SY_RD_asortymentu_Z = "";
-            tableTranWyp.PrzeTran.Tak_Nie_P = false;
-            tableTranWyp.LpDz.Lp_dziennika = 0;
-            tableTranWyp.Rok.Rok = 0;
-            tableTranWyp.Mies = 0;
-            tableTranWyp.Konto1.Konto_synt_ = 0;
-            tableTranWyp.Konto2.Konto_subs_ = 0;
-            tableTranWyp.Konto3.Konto_anal_ = 0;
-            tableTranWyp.GRZ.Symb_GRZ = "";
-            tableTranWyp.ZD.SYMB_Zdarzenia = "";
-            tableTranWyp.LpDow.Nr_kolejny = 0;
-            tableTranWyp.Data = Dates.InitialDate;
-            tableTranWyp.Przepisz_FifoLifo.Tak_Nie_P = false;
-            tableTranWyp.Log2.Tak_Nie_P = false;
-            tableTranWyp.MPK_1.Konto_synt_ = 0;
-            tableTranWyp.MPK_2.Konto_subs_ = 0;
-            tableTranWyp.MPK_3.Konto_anal_ = 0;
-            tableTranWyp.SyBranz.Konto_anal_ = 0;
-            tableTranWyp.Num1.Cena = 0;
-            tableTranWyp.Num2.Cena = 0;
-            tableTranWyp.Num3.Cena = 0;
-            tableTranWyp.Opis1 = "";
-            tableTranWyp.Log3.Tak_Nie_P = false;
-            tableTranWyp.KRST = 0;
-            tableTranWyp.DSP = "";
-            tableTranWyp.DzPartii = Dates.InitialDate;
-            tableTranWyp.NrPartii.Nr_kolejny = 0;
+            Blank(tableTranWyp);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableTranWyp buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSyZak(cr);
+            buffer.ReadSyStan(cr);
+            buffer.ReadSyMOd(cr);
+            buffer.ReadSyDok(cr);
+            buffer.ReadNrDok(cr);
+            buffer.ReadDzWyst(cr);
+            buffer.ReadDzReal(cr);
+            buffer.ReadFenviVo(cr);
+            buffer.ReadWyrCen(cr);
+            buffer.ReadIlo(cr);
+            buffer.ReadCenaEw(cr);
+            buffer.ReadCenaPrz(cr);
+            buffer.ReadWarEw(cr);
+            buffer.ReadWarPrz(cr);
+            buffer.ReadStoVat(cr);
+            buffer.ReadRoAs(cr);
+            buffer.ReadPrzeTran(cr);
+            buffer.ReadLpDz(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMies(cr);
+            buffer.ReadKonto1(cr);
+            buffer.ReadKonto2(cr);
+            buffer.ReadKonto3(cr);
+            buffer.ReadGRZ(cr);
+            buffer.ReadZD(cr);
+            buffer.ReadLpDow(cr);
+            buffer.ReadData(cr);
+            buffer.ReadPrzepisz_FifoLifo(cr);
+            buffer.ReadLog2(cr);
+            buffer.ReadMPK_1(cr);
+            buffer.ReadMPK_2(cr);
+            buffer.ReadMPK_3(cr);
+            buffer.ReadSyBranz(cr);
+            buffer.ReadNum1(cr);
+            buffer.ReadNum2(cr);
+            buffer.ReadNum3(cr);
+            buffer.ReadOpis1(cr);
+            buffer.ReadLog3(cr);
+            buffer.ReadKRST(cr);
+            buffer.ReadDSP(cr);
+            buffer.ReadDzPartii(cr);
+            buffer.ReadNrPartii(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableTranWyp buffer)
+        {
+            buffer.SyZak.SY_zakladu_Z = 0;
+            buffer.SyStan.Konto_anal_ = 0;
+            buffer.SyMOd.Konto_anal_ = 0;
+            buffer.SyDok.SY_dokumentu_Z = "";
+            buffer.NrDok.NR_dokumentu = 0;
+            buffer.DzWyst = Dates.InitialDate;
+            buffer.DzReal = Dates.InitialDate;
+            buffer.FenviVo.SY_asortymentu_Z = "";
+            buffer.WyrCen.wyroznik_ceny_Z = 0;
+            buffer.Ilo.ilosc = 0;
+            buffer.CenaEw.Cena = 0;
+            buffer.CenaPrz.Cena = 0;
+            buffer.WarEw.wartosc = 0;
+            buffer.WarPrz.wartosc = 0;
+            buffer.StoVat.marza_upust_VAT = 0;
+            buffer.RoAs.SY_RD_asortymentu_Z = "";
+            buffer.PrzeTran.Tak_Nie_P = false;
+            buffer.LpDz.Lp_dziennika = 0;
+            buffer.Rok.Rok = 0;
+            buffer.Mies = 0;
+            buffer.Konto1.Konto_synt_ = 0;
+            buffer.Konto2.Konto_subs_ = 0;
+            buffer.Konto3.Konto_anal_ = 0;
+            buffer.GRZ.Symb_GRZ = "";
+            buffer.ZD.SYMB_Zdarzenia = "";
+            buffer.LpDow.Nr_kolejny = 0;
+            buffer.Data = Dates.InitialDate;
+            buffer.Przepisz_FifoLifo.Tak_Nie_P = false;
+            buffer.Log2.Tak_Nie_P = false;
+            buffer.MPK_1.Konto_synt_ = 0;
+            buffer.MPK_2.Konto_subs_ = 0;
+            buffer.MPK_3.Konto_anal_ = 0;
+            buffer.SyBranz.Konto_anal_ = 0;
+            buffer.Num1.Cena = 0;
+            buffer.Num2.Cena = 0;
+            buffer.Num3.Cena = 0;
+            buffer.Opis1 = "";
+            buffer.Log3.Tak_Nie_P = false;
+            buffer.KRST = 0;
+            buffer.DSP = "";
+            buffer.DzPartii = Dates.InitialDate;
+            buffer.NrPartii.Nr_kolejny = 0;
         }
 
         protected override void RegisterSearchableValues()

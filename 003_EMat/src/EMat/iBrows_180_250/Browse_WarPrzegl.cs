@@ -66,38 +66,36 @@ namespace EMat.iBrows_180_250
                 DataSourcetableWarPrzegl.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableWarPrzegl.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableWarPrzegl == null || !DataSourcetableWarPrzegl.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableWarPrzegl.ReadRow(RowNumber);
-                tableWarPrzegl.ReadIdentity(rowView);
-                tableWarPrzegl.ReadBaza(rowView);
-                tableWarPrzegl.ReadSymbol(rowView);
-                tableWarPrzegl.ReadPole1(rowView);
-                tableWarPrzegl.ReadWar1_od(rowView);
-                tableWarPrzegl.ReadWar1_do(rowView);
-                tableWarPrzegl.ReadRelacja(rowView);
-                tableWarPrzegl.ReadPole2(rowView);
-                tableWarPrzegl.ReadWar2_od(rowView);
-                tableWarPrzegl.ReadWar2_do(rowView);
-            }
-            else
-            {
-                tableWarPrzegl.Baza = "";
-                tableWarPrzegl.Symbol.Operator = "";
-                tableWarPrzegl.Pole1.Nr_kolejny = 0;
-                tableWarPrzegl.War1_od.wartosc = 0;
-                tableWarPrzegl.War1_do.wartosc = 0;
-                tableWarPrzegl.Relacja = "";
-                tableWarPrzegl.Pole2.Nr_kolejny = 0;
-                tableWarPrzegl.War2_od.wartosc = 0;
-                tableWarPrzegl.War2_do.wartosc = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableWarPrzegl.ReadIdentity(cr);
+            tableWarPrzegl.ReadBaza(cr);
+            tableWarPrzegl.ReadSymbol(cr);
+            tableWarPrzegl.ReadPole1(cr);
+            tableWarPrzegl.ReadWar1_od(cr);
+            tableWarPrzegl.ReadWar1_do(cr);
+            tableWarPrzegl.ReadRelacja(cr);
+            tableWarPrzegl.ReadPole2(cr);
+            tableWarPrzegl.ReadWar2_od(cr);
+            tableWarPrzegl.ReadWar2_do(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableWarPrzegl.Baza = "";
+            tableWarPrzegl.Symbol.Operator = "";
+            tableWarPrzegl.Pole1.Nr_kolejny = 0;
+            tableWarPrzegl.War1_od.wartosc = 0;
+            tableWarPrzegl.War1_do.wartosc = 0;
+            tableWarPrzegl.Relacja = "";
+            tableWarPrzegl.Pole2.Nr_kolejny = 0;
+            tableWarPrzegl.War2_od.wartosc = 0;
+            tableWarPrzegl.War2_do.wartosc = 0;
         }
 
         protected override bool IsDirty()

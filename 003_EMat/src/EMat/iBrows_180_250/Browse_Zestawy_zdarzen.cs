@@ -62,38 +62,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetableZestawy_zdarzen.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableZestawy_zdarzen.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableZestawy_zdarzen == null || !DataSourcetableZestawy_zdarzen.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableZestawy_zdarzen.ReadRow(RowNumber);
-                tableZestawy_zdarzen.ReadIdentity(rowView);
-                tableZestawy_zdarzen.ReadRok(rowView);
-                tableZestawy_zdarzen.ReadMies(rowView);
-                tableZestawy_zdarzen.ReadMPK1(rowView);
-                tableZestawy_zdarzen.ReadMPK2(rowView);
-                tableZestawy_zdarzen.ReadMPK3(rowView);
-                tableZestawy_zdarzen.ReadZestaw(rowView);
-                tableZestawy_zdarzen.ReadGrZdarz(rowView);
-                tableZestawy_zdarzen.ReadZdarz(rowView);
-                tableZestawy_zdarzen.ReadKlucz(rowView);
-            }
-            else
-            {
-                tableZestawy_zdarzen.Rok.Rok = 0;
-                tableZestawy_zdarzen.Mies = 0;
-                tableZestawy_zdarzen.MPK1.Konto_synt_ = 0;
-                tableZestawy_zdarzen.MPK2.Konto_subs_ = 0;
-                tableZestawy_zdarzen.MPK3.Konto_anal_ = 0;
-                tableZestawy_zdarzen.Zestaw = 0;
-                tableZestawy_zdarzen.GrZdarz.Symb_GRZ = "";
-                tableZestawy_zdarzen.Zdarz.SYMB_Zdarzenia = "";
-                tableZestawy_zdarzen.Klucz = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Zestawy_zdarzenTable.Read(tableZestawy_zdarzen, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Zestawy_zdarzenTable.Blank(tableZestawy_zdarzen);
         }
 
         protected override bool IsDirty()

@@ -46,29 +46,41 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableZestawy_zdarzen.ReadIdentity(cr);
-            tableZestawy_zdarzen.ReadRok(cr);
-            tableZestawy_zdarzen.ReadMies(cr);
-            tableZestawy_zdarzen.ReadMPK1(cr);
-            tableZestawy_zdarzen.ReadMPK2(cr);
-            tableZestawy_zdarzen.ReadMPK3(cr);
-            tableZestawy_zdarzen.ReadZestaw(cr);
-            tableZestawy_zdarzen.ReadGrZdarz(cr);
-            tableZestawy_zdarzen.ReadZdarz(cr);
-            tableZestawy_zdarzen.ReadKlucz(cr);
+            Read(tableZestawy_zdarzen, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableZestawy_zdarzen.Rok.Rok = 0;
-            tableZestawy_zdarzen.Mies = 0;
-            tableZestawy_zdarzen.MPK1.Konto_synt_ = 0;
-            tableZestawy_zdarzen.MPK2.Konto_subs_ = 0;
-            tableZestawy_zdarzen.MPK3.Konto_anal_ = 0;
-            tableZestawy_zdarzen.Zestaw = 0;
-            tableZestawy_zdarzen.GrZdarz.Symb_GRZ = "";
-            tableZestawy_zdarzen.Zdarz.SYMB_Zdarzenia = "";
-            tableZestawy_zdarzen.Klucz = "";
+            Blank(tableZestawy_zdarzen);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableZestawy_zdarzen buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadMies(cr);
+            buffer.ReadMPK1(cr);
+            buffer.ReadMPK2(cr);
+            buffer.ReadMPK3(cr);
+            buffer.ReadZestaw(cr);
+            buffer.ReadGrZdarz(cr);
+            buffer.ReadZdarz(cr);
+            buffer.ReadKlucz(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableZestawy_zdarzen buffer)
+        {
+            buffer.Rok.Rok = 0;
+            buffer.Mies = 0;
+            buffer.MPK1.Konto_synt_ = 0;
+            buffer.MPK2.Konto_subs_ = 0;
+            buffer.MPK3.Konto_anal_ = 0;
+            buffer.Zestaw = 0;
+            buffer.GrZdarz.Symb_GRZ = "";
+            buffer.Zdarz.SYMB_Zdarzenia = "";
+            buffer.Klucz = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -68,44 +68,42 @@ namespace EMat.iBrows_180_250
                 DataSourcetableZwroty.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableZwroty.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableZwroty == null || !DataSourcetableZwroty.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableZwroty.ReadRow(RowNumber);
-                tableZwroty.ReadIdentity(rowView);
-                tableZwroty.ReadRok_Roz(rowView);
-                tableZwroty.ReadMies_Roz(rowView);
-                tableZwroty.ReadZak_Roz(rowView);
-                tableZwroty.ReadMag_Roz(rowView);
-                tableZwroty.ReadSyDok_Roz(rowView);
-                tableZwroty.ReadNrDok_Roz(rowView);
-                tableZwroty.ReadRok_Zwr(rowView);
-                tableZwroty.ReadMies_Zwr(rowView);
-                tableZwroty.ReadZak_Zwr(rowView);
-                tableZwroty.ReadMag_Zwr(rowView);
-                tableZwroty.ReadSyDok_Zwr(rowView);
-                tableZwroty.ReadNrDok_Zwr(rowView);
-            }
-            else
-            {
-                tableZwroty.Rok_Roz.Rok = 0;
-                tableZwroty.Mies_Roz = 0;
-                tableZwroty.Zak_Roz.SY_zakladu_Z = 0;
-                tableZwroty.Mag_Roz.SY_magazynu_Z = 0;
-                tableZwroty.SyDok_Roz.SY_dokumentu_Z = "";
-                tableZwroty.NrDok_Roz.NR_dokumentu = 0;
-                tableZwroty.Rok_Zwr.Rok = 0;
-                tableZwroty.Mies_Zwr = 0;
-                tableZwroty.Zak_Zwr.SY_zakladu_Z = 0;
-                tableZwroty.Mag_Zwr.SY_magazynu_Z = 0;
-                tableZwroty.SyDok_Zwr.SY_dokumentu_Z = "";
-                tableZwroty.NrDok_Zwr.NR_dokumentu = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableZwroty.ReadIdentity(cr);
+            tableZwroty.ReadRok_Roz(cr);
+            tableZwroty.ReadMies_Roz(cr);
+            tableZwroty.ReadZak_Roz(cr);
+            tableZwroty.ReadMag_Roz(cr);
+            tableZwroty.ReadSyDok_Roz(cr);
+            tableZwroty.ReadNrDok_Roz(cr);
+            tableZwroty.ReadRok_Zwr(cr);
+            tableZwroty.ReadMies_Zwr(cr);
+            tableZwroty.ReadZak_Zwr(cr);
+            tableZwroty.ReadMag_Zwr(cr);
+            tableZwroty.ReadSyDok_Zwr(cr);
+            tableZwroty.ReadNrDok_Zwr(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableZwroty.Rok_Roz.Rok = 0;
+            tableZwroty.Mies_Roz = 0;
+            tableZwroty.Zak_Roz.SY_zakladu_Z = 0;
+            tableZwroty.Mag_Roz.SY_magazynu_Z = 0;
+            tableZwroty.SyDok_Roz.SY_dokumentu_Z = "";
+            tableZwroty.NrDok_Roz.NR_dokumentu = 0;
+            tableZwroty.Rok_Zwr.Rok = 0;
+            tableZwroty.Mies_Zwr = 0;
+            tableZwroty.Zak_Zwr.SY_zakladu_Z = 0;
+            tableZwroty.Mag_Zwr.SY_magazynu_Z = 0;
+            tableZwroty.SyDok_Zwr.SY_dokumentu_Z = "";
+            tableZwroty.NrDok_Zwr.NR_dokumentu = 0;
         }
 
         protected override bool IsDirty()

@@ -58,30 +58,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetablecechy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablecechy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablecechy == null || !DataSourcetablecechy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablecechy.ReadRow(RowNumber);
-                tablecechy.ReadIdentity(rowView);
-                tablecechy.ReadApl(rowView);
-                tablecechy.ReadSyCech(rowView);
-                tablecechy.ReadNaCech(rowView);
-                tablecechy.ReadKeyCech(rowView);
-                tablecechy.ReadWystepuje(rowView);
-            }
-            else
-            {
-                tablecechy.Apl = "";
-                tablecechy.SyCech.Nr_VAT = "";
-                tablecechy.NaCech.NazwaTresc_operacji = "";
-                tablecechy.KeyCech.Symb_GRZ = "";
-                tablecechy.Wystepuje.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_cechyTable.Read(tablecechy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_cechyTable.Blank(tablecechy);
         }
 
         protected override bool IsDirty()

@@ -46,21 +46,33 @@ namespace EMat.iBrows_180_250
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tablecechy.ReadIdentity(cr);
-            tablecechy.ReadApl(cr);
-            tablecechy.ReadSyCech(cr);
-            tablecechy.ReadNaCech(cr);
-            tablecechy.ReadKeyCech(cr);
-            tablecechy.ReadWystepuje(cr);
+            Read(tablecechy, cr);
         }
 
         protected override void BlankRecord()
         {
-            tablecechy.Apl = "";
-            tablecechy.SyCech.Nr_VAT = "";
-            tablecechy.NaCech.NazwaTresc_operacji = "";
-            tablecechy.KeyCech.Symb_GRZ = "";
-            tablecechy.Wystepuje.Tak_Nie_P = false;
+            Blank(tablecechy);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.Tablecechy buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadApl(cr);
+            buffer.ReadSyCech(cr);
+            buffer.ReadNaCech(cr);
+            buffer.ReadKeyCech(cr);
+            buffer.ReadWystepuje(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.Tablecechy buffer)
+        {
+            buffer.Apl = "";
+            buffer.SyCech.Nr_VAT = "";
+            buffer.NaCech.NazwaTresc_operacji = "";
+            buffer.KeyCech.Symb_GRZ = "";
+            buffer.Wystepuje.Tak_Nie_P = false;
         }
 
         protected override void RegisterSearchableValues()

@@ -117,148 +117,19 @@ namespace EMat.iBrows_180_250
                 DataSourcetabletran.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tabletran.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetabletran == null || !DataSourcetabletran.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetabletran.ReadRow(RowNumber);
-                tabletran.ReadIdentity(rowView);
-                tabletran.ReadSyZak(rowView);
-                tabletran.ReadSyMag(rowView);
-                tabletran.ReadSyDok(rowView);
-                tabletran.ReadNrDok(rowView);
-                tabletran.ReadDzWyst(rowView);
-                tabletran.ReadDzReal(rowView);
-                tabletran.ReadFenviVo(rowView);
-                tabletran.ReadWyrCen(rowView);
-                tabletran.ReadIlo(rowView);
-                tabletran.ReadCenaEw(rowView);
-                tabletran.ReadCenaSp(rowView);
-                tabletran.ReadCenaPrz(rowView);
-                tabletran.ReadWarEw(rowView);
-                tabletran.ReadWarSprz(rowView);
-                tabletran.ReadWarPrz(rowView);
-                tabletran.ReadWarRab(rowView);
-                tabletran.ReadWarVAT(rowView);
-                tabletran.ReadWMarD(rowView);
-                tabletran.ReadWKoZak(rowView);
-                tabletran.ReadProRab(rowView);
-                tabletran.ReadProVat(rowView);
-                tabletran.ReadProMarH(rowView);
-                tabletran.ReadProMarD(rowView);
-                tabletran.ReadStoVat(rowView);
-                tabletran.ReadRoAs(rowView);
-                tabletran.ReadPrzeTran(rowView);
-                tabletran.ReadLpDz(rowView);
-                tabletran.ReadRok(rowView);
-                tabletran.ReadMies(rowView);
-                tabletran.ReadKonto1(rowView);
-                tabletran.ReadKonto2(rowView);
-                tabletran.ReadKonto3(rowView);
-                tabletran.ReadGRZ(rowView);
-                tabletran.ReadZD(rowView);
-                tabletran.ReadLpDow(rowView);
-                tabletran.Readdata1(rowView);
-                tabletran.ReadBELMEVEL(rowView);
-                tabletran.ReadFifoLifoPrzepisz(rowView);
-                tabletran.ReadMPK_1(rowView);
-                tabletran.ReadMPK_2(rowView);
-                tabletran.ReadMPK_3(rowView);
-                tabletran.ReadSyBranz(rowView);
-                tabletran.ReadCenaPrzedUp(rowView);
-                tabletran.ReadLpDowBHP(rowView);
-                tabletran.ReadIloRzeczywPETROL(rowView);
-                tabletran.ReadOpis(rowView);
-                tabletran.ReadLog3(rowView);
-                tabletran.ReadKRST(rowView);
-                tabletran.ReadDSP(rowView);
-                tabletran.ReadDzPartii(rowView);
-                tabletran.ReadNrKolPartii(rowView);
-                tabletran.ReadRoznKurs(rowView);
-                tabletran.ReadSyWal(rowView);
-                tabletran.ReadKursNab(rowView);
-                tabletran.ReadOdchKurs(rowView);
-                tabletran.ReadRozlKurs(rowView);
-                tabletran.ReadNumeric_57(rowView);
-                tabletran.ReadGestosc15ST(rowView);
-                tabletran.ReadGestoscTempNalewu(rowView);
-                tabletran.ReadPrzeliczonoNa15ST(rowView);
-                tabletran.ReadLogical_61(rowView);
-                tabletran.ReadLogical_62(rowView);
-                tabletran.ReadDate_63(rowView);
-                tabletran.ReadAlpha_64(rowView);
-            }
-            else
-            {
-                tabletran.SyZak.SY_zakladu_Z = 0;
-                tabletran.SyMag.SY_magazynu_Z = 0;
-                tabletran.SyDok.SY_dokumentu_Z = "";
-                tabletran.NrDok.NR_dokumentu = 0;
-                tabletran.DzWyst = Dates.InitialDate;
-                tabletran.DzReal = Dates.InitialDate;
-                tabletran.FenviVo.SY_asortymentu_Z = "";
-                tabletran.WyrCen.wyroznik_ceny_Z = 0;
-                tabletran.Ilo.ilosc = 0;
-                tabletran.CenaEw.Cena = 0;
-                tabletran.CenaSp.Cena = 0;
-                tabletran.CenaPrz.Cena = 0;
-                tabletran.WarEw.wartosc = 0;
-                tabletran.WarSprz.wartosc = 0;
-                tabletran.WarPrz.wartosc = 0;
-                tabletran.WarRab.wartosc = 0;
-                tabletran.WarVAT.wartosc = 0;
-                tabletran.WMarD.wartosc = 0;
-                tabletran.WKoZak.wartosc = 0;
-                tabletran.ProRab.marza_upust_VAT = 0;
-                tabletran.ProVat.marza_upust_VAT = 0;
-                tabletran.ProMarH.marza_upust_VAT = 0;
-                tabletran.ProMarD.marza_upust_VAT = 0;
-                tabletran.StoVat.marza_upust_VAT = 0;
-                tabletran.RoAs.SY_RD_asortymentu_Z = "";
-                tabletran.PrzeTran.Tak_Nie_P = false;
-                tabletran.LpDz.Lp_dziennika = 0;
-                tabletran.Rok.Rok = 0;
-                tabletran.Mies = 0;
-                tabletran.Konto1.Konto_synt_ = 0;
-                tabletran.Konto2.Konto_subs_ = 0;
-                tabletran.Konto3.Konto_anal_ = 0;
-                tabletran.GRZ.Symb_GRZ = "";
-                tabletran.ZD.SYMB_Zdarzenia = "";
-                tabletran.LpDow.Nr_kolejny = 0;
-                tabletran.data1 = Dates.InitialDate;
-                tabletran.BELMEVEL.Tak_Nie_P = false;
-                tabletran.FifoLifoPrzepisz.Tak_Nie_P = false;
-                tabletran.MPK_1.Konto_synt_ = 0;
-                tabletran.MPK_2.Konto_subs_ = 0;
-                tabletran.MPK_3.Konto_anal_ = 0;
-                tabletran.SyBranz.Konto_anal_ = 0;
-                tabletran.CenaPrzedUp.Cena = 0;
-                tabletran.LpDowBHP.Cena = 0;
-                tabletran.IloRzeczywPETROL.Cena = 0;
-                tabletran.Opis = "";
-                tabletran.Log3.Tak_Nie_P = false;
-                tabletran.KRST = 0;
-                tabletran.DSP = "";
-                tabletran.DzPartii = Dates.InitialDate;
-                tabletran.NrKolPartii.Nr_kolejny = 0;
-                tabletran.RoznKurs.Tak_Nie_P = false;
-                tabletran.SyWal = "";
-                tabletran.KursNab.Cena = 0;
-                tabletran.OdchKurs.wartosc = 0;
-                tabletran.RozlKurs.wartosc = 0;
-                tabletran.Numeric_57.Obroty = 0;
-                tabletran.Gestosc15ST.Obroty = 0;
-                tabletran.GestoscTempNalewu.Obroty = 0;
-                tabletran.PrzeliczonoNa15ST.Tak_Nie_P = false;
-                tabletran.Logical_61.Tak_Nie_P = false;
-                tabletran.Logical_62.Tak_Nie_P = false;
-                tabletran.Date_63 = Dates.InitialDate;
-                tabletran.Alpha_64 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_tranTable.Read(tabletran, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_tranTable.Blank(tabletran);
         }
 
         protected override bool IsDirty()

@@ -64,40 +64,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetable_5_Dekret_Indeks.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             table_5_Dekret_Indeks.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetable_5_Dekret_Indeks == null || !DataSourcetable_5_Dekret_Indeks.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetable_5_Dekret_Indeks.ReadRow(RowNumber);
-                table_5_Dekret_Indeks.ReadIdentity(rowView);
-                table_5_Dekret_Indeks.ReadNr_dowodu(rowView);
-                table_5_Dekret_Indeks.ReadLp_dziennika(rowView);
-                table_5_Dekret_Indeks.ReadSymbol_GRZ(rowView);
-                table_5_Dekret_Indeks.ReadSymbol_ZD(rowView);
-                table_5_Dekret_Indeks.ReadMiesiac(rowView);
-                table_5_Dekret_Indeks.ReadRok(rowView);
-                table_5_Dekret_Indeks.ReadSynt(rowView);
-                table_5_Dekret_Indeks.ReadSubs(rowView);
-                table_5_Dekret_Indeks.ReadAnal(rowView);
-                table_5_Dekret_Indeks.ReadNr_kol(rowView);
-            }
-            else
-            {
-                table_5_Dekret_Indeks.Nr_dowodu.Dowod = "";
-                table_5_Dekret_Indeks.Lp_dziennika.Lp_dziennika = 0;
-                table_5_Dekret_Indeks.Symbol_GRZ.Symb_GRZ = "";
-                table_5_Dekret_Indeks.Symbol_ZD.SYMB_Zdarzenia = "";
-                table_5_Dekret_Indeks.Miesiac = 0;
-                table_5_Dekret_Indeks.Rok.Rok = 0;
-                table_5_Dekret_Indeks.Synt.Konto_synt_ = 0;
-                table_5_Dekret_Indeks.Subs.Konto_subs_ = 0;
-                table_5_Dekret_Indeks.Anal.Konto_anal_ = 0;
-                table_5_Dekret_Indeks.Nr_kol = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_Dekret_IndeksTable.Read(table_5_Dekret_Indeks, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_Dekret_IndeksTable.Blank(table_5_Dekret_Indeks);
         }
 
         protected override bool IsDirty()

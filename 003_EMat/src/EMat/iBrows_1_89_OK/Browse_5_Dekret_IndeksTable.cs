@@ -47,31 +47,43 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            table_5_Dekret_Indeks.ReadIdentity(cr);
-            table_5_Dekret_Indeks.ReadNr_dowodu(cr);
-            table_5_Dekret_Indeks.ReadLp_dziennika(cr);
-            table_5_Dekret_Indeks.ReadSymbol_GRZ(cr);
-            table_5_Dekret_Indeks.ReadSymbol_ZD(cr);
-            table_5_Dekret_Indeks.ReadMiesiac(cr);
-            table_5_Dekret_Indeks.ReadRok(cr);
-            table_5_Dekret_Indeks.ReadSynt(cr);
-            table_5_Dekret_Indeks.ReadSubs(cr);
-            table_5_Dekret_Indeks.ReadAnal(cr);
-            table_5_Dekret_Indeks.ReadNr_kol(cr);
+            Read(table_5_Dekret_Indeks, cr);
         }
 
         protected override void BlankRecord()
         {
-            table_5_Dekret_Indeks.Nr_dowodu.Dowod = "";
-            table_5_Dekret_Indeks.Lp_dziennika.Lp_dziennika = 0;
-            table_5_Dekret_Indeks.Symbol_GRZ.Symb_GRZ = "";
-            table_5_Dekret_Indeks.Symbol_ZD.SYMB_Zdarzenia = "";
-            table_5_Dekret_Indeks.Miesiac = 0;
-            table_5_Dekret_Indeks.Rok.Rok = 0;
-            table_5_Dekret_Indeks.Synt.Konto_synt_ = 0;
-            table_5_Dekret_Indeks.Subs.Konto_subs_ = 0;
-            table_5_Dekret_Indeks.Anal.Konto_anal_ = 0;
-            table_5_Dekret_Indeks.Nr_kol = 0;
+            Blank(table_5_Dekret_Indeks);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.Table_5_Dekret_Indeks buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNr_dowodu(cr);
+            buffer.ReadLp_dziennika(cr);
+            buffer.ReadSymbol_GRZ(cr);
+            buffer.ReadSymbol_ZD(cr);
+            buffer.ReadMiesiac(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadSynt(cr);
+            buffer.ReadSubs(cr);
+            buffer.ReadAnal(cr);
+            buffer.ReadNr_kol(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.Table_5_Dekret_Indeks buffer)
+        {
+            buffer.Nr_dowodu.Dowod = "";
+            buffer.Lp_dziennika.Lp_dziennika = 0;
+            buffer.Symbol_GRZ.Symb_GRZ = "";
+            buffer.Symbol_ZD.SYMB_Zdarzenia = "";
+            buffer.Miesiac = 0;
+            buffer.Rok.Rok = 0;
+            buffer.Synt.Konto_synt_ = 0;
+            buffer.Subs.Konto_subs_ = 0;
+            buffer.Anal.Konto_anal_ = 0;
+            buffer.Nr_kol = 0;
         }
 
         protected override void RegisterSearchableValues()

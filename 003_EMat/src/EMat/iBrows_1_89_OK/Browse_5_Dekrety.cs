@@ -108,128 +108,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetable_5_Dekrety.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             table_5_Dekrety.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetable_5_Dekrety == null || !DataSourcetable_5_Dekrety.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetable_5_Dekrety.ReadRow(RowNumber);
-                table_5_Dekrety.ReadIdentity(rowView);
-                table_5_Dekrety.ReadRejestr(rowView);
-                table_5_Dekrety.ReadNr_dowodu(rowView);
-                table_5_Dekrety.ReadData_dowodu(rowView);
-                table_5_Dekrety.ReadNr_kolejny(rowView);
-                table_5_Dekrety.ReadSynt_(rowView);
-                table_5_Dekrety.ReadSubs_(rowView);
-                table_5_Dekrety.ReadAnal_(rowView);
-                table_5_Dekrety.ReadTresc(rowView);
-                table_5_Dekrety.ReadData_wystawienia(rowView);
-                table_5_Dekrety.ReadNr_dokumentu(rowView);
-                table_5_Dekrety.ReadObroty_WN(rowView);
-                table_5_Dekrety.ReadObroty_MA(rowView);
-                table_5_Dekrety.ReadRD_Analityk(rowView);
-                table_5_Dekrety.ReadRD_Dokumentu(rowView);
-                table_5_Dekrety.ReadSL_do_pary(rowView);
-                table_5_Dekrety.ReadNr_pary(rowView);
-                table_5_Dekrety.ReadTermin_zaplaty(rowView);
-                table_5_Dekrety.ReadData_zaplaty(rowView);
-                table_5_Dekrety.ReadWSK_noty(rowView);
-                table_5_Dekrety.ReadZaplata(rowView);
-                table_5_Dekrety.ReadNal_Zob_(rowView);
-                table_5_Dekrety.ReadData_wplywu(rowView);
-                table_5_Dekrety.ReadCzy_VAT(rowView);
-                table_5_Dekrety.ReadPoz_VAT(rowView);
-                table_5_Dekrety.ReadLp_DZ_(rowView);
-                table_5_Dekrety.ReadData_ksiegowania(rowView);
-                table_5_Dekrety.ReadMiesiac(rowView);
-                table_5_Dekrety.ReadRok(rowView);
-                table_5_Dekrety.ReadBzBo(rowView);
-                table_5_Dekrety.ReadOperator(rowView);
-                table_5_Dekrety.ReadAutoDek(rowView);
-                table_5_Dekrety.ReadNr_dekretu(rowView);
-                table_5_Dekrety.ReadSymbol_Waluty(rowView);
-                table_5_Dekrety.ReadKurs(rowView);
-                table_5_Dekrety.ReadJednostkaPrzeliczeni(rowView);
-                table_5_Dekrety.ReadWaluta_WN(rowView);
-                table_5_Dekrety.ReadWaluta_MA(rowView);
-                table_5_Dekrety.ReadWskWyliczenia(rowView);
-                table_5_Dekrety.ReadData_Granica(rowView);
-                table_5_Dekrety.ReadNrDok_2(rowView);
-                table_5_Dekrety.ReadDataRejestracji(rowView);
-                table_5_Dekrety.ReadCzasRejestracji(rowView);
-                table_5_Dekrety.ReadOperatorRejestracji(rowView);
-                table_5_Dekrety.ReadAutoRK(rowView);
-                table_5_Dekrety.ReadDekr(rowView);
-                table_5_Dekrety.ReadKlucz_IDOKDOD(rowView);
-                table_5_Dekrety.ReadRkZr_Kwota(rowView);
-                table_5_Dekrety.ReadRkZr_Dowod(rowView);
-                table_5_Dekrety.ReadRkZr_NrKolejny(rowView);
-                table_5_Dekrety.ReadRkBl_Kwota(rowView);
-                table_5_Dekrety.ReadRkBl_Dowod(rowView);
-                table_5_Dekrety.ReadRkBl_NrKolejny(rowView);
-                table_5_Dekrety.ReadMcDowRK(rowView);
-                table_5_Dekrety.ReadRokDowRk(rowView);
-            }
-            else
-            {
-                table_5_Dekrety.Rejestr.Rejestr = "";
-                table_5_Dekrety.Nr_dowodu.Dowod = "";
-                table_5_Dekrety.Data_dowodu.Data = Dates.InitialDate;
-                table_5_Dekrety.Nr_kolejny = 0;
-                table_5_Dekrety.Synt_.Konto_synt_ = 0;
-                table_5_Dekrety.Subs_.Konto_subs_ = 0;
-                table_5_Dekrety.Anal_.Konto_anal_ = 0;
-                table_5_Dekrety.Tresc.Tresc = "";
-                table_5_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
-                table_5_Dekrety.Nr_dokumentu.Nr_dokumentu_1 = "";
-                table_5_Dekrety.Obroty_WN.Obroty = 0;
-                table_5_Dekrety.Obroty_MA.Obroty = 0;
-                table_5_Dekrety.RD_Analityk.RD_analityk_P = "";
-                table_5_Dekrety.RD_Dokumentu.Symb_pary = "";
-                table_5_Dekrety.SL_do_pary.Symb_pary = "";
-                table_5_Dekrety.Nr_pary.Nr_pary = "";
-                table_5_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
-                table_5_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
-                table_5_Dekrety.WSK_noty.Tak_Nie_P = false;
-                table_5_Dekrety.Zaplata.Tak_Nie_P = false;
-                table_5_Dekrety.Nal_Zob_.Nal_Zob_ = "";
-                table_5_Dekrety.Data_wplywu.Data = Dates.InitialDate;
-                table_5_Dekrety.Czy_VAT.Tak_Nie_P = false;
-                table_5_Dekrety.Poz_VAT.Nr_VAT = "";
-                table_5_Dekrety.Lp_DZ_.Lp_dziennika = 0;
-                table_5_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
-                table_5_Dekrety.Miesiac = 0;
-                table_5_Dekrety.Rok.Rok = 0;
-                table_5_Dekrety.BzBo = false;
-                table_5_Dekrety.Operator.Operator = "";
-                table_5_Dekrety.AutoDek.Symbol_AUTODEK = "";
-                table_5_Dekrety.Nr_dekretu.Nr_kolejny = 0;
-                table_5_Dekrety.Symbol_Waluty = "";
-                table_5_Dekrety.Kurs = 0;
-                table_5_Dekrety.JednostkaPrzeliczeni = 0;
-                table_5_Dekrety.Waluta_WN.Obroty = 0;
-                table_5_Dekrety.Waluta_MA.Obroty = 0;
-                table_5_Dekrety.WskWyliczenia = "";
-                table_5_Dekrety.Data_Granica.Data = Dates.InitialDate;
-                table_5_Dekrety.NrDok_2.Nr_dokumentu_1 = "";
-                table_5_Dekrety.DataRejestracji.Data = Dates.InitialDate;
-                table_5_Dekrety.CzasRejestracji = TimeSpan.Zero;
-                table_5_Dekrety.OperatorRejestracji.Operator = "";
-                table_5_Dekrety.AutoRK = "";
-                table_5_Dekrety.Dekr.Tak_Nie_P = false;
-                table_5_Dekrety.Klucz_IDOKDOD = "";
-                table_5_Dekrety.RkZr_Kwota.Obroty = 0;
-                table_5_Dekrety.RkZr_Dowod.Dowod = "";
-                table_5_Dekrety.RkZr_NrKolejny = 0;
-                table_5_Dekrety.RkBl_Kwota.Obroty = 0;
-                table_5_Dekrety.RkBl_Dowod.Dowod = "";
-                table_5_Dekrety.RkBl_NrKolejny = 0;
-                table_5_Dekrety.McDowRK.Miesiac = 0;
-                table_5_Dekrety.RokDowRk.Rok = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_DekretyTable.Read(table_5_Dekrety, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_DekretyTable.Blank(table_5_Dekrety);
         }
 
         protected override bool IsDirty()

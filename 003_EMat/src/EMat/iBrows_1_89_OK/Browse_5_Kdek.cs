@@ -106,124 +106,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetable_5_Kdek.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             table_5_Kdek.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetable_5_Kdek == null || !DataSourcetable_5_Kdek.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetable_5_Kdek.ReadRow(RowNumber);
-                table_5_Kdek.ReadIdentity(rowView);
-                table_5_Kdek.ReadRejestr(rowView);
-                table_5_Kdek.ReadNr_dowodu(rowView);
-                table_5_Kdek.ReadData_dowodu(rowView);
-                table_5_Kdek.ReadNr_kolejny(rowView);
-                table_5_Kdek.ReadSynt_(rowView);
-                table_5_Kdek.ReadSubs_(rowView);
-                table_5_Kdek.ReadAnal_(rowView);
-                table_5_Kdek.ReadTresc(rowView);
-                table_5_Kdek.ReadData_wystawienia(rowView);
-                table_5_Kdek.ReadNr_dokumentu(rowView);
-                table_5_Kdek.ReadObroty_WN(rowView);
-                table_5_Kdek.ReadObroty_MA(rowView);
-                table_5_Kdek.ReadRD_Analityk(rowView);
-                table_5_Kdek.ReadRD_Dokumentu(rowView);
-                table_5_Kdek.ReadSL_do_pary(rowView);
-                table_5_Kdek.ReadNr_pary(rowView);
-                table_5_Kdek.ReadTermin_zaplaty(rowView);
-                table_5_Kdek.ReadData_zaplaty(rowView);
-                table_5_Kdek.ReadWSK_noty(rowView);
-                table_5_Kdek.ReadZaplata(rowView);
-                table_5_Kdek.ReadNal_Zob_(rowView);
-                table_5_Kdek.ReadData_wplywu(rowView);
-                table_5_Kdek.ReadCzy_VAT(rowView);
-                table_5_Kdek.ReadPoz_VAT(rowView);
-                table_5_Kdek.ReadLp_DZ_(rowView);
-                table_5_Kdek.ReadData_ksiegowania(rowView);
-                table_5_Kdek.ReadMiesiac(rowView);
-                table_5_Kdek.ReadRok(rowView);
-                table_5_Kdek.ReadBzBo(rowView);
-                table_5_Kdek.ReadOperator(rowView);
-                table_5_Kdek.ReadAutoDek(rowView);
-                table_5_Kdek.ReadDodatkowa_informacja(rowView);
-                table_5_Kdek.ReadCzego_BRAK(rowView);
-                table_5_Kdek.ReadSymbol_Waluty(rowView);
-                table_5_Kdek.ReadKurs(rowView);
-                table_5_Kdek.ReadJednostkaPrzelicz_(rowView);
-                table_5_Kdek.ReadWaluta_WN(rowView);
-                table_5_Kdek.ReadWaluta_MA(rowView);
-                table_5_Kdek.ReadWskWyliczenia(rowView);
-                table_5_Kdek.ReadData_Granica(rowView);
-                table_5_Kdek.ReadNrDok_2(rowView);
-                table_5_Kdek.ReadDataRejestracji(rowView);
-                table_5_Kdek.ReadCzasRejestracji(rowView);
-                table_5_Kdek.ReadOperatorRejestracji(rowView);
-                table_5_Kdek.ReadAutoRK(rowView);
-                table_5_Kdek.ReadKlucz_IDOKDOD(rowView);
-                table_5_Kdek.ReadDekr(rowView);
-                table_5_Kdek.ReadRkZrKwota(rowView);
-                table_5_Kdek.ReadRkZrDowod(rowView);
-                table_5_Kdek.ReadMcDowRK(rowView);
-                table_5_Kdek.ReadRokDowRk(rowView);
-                table_5_Kdek.ReadRkZrN_rkol(rowView);
-            }
-            else
-            {
-                table_5_Kdek.Rejestr.Rejestr = "";
-                table_5_Kdek.Nr_dowodu.Dowod = "";
-                table_5_Kdek.Data_dowodu.Data = Dates.InitialDate;
-                table_5_Kdek.Nr_kolejny = 0;
-                table_5_Kdek.Synt_.Konto_synt_ = 0;
-                table_5_Kdek.Subs_.Konto_subs_ = 0;
-                table_5_Kdek.Anal_.Konto_anal_ = 0;
-                table_5_Kdek.Tresc.Tresc = "";
-                table_5_Kdek.Data_wystawienia.Data = Dates.InitialDate;
-                table_5_Kdek.Nr_dokumentu.Nr_dokumentu_1 = "";
-                table_5_Kdek.Obroty_WN.Obroty = 0;
-                table_5_Kdek.Obroty_MA.Obroty = 0;
-                table_5_Kdek.RD_Analityk.RD_analityk_P = "";
-                table_5_Kdek.RD_Dokumentu.Symb_pary = "";
-                table_5_Kdek.SL_do_pary.Symb_pary = "";
-                table_5_Kdek.Nr_pary.Nr_pary = "";
-                table_5_Kdek.Termin_zaplaty.Data = Dates.InitialDate;
-                table_5_Kdek.Data_zaplaty.Data = Dates.InitialDate;
-                table_5_Kdek.WSK_noty.Tak_Nie_P = false;
-                table_5_Kdek.Zaplata.Tak_Nie_P = false;
-                table_5_Kdek.Nal_Zob_.Nal_Zob_ = "";
-                table_5_Kdek.Data_wplywu.Data = Dates.InitialDate;
-                table_5_Kdek.Czy_VAT.Tak_Nie_P = false;
-                table_5_Kdek.Poz_VAT.Nr_VAT = "";
-                table_5_Kdek.Lp_DZ_.Lp_dziennika = 0;
-                table_5_Kdek.Data_ksiegowania.Data = Dates.InitialDate;
-                table_5_Kdek.Miesiac = 0;
-                table_5_Kdek.Rok.Rok = 0;
-                table_5_Kdek.BzBo = false;
-                table_5_Kdek.Operator.Operator = "";
-                table_5_Kdek.AutoDek.Symbol_AUTODEK = "";
-                table_5_Kdek.Dodatkowa_informacja.Nr_kolejny = 0;
-                table_5_Kdek.Czego_BRAK.Czego_BRAK = 0;
-                table_5_Kdek.Symbol_Waluty = "";
-                table_5_Kdek.Kurs = 0;
-                table_5_Kdek.JednostkaPrzelicz_ = 0;
-                table_5_Kdek.Waluta_WN.Obroty = 0;
-                table_5_Kdek.Waluta_MA.Obroty = 0;
-                table_5_Kdek.WskWyliczenia = "";
-                table_5_Kdek.Data_Granica.Data = Dates.InitialDate;
-                table_5_Kdek.NrDok_2.Nr_dokumentu_1 = "";
-                table_5_Kdek.DataRejestracji.Data = Dates.InitialDate;
-                table_5_Kdek.CzasRejestracji = TimeSpan.Zero;
-                table_5_Kdek.OperatorRejestracji.Operator = "";
-                table_5_Kdek.AutoRK = "";
-                table_5_Kdek.Klucz_IDOKDOD = "";
-                table_5_Kdek.Dekr.Tak_Nie_P = false;
-                table_5_Kdek.RkZrKwota.Obroty = 0;
-                table_5_Kdek.RkZrDowod.Dowod = "";
-                table_5_Kdek.McDowRK.Miesiac = 0;
-                table_5_Kdek.RokDowRk.Rok = 0;
-                table_5_Kdek.RkZrN_rkol = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_KdekTable.Read(table_5_Kdek, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_KdekTable.Blank(table_5_Kdek);
         }
 
         protected override bool IsDirty()

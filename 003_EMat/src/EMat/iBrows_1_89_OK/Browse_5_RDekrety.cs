@@ -113,138 +113,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetable_5_RDekrety.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             table_5_RDekrety.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetable_5_RDekrety == null || !DataSourcetable_5_RDekrety.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetable_5_RDekrety.ReadRow(RowNumber);
-                table_5_RDekrety.ReadIdentity(rowView);
-                table_5_RDekrety.ReadRejestr(rowView);
-                table_5_RDekrety.ReadNr_dowodu(rowView);
-                table_5_RDekrety.ReadData_dowodu(rowView);
-                table_5_RDekrety.ReadNr_kolejny(rowView);
-                table_5_RDekrety.ReadSynt_(rowView);
-                table_5_RDekrety.ReadSubs_(rowView);
-                table_5_RDekrety.ReadAnal_(rowView);
-                table_5_RDekrety.ReadTresc(rowView);
-                table_5_RDekrety.ReadData_wystawienia(rowView);
-                table_5_RDekrety.ReadNr_dokumentu(rowView);
-                table_5_RDekrety.ReadObroty_WN(rowView);
-                table_5_RDekrety.ReadObroty_MA(rowView);
-                table_5_RDekrety.ReadRD_Analityk(rowView);
-                table_5_RDekrety.ReadRD_Dokumentu(rowView);
-                table_5_RDekrety.ReadSL_do_pary(rowView);
-                table_5_RDekrety.ReadNr_pary(rowView);
-                table_5_RDekrety.ReadTermin_zaplaty(rowView);
-                table_5_RDekrety.ReadData_zaplaty(rowView);
-                table_5_RDekrety.ReadWSK_noty(rowView);
-                table_5_RDekrety.ReadZaplata(rowView);
-                table_5_RDekrety.ReadNal_Zob_(rowView);
-                table_5_RDekrety.ReadData_wplywu(rowView);
-                table_5_RDekrety.ReadCzy_VAT(rowView);
-                table_5_RDekrety.ReadPoz_VAT(rowView);
-                table_5_RDekrety.ReadLp_DZ_(rowView);
-                table_5_RDekrety.ReadData_ksiegowania(rowView);
-                table_5_RDekrety.ReadMiesiac(rowView);
-                table_5_RDekrety.ReadRok(rowView);
-                table_5_RDekrety.ReadBzBo(rowView);
-                table_5_RDekrety.ReadOperator(rowView);
-                table_5_RDekrety.ReadAutoDek(rowView);
-                table_5_RDekrety.ReadNr_Dekretu(rowView);
-                table_5_RDekrety.ReadWsk_przelewu(rowView);
-                table_5_RDekrety.ReadNr_przelewu(rowView);
-                table_5_RDekrety.ReadData_przelewu(rowView);
-                table_5_RDekrety.ReadPoziom_UPOMNIENIA(rowView);
-                table_5_RDekrety.ReadNumer_NOTY_Odset_(rowView);
-                table_5_RDekrety.ReadSymbol_Waluty(rowView);
-                table_5_RDekrety.ReadKurs(rowView);
-                table_5_RDekrety.ReadJednostkaPrzeliczeni(rowView);
-                table_5_RDekrety.ReadWaluta_WN(rowView);
-                table_5_RDekrety.ReadWaluta_MA(rowView);
-                table_5_RDekrety.ReadWskWyliczenia(rowView);
-                table_5_RDekrety.ReadData_Granica(rowView);
-                table_5_RDekrety.ReadNrDok_2(rowView);
-                table_5_RDekrety.ReadDataRejestracji(rowView);
-                table_5_RDekrety.ReadCzasRejestracji(rowView);
-                table_5_RDekrety.ReadOperatorRejestracji(rowView);
-                table_5_RDekrety.ReadAutoRK(rowView);
-                table_5_RDekrety.ReadDekr(rowView);
-                table_5_RDekrety.ReadKlucz_IDOKDOD(rowView);
-                table_5_RDekrety.ReadRkZr_Kwota(rowView);
-                table_5_RDekrety.ReadRkZr_Dowod(rowView);
-                table_5_RDekrety.ReadRkZr_NrKolejny(rowView);
-                table_5_RDekrety.ReadRkBl_Kwota(rowView);
-                table_5_RDekrety.ReadRkBl_Dowod(rowView);
-                table_5_RDekrety.ReadRkBl_NrKolejny(rowView);
-                table_5_RDekrety.ReadMcDowRK(rowView);
-                table_5_RDekrety.ReadRokDowRk(rowView);
-            }
-            else
-            {
-                table_5_RDekrety.Rejestr = "";
-                table_5_RDekrety.Nr_dowodu = "";
-                table_5_RDekrety.Data_dowodu = Dates.InitialDate;
-                table_5_RDekrety.Nr_kolejny = 0;
-                table_5_RDekrety.Synt_ = 0;
-                table_5_RDekrety.Subs_ = 0;
-                table_5_RDekrety.Anal_ = 0;
-                table_5_RDekrety.Tresc = "";
-                table_5_RDekrety.Data_wystawienia = Dates.InitialDate;
-                table_5_RDekrety.Nr_dokumentu = "";
-                table_5_RDekrety.Obroty_WN = 0;
-                table_5_RDekrety.Obroty_MA = 0;
-                table_5_RDekrety.RD_Analityk = "";
-                table_5_RDekrety.RD_Dokumentu = "";
-                table_5_RDekrety.SL_do_pary = "";
-                table_5_RDekrety.Nr_pary = "";
-                table_5_RDekrety.Termin_zaplaty = Dates.InitialDate;
-                table_5_RDekrety.Data_zaplaty = Dates.InitialDate;
-                table_5_RDekrety.WSK_noty = false;
-                table_5_RDekrety.Zaplata = false;
-                table_5_RDekrety.Nal_Zob_ = "";
-                table_5_RDekrety.Data_wplywu = Dates.InitialDate;
-                table_5_RDekrety.Czy_VAT = false;
-                table_5_RDekrety.Poz_VAT = "";
-                table_5_RDekrety.Lp_DZ_ = 0;
-                table_5_RDekrety.Data_ksiegowania = Dates.InitialDate;
-                table_5_RDekrety.Miesiac = 0;
-                table_5_RDekrety.Rok = 0;
-                table_5_RDekrety.BzBo = "";
-                table_5_RDekrety.Operator = "";
-                table_5_RDekrety.AutoDek = "";
-                table_5_RDekrety.Nr_Dekretu = 0;
-                table_5_RDekrety.Wsk_przelewu = false;
-                table_5_RDekrety.Nr_przelewu = 0;
-                table_5_RDekrety.Data_przelewu = Dates.InitialDate;
-                table_5_RDekrety.Poziom_UPOMNIENIA = 0;
-                table_5_RDekrety.Numer_NOTY_Odset_ = 0;
-                table_5_RDekrety.Symbol_Waluty = "";
-                table_5_RDekrety.Kurs = 0;
-                table_5_RDekrety.JednostkaPrzeliczeni = 0;
-                table_5_RDekrety.Waluta_WN.Obroty = 0;
-                table_5_RDekrety.Waluta_MA.Obroty = 0;
-                table_5_RDekrety.WskWyliczenia = "";
-                table_5_RDekrety.Data_Granica.Data = Dates.InitialDate;
-                table_5_RDekrety.NrDok_2.Nr_dokumentu_1 = "";
-                table_5_RDekrety.DataRejestracji.Data = Dates.InitialDate;
-                table_5_RDekrety.CzasRejestracji = TimeSpan.Zero;
-                table_5_RDekrety.OperatorRejestracji.Operator = "";
-                table_5_RDekrety.AutoRK = "";
-                table_5_RDekrety.Dekr.Tak_Nie_P = false;
-                table_5_RDekrety.Klucz_IDOKDOD = "";
-                table_5_RDekrety.RkZr_Kwota.Obroty = 0;
-                table_5_RDekrety.RkZr_Dowod.Dowod = "";
-                table_5_RDekrety.RkZr_NrKolejny = 0;
-                table_5_RDekrety.RkBl_Kwota.Obroty = 0;
-                table_5_RDekrety.RkBl_Dowod.Dowod = "";
-                table_5_RDekrety.RkBl_NrKolejny = 0;
-                table_5_RDekrety.McDowRK.Miesiac = 0;
-                table_5_RDekrety.RokDowRk.Rok = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_RDekretyTable.Read(table_5_RDekrety, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_RDekretyTable.Blank(table_5_RDekrety);
         }
 
         protected override bool IsDirty()

@@ -107,126 +107,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetable_5_Rejestry.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             table_5_Rejestry.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetable_5_Rejestry == null || !DataSourcetable_5_Rejestry.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetable_5_Rejestry.ReadRow(RowNumber);
-                table_5_Rejestry.ReadIdentity(rowView);
-                table_5_Rejestry.ReadRejestr(rowView);
-                table_5_Rejestry.ReadNZ_rejestru(rowView);
-                table_5_Rejestry.ReadRD_rejestru(rowView);
-                table_5_Rejestry.ReadKs_typy_1dok_1dow(rowView);
-                table_5_Rejestry.ReadAutoDek_domyslny(rowView);
-                table_5_Rejestry.ReadKorekta(rowView);
-                table_5_Rejestry.ReadInwestycyjne(rowView);
-                table_5_Rejestry.ReadWg_KONT(rowView);
-                table_5_Rejestry.ReadSDWyst_ZTerminZ(rowView);
-                table_5_Rejestry.ReadSTerm_Z_ZD_Wplywu(rowView);
-                table_5_Rejestry.ReadCzy_zakup_zwolniony(rowView);
-                table_5_Rejestry.ReadCzy_powielac_urzadze(rowView);
-                table_5_Rejestry.ReadVAT_szcz_zap_30(rowView);
-                table_5_Rejestry.ReadExport(rowView);
-                table_5_Rejestry.ReadCzy_wersja_rej_2_2_(rowView);
-                table_5_Rejestry.ReadEmpty_Name(rowView);
-                table_5_Rejestry.ReadEmpty_Name_1(rowView);
-                table_5_Rejestry.ReadEmpty_Name_2(rowView);
-                table_5_Rejestry.ReadEmpty_Name_3(rowView);
-                table_5_Rejestry.ReadEmpty_Name_4(rowView);
-                table_5_Rejestry.ReadEmpty_Name_5(rowView);
-                table_5_Rejestry.ReadEmpty_Name_6(rowView);
-                table_5_Rejestry.ReadEmpty_Name_7(rowView);
-                table_5_Rejestry.ReadEmpty_Name_8(rowView);
-                table_5_Rejestry.ReadEmpty_Name_9(rowView);
-                table_5_Rejestry.ReadEmpty_Name_10(rowView);
-                table_5_Rejestry.ReadEmpty_Name_11(rowView);
-                table_5_Rejestry.ReadEmpty_Name_12(rowView);
-                table_5_Rejestry.ReadEmpty_Name_13(rowView);
-                table_5_Rejestry.ReadAuto_CZAS(rowView);
-                table_5_Rejestry.ReadOper_AUTOMATData(rowView);
-                table_5_Rejestry.ReadAuto_Form_Staly_Nr(rowView);
-                table_5_Rejestry.ReadKwalif_decyzy_funkc_(rowView);
-                table_5_Rejestry.ReadEmpty_Name_14(rowView);
-                table_5_Rejestry.ReadEmpty_Name_15(rowView);
-                table_5_Rejestry.ReadEmpty_Name_16(rowView);
-                table_5_Rejestry.ReadSynt_Subs_Anal(rowView);
-                table_5_Rejestry.ReadAuto_0_6_7cyfr_Plus_MC(rowView);
-                table_5_Rejestry.ReadAuto_nr_MC_7_12(rowView);
-                table_5_Rejestry.ReadWykaz_rejestrow(rowView);
-                table_5_Rejestry.ReadEmpty_Name_17(rowView);
-                table_5_Rejestry.ReadWalutowy(rowView);
-                table_5_Rejestry.ReadE_idok(rowView);
-                table_5_Rejestry.ReadKorekta_1(rowView);
-                table_5_Rejestry.ReadKwalifikacja_VAT(rowView);
-                table_5_Rejestry.ReadFunkcja_KW(rowView);
-                table_5_Rejestry.ReadIleDni_VAT(rowView);
-                table_5_Rejestry.ReadVat(rowView);
-                table_5_Rejestry.ReadIntraStat(rowView);
-                table_5_Rejestry.ReadOpis(rowView);
-                table_5_Rejestry.ReadNr_Konta(rowView);
-                table_5_Rejestry.ReadSymbol_Waluty(rowView);
-                table_5_Rejestry.ReadBank(rowView);
-            }
-            else
-            {
-                table_5_Rejestry.Rejestr = "";
-                table_5_Rejestry.NZ_rejestru = "";
-                table_5_Rejestry.RD_rejestru = "";
-                table_5_Rejestry.Ks_typy_1dok_1dow = false;
-                table_5_Rejestry.AutoDek_domyslny = "";
-                table_5_Rejestry.Korekta = false;
-                table_5_Rejestry.Inwestycyjne = false;
-                table_5_Rejestry.Wg_KONT = false;
-                table_5_Rejestry.SDWyst_ZTerminZ = false;
-                table_5_Rejestry.STerm_Z_ZD_Wplywu = false;
-                table_5_Rejestry.Czy_zakup_zwolniony = false;
-                table_5_Rejestry.Czy_powielac_urzadze.Tak_Nie_P = false;
-                table_5_Rejestry.VAT_szcz_zap_30.Tak_Nie_P = false;
-                table_5_Rejestry.Export.Tak_Nie_P = false;
-                table_5_Rejestry.Czy_wersja_rej_2_2_.Tak_Nie_P = false;
-                table_5_Rejestry.Empty_Name.Tak_Nie_P = false;
-                table_5_Rejestry.Empty_Name_1 = "";
-                table_5_Rejestry.Empty_Name_2 = "";
-                table_5_Rejestry.Empty_Name_3 = "";
-                table_5_Rejestry.Empty_Name_4 = "";
-                table_5_Rejestry.Empty_Name_5 = "";
-                table_5_Rejestry.Empty_Name_6 = "";
-                table_5_Rejestry.Empty_Name_7 = "";
-                table_5_Rejestry.Empty_Name_8 = "";
-                table_5_Rejestry.Empty_Name_9 = "";
-                table_5_Rejestry.Empty_Name_10 = "";
-                table_5_Rejestry.Empty_Name_11 = "";
-                table_5_Rejestry.Empty_Name_12 = "";
-                table_5_Rejestry.Empty_Name_13 = "";
-                table_5_Rejestry.Auto_CZAS = "";
-                table_5_Rejestry.Oper_AUTOMATData = "";
-                table_5_Rejestry.Auto_Form_Staly_Nr = "";
-                table_5_Rejestry.Kwalif_decyzy_funkc_ = "";
-                table_5_Rejestry.Empty_Name_14 = "";
-                table_5_Rejestry.Empty_Name_15 = "";
-                table_5_Rejestry.Empty_Name_16 = "";
-                table_5_Rejestry.Synt_Subs_Anal = "";
-                table_5_Rejestry.Auto_0_6_7cyfr_Plus_MC = "";
-                table_5_Rejestry.Auto_nr_MC_7_12 = "";
-                table_5_Rejestry.Wykaz_rejestrow = "";
-                table_5_Rejestry.Empty_Name_17 = "";
-                table_5_Rejestry.Walutowy.Tak_Nie_P = false;
-                table_5_Rejestry.E_idok = "";
-                table_5_Rejestry.Korekta_1.Tak_Nie_P = false;
-                table_5_Rejestry.Kwalifikacja_VAT = "";
-                table_5_Rejestry.Funkcja_KW = "";
-                table_5_Rejestry.IleDni_VAT = 0;
-                table_5_Rejestry.Vat.Tak_Nie_P = false;
-                table_5_Rejestry.IntraStat.Tak_Nie_P = false;
-                table_5_Rejestry.Opis = "";
-                table_5_Rejestry.Nr_Konta = "";
-                table_5_Rejestry.Symbol_Waluty = "";
-                table_5_Rejestry.Bank = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_RejestryTable.Read(table_5_Rejestry, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_RejestryTable.Blank(table_5_Rejestry);
         }
 
         protected override bool IsDirty()

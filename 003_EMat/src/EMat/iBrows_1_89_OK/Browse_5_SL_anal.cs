@@ -89,90 +89,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourceviewMagicSlowKth.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             viewMagicSlowKth.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourceviewMagicSlowKth == null || !DataSourceviewMagicSlowKth.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourceviewMagicSlowKth.ReadRow(RowNumber);
-                viewMagicSlowKth.ReadIdentity(rowView);
-                viewMagicSlowKth.ReadDrukWezwDoZap(rowView);
-                viewMagicSlowKth.ReadTermZaplDni(rowView);
-                viewMagicSlowKth.ReadCzyLiczycOdsetki(rowView);
-                viewMagicSlowKth.ReadIndywProcOdsetek(rowView);
-                viewMagicSlowKth.ReadNIP(rowView);
-                viewMagicSlowKth.ReadWskNIP(rowView);
-                viewMagicSlowKth.ReadCzyZbiorczy(rowView);
-                viewMagicSlowKth.ReadDataOswiadczVAT(rowView);
-                viewMagicSlowKth.ReadNazwisko(rowView);
-                viewMagicSlowKth.ReadImie(rowView);
-                viewMagicSlowKth.ReadKluczDod(rowView);
-                viewMagicSlowKth.ReadEMail(rowView);
-                viewMagicSlowKth.ReadOsKont1Imie(rowView);
-                viewMagicSlowKth.ReadOsKont1Nazwisko(rowView);
-                viewMagicSlowKth.ReadOsKont2Imie(rowView);
-                viewMagicSlowKth.ReadOsKont2Nazwisko(rowView);
-                viewMagicSlowKth.ReadByloLaczenie(rowView);
-                viewMagicSlowKth.ReadOsobaPrawnaFirma(rowView);
-                viewMagicSlowKth.ReadPusty36(rowView);
-                viewMagicSlowKth.ReadPusty37(rowView);
-                viewMagicSlowKth.ReadPusty38(rowView);
-                viewMagicSlowKth.ReadPusty39(rowView);
-                viewMagicSlowKth.ReadPusty40(rowView);
-                viewMagicSlowKth.ReadPusty41(rowView);
-                viewMagicSlowKth.ReadPusty42(rowView);
-                viewMagicSlowKth.ReadPusty43(rowView);
-                viewMagicSlowKth.ReadPusty44(rowView);
-                viewMagicSlowKth.ReadPusty45(rowView);
-                viewMagicSlowKth.ReadPusty46(rowView);
-                viewMagicSlowKth.ReadRobPrzenumKas(rowView);
-                viewMagicSlowKth.ReadPusty48(rowView);
-                viewMagicSlowKth.ReadOpisKluczaDod(rowView);
-                viewMagicSlowKth.ReadPusty50(rowView);
-                viewMagicSlowKth.ReadPanstwo(rowView);
-                viewMagicSlowKth.ReadNipUE(rowView);
-            }
-            else
-            {
-                viewMagicSlowKth.DrukWezwDoZap = false;
-                viewMagicSlowKth.TermZaplDni = 0;
-                viewMagicSlowKth.CzyLiczycOdsetki = false;
-                viewMagicSlowKth.IndywProcOdsetek = 0;
-                viewMagicSlowKth.NIP = "";
-                viewMagicSlowKth.WskNIP = false;
-                viewMagicSlowKth.CzyZbiorczy = false;
-                viewMagicSlowKth.DataOswiadczVAT = 0;
-                viewMagicSlowKth.Nazwisko = "";
-                viewMagicSlowKth.Imie = "";
-                viewMagicSlowKth.KluczDod = "";
-                viewMagicSlowKth.EMail = "";
-                viewMagicSlowKth.OsKont1Imie = "";
-                viewMagicSlowKth.OsKont1Nazwisko = "";
-                viewMagicSlowKth.OsKont2Imie = "";
-                viewMagicSlowKth.OsKont2Nazwisko = "";
-                viewMagicSlowKth.ByloLaczenie = false;
-                viewMagicSlowKth.OsobaPrawnaFirma = false;
-                viewMagicSlowKth.Pusty36 = false;
-                viewMagicSlowKth.Pusty37 = false;
-                viewMagicSlowKth.Pusty38 = false;
-                viewMagicSlowKth.Pusty39 = "";
-                viewMagicSlowKth.Pusty40 = "";
-                viewMagicSlowKth.Pusty41 = "";
-                viewMagicSlowKth.Pusty42 = "";
-                viewMagicSlowKth.Pusty43 = "";
-                viewMagicSlowKth.Pusty44 = "";
-                viewMagicSlowKth.Pusty45 = "";
-                viewMagicSlowKth.Pusty46 = "";
-                viewMagicSlowKth.RobPrzenumKas = "";
-                viewMagicSlowKth.Pusty48 = "";
-                viewMagicSlowKth.OpisKluczaDod = "";
-                viewMagicSlowKth.Pusty50 = "";
-                viewMagicSlowKth.Panstwo = "";
-                viewMagicSlowKth.NipUE = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_SL_analTable.Read(viewMagicSlowKth, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_SL_analTable.Blank(viewMagicSlowKth);
         }
 
         protected override bool IsDirty()

@@ -47,81 +47,93 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            viewMagicSlowKth.ReadIdentity(cr);
-            viewMagicSlowKth.ReadDrukWezwDoZap(cr);
-            viewMagicSlowKth.ReadTermZaplDni(cr);
-            viewMagicSlowKth.ReadCzyLiczycOdsetki(cr);
-            viewMagicSlowKth.ReadIndywProcOdsetek(cr);
-            viewMagicSlowKth.ReadNIP(cr);
-            viewMagicSlowKth.ReadWskNIP(cr);
-            viewMagicSlowKth.ReadCzyZbiorczy(cr);
-            viewMagicSlowKth.ReadDataOswiadczVAT(cr);
-            viewMagicSlowKth.ReadNazwisko(cr);
-            viewMagicSlowKth.ReadImie(cr);
-            viewMagicSlowKth.ReadKluczDod(cr);
-            viewMagicSlowKth.ReadEMail(cr);
-            viewMagicSlowKth.ReadOsKont1Imie(cr);
-            viewMagicSlowKth.ReadOsKont1Nazwisko(cr);
-            viewMagicSlowKth.ReadOsKont2Imie(cr);
-            viewMagicSlowKth.ReadOsKont2Nazwisko(cr);
-            viewMagicSlowKth.ReadByloLaczenie(cr);
-            viewMagicSlowKth.ReadOsobaPrawnaFirma(cr);
-            viewMagicSlowKth.ReadPusty36(cr);
-            viewMagicSlowKth.ReadPusty37(cr);
-            viewMagicSlowKth.ReadPusty38(cr);
-            viewMagicSlowKth.ReadPusty39(cr);
-            viewMagicSlowKth.ReadPusty40(cr);
-            viewMagicSlowKth.ReadPusty41(cr);
-            viewMagicSlowKth.ReadPusty42(cr);
-            viewMagicSlowKth.ReadPusty43(cr);
-            viewMagicSlowKth.ReadPusty44(cr);
-            viewMagicSlowKth.ReadPusty45(cr);
-            viewMagicSlowKth.ReadPusty46(cr);
-            viewMagicSlowKth.ReadRobPrzenumKas(cr);
-            viewMagicSlowKth.ReadPusty48(cr);
-            viewMagicSlowKth.ReadOpisKluczaDod(cr);
-            viewMagicSlowKth.ReadPusty50(cr);
-            viewMagicSlowKth.ReadPanstwo(cr);
-            viewMagicSlowKth.ReadNipUE(cr);
+            Read(viewMagicSlowKth, cr);
         }
 
         protected override void BlankRecord()
         {
-            viewMagicSlowKth.DrukWezwDoZap = false;
-            viewMagicSlowKth.TermZaplDni = 0;
-            viewMagicSlowKth.CzyLiczycOdsetki = false;
-            viewMagicSlowKth.IndywProcOdsetek = 0;
-            viewMagicSlowKth.NIP = "";
-            viewMagicSlowKth.WskNIP = false;
-            viewMagicSlowKth.CzyZbiorczy = false;
-            viewMagicSlowKth.DataOswiadczVAT = 0;
-            viewMagicSlowKth.Nazwisko = "";
-            viewMagicSlowKth.Imie = "";
-            viewMagicSlowKth.KluczDod = "";
-            viewMagicSlowKth.EMail = "";
-            viewMagicSlowKth.OsKont1Imie = "";
-            viewMagicSlowKth.OsKont1Nazwisko = "";
-            viewMagicSlowKth.OsKont2Imie = "";
-            viewMagicSlowKth.OsKont2Nazwisko = "";
-            viewMagicSlowKth.ByloLaczenie = false;
-            viewMagicSlowKth.OsobaPrawnaFirma = false;
-            viewMagicSlowKth.Pusty36 = false;
-            viewMagicSlowKth.Pusty37 = false;
-            viewMagicSlowKth.Pusty38 = false;
-            viewMagicSlowKth.Pusty39 = "";
-            viewMagicSlowKth.Pusty40 = "";
-            viewMagicSlowKth.Pusty41 = "";
-            viewMagicSlowKth.Pusty42 = "";
-            viewMagicSlowKth.Pusty43 = "";
-            viewMagicSlowKth.Pusty44 = "";
-            viewMagicSlowKth.Pusty45 = "";
-            viewMagicSlowKth.Pusty46 = "";
-            viewMagicSlowKth.RobPrzenumKas = "";
-            viewMagicSlowKth.Pusty48 = "";
-            viewMagicSlowKth.OpisKluczaDod = "";
-            viewMagicSlowKth.Pusty50 = "";
-            viewMagicSlowKth.Panstwo = "";
-            viewMagicSlowKth.NipUE = "";
+            Blank(viewMagicSlowKth);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.ViewMagicSlowKth buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadDrukWezwDoZap(cr);
+            buffer.ReadTermZaplDni(cr);
+            buffer.ReadCzyLiczycOdsetki(cr);
+            buffer.ReadIndywProcOdsetek(cr);
+            buffer.ReadNIP(cr);
+            buffer.ReadWskNIP(cr);
+            buffer.ReadCzyZbiorczy(cr);
+            buffer.ReadDataOswiadczVAT(cr);
+            buffer.ReadNazwisko(cr);
+            buffer.ReadImie(cr);
+            buffer.ReadKluczDod(cr);
+            buffer.ReadEMail(cr);
+            buffer.ReadOsKont1Imie(cr);
+            buffer.ReadOsKont1Nazwisko(cr);
+            buffer.ReadOsKont2Imie(cr);
+            buffer.ReadOsKont2Nazwisko(cr);
+            buffer.ReadByloLaczenie(cr);
+            buffer.ReadOsobaPrawnaFirma(cr);
+            buffer.ReadPusty36(cr);
+            buffer.ReadPusty37(cr);
+            buffer.ReadPusty38(cr);
+            buffer.ReadPusty39(cr);
+            buffer.ReadPusty40(cr);
+            buffer.ReadPusty41(cr);
+            buffer.ReadPusty42(cr);
+            buffer.ReadPusty43(cr);
+            buffer.ReadPusty44(cr);
+            buffer.ReadPusty45(cr);
+            buffer.ReadPusty46(cr);
+            buffer.ReadRobPrzenumKas(cr);
+            buffer.ReadPusty48(cr);
+            buffer.ReadOpisKluczaDod(cr);
+            buffer.ReadPusty50(cr);
+            buffer.ReadPanstwo(cr);
+            buffer.ReadNipUE(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.ViewMagicSlowKth buffer)
+        {
+            buffer.DrukWezwDoZap = false;
+            buffer.TermZaplDni = 0;
+            buffer.CzyLiczycOdsetki = false;
+            buffer.IndywProcOdsetek = 0;
+            buffer.NIP = "";
+            buffer.WskNIP = false;
+            buffer.CzyZbiorczy = false;
+            buffer.DataOswiadczVAT = 0;
+            buffer.Nazwisko = "";
+            buffer.Imie = "";
+            buffer.KluczDod = "";
+            buffer.EMail = "";
+            buffer.OsKont1Imie = "";
+            buffer.OsKont1Nazwisko = "";
+            buffer.OsKont2Imie = "";
+            buffer.OsKont2Nazwisko = "";
+            buffer.ByloLaczenie = false;
+            buffer.OsobaPrawnaFirma = false;
+            buffer.Pusty36 = false;
+            buffer.Pusty37 = false;
+            buffer.Pusty38 = false;
+            buffer.Pusty39 = "";
+            buffer.Pusty40 = "";
+            buffer.Pusty41 = "";
+            buffer.Pusty42 = "";
+            buffer.Pusty43 = "";
+            buffer.Pusty44 = "";
+            buffer.Pusty45 = "";
+            buffer.Pusty46 = "";
+            buffer.RobPrzenumKas = "";
+            buffer.Pusty48 = "";
+            buffer.OpisKluczaDod = "";
+            buffer.Pusty50 = "";
+            buffer.Panstwo = "";
+            buffer.NipUE = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -81,74 +81,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourceviewMagicTPK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             viewMagicTPK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourceviewMagicTPK == null || !DataSourceviewMagicTPK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourceviewMagicTPK.ReadRow(RowNumber);
-                viewMagicTPK.ReadIdentity(rowView);
-                viewMagicTPK.ReadSlSubs(rowView);
-                viewMagicTPK.ReadSlAnal(rowView);
-                viewMagicTPK.ReadTypKontaTPK(rowView);
-                viewMagicTPK.ReadNzKonta(rowView);
-                viewMagicTPK.ReadRdKonta(rowView);
-                viewMagicTPK.ReadTpKonta(rowView);
-                viewMagicTPK.ReadRozrach(rowView);
-                viewMagicTPK.ReadSlowAnal(rowView);
-                viewMagicTPK.ReadRodzAnal(rowView);
-                viewMagicTPK.ReadCzynne(rowView);
-                viewMagicTPK.ReadRozwSald(rowView);
-                viewMagicTPK.ReadBZBO(rowView);
-                viewMagicTPK.ReadCzyDopisanaAnal(rowView);
-                viewMagicTPK.ReadWN0(rowView);
-                viewMagicTPK.ReadMA0(rowView);
-                viewMagicTPK.ReadWN1(rowView);
-                viewMagicTPK.ReadMA1(rowView);
-                viewMagicTPK.ReadWN2(rowView);
-                viewMagicTPK.ReadMA2(rowView);
-                viewMagicTPK.ReadWN3(rowView);
-                viewMagicTPK.ReadMA3(rowView);
-                viewMagicTPK.ReadWN4(rowView);
-                viewMagicTPK.ReadMA4(rowView);
-                viewMagicTPK.ReadWN5(rowView);
-                viewMagicTPK.ReadMA5(rowView);
-                viewMagicTPK.ReadWN6(rowView);
-                viewMagicTPK.ReadMA6(rowView);
-            }
-            else
-            {
-                viewMagicTPK.SlSubs = 0;
-                viewMagicTPK.SlAnal = 0;
-                viewMagicTPK.TypKontaTPK = "";
-                viewMagicTPK.NzKonta = "";
-                viewMagicTPK.RdKonta = "";
-                viewMagicTPK.TpKonta = "";
-                viewMagicTPK.Rozrach = false;
-                viewMagicTPK.SlowAnal = false;
-                viewMagicTPK.RodzAnal = "";
-                viewMagicTPK.Czynne = false;
-                viewMagicTPK.RozwSald = false;
-                viewMagicTPK.BZBO = "";
-                viewMagicTPK.CzyDopisanaAnal = false;
-                viewMagicTPK.WN0 = 0;
-                viewMagicTPK.MA0 = 0;
-                viewMagicTPK.WN1 = 0;
-                viewMagicTPK.MA1 = 0;
-                viewMagicTPK.WN2 = 0;
-                viewMagicTPK.MA2 = 0;
-                viewMagicTPK.WN3 = 0;
-                viewMagicTPK.MA3 = 0;
-                viewMagicTPK.WN4 = 0;
-                viewMagicTPK.MA4 = 0;
-                viewMagicTPK.WN5 = 0;
-                viewMagicTPK.MA5 = 0;
-                viewMagicTPK.WN6 = 0;
-                viewMagicTPK.MA6 = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_5_TPKTable.Read(viewMagicTPK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_5_TPKTable.Blank(viewMagicTPK);
         }
 
         protected override bool IsDirty()

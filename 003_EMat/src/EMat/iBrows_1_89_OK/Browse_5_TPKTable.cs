@@ -47,65 +47,77 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            viewMagicTPK.ReadIdentity(cr);
-            viewMagicTPK.ReadSlSubs(cr);
-            viewMagicTPK.ReadSlAnal(cr);
-            viewMagicTPK.ReadTypKontaTPK(cr);
-            viewMagicTPK.ReadNzKonta(cr);
-            viewMagicTPK.ReadRdKonta(cr);
-            viewMagicTPK.ReadTpKonta(cr);
-            viewMagicTPK.ReadRozrach(cr);
-            viewMagicTPK.ReadSlowAnal(cr);
-            viewMagicTPK.ReadRodzAnal(cr);
-            viewMagicTPK.ReadCzynne(cr);
-            viewMagicTPK.ReadRozwSald(cr);
-            viewMagicTPK.ReadBZBO(cr);
-            viewMagicTPK.ReadCzyDopisanaAnal(cr);
-            viewMagicTPK.ReadWN0(cr);
-            viewMagicTPK.ReadMA0(cr);
-            viewMagicTPK.ReadWN1(cr);
-            viewMagicTPK.ReadMA1(cr);
-            viewMagicTPK.ReadWN2(cr);
-            viewMagicTPK.ReadMA2(cr);
-            viewMagicTPK.ReadWN3(cr);
-            viewMagicTPK.ReadMA3(cr);
-            viewMagicTPK.ReadWN4(cr);
-            viewMagicTPK.ReadMA4(cr);
-            viewMagicTPK.ReadWN5(cr);
-            viewMagicTPK.ReadMA5(cr);
-            viewMagicTPK.ReadWN6(cr);
-            viewMagicTPK.ReadMA6(cr);
+            Read(viewMagicTPK, cr);
         }
 
         protected override void BlankRecord()
         {
-            viewMagicTPK.SlSubs = 0;
-            viewMagicTPK.SlAnal = 0;
-            viewMagicTPK.TypKontaTPK = "";
-            viewMagicTPK.NzKonta = "";
-            viewMagicTPK.RdKonta = "";
-            viewMagicTPK.TpKonta = "";
-            viewMagicTPK.Rozrach = false;
-            viewMagicTPK.SlowAnal = false;
-            viewMagicTPK.RodzAnal = "";
-            viewMagicTPK.Czynne = false;
-            viewMagicTPK.RozwSald = false;
-            viewMagicTPK.BZBO = "";
-            viewMagicTPK.CzyDopisanaAnal = false;
-            viewMagicTPK.WN0 = 0;
-            viewMagicTPK.MA0 = 0;
-            viewMagicTPK.WN1 = 0;
-            viewMagicTPK.MA1 = 0;
-            viewMagicTPK.WN2 = 0;
-            viewMagicTPK.MA2 = 0;
-            viewMagicTPK.WN3 = 0;
-            viewMagicTPK.MA3 = 0;
-            viewMagicTPK.WN4 = 0;
-            viewMagicTPK.MA4 = 0;
-            viewMagicTPK.WN5 = 0;
-            viewMagicTPK.MA5 = 0;
-            viewMagicTPK.WN6 = 0;
-            viewMagicTPK.MA6 = 0;
+            Blank(viewMagicTPK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.ViewMagicTPK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSlSubs(cr);
+            buffer.ReadSlAnal(cr);
+            buffer.ReadTypKontaTPK(cr);
+            buffer.ReadNzKonta(cr);
+            buffer.ReadRdKonta(cr);
+            buffer.ReadTpKonta(cr);
+            buffer.ReadRozrach(cr);
+            buffer.ReadSlowAnal(cr);
+            buffer.ReadRodzAnal(cr);
+            buffer.ReadCzynne(cr);
+            buffer.ReadRozwSald(cr);
+            buffer.ReadBZBO(cr);
+            buffer.ReadCzyDopisanaAnal(cr);
+            buffer.ReadWN0(cr);
+            buffer.ReadMA0(cr);
+            buffer.ReadWN1(cr);
+            buffer.ReadMA1(cr);
+            buffer.ReadWN2(cr);
+            buffer.ReadMA2(cr);
+            buffer.ReadWN3(cr);
+            buffer.ReadMA3(cr);
+            buffer.ReadWN4(cr);
+            buffer.ReadMA4(cr);
+            buffer.ReadWN5(cr);
+            buffer.ReadMA5(cr);
+            buffer.ReadWN6(cr);
+            buffer.ReadMA6(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.ViewMagicTPK buffer)
+        {
+            buffer.SlSubs = 0;
+            buffer.SlAnal = 0;
+            buffer.TypKontaTPK = "";
+            buffer.NzKonta = "";
+            buffer.RdKonta = "";
+            buffer.TpKonta = "";
+            buffer.Rozrach = false;
+            buffer.SlowAnal = false;
+            buffer.RodzAnal = "";
+            buffer.Czynne = false;
+            buffer.RozwSald = false;
+            buffer.BZBO = "";
+            buffer.CzyDopisanaAnal = false;
+            buffer.WN0 = 0;
+            buffer.MA0 = 0;
+            buffer.WN1 = 0;
+            buffer.MA1 = 0;
+            buffer.WN2 = 0;
+            buffer.MA2 = 0;
+            buffer.WN3 = 0;
+            buffer.MA3 = 0;
+            buffer.WN4 = 0;
+            buffer.MA4 = 0;
+            buffer.WN5 = 0;
+            buffer.MA5 = 0;
+            buffer.WN6 = 0;
+            buffer.MA6 = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -72,56 +72,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableADM_Operator_WYKAZ.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableADM_Operator_WYKAZ.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableADM_Operator_WYKAZ == null || !DataSourcetableADM_Operator_WYKAZ.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableADM_Operator_WYKAZ.ReadRow(RowNumber);
-                tableADM_Operator_WYKAZ.ReadIdentity(rowView);
-                tableADM_Operator_WYKAZ.ReadProgram(rowView);
-                tableADM_Operator_WYKAZ.ReadOperator(rowView);
-                tableADM_Operator_WYKAZ.ReadNazwa_operatora(rowView);
-                tableADM_Operator_WYKAZ.ReadData_ost_polaczenia(rowView);
-                tableADM_Operator_WYKAZ.ReadCzas_ost_polaczenia(rowView);
-                tableADM_Operator_WYKAZ.ReadKlucz_1(rowView);
-                tableADM_Operator_WYKAZ.ReadKlucz_2(rowView);
-                tableADM_Operator_WYKAZ.ReadKlucz_3(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_1(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_2(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_3(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_4(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_5(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_6(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_7(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_8(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_9(rowView);
-                tableADM_Operator_WYKAZ.ReadPole_10(rowView);
-            }
-            else
-            {
-                tableADM_Operator_WYKAZ.Program = "";
-                tableADM_Operator_WYKAZ.Operator.Operator = "";
-                tableADM_Operator_WYKAZ.Nazwa_operatora = "";
-                tableADM_Operator_WYKAZ.Data_ost_polaczenia.Data = Dates.InitialDate;
-                tableADM_Operator_WYKAZ.Czas_ost_polaczenia = TimeSpan.Zero;
-                tableADM_Operator_WYKAZ.Klucz_1 = "";
-                tableADM_Operator_WYKAZ.Klucz_2 = "";
-                tableADM_Operator_WYKAZ.Klucz_3 = "";
-                tableADM_Operator_WYKAZ.Pole_1 = "";
-                tableADM_Operator_WYKAZ.Pole_2 = "";
-                tableADM_Operator_WYKAZ.Pole_3 = "";
-                tableADM_Operator_WYKAZ.Pole_4 = "";
-                tableADM_Operator_WYKAZ.Pole_5 = "";
-                tableADM_Operator_WYKAZ.Pole_6 = "";
-                tableADM_Operator_WYKAZ.Pole_7 = "";
-                tableADM_Operator_WYKAZ.Pole_8 = "";
-                tableADM_Operator_WYKAZ.Pole_9 = "";
-                tableADM_Operator_WYKAZ.Pole_10 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ADM_Operator_WYKAZTable.Read(tableADM_Operator_WYKAZ, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ADM_Operator_WYKAZTable.Blank(tableADM_Operator_WYKAZ);
         }
 
         protected override bool IsDirty()

@@ -47,47 +47,59 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableADM_Operator_WYKAZ.ReadIdentity(cr);
-            tableADM_Operator_WYKAZ.ReadProgram(cr);
-            tableADM_Operator_WYKAZ.ReadOperator(cr);
-            tableADM_Operator_WYKAZ.ReadNazwa_operatora(cr);
-            tableADM_Operator_WYKAZ.ReadData_ost_polaczenia(cr);
-            tableADM_Operator_WYKAZ.ReadCzas_ost_polaczenia(cr);
-            tableADM_Operator_WYKAZ.ReadKlucz_1(cr);
-            tableADM_Operator_WYKAZ.ReadKlucz_2(cr);
-            tableADM_Operator_WYKAZ.ReadKlucz_3(cr);
-            tableADM_Operator_WYKAZ.ReadPole_1(cr);
-            tableADM_Operator_WYKAZ.ReadPole_2(cr);
-            tableADM_Operator_WYKAZ.ReadPole_3(cr);
-            tableADM_Operator_WYKAZ.ReadPole_4(cr);
-            tableADM_Operator_WYKAZ.ReadPole_5(cr);
-            tableADM_Operator_WYKAZ.ReadPole_6(cr);
-            tableADM_Operator_WYKAZ.ReadPole_7(cr);
-            tableADM_Operator_WYKAZ.ReadPole_8(cr);
-            tableADM_Operator_WYKAZ.ReadPole_9(cr);
-            tableADM_Operator_WYKAZ.ReadPole_10(cr);
+            Read(tableADM_Operator_WYKAZ, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableADM_Operator_WYKAZ.Program = "";
-            tableADM_Operator_WYKAZ.Operator.Operator = "";
-            tableADM_Operator_WYKAZ.Nazwa_operatora = "";
-            tableADM_Operator_WYKAZ.Data_ost_polaczenia.Data = Dates.InitialDate;
-            tableADM_Operator_WYKAZ.Czas_ost_polaczenia = TimeSpan.Zero;
-            tableADM_Operator_WYKAZ.Klucz_1 = "";
-            tableADM_Operator_WYKAZ.Klucz_2 = "";
-            tableADM_Operator_WYKAZ.Klucz_3 = "";
-            tableADM_Operator_WYKAZ.Pole_1 = "";
-            tableADM_Operator_WYKAZ.Pole_2 = "";
-            tableADM_Operator_WYKAZ.Pole_3 = "";
-            tableADM_Operator_WYKAZ.Pole_4 = "";
-            tableADM_Operator_WYKAZ.Pole_5 = "";
-            tableADM_Operator_WYKAZ.Pole_6 = "";
-            tableADM_Operator_WYKAZ.Pole_7 = "";
-            tableADM_Operator_WYKAZ.Pole_8 = "";
-            tableADM_Operator_WYKAZ.Pole_9 = "";
-            tableADM_Operator_WYKAZ.Pole_10 = "";
+            Blank(tableADM_Operator_WYKAZ);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableADM_Operator_WYKAZ buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNazwa_operatora(cr);
+            buffer.ReadData_ost_polaczenia(cr);
+            buffer.ReadCzas_ost_polaczenia(cr);
+            buffer.ReadKlucz_1(cr);
+            buffer.ReadKlucz_2(cr);
+            buffer.ReadKlucz_3(cr);
+            buffer.ReadPole_1(cr);
+            buffer.ReadPole_2(cr);
+            buffer.ReadPole_3(cr);
+            buffer.ReadPole_4(cr);
+            buffer.ReadPole_5(cr);
+            buffer.ReadPole_6(cr);
+            buffer.ReadPole_7(cr);
+            buffer.ReadPole_8(cr);
+            buffer.ReadPole_9(cr);
+            buffer.ReadPole_10(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableADM_Operator_WYKAZ buffer)
+        {
+            buffer.Program = "";
+            buffer.Operator.Operator = "";
+            buffer.Nazwa_operatora = "";
+            buffer.Data_ost_polaczenia.Data = Dates.InitialDate;
+            buffer.Czas_ost_polaczenia = TimeSpan.Zero;
+            buffer.Klucz_1 = "";
+            buffer.Klucz_2 = "";
+            buffer.Klucz_3 = "";
+            buffer.Pole_1 = "";
+            buffer.Pole_2 = "";
+            buffer.Pole_3 = "";
+            buffer.Pole_4 = "";
+            buffer.Pole_5 = "";
+            buffer.Pole_6 = "";
+            buffer.Pole_7 = "";
+            buffer.Pole_8 = "";
+            buffer.Pole_9 = "";
+            buffer.Pole_10 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -95,102 +95,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourceviewMagicAdmParam.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             viewMagicAdmParam.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourceviewMagicAdmParam == null || !DataSourceviewMagicAdmParam.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourceviewMagicAdmParam.ReadRow(RowNumber);
-                viewMagicAdmParam.ReadIdentity(rowView);
-                viewMagicAdmParam.ReadKTemp(rowView);
-                viewMagicAdmParam.ReadKWydruki(rowView);
-                viewMagicAdmParam.ReadKView(rowView);
-                viewMagicAdmParam.ReadKAdministrator(rowView);
-                viewMagicAdmParam.Read_System(rowView);
-                viewMagicAdmParam.ReadInfra(rowView);
-                viewMagicAdmParam.ReadFirma1(rowView);
-                viewMagicAdmParam.ReadFirma2(rowView);
-                viewMagicAdmParam.ReadFirma3(rowView);
-                viewMagicAdmParam.ReadMiasto(rowView);
-                viewMagicAdmParam.ReadPoczta(rowView);
-                viewMagicAdmParam.ReadUlica(rowView);
-                viewMagicAdmParam.ReadInfra1(rowView);
-                viewMagicAdmParam.ReadDlStrony(rowView);
-                viewMagicAdmParam.ReadCzyDrukNrStrNa1Str(rowView);
-                viewMagicAdmParam.ReadDomyslanaDruk(rowView);
-                viewMagicAdmParam.ReadKomendaDrukujaca(rowView);
-                viewMagicAdmParam.ReadPica(rowView);
-                viewMagicAdmParam.ReadElite(rowView);
-                viewMagicAdmParam.ReadCondensedPica(rowView);
-                viewMagicAdmParam.ReadCondensedElite(rowView);
-                viewMagicAdmParam.ReadDefSzerPica(rowView);
-                viewMagicAdmParam.ReadDefSzerElite(rowView);
-                viewMagicAdmParam.ReadDefSzerCPica(rowView);
-                viewMagicAdmParam.ReadDefSzerCElite(rowView);
-                viewMagicAdmParam.ReadProgram1(rowView);
-                viewMagicAdmParam.ReadProgram2(rowView);
-                viewMagicAdmParam.ReadProgram3(rowView);
-                viewMagicAdmParam.ReadProgram4(rowView);
-                viewMagicAdmParam.ReadProgram5(rowView);
-                viewMagicAdmParam.ReadProgram6(rowView);
-                viewMagicAdmParam.ReadProgram7(rowView);
-                viewMagicAdmParam.ReadProgram8(rowView);
-                viewMagicAdmParam.ReadProgram9(rowView);
-                viewMagicAdmParam.ReadProgram10(rowView);
-                viewMagicAdmParam.ReadProgram11(rowView);
-                viewMagicAdmParam.ReadProgram12(rowView);
-                viewMagicAdmParam.ReadProgram13(rowView);
-                viewMagicAdmParam.ReadProgram14(rowView);
-                viewMagicAdmParam.ReadProgram15(rowView);
-                viewMagicAdmParam.ReadKluczUniq(rowView);
-            }
-            else
-            {
-                viewMagicAdmParam.KTemp = "";
-                viewMagicAdmParam.KWydruki = "";
-                viewMagicAdmParam.KView = "";
-                viewMagicAdmParam.KAdministrator = "";
-                viewMagicAdmParam._System = "";
-                viewMagicAdmParam.Infra = "";
-                viewMagicAdmParam.Firma1 = "";
-                viewMagicAdmParam.Firma2 = "";
-                viewMagicAdmParam.Firma3 = "";
-                viewMagicAdmParam.Miasto = "";
-                viewMagicAdmParam.Poczta = "";
-                viewMagicAdmParam.Ulica = "";
-                viewMagicAdmParam.Infra1 = "";
-                viewMagicAdmParam.DlStrony = 0;
-                viewMagicAdmParam.CzyDrukNrStrNa1Str = false;
-                viewMagicAdmParam.DomyslanaDruk = "";
-                viewMagicAdmParam.KomendaDrukujaca = "";
-                viewMagicAdmParam.Pica = "";
-                viewMagicAdmParam.Elite = "";
-                viewMagicAdmParam.CondensedPica = "";
-                viewMagicAdmParam.CondensedElite = "";
-                viewMagicAdmParam.DefSzerPica = 0;
-                viewMagicAdmParam.DefSzerElite = 0;
-                viewMagicAdmParam.DefSzerCPica = 0;
-                viewMagicAdmParam.DefSzerCElite = 0;
-                viewMagicAdmParam.Program1 = "";
-                viewMagicAdmParam.Program2 = "";
-                viewMagicAdmParam.Program3 = "";
-                viewMagicAdmParam.Program4 = "";
-                viewMagicAdmParam.Program5 = "";
-                viewMagicAdmParam.Program6 = "";
-                viewMagicAdmParam.Program7 = "";
-                viewMagicAdmParam.Program8 = "";
-                viewMagicAdmParam.Program9 = "";
-                viewMagicAdmParam.Program10 = "";
-                viewMagicAdmParam.Program11 = "";
-                viewMagicAdmParam.Program12 = "";
-                viewMagicAdmParam.Program13 = "";
-                viewMagicAdmParam.Program14 = "";
-                viewMagicAdmParam.Program15 = "";
-                viewMagicAdmParam.KluczUniq = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ADM_ParametryTable.Read(viewMagicAdmParam, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ADM_ParametryTable.Blank(viewMagicAdmParam);
         }
 
         protected override bool IsDirty()

@@ -47,93 +47,105 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            viewMagicAdmParam.ReadIdentity(cr);
-            viewMagicAdmParam.ReadKTemp(cr);
-            viewMagicAdmParam.ReadKWydruki(cr);
-            viewMagicAdmParam.ReadKView(cr);
-            viewMagicAdmParam.ReadKAdministrator(cr);
-            viewMagicAdmParam.Read_System(cr);
-            viewMagicAdmParam.ReadInfra(cr);
-            viewMagicAdmParam.ReadFirma1(cr);
-            viewMagicAdmParam.ReadFirma2(cr);
-            viewMagicAdmParam.ReadFirma3(cr);
-            viewMagicAdmParam.ReadMiasto(cr);
-            viewMagicAdmParam.ReadPoczta(cr);
-            viewMagicAdmParam.ReadUlica(cr);
-            viewMagicAdmParam.ReadInfra1(cr);
-            viewMagicAdmParam.ReadDlStrony(cr);
-            viewMagicAdmParam.ReadCzyDrukNrStrNa1Str(cr);
-            viewMagicAdmParam.ReadDomyslanaDruk(cr);
-            viewMagicAdmParam.ReadKomendaDrukujaca(cr);
-            viewMagicAdmParam.ReadPica(cr);
-            viewMagicAdmParam.ReadElite(cr);
-            viewMagicAdmParam.ReadCondensedPica(cr);
-            viewMagicAdmParam.ReadCondensedElite(cr);
-            viewMagicAdmParam.ReadDefSzerPica(cr);
-            viewMagicAdmParam.ReadDefSzerElite(cr);
-            viewMagicAdmParam.ReadDefSzerCPica(cr);
-            viewMagicAdmParam.ReadDefSzerCElite(cr);
-            viewMagicAdmParam.ReadProgram1(cr);
-            viewMagicAdmParam.ReadProgram2(cr);
-            viewMagicAdmParam.ReadProgram3(cr);
-            viewMagicAdmParam.ReadProgram4(cr);
-            viewMagicAdmParam.ReadProgram5(cr);
-            viewMagicAdmParam.ReadProgram6(cr);
-            viewMagicAdmParam.ReadProgram7(cr);
-            viewMagicAdmParam.ReadProgram8(cr);
-            viewMagicAdmParam.ReadProgram9(cr);
-            viewMagicAdmParam.ReadProgram10(cr);
-            viewMagicAdmParam.ReadProgram11(cr);
-            viewMagicAdmParam.ReadProgram12(cr);
-            viewMagicAdmParam.ReadProgram13(cr);
-            viewMagicAdmParam.ReadProgram14(cr);
-            viewMagicAdmParam.ReadProgram15(cr);
-            viewMagicAdmParam.ReadKluczUniq(cr);
+            Read(viewMagicAdmParam, cr);
         }
 
         protected override void BlankRecord()
         {
-            viewMagicAdmParam.KTemp = "";
-            viewMagicAdmParam.KWydruki = "";
-            viewMagicAdmParam.KView = "";
-            viewMagicAdmParam.KAdministrator = "";
-            viewMagicAdmParam._System = "";
-            viewMagicAdmParam.Infra = "";
-            viewMagicAdmParam.Firma1 = "";
-            viewMagicAdmParam.Firma2 = "";
-            viewMagicAdmParam.Firma3 = "";
-            viewMagicAdmParam.Miasto = "";
-            viewMagicAdmParam.Poczta = "";
-            viewMagicAdmParam.Ulica = "";
-            viewMagicAdmParam.Infra1 = "";
-            viewMagicAdmParam.DlStrony = 0;
-            viewMagicAdmParam.CzyDrukNrStrNa1Str = false;
-            viewMagicAdmParam.DomyslanaDruk = "";
-            viewMagicAdmParam.KomendaDrukujaca = "";
-            viewMagicAdmParam.Pica = "";
-            viewMagicAdmParam.Elite = "";
-            viewMagicAdmParam.CondensedPica = "";
-            viewMagicAdmParam.CondensedElite = "";
-            viewMagicAdmParam.DefSzerPica = 0;
-            viewMagicAdmParam.DefSzerElite = 0;
-            viewMagicAdmParam.DefSzerCPica = 0;
-            viewMagicAdmParam.DefSzerCElite = 0;
-            viewMagicAdmParam.Program1 = "";
-            viewMagicAdmParam.Program2 = "";
-            viewMagicAdmParam.Program3 = "";
-            viewMagicAdmParam.Program4 = "";
-            viewMagicAdmParam.Program5 = "";
-            viewMagicAdmParam.Program6 = "";
-            viewMagicAdmParam.Program7 = "";
-            viewMagicAdmParam.Program8 = "";
-            viewMagicAdmParam.Program9 = "";
-            viewMagicAdmParam.Program10 = "";
-            viewMagicAdmParam.Program11 = "";
-            viewMagicAdmParam.Program12 = "";
-            viewMagicAdmParam.Program13 = "";
-            viewMagicAdmParam.Program14 = "";
-            viewMagicAdmParam.Program15 = "";
-            viewMagicAdmParam.KluczUniq = 0;
+            Blank(viewMagicAdmParam);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.ViewMagicAdmParam buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadKTemp(cr);
+            buffer.ReadKWydruki(cr);
+            buffer.ReadKView(cr);
+            buffer.ReadKAdministrator(cr);
+            buffer.Read_System(cr);
+            buffer.ReadInfra(cr);
+            buffer.ReadFirma1(cr);
+            buffer.ReadFirma2(cr);
+            buffer.ReadFirma3(cr);
+            buffer.ReadMiasto(cr);
+            buffer.ReadPoczta(cr);
+            buffer.ReadUlica(cr);
+            buffer.ReadInfra1(cr);
+            buffer.ReadDlStrony(cr);
+            buffer.ReadCzyDrukNrStrNa1Str(cr);
+            buffer.ReadDomyslanaDruk(cr);
+            buffer.ReadKomendaDrukujaca(cr);
+            buffer.ReadPica(cr);
+            buffer.ReadElite(cr);
+            buffer.ReadCondensedPica(cr);
+            buffer.ReadCondensedElite(cr);
+            buffer.ReadDefSzerPica(cr);
+            buffer.ReadDefSzerElite(cr);
+            buffer.ReadDefSzerCPica(cr);
+            buffer.ReadDefSzerCElite(cr);
+            buffer.ReadProgram1(cr);
+            buffer.ReadProgram2(cr);
+            buffer.ReadProgram3(cr);
+            buffer.ReadProgram4(cr);
+            buffer.ReadProgram5(cr);
+            buffer.ReadProgram6(cr);
+            buffer.ReadProgram7(cr);
+            buffer.ReadProgram8(cr);
+            buffer.ReadProgram9(cr);
+            buffer.ReadProgram10(cr);
+            buffer.ReadProgram11(cr);
+            buffer.ReadProgram12(cr);
+            buffer.ReadProgram13(cr);
+            buffer.ReadProgram14(cr);
+            buffer.ReadProgram15(cr);
+            buffer.ReadKluczUniq(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.ViewMagicAdmParam buffer)
+        {
+            buffer.KTemp = "";
+            buffer.KWydruki = "";
+            buffer.KView = "";
+            buffer.KAdministrator = "";
+            buffer._System = "";
+            buffer.Infra = "";
+            buffer.Firma1 = "";
+            buffer.Firma2 = "";
+            buffer.Firma3 = "";
+            buffer.Miasto = "";
+            buffer.Poczta = "";
+            buffer.Ulica = "";
+            buffer.Infra1 = "";
+            buffer.DlStrony = 0;
+            buffer.CzyDrukNrStrNa1Str = false;
+            buffer.DomyslanaDruk = "";
+            buffer.KomendaDrukujaca = "";
+            buffer.Pica = "";
+            buffer.Elite = "";
+            buffer.CondensedPica = "";
+            buffer.CondensedElite = "";
+            buffer.DefSzerPica = 0;
+            buffer.DefSzerElite = 0;
+            buffer.DefSzerCPica = 0;
+            buffer.DefSzerCElite = 0;
+            buffer.Program1 = "";
+            buffer.Program2 = "";
+            buffer.Program3 = "";
+            buffer.Program4 = "";
+            buffer.Program5 = "";
+            buffer.Program6 = "";
+            buffer.Program7 = "";
+            buffer.Program8 = "";
+            buffer.Program9 = "";
+            buffer.Program10 = "";
+            buffer.Program11 = "";
+            buffer.Program12 = "";
+            buffer.Program13 = "";
+            buffer.Program14 = "";
+            buffer.Program15 = "";
+            buffer.KluczUniq = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -77,60 +77,58 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableAnaliza_ROZRACH.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableAnaliza_ROZRACH.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableAnaliza_ROZRACH == null || !DataSourcetableAnaliza_ROZRACH.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableAnaliza_ROZRACH.ReadRow(RowNumber);
-                tableAnaliza_ROZRACH.ReadIdentity(rowView);
-                tableAnaliza_ROZRACH.ReadTYP(rowView);
-                tableAnaliza_ROZRACH.ReadRD_Analityk(rowView);
-                tableAnaliza_ROZRACH.ReadAnalityka(rowView);
-                tableAnaliza_ROZRACH.ReadWN_Nieroz(rowView);
-                tableAnaliza_ROZRACH.ReadMA_Nieroz(rowView);
-                tableAnaliza_ROZRACH.ReadWN_Przeter(rowView);
-                tableAnaliza_ROZRACH.ReadMA_Przeter(rowView);
-                tableAnaliza_ROZRACH.ReadObr(rowView);
-                tableAnaliza_ROZRACH.ReadObr_1(rowView);
-                tableAnaliza_ROZRACH.ReadObr_2(rowView);
-                tableAnaliza_ROZRACH.ReadObr_3(rowView);
-                tableAnaliza_ROZRACH.ReadObr_4(rowView);
-                tableAnaliza_ROZRACH.ReadObr_5(rowView);
-                tableAnaliza_ROZRACH.ReadObr_6(rowView);
-                tableAnaliza_ROZRACH.ReadObr_7(rowView);
-                tableAnaliza_ROZRACH.ReadObr_8(rowView);
-                tableAnaliza_ROZRACH.ReadObr_9(rowView);
-                tableAnaliza_ROZRACH.ReadKlucz(rowView);
-                tableAnaliza_ROZRACH.ReadCzy_pusty_POM(rowView);
-                tableAnaliza_ROZRACH.ReadWazne_do_DNIA(rowView);
-            }
-            else
-            {
-                tableAnaliza_ROZRACH.TYP = "";
-                tableAnaliza_ROZRACH.RD_Analityk.RD_analityk_P = "";
-                tableAnaliza_ROZRACH.Analityka.Konto_anal_ = 0;
-                tableAnaliza_ROZRACH.WN_Nieroz.Obroty = 0;
-                tableAnaliza_ROZRACH.MA_Nieroz.Obroty = 0;
-                tableAnaliza_ROZRACH.WN_Przeter.Obroty = 0;
-                tableAnaliza_ROZRACH.MA_Przeter.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_1.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_2.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_3.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_4.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_5.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_6.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_7.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_8.Obroty = 0;
-                tableAnaliza_ROZRACH.Obr_9.Obroty = 0;
-                tableAnaliza_ROZRACH.Klucz = "";
-                tableAnaliza_ROZRACH.Czy_pusty_POM = false;
-                tableAnaliza_ROZRACH.Wazne_do_DNIA.Data = Dates.InitialDate;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableAnaliza_ROZRACH.ReadIdentity(cr);
+            tableAnaliza_ROZRACH.ReadTYP(cr);
+            tableAnaliza_ROZRACH.ReadRD_Analityk(cr);
+            tableAnaliza_ROZRACH.ReadAnalityka(cr);
+            tableAnaliza_ROZRACH.ReadWN_Nieroz(cr);
+            tableAnaliza_ROZRACH.ReadMA_Nieroz(cr);
+            tableAnaliza_ROZRACH.ReadWN_Przeter(cr);
+            tableAnaliza_ROZRACH.ReadMA_Przeter(cr);
+            tableAnaliza_ROZRACH.ReadObr(cr);
+            tableAnaliza_ROZRACH.ReadObr_1(cr);
+            tableAnaliza_ROZRACH.ReadObr_2(cr);
+            tableAnaliza_ROZRACH.ReadObr_3(cr);
+            tableAnaliza_ROZRACH.ReadObr_4(cr);
+            tableAnaliza_ROZRACH.ReadObr_5(cr);
+            tableAnaliza_ROZRACH.ReadObr_6(cr);
+            tableAnaliza_ROZRACH.ReadObr_7(cr);
+            tableAnaliza_ROZRACH.ReadObr_8(cr);
+            tableAnaliza_ROZRACH.ReadObr_9(cr);
+            tableAnaliza_ROZRACH.ReadKlucz(cr);
+            tableAnaliza_ROZRACH.ReadCzy_pusty_POM(cr);
+            tableAnaliza_ROZRACH.ReadWazne_do_DNIA(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableAnaliza_ROZRACH.TYP = "";
+            tableAnaliza_ROZRACH.RD_Analityk.RD_analityk_P = "";
+            tableAnaliza_ROZRACH.Analityka.Konto_anal_ = 0;
+            tableAnaliza_ROZRACH.WN_Nieroz.Obroty = 0;
+            tableAnaliza_ROZRACH.MA_Nieroz.Obroty = 0;
+            tableAnaliza_ROZRACH.WN_Przeter.Obroty = 0;
+            tableAnaliza_ROZRACH.MA_Przeter.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_1.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_2.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_3.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_4.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_5.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_6.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_7.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_8.Obroty = 0;
+            tableAnaliza_ROZRACH.Obr_9.Obroty = 0;
+            tableAnaliza_ROZRACH.Klucz = "";
+            tableAnaliza_ROZRACH.Czy_pusty_POM = false;
+            tableAnaliza_ROZRACH.Wazne_do_DNIA.Data = Dates.InitialDate;
         }
 
         protected override bool IsDirty()

@@ -87,86 +87,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableAuto_Dek_.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableAuto_Dek_.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableAuto_Dek_ == null || !DataSourcetableAuto_Dek_.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableAuto_Dek_.ReadRow(RowNumber);
-                tableAuto_Dek_.ReadIdentity(rowView);
-                tableAuto_Dek_.ReadSymbol(rowView);
-                tableAuto_Dek_.ReadNazwa(rowView);
-                tableAuto_Dek_.ReadRD_dokumentu(rowView);
-                tableAuto_Dek_.ReadEmpty_Name(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_1(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_2(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_3(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_4(rowView);
-                tableAuto_Dek_.ReadData(rowView);
-                tableAuto_Dek_.ReadData_1(rowView);
-                tableAuto_Dek_.ReadData_2(rowView);
-                tableAuto_Dek_.ReadData_3(rowView);
-                tableAuto_Dek_.ReadData_4(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_5(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_6(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_7(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_8(rowView);
-                tableAuto_Dek_.ReadX(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_9(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_10(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_11(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_12(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_13(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_14(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_15(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_16(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_17(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_18(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_19(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_20(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_21(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_22(rowView);
-                tableAuto_Dek_.ReadEmpty_Name_23(rowView);
-            }
-            else
-            {
-                tableAuto_Dek_.Symbol.Symbol_AUTODEK = "";
-                tableAuto_Dek_.Nazwa = "";
-                tableAuto_Dek_.RD_dokumentu.RD_Dokumentu_P = "";
-                tableAuto_Dek_.Empty_Name = false;
-                tableAuto_Dek_.Empty_Name_1 = false;
-                tableAuto_Dek_.Empty_Name_2 = false;
-                tableAuto_Dek_.Empty_Name_3 = false;
-                tableAuto_Dek_.Empty_Name_4 = false;
-                tableAuto_Dek_.Data.Data = Dates.InitialDate;
-                tableAuto_Dek_.Data_1.Data = Dates.InitialDate;
-                tableAuto_Dek_.Data_2.Data = Dates.InitialDate;
-                tableAuto_Dek_.Data_3.Data = Dates.InitialDate;
-                tableAuto_Dek_.Data_4.Data = Dates.InitialDate;
-                tableAuto_Dek_.Empty_Name_5 = "";
-                tableAuto_Dek_.Empty_Name_6 = "";
-                tableAuto_Dek_.Empty_Name_7 = "";
-                tableAuto_Dek_.Empty_Name_8 = "";
-                tableAuto_Dek_.X = "";
-                tableAuto_Dek_.Empty_Name_9 = "";
-                tableAuto_Dek_.Empty_Name_10 = "";
-                tableAuto_Dek_.Empty_Name_11 = "";
-                tableAuto_Dek_.Empty_Name_12 = "";
-                tableAuto_Dek_.Empty_Name_13 = "";
-                tableAuto_Dek_.Empty_Name_14 = "";
-                tableAuto_Dek_.Empty_Name_15 = "";
-                tableAuto_Dek_.Empty_Name_16 = "";
-                tableAuto_Dek_.Empty_Name_17 = "";
-                tableAuto_Dek_.Empty_Name_18 = "";
-                tableAuto_Dek_.Empty_Name_19 = "";
-                tableAuto_Dek_.Empty_Name_20 = "";
-                tableAuto_Dek_.Empty_Name_21 = "";
-                tableAuto_Dek_.Empty_Name_22 = "";
-                tableAuto_Dek_.Empty_Name_23 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Auto_Dek_Table.Read(tableAuto_Dek_, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Auto_Dek_Table.Blank(tableAuto_Dek_);
         }
 
         protected override bool IsDirty()

@@ -47,77 +47,89 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableAuto_Dek_.ReadIdentity(cr);
-            tableAuto_Dek_.ReadSymbol(cr);
-            tableAuto_Dek_.ReadNazwa(cr);
-            tableAuto_Dek_.ReadRD_dokumentu(cr);
-            tableAuto_Dek_.ReadEmpty_Name(cr);
-            tableAuto_Dek_.ReadEmpty_Name_1(cr);
-            tableAuto_Dek_.ReadEmpty_Name_2(cr);
-            tableAuto_Dek_.ReadEmpty_Name_3(cr);
-            tableAuto_Dek_.ReadEmpty_Name_4(cr);
-            tableAuto_Dek_.ReadData(cr);
-            tableAuto_Dek_.ReadData_1(cr);
-            tableAuto_Dek_.ReadData_2(cr);
-            tableAuto_Dek_.ReadData_3(cr);
-            tableAuto_Dek_.ReadData_4(cr);
-            tableAuto_Dek_.ReadEmpty_Name_5(cr);
-            tableAuto_Dek_.ReadEmpty_Name_6(cr);
-            tableAuto_Dek_.ReadEmpty_Name_7(cr);
-            tableAuto_Dek_.ReadEmpty_Name_8(cr);
-            tableAuto_Dek_.ReadX(cr);
-            tableAuto_Dek_.ReadEmpty_Name_9(cr);
-            tableAuto_Dek_.ReadEmpty_Name_10(cr);
-            tableAuto_Dek_.ReadEmpty_Name_11(cr);
-            tableAuto_Dek_.ReadEmpty_Name_12(cr);
-            tableAuto_Dek_.ReadEmpty_Name_13(cr);
-            tableAuto_Dek_.ReadEmpty_Name_14(cr);
-            tableAuto_Dek_.ReadEmpty_Name_15(cr);
-            tableAuto_Dek_.ReadEmpty_Name_16(cr);
-            tableAuto_Dek_.ReadEmpty_Name_17(cr);
-            tableAuto_Dek_.ReadEmpty_Name_18(cr);
-            tableAuto_Dek_.ReadEmpty_Name_19(cr);
-            tableAuto_Dek_.ReadEmpty_Name_20(cr);
-            tableAuto_Dek_.ReadEmpty_Name_21(cr);
-            tableAuto_Dek_.ReadEmpty_Name_22(cr);
-            tableAuto_Dek_.ReadEmpty_Name_23(cr);
+            Read(tableAuto_Dek_, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableAuto_Dek_.Symbol.Symbol_AUTODEK = "";
-            tableAuto_Dek_.Nazwa = "";
-            tableAuto_Dek_.RD_dokumentu.RD_Dokumentu_P = "";
-            tableAuto_Dek_.Empty_Name = false;
-            tableAuto_Dek_.Empty_Name_1 = false;
-            tableAuto_Dek_.Empty_Name_2 = false;
-            tableAuto_Dek_.Empty_Name_3 = false;
-            tableAuto_Dek_.Empty_Name_4 = false;
-            tableAuto_Dek_.Data.Data = Dates.InitialDate;
-            tableAuto_Dek_.Data_1.Data = Dates.InitialDate;
-            tableAuto_Dek_.Data_2.Data = Dates.InitialDate;
-            tableAuto_Dek_.Data_3.Data = Dates.InitialDate;
-            tableAuto_Dek_.Data_4.Data = Dates.InitialDate;
-            tableAuto_Dek_.Empty_Name_5 = "";
-            tableAuto_Dek_.Empty_Name_6 = "";
-            tableAuto_Dek_.Empty_Name_7 = "";
-            tableAuto_Dek_.Empty_Name_8 = "";
-            tableAuto_Dek_.X = "";
-            tableAuto_Dek_.Empty_Name_9 = "";
-            tableAuto_Dek_.Empty_Name_10 = "";
-            tableAuto_Dek_.Empty_Name_11 = "";
-            tableAuto_Dek_.Empty_Name_12 = "";
-            tableAuto_Dek_.Empty_Name_13 = "";
-            tableAuto_Dek_.Empty_Name_14 = "";
-            tableAuto_Dek_.Empty_Name_15 = "";
-            tableAuto_Dek_.Empty_Name_16 = "";
-            tableAuto_Dek_.Empty_Name_17 = "";
-            tableAuto_Dek_.Empty_Name_18 = "";
-            tableAuto_Dek_.Empty_Name_19 = "";
-            tableAuto_Dek_.Empty_Name_20 = "";
-            tableAuto_Dek_.Empty_Name_21 = "";
-            tableAuto_Dek_.Empty_Name_22 = "";
-            tableAuto_Dek_.Empty_Name_23 = "";
+            Blank(tableAuto_Dek_);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableAuto_Dek_ buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadRD_dokumentu(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadData(cr);
+            buffer.ReadData_1(cr);
+            buffer.ReadData_2(cr);
+            buffer.ReadData_3(cr);
+            buffer.ReadData_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadX(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+            buffer.ReadEmpty_Name_22(cr);
+            buffer.ReadEmpty_Name_23(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableAuto_Dek_ buffer)
+        {
+            buffer.Symbol.Symbol_AUTODEK = "";
+            buffer.Nazwa = "";
+            buffer.RD_dokumentu.RD_Dokumentu_P = "";
+            buffer.Empty_Name = false;
+            buffer.Empty_Name_1 = false;
+            buffer.Empty_Name_2 = false;
+            buffer.Empty_Name_3 = false;
+            buffer.Empty_Name_4 = false;
+            buffer.Data.Data = Dates.InitialDate;
+            buffer.Data_1.Data = Dates.InitialDate;
+            buffer.Data_2.Data = Dates.InitialDate;
+            buffer.Data_3.Data = Dates.InitialDate;
+            buffer.Data_4.Data = Dates.InitialDate;
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.X = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
+            buffer.Empty_Name_22 = "";
+            buffer.Empty_Name_23 = "";
         }
 
         protected override void RegisterSearchableValues()

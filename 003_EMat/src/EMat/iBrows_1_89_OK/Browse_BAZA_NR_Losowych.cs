@@ -55,22 +55,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableBAZA_NR_Losowych.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableBAZA_NR_Losowych.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableBAZA_NR_Losowych == null || !DataSourcetableBAZA_NR_Losowych.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableBAZA_NR_Losowych.ReadRow(RowNumber);
-                tableBAZA_NR_Losowych.ReadIdentity(rowView);
-                tableBAZA_NR_Losowych.ReadNR(rowView);
-            }
-            else
-            {
-                tableBAZA_NR_Losowych.NR = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_BAZA_NR_LosowychTable.Read(tableBAZA_NR_Losowych, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_BAZA_NR_LosowychTable.Blank(tableBAZA_NR_Losowych);
         }
 
         protected override bool IsDirty()

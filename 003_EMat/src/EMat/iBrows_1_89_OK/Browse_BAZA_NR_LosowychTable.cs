@@ -47,13 +47,25 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableBAZA_NR_Losowych.ReadIdentity(cr);
-            tableBAZA_NR_Losowych.ReadNR(cr);
+            Read(tableBAZA_NR_Losowych, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableBAZA_NR_Losowych.NR = 0;
+            Blank(tableBAZA_NR_Losowych);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableBAZA_NR_Losowych buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNR(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableBAZA_NR_Losowych buffer)
+        {
+            buffer.NR = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableBaza_Odsetek.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableBaza_Odsetek.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableBaza_Odsetek == null || !DataSourcetableBaza_Odsetek.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableBaza_Odsetek.ReadRow(RowNumber);
-                tableBaza_Odsetek.ReadIdentity(rowView);
-                tableBaza_Odsetek.ReadOd_daty(rowView);
-                tableBaza_Odsetek.Read_Odsetek(rowView);
-            }
-            else
-            {
-                tableBaza_Odsetek.Od_daty.Data = Dates.InitialDate;
-                tableBaza_Odsetek._Odsetek._Odsetek = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Baza_OdsetekTable.Read(tableBaza_Odsetek, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Baza_OdsetekTable.Blank(tableBaza_Odsetek);
         }
 
         protected override bool IsDirty()

@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableBaza_Odsetek.ReadIdentity(cr);
-            tableBaza_Odsetek.ReadOd_daty(cr);
-            tableBaza_Odsetek.Read_Odsetek(cr);
+            Read(tableBaza_Odsetek, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableBaza_Odsetek.Od_daty.Data = Dates.InitialDate;
-            tableBaza_Odsetek._Odsetek._Odsetek = 0;
+            Blank(tableBaza_Odsetek);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableBaza_Odsetek buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadOd_daty(cr);
+            buffer.Read_Odsetek(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableBaza_Odsetek buffer)
+        {
+            buffer.Od_daty.Data = Dates.InitialDate;
+            buffer._Odsetek._Odsetek = 0;
         }
 
         protected override void RegisterSearchableValues()

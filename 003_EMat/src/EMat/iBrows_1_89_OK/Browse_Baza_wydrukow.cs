@@ -76,64 +76,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableBaza_wydrukow.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableBaza_wydrukow.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableBaza_wydrukow == null || !DataSourcetableBaza_wydrukow.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableBaza_wydrukow.ReadRow(RowNumber);
-                tableBaza_wydrukow.ReadIdentity(rowView);
-                tableBaza_wydrukow.ReadOperator(rowView);
-                tableBaza_wydrukow.ReadNazwa_pliku(rowView);
-                tableBaza_wydrukow.ReadPelna_sciezka_pliku(rowView);
-                tableBaza_wydrukow.ReadKomentarz(rowView);
-                tableBaza_wydrukow.ReadData_utworzenia(rowView);
-                tableBaza_wydrukow.ReadGodzina(rowView);
-                tableBaza_wydrukow.ReadWielkosc_pliku(rowView);
-                tableBaza_wydrukow.ReadCzy_do_edycji(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_1(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_2(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_3(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_4(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_5(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_6(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_7(rowView);
-                tableBaza_wydrukow.ReadProgram(rowView);
-                tableBaza_wydrukow.ReadTryb(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_8(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_9(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_10(rowView);
-                tableBaza_wydrukow.ReadEmpty_Name_11(rowView);
-            }
-            else
-            {
-                tableBaza_wydrukow.Operator = "";
-                tableBaza_wydrukow.Nazwa_pliku.Krotki_plik = "";
-                tableBaza_wydrukow.Pelna_sciezka_pliku = "";
-                tableBaza_wydrukow.Komentarz = "";
-                tableBaza_wydrukow.Data_utworzenia.Data = Dates.InitialDate;
-                tableBaza_wydrukow.Godzina = TimeSpan.Zero;
-                tableBaza_wydrukow.Wielkosc_pliku = 0;
-                tableBaza_wydrukow.Czy_do_edycji.Tak_Nie_P = false;
-                tableBaza_wydrukow.Empty_Name.Tak_Nie_P = false;
-                tableBaza_wydrukow.Empty_Name_1.Tak_Nie_P = false;
-                tableBaza_wydrukow.Empty_Name_2.Obroty = 0;
-                tableBaza_wydrukow.Empty_Name_3.Obroty = 0;
-                tableBaza_wydrukow.Empty_Name_4.Obroty = 0;
-                tableBaza_wydrukow.Empty_Name_5.Data = Dates.InitialDate;
-                tableBaza_wydrukow.Empty_Name_6.Data = Dates.InitialDate;
-                tableBaza_wydrukow.Empty_Name_7.Data = Dates.InitialDate;
-                tableBaza_wydrukow.Program = "";
-                tableBaza_wydrukow.Tryb = "";
-                tableBaza_wydrukow.Empty_Name_8 = "";
-                tableBaza_wydrukow.Empty_Name_9 = "";
-                tableBaza_wydrukow.Empty_Name_10 = "";
-                tableBaza_wydrukow.Empty_Name_11 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Baza_wydrukowTable.Read(tableBaza_wydrukow, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Baza_wydrukowTable.Blank(tableBaza_wydrukow);
         }
 
         protected override bool IsDirty()

@@ -47,55 +47,67 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableBaza_wydrukow.ReadIdentity(cr);
-            tableBaza_wydrukow.ReadOperator(cr);
-            tableBaza_wydrukow.ReadNazwa_pliku(cr);
-            tableBaza_wydrukow.ReadPelna_sciezka_pliku(cr);
-            tableBaza_wydrukow.ReadKomentarz(cr);
-            tableBaza_wydrukow.ReadData_utworzenia(cr);
-            tableBaza_wydrukow.ReadGodzina(cr);
-            tableBaza_wydrukow.ReadWielkosc_pliku(cr);
-            tableBaza_wydrukow.ReadCzy_do_edycji(cr);
-            tableBaza_wydrukow.ReadEmpty_Name(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_1(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_2(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_3(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_4(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_5(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_6(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_7(cr);
-            tableBaza_wydrukow.ReadProgram(cr);
-            tableBaza_wydrukow.ReadTryb(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_8(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_9(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_10(cr);
-            tableBaza_wydrukow.ReadEmpty_Name_11(cr);
+            Read(tableBaza_wydrukow, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableBaza_wydrukow.Operator = "";
-            tableBaza_wydrukow.Nazwa_pliku.Krotki_plik = "";
-            tableBaza_wydrukow.Pelna_sciezka_pliku = "";
-            tableBaza_wydrukow.Komentarz = "";
-            tableBaza_wydrukow.Data_utworzenia.Data = Dates.InitialDate;
-            tableBaza_wydrukow.Godzina = TimeSpan.Zero;
-            tableBaza_wydrukow.Wielkosc_pliku = 0;
-            tableBaza_wydrukow.Czy_do_edycji.Tak_Nie_P = false;
-            tableBaza_wydrukow.Empty_Name.Tak_Nie_P = false;
-            tableBaza_wydrukow.Empty_Name_1.Tak_Nie_P = false;
-            tableBaza_wydrukow.Empty_Name_2.Obroty = 0;
-            tableBaza_wydrukow.Empty_Name_3.Obroty = 0;
-            tableBaza_wydrukow.Empty_Name_4.Obroty = 0;
-            tableBaza_wydrukow.Empty_Name_5.Data = Dates.InitialDate;
-            tableBaza_wydrukow.Empty_Name_6.Data = Dates.InitialDate;
-            tableBaza_wydrukow.Empty_Name_7.Data = Dates.InitialDate;
-            tableBaza_wydrukow.Program = "";
-            tableBaza_wydrukow.Tryb = "";
-            tableBaza_wydrukow.Empty_Name_8 = "";
-            tableBaza_wydrukow.Empty_Name_9 = "";
-            tableBaza_wydrukow.Empty_Name_10 = "";
-            tableBaza_wydrukow.Empty_Name_11 = "";
+            Blank(tableBaza_wydrukow);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableBaza_wydrukow buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNazwa_pliku(cr);
+            buffer.ReadPelna_sciezka_pliku(cr);
+            buffer.ReadKomentarz(cr);
+            buffer.ReadData_utworzenia(cr);
+            buffer.ReadGodzina(cr);
+            buffer.ReadWielkosc_pliku(cr);
+            buffer.ReadCzy_do_edycji(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadTryb(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableBaza_wydrukow buffer)
+        {
+            buffer.Operator = "";
+            buffer.Nazwa_pliku.Krotki_plik = "";
+            buffer.Pelna_sciezka_pliku = "";
+            buffer.Komentarz = "";
+            buffer.Data_utworzenia.Data = Dates.InitialDate;
+            buffer.Godzina = TimeSpan.Zero;
+            buffer.Wielkosc_pliku = 0;
+            buffer.Czy_do_edycji.Tak_Nie_P = false;
+            buffer.Empty_Name.Tak_Nie_P = false;
+            buffer.Empty_Name_1.Tak_Nie_P = false;
+            buffer.Empty_Name_2.Obroty = 0;
+            buffer.Empty_Name_3.Obroty = 0;
+            buffer.Empty_Name_4.Obroty = 0;
+            buffer.Empty_Name_5.Data = Dates.InitialDate;
+            buffer.Empty_Name_6.Data = Dates.InitialDate;
+            buffer.Empty_Name_7.Data = Dates.InitialDate;
+            buffer.Program = "";
+            buffer.Tryb = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -89,90 +89,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableBlokada.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableBlokada.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableBlokada == null || !DataSourcetableBlokada.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableBlokada.ReadRow(RowNumber);
-                tableBlokada.ReadIdentity(rowView);
-                tableBlokada.ReadOperator(rowView);
-                tableBlokada.ReadSymbol_co_blokuje(rowView);
-                tableBlokada.ReadOpis_Komentarz(rowView);
-                tableBlokada.ReadDane_1(rowView);
-                tableBlokada.ReadDane_2(rowView);
-                tableBlokada.ReadKlucz_1(rowView);
-                tableBlokada.ReadKlucz_2(rowView);
-                tableBlokada.ReadEmpty_Name(rowView);
-                tableBlokada.ReadEmpty_Name_1(rowView);
-                tableBlokada.ReadEmpty_Name_2(rowView);
-                tableBlokada.ReadEmpty_Name_3(rowView);
-                tableBlokada.ReadEmpty_Name_4(rowView);
-                tableBlokada.ReadEmpty_Name_5(rowView);
-                tableBlokada.ReadEmpty_Name_6(rowView);
-                tableBlokada.ReadEmpty_Name_7(rowView);
-                tableBlokada.ReadEmpty_Name_8(rowView);
-                tableBlokada.ReadEmpty_Name_9(rowView);
-                tableBlokada.ReadEmpty_Name_10(rowView);
-                tableBlokada.ReadEmpty_Name_11(rowView);
-                tableBlokada.ReadEmpty_Name_12(rowView);
-                tableBlokada.ReadEmpty_Name_13(rowView);
-                tableBlokada.ReadEmpty_Name_14(rowView);
-                tableBlokada.ReadEmpty_Name_15(rowView);
-                tableBlokada.ReadEmpty_Name_16(rowView);
-                tableBlokada.ReadEmpty_Name_17(rowView);
-                tableBlokada.ReadEmpty_Name_18(rowView);
-                tableBlokada.ReadEmpty_Name_19(rowView);
-                tableBlokada.ReadEmpty_Name_20(rowView);
-                tableBlokada.ReadEmpty_Name_21(rowView);
-                tableBlokada.ReadEmpty_Name_22(rowView);
-                tableBlokada.ReadEmpty_Name_23(rowView);
-                tableBlokada.ReadEmpty_Name_24(rowView);
-                tableBlokada.ReadEmpty_Name_25(rowView);
-                tableBlokada.ReadEmpty_Name_26(rowView);
-                tableBlokada.ReadEmpty_Name_27(rowView);
-            }
-            else
-            {
-                tableBlokada.Operator.Operator = "";
-                tableBlokada.Symbol_co_blokuje = "";
-                tableBlokada.Opis_Komentarz = "";
-                tableBlokada.Dane_1 = "";
-                tableBlokada.Dane_2 = "";
-                tableBlokada.Klucz_1 = "";
-                tableBlokada.Klucz_2 = "";
-                tableBlokada.Empty_Name = "";
-                tableBlokada.Empty_Name_1 = "";
-                tableBlokada.Empty_Name_2 = "";
-                tableBlokada.Empty_Name_3 = "";
-                tableBlokada.Empty_Name_4 = "";
-                tableBlokada.Empty_Name_5 = "";
-                tableBlokada.Empty_Name_6 = "";
-                tableBlokada.Empty_Name_7 = "";
-                tableBlokada.Empty_Name_8 = "";
-                tableBlokada.Empty_Name_9 = "";
-                tableBlokada.Empty_Name_10 = "";
-                tableBlokada.Empty_Name_11 = "";
-                tableBlokada.Empty_Name_12 = "";
-                tableBlokada.Empty_Name_13 = "";
-                tableBlokada.Empty_Name_14 = "";
-                tableBlokada.Empty_Name_15 = "";
-                tableBlokada.Empty_Name_16 = "";
-                tableBlokada.Empty_Name_17 = "";
-                tableBlokada.Empty_Name_18 = "";
-                tableBlokada.Empty_Name_19 = "";
-                tableBlokada.Empty_Name_20 = "";
-                tableBlokada.Empty_Name_21 = "";
-                tableBlokada.Empty_Name_22 = "";
-                tableBlokada.Empty_Name_23 = "";
-                tableBlokada.Empty_Name_24 = "";
-                tableBlokada.Empty_Name_25 = "";
-                tableBlokada.Empty_Name_26 = "";
-                tableBlokada.Empty_Name_27 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_BlokadaTable.Read(tableBlokada, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_BlokadaTable.Blank(tableBlokada);
         }
 
         protected override bool IsDirty()

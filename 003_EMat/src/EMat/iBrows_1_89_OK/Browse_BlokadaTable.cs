@@ -47,81 +47,93 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableBlokada.ReadIdentity(cr);
-            tableBlokada.ReadOperator(cr);
-            tableBlokada.ReadSymbol_co_blokuje(cr);
-            tableBlokada.ReadOpis_Komentarz(cr);
-            tableBlokada.ReadDane_1(cr);
-            tableBlokada.ReadDane_2(cr);
-            tableBlokada.ReadKlucz_1(cr);
-            tableBlokada.ReadKlucz_2(cr);
-            tableBlokada.ReadEmpty_Name(cr);
-            tableBlokada.ReadEmpty_Name_1(cr);
-            tableBlokada.ReadEmpty_Name_2(cr);
-            tableBlokada.ReadEmpty_Name_3(cr);
-            tableBlokada.ReadEmpty_Name_4(cr);
-            tableBlokada.ReadEmpty_Name_5(cr);
-            tableBlokada.ReadEmpty_Name_6(cr);
-            tableBlokada.ReadEmpty_Name_7(cr);
-            tableBlokada.ReadEmpty_Name_8(cr);
-            tableBlokada.ReadEmpty_Name_9(cr);
-            tableBlokada.ReadEmpty_Name_10(cr);
-            tableBlokada.ReadEmpty_Name_11(cr);
-            tableBlokada.ReadEmpty_Name_12(cr);
-            tableBlokada.ReadEmpty_Name_13(cr);
-            tableBlokada.ReadEmpty_Name_14(cr);
-            tableBlokada.ReadEmpty_Name_15(cr);
-            tableBlokada.ReadEmpty_Name_16(cr);
-            tableBlokada.ReadEmpty_Name_17(cr);
-            tableBlokada.ReadEmpty_Name_18(cr);
-            tableBlokada.ReadEmpty_Name_19(cr);
-            tableBlokada.ReadEmpty_Name_20(cr);
-            tableBlokada.ReadEmpty_Name_21(cr);
-            tableBlokada.ReadEmpty_Name_22(cr);
-            tableBlokada.ReadEmpty_Name_23(cr);
-            tableBlokada.ReadEmpty_Name_24(cr);
-            tableBlokada.ReadEmpty_Name_25(cr);
-            tableBlokada.ReadEmpty_Name_26(cr);
-            tableBlokada.ReadEmpty_Name_27(cr);
+            Read(tableBlokada, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableBlokada.Operator.Operator = "";
-            tableBlokada.Symbol_co_blokuje = "";
-            tableBlokada.Opis_Komentarz = "";
-            tableBlokada.Dane_1 = "";
-            tableBlokada.Dane_2 = "";
-            tableBlokada.Klucz_1 = "";
-            tableBlokada.Klucz_2 = "";
-            tableBlokada.Empty_Name = "";
-            tableBlokada.Empty_Name_1 = "";
-            tableBlokada.Empty_Name_2 = "";
-            tableBlokada.Empty_Name_3 = "";
-            tableBlokada.Empty_Name_4 = "";
-            tableBlokada.Empty_Name_5 = "";
-            tableBlokada.Empty_Name_6 = "";
-            tableBlokada.Empty_Name_7 = "";
-            tableBlokada.Empty_Name_8 = "";
-            tableBlokada.Empty_Name_9 = "";
-            tableBlokada.Empty_Name_10 = "";
-            tableBlokada.Empty_Name_11 = "";
-            tableBlokada.Empty_Name_12 = "";
-            tableBlokada.Empty_Name_13 = "";
-            tableBlokada.Empty_Name_14 = "";
-            tableBlokada.Empty_Name_15 = "";
-            tableBlokada.Empty_Name_16 = "";
-            tableBlokada.Empty_Name_17 = "";
-            tableBlokada.Empty_Name_18 = "";
-            tableBlokada.Empty_Name_19 = "";
-            tableBlokada.Empty_Name_20 = "";
-            tableBlokada.Empty_Name_21 = "";
-            tableBlokada.Empty_Name_22 = "";
-            tableBlokada.Empty_Name_23 = "";
-            tableBlokada.Empty_Name_24 = "";
-            tableBlokada.Empty_Name_25 = "";
-            tableBlokada.Empty_Name_26 = "";
-            tableBlokada.Empty_Name_27 = "";
+            Blank(tableBlokada);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableBlokada buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadSymbol_co_blokuje(cr);
+            buffer.ReadOpis_Komentarz(cr);
+            buffer.ReadDane_1(cr);
+            buffer.ReadDane_2(cr);
+            buffer.ReadKlucz_1(cr);
+            buffer.ReadKlucz_2(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+            buffer.ReadEmpty_Name_22(cr);
+            buffer.ReadEmpty_Name_23(cr);
+            buffer.ReadEmpty_Name_24(cr);
+            buffer.ReadEmpty_Name_25(cr);
+            buffer.ReadEmpty_Name_26(cr);
+            buffer.ReadEmpty_Name_27(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableBlokada buffer)
+        {
+            buffer.Operator.Operator = "";
+            buffer.Symbol_co_blokuje = "";
+            buffer.Opis_Komentarz = "";
+            buffer.Dane_1 = "";
+            buffer.Dane_2 = "";
+            buffer.Klucz_1 = "";
+            buffer.Klucz_2 = "";
+            buffer.Empty_Name = "";
+            buffer.Empty_Name_1 = "";
+            buffer.Empty_Name_2 = "";
+            buffer.Empty_Name_3 = "";
+            buffer.Empty_Name_4 = "";
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
+            buffer.Empty_Name_22 = "";
+            buffer.Empty_Name_23 = "";
+            buffer.Empty_Name_24 = "";
+            buffer.Empty_Name_25 = "";
+            buffer.Empty_Name_26 = "";
+            buffer.Empty_Name_27 = "";
         }
 
         protected override void RegisterSearchableValues()

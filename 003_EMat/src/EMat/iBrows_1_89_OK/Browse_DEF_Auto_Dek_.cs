@@ -69,44 +69,42 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDEF_Auto_Dek_.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDEF_Auto_Dek_.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDEF_Auto_Dek_ == null || !DataSourcetableDEF_Auto_Dek_.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDEF_Auto_Dek_.ReadRow(RowNumber);
-                tableDEF_Auto_Dek_.ReadIdentity(rowView);
-                tableDEF_Auto_Dek_.ReadSymbol(rowView);
-                tableDEF_Auto_Dek_.ReadNrDek(rowView);
-                tableDEF_Auto_Dek_.ReadSynt(rowView);
-                tableDEF_Auto_Dek_.ReadSubs(rowView);
-                tableDEF_Auto_Dek_.ReadAnal(rowView);
-                tableDEF_Auto_Dek_.ReadCzego_BRAK(rowView);
-                tableDEF_Auto_Dek_.ReadStrona_ksiegowa(rowView);
-                tableDEF_Auto_Dek_.ReadZnak(rowView);
-                tableDEF_Auto_Dek_.ReadZ_NrDek(rowView);
-                tableDEF_Auto_Dek_.ReadStawka_Vat(rowView);
-                tableDEF_Auto_Dek_.ReadKomentarz(rowView);
-                tableDEF_Auto_Dek_.ReadKod(rowView);
-            }
-            else
-            {
-                tableDEF_Auto_Dek_.Symbol = "";
-                tableDEF_Auto_Dek_.NrDek.Nr_kolejny = 0;
-                tableDEF_Auto_Dek_.Synt.Konto_synt_ = 0;
-                tableDEF_Auto_Dek_.Subs.Konto_subs_ = 0;
-                tableDEF_Auto_Dek_.Anal.Konto_anal_ = 0;
-                tableDEF_Auto_Dek_.Czego_BRAK.Czego_BRAK = 0;
-                tableDEF_Auto_Dek_.Strona_ksiegowa.Strona_Ksiegowa = "";
-                tableDEF_Auto_Dek_.Znak.ZNAK_Ksiegowy = "";
-                tableDEF_Auto_Dek_.Z_NrDek.Nr_kolejny = 0;
-                tableDEF_Auto_Dek_.Stawka_Vat = 0;
-                tableDEF_Auto_Dek_.Komentarz = "";
-                tableDEF_Auto_Dek_.Kod = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableDEF_Auto_Dek_.ReadIdentity(cr);
+            tableDEF_Auto_Dek_.ReadSymbol(cr);
+            tableDEF_Auto_Dek_.ReadNrDek(cr);
+            tableDEF_Auto_Dek_.ReadSynt(cr);
+            tableDEF_Auto_Dek_.ReadSubs(cr);
+            tableDEF_Auto_Dek_.ReadAnal(cr);
+            tableDEF_Auto_Dek_.ReadCzego_BRAK(cr);
+            tableDEF_Auto_Dek_.ReadStrona_ksiegowa(cr);
+            tableDEF_Auto_Dek_.ReadZnak(cr);
+            tableDEF_Auto_Dek_.ReadZ_NrDek(cr);
+            tableDEF_Auto_Dek_.ReadStawka_Vat(cr);
+            tableDEF_Auto_Dek_.ReadKomentarz(cr);
+            tableDEF_Auto_Dek_.ReadKod(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableDEF_Auto_Dek_.Symbol = "";
+            tableDEF_Auto_Dek_.NrDek.Nr_kolejny = 0;
+            tableDEF_Auto_Dek_.Synt.Konto_synt_ = 0;
+            tableDEF_Auto_Dek_.Subs.Konto_subs_ = 0;
+            tableDEF_Auto_Dek_.Anal.Konto_anal_ = 0;
+            tableDEF_Auto_Dek_.Czego_BRAK.Czego_BRAK = 0;
+            tableDEF_Auto_Dek_.Strona_ksiegowa.Strona_Ksiegowa = "";
+            tableDEF_Auto_Dek_.Znak.ZNAK_Ksiegowy = "";
+            tableDEF_Auto_Dek_.Z_NrDek.Nr_kolejny = 0;
+            tableDEF_Auto_Dek_.Stawka_Vat = 0;
+            tableDEF_Auto_Dek_.Komentarz = "";
+            tableDEF_Auto_Dek_.Kod = 0;
         }
 
         protected override bool IsDirty()

@@ -68,42 +68,40 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDefVat_KONTA.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDefVat_KONTA.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDefVat_KONTA == null || !DataSourcetableDefVat_KONTA.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDefVat_KONTA.ReadRow(RowNumber);
-                tableDefVat_KONTA.ReadIdentity(rowView);
-                tableDefVat_KONTA.ReadSymbol(rowView);
-                tableDefVat_KONTA.ReadRD_Rejestru(rowView);
-                tableDefVat_KONTA.ReadNr_kolumny(rowView);
-                tableDefVat_KONTA.ReadLp(rowView);
-                tableDefVat_KONTA.ReadSynt(rowView);
-                tableDefVat_KONTA.ReadSubs(rowView);
-                tableDefVat_KONTA.ReadAnal(rowView);
-                tableDefVat_KONTA.ReadCzego_BRAK(rowView);
-                tableDefVat_KONTA.ReadStrona(rowView);
-                tableDefVat_KONTA.ReadWartosc(rowView);
-                tableDefVat_KONTA.ReadWartosc_NARASTAJACA(rowView);
-            }
-            else
-            {
-                tableDefVat_KONTA.Symbol.Dowod = "";
-                tableDefVat_KONTA.RD_Rejestru.RD_Faktury = "";
-                tableDefVat_KONTA.Nr_kolumny = 0;
-                tableDefVat_KONTA.Lp = 0;
-                tableDefVat_KONTA.Synt.Konto_synt_ = 0;
-                tableDefVat_KONTA.Subs.Konto_subs_ = 0;
-                tableDefVat_KONTA.Anal.Konto_anal_ = 0;
-                tableDefVat_KONTA.Czego_BRAK.Czego_BRAK = 0;
-                tableDefVat_KONTA.Strona.Strona_Ksiegowa = "";
-                tableDefVat_KONTA.Wartosc.Obroty = 0;
-                tableDefVat_KONTA.Wartosc_NARASTAJACA.Obroty = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableDefVat_KONTA.ReadIdentity(cr);
+            tableDefVat_KONTA.ReadSymbol(cr);
+            tableDefVat_KONTA.ReadRD_Rejestru(cr);
+            tableDefVat_KONTA.ReadNr_kolumny(cr);
+            tableDefVat_KONTA.ReadLp(cr);
+            tableDefVat_KONTA.ReadSynt(cr);
+            tableDefVat_KONTA.ReadSubs(cr);
+            tableDefVat_KONTA.ReadAnal(cr);
+            tableDefVat_KONTA.ReadCzego_BRAK(cr);
+            tableDefVat_KONTA.ReadStrona(cr);
+            tableDefVat_KONTA.ReadWartosc(cr);
+            tableDefVat_KONTA.ReadWartosc_NARASTAJACA(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableDefVat_KONTA.Symbol.Dowod = "";
+            tableDefVat_KONTA.RD_Rejestru.RD_Faktury = "";
+            tableDefVat_KONTA.Nr_kolumny = 0;
+            tableDefVat_KONTA.Lp = 0;
+            tableDefVat_KONTA.Synt.Konto_synt_ = 0;
+            tableDefVat_KONTA.Subs.Konto_subs_ = 0;
+            tableDefVat_KONTA.Anal.Konto_anal_ = 0;
+            tableDefVat_KONTA.Czego_BRAK.Czego_BRAK = 0;
+            tableDefVat_KONTA.Strona.Strona_Ksiegowa = "";
+            tableDefVat_KONTA.Wartosc.Obroty = 0;
+            tableDefVat_KONTA.Wartosc_NARASTAJACA.Obroty = 0;
         }
 
         protected override bool IsDirty()

@@ -81,7 +81,7 @@ namespace EMat.iBrows_1_89_OK
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableDefVat_WYKAZ.SetFields("");
+            tableDefVat_WYKAZ.SetFields("Symbol,Nazwa,Rodzajrejestru,Komentarz,Ilewierszy,CzyDEFAULTdlaSZ,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29");
             tableDefVat_WYKAZ.CreateTable();
             tableDefVat_WYKAZ.SetWhereFilter("");
             tableDefVat_WYKAZ.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDefVat_WYKAZ.GetKey(1, true));
@@ -90,92 +90,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDefVat_WYKAZ.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDefVat_WYKAZ.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDefVat_WYKAZ == null || !DataSourcetableDefVat_WYKAZ.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDefVat_WYKAZ.ReadRow(RowNumber);
-                tableDefVat_WYKAZ.ReadIdentity(rowView);
-                tableDefVat_WYKAZ.ReadSymbol(rowView);
-                tableDefVat_WYKAZ.ReadNazwa(rowView);
-                tableDefVat_WYKAZ.ReadRodzaj_rejestru(rowView);
-                tableDefVat_WYKAZ.ReadKomentarz(rowView);
-                tableDefVat_WYKAZ.ReadIle_wierszy(rowView);
-                tableDefVat_WYKAZ.ReadCzy_DEFAULT_dla_S_Z(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_1(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_2(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_3(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_4(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_5(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_6(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_7(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_8(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_9(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_10(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_11(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_12(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_13(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_14(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_15(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_16(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_17(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_18(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_19(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_20(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_21(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_22(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_23(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_24(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_25(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_26(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_27(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_28(rowView);
-                tableDefVat_WYKAZ.ReadEmpty_Name_29(rowView);
-            }
-            else
-            {
-                tableDefVat_WYKAZ.Symbol = "";
-                tableDefVat_WYKAZ.Nazwa = "";
-                tableDefVat_WYKAZ.Rodzaj_rejestru = "";
-                tableDefVat_WYKAZ.Komentarz = "";
-                tableDefVat_WYKAZ.Ile_wierszy = 0;
-                tableDefVat_WYKAZ.Czy_DEFAULT_dla_S_Z = false;
-                tableDefVat_WYKAZ.Empty_Name.Tak_Nie_P = false;
-                tableDefVat_WYKAZ.Empty_Name_1.Tak_Nie_P = false;
-                tableDefVat_WYKAZ.Empty_Name_2.Tak_Nie_P = false;
-                tableDefVat_WYKAZ.Empty_Name_3.Tak_Nie_P = false;
-                tableDefVat_WYKAZ.Empty_Name_4.Tak_Nie_P = false;
-                tableDefVat_WYKAZ.Empty_Name_5 = "";
-                tableDefVat_WYKAZ.Empty_Name_6 = "";
-                tableDefVat_WYKAZ.Empty_Name_7 = "";
-                tableDefVat_WYKAZ.Empty_Name_8 = "";
-                tableDefVat_WYKAZ.Empty_Name_9 = "";
-                tableDefVat_WYKAZ.Empty_Name_10 = "";
-                tableDefVat_WYKAZ.Empty_Name_11 = "";
-                tableDefVat_WYKAZ.Empty_Name_12 = "";
-                tableDefVat_WYKAZ.Empty_Name_13 = "";
-                tableDefVat_WYKAZ.Empty_Name_14 = "";
-                tableDefVat_WYKAZ.Empty_Name_15 = "";
-                tableDefVat_WYKAZ.Empty_Name_16 = "";
-                tableDefVat_WYKAZ.Empty_Name_17 = "";
-                tableDefVat_WYKAZ.Empty_Name_18 = "";
-                tableDefVat_WYKAZ.Empty_Name_19 = "";
-                tableDefVat_WYKAZ.Empty_Name_20 = "";
-                tableDefVat_WYKAZ.Empty_Name_21 = "";
-                tableDefVat_WYKAZ.Empty_Name_22 = "";
-                tableDefVat_WYKAZ.Empty_Name_23 = "";
-                tableDefVat_WYKAZ.Empty_Name_24 = "";
-                tableDefVat_WYKAZ.Empty_Name_25 = "";
-                tableDefVat_WYKAZ.Empty_Name_26 = "";
-                tableDefVat_WYKAZ.Empty_Name_27 = "";
-                tableDefVat_WYKAZ.Empty_Name_28 = "";
-                tableDefVat_WYKAZ.Empty_Name_29 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DefVat_WYKAZTable.Read(tableDefVat_WYKAZ, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DefVat_WYKAZTable.Blank(tableDefVat_WYKAZ);
         }
 
         protected override bool IsDirty()

@@ -47,83 +47,95 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDefVat_WYKAZ.ReadIdentity(cr);
-            tableDefVat_WYKAZ.ReadSymbol(cr);
-            tableDefVat_WYKAZ.ReadNazwa(cr);
-            tableDefVat_WYKAZ.ReadRodzaj_rejestru(cr);
-            tableDefVat_WYKAZ.ReadKomentarz(cr);
-            tableDefVat_WYKAZ.ReadIle_wierszy(cr);
-            tableDefVat_WYKAZ.ReadCzy_DEFAULT_dla_S_Z(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_1(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_2(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_3(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_4(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_5(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_6(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_7(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_8(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_9(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_10(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_11(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_12(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_13(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_14(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_15(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_16(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_17(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_18(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_19(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_20(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_21(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_22(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_23(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_24(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_25(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_26(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_27(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_28(cr);
-            tableDefVat_WYKAZ.ReadEmpty_Name_29(cr);
+            Read(tableDefVat_WYKAZ, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDefVat_WYKAZ.Symbol = "";
-            tableDefVat_WYKAZ.Nazwa = "";
-            tableDefVat_WYKAZ.Rodzaj_rejestru = "";
-            tableDefVat_WYKAZ.Komentarz = "";
-            tableDefVat_WYKAZ.Ile_wierszy = 0;
-            tableDefVat_WYKAZ.Czy_DEFAULT_dla_S_Z = false;
-            tableDefVat_WYKAZ.Empty_Name.Tak_Nie_P = false;
-            tableDefVat_WYKAZ.Empty_Name_1.Tak_Nie_P = false;
-            tableDefVat_WYKAZ.Empty_Name_2.Tak_Nie_P = false;
-            tableDefVat_WYKAZ.Empty_Name_3.Tak_Nie_P = false;
-            tableDefVat_WYKAZ.Empty_Name_4.Tak_Nie_P = false;
-            tableDefVat_WYKAZ.Empty_Name_5 = "";
-            tableDefVat_WYKAZ.Empty_Name_6 = "";
-            tableDefVat_WYKAZ.Empty_Name_7 = "";
-            tableDefVat_WYKAZ.Empty_Name_8 = "";
-            tableDefVat_WYKAZ.Empty_Name_9 = "";
-            tableDefVat_WYKAZ.Empty_Name_10 = "";
-            tableDefVat_WYKAZ.Empty_Name_11 = "";
-            tableDefVat_WYKAZ.Empty_Name_12 = "";
-            tableDefVat_WYKAZ.Empty_Name_13 = "";
-            tableDefVat_WYKAZ.Empty_Name_14 = "";
-            tableDefVat_WYKAZ.Empty_Name_15 = "";
-            tableDefVat_WYKAZ.Empty_Name_16 = "";
-            tableDefVat_WYKAZ.Empty_Name_17 = "";
-            tableDefVat_WYKAZ.Empty_Name_18 = "";
-            tableDefVat_WYKAZ.Empty_Name_19 = "";
-            tableDefVat_WYKAZ.Empty_Name_20 = "";
-            tableDefVat_WYKAZ.Empty_Name_21 = "";
-            tableDefVat_WYKAZ.Empty_Name_22 = "";
-            tableDefVat_WYKAZ.Empty_Name_23 = "";
-            tableDefVat_WYKAZ.Empty_Name_24 = "";
-            tableDefVat_WYKAZ.Empty_Name_25 = "";
-            tableDefVat_WYKAZ.Empty_Name_26 = "";
-            tableDefVat_WYKAZ.Empty_Name_27 = "";
-            tableDefVat_WYKAZ.Empty_Name_28 = "";
-            tableDefVat_WYKAZ.Empty_Name_29 = "";
+            Blank(tableDefVat_WYKAZ);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDefVat_WYKAZ buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadRodzaj_rejestru(cr);
+            buffer.ReadKomentarz(cr);
+            buffer.ReadIle_wierszy(cr);
+            buffer.ReadCzy_DEFAULT_dla_S_Z(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+            buffer.ReadEmpty_Name_22(cr);
+            buffer.ReadEmpty_Name_23(cr);
+            buffer.ReadEmpty_Name_24(cr);
+            buffer.ReadEmpty_Name_25(cr);
+            buffer.ReadEmpty_Name_26(cr);
+            buffer.ReadEmpty_Name_27(cr);
+            buffer.ReadEmpty_Name_28(cr);
+            buffer.ReadEmpty_Name_29(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDefVat_WYKAZ buffer)
+        {
+            buffer.Symbol = "";
+            buffer.Nazwa = "";
+            buffer.Rodzaj_rejestru = "";
+            buffer.Komentarz = "";
+            buffer.Ile_wierszy = 0;
+            buffer.Czy_DEFAULT_dla_S_Z = false;
+            buffer.Empty_Name.Tak_Nie_P = false;
+            buffer.Empty_Name_1.Tak_Nie_P = false;
+            buffer.Empty_Name_2.Tak_Nie_P = false;
+            buffer.Empty_Name_3.Tak_Nie_P = false;
+            buffer.Empty_Name_4.Tak_Nie_P = false;
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
+            buffer.Empty_Name_22 = "";
+            buffer.Empty_Name_23 = "";
+            buffer.Empty_Name_24 = "";
+            buffer.Empty_Name_25 = "";
+            buffer.Empty_Name_26 = "";
+            buffer.Empty_Name_27 = "";
+            buffer.Empty_Name_28 = "";
+            buffer.Empty_Name_29 = "";
         }
 
         protected override void RegisterSearchableValues()

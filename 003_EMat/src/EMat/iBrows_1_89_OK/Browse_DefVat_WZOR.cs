@@ -65,36 +65,34 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDefVat_WZOR.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDefVat_WZOR.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDefVat_WZOR == null || !DataSourcetableDefVat_WZOR.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDefVat_WZOR.ReadRow(RowNumber);
-                tableDefVat_WZOR.ReadIdentity(rowView);
-                tableDefVat_WZOR.ReadSymbol(rowView);
-                tableDefVat_WZOR.ReadNr_kolumny(rowView);
-                tableDefVat_WZOR.ReadKod_operacji(rowView);
-                tableDefVat_WZOR.ReadNazwa_kolumny_1(rowView);
-                tableDefVat_WZOR.ReadNazwa_kolumny_2(rowView);
-                tableDefVat_WZOR.ReadVat(rowView);
-                tableDefVat_WZOR.ReadWartosc(rowView);
-                tableDefVat_WZOR.ReadWartosc_2(rowView);
-            }
-            else
-            {
-                tableDefVat_WZOR.Symbol.Dowod = "";
-                tableDefVat_WZOR.Nr_kolumny = 0;
-                tableDefVat_WZOR.Kod_operacji = 0;
-                tableDefVat_WZOR.Nazwa_kolumny_1 = "";
-                tableDefVat_WZOR.Nazwa_kolumny_2 = "";
-                tableDefVat_WZOR.Vat = 0;
-                tableDefVat_WZOR.Wartosc.Obroty = 0;
-                tableDefVat_WZOR.Wartosc_2.Obroty = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableDefVat_WZOR.ReadIdentity(cr);
+            tableDefVat_WZOR.ReadSymbol(cr);
+            tableDefVat_WZOR.ReadNr_kolumny(cr);
+            tableDefVat_WZOR.ReadKod_operacji(cr);
+            tableDefVat_WZOR.ReadNazwa_kolumny_1(cr);
+            tableDefVat_WZOR.ReadNazwa_kolumny_2(cr);
+            tableDefVat_WZOR.ReadVat(cr);
+            tableDefVat_WZOR.ReadWartosc(cr);
+            tableDefVat_WZOR.ReadWartosc_2(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableDefVat_WZOR.Symbol.Dowod = "";
+            tableDefVat_WZOR.Nr_kolumny = 0;
+            tableDefVat_WZOR.Kod_operacji = 0;
+            tableDefVat_WZOR.Nazwa_kolumny_1 = "";
+            tableDefVat_WZOR.Nazwa_kolumny_2 = "";
+            tableDefVat_WZOR.Vat = 0;
+            tableDefVat_WZOR.Wartosc.Obroty = 0;
+            tableDefVat_WZOR.Wartosc_2.Obroty = 0;
         }
 
         protected override bool IsDirty()

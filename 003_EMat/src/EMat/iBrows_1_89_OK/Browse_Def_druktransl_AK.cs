@@ -59,30 +59,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDef_druktransl_AK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDef_druktransl_AK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDef_druktransl_AK == null || !DataSourcetableDef_druktransl_AK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDef_druktransl_AK.ReadRow(RowNumber);
-                tableDef_druktransl_AK.ReadIdentity(rowView);
-                tableDef_druktransl_AK.ReadSymbol(rowView);
-                tableDef_druktransl_AK.ReadLp(rowView);
-                tableDef_druktransl_AK.ReadStartowe_Co(rowView);
-                tableDef_druktransl_AK.ReadKoncowe_Na(rowView);
-                tableDef_druktransl_AK.ReadNazwa(rowView);
-            }
-            else
-            {
-                tableDef_druktransl_AK.Symbol = "";
-                tableDef_druktransl_AK.Lp = 0;
-                tableDef_druktransl_AK.Startowe_Co = "";
-                tableDef_druktransl_AK.Koncowe_Na = "";
-                tableDef_druktransl_AK.Nazwa = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Def_druktransl_AKTable.Read(tableDef_druktransl_AK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Def_druktransl_AKTable.Blank(tableDef_druktransl_AK);
         }
 
         protected override bool IsDirty()

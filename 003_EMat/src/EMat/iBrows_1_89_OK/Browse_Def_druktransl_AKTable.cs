@@ -47,21 +47,33 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDef_druktransl_AK.ReadIdentity(cr);
-            tableDef_druktransl_AK.ReadSymbol(cr);
-            tableDef_druktransl_AK.ReadLp(cr);
-            tableDef_druktransl_AK.ReadStartowe_Co(cr);
-            tableDef_druktransl_AK.ReadKoncowe_Na(cr);
-            tableDef_druktransl_AK.ReadNazwa(cr);
+            Read(tableDef_druktransl_AK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDef_druktransl_AK.Symbol = "";
-            tableDef_druktransl_AK.Lp = 0;
-            tableDef_druktransl_AK.Startowe_Co = "";
-            tableDef_druktransl_AK.Koncowe_Na = "";
-            tableDef_druktransl_AK.Nazwa = "";
+            Blank(tableDef_druktransl_AK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDef_druktransl_AK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadLp(cr);
+            buffer.ReadStartowe_Co(cr);
+            buffer.ReadKoncowe_Na(cr);
+            buffer.ReadNazwa(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDef_druktransl_AK buffer)
+        {
+            buffer.Symbol = "";
+            buffer.Lp = 0;
+            buffer.Startowe_Co = "";
+            buffer.Koncowe_Na = "";
+            buffer.Nazwa = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -61,34 +61,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDef_gl_DRUK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDef_gl_DRUK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDef_gl_DRUK == null || !DataSourcetableDef_gl_DRUK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDef_gl_DRUK.ReadRow(RowNumber);
-                tableDef_gl_DRUK.ReadIdentity(rowView);
-                tableDef_gl_DRUK.ReadProgram(rowView);
-                tableDef_gl_DRUK.ReadTyp(rowView);
-                tableDef_gl_DRUK.ReadSymbol(rowView);
-                tableDef_gl_DRUK.ReadLp(rowView);
-                tableDef_gl_DRUK.ReadLinia_DEFINICJA(rowView);
-                tableDef_gl_DRUK.ReadWarunek(rowView);
-                tableDef_gl_DRUK.ReadEmpty_Name(rowView);
-            }
-            else
-            {
-                tableDef_gl_DRUK.Program = "";
-                tableDef_gl_DRUK.Typ = "";
-                tableDef_gl_DRUK.Symbol = "";
-                tableDef_gl_DRUK.Lp = 0;
-                tableDef_gl_DRUK.Linia_DEFINICJA = "";
-                tableDef_gl_DRUK.Warunek = "";
-                tableDef_gl_DRUK.Empty_Name = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Def_gl_DRUKTable.Read(tableDef_gl_DRUK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Def_gl_DRUKTable.Blank(tableDef_gl_DRUK);
         }
 
         protected override bool IsDirty()

@@ -47,25 +47,37 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDef_gl_DRUK.ReadIdentity(cr);
-            tableDef_gl_DRUK.ReadProgram(cr);
-            tableDef_gl_DRUK.ReadTyp(cr);
-            tableDef_gl_DRUK.ReadSymbol(cr);
-            tableDef_gl_DRUK.ReadLp(cr);
-            tableDef_gl_DRUK.ReadLinia_DEFINICJA(cr);
-            tableDef_gl_DRUK.ReadWarunek(cr);
-            tableDef_gl_DRUK.ReadEmpty_Name(cr);
+            Read(tableDef_gl_DRUK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDef_gl_DRUK.Program = "";
-            tableDef_gl_DRUK.Typ = "";
-            tableDef_gl_DRUK.Symbol = "";
-            tableDef_gl_DRUK.Lp = 0;
-            tableDef_gl_DRUK.Linia_DEFINICJA = "";
-            tableDef_gl_DRUK.Warunek = "";
-            tableDef_gl_DRUK.Empty_Name = "";
+            Blank(tableDef_gl_DRUK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDef_gl_DRUK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadLp(cr);
+            buffer.ReadLinia_DEFINICJA(cr);
+            buffer.ReadWarunek(cr);
+            buffer.ReadEmpty_Name(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDef_gl_DRUK buffer)
+        {
+            buffer.Program = "";
+            buffer.Typ = "";
+            buffer.Symbol = "";
+            buffer.Lp = 0;
+            buffer.Linia_DEFINICJA = "";
+            buffer.Warunek = "";
+            buffer.Empty_Name = "";
         }
 
         protected override void RegisterSearchableValues()

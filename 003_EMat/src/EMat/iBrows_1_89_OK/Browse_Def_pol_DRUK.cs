@@ -75,62 +75,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDef_pol_DRUK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDef_pol_DRUK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDef_pol_DRUK == null || !DataSourcetableDef_pol_DRUK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDef_pol_DRUK.ReadRow(RowNumber);
-                tableDef_pol_DRUK.ReadIdentity(rowView);
-                tableDef_pol_DRUK.ReadProgram(rowView);
-                tableDef_pol_DRUK.ReadTyp(rowView);
-                tableDef_pol_DRUK.ReadKategoria(rowView);
-                tableDef_pol_DRUK.ReadSymb_FUNKCJI(rowView);
-                tableDef_pol_DRUK.ReadOpis(rowView);
-                tableDef_pol_DRUK.ReadDomyslna_DL(rowView);
-                tableDef_pol_DRUK.ReadKolor_podglad(rowView);
-                tableDef_pol_DRUK.ReadWartosc(rowView);
-                tableDef_pol_DRUK.ReadPicture(rowView);
-                tableDef_pol_DRUK.ReadPodglad_PIC(rowView);
-                tableDef_pol_DRUK.ReadTyp_pola(rowView);
-                tableDef_pol_DRUK.ReadTrim(rowView);
-                tableDef_pol_DRUK.ReadRTrim(rowView);
-                tableDef_pol_DRUK.ReadUpper(rowView);
-                tableDef_pol_DRUK.ReadLower(rowView);
-                tableDef_pol_DRUK.ReadCenter(rowView);
-                tableDef_pol_DRUK.ReadIf_I(rowView);
-                tableDef_pol_DRUK.ReadTo_I(rowView);
-                tableDef_pol_DRUK.ReadElse_I(rowView);
-                tableDef_pol_DRUK.ReadCzy_nie_pytac_o_ATTR(rowView);
-                tableDef_pol_DRUK.ReadNr_kolejny_POM(rowView);
-            }
-            else
-            {
-                tableDef_pol_DRUK.Program = "";
-                tableDef_pol_DRUK.Typ = "";
-                tableDef_pol_DRUK.Kategoria = "";
-                tableDef_pol_DRUK.Symb_FUNKCJI = "";
-                tableDef_pol_DRUK.Opis = "";
-                tableDef_pol_DRUK.Domyslna_DL = 0;
-                tableDef_pol_DRUK.Kolor_podglad = "";
-                tableDef_pol_DRUK.Wartosc = "";
-                tableDef_pol_DRUK.Picture = "";
-                tableDef_pol_DRUK.Podglad_PIC = "";
-                tableDef_pol_DRUK.Typ_pola = "";
-                tableDef_pol_DRUK.Trim = false;
-                tableDef_pol_DRUK.RTrim = false;
-                tableDef_pol_DRUK.Upper = false;
-                tableDef_pol_DRUK.Lower = false;
-                tableDef_pol_DRUK.Center = false;
-                tableDef_pol_DRUK.If_I = "";
-                tableDef_pol_DRUK.To_I = "";
-                tableDef_pol_DRUK.Else_I = "";
-                tableDef_pol_DRUK.Czy_nie_pytac_o_ATTR = false;
-                tableDef_pol_DRUK.Nr_kolejny_POM = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Def_pol_DRUKTable.Read(tableDef_pol_DRUK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Def_pol_DRUKTable.Blank(tableDef_pol_DRUK);
         }
 
         protected override bool IsDirty()

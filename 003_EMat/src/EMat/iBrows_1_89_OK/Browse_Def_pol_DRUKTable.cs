@@ -47,53 +47,65 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDef_pol_DRUK.ReadIdentity(cr);
-            tableDef_pol_DRUK.ReadProgram(cr);
-            tableDef_pol_DRUK.ReadTyp(cr);
-            tableDef_pol_DRUK.ReadKategoria(cr);
-            tableDef_pol_DRUK.ReadSymb_FUNKCJI(cr);
-            tableDef_pol_DRUK.ReadOpis(cr);
-            tableDef_pol_DRUK.ReadDomyslna_DL(cr);
-            tableDef_pol_DRUK.ReadKolor_podglad(cr);
-            tableDef_pol_DRUK.ReadWartosc(cr);
-            tableDef_pol_DRUK.ReadPicture(cr);
-            tableDef_pol_DRUK.ReadPodglad_PIC(cr);
-            tableDef_pol_DRUK.ReadTyp_pola(cr);
-            tableDef_pol_DRUK.ReadTrim(cr);
-            tableDef_pol_DRUK.ReadRTrim(cr);
-            tableDef_pol_DRUK.ReadUpper(cr);
-            tableDef_pol_DRUK.ReadLower(cr);
-            tableDef_pol_DRUK.ReadCenter(cr);
-            tableDef_pol_DRUK.ReadIf_I(cr);
-            tableDef_pol_DRUK.ReadTo_I(cr);
-            tableDef_pol_DRUK.ReadElse_I(cr);
-            tableDef_pol_DRUK.ReadCzy_nie_pytac_o_ATTR(cr);
-            tableDef_pol_DRUK.ReadNr_kolejny_POM(cr);
+            Read(tableDef_pol_DRUK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDef_pol_DRUK.Program = "";
-            tableDef_pol_DRUK.Typ = "";
-            tableDef_pol_DRUK.Kategoria = "";
-            tableDef_pol_DRUK.Symb_FUNKCJI = "";
-            tableDef_pol_DRUK.Opis = "";
-            tableDef_pol_DRUK.Domyslna_DL = 0;
-            tableDef_pol_DRUK.Kolor_podglad = "";
-            tableDef_pol_DRUK.Wartosc = "";
-            tableDef_pol_DRUK.Picture = "";
-            tableDef_pol_DRUK.Podglad_PIC = "";
-            tableDef_pol_DRUK.Typ_pola = "";
-            tableDef_pol_DRUK.Trim = false;
-            tableDef_pol_DRUK.RTrim = false;
-            tableDef_pol_DRUK.Upper = false;
-            tableDef_pol_DRUK.Lower = false;
-            tableDef_pol_DRUK.Center = false;
-            tableDef_pol_DRUK.If_I = "";
-            tableDef_pol_DRUK.To_I = "";
-            tableDef_pol_DRUK.Else_I = "";
-            tableDef_pol_DRUK.Czy_nie_pytac_o_ATTR = false;
-            tableDef_pol_DRUK.Nr_kolejny_POM = 0;
+            Blank(tableDef_pol_DRUK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDef_pol_DRUK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadKategoria(cr);
+            buffer.ReadSymb_FUNKCJI(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadDomyslna_DL(cr);
+            buffer.ReadKolor_podglad(cr);
+            buffer.ReadWartosc(cr);
+            buffer.ReadPicture(cr);
+            buffer.ReadPodglad_PIC(cr);
+            buffer.ReadTyp_pola(cr);
+            buffer.ReadTrim(cr);
+            buffer.ReadRTrim(cr);
+            buffer.ReadUpper(cr);
+            buffer.ReadLower(cr);
+            buffer.ReadCenter(cr);
+            buffer.ReadIf_I(cr);
+            buffer.ReadTo_I(cr);
+            buffer.ReadElse_I(cr);
+            buffer.ReadCzy_nie_pytac_o_ATTR(cr);
+            buffer.ReadNr_kolejny_POM(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDef_pol_DRUK buffer)
+        {
+            buffer.Program = "";
+            buffer.Typ = "";
+            buffer.Kategoria = "";
+            buffer.Symb_FUNKCJI = "";
+            buffer.Opis = "";
+            buffer.Domyslna_DL = 0;
+            buffer.Kolor_podglad = "";
+            buffer.Wartosc = "";
+            buffer.Picture = "";
+            buffer.Podglad_PIC = "";
+            buffer.Typ_pola = "";
+            buffer.Trim = false;
+            buffer.RTrim = false;
+            buffer.Upper = false;
+            buffer.Lower = false;
+            buffer.Center = false;
+            buffer.If_I = "";
+            buffer.To_I = "";
+            buffer.Else_I = "";
+            buffer.Czy_nie_pytac_o_ATTR = false;
+            buffer.Nr_kolejny_POM = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -112,7 +112,7 @@ namespace EMat.iBrows_1_89_OK
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableDodatkowe_kody_DR.SetFields("ONDod3,OFFDod3,CarriageReturn,Linespacing16,Linespacing18,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32,Empty_Name_33,Empty_Name_34,Empty_Name_35,ONBold,OFFBold,ONItalic,OFFItalic,ONSubScript,OFFSubScript,ONSuperScript,OFFSuperScript,ONDoubleWidth,OFFDoubleWidth,ONDoubleHeight,OffDoubleHeight,ONDoubleWH,OFFDoubleWH,ONUnderline,OFFUnderline,RESET,FFwysowpapieru,Unidirectional,Bidirectional,ONDod1,OFFDod1,ONDod2,OFFDod2,Empty_Name_36");
+            tableDodatkowe_kody_DR.SetFields("ONDod3,OFFDod3,CarriageReturn,Linespacing16,Linespacing18,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32,Empty_Name_33,Empty_Name_34,Empty_Name_35,Symboldrukarki,ONBold,OFFBold,ONItalic,OFFItalic,ONSubScript,OFFSubScript,ONSuperScript,OFFSuperScript,ONDoubleWidth,OFFDoubleWidth,ONDoubleHeight,OffDoubleHeight,ONDoubleWH,OFFDoubleWH,ONUnderline,OFFUnderline,RESET,FFwysowpapieru,Unidirectional,Bidirectional,ONDod1,OFFDod1,ONDod2,OFFDod2,Empty_Name_36");
             tableDodatkowe_kody_DR.CreateTable();
             tableDodatkowe_kody_DR.SetWhereFilter("");
             tableDodatkowe_kody_DR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDodatkowe_kody_DR.GetKey(1, true));
@@ -121,154 +121,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDodatkowe_kody_DR.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDodatkowe_kody_DR.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDodatkowe_kody_DR == null || !DataSourcetableDodatkowe_kody_DR.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDodatkowe_kody_DR.ReadRow(RowNumber);
-                tableDodatkowe_kody_DR.ReadIdentity(rowView);
-                tableDodatkowe_kody_DR.ReadON_Dod_3(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Dod_3(rowView);
-                tableDodatkowe_kody_DR.ReadCarriage_Return(rowView);
-                tableDodatkowe_kody_DR.ReadLine_spacing_16(rowView);
-                tableDodatkowe_kody_DR.ReadLine_spacing_18(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_1(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_2(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_3(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_4(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_5(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_6(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_7(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_8(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_9(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_10(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_11(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_12(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_13(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_14(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_15(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_16(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_17(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_18(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_19(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_20(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_21(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_22(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_23(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_24(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_25(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_26(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_27(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_28(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_29(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_30(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_31(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_32(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_33(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_34(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_35(rowView);
-                tableDodatkowe_kody_DR.ReadSymbol_drukarki(rowView);
-                tableDodatkowe_kody_DR.ReadON_Bold(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Bold(rowView);
-                tableDodatkowe_kody_DR.ReadON_Italic(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Italic(rowView);
-                tableDodatkowe_kody_DR.ReadON_SubScript(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_SubScript(rowView);
-                tableDodatkowe_kody_DR.ReadON_SuperScript(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_SuperScript(rowView);
-                tableDodatkowe_kody_DR.ReadON_Double_Width(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Double_Width(rowView);
-                tableDodatkowe_kody_DR.ReadON_Double_Height(rowView);
-                tableDodatkowe_kody_DR.ReadOff_Double_Height(rowView);
-                tableDodatkowe_kody_DR.ReadON_Double_WH(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Double_WH(rowView);
-                tableDodatkowe_kody_DR.ReadON_Underline(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Underline(rowView);
-                tableDodatkowe_kody_DR.ReadRESET(rowView);
-                tableDodatkowe_kody_DR.ReadFF_wysow_papieru(rowView);
-                tableDodatkowe_kody_DR.ReadUnidirectional(rowView);
-                tableDodatkowe_kody_DR.ReadBidirectional(rowView);
-                tableDodatkowe_kody_DR.ReadON_Dod_1(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Dod_1(rowView);
-                tableDodatkowe_kody_DR.ReadON_Dod_2(rowView);
-                tableDodatkowe_kody_DR.ReadOFF_Dod_2(rowView);
-                tableDodatkowe_kody_DR.ReadEmpty_Name_36(rowView);
-            }
-            else
-            {
-                tableDodatkowe_kody_DR.ON_Dod_3 = "";
-                tableDodatkowe_kody_DR.OFF_Dod_3 = "";
-                tableDodatkowe_kody_DR.Carriage_Return = "";
-                tableDodatkowe_kody_DR.Line_spacing_16 = "";
-                tableDodatkowe_kody_DR.Line_spacing_18 = "";
-                tableDodatkowe_kody_DR.Empty_Name = "";
-                tableDodatkowe_kody_DR.Empty_Name_1 = "";
-                tableDodatkowe_kody_DR.Empty_Name_2 = "";
-                tableDodatkowe_kody_DR.Empty_Name_3 = "";
-                tableDodatkowe_kody_DR.Empty_Name_4 = "";
-                tableDodatkowe_kody_DR.Empty_Name_5 = "";
-                tableDodatkowe_kody_DR.Empty_Name_6 = "";
-                tableDodatkowe_kody_DR.Empty_Name_7 = "";
-                tableDodatkowe_kody_DR.Empty_Name_8 = "";
-                tableDodatkowe_kody_DR.Empty_Name_9 = "";
-                tableDodatkowe_kody_DR.Empty_Name_10 = "";
-                tableDodatkowe_kody_DR.Empty_Name_11 = "";
-                tableDodatkowe_kody_DR.Empty_Name_12 = "";
-                tableDodatkowe_kody_DR.Empty_Name_13 = "";
-                tableDodatkowe_kody_DR.Empty_Name_14 = "";
-                tableDodatkowe_kody_DR.Empty_Name_15 = "";
-                tableDodatkowe_kody_DR.Empty_Name_16 = "";
-                tableDodatkowe_kody_DR.Empty_Name_17 = "";
-                tableDodatkowe_kody_DR.Empty_Name_18 = "";
-                tableDodatkowe_kody_DR.Empty_Name_19 = "";
-                tableDodatkowe_kody_DR.Empty_Name_20 = "";
-                tableDodatkowe_kody_DR.Empty_Name_21 = "";
-                tableDodatkowe_kody_DR.Empty_Name_22 = "";
-                tableDodatkowe_kody_DR.Empty_Name_23 = "";
-                tableDodatkowe_kody_DR.Empty_Name_24 = "";
-                tableDodatkowe_kody_DR.Empty_Name_25 = "";
-                tableDodatkowe_kody_DR.Empty_Name_26 = "";
-                tableDodatkowe_kody_DR.Empty_Name_27 = "";
-                tableDodatkowe_kody_DR.Empty_Name_28 = "";
-                tableDodatkowe_kody_DR.Empty_Name_29 = "";
-                tableDodatkowe_kody_DR.Empty_Name_30 = "";
-                tableDodatkowe_kody_DR.Empty_Name_31 = "";
-                tableDodatkowe_kody_DR.Empty_Name_32 = "";
-                tableDodatkowe_kody_DR.Empty_Name_33 = "";
-                tableDodatkowe_kody_DR.Empty_Name_34 = "";
-                tableDodatkowe_kody_DR.Empty_Name_35 = "";
-                tableDodatkowe_kody_DR.Symbol_drukarki.Operator = "";
-                tableDodatkowe_kody_DR.ON_Bold = "";
-                tableDodatkowe_kody_DR.OFF_Bold = "";
-                tableDodatkowe_kody_DR.ON_Italic = "";
-                tableDodatkowe_kody_DR.OFF_Italic = "";
-                tableDodatkowe_kody_DR.ON_SubScript = "";
-                tableDodatkowe_kody_DR.OFF_SubScript = "";
-                tableDodatkowe_kody_DR.ON_SuperScript = "";
-                tableDodatkowe_kody_DR.OFF_SuperScript = "";
-                tableDodatkowe_kody_DR.ON_Double_Width = "";
-                tableDodatkowe_kody_DR.OFF_Double_Width = "";
-                tableDodatkowe_kody_DR.ON_Double_Height = "";
-                tableDodatkowe_kody_DR.Off_Double_Height = "";
-                tableDodatkowe_kody_DR.ON_Double_WH = "";
-                tableDodatkowe_kody_DR.OFF_Double_WH = "";
-                tableDodatkowe_kody_DR.ON_Underline = "";
-                tableDodatkowe_kody_DR.OFF_Underline = "";
-                tableDodatkowe_kody_DR.RESET = "";
-                tableDodatkowe_kody_DR.FF_wysow_papieru = "";
-                tableDodatkowe_kody_DR.Unidirectional = "";
-                tableDodatkowe_kody_DR.Bidirectional = "";
-                tableDodatkowe_kody_DR.ON_Dod_1 = "";
-                tableDodatkowe_kody_DR.OFF_Dod_1 = "";
-                tableDodatkowe_kody_DR.ON_Dod_2 = "";
-                tableDodatkowe_kody_DR.OFF_Dod_2 = "";
-                tableDodatkowe_kody_DR.Empty_Name_36 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Dodatkowe_kody_DRTable.Read(tableDodatkowe_kody_DR, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Dodatkowe_kody_DRTable.Blank(tableDodatkowe_kody_DR);
         }
 
         protected override bool IsDirty()

@@ -106,124 +106,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDodatkowe_par_kasy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDodatkowe_par_kasy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDodatkowe_par_kasy == null || !DataSourcetableDodatkowe_par_kasy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDodatkowe_par_kasy.ReadRow(RowNumber);
-                tableDodatkowe_par_kasy.ReadIdentity(rowView);
-                tableDodatkowe_par_kasy.ReadKasa(rowView);
-                tableDodatkowe_par_kasy.ReadSynt(rowView);
-                tableDodatkowe_par_kasy.ReadSubs(rowView);
-                tableDodatkowe_par_kasy.ReadAnal(rowView);
-                tableDodatkowe_par_kasy.ReadSymb_GRZ(rowView);
-                tableDodatkowe_par_kasy.ReadSYMB_Zdarzenia(rowView);
-                tableDodatkowe_par_kasy.ReadKlucz_1(rowView);
-                tableDodatkowe_par_kasy.ReadKlucz_2(rowView);
-                tableDodatkowe_par_kasy.ReadCzy_AUTO_Z_URZADZEN_(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_1(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_2(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_3(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_4(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_5(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_6(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_7(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_8(rowView);
-                tableDodatkowe_par_kasy.ReadWal_3_subs(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_9(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_10(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_11(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_12(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_13(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_14(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_15(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_16(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_17(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_18(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_19(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_20(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_21(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_22(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_23(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_24(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_25(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_26(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_27(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_28(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_29(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_30(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_31(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_32(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_33(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_34(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_35(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_36(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_37(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_38(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_39(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_40(rowView);
-                tableDodatkowe_par_kasy.ReadEmpty_Name_41(rowView);
-            }
-            else
-            {
-                tableDodatkowe_par_kasy.Kasa.Operator = "";
-                tableDodatkowe_par_kasy.Synt.Konto_synt_ = 0;
-                tableDodatkowe_par_kasy.Subs.Konto_subs_ = 0;
-                tableDodatkowe_par_kasy.Anal.Konto_anal_ = 0;
-                tableDodatkowe_par_kasy.Symb_GRZ.Symb_GRZ = "";
-                tableDodatkowe_par_kasy.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
-                tableDodatkowe_par_kasy.Klucz_1 = "";
-                tableDodatkowe_par_kasy.Klucz_2 = "";
-                tableDodatkowe_par_kasy.Czy_AUTO_Z_URZADZEN_ = "";
-                tableDodatkowe_par_kasy.Empty_Name = "";
-                tableDodatkowe_par_kasy.Empty_Name_1 = "";
-                tableDodatkowe_par_kasy.Empty_Name_2 = "";
-                tableDodatkowe_par_kasy.Empty_Name_3 = "";
-                tableDodatkowe_par_kasy.Empty_Name_4 = "";
-                tableDodatkowe_par_kasy.Empty_Name_5 = "";
-                tableDodatkowe_par_kasy.Empty_Name_6 = "";
-                tableDodatkowe_par_kasy.Empty_Name_7 = "";
-                tableDodatkowe_par_kasy.Empty_Name_8 = "";
-                tableDodatkowe_par_kasy.Wal_3_subs = "";
-                tableDodatkowe_par_kasy.Empty_Name_9 = "";
-                tableDodatkowe_par_kasy.Empty_Name_10 = "";
-                tableDodatkowe_par_kasy.Empty_Name_11 = "";
-                tableDodatkowe_par_kasy.Empty_Name_12 = "";
-                tableDodatkowe_par_kasy.Empty_Name_13 = "";
-                tableDodatkowe_par_kasy.Empty_Name_14 = "";
-                tableDodatkowe_par_kasy.Empty_Name_15 = "";
-                tableDodatkowe_par_kasy.Empty_Name_16 = "";
-                tableDodatkowe_par_kasy.Empty_Name_17 = "";
-                tableDodatkowe_par_kasy.Empty_Name_18 = "";
-                tableDodatkowe_par_kasy.Empty_Name_19 = "";
-                tableDodatkowe_par_kasy.Empty_Name_20 = "";
-                tableDodatkowe_par_kasy.Empty_Name_21 = "";
-                tableDodatkowe_par_kasy.Empty_Name_22 = "";
-                tableDodatkowe_par_kasy.Empty_Name_23 = "";
-                tableDodatkowe_par_kasy.Empty_Name_24 = "";
-                tableDodatkowe_par_kasy.Empty_Name_25 = "";
-                tableDodatkowe_par_kasy.Empty_Name_26 = "";
-                tableDodatkowe_par_kasy.Empty_Name_27 = "";
-                tableDodatkowe_par_kasy.Empty_Name_28 = "";
-                tableDodatkowe_par_kasy.Empty_Name_29 = "";
-                tableDodatkowe_par_kasy.Empty_Name_30 = "";
-                tableDodatkowe_par_kasy.Empty_Name_31 = "";
-                tableDodatkowe_par_kasy.Empty_Name_32 = "";
-                tableDodatkowe_par_kasy.Empty_Name_33 = "";
-                tableDodatkowe_par_kasy.Empty_Name_34 = "";
-                tableDodatkowe_par_kasy.Empty_Name_35 = "";
-                tableDodatkowe_par_kasy.Empty_Name_36 = "";
-                tableDodatkowe_par_kasy.Empty_Name_37 = "";
-                tableDodatkowe_par_kasy.Empty_Name_38 = "";
-                tableDodatkowe_par_kasy.Empty_Name_39 = "";
-                tableDodatkowe_par_kasy.Empty_Name_40 = "";
-                tableDodatkowe_par_kasy.Empty_Name_41 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Dodatkowe_par_kasyTable.Read(tableDodatkowe_par_kasy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Dodatkowe_par_kasyTable.Blank(tableDodatkowe_par_kasy);
         }
 
         protected override bool IsDirty()

@@ -83,78 +83,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableDrukarki.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableDrukarki.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableDrukarki == null || !DataSourcetableDrukarki.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableDrukarki.ReadRow(RowNumber);
-                tableDrukarki.ReadIdentity(rowView);
-                tableDrukarki.ReadTyp(rowView);
-                tableDrukarki.ReadOperatorSymbol_dr_(rowView);
-                tableDrukarki.ReadOpis_definicji(rowView);
-                tableDrukarki.ReadSciezka_do_wydruku(rowView);
-                tableDrukarki.ReadDl_strony(rowView);
-                tableDrukarki.ReadDomyslna_drukarka(rowView);
-                tableDrukarki.ReadKomenda_drukujaca(rowView);
-                tableDrukarki.ReadPlik_komend(rowView);
-                tableDrukarki.ReadPlik_translacja(rowView);
-                tableDrukarki.ReadPica(rowView);
-                tableDrukarki.ReadElite(rowView);
-                tableDrukarki.ReadCond_Pica(rowView);
-                tableDrukarki.ReadCond_Elite(rowView);
-                tableDrukarki.ReadSymbol(rowView);
-                tableDrukarki.Read_1Typ_2_Czy_komenda(rowView);
-                tableDrukarki.ReadEmpty_Name(rowView);
-                tableDrukarki.ReadEmpty_Name_1(rowView);
-                tableDrukarki.ReadEmpty_Name_2(rowView);
-                tableDrukarki.ReadEmpty_Name_3(rowView);
-                tableDrukarki.ReadEmpty_Name_4(rowView);
-                tableDrukarki.ReadEmpty_Name_5(rowView);
-                tableDrukarki.ReadEmpty_Name_6(rowView);
-                tableDrukarki.ReadEmpty_Name_7(rowView);
-                tableDrukarki.ReadEmpty_Name_8(rowView);
-                tableDrukarki.ReadPr_STARTSTOP(rowView);
-                tableDrukarki.ReadEmpty_Name_9(rowView);
-                tableDrukarki.ReadEmpty_Name_10(rowView);
-                tableDrukarki.ReadEmpty_Name_11(rowView);
-                tableDrukarki.ReadEmpty_Name_12(rowView);
-            }
-            else
-            {
-                tableDrukarki.Typ = "";
-                tableDrukarki.OperatorSymbol_dr_.Operator = "";
-                tableDrukarki.Opis_definicji = "";
-                tableDrukarki.Sciezka_do_wydruku = "";
-                tableDrukarki.Dl_strony.DL_strony_wydruku = 0;
-                tableDrukarki.Domyslna_drukarka = "";
-                tableDrukarki.Komenda_drukujaca = "";
-                tableDrukarki.Plik_komend = "";
-                tableDrukarki.Plik_translacja = "";
-                tableDrukarki.Pica.Kody_ster_drukarki = "";
-                tableDrukarki.Elite.Kody_ster_drukarki = "";
-                tableDrukarki.Cond_Pica.Kody_ster_drukarki = "";
-                tableDrukarki.Cond_Elite.Kody_ster_drukarki = "";
-                tableDrukarki.Symbol.Operator = "";
-                tableDrukarki._1Typ_2_Czy_komenda = "";
-                tableDrukarki.Empty_Name = "";
-                tableDrukarki.Empty_Name_1 = "";
-                tableDrukarki.Empty_Name_2 = "";
-                tableDrukarki.Empty_Name_3 = "";
-                tableDrukarki.Empty_Name_4 = "";
-                tableDrukarki.Empty_Name_5 = "";
-                tableDrukarki.Empty_Name_6 = "";
-                tableDrukarki.Empty_Name_7 = "";
-                tableDrukarki.Empty_Name_8 = "";
-                tableDrukarki.Pr_STARTSTOP = "";
-                tableDrukarki.Empty_Name_9 = "";
-                tableDrukarki.Empty_Name_10 = "";
-                tableDrukarki.Empty_Name_11 = "";
-                tableDrukarki.Empty_Name_12 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_DrukarkiTable.Read(tableDrukarki, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_DrukarkiTable.Blank(tableDrukarki);
         }
 
         protected override bool IsDirty()

@@ -47,69 +47,81 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableDrukarki.ReadIdentity(cr);
-            tableDrukarki.ReadTyp(cr);
-            tableDrukarki.ReadOperatorSymbol_dr_(cr);
-            tableDrukarki.ReadOpis_definicji(cr);
-            tableDrukarki.ReadSciezka_do_wydruku(cr);
-            tableDrukarki.ReadDl_strony(cr);
-            tableDrukarki.ReadDomyslna_drukarka(cr);
-            tableDrukarki.ReadKomenda_drukujaca(cr);
-            tableDrukarki.ReadPlik_komend(cr);
-            tableDrukarki.ReadPlik_translacja(cr);
-            tableDrukarki.ReadPica(cr);
-            tableDrukarki.ReadElite(cr);
-            tableDrukarki.ReadCond_Pica(cr);
-            tableDrukarki.ReadCond_Elite(cr);
-            tableDrukarki.ReadSymbol(cr);
-            tableDrukarki.Read_1Typ_2_Czy_komenda(cr);
-            tableDrukarki.ReadEmpty_Name(cr);
-            tableDrukarki.ReadEmpty_Name_1(cr);
-            tableDrukarki.ReadEmpty_Name_2(cr);
-            tableDrukarki.ReadEmpty_Name_3(cr);
-            tableDrukarki.ReadEmpty_Name_4(cr);
-            tableDrukarki.ReadEmpty_Name_5(cr);
-            tableDrukarki.ReadEmpty_Name_6(cr);
-            tableDrukarki.ReadEmpty_Name_7(cr);
-            tableDrukarki.ReadEmpty_Name_8(cr);
-            tableDrukarki.ReadPr_STARTSTOP(cr);
-            tableDrukarki.ReadEmpty_Name_9(cr);
-            tableDrukarki.ReadEmpty_Name_10(cr);
-            tableDrukarki.ReadEmpty_Name_11(cr);
-            tableDrukarki.ReadEmpty_Name_12(cr);
+            Read(tableDrukarki, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableDrukarki.Typ = "";
-            tableDrukarki.OperatorSymbol_dr_.Operator = "";
-            tableDrukarki.Opis_definicji = "";
-            tableDrukarki.Sciezka_do_wydruku = "";
-            tableDrukarki.Dl_strony.DL_strony_wydruku = 0;
-            tableDrukarki.Domyslna_drukarka = "";
-            tableDrukarki.Komenda_drukujaca = "";
-            tableDrukarki.Plik_komend = "";
-            tableDrukarki.Plik_translacja = "";
-            tableDrukarki.Pica.Kody_ster_drukarki = "";
-            tableDrukarki.Elite.Kody_ster_drukarki = "";
-            tableDrukarki.Cond_Pica.Kody_ster_drukarki = "";
-            tableDrukarki.Cond_Elite.Kody_ster_drukarki = "";
-            tableDrukarki.Symbol.Operator = "";
-            tableDrukarki._1Typ_2_Czy_komenda = "";
-            tableDrukarki.Empty_Name = "";
-            tableDrukarki.Empty_Name_1 = "";
-            tableDrukarki.Empty_Name_2 = "";
-            tableDrukarki.Empty_Name_3 = "";
-            tableDrukarki.Empty_Name_4 = "";
-            tableDrukarki.Empty_Name_5 = "";
-            tableDrukarki.Empty_Name_6 = "";
-            tableDrukarki.Empty_Name_7 = "";
-            tableDrukarki.Empty_Name_8 = "";
-            tableDrukarki.Pr_STARTSTOP = "";
-            tableDrukarki.Empty_Name_9 = "";
-            tableDrukarki.Empty_Name_10 = "";
-            tableDrukarki.Empty_Name_11 = "";
-            tableDrukarki.Empty_Name_12 = "";
+            Blank(tableDrukarki);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableDrukarki buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadOperatorSymbol_dr_(cr);
+            buffer.ReadOpis_definicji(cr);
+            buffer.ReadSciezka_do_wydruku(cr);
+            buffer.ReadDl_strony(cr);
+            buffer.ReadDomyslna_drukarka(cr);
+            buffer.ReadKomenda_drukujaca(cr);
+            buffer.ReadPlik_komend(cr);
+            buffer.ReadPlik_translacja(cr);
+            buffer.ReadPica(cr);
+            buffer.ReadElite(cr);
+            buffer.ReadCond_Pica(cr);
+            buffer.ReadCond_Elite(cr);
+            buffer.ReadSymbol(cr);
+            buffer.Read_1Typ_2_Czy_komenda(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadPr_STARTSTOP(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableDrukarki buffer)
+        {
+            buffer.Typ = "";
+            buffer.OperatorSymbol_dr_.Operator = "";
+            buffer.Opis_definicji = "";
+            buffer.Sciezka_do_wydruku = "";
+            buffer.Dl_strony.DL_strony_wydruku = 0;
+            buffer.Domyslna_drukarka = "";
+            buffer.Komenda_drukujaca = "";
+            buffer.Plik_komend = "";
+            buffer.Plik_translacja = "";
+            buffer.Pica.Kody_ster_drukarki = "";
+            buffer.Elite.Kody_ster_drukarki = "";
+            buffer.Cond_Pica.Kody_ster_drukarki = "";
+            buffer.Cond_Elite.Kody_ster_drukarki = "";
+            buffer.Symbol.Operator = "";
+            buffer._1Typ_2_Czy_komenda = "";
+            buffer.Empty_Name = "";
+            buffer.Empty_Name_1 = "";
+            buffer.Empty_Name_2 = "";
+            buffer.Empty_Name_3 = "";
+            buffer.Empty_Name_4 = "";
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Pr_STARTSTOP = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
         }
 
         protected override void RegisterSearchableValues()

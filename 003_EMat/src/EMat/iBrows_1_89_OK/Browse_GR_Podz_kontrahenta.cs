@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableGR_Podz_kontrahenta.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableGR_Podz_kontrahenta.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableGR_Podz_kontrahenta == null || !DataSourcetableGR_Podz_kontrahenta.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableGR_Podz_kontrahenta.ReadRow(RowNumber);
-                tableGR_Podz_kontrahenta.ReadIdentity(rowView);
-                tableGR_Podz_kontrahenta.ReadSymbol(rowView);
-                tableGR_Podz_kontrahenta.ReadNazwa(rowView);
-            }
-            else
-            {
-                tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah = "";
-                tableGR_Podz_kontrahenta.Nazwa.Nazwa_1 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_GR_Podz_kontrahentaTable.Read(tableGR_Podz_kontrahenta, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_GR_Podz_kontrahentaTable.Blank(tableGR_Podz_kontrahenta);
         }
 
         protected override bool IsDirty()

@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableGR_Podz_kontrahenta.ReadIdentity(cr);
-            tableGR_Podz_kontrahenta.ReadSymbol(cr);
-            tableGR_Podz_kontrahenta.ReadNazwa(cr);
+            Read(tableGR_Podz_kontrahenta, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah = "";
-            tableGR_Podz_kontrahenta.Nazwa.Nazwa_1 = "";
+            Blank(tableGR_Podz_kontrahenta);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableGR_Podz_kontrahenta buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadNazwa(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableGR_Podz_kontrahenta buffer)
+        {
+            buffer.Symbol.Symb_GR_podz_kontrah = "";
+            buffer.Nazwa.Nazwa_1 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -87,86 +87,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableGR_zdarzen.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableGR_zdarzen.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableGR_zdarzen == null || !DataSourcetableGR_zdarzen.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableGR_zdarzen.ReadRow(RowNumber);
-                tableGR_zdarzen.ReadIdentity(rowView);
-                tableGR_zdarzen.ReadSymb_GRZ(rowView);
-                tableGR_zdarzen.ReadDl_symbolu_zdarzen(rowView);
-                tableGR_zdarzen.ReadNZ_GRZ(rowView);
-                tableGR_zdarzen.ReadWsk_grupy_glownej(rowView);
-                tableGR_zdarzen.ReadWsk_grupy_dodatkowej(rowView);
-                tableGR_zdarzen.ReadCzy_auto_dopisanie(rowView);
-                tableGR_zdarzen.ReadEmpty_Name(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_1(rowView);
-                tableGR_zdarzen.ReadData(rowView);
-                tableGR_zdarzen.ReadData_1(rowView);
-                tableGR_zdarzen.ReadData_2(rowView);
-                tableGR_zdarzen.ReadData_3(rowView);
-                tableGR_zdarzen.ReadData_4(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_2(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_3(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_4(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_5(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_6(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_7(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_8(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_9(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_10(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_11(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_12(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_13(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_14(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_15(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_16(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_17(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_18(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_19(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_20(rowView);
-                tableGR_zdarzen.ReadEmpty_Name_21(rowView);
-            }
-            else
-            {
-                tableGR_zdarzen.Symb_GRZ.Symb_GRZ = "";
-                tableGR_zdarzen.Dl_symbolu_zdarzen = 0;
-                tableGR_zdarzen.NZ_GRZ.Nazwa_1 = "";
-                tableGR_zdarzen.Wsk_grupy_glownej = false;
-                tableGR_zdarzen.Wsk_grupy_dodatkowej = false;
-                tableGR_zdarzen.Czy_auto_dopisanie = false;
-                tableGR_zdarzen.Empty_Name = false;
-                tableGR_zdarzen.Empty_Name_1 = false;
-                tableGR_zdarzen.Data.Data = Dates.InitialDate;
-                tableGR_zdarzen.Data_1.Data = Dates.InitialDate;
-                tableGR_zdarzen.Data_2.Data = Dates.InitialDate;
-                tableGR_zdarzen.Data_3.Data = Dates.InitialDate;
-                tableGR_zdarzen.Data_4.Data = Dates.InitialDate;
-                tableGR_zdarzen.Empty_Name_2 = "";
-                tableGR_zdarzen.Empty_Name_3 = "";
-                tableGR_zdarzen.Empty_Name_4 = "";
-                tableGR_zdarzen.Empty_Name_5 = "";
-                tableGR_zdarzen.Empty_Name_6 = "";
-                tableGR_zdarzen.Empty_Name_7 = "";
-                tableGR_zdarzen.Empty_Name_8 = "";
-                tableGR_zdarzen.Empty_Name_9 = "";
-                tableGR_zdarzen.Empty_Name_10 = "";
-                tableGR_zdarzen.Empty_Name_11 = "";
-                tableGR_zdarzen.Empty_Name_12 = "";
-                tableGR_zdarzen.Empty_Name_13 = "";
-                tableGR_zdarzen.Empty_Name_14 = "";
-                tableGR_zdarzen.Empty_Name_15 = "";
-                tableGR_zdarzen.Empty_Name_16 = "";
-                tableGR_zdarzen.Empty_Name_17 = "";
-                tableGR_zdarzen.Empty_Name_18 = "";
-                tableGR_zdarzen.Empty_Name_19 = "";
-                tableGR_zdarzen.Empty_Name_20 = "";
-                tableGR_zdarzen.Empty_Name_21 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_GR_zdarzenTable.Read(tableGR_zdarzen, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_GR_zdarzenTable.Blank(tableGR_zdarzen);
         }
 
         protected override bool IsDirty()

@@ -47,77 +47,89 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableGR_zdarzen.ReadIdentity(cr);
-            tableGR_zdarzen.ReadSymb_GRZ(cr);
-            tableGR_zdarzen.ReadDl_symbolu_zdarzen(cr);
-            tableGR_zdarzen.ReadNZ_GRZ(cr);
-            tableGR_zdarzen.ReadWsk_grupy_glownej(cr);
-            tableGR_zdarzen.ReadWsk_grupy_dodatkowej(cr);
-            tableGR_zdarzen.ReadCzy_auto_dopisanie(cr);
-            tableGR_zdarzen.ReadEmpty_Name(cr);
-            tableGR_zdarzen.ReadEmpty_Name_1(cr);
-            tableGR_zdarzen.ReadData(cr);
-            tableGR_zdarzen.ReadData_1(cr);
-            tableGR_zdarzen.ReadData_2(cr);
-            tableGR_zdarzen.ReadData_3(cr);
-            tableGR_zdarzen.ReadData_4(cr);
-            tableGR_zdarzen.ReadEmpty_Name_2(cr);
-            tableGR_zdarzen.ReadEmpty_Name_3(cr);
-            tableGR_zdarzen.ReadEmpty_Name_4(cr);
-            tableGR_zdarzen.ReadEmpty_Name_5(cr);
-            tableGR_zdarzen.ReadEmpty_Name_6(cr);
-            tableGR_zdarzen.ReadEmpty_Name_7(cr);
-            tableGR_zdarzen.ReadEmpty_Name_8(cr);
-            tableGR_zdarzen.ReadEmpty_Name_9(cr);
-            tableGR_zdarzen.ReadEmpty_Name_10(cr);
-            tableGR_zdarzen.ReadEmpty_Name_11(cr);
-            tableGR_zdarzen.ReadEmpty_Name_12(cr);
-            tableGR_zdarzen.ReadEmpty_Name_13(cr);
-            tableGR_zdarzen.ReadEmpty_Name_14(cr);
-            tableGR_zdarzen.ReadEmpty_Name_15(cr);
-            tableGR_zdarzen.ReadEmpty_Name_16(cr);
-            tableGR_zdarzen.ReadEmpty_Name_17(cr);
-            tableGR_zdarzen.ReadEmpty_Name_18(cr);
-            tableGR_zdarzen.ReadEmpty_Name_19(cr);
-            tableGR_zdarzen.ReadEmpty_Name_20(cr);
-            tableGR_zdarzen.ReadEmpty_Name_21(cr);
+            Read(tableGR_zdarzen, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableGR_zdarzen.Symb_GRZ.Symb_GRZ = "";
-            tableGR_zdarzen.Dl_symbolu_zdarzen = 0;
-            tableGR_zdarzen.NZ_GRZ.Nazwa_1 = "";
-            tableGR_zdarzen.Wsk_grupy_glownej = false;
-            tableGR_zdarzen.Wsk_grupy_dodatkowej = false;
-            tableGR_zdarzen.Czy_auto_dopisanie = false;
-            tableGR_zdarzen.Empty_Name = false;
-            tableGR_zdarzen.Empty_Name_1 = false;
-            tableGR_zdarzen.Data.Data = Dates.InitialDate;
-            tableGR_zdarzen.Data_1.Data = Dates.InitialDate;
-            tableGR_zdarzen.Data_2.Data = Dates.InitialDate;
-            tableGR_zdarzen.Data_3.Data = Dates.InitialDate;
-            tableGR_zdarzen.Data_4.Data = Dates.InitialDate;
-            tableGR_zdarzen.Empty_Name_2 = "";
-            tableGR_zdarzen.Empty_Name_3 = "";
-            tableGR_zdarzen.Empty_Name_4 = "";
-            tableGR_zdarzen.Empty_Name_5 = "";
-            tableGR_zdarzen.Empty_Name_6 = "";
-            tableGR_zdarzen.Empty_Name_7 = "";
-            tableGR_zdarzen.Empty_Name_8 = "";
-            tableGR_zdarzen.Empty_Name_9 = "";
-            tableGR_zdarzen.Empty_Name_10 = "";
-            tableGR_zdarzen.Empty_Name_11 = "";
-            tableGR_zdarzen.Empty_Name_12 = "";
-            tableGR_zdarzen.Empty_Name_13 = "";
-            tableGR_zdarzen.Empty_Name_14 = "";
-            tableGR_zdarzen.Empty_Name_15 = "";
-            tableGR_zdarzen.Empty_Name_16 = "";
-            tableGR_zdarzen.Empty_Name_17 = "";
-            tableGR_zdarzen.Empty_Name_18 = "";
-            tableGR_zdarzen.Empty_Name_19 = "";
-            tableGR_zdarzen.Empty_Name_20 = "";
-            tableGR_zdarzen.Empty_Name_21 = "";
+            Blank(tableGR_zdarzen);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableGR_zdarzen buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymb_GRZ(cr);
+            buffer.ReadDl_symbolu_zdarzen(cr);
+            buffer.ReadNZ_GRZ(cr);
+            buffer.ReadWsk_grupy_glownej(cr);
+            buffer.ReadWsk_grupy_dodatkowej(cr);
+            buffer.ReadCzy_auto_dopisanie(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadData(cr);
+            buffer.ReadData_1(cr);
+            buffer.ReadData_2(cr);
+            buffer.ReadData_3(cr);
+            buffer.ReadData_4(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableGR_zdarzen buffer)
+        {
+            buffer.Symb_GRZ.Symb_GRZ = "";
+            buffer.Dl_symbolu_zdarzen = 0;
+            buffer.NZ_GRZ.Nazwa_1 = "";
+            buffer.Wsk_grupy_glownej = false;
+            buffer.Wsk_grupy_dodatkowej = false;
+            buffer.Czy_auto_dopisanie = false;
+            buffer.Empty_Name = false;
+            buffer.Empty_Name_1 = false;
+            buffer.Data.Data = Dates.InitialDate;
+            buffer.Data_1.Data = Dates.InitialDate;
+            buffer.Data_2.Data = Dates.InitialDate;
+            buffer.Data_3.Data = Dates.InitialDate;
+            buffer.Data_4.Data = Dates.InitialDate;
+            buffer.Empty_Name_2 = "";
+            buffer.Empty_Name_3 = "";
+            buffer.Empty_Name_4 = "";
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
         }
 
         protected override void RegisterSearchableValues()

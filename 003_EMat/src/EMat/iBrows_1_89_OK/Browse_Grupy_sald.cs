@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableGrupy_sald.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableGrupy_sald.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableGrupy_sald == null || !DataSourcetableGrupy_sald.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableGrupy_sald.ReadRow(RowNumber);
-                tableGrupy_sald.ReadIdentity(rowView);
-                tableGrupy_sald.ReadSymbol(rowView);
-                tableGrupy_sald.ReadNazwa(rowView);
-                tableGrupy_sald.ReadNr_pomocniczy(rowView);
-            }
-            else
-            {
-                tableGrupy_sald.Symbol.Symb_GRZ = "";
-                tableGrupy_sald.Nazwa.NZ_konta = "";
-                tableGrupy_sald.Nr_pomocniczy.Konto_subs_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Grupy_saldTable.Read(tableGrupy_sald, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Grupy_saldTable.Blank(tableGrupy_sald);
         }
 
         protected override bool IsDirty()

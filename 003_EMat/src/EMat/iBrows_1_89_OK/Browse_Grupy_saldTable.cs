@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableGrupy_sald.ReadIdentity(cr);
-            tableGrupy_sald.ReadSymbol(cr);
-            tableGrupy_sald.ReadNazwa(cr);
-            tableGrupy_sald.ReadNr_pomocniczy(cr);
+            Read(tableGrupy_sald, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableGrupy_sald.Symbol.Symb_GRZ = "";
-            tableGrupy_sald.Nazwa.NZ_konta = "";
-            tableGrupy_sald.Nr_pomocniczy.Konto_subs_ = 0;
+            Blank(tableGrupy_sald);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableGrupy_sald buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadNr_pomocniczy(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableGrupy_sald buffer)
+        {
+            buffer.Symbol.Symb_GRZ = "";
+            buffer.Nazwa.NZ_konta = "";
+            buffer.Nr_pomocniczy.Konto_subs_ = 0;
         }
 
         protected override void RegisterSearchableValues()

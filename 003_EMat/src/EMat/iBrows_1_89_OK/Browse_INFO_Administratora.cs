@@ -61,34 +61,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableINFO_Administratora.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableINFO_Administratora.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableINFO_Administratora == null || !DataSourcetableINFO_Administratora.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableINFO_Administratora.ReadRow(RowNumber);
-                tableINFO_Administratora.ReadIdentity(rowView);
-                tableINFO_Administratora.ReadTyp_operacji(rowView);
-                tableINFO_Administratora.ReadKlucz_1(rowView);
-                tableINFO_Administratora.ReadKlucz_2(rowView);
-                tableINFO_Administratora.ReadData_wykonania(rowView);
-                tableINFO_Administratora.ReadCzas_wykonania(rowView);
-                tableINFO_Administratora.ReadOperator(rowView);
-                tableINFO_Administratora.ReadInformacja(rowView);
-            }
-            else
-            {
-                tableINFO_Administratora.Typ_operacji = "";
-                tableINFO_Administratora.Klucz_1 = "";
-                tableINFO_Administratora.Klucz_2 = "";
-                tableINFO_Administratora.Data_wykonania.Data = Dates.InitialDate;
-                tableINFO_Administratora.Czas_wykonania = TimeSpan.Zero;
-                tableINFO_Administratora.Operator.Operator = "";
-                tableINFO_Administratora.Informacja = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_INFO_AdministratoraTable.Read(tableINFO_Administratora, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_INFO_AdministratoraTable.Blank(tableINFO_Administratora);
         }
 
         protected override bool IsDirty()

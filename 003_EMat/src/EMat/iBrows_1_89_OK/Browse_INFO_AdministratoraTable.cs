@@ -47,25 +47,37 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableINFO_Administratora.ReadIdentity(cr);
-            tableINFO_Administratora.ReadTyp_operacji(cr);
-            tableINFO_Administratora.ReadKlucz_1(cr);
-            tableINFO_Administratora.ReadKlucz_2(cr);
-            tableINFO_Administratora.ReadData_wykonania(cr);
-            tableINFO_Administratora.ReadCzas_wykonania(cr);
-            tableINFO_Administratora.ReadOperator(cr);
-            tableINFO_Administratora.ReadInformacja(cr);
+            Read(tableINFO_Administratora, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableINFO_Administratora.Typ_operacji = "";
-            tableINFO_Administratora.Klucz_1 = "";
-            tableINFO_Administratora.Klucz_2 = "";
-            tableINFO_Administratora.Data_wykonania.Data = Dates.InitialDate;
-            tableINFO_Administratora.Czas_wykonania = TimeSpan.Zero;
-            tableINFO_Administratora.Operator.Operator = "";
-            tableINFO_Administratora.Informacja = "";
+            Blank(tableINFO_Administratora);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableINFO_Administratora buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadTyp_operacji(cr);
+            buffer.ReadKlucz_1(cr);
+            buffer.ReadKlucz_2(cr);
+            buffer.ReadData_wykonania(cr);
+            buffer.ReadCzas_wykonania(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadInformacja(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableINFO_Administratora buffer)
+        {
+            buffer.Typ_operacji = "";
+            buffer.Klucz_1 = "";
+            buffer.Klucz_2 = "";
+            buffer.Data_wykonania.Data = Dates.InitialDate;
+            buffer.Czas_wykonania = TimeSpan.Zero;
+            buffer.Operator.Operator = "";
+            buffer.Informacja = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -58,28 +58,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableINFO_Parametry.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableINFO_Parametry.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableINFO_Parametry == null || !DataSourcetableINFO_Parametry.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableINFO_Parametry.ReadRow(RowNumber);
-                tableINFO_Parametry.ReadIdentity(rowView);
-                tableINFO_Parametry.ReadTyp_operacji(rowView);
-                tableINFO_Parametry.ReadLicznik_rekordow(rowView);
-                tableINFO_Parametry.ReadMax_il_rekordow(rowView);
-                tableINFO_Parametry.ReadPo_uplywie_dni(rowView);
-            }
-            else
-            {
-                tableINFO_Parametry.Typ_operacji = "";
-                tableINFO_Parametry.Licznik_rekordow = 0;
-                tableINFO_Parametry.Max_il_rekordow = 0;
-                tableINFO_Parametry.Po_uplywie_dni = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_INFO_ParametryTable.Read(tableINFO_Parametry, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_INFO_ParametryTable.Blank(tableINFO_Parametry);
         }
 
         protected override bool IsDirty()

@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableINFO_Parametry.ReadIdentity(cr);
-            tableINFO_Parametry.ReadTyp_operacji(cr);
-            tableINFO_Parametry.ReadLicznik_rekordow(cr);
-            tableINFO_Parametry.ReadMax_il_rekordow(cr);
-            tableINFO_Parametry.ReadPo_uplywie_dni(cr);
+            Read(tableINFO_Parametry, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableINFO_Parametry.Typ_operacji = "";
-            tableINFO_Parametry.Licznik_rekordow = 0;
-            tableINFO_Parametry.Max_il_rekordow = 0;
-            tableINFO_Parametry.Po_uplywie_dni = 0;
+            Blank(tableINFO_Parametry);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableINFO_Parametry buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadTyp_operacji(cr);
+            buffer.ReadLicznik_rekordow(cr);
+            buffer.ReadMax_il_rekordow(cr);
+            buffer.ReadPo_uplywie_dni(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableINFO_Parametry buffer)
+        {
+            buffer.Typ_operacji = "";
+            buffer.Licznik_rekordow = 0;
+            buffer.Max_il_rekordow = 0;
+            buffer.Po_uplywie_dni = 0;
         }
 
         protected override void RegisterSearchableValues()

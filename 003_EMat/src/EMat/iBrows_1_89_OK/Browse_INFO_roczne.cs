@@ -63,38 +63,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableINFO_roczne.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableINFO_roczne.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableINFO_roczne == null || !DataSourcetableINFO_roczne.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableINFO_roczne.ReadRow(RowNumber);
-                tableINFO_roczne.ReadIdentity(rowView);
-                tableINFO_roczne.ReadTyp_operacji(rowView);
-                tableINFO_roczne.ReadData(rowView);
-                tableINFO_roczne.ReadCzas(rowView);
-                tableINFO_roczne.ReadOperator(rowView);
-                tableINFO_roczne.ReadKlucz_1(rowView);
-                tableINFO_roczne.ReadKlucz_2(rowView);
-                tableINFO_roczne.ReadStare_INFO(rowView);
-                tableINFO_roczne.ReadNowe_INFO(rowView);
-                tableINFO_roczne.ReadAkcja(rowView);
-            }
-            else
-            {
-                tableINFO_roczne.Typ_operacji = "";
-                tableINFO_roczne.Data.Data = Dates.InitialDate;
-                tableINFO_roczne.Czas = TimeSpan.Zero;
-                tableINFO_roczne.Operator.Operator = "";
-                tableINFO_roczne.Klucz_1 = "";
-                tableINFO_roczne.Klucz_2 = "";
-                tableINFO_roczne.Stare_INFO = "";
-                tableINFO_roczne.Nowe_INFO = "";
-                tableINFO_roczne.Akcja = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_INFO_roczneTable.Read(tableINFO_roczne, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_INFO_roczneTable.Blank(tableINFO_roczne);
         }
 
         protected override bool IsDirty()

@@ -47,29 +47,41 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableINFO_roczne.ReadIdentity(cr);
-            tableINFO_roczne.ReadTyp_operacji(cr);
-            tableINFO_roczne.ReadData(cr);
-            tableINFO_roczne.ReadCzas(cr);
-            tableINFO_roczne.ReadOperator(cr);
-            tableINFO_roczne.ReadKlucz_1(cr);
-            tableINFO_roczne.ReadKlucz_2(cr);
-            tableINFO_roczne.ReadStare_INFO(cr);
-            tableINFO_roczne.ReadNowe_INFO(cr);
-            tableINFO_roczne.ReadAkcja(cr);
+            Read(tableINFO_roczne, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableINFO_roczne.Typ_operacji = "";
-            tableINFO_roczne.Data.Data = Dates.InitialDate;
-            tableINFO_roczne.Czas = TimeSpan.Zero;
-            tableINFO_roczne.Operator.Operator = "";
-            tableINFO_roczne.Klucz_1 = "";
-            tableINFO_roczne.Klucz_2 = "";
-            tableINFO_roczne.Stare_INFO = "";
-            tableINFO_roczne.Nowe_INFO = "";
-            tableINFO_roczne.Akcja = "";
+            Blank(tableINFO_roczne);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableINFO_roczne buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadTyp_operacji(cr);
+            buffer.ReadData(cr);
+            buffer.ReadCzas(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadKlucz_1(cr);
+            buffer.ReadKlucz_2(cr);
+            buffer.ReadStare_INFO(cr);
+            buffer.ReadNowe_INFO(cr);
+            buffer.ReadAkcja(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableINFO_roczne buffer)
+        {
+            buffer.Typ_operacji = "";
+            buffer.Data.Data = Dates.InitialDate;
+            buffer.Czas = TimeSpan.Zero;
+            buffer.Operator.Operator = "";
+            buffer.Klucz_1 = "";
+            buffer.Klucz_2 = "";
+            buffer.Stare_INFO = "";
+            buffer.Nowe_INFO = "";
+            buffer.Akcja = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -59,30 +59,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableKT_zdarzen.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKT_zdarzen.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKT_zdarzen == null || !DataSourcetableKT_zdarzen.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKT_zdarzen.ReadRow(RowNumber);
-                tableKT_zdarzen.ReadIdentity(rowView);
-                tableKT_zdarzen.ReadSynt_(rowView);
-                tableKT_zdarzen.ReadSubs_(rowView);
-                tableKT_zdarzen.ReadAnal_(rowView);
-                tableKT_zdarzen.ReadTP_Pola(rowView);
-                tableKT_zdarzen.ReadSymb_GRZ(rowView);
-            }
-            else
-            {
-                tableKT_zdarzen.Synt_.Konto_synt_ = 0;
-                tableKT_zdarzen.Subs_.Konto_subs_ = 0;
-                tableKT_zdarzen.Anal_.Konto_anal_ = 0;
-                tableKT_zdarzen.TP_Pola.TP_Pola_TPK = "";
-                tableKT_zdarzen.Symb_GRZ.Symb_GRZ = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_KT_zdarzenTable.Read(tableKT_zdarzen, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_KT_zdarzenTable.Blank(tableKT_zdarzen);
         }
 
         protected override bool IsDirty()

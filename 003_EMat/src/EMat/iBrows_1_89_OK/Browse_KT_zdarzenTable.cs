@@ -47,21 +47,33 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableKT_zdarzen.ReadIdentity(cr);
-            tableKT_zdarzen.ReadSynt_(cr);
-            tableKT_zdarzen.ReadSubs_(cr);
-            tableKT_zdarzen.ReadAnal_(cr);
-            tableKT_zdarzen.ReadTP_Pola(cr);
-            tableKT_zdarzen.ReadSymb_GRZ(cr);
+            Read(tableKT_zdarzen, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableKT_zdarzen.Synt_.Konto_synt_ = 0;
-            tableKT_zdarzen.Subs_.Konto_subs_ = 0;
-            tableKT_zdarzen.Anal_.Konto_anal_ = 0;
-            tableKT_zdarzen.TP_Pola.TP_Pola_TPK = "";
-            tableKT_zdarzen.Symb_GRZ.Symb_GRZ = "";
+            Blank(tableKT_zdarzen);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableKT_zdarzen buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSynt_(cr);
+            buffer.ReadSubs_(cr);
+            buffer.ReadAnal_(cr);
+            buffer.ReadTP_Pola(cr);
+            buffer.ReadSymb_GRZ(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableKT_zdarzen buffer)
+        {
+            buffer.Synt_.Konto_synt_ = 0;
+            buffer.Subs_.Konto_subs_ = 0;
+            buffer.Anal_.Konto_anal_ = 0;
+            buffer.TP_Pola.TP_Pola_TPK = "";
+            buffer.Symb_GRZ.Symb_GRZ = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -61,34 +61,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableKdek_Indeks.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKdek_Indeks.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKdek_Indeks == null || !DataSourcetableKdek_Indeks.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKdek_Indeks.ReadRow(RowNumber);
-                tableKdek_Indeks.ReadIdentity(rowView);
-                tableKdek_Indeks.ReadNr_dowodu(rowView);
-                tableKdek_Indeks.ReadNr_kolejny(rowView);
-                tableKdek_Indeks.ReadOperator(rowView);
-                tableKdek_Indeks.ReadSymbol_GRZ(rowView);
-                tableKdek_Indeks.ReadSymbol_ZD(rowView);
-                tableKdek_Indeks.ReadMiesiac(rowView);
-                tableKdek_Indeks.ReadRok(rowView);
-            }
-            else
-            {
-                tableKdek_Indeks.Nr_dowodu.Dowod = "";
-                tableKdek_Indeks.Nr_kolejny.Nr_kolejny = 0;
-                tableKdek_Indeks.Operator.Operator = "";
-                tableKdek_Indeks.Symbol_GRZ.Symb_GRZ = "";
-                tableKdek_Indeks.Symbol_ZD.SYMB_Zdarzenia = "";
-                tableKdek_Indeks.Miesiac.Miesiac = 0;
-                tableKdek_Indeks.Rok.Rok = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Kdek_IndeksTable.Read(tableKdek_Indeks, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Kdek_IndeksTable.Blank(tableKdek_Indeks);
         }
 
         protected override bool IsDirty()

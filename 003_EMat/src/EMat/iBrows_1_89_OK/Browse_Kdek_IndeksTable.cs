@@ -47,25 +47,37 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableKdek_Indeks.ReadIdentity(cr);
-            tableKdek_Indeks.ReadNr_dowodu(cr);
-            tableKdek_Indeks.ReadNr_kolejny(cr);
-            tableKdek_Indeks.ReadOperator(cr);
-            tableKdek_Indeks.ReadSymbol_GRZ(cr);
-            tableKdek_Indeks.ReadSymbol_ZD(cr);
-            tableKdek_Indeks.ReadMiesiac(cr);
-            tableKdek_Indeks.ReadRok(cr);
+            Read(tableKdek_Indeks, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableKdek_Indeks.Nr_dowodu.Dowod = "";
-            tableKdek_Indeks.Nr_kolejny.Nr_kolejny = 0;
-            tableKdek_Indeks.Operator.Operator = "";
-            tableKdek_Indeks.Symbol_GRZ.Symb_GRZ = "";
-            tableKdek_Indeks.Symbol_ZD.SYMB_Zdarzenia = "";
-            tableKdek_Indeks.Miesiac.Miesiac = 0;
-            tableKdek_Indeks.Rok.Rok = 0;
+            Blank(tableKdek_Indeks);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableKdek_Indeks buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNr_dowodu(cr);
+            buffer.ReadNr_kolejny(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadSymbol_GRZ(cr);
+            buffer.ReadSymbol_ZD(cr);
+            buffer.ReadMiesiac(cr);
+            buffer.ReadRok(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableKdek_Indeks buffer)
+        {
+            buffer.Nr_dowodu.Dowod = "";
+            buffer.Nr_kolejny.Nr_kolejny = 0;
+            buffer.Operator.Operator = "";
+            buffer.Symbol_GRZ.Symb_GRZ = "";
+            buffer.Symbol_ZD.SYMB_Zdarzenia = "";
+            buffer.Miesiac.Miesiac = 0;
+            buffer.Rok.Rok = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableKody_dtran_STER_AK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableKody_dtran_STER_AK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableKody_dtran_STER_AK == null || !DataSourcetableKody_dtran_STER_AK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableKody_dtran_STER_AK.ReadRow(RowNumber);
-                tableKody_dtran_STER_AK.ReadIdentity(rowView);
-                tableKody_dtran_STER_AK.ReadSymbol(rowView);
-                tableKody_dtran_STER_AK.ReadTyp(rowView);
-            }
-            else
-            {
-                tableKody_dtran_STER_AK.Symbol = "";
-                tableKody_dtran_STER_AK.Typ = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Kody_dtran_STER_AKTable.Read(tableKody_dtran_STER_AK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Kody_dtran_STER_AKTable.Blank(tableKody_dtran_STER_AK);
         }
 
         protected override bool IsDirty()

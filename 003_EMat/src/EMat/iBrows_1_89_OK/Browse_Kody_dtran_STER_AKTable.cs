@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableKody_dtran_STER_AK.ReadIdentity(cr);
-            tableKody_dtran_STER_AK.ReadSymbol(cr);
-            tableKody_dtran_STER_AK.ReadTyp(cr);
+            Read(tableKody_dtran_STER_AK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableKody_dtran_STER_AK.Symbol = "";
-            tableKody_dtran_STER_AK.Typ = "";
+            Blank(tableKody_dtran_STER_AK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableKody_dtran_STER_AK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadTyp(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableKody_dtran_STER_AK buffer)
+        {
+            buffer.Symbol = "";
+            buffer.Typ = "";
         }
 
         protected override void RegisterSearchableValues()

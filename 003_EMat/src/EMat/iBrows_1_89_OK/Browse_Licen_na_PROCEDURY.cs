@@ -66,44 +66,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableLicen_na_PROCEDURY.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableLicen_na_PROCEDURY.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableLicen_na_PROCEDURY == null || !DataSourcetableLicen_na_PROCEDURY.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableLicen_na_PROCEDURY.ReadRow(RowNumber);
-                tableLicen_na_PROCEDURY.ReadIdentity(rowView);
-                tableLicen_na_PROCEDURY.ReadProgram(rowView);
-                tableLicen_na_PROCEDURY.ReadNr_KLUCZA(rowView);
-                tableLicen_na_PROCEDURY.ReadOPIS_Klucza(rowView);
-                tableLicen_na_PROCEDURY.ReadKod_AKTYWACJI(rowView);
-                tableLicen_na_PROCEDURY.ReadData_aktywacji(rowView);
-                tableLicen_na_PROCEDURY.ReadOperator(rowView);
-                tableLicen_na_PROCEDURY.ReadCzy_aktywacja_BROWS(rowView);
-                tableLicen_na_PROCEDURY.ReadCzy_dod_inf_(rowView);
-                tableLicen_na_PROCEDURY.ReadDl_kl(rowView);
-                tableLicen_na_PROCEDURY.ReadAktywacja_Czas(rowView);
-                tableLicen_na_PROCEDURY.ReadEmpty_Name(rowView);
-                tableLicen_na_PROCEDURY.ReadKLUCZ_DOD(rowView);
-            }
-            else
-            {
-                tableLicen_na_PROCEDURY.Program = "";
-                tableLicen_na_PROCEDURY.Nr_KLUCZA = 0;
-                tableLicen_na_PROCEDURY.OPIS_Klucza = "";
-                tableLicen_na_PROCEDURY.Kod_AKTYWACJI = "";
-                tableLicen_na_PROCEDURY.Data_aktywacji.Data = Dates.InitialDate;
-                tableLicen_na_PROCEDURY.Operator.Operator = "";
-                tableLicen_na_PROCEDURY.Czy_aktywacja_BROWS = false;
-                tableLicen_na_PROCEDURY.Czy_dod_inf_ = false;
-                tableLicen_na_PROCEDURY.Dl_kl = 0;
-                tableLicen_na_PROCEDURY.Aktywacja_Czas = "";
-                tableLicen_na_PROCEDURY.Empty_Name = "";
-                tableLicen_na_PROCEDURY.KLUCZ_DOD = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Licen_na_PROCEDURYTable.Read(tableLicen_na_PROCEDURY, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Licen_na_PROCEDURYTable.Blank(tableLicen_na_PROCEDURY);
         }
 
         protected override bool IsDirty()

@@ -47,35 +47,47 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableLicen_na_PROCEDURY.ReadIdentity(cr);
-            tableLicen_na_PROCEDURY.ReadProgram(cr);
-            tableLicen_na_PROCEDURY.ReadNr_KLUCZA(cr);
-            tableLicen_na_PROCEDURY.ReadOPIS_Klucza(cr);
-            tableLicen_na_PROCEDURY.ReadKod_AKTYWACJI(cr);
-            tableLicen_na_PROCEDURY.ReadData_aktywacji(cr);
-            tableLicen_na_PROCEDURY.ReadOperator(cr);
-            tableLicen_na_PROCEDURY.ReadCzy_aktywacja_BROWS(cr);
-            tableLicen_na_PROCEDURY.ReadCzy_dod_inf_(cr);
-            tableLicen_na_PROCEDURY.ReadDl_kl(cr);
-            tableLicen_na_PROCEDURY.ReadAktywacja_Czas(cr);
-            tableLicen_na_PROCEDURY.ReadEmpty_Name(cr);
-            tableLicen_na_PROCEDURY.ReadKLUCZ_DOD(cr);
+            Read(tableLicen_na_PROCEDURY, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableLicen_na_PROCEDURY.Program = "";
-            tableLicen_na_PROCEDURY.Nr_KLUCZA = 0;
-            tableLicen_na_PROCEDURY.OPIS_Klucza = "";
-            tableLicen_na_PROCEDURY.Kod_AKTYWACJI = "";
-            tableLicen_na_PROCEDURY.Data_aktywacji.Data = Dates.InitialDate;
-            tableLicen_na_PROCEDURY.Operator.Operator = "";
-            tableLicen_na_PROCEDURY.Czy_aktywacja_BROWS = false;
-            tableLicen_na_PROCEDURY.Czy_dod_inf_ = false;
-            tableLicen_na_PROCEDURY.Dl_kl = 0;
-            tableLicen_na_PROCEDURY.Aktywacja_Czas = "";
-            tableLicen_na_PROCEDURY.Empty_Name = "";
-            tableLicen_na_PROCEDURY.KLUCZ_DOD = "";
+            Blank(tableLicen_na_PROCEDURY);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableLicen_na_PROCEDURY buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadNr_KLUCZA(cr);
+            buffer.ReadOPIS_Klucza(cr);
+            buffer.ReadKod_AKTYWACJI(cr);
+            buffer.ReadData_aktywacji(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadCzy_aktywacja_BROWS(cr);
+            buffer.ReadCzy_dod_inf_(cr);
+            buffer.ReadDl_kl(cr);
+            buffer.ReadAktywacja_Czas(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadKLUCZ_DOD(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableLicen_na_PROCEDURY buffer)
+        {
+            buffer.Program = "";
+            buffer.Nr_KLUCZA = 0;
+            buffer.OPIS_Klucza = "";
+            buffer.Kod_AKTYWACJI = "";
+            buffer.Data_aktywacji.Data = Dates.InitialDate;
+            buffer.Operator.Operator = "";
+            buffer.Czy_aktywacja_BROWS = false;
+            buffer.Czy_dod_inf_ = false;
+            buffer.Dl_kl = 0;
+            buffer.Aktywacja_Czas = "";
+            buffer.Empty_Name = "";
+            buffer.KLUCZ_DOD = "";
         }
 
         protected override void RegisterSearchableValues()

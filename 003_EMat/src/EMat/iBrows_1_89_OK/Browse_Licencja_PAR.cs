@@ -118,148 +118,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableLicencja_PAR.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableLicencja_PAR.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableLicencja_PAR == null || !DataSourcetableLicencja_PAR.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableLicencja_PAR.ReadRow(RowNumber);
-                tableLicencja_PAR.ReadIdentity(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_27(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_28(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_29(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_30(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_31(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_32(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_33(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_34(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_35(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_36(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_37(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_38(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_39(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_40(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_41(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_42(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_43(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_44(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_45(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_46(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_47(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_48(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_49(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_50(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_51(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_52(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_53(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_54(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_55(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_56(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_57(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_58(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_59(rowView);
-                tableLicencja_PAR.ReadPROGRAM_IniGet(rowView);
-                tableLicencja_PAR.ReadIlosc_uzytkownikow(rowView);
-                tableLicencja_PAR.ReadNr_licencji(rowView);
-                tableLicencja_PAR.ReadKlucz_Licencji(rowView);
-                tableLicencja_PAR.ReadEmpty_Name(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_1(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_2(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_3(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_4(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_5(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_6(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_7(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_8(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_9(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_10(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_11(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_12(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_13(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_14(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_15(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_16(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_17(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_18(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_19(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_20(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_21(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_22(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_23(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_24(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_25(rowView);
-                tableLicencja_PAR.ReadEmpty_Name_26(rowView);
-            }
-            else
-            {
-                tableLicencja_PAR.Empty_Name_27 = "";
-                tableLicencja_PAR.Empty_Name_28 = "";
-                tableLicencja_PAR.Empty_Name_29 = "";
-                tableLicencja_PAR.Empty_Name_30 = "";
-                tableLicencja_PAR.Empty_Name_31 = "";
-                tableLicencja_PAR.Empty_Name_32 = "";
-                tableLicencja_PAR.Empty_Name_33 = "";
-                tableLicencja_PAR.Empty_Name_34 = "";
-                tableLicencja_PAR.Empty_Name_35 = "";
-                tableLicencja_PAR.Empty_Name_36 = "";
-                tableLicencja_PAR.Empty_Name_37 = "";
-                tableLicencja_PAR.Empty_Name_38 = "";
-                tableLicencja_PAR.Empty_Name_39 = "";
-                tableLicencja_PAR.Empty_Name_40 = "";
-                tableLicencja_PAR.Empty_Name_41 = "";
-                tableLicencja_PAR.Empty_Name_42 = "";
-                tableLicencja_PAR.Empty_Name_43 = "";
-                tableLicencja_PAR.Empty_Name_44 = "";
-                tableLicencja_PAR.Empty_Name_45 = "";
-                tableLicencja_PAR.Empty_Name_46 = "";
-                tableLicencja_PAR.Empty_Name_47 = "";
-                tableLicencja_PAR.Empty_Name_48 = "";
-                tableLicencja_PAR.Empty_Name_49 = "";
-                tableLicencja_PAR.Empty_Name_50 = "";
-                tableLicencja_PAR.Empty_Name_51 = "";
-                tableLicencja_PAR.Empty_Name_52 = "";
-                tableLicencja_PAR.Empty_Name_53 = "";
-                tableLicencja_PAR.Empty_Name_54 = "";
-                tableLicencja_PAR.Empty_Name_55 = "";
-                tableLicencja_PAR.Empty_Name_56 = "";
-                tableLicencja_PAR.Empty_Name_57 = "";
-                tableLicencja_PAR.Empty_Name_58 = "";
-                tableLicencja_PAR.Empty_Name_59 = "";
-                tableLicencja_PAR.PROGRAM_IniGet = "";
-                tableLicencja_PAR.Ilosc_uzytkownikow = "";
-                tableLicencja_PAR.Nr_licencji = "";
-                tableLicencja_PAR.Klucz_Licencji = "";
-                tableLicencja_PAR.Empty_Name = "";
-                tableLicencja_PAR.Empty_Name_1 = "";
-                tableLicencja_PAR.Empty_Name_2 = "";
-                tableLicencja_PAR.Empty_Name_3 = "";
-                tableLicencja_PAR.Empty_Name_4 = "";
-                tableLicencja_PAR.Empty_Name_5 = "";
-                tableLicencja_PAR.Empty_Name_6 = "";
-                tableLicencja_PAR.Empty_Name_7 = "";
-                tableLicencja_PAR.Empty_Name_8 = "";
-                tableLicencja_PAR.Empty_Name_9 = "";
-                tableLicencja_PAR.Empty_Name_10 = "";
-                tableLicencja_PAR.Empty_Name_11 = "";
-                tableLicencja_PAR.Empty_Name_12 = "";
-                tableLicencja_PAR.Empty_Name_13 = "";
-                tableLicencja_PAR.Empty_Name_14 = "";
-                tableLicencja_PAR.Empty_Name_15 = "";
-                tableLicencja_PAR.Empty_Name_16 = "";
-                tableLicencja_PAR.Empty_Name_17 = "";
-                tableLicencja_PAR.Empty_Name_18 = "";
-                tableLicencja_PAR.Empty_Name_19 = "";
-                tableLicencja_PAR.Empty_Name_20 = "";
-                tableLicencja_PAR.Empty_Name_21 = "";
-                tableLicencja_PAR.Empty_Name_22 = "";
-                tableLicencja_PAR.Empty_Name_23 = "";
-                tableLicencja_PAR.Empty_Name_24 = "";
-                tableLicencja_PAR.Empty_Name_25 = "";
-                tableLicencja_PAR.Empty_Name_26 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Licencja_PARTable.Read(tableLicencja_PAR, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Licencja_PARTable.Blank(tableLicencja_PAR);
         }
 
         protected override bool IsDirty()

@@ -68,48 +68,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableLp_dziennika.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableLp_dziennika.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableLp_dziennika == null || !DataSourcetableLp_dziennika.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableLp_dziennika.ReadRow(RowNumber);
-                tableLp_dziennika.ReadIdentity(rowView);
-                tableLp_dziennika.ReadLp_0(rowView);
-                tableLp_dziennika.ReadLp_1(rowView);
-                tableLp_dziennika.ReadLp_2(rowView);
-                tableLp_dziennika.ReadLp_3(rowView);
-                tableLp_dziennika.ReadLp_4(rowView);
-                tableLp_dziennika.ReadLp_5(rowView);
-                tableLp_dziennika.ReadLp_6(rowView);
-                tableLp_dziennika.ReadLp_7(rowView);
-                tableLp_dziennika.ReadLp_8(rowView);
-                tableLp_dziennika.ReadLp_9(rowView);
-                tableLp_dziennika.ReadLp_10(rowView);
-                tableLp_dziennika.ReadLp_11(rowView);
-                tableLp_dziennika.ReadLp_12(rowView);
-                tableLp_dziennika.ReadData_ost_mod_BO(rowView);
-            }
-            else
-            {
-                tableLp_dziennika.Lp_0.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_1.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_2.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_3.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_4.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_5.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_6.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_7.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_8.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_9.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_10.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_11.Lp_dziennika = 0;
-                tableLp_dziennika.Lp_12.Lp_dziennika = 0;
-                tableLp_dziennika.Data_ost_mod_BO.Data = Dates.InitialDate;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Lp_dziennikaTable.Read(tableLp_dziennika, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Lp_dziennikaTable.Blank(tableLp_dziennika);
         }
 
         protected override bool IsDirty()

@@ -47,39 +47,51 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableLp_dziennika.ReadIdentity(cr);
-            tableLp_dziennika.ReadLp_0(cr);
-            tableLp_dziennika.ReadLp_1(cr);
-            tableLp_dziennika.ReadLp_2(cr);
-            tableLp_dziennika.ReadLp_3(cr);
-            tableLp_dziennika.ReadLp_4(cr);
-            tableLp_dziennika.ReadLp_5(cr);
-            tableLp_dziennika.ReadLp_6(cr);
-            tableLp_dziennika.ReadLp_7(cr);
-            tableLp_dziennika.ReadLp_8(cr);
-            tableLp_dziennika.ReadLp_9(cr);
-            tableLp_dziennika.ReadLp_10(cr);
-            tableLp_dziennika.ReadLp_11(cr);
-            tableLp_dziennika.ReadLp_12(cr);
-            tableLp_dziennika.ReadData_ost_mod_BO(cr);
+            Read(tableLp_dziennika, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableLp_dziennika.Lp_0.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_1.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_2.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_3.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_4.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_5.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_6.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_7.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_8.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_9.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_10.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_11.Lp_dziennika = 0;
-            tableLp_dziennika.Lp_12.Lp_dziennika = 0;
-            tableLp_dziennika.Data_ost_mod_BO.Data = Dates.InitialDate;
+            Blank(tableLp_dziennika);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableLp_dziennika buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadLp_0(cr);
+            buffer.ReadLp_1(cr);
+            buffer.ReadLp_2(cr);
+            buffer.ReadLp_3(cr);
+            buffer.ReadLp_4(cr);
+            buffer.ReadLp_5(cr);
+            buffer.ReadLp_6(cr);
+            buffer.ReadLp_7(cr);
+            buffer.ReadLp_8(cr);
+            buffer.ReadLp_9(cr);
+            buffer.ReadLp_10(cr);
+            buffer.ReadLp_11(cr);
+            buffer.ReadLp_12(cr);
+            buffer.ReadData_ost_mod_BO(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableLp_dziennika buffer)
+        {
+            buffer.Lp_0.Lp_dziennika = 0;
+            buffer.Lp_1.Lp_dziennika = 0;
+            buffer.Lp_2.Lp_dziennika = 0;
+            buffer.Lp_3.Lp_dziennika = 0;
+            buffer.Lp_4.Lp_dziennika = 0;
+            buffer.Lp_5.Lp_dziennika = 0;
+            buffer.Lp_6.Lp_dziennika = 0;
+            buffer.Lp_7.Lp_dziennika = 0;
+            buffer.Lp_8.Lp_dziennika = 0;
+            buffer.Lp_9.Lp_dziennika = 0;
+            buffer.Lp_10.Lp_dziennika = 0;
+            buffer.Lp_11.Lp_dziennika = 0;
+            buffer.Lp_12.Lp_dziennika = 0;
+            buffer.Data_ost_mod_BO.Data = Dates.InitialDate;
         }
 
         protected override void RegisterSearchableValues()

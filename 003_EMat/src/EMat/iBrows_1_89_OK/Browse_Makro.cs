@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableMakro.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableMakro.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableMakro == null || !DataSourcetableMakro.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableMakro.ReadRow(RowNumber);
-                tableMakro.ReadIdentity(rowView);
-                tableMakro.ReadOperator(rowView);
-                tableMakro.ReadNr_kol(rowView);
-                tableMakro.ReadAkcjaZnak(rowView);
-            }
-            else
-            {
-                tableMakro.Operator.Operator = "";
-                tableMakro.Nr_kol.Nr_kolejny = 0;
-                tableMakro.AkcjaZnak = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_MakroTable.Read(tableMakro, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_MakroTable.Blank(tableMakro);
         }
 
         protected override bool IsDirty()

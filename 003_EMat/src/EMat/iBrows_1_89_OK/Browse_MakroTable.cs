@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableMakro.ReadIdentity(cr);
-            tableMakro.ReadOperator(cr);
-            tableMakro.ReadNr_kol(cr);
-            tableMakro.ReadAkcjaZnak(cr);
+            Read(tableMakro, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableMakro.Operator.Operator = "";
-            tableMakro.Nr_kol.Nr_kolejny = 0;
-            tableMakro.AkcjaZnak = "";
+            Blank(tableMakro);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableMakro buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNr_kol(cr);
+            buffer.ReadAkcjaZnak(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableMakro buffer)
+        {
+            buffer.Operator.Operator = "";
+            buffer.Nr_kol.Nr_kolejny = 0;
+            buffer.AkcjaZnak = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -68,48 +68,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableOperator.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableOperator.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableOperator == null || !DataSourcetableOperator.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableOperator.ReadRow(RowNumber);
-                tableOperator.ReadIdentity(rowView);
-                tableOperator.ReadProgram(rowView);
-                tableOperator.ReadNazwa(rowView);
-                tableOperator.ReadLicznik(rowView);
-                tableOperator.ReadOpis_user_1(rowView);
-                tableOperator.ReadRDEK_1A(rowView);
-                tableOperator.ReadPole_2(rowView);
-                tableOperator.ReadPole_3(rowView);
-                tableOperator.ReadPole_4(rowView);
-                tableOperator.ReadPole_5(rowView);
-                tableOperator.ReadPole_6(rowView);
-                tableOperator.ReadPole_7(rowView);
-                tableOperator.ReadPole_8(rowView);
-                tableOperator.ReadPole_9(rowView);
-                tableOperator.ReadPole_10(rowView);
-            }
-            else
-            {
-                tableOperator.Program = "";
-                tableOperator.Nazwa.Operator = "";
-                tableOperator.Licznik = 0;
-                tableOperator.Opis_user_1 = "";
-                tableOperator.RDEK_1A = "";
-                tableOperator.Pole_2 = "";
-                tableOperator.Pole_3 = "";
-                tableOperator.Pole_4 = "";
-                tableOperator.Pole_5 = "";
-                tableOperator.Pole_6 = "";
-                tableOperator.Pole_7 = "";
-                tableOperator.Pole_8 = "";
-                tableOperator.Pole_9 = "";
-                tableOperator.Pole_10 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_OperatorTable.Read(tableOperator, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_OperatorTable.Blank(tableOperator);
         }
 
         protected override bool IsDirty()

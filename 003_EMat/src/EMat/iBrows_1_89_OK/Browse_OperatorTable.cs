@@ -47,39 +47,51 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableOperator.ReadIdentity(cr);
-            tableOperator.ReadProgram(cr);
-            tableOperator.ReadNazwa(cr);
-            tableOperator.ReadLicznik(cr);
-            tableOperator.ReadOpis_user_1(cr);
-            tableOperator.ReadRDEK_1A(cr);
-            tableOperator.ReadPole_2(cr);
-            tableOperator.ReadPole_3(cr);
-            tableOperator.ReadPole_4(cr);
-            tableOperator.ReadPole_5(cr);
-            tableOperator.ReadPole_6(cr);
-            tableOperator.ReadPole_7(cr);
-            tableOperator.ReadPole_8(cr);
-            tableOperator.ReadPole_9(cr);
-            tableOperator.ReadPole_10(cr);
+            Read(tableOperator, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableOperator.Program = "";
-            tableOperator.Nazwa.Operator = "";
-            tableOperator.Licznik = 0;
-            tableOperator.Opis_user_1 = "";
-            tableOperator.RDEK_1A = "";
-            tableOperator.Pole_2 = "";
-            tableOperator.Pole_3 = "";
-            tableOperator.Pole_4 = "";
-            tableOperator.Pole_5 = "";
-            tableOperator.Pole_6 = "";
-            tableOperator.Pole_7 = "";
-            tableOperator.Pole_8 = "";
-            tableOperator.Pole_9 = "";
-            tableOperator.Pole_10 = "";
+            Blank(tableOperator);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableOperator buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadLicznik(cr);
+            buffer.ReadOpis_user_1(cr);
+            buffer.ReadRDEK_1A(cr);
+            buffer.ReadPole_2(cr);
+            buffer.ReadPole_3(cr);
+            buffer.ReadPole_4(cr);
+            buffer.ReadPole_5(cr);
+            buffer.ReadPole_6(cr);
+            buffer.ReadPole_7(cr);
+            buffer.ReadPole_8(cr);
+            buffer.ReadPole_9(cr);
+            buffer.ReadPole_10(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableOperator buffer)
+        {
+            buffer.Program = "";
+            buffer.Nazwa.Operator = "";
+            buffer.Licznik = 0;
+            buffer.Opis_user_1 = "";
+            buffer.RDEK_1A = "";
+            buffer.Pole_2 = "";
+            buffer.Pole_3 = "";
+            buffer.Pole_4 = "";
+            buffer.Pole_5 = "";
+            buffer.Pole_6 = "";
+            buffer.Pole_7 = "";
+            buffer.Pole_8 = "";
+            buffer.Pole_9 = "";
+            buffer.Pole_10 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -68,42 +68,40 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetablePar_procedur_dla_S.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablePar_procedur_dla_S.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablePar_procedur_dla_S == null || !DataSourcetablePar_procedur_dla_S.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablePar_procedur_dla_S.ReadRow(RowNumber);
-                tablePar_procedur_dla_S.ReadIdentity(rowView);
-                tablePar_procedur_dla_S.ReadSymbol_procedury(rowView);
-                tablePar_procedur_dla_S.ReadSymbol_parametrow(rowView);
-                tablePar_procedur_dla_S.ReadNAZWA_ZMIENNEJ(rowView);
-                tablePar_procedur_dla_S.ReadTyp(rowView);
-                tablePar_procedur_dla_S.ReadTyp_pomocniczy(rowView);
-                tablePar_procedur_dla_S.ReadString(rowView);
-                tablePar_procedur_dla_S.ReadNumeryczny(rowView);
-                tablePar_procedur_dla_S.ReadLogiczny(rowView);
-                tablePar_procedur_dla_S.ReadData(rowView);
-                tablePar_procedur_dla_S.ReadTime(rowView);
-                tablePar_procedur_dla_S.ReadMiesiac(rowView);
-            }
-            else
-            {
-                tablePar_procedur_dla_S.Symbol_procedury = "";
-                tablePar_procedur_dla_S.Symbol_parametrow = "";
-                tablePar_procedur_dla_S.NAZWA_ZMIENNEJ = "";
-                tablePar_procedur_dla_S.Typ = "";
-                tablePar_procedur_dla_S.Typ_pomocniczy = "";
-                tablePar_procedur_dla_S.String = "";
-                tablePar_procedur_dla_S.Numeryczny.Obroty = 0;
-                tablePar_procedur_dla_S.Logiczny = false;
-                tablePar_procedur_dla_S.Data.Data = Dates.InitialDate;
-                tablePar_procedur_dla_S.Time = TimeSpan.Zero;
-                tablePar_procedur_dla_S.Miesiac.Miesiac = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tablePar_procedur_dla_S.ReadIdentity(cr);
+            tablePar_procedur_dla_S.ReadSymbol_procedury(cr);
+            tablePar_procedur_dla_S.ReadSymbol_parametrow(cr);
+            tablePar_procedur_dla_S.ReadNAZWA_ZMIENNEJ(cr);
+            tablePar_procedur_dla_S.ReadTyp(cr);
+            tablePar_procedur_dla_S.ReadTyp_pomocniczy(cr);
+            tablePar_procedur_dla_S.ReadString(cr);
+            tablePar_procedur_dla_S.ReadNumeryczny(cr);
+            tablePar_procedur_dla_S.ReadLogiczny(cr);
+            tablePar_procedur_dla_S.ReadData(cr);
+            tablePar_procedur_dla_S.ReadTime(cr);
+            tablePar_procedur_dla_S.ReadMiesiac(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tablePar_procedur_dla_S.Symbol_procedury = "";
+            tablePar_procedur_dla_S.Symbol_parametrow = "";
+            tablePar_procedur_dla_S.NAZWA_ZMIENNEJ = "";
+            tablePar_procedur_dla_S.Typ = "";
+            tablePar_procedur_dla_S.Typ_pomocniczy = "";
+            tablePar_procedur_dla_S.String = "";
+            tablePar_procedur_dla_S.Numeryczny.Obroty = 0;
+            tablePar_procedur_dla_S.Logiczny = false;
+            tablePar_procedur_dla_S.Data.Data = Dates.InitialDate;
+            tablePar_procedur_dla_S.Time = TimeSpan.Zero;
+            tablePar_procedur_dla_S.Miesiac.Miesiac = 0;
         }
 
         protected override bool IsDirty()

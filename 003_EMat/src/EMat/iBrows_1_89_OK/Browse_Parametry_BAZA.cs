@@ -72,56 +72,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableParametry_BAZA.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry_BAZA.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry_BAZA == null || !DataSourcetableParametry_BAZA.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry_BAZA.ReadRow(RowNumber);
-                tableParametry_BAZA.ReadIdentity(rowView);
-                tableParametry_BAZA.ReadProgram(rowView);
-                tableParametry_BAZA.ReadSymbol_parametru(rowView);
-                tableParametry_BAZA.ReadOperator(rowView);
-                tableParametry_BAZA.ReadNr_dla_symb_1_2_3_(rowView);
-                tableParametry_BAZA.ReadNazwa_par_skr_(rowView);
-                tableParametry_BAZA.ReadNazwa_pelna(rowView);
-                tableParametry_BAZA.ReadLogiczny(rowView);
-                tableParametry_BAZA.ReadNumeryczny(rowView);
-                tableParametry_BAZA.ReadChar(rowView);
-                tableParametry_BAZA.ReadString(rowView);
-                tableParametry_BAZA.ReadSynt(rowView);
-                tableParametry_BAZA.ReadSubs(rowView);
-                tableParametry_BAZA.ReadAnal(rowView);
-                tableParametry_BAZA.ReadTP_Pola(rowView);
-                tableParametry_BAZA.ReadGRZ(rowView);
-                tableParametry_BAZA.ReadZdarz(rowView);
-                tableParametry_BAZA.ReadTyp_parametru(rowView);
-                tableParametry_BAZA.ReadPicture(rowView);
-            }
-            else
-            {
-                tableParametry_BAZA.Program = "";
-                tableParametry_BAZA.Symbol_parametru = "";
-                tableParametry_BAZA.Operator.Operator = "";
-                tableParametry_BAZA.Nr_dla_symb_1_2_3_ = 0;
-                tableParametry_BAZA.Nazwa_par_skr_ = "";
-                tableParametry_BAZA.Nazwa_pelna = "";
-                tableParametry_BAZA.Logiczny.Tak_Nie_P = false;
-                tableParametry_BAZA.Numeryczny.Obroty = 0;
-                tableParametry_BAZA.Char = "";
-                tableParametry_BAZA.String = "";
-                tableParametry_BAZA.Synt.Konto_synt_ = 0;
-                tableParametry_BAZA.Subs.Konto_subs_ = 0;
-                tableParametry_BAZA.Anal.Konto_anal_ = 0;
-                tableParametry_BAZA.TP_Pola.TP_Pola_TPK = "";
-                tableParametry_BAZA.GRZ.Symb_GRZ = "";
-                tableParametry_BAZA.Zdarz.SYMB_Zdarzenia = "";
-                tableParametry_BAZA.Typ_parametru = "";
-                tableParametry_BAZA.Picture = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Parametry_BAZATable.Read(tableParametry_BAZA, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Parametry_BAZATable.Blank(tableParametry_BAZA);
         }
 
         protected override bool IsDirty()

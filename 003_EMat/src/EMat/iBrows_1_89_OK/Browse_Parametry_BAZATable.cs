@@ -47,47 +47,59 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableParametry_BAZA.ReadIdentity(cr);
-            tableParametry_BAZA.ReadProgram(cr);
-            tableParametry_BAZA.ReadSymbol_parametru(cr);
-            tableParametry_BAZA.ReadOperator(cr);
-            tableParametry_BAZA.ReadNr_dla_symb_1_2_3_(cr);
-            tableParametry_BAZA.ReadNazwa_par_skr_(cr);
-            tableParametry_BAZA.ReadNazwa_pelna(cr);
-            tableParametry_BAZA.ReadLogiczny(cr);
-            tableParametry_BAZA.ReadNumeryczny(cr);
-            tableParametry_BAZA.ReadChar(cr);
-            tableParametry_BAZA.ReadString(cr);
-            tableParametry_BAZA.ReadSynt(cr);
-            tableParametry_BAZA.ReadSubs(cr);
-            tableParametry_BAZA.ReadAnal(cr);
-            tableParametry_BAZA.ReadTP_Pola(cr);
-            tableParametry_BAZA.ReadGRZ(cr);
-            tableParametry_BAZA.ReadZdarz(cr);
-            tableParametry_BAZA.ReadTyp_parametru(cr);
-            tableParametry_BAZA.ReadPicture(cr);
+            Read(tableParametry_BAZA, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableParametry_BAZA.Program = "";
-            tableParametry_BAZA.Symbol_parametru = "";
-            tableParametry_BAZA.Operator.Operator = "";
-            tableParametry_BAZA.Nr_dla_symb_1_2_3_ = 0;
-            tableParametry_BAZA.Nazwa_par_skr_ = "";
-            tableParametry_BAZA.Nazwa_pelna = "";
-            tableParametry_BAZA.Logiczny.Tak_Nie_P = false;
-            tableParametry_BAZA.Numeryczny.Obroty = 0;
-            tableParametry_BAZA.Char = "";
-            tableParametry_BAZA.String = "";
-            tableParametry_BAZA.Synt.Konto_synt_ = 0;
-            tableParametry_BAZA.Subs.Konto_subs_ = 0;
-            tableParametry_BAZA.Anal.Konto_anal_ = 0;
-            tableParametry_BAZA.TP_Pola.TP_Pola_TPK = "";
-            tableParametry_BAZA.GRZ.Symb_GRZ = "";
-            tableParametry_BAZA.Zdarz.SYMB_Zdarzenia = "";
-            tableParametry_BAZA.Typ_parametru = "";
-            tableParametry_BAZA.Picture = "";
+            Blank(tableParametry_BAZA);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableParametry_BAZA buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadSymbol_parametru(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNr_dla_symb_1_2_3_(cr);
+            buffer.ReadNazwa_par_skr_(cr);
+            buffer.ReadNazwa_pelna(cr);
+            buffer.ReadLogiczny(cr);
+            buffer.ReadNumeryczny(cr);
+            buffer.ReadChar(cr);
+            buffer.ReadString(cr);
+            buffer.ReadSynt(cr);
+            buffer.ReadSubs(cr);
+            buffer.ReadAnal(cr);
+            buffer.ReadTP_Pola(cr);
+            buffer.ReadGRZ(cr);
+            buffer.ReadZdarz(cr);
+            buffer.ReadTyp_parametru(cr);
+            buffer.ReadPicture(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableParametry_BAZA buffer)
+        {
+            buffer.Program = "";
+            buffer.Symbol_parametru = "";
+            buffer.Operator.Operator = "";
+            buffer.Nr_dla_symb_1_2_3_ = 0;
+            buffer.Nazwa_par_skr_ = "";
+            buffer.Nazwa_pelna = "";
+            buffer.Logiczny.Tak_Nie_P = false;
+            buffer.Numeryczny.Obroty = 0;
+            buffer.Char = "";
+            buffer.String = "";
+            buffer.Synt.Konto_synt_ = 0;
+            buffer.Subs.Konto_subs_ = 0;
+            buffer.Anal.Konto_anal_ = 0;
+            buffer.TP_Pola.TP_Pola_TPK = "";
+            buffer.GRZ.Symb_GRZ = "";
+            buffer.Zdarz.SYMB_Zdarzenia = "";
+            buffer.Typ_parametru = "";
+            buffer.Picture = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -49,7 +49,7 @@ namespace EMat.iBrows_1_89_OK
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableParametry_BAZA_Ster.SetFields("");
+            tableParametry_BAZA_Ster.SetFields("Program,Symbol,Opis,Uprawnienie");
             tableParametry_BAZA_Ster.CreateTable();
             tableParametry_BAZA_Ster.SetWhereFilter("");
             tableParametry_BAZA_Ster.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_BAZA_Ster.GetKey(1, true));
@@ -58,28 +58,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableParametry_BAZA_Ster.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry_BAZA_Ster.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry_BAZA_Ster == null || !DataSourcetableParametry_BAZA_Ster.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry_BAZA_Ster.ReadRow(RowNumber);
-                tableParametry_BAZA_Ster.ReadIdentity(rowView);
-                tableParametry_BAZA_Ster.ReadProgram(rowView);
-                tableParametry_BAZA_Ster.ReadSymbol(rowView);
-                tableParametry_BAZA_Ster.ReadOpis(rowView);
-                tableParametry_BAZA_Ster.ReadUprawnienie(rowView);
-            }
-            else
-            {
-                tableParametry_BAZA_Ster.Program = "";
-                tableParametry_BAZA_Ster.Symbol = "";
-                tableParametry_BAZA_Ster.Opis = "";
-                tableParametry_BAZA_Ster.Uprawnienie = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Parametry_BAZA_SterTable.Read(tableParametry_BAZA_Ster, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Parametry_BAZA_SterTable.Blank(tableParametry_BAZA_Ster);
         }
 
         protected override bool IsDirty()

@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableParametry_BAZA_Ster.ReadIdentity(cr);
-            tableParametry_BAZA_Ster.ReadProgram(cr);
-            tableParametry_BAZA_Ster.ReadSymbol(cr);
-            tableParametry_BAZA_Ster.ReadOpis(cr);
-            tableParametry_BAZA_Ster.ReadUprawnienie(cr);
+            Read(tableParametry_BAZA_Ster, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableParametry_BAZA_Ster.Program = "";
-            tableParametry_BAZA_Ster.Symbol = "";
-            tableParametry_BAZA_Ster.Opis = "";
-            tableParametry_BAZA_Ster.Uprawnienie = "";
+            Blank(tableParametry_BAZA_Ster);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableParametry_BAZA_Ster buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadUprawnienie(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableParametry_BAZA_Ster buffer)
+        {
+            buffer.Program = "";
+            buffer.Symbol = "";
+            buffer.Opis = "";
+            buffer.Uprawnienie = "";
         }
 
         protected override void RegisterSearchableValues()

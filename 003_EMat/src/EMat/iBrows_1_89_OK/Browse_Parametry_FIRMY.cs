@@ -107,126 +107,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableParametry_FIRMY.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry_FIRMY.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry_FIRMY == null || !DataSourcetableParametry_FIRMY.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry_FIRMY.ReadRow(RowNumber);
-                tableParametry_FIRMY.ReadIdentity(rowView);
-                tableParametry_FIRMY.ReadNip(rowView);
-                tableParametry_FIRMY.ReadPesel(rowView);
-                tableParametry_FIRMY.ReadRegon(rowView);
-                tableParametry_FIRMY.ReadRodzaj_platnika(rowView);
-                tableParametry_FIRMY.ReadData_roz_dzialalnos(rowView);
-                tableParametry_FIRMY.ReadOrgan_rejestrowy(rowView);
-                tableParametry_FIRMY.ReadNazwa_rejestru(rowView);
-                tableParametry_FIRMY.ReadData_rejestracji(rowView);
-                tableParametry_FIRMY.ReadNumer_w_rejestrze(rowView);
-                tableParametry_FIRMY.ReadUrzad_skarbowy(rowView);
-                tableParametry_FIRMY.ReadTelefon(rowView);
-                tableParametry_FIRMY.ReadFax(rowView);
-                tableParametry_FIRMY.ReadSkrytka_pocztowa(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_1(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_2(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_3(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_4(rowView);
-                tableParametry_FIRMY.ReadData(rowView);
-                tableParametry_FIRMY.ReadData_1(rowView);
-                tableParametry_FIRMY.ReadData_2(rowView);
-                tableParametry_FIRMY.ReadData_3(rowView);
-                tableParametry_FIRMY.ReadData_4(rowView);
-                tableParametry_FIRMY.ReadObroty(rowView);
-                tableParametry_FIRMY.ReadObroty_1(rowView);
-                tableParametry_FIRMY.ReadObroty_2(rowView);
-                tableParametry_FIRMY.ReadObroty_3(rowView);
-                tableParametry_FIRMY.ReadObroty_4(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_5(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_6(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_7(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_8(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_9(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_10(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_11(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_12(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_13(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_14(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_15(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_16(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_17(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_18(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_19(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_20(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_21(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_22(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_23(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_24(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_25(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_26(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_27(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_28(rowView);
-                tableParametry_FIRMY.ReadEmpty_Name_29(rowView);
-            }
-            else
-            {
-                tableParametry_FIRMY.Nip.Nip = "";
-                tableParametry_FIRMY.Pesel = 0;
-                tableParametry_FIRMY.Regon = "";
-                tableParametry_FIRMY.Rodzaj_platnika = "";
-                tableParametry_FIRMY.Data_roz_dzialalnos.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Organ_rejestrowy.Nazwa_1 = "";
-                tableParametry_FIRMY.Nazwa_rejestru.Nazwa_1 = "";
-                tableParametry_FIRMY.Data_rejestracji.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Numer_w_rejestrze.Nazwa_1 = "";
-                tableParametry_FIRMY.Urzad_skarbowy = "";
-                tableParametry_FIRMY.Telefon.Telefon = "";
-                tableParametry_FIRMY.Fax.Telefon = "";
-                tableParametry_FIRMY.Skrytka_pocztowa.Telefon = "";
-                tableParametry_FIRMY.Empty_Name = false;
-                tableParametry_FIRMY.Empty_Name_1 = false;
-                tableParametry_FIRMY.Empty_Name_2 = false;
-                tableParametry_FIRMY.Empty_Name_3 = false;
-                tableParametry_FIRMY.Empty_Name_4 = false;
-                tableParametry_FIRMY.Data.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Data_1.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Data_2.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Data_3.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Data_4.Data = Dates.InitialDate;
-                tableParametry_FIRMY.Obroty.Obroty = 0;
-                tableParametry_FIRMY.Obroty_1.Obroty = 0;
-                tableParametry_FIRMY.Obroty_2.Obroty = 0;
-                tableParametry_FIRMY.Obroty_3.Obroty = 0;
-                tableParametry_FIRMY.Obroty_4.Obroty = 0;
-                tableParametry_FIRMY.Empty_Name_5 = "";
-                tableParametry_FIRMY.Empty_Name_6 = "";
-                tableParametry_FIRMY.Empty_Name_7 = "";
-                tableParametry_FIRMY.Empty_Name_8 = "";
-                tableParametry_FIRMY.Empty_Name_9 = "";
-                tableParametry_FIRMY.Empty_Name_10 = "";
-                tableParametry_FIRMY.Empty_Name_11 = "";
-                tableParametry_FIRMY.Empty_Name_12 = "";
-                tableParametry_FIRMY.Empty_Name_13 = "";
-                tableParametry_FIRMY.Empty_Name_14 = "";
-                tableParametry_FIRMY.Empty_Name_15 = "";
-                tableParametry_FIRMY.Empty_Name_16 = "";
-                tableParametry_FIRMY.Empty_Name_17 = "";
-                tableParametry_FIRMY.Empty_Name_18 = "";
-                tableParametry_FIRMY.Empty_Name_19 = "";
-                tableParametry_FIRMY.Empty_Name_20 = "";
-                tableParametry_FIRMY.Empty_Name_21 = "";
-                tableParametry_FIRMY.Empty_Name_22 = "";
-                tableParametry_FIRMY.Empty_Name_23 = "";
-                tableParametry_FIRMY.Empty_Name_24 = "";
-                tableParametry_FIRMY.Empty_Name_25 = "";
-                tableParametry_FIRMY.Empty_Name_26 = "";
-                tableParametry_FIRMY.Empty_Name_27 = "";
-                tableParametry_FIRMY.Empty_Name_28 = "";
-                tableParametry_FIRMY.Empty_Name_29 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Parametry_FIRMYTable.Read(tableParametry_FIRMY, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Parametry_FIRMYTable.Blank(tableParametry_FIRMY);
         }
 
         protected override bool IsDirty()

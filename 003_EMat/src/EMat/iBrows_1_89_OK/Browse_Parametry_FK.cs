@@ -85,82 +85,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableParametry_FK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry_FK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry_FK == null || !DataSourcetableParametry_FK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry_FK.ReadRow(RowNumber);
-                tableParametry_FK.ReadIdentity(rowView);
-                tableParametry_FK.ReadCzy_zakup_zwolniony(rowView);
-                tableParametry_FK.ReadMiesiac_obrachunkowy(rowView);
-                tableParametry_FK.ReadRok_obrachunkowy(rowView);
-                tableParametry_FK.ReadSystem_wersja(rowView);
-                tableParametry_FK.ReadZA_Czy_pow_nr_fak_(rowView);
-                tableParametry_FK.ReadSP_Czy_pow_nr_fak_(rowView);
-                tableParametry_FK.ReadDomyslny_RD_Anal(rowView);
-                tableParametry_FK.ReadOstatni_nr_przelewu(rowView);
-                tableParametry_FK.ReadPodstawa_dni_do_NOT(rowView);
-                tableParametry_FK.ReadMin_Il_dni_dla_odset(rowView);
-                tableParametry_FK.ReadOstatni_nr_NOTY(rowView);
-                tableParametry_FK.ReadW_BLEDU_ZAOKRAGL_PK(rowView);
-                tableParametry_FK.ReadDomyslny_symbol_GRZ(rowView);
-                tableParametry_FK.ReadDomyslny_OUTPUT(rowView);
-                tableParametry_FK.ReadIl_uzytkow(rowView);
-                tableParametry_FK.ReadStan_FK1_Kasa2(rowView);
-                tableParametry_FK.ReadSciezka_do_SPRW_1(rowView);
-                tableParametry_FK.ReadSciezka_do_SPRW_2(rowView);
-                tableParametry_FK.Read_1_wer_bil_T(rowView);
-                tableParametry_FK.ReadTresc_na_rap_kasow_(rowView);
-                tableParametry_FK.ReadZS_Czy_pow_nr_dow_(rowView);
-                tableParametry_FK.ReadTlustykon_urz(rowView);
-                tableParametry_FK.ReadNr_licencji(rowView);
-                tableParametry_FK.ReadKlucz(rowView);
-                tableParametry_FK.ReadKoszty_upomnienia(rowView);
-                tableParametry_FK.ReadCzy_przn_kontrach(rowView);
-                tableParametry_FK.ReadKs_urz_Dekret_kasy(rowView);
-                tableParametry_FK.ReadData_gra_IMPORTVAT(rowView);
-                tableParametry_FK.ReadSuma_sald_kontrahent(rowView);
-                tableParametry_FK.ReadPMC_2_BO_3_Kp_A8(rowView);
-                tableParametry_FK.ReadVat_2000Data_mod_d(rowView);
-            }
-            else
-            {
-                tableParametry_FK.Czy_zakup_zwolniony.Tak_Nie_P = false;
-                tableParametry_FK.Miesiac_obrachunkowy.Miesiac = 0;
-                tableParametry_FK.Rok_obrachunkowy.Rok = 0;
-                tableParametry_FK.System_wersja = "";
-                tableParametry_FK.ZA_Czy_pow_nr_fak_.Tak_Nie_P = false;
-                tableParametry_FK.SP_Czy_pow_nr_fak_.Tak_Nie_P = false;
-                tableParametry_FK.Domyslny_RD_Anal.RD_analityk_P = "";
-                tableParametry_FK.Ostatni_nr_przelewu.Nr_przelewu = 0;
-                tableParametry_FK.Podstawa_dni_do_NOT = 0;
-                tableParametry_FK.Min_Il_dni_dla_odset = 0;
-                tableParametry_FK.Ostatni_nr_NOTY.Numer_NOTY_ODSET_ = 0;
-                tableParametry_FK.W_BLEDU_ZAOKRAGL_PK = "";
-                tableParametry_FK.Domyslny_symbol_GRZ = "";
-                tableParametry_FK.Domyslny_OUTPUT = "";
-                tableParametry_FK.Il_uzytkow = "";
-                tableParametry_FK.Stan_FK1_Kasa2 = "";
-                tableParametry_FK.Sciezka_do_SPRW_1 = "";
-                tableParametry_FK.Sciezka_do_SPRW_2 = "";
-                tableParametry_FK._1_wer_bil_T = "";
-                tableParametry_FK.Tresc_na_rap_kasow_ = "";
-                tableParametry_FK.ZS_Czy_pow_nr_dow_ = "";
-                tableParametry_FK.Tlustykon_urz = "";
-                tableParametry_FK.Nr_licencji = "";
-                tableParametry_FK.Klucz = "";
-                tableParametry_FK.Koszty_upomnienia = "";
-                tableParametry_FK.Czy_przn_kontrach = "";
-                tableParametry_FK.Ks_urz_Dekret_kasy = "";
-                tableParametry_FK.Data_gra_IMPORTVAT = "";
-                tableParametry_FK.Suma_sald_kontrahent = "";
-                tableParametry_FK.PMC_2_BO_3_Kp_A8 = "";
-                tableParametry_FK.Vat_2000Data_mod_d = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Parametry_FKTable.Read(tableParametry_FK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Parametry_FKTable.Blank(tableParametry_FK);
         }
 
         protected override bool IsDirty()

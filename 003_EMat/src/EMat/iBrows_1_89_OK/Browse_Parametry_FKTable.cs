@@ -47,73 +47,85 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableParametry_FK.ReadIdentity(cr);
-            tableParametry_FK.ReadCzy_zakup_zwolniony(cr);
-            tableParametry_FK.ReadMiesiac_obrachunkowy(cr);
-            tableParametry_FK.ReadRok_obrachunkowy(cr);
-            tableParametry_FK.ReadSystem_wersja(cr);
-            tableParametry_FK.ReadZA_Czy_pow_nr_fak_(cr);
-            tableParametry_FK.ReadSP_Czy_pow_nr_fak_(cr);
-            tableParametry_FK.ReadDomyslny_RD_Anal(cr);
-            tableParametry_FK.ReadOstatni_nr_przelewu(cr);
-            tableParametry_FK.ReadPodstawa_dni_do_NOT(cr);
-            tableParametry_FK.ReadMin_Il_dni_dla_odset(cr);
-            tableParametry_FK.ReadOstatni_nr_NOTY(cr);
-            tableParametry_FK.ReadW_BLEDU_ZAOKRAGL_PK(cr);
-            tableParametry_FK.ReadDomyslny_symbol_GRZ(cr);
-            tableParametry_FK.ReadDomyslny_OUTPUT(cr);
-            tableParametry_FK.ReadIl_uzytkow(cr);
-            tableParametry_FK.ReadStan_FK1_Kasa2(cr);
-            tableParametry_FK.ReadSciezka_do_SPRW_1(cr);
-            tableParametry_FK.ReadSciezka_do_SPRW_2(cr);
-            tableParametry_FK.Read_1_wer_bil_T(cr);
-            tableParametry_FK.ReadTresc_na_rap_kasow_(cr);
-            tableParametry_FK.ReadZS_Czy_pow_nr_dow_(cr);
-            tableParametry_FK.ReadTlustykon_urz(cr);
-            tableParametry_FK.ReadNr_licencji(cr);
-            tableParametry_FK.ReadKlucz(cr);
-            tableParametry_FK.ReadKoszty_upomnienia(cr);
-            tableParametry_FK.ReadCzy_przn_kontrach(cr);
-            tableParametry_FK.ReadKs_urz_Dekret_kasy(cr);
-            tableParametry_FK.ReadData_gra_IMPORTVAT(cr);
-            tableParametry_FK.ReadSuma_sald_kontrahent(cr);
-            tableParametry_FK.ReadPMC_2_BO_3_Kp_A8(cr);
-            tableParametry_FK.ReadVat_2000Data_mod_d(cr);
+            Read(tableParametry_FK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableParametry_FK.Czy_zakup_zwolniony.Tak_Nie_P = false;
-            tableParametry_FK.Miesiac_obrachunkowy.Miesiac = 0;
-            tableParametry_FK.Rok_obrachunkowy.Rok = 0;
-            tableParametry_FK.System_wersja = "";
-            tableParametry_FK.ZA_Czy_pow_nr_fak_.Tak_Nie_P = false;
-            tableParametry_FK.SP_Czy_pow_nr_fak_.Tak_Nie_P = false;
-            tableParametry_FK.Domyslny_RD_Anal.RD_analityk_P = "";
-            tableParametry_FK.Ostatni_nr_przelewu.Nr_przelewu = 0;
-            tableParametry_FK.Podstawa_dni_do_NOT = 0;
-            tableParametry_FK.Min_Il_dni_dla_odset = 0;
-            tableParametry_FK.Ostatni_nr_NOTY.Numer_NOTY_ODSET_ = 0;
-            tableParametry_FK.W_BLEDU_ZAOKRAGL_PK = "";
-            tableParametry_FK.Domyslny_symbol_GRZ = "";
-            tableParametry_FK.Domyslny_OUTPUT = "";
-            tableParametry_FK.Il_uzytkow = "";
-            tableParametry_FK.Stan_FK1_Kasa2 = "";
-            tableParametry_FK.Sciezka_do_SPRW_1 = "";
-            tableParametry_FK.Sciezka_do_SPRW_2 = "";
-            tableParametry_FK._1_wer_bil_T = "";
-            tableParametry_FK.Tresc_na_rap_kasow_ = "";
-            tableParametry_FK.ZS_Czy_pow_nr_dow_ = "";
-            tableParametry_FK.Tlustykon_urz = "";
-            tableParametry_FK.Nr_licencji = "";
-            tableParametry_FK.Klucz = "";
-            tableParametry_FK.Koszty_upomnienia = "";
-            tableParametry_FK.Czy_przn_kontrach = "";
-            tableParametry_FK.Ks_urz_Dekret_kasy = "";
-            tableParametry_FK.Data_gra_IMPORTVAT = "";
-            tableParametry_FK.Suma_sald_kontrahent = "";
-            tableParametry_FK.PMC_2_BO_3_Kp_A8 = "";
-            tableParametry_FK.Vat_2000Data_mod_d = "";
+            Blank(tableParametry_FK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableParametry_FK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadCzy_zakup_zwolniony(cr);
+            buffer.ReadMiesiac_obrachunkowy(cr);
+            buffer.ReadRok_obrachunkowy(cr);
+            buffer.ReadSystem_wersja(cr);
+            buffer.ReadZA_Czy_pow_nr_fak_(cr);
+            buffer.ReadSP_Czy_pow_nr_fak_(cr);
+            buffer.ReadDomyslny_RD_Anal(cr);
+            buffer.ReadOstatni_nr_przelewu(cr);
+            buffer.ReadPodstawa_dni_do_NOT(cr);
+            buffer.ReadMin_Il_dni_dla_odset(cr);
+            buffer.ReadOstatni_nr_NOTY(cr);
+            buffer.ReadW_BLEDU_ZAOKRAGL_PK(cr);
+            buffer.ReadDomyslny_symbol_GRZ(cr);
+            buffer.ReadDomyslny_OUTPUT(cr);
+            buffer.ReadIl_uzytkow(cr);
+            buffer.ReadStan_FK1_Kasa2(cr);
+            buffer.ReadSciezka_do_SPRW_1(cr);
+            buffer.ReadSciezka_do_SPRW_2(cr);
+            buffer.Read_1_wer_bil_T(cr);
+            buffer.ReadTresc_na_rap_kasow_(cr);
+            buffer.ReadZS_Czy_pow_nr_dow_(cr);
+            buffer.ReadTlustykon_urz(cr);
+            buffer.ReadNr_licencji(cr);
+            buffer.ReadKlucz(cr);
+            buffer.ReadKoszty_upomnienia(cr);
+            buffer.ReadCzy_przn_kontrach(cr);
+            buffer.ReadKs_urz_Dekret_kasy(cr);
+            buffer.ReadData_gra_IMPORTVAT(cr);
+            buffer.ReadSuma_sald_kontrahent(cr);
+            buffer.ReadPMC_2_BO_3_Kp_A8(cr);
+            buffer.ReadVat_2000Data_mod_d(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableParametry_FK buffer)
+        {
+            buffer.Czy_zakup_zwolniony.Tak_Nie_P = false;
+            buffer.Miesiac_obrachunkowy.Miesiac = 0;
+            buffer.Rok_obrachunkowy.Rok = 0;
+            buffer.System_wersja = "";
+            buffer.ZA_Czy_pow_nr_fak_.Tak_Nie_P = false;
+            buffer.SP_Czy_pow_nr_fak_.Tak_Nie_P = false;
+            buffer.Domyslny_RD_Anal.RD_analityk_P = "";
+            buffer.Ostatni_nr_przelewu.Nr_przelewu = 0;
+            buffer.Podstawa_dni_do_NOT = 0;
+            buffer.Min_Il_dni_dla_odset = 0;
+            buffer.Ostatni_nr_NOTY.Numer_NOTY_ODSET_ = 0;
+            buffer.W_BLEDU_ZAOKRAGL_PK = "";
+            buffer.Domyslny_symbol_GRZ = "";
+            buffer.Domyslny_OUTPUT = "";
+            buffer.Il_uzytkow = "";
+            buffer.Stan_FK1_Kasa2 = "";
+            buffer.Sciezka_do_SPRW_1 = "";
+            buffer.Sciezka_do_SPRW_2 = "";
+            buffer._1_wer_bil_T = "";
+            buffer.Tresc_na_rap_kasow_ = "";
+            buffer.ZS_Czy_pow_nr_dow_ = "";
+            buffer.Tlustykon_urz = "";
+            buffer.Nr_licencji = "";
+            buffer.Klucz = "";
+            buffer.Koszty_upomnienia = "";
+            buffer.Czy_przn_kontrach = "";
+            buffer.Ks_urz_Dekret_kasy = "";
+            buffer.Data_gra_IMPORTVAT = "";
+            buffer.Suma_sald_kontrahent = "";
+            buffer.PMC_2_BO_3_Kp_A8 = "";
+            buffer.Vat_2000Data_mod_d = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -93,98 +93,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableParametry_GENERACJI.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableParametry_GENERACJI.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableParametry_GENERACJI == null || !DataSourcetableParametry_GENERACJI.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableParametry_GENERACJI.ReadRow(RowNumber);
-                tableParametry_GENERACJI.ReadIdentity(rowView);
-                tableParametry_GENERACJI.ReadCzy_opcja_kopia(rowView);
-                tableParametry_GENERACJI.ReadSciezka_kopii_HD(rowView);
-                tableParametry_GENERACJI.ReadNaped_DOS(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_1(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_2(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_3(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_4(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_5(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_6(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_7(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_8(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_9(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_10(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_11(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_12(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_13(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_14(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_15(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_16(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_17(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_18(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_19(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_20(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_21(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_22(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_23(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_24(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_25(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_26(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_27(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_28(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_29(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_30(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_31(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_32(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_33(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_34(rowView);
-                tableParametry_GENERACJI.ReadEmpty_Name_35(rowView);
-            }
-            else
-            {
-                tableParametry_GENERACJI.Czy_opcja_kopia.Tak_Nie_P = false;
-                tableParametry_GENERACJI.Sciezka_kopii_HD = "";
-                tableParametry_GENERACJI.Naped_DOS = "";
-                tableParametry_GENERACJI.Empty_Name = "";
-                tableParametry_GENERACJI.Empty_Name_1 = "";
-                tableParametry_GENERACJI.Empty_Name_2 = "";
-                tableParametry_GENERACJI.Empty_Name_3 = "";
-                tableParametry_GENERACJI.Empty_Name_4 = "";
-                tableParametry_GENERACJI.Empty_Name_5 = "";
-                tableParametry_GENERACJI.Empty_Name_6 = "";
-                tableParametry_GENERACJI.Empty_Name_7 = "";
-                tableParametry_GENERACJI.Empty_Name_8 = "";
-                tableParametry_GENERACJI.Empty_Name_9 = "";
-                tableParametry_GENERACJI.Empty_Name_10 = "";
-                tableParametry_GENERACJI.Empty_Name_11 = "";
-                tableParametry_GENERACJI.Empty_Name_12 = "";
-                tableParametry_GENERACJI.Empty_Name_13 = "";
-                tableParametry_GENERACJI.Empty_Name_14 = "";
-                tableParametry_GENERACJI.Empty_Name_15 = "";
-                tableParametry_GENERACJI.Empty_Name_16 = "";
-                tableParametry_GENERACJI.Empty_Name_17 = "";
-                tableParametry_GENERACJI.Empty_Name_18 = "";
-                tableParametry_GENERACJI.Empty_Name_19 = "";
-                tableParametry_GENERACJI.Empty_Name_20 = "";
-                tableParametry_GENERACJI.Empty_Name_21 = "";
-                tableParametry_GENERACJI.Empty_Name_22 = "";
-                tableParametry_GENERACJI.Empty_Name_23 = "";
-                tableParametry_GENERACJI.Empty_Name_24 = "";
-                tableParametry_GENERACJI.Empty_Name_25 = "";
-                tableParametry_GENERACJI.Empty_Name_26 = "";
-                tableParametry_GENERACJI.Empty_Name_27 = "";
-                tableParametry_GENERACJI.Empty_Name_28 = "";
-                tableParametry_GENERACJI.Empty_Name_29 = "";
-                tableParametry_GENERACJI.Empty_Name_30 = "";
-                tableParametry_GENERACJI.Empty_Name_31 = "";
-                tableParametry_GENERACJI.Empty_Name_32 = "";
-                tableParametry_GENERACJI.Empty_Name_33 = "";
-                tableParametry_GENERACJI.Empty_Name_34 = "";
-                tableParametry_GENERACJI.Empty_Name_35 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Parametry_GENERACJITable.Read(tableParametry_GENERACJI, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Parametry_GENERACJITable.Blank(tableParametry_GENERACJI);
         }
 
         protected override bool IsDirty()

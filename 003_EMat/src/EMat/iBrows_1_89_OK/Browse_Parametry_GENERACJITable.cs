@@ -47,89 +47,101 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableParametry_GENERACJI.ReadIdentity(cr);
-            tableParametry_GENERACJI.ReadCzy_opcja_kopia(cr);
-            tableParametry_GENERACJI.ReadSciezka_kopii_HD(cr);
-            tableParametry_GENERACJI.ReadNaped_DOS(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_1(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_2(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_3(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_4(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_5(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_6(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_7(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_8(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_9(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_10(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_11(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_12(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_13(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_14(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_15(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_16(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_17(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_18(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_19(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_20(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_21(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_22(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_23(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_24(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_25(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_26(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_27(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_28(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_29(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_30(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_31(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_32(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_33(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_34(cr);
-            tableParametry_GENERACJI.ReadEmpty_Name_35(cr);
+            Read(tableParametry_GENERACJI, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableParametry_GENERACJI.Czy_opcja_kopia.Tak_Nie_P = false;
-            tableParametry_GENERACJI.Sciezka_kopii_HD = "";
-            tableParametry_GENERACJI.Naped_DOS = "";
-            tableParametry_GENERACJI.Empty_Name = "";
-            tableParametry_GENERACJI.Empty_Name_1 = "";
-            tableParametry_GENERACJI.Empty_Name_2 = "";
-            tableParametry_GENERACJI.Empty_Name_3 = "";
-            tableParametry_GENERACJI.Empty_Name_4 = "";
-            tableParametry_GENERACJI.Empty_Name_5 = "";
-            tableParametry_GENERACJI.Empty_Name_6 = "";
-            tableParametry_GENERACJI.Empty_Name_7 = "";
-            tableParametry_GENERACJI.Empty_Name_8 = "";
-            tableParametry_GENERACJI.Empty_Name_9 = "";
-            tableParametry_GENERACJI.Empty_Name_10 = "";
-            tableParametry_GENERACJI.Empty_Name_11 = "";
-            tableParametry_GENERACJI.Empty_Name_12 = "";
-            tableParametry_GENERACJI.Empty_Name_13 = "";
-            tableParametry_GENERACJI.Empty_Name_14 = "";
-            tableParametry_GENERACJI.Empty_Name_15 = "";
-            tableParametry_GENERACJI.Empty_Name_16 = "";
-            tableParametry_GENERACJI.Empty_Name_17 = "";
-            tableParametry_GENERACJI.Empty_Name_18 = "";
-            tableParametry_GENERACJI.Empty_Name_19 = "";
-            tableParametry_GENERACJI.Empty_Name_20 = "";
-            tableParametry_GENERACJI.Empty_Name_21 = "";
-            tableParametry_GENERACJI.Empty_Name_22 = "";
-            tableParametry_GENERACJI.Empty_Name_23 = "";
-            tableParametry_GENERACJI.Empty_Name_24 = "";
-            tableParametry_GENERACJI.Empty_Name_25 = "";
-            tableParametry_GENERACJI.Empty_Name_26 = "";
-            tableParametry_GENERACJI.Empty_Name_27 = "";
-            tableParametry_GENERACJI.Empty_Name_28 = "";
-            tableParametry_GENERACJI.Empty_Name_29 = "";
-            tableParametry_GENERACJI.Empty_Name_30 = "";
-            tableParametry_GENERACJI.Empty_Name_31 = "";
-            tableParametry_GENERACJI.Empty_Name_32 = "";
-            tableParametry_GENERACJI.Empty_Name_33 = "";
-            tableParametry_GENERACJI.Empty_Name_34 = "";
-            tableParametry_GENERACJI.Empty_Name_35 = "";
+            Blank(tableParametry_GENERACJI);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableParametry_GENERACJI buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadCzy_opcja_kopia(cr);
+            buffer.ReadSciezka_kopii_HD(cr);
+            buffer.ReadNaped_DOS(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+            buffer.ReadEmpty_Name_22(cr);
+            buffer.ReadEmpty_Name_23(cr);
+            buffer.ReadEmpty_Name_24(cr);
+            buffer.ReadEmpty_Name_25(cr);
+            buffer.ReadEmpty_Name_26(cr);
+            buffer.ReadEmpty_Name_27(cr);
+            buffer.ReadEmpty_Name_28(cr);
+            buffer.ReadEmpty_Name_29(cr);
+            buffer.ReadEmpty_Name_30(cr);
+            buffer.ReadEmpty_Name_31(cr);
+            buffer.ReadEmpty_Name_32(cr);
+            buffer.ReadEmpty_Name_33(cr);
+            buffer.ReadEmpty_Name_34(cr);
+            buffer.ReadEmpty_Name_35(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableParametry_GENERACJI buffer)
+        {
+            buffer.Czy_opcja_kopia.Tak_Nie_P = false;
+            buffer.Sciezka_kopii_HD = "";
+            buffer.Naped_DOS = "";
+            buffer.Empty_Name = "";
+            buffer.Empty_Name_1 = "";
+            buffer.Empty_Name_2 = "";
+            buffer.Empty_Name_3 = "";
+            buffer.Empty_Name_4 = "";
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
+            buffer.Empty_Name_22 = "";
+            buffer.Empty_Name_23 = "";
+            buffer.Empty_Name_24 = "";
+            buffer.Empty_Name_25 = "";
+            buffer.Empty_Name_26 = "";
+            buffer.Empty_Name_27 = "";
+            buffer.Empty_Name_28 = "";
+            buffer.Empty_Name_29 = "";
+            buffer.Empty_Name_30 = "";
+            buffer.Empty_Name_31 = "";
+            buffer.Empty_Name_32 = "";
+            buffer.Empty_Name_33 = "";
+            buffer.Empty_Name_34 = "";
+            buffer.Empty_Name_35 = "";
         }
 
         protected override void RegisterSearchableValues()

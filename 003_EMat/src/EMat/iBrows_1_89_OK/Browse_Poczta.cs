@@ -63,32 +63,30 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetablePoczta.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tablePoczta.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetablePoczta == null || !DataSourcetablePoczta.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetablePoczta.ReadRow(RowNumber);
-                tablePoczta.ReadIdentity(rowView);
-                tablePoczta.Readpakcjakomunikat(rowView);
-                tablePoczta.ReadOd_czasu(rowView);
-                tablePoczta.ReadOd_kogo(rowView);
-                tablePoczta.ReadDo_kogo(rowView);
-                tablePoczta.ReadInfo(rowView);
-                tablePoczta.ReadCzy_czytana(rowView);
-            }
-            else
-            {
-                tablePoczta.pakcjakomunikat = "";
-                tablePoczta.Od_czasu = TimeSpan.Zero;
-                tablePoczta.Od_kogo.Operator = "";
-                tablePoczta.Do_kogo.Operator = "";
-                tablePoczta.Info = "";
-                tablePoczta.Czy_czytana = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tablePoczta.ReadIdentity(cr);
+            tablePoczta.Readpakcjakomunikat(cr);
+            tablePoczta.ReadOd_czasu(cr);
+            tablePoczta.ReadOd_kogo(cr);
+            tablePoczta.ReadDo_kogo(cr);
+            tablePoczta.ReadInfo(cr);
+            tablePoczta.ReadCzy_czytana(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tablePoczta.pakcjakomunikat = "";
+            tablePoczta.Od_czasu = TimeSpan.Zero;
+            tablePoczta.Od_kogo.Operator = "";
+            tablePoczta.Do_kogo.Operator = "";
+            tablePoczta.Info = "";
+            tablePoczta.Czy_czytana = false;
         }
 
         protected override bool IsDirty()

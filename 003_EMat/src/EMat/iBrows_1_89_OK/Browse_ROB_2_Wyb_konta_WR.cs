@@ -60,32 +60,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_2_Wyb_konta_WR.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_2_Wyb_konta_WR.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_2_Wyb_konta_WR == null || !DataSourcetableROB_2_Wyb_konta_WR.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_2_Wyb_konta_WR.ReadRow(RowNumber);
-                tableROB_2_Wyb_konta_WR.ReadIdentity(rowView);
-                tableROB_2_Wyb_konta_WR.ReadSynt(rowView);
-                tableROB_2_Wyb_konta_WR.ReadSubs(rowView);
-                tableROB_2_Wyb_konta_WR.ReadAnal(rowView);
-                tableROB_2_Wyb_konta_WR.ReadTP_Konta(rowView);
-                tableROB_2_Wyb_konta_WR.ReadNZ_Konta(rowView);
-                tableROB_2_Wyb_konta_WR.ReadSymbDok(rowView);
-            }
-            else
-            {
-                tableROB_2_Wyb_konta_WR.Synt.Konto_synt_ = 0;
-                tableROB_2_Wyb_konta_WR.Subs.Konto_subs_ = 0;
-                tableROB_2_Wyb_konta_WR.Anal.Konto_anal_ = 0;
-                tableROB_2_Wyb_konta_WR.TP_Konta.TP_Pola_TPK = "";
-                tableROB_2_Wyb_konta_WR.NZ_Konta.NZ_konta = "";
-                tableROB_2_Wyb_konta_WR.SymbDok = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_2_Wyb_konta_WRTable.Read(tableROB_2_Wyb_konta_WR, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_2_Wyb_konta_WRTable.Blank(tableROB_2_Wyb_konta_WR);
         }
 
         protected override bool IsDirty()

@@ -47,23 +47,35 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_2_Wyb_konta_WR.ReadIdentity(cr);
-            tableROB_2_Wyb_konta_WR.ReadSynt(cr);
-            tableROB_2_Wyb_konta_WR.ReadSubs(cr);
-            tableROB_2_Wyb_konta_WR.ReadAnal(cr);
-            tableROB_2_Wyb_konta_WR.ReadTP_Konta(cr);
-            tableROB_2_Wyb_konta_WR.ReadNZ_Konta(cr);
-            tableROB_2_Wyb_konta_WR.ReadSymbDok(cr);
+            Read(tableROB_2_Wyb_konta_WR, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_2_Wyb_konta_WR.Synt.Konto_synt_ = 0;
-            tableROB_2_Wyb_konta_WR.Subs.Konto_subs_ = 0;
-            tableROB_2_Wyb_konta_WR.Anal.Konto_anal_ = 0;
-            tableROB_2_Wyb_konta_WR.TP_Konta.TP_Pola_TPK = "";
-            tableROB_2_Wyb_konta_WR.NZ_Konta.NZ_konta = "";
-            tableROB_2_Wyb_konta_WR.SymbDok = "";
+            Blank(tableROB_2_Wyb_konta_WR);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_2_Wyb_konta_WR buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSynt(cr);
+            buffer.ReadSubs(cr);
+            buffer.ReadAnal(cr);
+            buffer.ReadTP_Konta(cr);
+            buffer.ReadNZ_Konta(cr);
+            buffer.ReadSymbDok(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_2_Wyb_konta_WR buffer)
+        {
+            buffer.Synt.Konto_synt_ = 0;
+            buffer.Subs.Konto_subs_ = 0;
+            buffer.Anal.Konto_anal_ = 0;
+            buffer.TP_Konta.TP_Pola_TPK = "";
+            buffer.NZ_Konta.NZ_konta = "";
+            buffer.SymbDok = "";
         }
 
         protected override void RegisterSearchableValues()

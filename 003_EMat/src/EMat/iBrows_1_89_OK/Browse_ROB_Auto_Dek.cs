@@ -59,28 +59,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Auto_Dek.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Auto_Dek.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Auto_Dek == null || !DataSourcetableROB_Auto_Dek.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Auto_Dek.ReadRow(RowNumber);
-                tableROB_Auto_Dek.ReadIdentity(rowView);
-                tableROB_Auto_Dek.ReadKod(rowView);
-                tableROB_Auto_Dek.ReadNazwa(rowView);
-                tableROB_Auto_Dek.ReadStawka_VAT(rowView);
-                tableROB_Auto_Dek.ReadCzy_komentarz_(rowView);
-            }
-            else
-            {
-                tableROB_Auto_Dek.Kod = 0;
-                tableROB_Auto_Dek.Nazwa = "";
-                tableROB_Auto_Dek.Stawka_VAT = 0;
-                tableROB_Auto_Dek.Czy_komentarz_ = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Auto_DekTable.Read(tableROB_Auto_Dek, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Auto_DekTable.Blank(tableROB_Auto_Dek);
         }
 
         protected override bool IsDirty()

@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Auto_Dek.ReadIdentity(cr);
-            tableROB_Auto_Dek.ReadKod(cr);
-            tableROB_Auto_Dek.ReadNazwa(cr);
-            tableROB_Auto_Dek.ReadStawka_VAT(cr);
-            tableROB_Auto_Dek.ReadCzy_komentarz_(cr);
+            Read(tableROB_Auto_Dek, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Auto_Dek.Kod = 0;
-            tableROB_Auto_Dek.Nazwa = "";
-            tableROB_Auto_Dek.Stawka_VAT = 0;
-            tableROB_Auto_Dek.Czy_komentarz_ = false;
+            Blank(tableROB_Auto_Dek);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Auto_Dek buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadKod(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadStawka_VAT(cr);
+            buffer.ReadCzy_komentarz_(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Auto_Dek buffer)
+        {
+            buffer.Kod = 0;
+            buffer.Nazwa = "";
+            buffer.Stawka_VAT = 0;
+            buffer.Czy_komentarz_ = false;
         }
 
         protected override void RegisterSearchableValues()

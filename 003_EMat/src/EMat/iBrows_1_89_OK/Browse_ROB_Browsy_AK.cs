@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Browsy_AK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Browsy_AK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Browsy_AK == null || !DataSourcetableROB_Browsy_AK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Browsy_AK.ReadRow(RowNumber);
-                tableROB_Browsy_AK.ReadIdentity(rowView);
-                tableROB_Browsy_AK.ReadNr_lini(rowView);
-                tableROB_Browsy_AK.ReadLINIA(rowView);
-            }
-            else
-            {
-                tableROB_Browsy_AK.Nr_lini = 0;
-                tableROB_Browsy_AK.LINIA.Linia_wydruku = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Browsy_AKTable.Read(tableROB_Browsy_AK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Browsy_AKTable.Blank(tableROB_Browsy_AK);
         }
 
         protected override bool IsDirty()

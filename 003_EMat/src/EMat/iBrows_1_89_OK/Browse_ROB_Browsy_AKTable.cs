@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Browsy_AK.ReadIdentity(cr);
-            tableROB_Browsy_AK.ReadNr_lini(cr);
-            tableROB_Browsy_AK.ReadLINIA(cr);
+            Read(tableROB_Browsy_AK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Browsy_AK.Nr_lini = 0;
-            tableROB_Browsy_AK.LINIA.Linia_wydruku = "";
+            Blank(tableROB_Browsy_AK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Browsy_AK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNr_lini(cr);
+            buffer.ReadLINIA(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Browsy_AK buffer)
+        {
+            buffer.Nr_lini = 0;
+            buffer.LINIA.Linia_wydruku = "";
         }
 
         protected override void RegisterSearchableValues()

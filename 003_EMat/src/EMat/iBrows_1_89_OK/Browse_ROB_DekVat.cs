@@ -84,74 +84,72 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_DekVat.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_DekVat.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_DekVat == null || !DataSourcetableROB_DekVat.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_DekVat.ReadRow(RowNumber);
-                tableROB_DekVat.ReadIdentity(rowView);
-                tableROB_DekVat.ReadNr_dowodu(rowView);
-                tableROB_DekVat.ReadData_wystawienia(rowView);
-                tableROB_DekVat.ReadData_sprzeddostawy(rowView);
-                tableROB_DekVat.ReadData_wplywu(rowView);
-                tableROB_DekVat.ReadMiesiac(rowView);
-                tableROB_DekVat.ReadRok(rowView);
-                tableROB_DekVat.ReadRejestr(rowView);
-                tableROB_DekVat.ReadRejestr_VAT(rowView);
-                tableROB_DekVat.ReadOperator(rowView);
-                tableROB_DekVat.ReadRD_Analityk(rowView);
-                tableROB_DekVat.ReadAnal(rowView);
-                tableROB_DekVat.ReadNZ_Kontrahenta(rowView);
-                tableROB_DekVat.ReadNip(rowView);
-                tableROB_DekVat.ReadNr_dokumentu(rowView);
-                tableROB_DekVat.ReadZaokraglenie(rowView);
-                tableROB_DekVat.ReadBrutto(rowView);
-                tableROB_DekVat.ReadPOLE_Dodatkowe(rowView);
-                tableROB_DekVat.ReadTresc(rowView);
-                tableROB_DekVat.ReadTermin_zaplaty(rowView);
-                tableROB_DekVat.ReadCzy_przekazane_(rowView);
-                tableROB_DekVat.ReadNr_Pary(rowView);
-                tableROB_DekVat.ReadLicznik_zmian(rowView);
-                tableROB_DekVat.ReadMiesiac_podatkowy(rowView);
-                tableROB_DekVat.ReadRok_podatkowy(rowView);
-                tableROB_DekVat.Readdata_robocza(rowView);
-                tableROB_DekVat.Readpoziom(rowView);
-                tableROB_DekVat.ReadDo_m_ca_Plus_2(rowView);
-            }
-            else
-            {
-                tableROB_DekVat.Nr_dowodu.Dowod = "";
-                tableROB_DekVat.Data_wystawienia.Data = Dates.InitialDate;
-                tableROB_DekVat.Data_sprzeddostawy.Data = Dates.InitialDate;
-                tableROB_DekVat.Data_wplywu.Data = Dates.InitialDate;
-                tableROB_DekVat.Miesiac.Miesiac = 0;
-                tableROB_DekVat.Rok.Rok = 0;
-                tableROB_DekVat.Rejestr.Rejestr = "";
-                tableROB_DekVat.Rejestr_VAT.Rejestr = "";
-                tableROB_DekVat.Operator.Operator = "";
-                tableROB_DekVat.RD_Analityk.RD_analityk_P = "";
-                tableROB_DekVat.Anal.Konto_anal_ = 0;
-                tableROB_DekVat.NZ_Kontrahenta.Nazwa_1 = "";
-                tableROB_DekVat.Nip.Nip = "";
-                tableROB_DekVat.Nr_dokumentu.Nr_dokumentu_1 = "";
-                tableROB_DekVat.Zaokraglenie.Obroty = 0;
-                tableROB_DekVat.Brutto.Obroty = 0;
-                tableROB_DekVat.POLE_Dodatkowe.POLE_Dodat_DekVat = 0;
-                tableROB_DekVat.Tresc.Tresc = "";
-                tableROB_DekVat.Termin_zaplaty.Data = Dates.InitialDate;
-                tableROB_DekVat.Czy_przekazane_ = false;
-                tableROB_DekVat.Nr_Pary.Nr_pary = "";
-                tableROB_DekVat.Licznik_zmian = 0;
-                tableROB_DekVat.Miesiac_podatkowy.Miesiac = 0;
-                tableROB_DekVat.Rok_podatkowy.Rok = 0;
-                tableROB_DekVat.data_robocza.Data = Dates.InitialDate;
-                tableROB_DekVat.poziom = 0;
-                tableROB_DekVat.Do_m_ca_Plus_2.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_DekVat.ReadIdentity(cr);
+            tableROB_DekVat.ReadNr_dowodu(cr);
+            tableROB_DekVat.ReadData_wystawienia(cr);
+            tableROB_DekVat.ReadData_sprzeddostawy(cr);
+            tableROB_DekVat.ReadData_wplywu(cr);
+            tableROB_DekVat.ReadMiesiac(cr);
+            tableROB_DekVat.ReadRok(cr);
+            tableROB_DekVat.ReadRejestr(cr);
+            tableROB_DekVat.ReadRejestr_VAT(cr);
+            tableROB_DekVat.ReadOperator(cr);
+            tableROB_DekVat.ReadRD_Analityk(cr);
+            tableROB_DekVat.ReadAnal(cr);
+            tableROB_DekVat.ReadNZ_Kontrahenta(cr);
+            tableROB_DekVat.ReadNip(cr);
+            tableROB_DekVat.ReadNr_dokumentu(cr);
+            tableROB_DekVat.ReadZaokraglenie(cr);
+            tableROB_DekVat.ReadBrutto(cr);
+            tableROB_DekVat.ReadPOLE_Dodatkowe(cr);
+            tableROB_DekVat.ReadTresc(cr);
+            tableROB_DekVat.ReadTermin_zaplaty(cr);
+            tableROB_DekVat.ReadCzy_przekazane_(cr);
+            tableROB_DekVat.ReadNr_Pary(cr);
+            tableROB_DekVat.ReadLicznik_zmian(cr);
+            tableROB_DekVat.ReadMiesiac_podatkowy(cr);
+            tableROB_DekVat.ReadRok_podatkowy(cr);
+            tableROB_DekVat.Readdata_robocza(cr);
+            tableROB_DekVat.Readpoziom(cr);
+            tableROB_DekVat.ReadDo_m_ca_Plus_2(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableROB_DekVat.Nr_dowodu.Dowod = "";
+            tableROB_DekVat.Data_wystawienia.Data = Dates.InitialDate;
+            tableROB_DekVat.Data_sprzeddostawy.Data = Dates.InitialDate;
+            tableROB_DekVat.Data_wplywu.Data = Dates.InitialDate;
+            tableROB_DekVat.Miesiac.Miesiac = 0;
+            tableROB_DekVat.Rok.Rok = 0;
+            tableROB_DekVat.Rejestr.Rejestr = "";
+            tableROB_DekVat.Rejestr_VAT.Rejestr = "";
+            tableROB_DekVat.Operator.Operator = "";
+            tableROB_DekVat.RD_Analityk.RD_analityk_P = "";
+            tableROB_DekVat.Anal.Konto_anal_ = 0;
+            tableROB_DekVat.NZ_Kontrahenta.Nazwa_1 = "";
+            tableROB_DekVat.Nip.Nip = "";
+            tableROB_DekVat.Nr_dokumentu.Nr_dokumentu_1 = "";
+            tableROB_DekVat.Zaokraglenie.Obroty = 0;
+            tableROB_DekVat.Brutto.Obroty = 0;
+            tableROB_DekVat.POLE_Dodatkowe.POLE_Dodat_DekVat = 0;
+            tableROB_DekVat.Tresc.Tresc = "";
+            tableROB_DekVat.Termin_zaplaty.Data = Dates.InitialDate;
+            tableROB_DekVat.Czy_przekazane_ = false;
+            tableROB_DekVat.Nr_Pary.Nr_pary = "";
+            tableROB_DekVat.Licznik_zmian = 0;
+            tableROB_DekVat.Miesiac_podatkowy.Miesiac = 0;
+            tableROB_DekVat.Rok_podatkowy.Rok = 0;
+            tableROB_DekVat.data_robocza.Data = Dates.InitialDate;
+            tableROB_DekVat.poziom = 0;
+            tableROB_DekVat.Do_m_ca_Plus_2.Tak_Nie_P = false;
         }
 
         protected override bool IsDirty()

@@ -93,98 +93,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Dekrety.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Dekrety.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Dekrety == null || !DataSourcetableROB_Dekrety.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Dekrety.ReadRow(RowNumber);
-                tableROB_Dekrety.ReadIdentity(rowView);
-                tableROB_Dekrety.ReadRejestr(rowView);
-                tableROB_Dekrety.ReadNr_dowodu(rowView);
-                tableROB_Dekrety.ReadData_dowodu(rowView);
-                tableROB_Dekrety.ReadNr_kolejny(rowView);
-                tableROB_Dekrety.ReadSynt_(rowView);
-                tableROB_Dekrety.ReadSubs_(rowView);
-                tableROB_Dekrety.ReadAnal_(rowView);
-                tableROB_Dekrety.ReadTresc(rowView);
-                tableROB_Dekrety.ReadData_wystawienia(rowView);
-                tableROB_Dekrety.ReadNr_dokumentu(rowView);
-                tableROB_Dekrety.ReadObroty_WN(rowView);
-                tableROB_Dekrety.ReadObroty_MA(rowView);
-                tableROB_Dekrety.ReadRD_Analityk(rowView);
-                tableROB_Dekrety.ReadRD_Dokumentu(rowView);
-                tableROB_Dekrety.ReadSL_do_pary(rowView);
-                tableROB_Dekrety.ReadNr_pary(rowView);
-                tableROB_Dekrety.ReadTermin_zaplaty(rowView);
-                tableROB_Dekrety.ReadData_zaplaty(rowView);
-                tableROB_Dekrety.ReadWSK_noty(rowView);
-                tableROB_Dekrety.ReadZaplata(rowView);
-                tableROB_Dekrety.ReadNal_Zob_(rowView);
-                tableROB_Dekrety.ReadData_wplywu(rowView);
-                tableROB_Dekrety.ReadCzy_VAT(rowView);
-                tableROB_Dekrety.ReadPoz_VAT(rowView);
-                tableROB_Dekrety.ReadLp_DZ_(rowView);
-                tableROB_Dekrety.ReadData_ksiegowania(rowView);
-                tableROB_Dekrety.ReadMiesiac(rowView);
-                tableROB_Dekrety.ReadRok(rowView);
-                tableROB_Dekrety.ReadBzBo(rowView);
-                tableROB_Dekrety.ReadOperator(rowView);
-                tableROB_Dekrety.ReadAutoDek(rowView);
-                tableROB_Dekrety.ReadNr_dekretu(rowView);
-                tableROB_Dekrety.Readsuma_jalbetow(rowView);
-                tableROB_Dekrety.Readczy_sa_dod_zdarz(rowView);
-                tableROB_Dekrety.Readnazwa_synt(rowView);
-                tableROB_Dekrety.Readnazwa_subs(rowView);
-                tableROB_Dekrety.Readnazwa_anal(rowView);
-                tableROB_Dekrety.ReadSymbol_grupy_zdarzen(rowView);
-                tableROB_Dekrety.ReadZdarzenie(rowView);
-            }
-            else
-            {
-                tableROB_Dekrety.Rejestr.Rejestr = "";
-                tableROB_Dekrety.Nr_dowodu.Dowod = "";
-                tableROB_Dekrety.Data_dowodu.Data = Dates.InitialDate;
-                tableROB_Dekrety.Nr_kolejny.Nr_kolejny = 0;
-                tableROB_Dekrety.Synt_.Konto_synt_ = 0;
-                tableROB_Dekrety.Subs_.Konto_subs_ = 0;
-                tableROB_Dekrety.Anal_.Konto_anal_ = 0;
-                tableROB_Dekrety.Tresc.Tresc = "";
-                tableROB_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
-                tableROB_Dekrety.Nr_dokumentu.Nr_dokumentu_1 = "";
-                tableROB_Dekrety.Obroty_WN.Obroty = 0;
-                tableROB_Dekrety.Obroty_MA.Obroty = 0;
-                tableROB_Dekrety.RD_Analityk.RD_analityk_P = "";
-                tableROB_Dekrety.RD_Dokumentu.Symb_pary = "";
-                tableROB_Dekrety.SL_do_pary.Symb_pary = "";
-                tableROB_Dekrety.Nr_pary.Nr_pary = "";
-                tableROB_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
-                tableROB_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
-                tableROB_Dekrety.WSK_noty.Tak_Nie_P = false;
-                tableROB_Dekrety.Zaplata.Tak_Nie_P = false;
-                tableROB_Dekrety.Nal_Zob_.Nal_Zob_ = "";
-                tableROB_Dekrety.Data_wplywu.Data = Dates.InitialDate;
-                tableROB_Dekrety.Czy_VAT.Tak_Nie_P = false;
-                tableROB_Dekrety.Poz_VAT.Nr_VAT = "";
-                tableROB_Dekrety.Lp_DZ_.Lp_dziennika = 0;
-                tableROB_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
-                tableROB_Dekrety.Miesiac.Miesiac = 0;
-                tableROB_Dekrety.Rok.Rok = 0;
-                tableROB_Dekrety.BzBo = false;
-                tableROB_Dekrety.Operator.Operator = "";
-                tableROB_Dekrety.AutoDek = "";
-                tableROB_Dekrety.Nr_dekretu.Nr_kolejny = 0;
-                tableROB_Dekrety.suma_jalbetow.Obroty = 0;
-                tableROB_Dekrety.czy_sa_dod_zdarz.Tak_Nie_P = false;
-                tableROB_Dekrety.nazwa_synt.NZ_konta = "";
-                tableROB_Dekrety.nazwa_subs.NZ_konta = "";
-                tableROB_Dekrety.nazwa_anal.NZ_konta = "";
-                tableROB_Dekrety.Symbol_grupy_zdarzen.Symb_GRZ = "";
-                tableROB_Dekrety.Zdarzenie.SYMB_Zdarzenia = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_DekretyTable.Read(tableROB_Dekrety, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_DekretyTable.Blank(tableROB_Dekrety);
         }
 
         protected override bool IsDirty()

@@ -47,89 +47,101 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Dekrety.ReadIdentity(cr);
-            tableROB_Dekrety.ReadRejestr(cr);
-            tableROB_Dekrety.ReadNr_dowodu(cr);
-            tableROB_Dekrety.ReadData_dowodu(cr);
-            tableROB_Dekrety.ReadNr_kolejny(cr);
-            tableROB_Dekrety.ReadSynt_(cr);
-            tableROB_Dekrety.ReadSubs_(cr);
-            tableROB_Dekrety.ReadAnal_(cr);
-            tableROB_Dekrety.ReadTresc(cr);
-            tableROB_Dekrety.ReadData_wystawienia(cr);
-            tableROB_Dekrety.ReadNr_dokumentu(cr);
-            tableROB_Dekrety.ReadObroty_WN(cr);
-            tableROB_Dekrety.ReadObroty_MA(cr);
-            tableROB_Dekrety.ReadRD_Analityk(cr);
-            tableROB_Dekrety.ReadRD_Dokumentu(cr);
-            tableROB_Dekrety.ReadSL_do_pary(cr);
-            tableROB_Dekrety.ReadNr_pary(cr);
-            tableROB_Dekrety.ReadTermin_zaplaty(cr);
-            tableROB_Dekrety.ReadData_zaplaty(cr);
-            tableROB_Dekrety.ReadWSK_noty(cr);
-            tableROB_Dekrety.ReadZaplata(cr);
-            tableROB_Dekrety.ReadNal_Zob_(cr);
-            tableROB_Dekrety.ReadData_wplywu(cr);
-            tableROB_Dekrety.ReadCzy_VAT(cr);
-            tableROB_Dekrety.ReadPoz_VAT(cr);
-            tableROB_Dekrety.ReadLp_DZ_(cr);
-            tableROB_Dekrety.ReadData_ksiegowania(cr);
-            tableROB_Dekrety.ReadMiesiac(cr);
-            tableROB_Dekrety.ReadRok(cr);
-            tableROB_Dekrety.ReadBzBo(cr);
-            tableROB_Dekrety.ReadOperator(cr);
-            tableROB_Dekrety.ReadAutoDek(cr);
-            tableROB_Dekrety.ReadNr_dekretu(cr);
-            tableROB_Dekrety.Readsuma_jalbetow(cr);
-            tableROB_Dekrety.Readczy_sa_dod_zdarz(cr);
-            tableROB_Dekrety.Readnazwa_synt(cr);
-            tableROB_Dekrety.Readnazwa_subs(cr);
-            tableROB_Dekrety.Readnazwa_anal(cr);
-            tableROB_Dekrety.ReadSymbol_grupy_zdarzen(cr);
-            tableROB_Dekrety.ReadZdarzenie(cr);
+            Read(tableROB_Dekrety, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Dekrety.Rejestr.Rejestr = "";
-            tableROB_Dekrety.Nr_dowodu.Dowod = "";
-            tableROB_Dekrety.Data_dowodu.Data = Dates.InitialDate;
-            tableROB_Dekrety.Nr_kolejny.Nr_kolejny = 0;
-            tableROB_Dekrety.Synt_.Konto_synt_ = 0;
-            tableROB_Dekrety.Subs_.Konto_subs_ = 0;
-            tableROB_Dekrety.Anal_.Konto_anal_ = 0;
-            tableROB_Dekrety.Tresc.Tresc = "";
-            tableROB_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
-            tableROB_Dekrety.Nr_dokumentu.Nr_dokumentu_1 = "";
-            tableROB_Dekrety.Obroty_WN.Obroty = 0;
-            tableROB_Dekrety.Obroty_MA.Obroty = 0;
-            tableROB_Dekrety.RD_Analityk.RD_analityk_P = "";
-            tableROB_Dekrety.RD_Dokumentu.Symb_pary = "";
-            tableROB_Dekrety.SL_do_pary.Symb_pary = "";
-            tableROB_Dekrety.Nr_pary.Nr_pary = "";
-            tableROB_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
-            tableROB_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
-            tableROB_Dekrety.WSK_noty.Tak_Nie_P = false;
-            tableROB_Dekrety.Zaplata.Tak_Nie_P = false;
-            tableROB_Dekrety.Nal_Zob_.Nal_Zob_ = "";
-            tableROB_Dekrety.Data_wplywu.Data = Dates.InitialDate;
-            tableROB_Dekrety.Czy_VAT.Tak_Nie_P = false;
-            tableROB_Dekrety.Poz_VAT.Nr_VAT = "";
-            tableROB_Dekrety.Lp_DZ_.Lp_dziennika = 0;
-            tableROB_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
-            tableROB_Dekrety.Miesiac.Miesiac = 0;
-            tableROB_Dekrety.Rok.Rok = 0;
-            tableROB_Dekrety.BzBo = false;
-            tableROB_Dekrety.Operator.Operator = "";
-            tableROB_Dekrety.AutoDek = "";
-            tableROB_Dekrety.Nr_dekretu.Nr_kolejny = 0;
-            tableROB_Dekrety.suma_jalbetow.Obroty = 0;
-            tableROB_Dekrety.czy_sa_dod_zdarz.Tak_Nie_P = false;
-            tableROB_Dekrety.nazwa_synt.NZ_konta = "";
-            tableROB_Dekrety.nazwa_subs.NZ_konta = "";
-            tableROB_Dekrety.nazwa_anal.NZ_konta = "";
-            tableROB_Dekrety.Symbol_grupy_zdarzen.Symb_GRZ = "";
-            tableROB_Dekrety.Zdarzenie.SYMB_Zdarzenia = "";
+            Blank(tableROB_Dekrety);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Dekrety buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRejestr(cr);
+            buffer.ReadNr_dowodu(cr);
+            buffer.ReadData_dowodu(cr);
+            buffer.ReadNr_kolejny(cr);
+            buffer.ReadSynt_(cr);
+            buffer.ReadSubs_(cr);
+            buffer.ReadAnal_(cr);
+            buffer.ReadTresc(cr);
+            buffer.ReadData_wystawienia(cr);
+            buffer.ReadNr_dokumentu(cr);
+            buffer.ReadObroty_WN(cr);
+            buffer.ReadObroty_MA(cr);
+            buffer.ReadRD_Analityk(cr);
+            buffer.ReadRD_Dokumentu(cr);
+            buffer.ReadSL_do_pary(cr);
+            buffer.ReadNr_pary(cr);
+            buffer.ReadTermin_zaplaty(cr);
+            buffer.ReadData_zaplaty(cr);
+            buffer.ReadWSK_noty(cr);
+            buffer.ReadZaplata(cr);
+            buffer.ReadNal_Zob_(cr);
+            buffer.ReadData_wplywu(cr);
+            buffer.ReadCzy_VAT(cr);
+            buffer.ReadPoz_VAT(cr);
+            buffer.ReadLp_DZ_(cr);
+            buffer.ReadData_ksiegowania(cr);
+            buffer.ReadMiesiac(cr);
+            buffer.ReadRok(cr);
+            buffer.ReadBzBo(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadAutoDek(cr);
+            buffer.ReadNr_dekretu(cr);
+            buffer.Readsuma_jalbetow(cr);
+            buffer.Readczy_sa_dod_zdarz(cr);
+            buffer.Readnazwa_synt(cr);
+            buffer.Readnazwa_subs(cr);
+            buffer.Readnazwa_anal(cr);
+            buffer.ReadSymbol_grupy_zdarzen(cr);
+            buffer.ReadZdarzenie(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Dekrety buffer)
+        {
+            buffer.Rejestr.Rejestr = "";
+            buffer.Nr_dowodu.Dowod = "";
+            buffer.Data_dowodu.Data = Dates.InitialDate;
+            buffer.Nr_kolejny.Nr_kolejny = 0;
+            buffer.Synt_.Konto_synt_ = 0;
+            buffer.Subs_.Konto_subs_ = 0;
+            buffer.Anal_.Konto_anal_ = 0;
+            buffer.Tresc.Tresc = "";
+            buffer.Data_wystawienia.Data = Dates.InitialDate;
+            buffer.Nr_dokumentu.Nr_dokumentu_1 = "";
+            buffer.Obroty_WN.Obroty = 0;
+            buffer.Obroty_MA.Obroty = 0;
+            buffer.RD_Analityk.RD_analityk_P = "";
+            buffer.RD_Dokumentu.Symb_pary = "";
+            buffer.SL_do_pary.Symb_pary = "";
+            buffer.Nr_pary.Nr_pary = "";
+            buffer.Termin_zaplaty.Data = Dates.InitialDate;
+            buffer.Data_zaplaty.Data = Dates.InitialDate;
+            buffer.WSK_noty.Tak_Nie_P = false;
+            buffer.Zaplata.Tak_Nie_P = false;
+            buffer.Nal_Zob_.Nal_Zob_ = "";
+            buffer.Data_wplywu.Data = Dates.InitialDate;
+            buffer.Czy_VAT.Tak_Nie_P = false;
+            buffer.Poz_VAT.Nr_VAT = "";
+            buffer.Lp_DZ_.Lp_dziennika = 0;
+            buffer.Data_ksiegowania.Data = Dates.InitialDate;
+            buffer.Miesiac.Miesiac = 0;
+            buffer.Rok.Rok = 0;
+            buffer.BzBo = false;
+            buffer.Operator.Operator = "";
+            buffer.AutoDek = "";
+            buffer.Nr_dekretu.Nr_kolejny = 0;
+            buffer.suma_jalbetow.Obroty = 0;
+            buffer.czy_sa_dod_zdarz.Tak_Nie_P = false;
+            buffer.nazwa_synt.NZ_konta = "";
+            buffer.nazwa_subs.NZ_konta = "";
+            buffer.nazwa_anal.NZ_konta = "";
+            buffer.Symbol_grupy_zdarzen.Symb_GRZ = "";
+            buffer.Zdarzenie.SYMB_Zdarzenia = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Ed_AK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Ed_AK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Ed_AK == null || !DataSourcetableROB_Ed_AK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Ed_AK.ReadRow(RowNumber);
-                tableROB_Ed_AK.ReadIdentity(rowView);
-                tableROB_Ed_AK.ReadLINIA(rowView);
-                tableROB_Ed_AK.ReadNr_lini(rowView);
-            }
-            else
-            {
-                tableROB_Ed_AK.LINIA.Linia_wydruku = "";
-                tableROB_Ed_AK.Nr_lini = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Ed_AKTable.Read(tableROB_Ed_AK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Ed_AKTable.Blank(tableROB_Ed_AK);
         }
 
         protected override bool IsDirty()

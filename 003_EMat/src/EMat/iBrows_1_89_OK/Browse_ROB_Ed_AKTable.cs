@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Ed_AK.ReadIdentity(cr);
-            tableROB_Ed_AK.ReadLINIA(cr);
-            tableROB_Ed_AK.ReadNr_lini(cr);
+            Read(tableROB_Ed_AK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Ed_AK.LINIA.Linia_wydruku = "";
-            tableROB_Ed_AK.Nr_lini = 0;
+            Blank(tableROB_Ed_AK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Ed_AK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadLINIA(cr);
+            buffer.ReadNr_lini(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Ed_AK buffer)
+        {
+            buffer.LINIA.Linia_wydruku = "";
+            buffer.Nr_lini = 0;
         }
 
         protected override void RegisterSearchableValues()

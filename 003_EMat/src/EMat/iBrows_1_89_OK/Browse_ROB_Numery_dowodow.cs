@@ -58,28 +58,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Numery_dowodow.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Numery_dowodow.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Numery_dowodow == null || !DataSourcetableROB_Numery_dowodow.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Numery_dowodow.ReadRow(RowNumber);
-                tableROB_Numery_dowodow.ReadIdentity(rowView);
-                tableROB_Numery_dowodow.ReadMiesiac(rowView);
-                tableROB_Numery_dowodow.ReadNr_dowodu(rowView);
-                tableROB_Numery_dowodow.ReadData_wystawienia(rowView);
-                tableROB_Numery_dowodow.ReadCzy_ksiegowac_(rowView);
-            }
-            else
-            {
-                tableROB_Numery_dowodow.Miesiac.Miesiac = 0;
-                tableROB_Numery_dowodow.Nr_dowodu.Dowod = "";
-                tableROB_Numery_dowodow.Data_wystawienia.Data = Dates.InitialDate;
-                tableROB_Numery_dowodow.Czy_ksiegowac_ = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Numery_dowodowTable.Read(tableROB_Numery_dowodow, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Numery_dowodowTable.Blank(tableROB_Numery_dowodow);
         }
 
         protected override bool IsDirty()

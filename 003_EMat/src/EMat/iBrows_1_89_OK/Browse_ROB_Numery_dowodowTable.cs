@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Numery_dowodow.ReadIdentity(cr);
-            tableROB_Numery_dowodow.ReadMiesiac(cr);
-            tableROB_Numery_dowodow.ReadNr_dowodu(cr);
-            tableROB_Numery_dowodow.ReadData_wystawienia(cr);
-            tableROB_Numery_dowodow.ReadCzy_ksiegowac_(cr);
+            Read(tableROB_Numery_dowodow, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Numery_dowodow.Miesiac.Miesiac = 0;
-            tableROB_Numery_dowodow.Nr_dowodu.Dowod = "";
-            tableROB_Numery_dowodow.Data_wystawienia.Data = Dates.InitialDate;
-            tableROB_Numery_dowodow.Czy_ksiegowac_ = false;
+            Blank(tableROB_Numery_dowodow);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Numery_dowodow buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadMiesiac(cr);
+            buffer.ReadNr_dowodu(cr);
+            buffer.ReadData_wystawienia(cr);
+            buffer.ReadCzy_ksiegowac_(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Numery_dowodow buffer)
+        {
+            buffer.Miesiac.Miesiac = 0;
+            buffer.Nr_dowodu.Dowod = "";
+            buffer.Data_wystawienia.Data = Dates.InitialDate;
+            buffer.Czy_ksiegowac_ = false;
         }
 
         protected override void RegisterSearchableValues()

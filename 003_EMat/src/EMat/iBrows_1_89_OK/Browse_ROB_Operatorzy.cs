@@ -58,28 +58,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Operatorzy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Operatorzy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Operatorzy == null || !DataSourcetableROB_Operatorzy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Operatorzy.ReadRow(RowNumber);
-                tableROB_Operatorzy.ReadIdentity(rowView);
-                tableROB_Operatorzy.ReadWsk(rowView);
-                tableROB_Operatorzy.ReadOperator(rowView);
-                tableROB_Operatorzy.ReadNazwa(rowView);
-                tableROB_Operatorzy.ReadIlosc(rowView);
-            }
-            else
-            {
-                tableROB_Operatorzy.Wsk = false;
-                tableROB_Operatorzy.Operator.Operator = "";
-                tableROB_Operatorzy.Nazwa = "";
-                tableROB_Operatorzy.Ilosc.Obroty = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_OperatorzyTable.Read(tableROB_Operatorzy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_OperatorzyTable.Blank(tableROB_Operatorzy);
         }
 
         protected override bool IsDirty()

@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Operatorzy.ReadIdentity(cr);
-            tableROB_Operatorzy.ReadWsk(cr);
-            tableROB_Operatorzy.ReadOperator(cr);
-            tableROB_Operatorzy.ReadNazwa(cr);
-            tableROB_Operatorzy.ReadIlosc(cr);
+            Read(tableROB_Operatorzy, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Operatorzy.Wsk = false;
-            tableROB_Operatorzy.Operator.Operator = "";
-            tableROB_Operatorzy.Nazwa = "";
-            tableROB_Operatorzy.Ilosc.Obroty = 0;
+            Blank(tableROB_Operatorzy);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Operatorzy buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadWsk(cr);
+            buffer.ReadOperator(cr);
+            buffer.ReadNazwa(cr);
+            buffer.ReadIlosc(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Operatorzy buffer)
+        {
+            buffer.Wsk = false;
+            buffer.Operator.Operator = "";
+            buffer.Nazwa = "";
+            buffer.Ilosc.Obroty = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -60,32 +60,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_OpisWyborUstaw.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_OpisWyborUstaw.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_OpisWyborUstaw == null || !DataSourcetableROB_OpisWyborUstaw.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_OpisWyborUstaw.ReadRow(RowNumber);
-                tableROB_OpisWyborUstaw.ReadIdentity(rowView);
-                tableROB_OpisWyborUstaw.ReadTyp(rowView);
-                tableROB_OpisWyborUstaw.ReadOpis(rowView);
-                tableROB_OpisWyborUstaw.ReadWartosc(rowView);
-                tableROB_OpisWyborUstaw.ReadCzy_istotne(rowView);
-                tableROB_OpisWyborUstaw.ReadNumer_POM(rowView);
-                tableROB_OpisWyborUstaw.ReadGrupa(rowView);
-            }
-            else
-            {
-                tableROB_OpisWyborUstaw.Typ = "";
-                tableROB_OpisWyborUstaw.Opis = "";
-                tableROB_OpisWyborUstaw.Wartosc = "";
-                tableROB_OpisWyborUstaw.Czy_istotne = false;
-                tableROB_OpisWyborUstaw.Numer_POM = 0;
-                tableROB_OpisWyborUstaw.Grupa = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_OpisWyborUstawTable.Read(tableROB_OpisWyborUstaw, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_OpisWyborUstawTable.Blank(tableROB_OpisWyborUstaw);
         }
 
         protected override bool IsDirty()

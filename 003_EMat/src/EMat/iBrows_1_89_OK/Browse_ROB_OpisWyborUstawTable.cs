@@ -47,23 +47,35 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_OpisWyborUstaw.ReadIdentity(cr);
-            tableROB_OpisWyborUstaw.ReadTyp(cr);
-            tableROB_OpisWyborUstaw.ReadOpis(cr);
-            tableROB_OpisWyborUstaw.ReadWartosc(cr);
-            tableROB_OpisWyborUstaw.ReadCzy_istotne(cr);
-            tableROB_OpisWyborUstaw.ReadNumer_POM(cr);
-            tableROB_OpisWyborUstaw.ReadGrupa(cr);
+            Read(tableROB_OpisWyborUstaw, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_OpisWyborUstaw.Typ = "";
-            tableROB_OpisWyborUstaw.Opis = "";
-            tableROB_OpisWyborUstaw.Wartosc = "";
-            tableROB_OpisWyborUstaw.Czy_istotne = false;
-            tableROB_OpisWyborUstaw.Numer_POM = 0;
-            tableROB_OpisWyborUstaw.Grupa = "";
+            Blank(tableROB_OpisWyborUstaw);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_OpisWyborUstaw buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadWartosc(cr);
+            buffer.ReadCzy_istotne(cr);
+            buffer.ReadNumer_POM(cr);
+            buffer.ReadGrupa(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_OpisWyborUstaw buffer)
+        {
+            buffer.Typ = "";
+            buffer.Opis = "";
+            buffer.Wartosc = "";
+            buffer.Czy_istotne = false;
+            buffer.Numer_POM = 0;
+            buffer.Grupa = "";
         }
 
         protected override void RegisterSearchableValues()

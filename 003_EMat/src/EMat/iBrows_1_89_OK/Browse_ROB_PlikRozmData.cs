@@ -58,28 +58,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_PlikRozmData.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_PlikRozmData.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_PlikRozmData == null || !DataSourcetableROB_PlikRozmData.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_PlikRozmData.ReadRow(RowNumber);
-                tableROB_PlikRozmData.ReadIdentity(rowView);
-                tableROB_PlikRozmData.ReadPlik(rowView);
-                tableROB_PlikRozmData.ReadRozmiar(rowView);
-                tableROB_PlikRozmData.ReadData(rowView);
-                tableROB_PlikRozmData.ReadGodzina(rowView);
-            }
-            else
-            {
-                tableROB_PlikRozmData.Plik.Krotki_plik = "";
-                tableROB_PlikRozmData.Rozmiar = 0;
-                tableROB_PlikRozmData.Data.Data = Dates.InitialDate;
-                tableROB_PlikRozmData.Godzina = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_PlikRozmDataTable.Read(tableROB_PlikRozmData, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_PlikRozmDataTable.Blank(tableROB_PlikRozmData);
         }
 
         protected override bool IsDirty()

@@ -47,19 +47,31 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_PlikRozmData.ReadIdentity(cr);
-            tableROB_PlikRozmData.ReadPlik(cr);
-            tableROB_PlikRozmData.ReadRozmiar(cr);
-            tableROB_PlikRozmData.ReadData(cr);
-            tableROB_PlikRozmData.ReadGodzina(cr);
+            Read(tableROB_PlikRozmData, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_PlikRozmData.Plik.Krotki_plik = "";
-            tableROB_PlikRozmData.Rozmiar = 0;
-            tableROB_PlikRozmData.Data.Data = Dates.InitialDate;
-            tableROB_PlikRozmData.Godzina = "";
+            Blank(tableROB_PlikRozmData);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_PlikRozmData buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadPlik(cr);
+            buffer.ReadRozmiar(cr);
+            buffer.ReadData(cr);
+            buffer.ReadGodzina(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_PlikRozmData buffer)
+        {
+            buffer.Plik.Krotki_plik = "";
+            buffer.Rozmiar = 0;
+            buffer.Data.Data = Dates.InitialDate;
+            buffer.Godzina = "";
         }
 
         protected override void RegisterSearchableValues()

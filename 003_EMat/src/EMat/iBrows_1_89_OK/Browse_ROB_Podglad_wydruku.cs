@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Podglad_wydruku.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Podglad_wydruku.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Podglad_wydruku == null || !DataSourcetableROB_Podglad_wydruku.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Podglad_wydruku.ReadRow(RowNumber);
-                tableROB_Podglad_wydruku.ReadIdentity(rowView);
-                tableROB_Podglad_wydruku.ReadNR_Lini(rowView);
-                tableROB_Podglad_wydruku.ReadLinia(rowView);
-                tableROB_Podglad_wydruku.ReadKolor(rowView);
-            }
-            else
-            {
-                tableROB_Podglad_wydruku.NR_Lini = 0;
-                tableROB_Podglad_wydruku.Linia.Linia_wydruku = "";
-                tableROB_Podglad_wydruku.Kolor.Linia_wydruku = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Podglad_wydrukuTable.Read(tableROB_Podglad_wydruku, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Podglad_wydrukuTable.Blank(tableROB_Podglad_wydruku);
         }
 
         protected override bool IsDirty()

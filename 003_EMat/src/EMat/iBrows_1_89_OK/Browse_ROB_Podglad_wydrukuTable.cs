@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Podglad_wydruku.ReadIdentity(cr);
-            tableROB_Podglad_wydruku.ReadNR_Lini(cr);
-            tableROB_Podglad_wydruku.ReadLinia(cr);
-            tableROB_Podglad_wydruku.ReadKolor(cr);
+            Read(tableROB_Podglad_wydruku, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Podglad_wydruku.NR_Lini = 0;
-            tableROB_Podglad_wydruku.Linia.Linia_wydruku = "";
-            tableROB_Podglad_wydruku.Kolor.Linia_wydruku = "";
+            Blank(tableROB_Podglad_wydruku);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Podglad_wydruku buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNR_Lini(cr);
+            buffer.ReadLinia(cr);
+            buffer.ReadKolor(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Podglad_wydruku buffer)
+        {
+            buffer.NR_Lini = 0;
+            buffer.Linia.Linia_wydruku = "";
+            buffer.Kolor.Linia_wydruku = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -55,22 +55,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Symbol.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Symbol.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Symbol == null || !DataSourcetableROB_Symbol.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Symbol.ReadRow(RowNumber);
-                tableROB_Symbol.ReadIdentity(rowView);
-                tableROB_Symbol.ReadSymbol(rowView);
-            }
-            else
-            {
-                tableROB_Symbol.Symbol = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_SymbolTable.Read(tableROB_Symbol, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_SymbolTable.Blank(tableROB_Symbol);
         }
 
         protected override bool IsDirty()

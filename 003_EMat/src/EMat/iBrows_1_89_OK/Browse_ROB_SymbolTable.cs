@@ -47,13 +47,25 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Symbol.ReadIdentity(cr);
-            tableROB_Symbol.ReadSymbol(cr);
+            Read(tableROB_Symbol, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Symbol.Symbol = "";
+            Blank(tableROB_Symbol);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Symbol buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Symbol buffer)
+        {
+            buffer.Symbol = "";
         }
 
         protected override void RegisterSearchableValues()

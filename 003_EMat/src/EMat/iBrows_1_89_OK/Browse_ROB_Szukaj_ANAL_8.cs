@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Szukaj_ANAL_8.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Szukaj_ANAL_8.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Szukaj_ANAL_8 == null || !DataSourcetableROB_Szukaj_ANAL_8.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Szukaj_ANAL_8.ReadRow(RowNumber);
-                tableROB_Szukaj_ANAL_8.ReadIdentity(rowView);
-                tableROB_Szukaj_ANAL_8.ReadAnal(rowView);
-                tableROB_Szukaj_ANAL_8.ReadNazwa_SKR(rowView);
-                tableROB_Szukaj_ANAL_8.ReadMiasto(rowView);
-            }
-            else
-            {
-                tableROB_Szukaj_ANAL_8.Anal.Konto_anal_ = 0;
-                tableROB_Szukaj_ANAL_8.Nazwa_SKR.Nazwa_1 = "";
-                tableROB_Szukaj_ANAL_8.Miasto.Miasto = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Szukaj_ANAL_8Table.Read(tableROB_Szukaj_ANAL_8, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Szukaj_ANAL_8Table.Blank(tableROB_Szukaj_ANAL_8);
         }
 
         protected override bool IsDirty()

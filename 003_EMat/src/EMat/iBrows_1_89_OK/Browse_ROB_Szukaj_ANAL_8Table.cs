@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Szukaj_ANAL_8.ReadIdentity(cr);
-            tableROB_Szukaj_ANAL_8.ReadAnal(cr);
-            tableROB_Szukaj_ANAL_8.ReadNazwa_SKR(cr);
-            tableROB_Szukaj_ANAL_8.ReadMiasto(cr);
+            Read(tableROB_Szukaj_ANAL_8, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Szukaj_ANAL_8.Anal.Konto_anal_ = 0;
-            tableROB_Szukaj_ANAL_8.Nazwa_SKR.Nazwa_1 = "";
-            tableROB_Szukaj_ANAL_8.Miasto.Miasto = "";
+            Blank(tableROB_Szukaj_ANAL_8);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Szukaj_ANAL_8 buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadAnal(cr);
+            buffer.ReadNazwa_SKR(cr);
+            buffer.ReadMiasto(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Szukaj_ANAL_8 buffer)
+        {
+            buffer.Anal.Konto_anal_ = 0;
+            buffer.Nazwa_SKR.Nazwa_1 = "";
+            buffer.Miasto.Miasto = "";
         }
 
         protected override void RegisterSearchableValues()

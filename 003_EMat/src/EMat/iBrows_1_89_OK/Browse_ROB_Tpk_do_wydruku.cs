@@ -71,7 +71,7 @@ namespace EMat.iBrows_1_89_OK
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableROB_Tpk_do_wydruku.SetFields("");
+            tableROB_Tpk_do_wydruku.SetFields("Synt,Subs,Anal,TPpolaTPK,_1NZ,_2NZ,_3NZ,RDKonta,TPKonta,_1RS,_2RS,_1Rozrach,_2Rozrach,_1SLanal,_2SLanal,_1RDAnal,_2RDAnal,_1Czynne,_2Czynne,_3Czynne,_1SLDod,_2SLDod,_3SLDod");
             tableROB_Tpk_do_wydruku.CreateTable();
             tableROB_Tpk_do_wydruku.SetWhereFilter("");
             tableROB_Tpk_do_wydruku.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Tpk_do_wydruku.GetKey(1, true));
@@ -80,66 +80,64 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Tpk_do_wydruku.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Tpk_do_wydruku.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Tpk_do_wydruku == null || !DataSourcetableROB_Tpk_do_wydruku.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Tpk_do_wydruku.ReadRow(RowNumber);
-                tableROB_Tpk_do_wydruku.ReadIdentity(rowView);
-                tableROB_Tpk_do_wydruku.ReadSynt_(rowView);
-                tableROB_Tpk_do_wydruku.ReadSubs_(rowView);
-                tableROB_Tpk_do_wydruku.ReadAnal_(rowView);
-                tableROB_Tpk_do_wydruku.ReadTP_pola_TPK(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_NZ(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_NZ(rowView);
-                tableROB_Tpk_do_wydruku.Read_3_NZ(rowView);
-                tableROB_Tpk_do_wydruku.ReadRD_Konta(rowView);
-                tableROB_Tpk_do_wydruku.ReadTP_Konta(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_RS(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_RS(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_Rozrach(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_Rozrach(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_SL_anal(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_SL_anal(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_RD_Anal(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_RD_Anal(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_Czynne(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_Czynne(rowView);
-                tableROB_Tpk_do_wydruku.Read_3_Czynne(rowView);
-                tableROB_Tpk_do_wydruku.Read_1_SL_Dod_(rowView);
-                tableROB_Tpk_do_wydruku.Read_2_SL_Dod_(rowView);
-                tableROB_Tpk_do_wydruku.Read_3_SL_Dod_(rowView);
-            }
-            else
-            {
-                tableROB_Tpk_do_wydruku.Synt_.Konto_synt_ = 0;
-                tableROB_Tpk_do_wydruku.Subs_.Konto_subs_ = 0;
-                tableROB_Tpk_do_wydruku.Anal_.Konto_anal_ = 0;
-                tableROB_Tpk_do_wydruku.TP_pola_TPK.TP_Pola_TPK = "";
-                tableROB_Tpk_do_wydruku._1_NZ.NZ_konta = "";
-                tableROB_Tpk_do_wydruku._2_NZ.NZ_konta = "";
-                tableROB_Tpk_do_wydruku._3_NZ.NZ_konta = "";
-                tableROB_Tpk_do_wydruku.RD_Konta.RD_konta_P = "";
-                tableROB_Tpk_do_wydruku.TP_Konta.TP_konta_P = "";
-                tableROB_Tpk_do_wydruku._1_RS.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._2_RS.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._1_Rozrach.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._2_Rozrach.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._1_SL_anal.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._2_SL_anal.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._1_RD_Anal.RD_analityk_P = "";
-                tableROB_Tpk_do_wydruku._2_RD_Anal.RD_analityk_P = "";
-                tableROB_Tpk_do_wydruku._1_Czynne.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._2_Czynne.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._3_Czynne.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._1_SL_Dod_.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._2_SL_Dod_.Tak_Nie_P = false;
-                tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Tpk_do_wydruku.ReadIdentity(cr);
+            tableROB_Tpk_do_wydruku.ReadSynt_(cr);
+            tableROB_Tpk_do_wydruku.ReadSubs_(cr);
+            tableROB_Tpk_do_wydruku.ReadAnal_(cr);
+            tableROB_Tpk_do_wydruku.ReadTP_pola_TPK(cr);
+            tableROB_Tpk_do_wydruku.Read_1_NZ(cr);
+            tableROB_Tpk_do_wydruku.Read_2_NZ(cr);
+            tableROB_Tpk_do_wydruku.Read_3_NZ(cr);
+            tableROB_Tpk_do_wydruku.ReadRD_Konta(cr);
+            tableROB_Tpk_do_wydruku.ReadTP_Konta(cr);
+            tableROB_Tpk_do_wydruku.Read_1_RS(cr);
+            tableROB_Tpk_do_wydruku.Read_2_RS(cr);
+            tableROB_Tpk_do_wydruku.Read_1_Rozrach(cr);
+            tableROB_Tpk_do_wydruku.Read_2_Rozrach(cr);
+            tableROB_Tpk_do_wydruku.Read_1_SL_anal(cr);
+            tableROB_Tpk_do_wydruku.Read_2_SL_anal(cr);
+            tableROB_Tpk_do_wydruku.Read_1_RD_Anal(cr);
+            tableROB_Tpk_do_wydruku.Read_2_RD_Anal(cr);
+            tableROB_Tpk_do_wydruku.Read_1_Czynne(cr);
+            tableROB_Tpk_do_wydruku.Read_2_Czynne(cr);
+            tableROB_Tpk_do_wydruku.Read_3_Czynne(cr);
+            tableROB_Tpk_do_wydruku.Read_1_SL_Dod_(cr);
+            tableROB_Tpk_do_wydruku.Read_2_SL_Dod_(cr);
+            tableROB_Tpk_do_wydruku.Read_3_SL_Dod_(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableROB_Tpk_do_wydruku.Synt_.Konto_synt_ = 0;
+            tableROB_Tpk_do_wydruku.Subs_.Konto_subs_ = 0;
+            tableROB_Tpk_do_wydruku.Anal_.Konto_anal_ = 0;
+            tableROB_Tpk_do_wydruku.TP_pola_TPK.TP_Pola_TPK = "";
+            tableROB_Tpk_do_wydruku._1_NZ.NZ_konta = "";
+            tableROB_Tpk_do_wydruku._2_NZ.NZ_konta = "";
+            tableROB_Tpk_do_wydruku._3_NZ.NZ_konta = "";
+            tableROB_Tpk_do_wydruku.RD_Konta.RD_konta_P = "";
+            tableROB_Tpk_do_wydruku.TP_Konta.TP_konta_P = "";
+            tableROB_Tpk_do_wydruku._1_RS.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._2_RS.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._1_Rozrach.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._2_Rozrach.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._1_SL_anal.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._2_SL_anal.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._1_RD_Anal.RD_analityk_P = "";
+            tableROB_Tpk_do_wydruku._2_RD_Anal.RD_analityk_P = "";
+            tableROB_Tpk_do_wydruku._1_Czynne.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._2_Czynne.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._3_Czynne.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._1_SL_Dod_.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._2_SL_Dod_.Tak_Nie_P = false;
+            tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P = false;
         }
 
         protected override bool IsDirty()

@@ -61,34 +61,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Wyb_konta_WR.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Wyb_konta_WR.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Wyb_konta_WR == null || !DataSourcetableROB_Wyb_konta_WR.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Wyb_konta_WR.ReadRow(RowNumber);
-                tableROB_Wyb_konta_WR.ReadIdentity(rowView);
-                tableROB_Wyb_konta_WR.ReadSynt(rowView);
-                tableROB_Wyb_konta_WR.ReadSubs(rowView);
-                tableROB_Wyb_konta_WR.ReadAnal(rowView);
-                tableROB_Wyb_konta_WR.ReadTP_Konta(rowView);
-                tableROB_Wyb_konta_WR.ReadNZ_konta(rowView);
-                tableROB_Wyb_konta_WR.ReadWskaznik(rowView);
-                tableROB_Wyb_konta_WR.ReadSyDok(rowView);
-            }
-            else
-            {
-                tableROB_Wyb_konta_WR.Synt.Konto_synt_ = 0;
-                tableROB_Wyb_konta_WR.Subs.Konto_subs_ = 0;
-                tableROB_Wyb_konta_WR.Anal.Konto_anal_ = 0;
-                tableROB_Wyb_konta_WR.TP_Konta.TP_Pola_TPK = "";
-                tableROB_Wyb_konta_WR.NZ_konta.NZ_konta = "";
-                tableROB_Wyb_konta_WR.Wskaznik.Tak_Nie_P = false;
-                tableROB_Wyb_konta_WR.SyDok = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Wyb_konta_WRTable.Read(tableROB_Wyb_konta_WR, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Wyb_konta_WRTable.Blank(tableROB_Wyb_konta_WR);
         }
 
         protected override bool IsDirty()

@@ -63,32 +63,30 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Wybor_bazypola.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Wybor_bazypola.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Wybor_bazypola == null || !DataSourcetableROB_Wybor_bazypola.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Wybor_bazypola.ReadRow(RowNumber);
-                tableROB_Wybor_bazypola.ReadIdentity(rowView);
-                tableROB_Wybor_bazypola.ReadTyp(rowView);
-                tableROB_Wybor_bazypola.ReadBaza(rowView);
-                tableROB_Wybor_bazypola.ReadPole(rowView);
-                tableROB_Wybor_bazypola.ReadAttr(rowView);
-                tableROB_Wybor_bazypola.ReadPicture(rowView);
-                tableROB_Wybor_bazypola.ReadDL_POLA(rowView);
-            }
-            else
-            {
-                tableROB_Wybor_bazypola.Typ = "";
-                tableROB_Wybor_bazypola.Baza = "";
-                tableROB_Wybor_bazypola.Pole = "";
-                tableROB_Wybor_bazypola.Attr = "";
-                tableROB_Wybor_bazypola.Picture = "";
-                tableROB_Wybor_bazypola.DL_POLA = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Wybor_bazypola.ReadIdentity(cr);
+            tableROB_Wybor_bazypola.ReadTyp(cr);
+            tableROB_Wybor_bazypola.ReadBaza(cr);
+            tableROB_Wybor_bazypola.ReadPole(cr);
+            tableROB_Wybor_bazypola.ReadAttr(cr);
+            tableROB_Wybor_bazypola.ReadPicture(cr);
+            tableROB_Wybor_bazypola.ReadDL_POLA(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableROB_Wybor_bazypola.Typ = "";
+            tableROB_Wybor_bazypola.Baza = "";
+            tableROB_Wybor_bazypola.Pole = "";
+            tableROB_Wybor_bazypola.Attr = "";
+            tableROB_Wybor_bazypola.Picture = "";
+            tableROB_Wybor_bazypola.DL_POLA = 0;
         }
 
         protected override bool IsDirty()

@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Wybor_miesiecy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Wybor_miesiecy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Wybor_miesiecy == null || !DataSourcetableROB_Wybor_miesiecy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Wybor_miesiecy.ReadRow(RowNumber);
-                tableROB_Wybor_miesiecy.ReadIdentity(rowView);
-                tableROB_Wybor_miesiecy.ReadMiesiac(rowView);
-                tableROB_Wybor_miesiecy.ReadNazwa_miesiaca(rowView);
-            }
-            else
-            {
-                tableROB_Wybor_miesiecy.Miesiac.Miesiac = 0;
-                tableROB_Wybor_miesiecy.Nazwa_miesiaca.Nazwa_miesiaca = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Wybor_miesiecyTable.Read(tableROB_Wybor_miesiecy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Wybor_miesiecyTable.Blank(tableROB_Wybor_miesiecy);
         }
 
         protected override bool IsDirty()

@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Wybor_miesiecy.ReadIdentity(cr);
-            tableROB_Wybor_miesiecy.ReadMiesiac(cr);
-            tableROB_Wybor_miesiecy.ReadNazwa_miesiaca(cr);
+            Read(tableROB_Wybor_miesiecy, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Wybor_miesiecy.Miesiac.Miesiac = 0;
-            tableROB_Wybor_miesiecy.Nazwa_miesiaca.Nazwa_miesiaca = "";
+            Blank(tableROB_Wybor_miesiecy);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Wybor_miesiecy buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadMiesiac(cr);
+            buffer.ReadNazwa_miesiaca(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Wybor_miesiecy buffer)
+        {
+            buffer.Miesiac.Miesiac = 0;
+            buffer.Nazwa_miesiaca.Nazwa_miesiaca = "";
         }
 
         protected override void RegisterSearchableValues()

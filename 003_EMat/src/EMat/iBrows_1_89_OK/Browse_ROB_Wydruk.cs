@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_Wydruk.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_Wydruk.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_Wydruk == null || !DataSourcetableROB_Wydruk.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_Wydruk.ReadRow(RowNumber);
-                tableROB_Wydruk.ReadIdentity(rowView);
-                tableROB_Wydruk.ReadRecno(rowView);
-                tableROB_Wydruk.ReadLinia(rowView);
-            }
-            else
-            {
-                tableROB_Wydruk.Recno = 0;
-                tableROB_Wydruk.Linia = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_WydrukTable.Read(tableROB_Wydruk, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_WydrukTable.Blank(tableROB_Wydruk);
         }
 
         protected override bool IsDirty()

@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_Wydruk.ReadIdentity(cr);
-            tableROB_Wydruk.ReadRecno(cr);
-            tableROB_Wydruk.ReadLinia(cr);
+            Read(tableROB_Wydruk, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_Wydruk.Recno = 0;
-            tableROB_Wydruk.Linia = "";
+            Blank(tableROB_Wydruk);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_Wydruk buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRecno(cr);
+            buffer.ReadLinia(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_Wydruk buffer)
+        {
+            buffer.Recno = 0;
+            buffer.Linia = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -68,42 +68,40 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_iDir.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_iDir.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_iDir == null || !DataSourcetableROB_iDir.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_iDir.ReadRow(RowNumber);
-                tableROB_iDir.ReadIdentity(rowView);
-                tableROB_iDir.ReadTYP_12(rowView);
-                tableROB_iDir.ReadCzy_sciezka_(rowView);
-                tableROB_iDir.ReadScPlik(rowView);
-                tableROB_iDir.ReadData(rowView);
-                tableROB_iDir.ReadCzas(rowView);
-                tableROB_iDir.ReadUprawnienia(rowView);
-                tableROB_iDir.ReadWlasciciel(rowView);
-                tableROB_iDir.ReadGrupa(rowView);
-                tableROB_iDir.ReadWielkosc_B(rowView);
-                tableROB_iDir.ReadCzy_zaznaczony_(rowView);
-                tableROB_iDir.ReadRECNO(rowView);
-            }
-            else
-            {
-                tableROB_iDir.TYP_12 = 0;
-                tableROB_iDir.Czy_sciezka_ = false;
-                tableROB_iDir.ScPlik = "";
-                tableROB_iDir.Data = "";
-                tableROB_iDir.Czas = "";
-                tableROB_iDir.Uprawnienia = "";
-                tableROB_iDir.Wlasciciel = "";
-                tableROB_iDir.Grupa = "";
-                tableROB_iDir.Wielkosc_B = 0;
-                tableROB_iDir.Czy_zaznaczony_ = false;
-                tableROB_iDir.RECNO = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_iDir.ReadIdentity(cr);
+            tableROB_iDir.ReadTYP_12(cr);
+            tableROB_iDir.ReadCzy_sciezka_(cr);
+            tableROB_iDir.ReadScPlik(cr);
+            tableROB_iDir.ReadData(cr);
+            tableROB_iDir.ReadCzas(cr);
+            tableROB_iDir.ReadUprawnienia(cr);
+            tableROB_iDir.ReadWlasciciel(cr);
+            tableROB_iDir.ReadGrupa(cr);
+            tableROB_iDir.ReadWielkosc_B(cr);
+            tableROB_iDir.ReadCzy_zaznaczony_(cr);
+            tableROB_iDir.ReadRECNO(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableROB_iDir.TYP_12 = 0;
+            tableROB_iDir.Czy_sciezka_ = false;
+            tableROB_iDir.ScPlik = "";
+            tableROB_iDir.Data = "";
+            tableROB_iDir.Czas = "";
+            tableROB_iDir.Uprawnienia = "";
+            tableROB_iDir.Wlasciciel = "";
+            tableROB_iDir.Grupa = "";
+            tableROB_iDir.Wielkosc_B = 0;
+            tableROB_iDir.Czy_zaznaczony_ = false;
+            tableROB_iDir.RECNO = 0;
         }
 
         protected override bool IsDirty()

@@ -55,22 +55,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableROB_sciezki_F5.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableROB_sciezki_F5.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableROB_sciezki_F5 == null || !DataSourcetableROB_sciezki_F5.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableROB_sciezki_F5.ReadRow(RowNumber);
-                tableROB_sciezki_F5.ReadIdentity(rowView);
-                tableROB_sciezki_F5.ReadNazwa(rowView);
-            }
-            else
-            {
-                tableROB_sciezki_F5.Nazwa.Krotki_plik = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_sciezki_F5Table.Read(tableROB_sciezki_F5, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_sciezki_F5Table.Blank(tableROB_sciezki_F5);
         }
 
         protected override bool IsDirty()

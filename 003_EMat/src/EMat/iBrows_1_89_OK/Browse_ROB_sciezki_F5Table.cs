@@ -47,13 +47,25 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableROB_sciezki_F5.ReadIdentity(cr);
-            tableROB_sciezki_F5.ReadNazwa(cr);
+            Read(tableROB_sciezki_F5, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableROB_sciezki_F5.Nazwa.Krotki_plik = "";
+            Blank(tableROB_sciezki_F5);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableROB_sciezki_F5 buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadNazwa(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableROB_sciezki_F5 buffer)
+        {
+            buffer.Nazwa.Krotki_plik = "";
         }
 
         protected override void RegisterSearchableValues()

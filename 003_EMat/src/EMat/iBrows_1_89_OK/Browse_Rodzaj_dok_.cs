@@ -59,30 +59,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableRodzaj_dok_.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableRodzaj_dok_.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableRodzaj_dok_ == null || !DataSourcetableRodzaj_dok_.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableRodzaj_dok_.ReadRow(RowNumber);
-                tableRodzaj_dok_.ReadIdentity(rowView);
-                tableRodzaj_dok_.ReadRD_Dokumentu(rowView);
-                tableRodzaj_dok_.ReadNZ_Dokumentu(rowView);
-                tableRodzaj_dok_.ReadZaplata(rowView);
-                tableRodzaj_dok_.ReadNal_Zob_(rowView);
-                tableRodzaj_dok_.ReadIlosc_dni(rowView);
-            }
-            else
-            {
-                tableRodzaj_dok_.RD_Dokumentu.Symb_pary = "";
-                tableRodzaj_dok_.NZ_Dokumentu.Nazwa_1 = "";
-                tableRodzaj_dok_.Zaplata.Tak_Nie_P = false;
-                tableRodzaj_dok_.Nal_Zob_.Nal_Zob_ = "";
-                tableRodzaj_dok_.Ilosc_dni.Ilosc_dni = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Rodzaj_dok_Table.Read(tableRodzaj_dok_, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Rodzaj_dok_Table.Blank(tableRodzaj_dok_);
         }
 
         protected override bool IsDirty()

@@ -47,21 +47,33 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableRodzaj_dok_.ReadIdentity(cr);
-            tableRodzaj_dok_.ReadRD_Dokumentu(cr);
-            tableRodzaj_dok_.ReadNZ_Dokumentu(cr);
-            tableRodzaj_dok_.ReadZaplata(cr);
-            tableRodzaj_dok_.ReadNal_Zob_(cr);
-            tableRodzaj_dok_.ReadIlosc_dni(cr);
+            Read(tableRodzaj_dok_, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableRodzaj_dok_.RD_Dokumentu.Symb_pary = "";
-            tableRodzaj_dok_.NZ_Dokumentu.Nazwa_1 = "";
-            tableRodzaj_dok_.Zaplata.Tak_Nie_P = false;
-            tableRodzaj_dok_.Nal_Zob_.Nal_Zob_ = "";
-            tableRodzaj_dok_.Ilosc_dni.Ilosc_dni = 0;
+            Blank(tableRodzaj_dok_);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableRodzaj_dok_ buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRD_Dokumentu(cr);
+            buffer.ReadNZ_Dokumentu(cr);
+            buffer.ReadZaplata(cr);
+            buffer.ReadNal_Zob_(cr);
+            buffer.ReadIlosc_dni(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableRodzaj_dok_ buffer)
+        {
+            buffer.RD_Dokumentu.Symb_pary = "";
+            buffer.NZ_Dokumentu.Nazwa_1 = "";
+            buffer.Zaplata.Tak_Nie_P = false;
+            buffer.Nal_Zob_.Nal_Zob_ = "";
+            buffer.Ilosc_dni.Ilosc_dni = 0;
         }
 
         protected override void RegisterSearchableValues()

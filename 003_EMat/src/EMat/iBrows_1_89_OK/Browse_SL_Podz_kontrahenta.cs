@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSL_Podz_kontrahenta.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSL_Podz_kontrahenta.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSL_Podz_kontrahenta == null || !DataSourcetableSL_Podz_kontrahenta.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSL_Podz_kontrahenta.ReadRow(RowNumber);
-                tableSL_Podz_kontrahenta.ReadIdentity(rowView);
-                tableSL_Podz_kontrahenta.ReadSymbol_GR(rowView);
-                tableSL_Podz_kontrahenta.ReadRD_Analityk(rowView);
-                tableSL_Podz_kontrahenta.ReadAnalityka(rowView);
-            }
-            else
-            {
-                tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah = "";
-                tableSL_Podz_kontrahenta.RD_Analityk.RD_analityk_P = "";
-                tableSL_Podz_kontrahenta.Analityka.Konto_anal_ = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SL_Podz_kontrahentaTable.Read(tableSL_Podz_kontrahenta, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SL_Podz_kontrahentaTable.Blank(tableSL_Podz_kontrahenta);
         }
 
         protected override bool IsDirty()

@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSL_Podz_kontrahenta.ReadIdentity(cr);
-            tableSL_Podz_kontrahenta.ReadSymbol_GR(cr);
-            tableSL_Podz_kontrahenta.ReadRD_Analityk(cr);
-            tableSL_Podz_kontrahenta.ReadAnalityka(cr);
+            Read(tableSL_Podz_kontrahenta, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah = "";
-            tableSL_Podz_kontrahenta.RD_Analityk.RD_analityk_P = "";
-            tableSL_Podz_kontrahenta.Analityka.Konto_anal_ = 0;
+            Blank(tableSL_Podz_kontrahenta);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSL_Podz_kontrahenta buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymbol_GR(cr);
+            buffer.ReadRD_Analityk(cr);
+            buffer.ReadAnalityka(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSL_Podz_kontrahenta buffer)
+        {
+            buffer.Symbol_GR.Symb_GR_podz_kontrah = "";
+            buffer.RD_Analityk.RD_analityk_P = "";
+            buffer.Analityka.Konto_anal_ = 0;
         }
 
         protected override void RegisterSearchableValues()

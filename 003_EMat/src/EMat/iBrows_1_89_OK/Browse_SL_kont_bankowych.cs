@@ -57,26 +57,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSL_kont_bankowych.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSL_kont_bankowych.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSL_kont_bankowych == null || !DataSourcetableSL_kont_bankowych.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSL_kont_bankowych.ReadRow(RowNumber);
-                tableSL_kont_bankowych.ReadIdentity(rowView);
-                tableSL_kont_bankowych.ReadWsk_glownego_konta(rowView);
-                tableSL_kont_bankowych.ReadKonto(rowView);
-                tableSL_kont_bankowych.ReadBank(rowView);
-            }
-            else
-            {
-                tableSL_kont_bankowych.Wsk_glownego_konta.Tak_Nie_P = false;
-                tableSL_kont_bankowych.Konto.Konto = "";
-                tableSL_kont_bankowych.Bank.Bank = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SL_kont_bankowychTable.Read(tableSL_kont_bankowych, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SL_kont_bankowychTable.Blank(tableSL_kont_bankowych);
         }
 
         protected override bool IsDirty()

@@ -47,17 +47,29 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSL_kont_bankowych.ReadIdentity(cr);
-            tableSL_kont_bankowych.ReadWsk_glownego_konta(cr);
-            tableSL_kont_bankowych.ReadKonto(cr);
-            tableSL_kont_bankowych.ReadBank(cr);
+            Read(tableSL_kont_bankowych, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSL_kont_bankowych.Wsk_glownego_konta.Tak_Nie_P = false;
-            tableSL_kont_bankowych.Konto.Konto = "";
-            tableSL_kont_bankowych.Bank.Bank = "";
+            Blank(tableSL_kont_bankowych);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSL_kont_bankowych buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadWsk_glownego_konta(cr);
+            buffer.ReadKonto(cr);
+            buffer.ReadBank(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSL_kont_bankowych buffer)
+        {
+            buffer.Wsk_glownego_konta.Tak_Nie_P = false;
+            buffer.Konto.Konto = "";
+            buffer.Bank.Bank = "";
         }
 
         protected override void RegisterSearchableValues()

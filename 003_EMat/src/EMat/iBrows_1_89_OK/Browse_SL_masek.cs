@@ -69,44 +69,42 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSL_masek.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSL_masek.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSL_masek == null || !DataSourcetableSL_masek.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSL_masek.ReadRow(RowNumber);
-                tableSL_masek.ReadIdentity(rowView);
-                tableSL_masek.ReadSymbol(rowView);
-                tableSL_masek.ReadNazwa(rowView);
-                tableSL_masek.ReadIlosc_zakresow(rowView);
-                tableSL_masek.ReadOd_1(rowView);
-                tableSL_masek.ReadDo_1(rowView);
-                tableSL_masek.ReadOd_2(rowView);
-                tableSL_masek.ReadDo_2(rowView);
-                tableSL_masek.ReadOd_3(rowView);
-                tableSL_masek.ReadDo_3(rowView);
-                tableSL_masek.ReadMaska_1(rowView);
-                tableSL_masek.ReadMaska_2(rowView);
-                tableSL_masek.ReadMaska_3(rowView);
-            }
-            else
-            {
-                tableSL_masek.Symbol.Symbol_MASKI = "";
-                tableSL_masek.Nazwa.Nazwa_1 = "";
-                tableSL_masek.Ilosc_zakresow = 0;
-                tableSL_masek.Od_1 = 0;
-                tableSL_masek.Do_1 = 0;
-                tableSL_masek.Od_2 = 0;
-                tableSL_masek.Do_2 = 0;
-                tableSL_masek.Od_3 = 0;
-                tableSL_masek.Do_3 = 0;
-                tableSL_masek.Maska_1 = "";
-                tableSL_masek.Maska_2 = "";
-                tableSL_masek.Maska_3 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSL_masek.ReadIdentity(cr);
+            tableSL_masek.ReadSymbol(cr);
+            tableSL_masek.ReadNazwa(cr);
+            tableSL_masek.ReadIlosc_zakresow(cr);
+            tableSL_masek.ReadOd_1(cr);
+            tableSL_masek.ReadDo_1(cr);
+            tableSL_masek.ReadOd_2(cr);
+            tableSL_masek.ReadDo_2(cr);
+            tableSL_masek.ReadOd_3(cr);
+            tableSL_masek.ReadDo_3(cr);
+            tableSL_masek.ReadMaska_1(cr);
+            tableSL_masek.ReadMaska_2(cr);
+            tableSL_masek.ReadMaska_3(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableSL_masek.Symbol.Symbol_MASKI = "";
+            tableSL_masek.Nazwa.Nazwa_1 = "";
+            tableSL_masek.Ilosc_zakresow = 0;
+            tableSL_masek.Od_1 = 0;
+            tableSL_masek.Do_1 = 0;
+            tableSL_masek.Od_2 = 0;
+            tableSL_masek.Do_2 = 0;
+            tableSL_masek.Od_3 = 0;
+            tableSL_masek.Do_3 = 0;
+            tableSL_masek.Maska_1 = "";
+            tableSL_masek.Maska_2 = "";
+            tableSL_masek.Maska_3 = "";
         }
 
         protected override bool IsDirty()

@@ -87,86 +87,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSL_zdarzen.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSL_zdarzen.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSL_zdarzen == null || !DataSourcetableSL_zdarzen.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSL_zdarzen.ReadRow(RowNumber);
-                tableSL_zdarzen.ReadIdentity(rowView);
-                tableSL_zdarzen.ReadSymb_GRZ(rowView);
-                tableSL_zdarzen.ReadSymb_ZD(rowView);
-                tableSL_zdarzen.ReadNZ_Zdarzenia(rowView);
-                tableSL_zdarzen.ReadEmpty_Name(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_1(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_2(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_3(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_4(rowView);
-                tableSL_zdarzen.ReadData(rowView);
-                tableSL_zdarzen.ReadData_1(rowView);
-                tableSL_zdarzen.ReadData_2(rowView);
-                tableSL_zdarzen.ReadData_3(rowView);
-                tableSL_zdarzen.ReadData_4(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_5(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_6(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_7(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_8(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_9(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_10(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_11(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_12(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_13(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_14(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_15(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_16(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_17(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_18(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_19(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_20(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_21(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_22(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_23(rowView);
-                tableSL_zdarzen.ReadEmpty_Name_24(rowView);
-            }
-            else
-            {
-                tableSL_zdarzen.Symb_GRZ.Symb_GRZ = "";
-                tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia = "";
-                tableSL_zdarzen.NZ_Zdarzenia.Nazwa_1 = "";
-                tableSL_zdarzen.Empty_Name = false;
-                tableSL_zdarzen.Empty_Name_1 = false;
-                tableSL_zdarzen.Empty_Name_2 = false;
-                tableSL_zdarzen.Empty_Name_3 = false;
-                tableSL_zdarzen.Empty_Name_4 = false;
-                tableSL_zdarzen.Data.Data = Dates.InitialDate;
-                tableSL_zdarzen.Data_1.Data = Dates.InitialDate;
-                tableSL_zdarzen.Data_2.Data = Dates.InitialDate;
-                tableSL_zdarzen.Data_3.Data = Dates.InitialDate;
-                tableSL_zdarzen.Data_4.Data = Dates.InitialDate;
-                tableSL_zdarzen.Empty_Name_5 = "";
-                tableSL_zdarzen.Empty_Name_6 = "";
-                tableSL_zdarzen.Empty_Name_7 = "";
-                tableSL_zdarzen.Empty_Name_8 = "";
-                tableSL_zdarzen.Empty_Name_9 = "";
-                tableSL_zdarzen.Empty_Name_10 = "";
-                tableSL_zdarzen.Empty_Name_11 = "";
-                tableSL_zdarzen.Empty_Name_12 = "";
-                tableSL_zdarzen.Empty_Name_13 = "";
-                tableSL_zdarzen.Empty_Name_14 = "";
-                tableSL_zdarzen.Empty_Name_15 = "";
-                tableSL_zdarzen.Empty_Name_16 = "";
-                tableSL_zdarzen.Empty_Name_17 = "";
-                tableSL_zdarzen.Empty_Name_18 = "";
-                tableSL_zdarzen.Empty_Name_19 = "";
-                tableSL_zdarzen.Empty_Name_20 = "";
-                tableSL_zdarzen.Empty_Name_21 = "";
-                tableSL_zdarzen.Empty_Name_22 = "";
-                tableSL_zdarzen.Empty_Name_23 = "";
-                tableSL_zdarzen.Empty_Name_24 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SL_zdarzenTable.Read(tableSL_zdarzen, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SL_zdarzenTable.Blank(tableSL_zdarzen);
         }
 
         protected override bool IsDirty()

@@ -47,77 +47,89 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSL_zdarzen.ReadIdentity(cr);
-            tableSL_zdarzen.ReadSymb_GRZ(cr);
-            tableSL_zdarzen.ReadSymb_ZD(cr);
-            tableSL_zdarzen.ReadNZ_Zdarzenia(cr);
-            tableSL_zdarzen.ReadEmpty_Name(cr);
-            tableSL_zdarzen.ReadEmpty_Name_1(cr);
-            tableSL_zdarzen.ReadEmpty_Name_2(cr);
-            tableSL_zdarzen.ReadEmpty_Name_3(cr);
-            tableSL_zdarzen.ReadEmpty_Name_4(cr);
-            tableSL_zdarzen.ReadData(cr);
-            tableSL_zdarzen.ReadData_1(cr);
-            tableSL_zdarzen.ReadData_2(cr);
-            tableSL_zdarzen.ReadData_3(cr);
-            tableSL_zdarzen.ReadData_4(cr);
-            tableSL_zdarzen.ReadEmpty_Name_5(cr);
-            tableSL_zdarzen.ReadEmpty_Name_6(cr);
-            tableSL_zdarzen.ReadEmpty_Name_7(cr);
-            tableSL_zdarzen.ReadEmpty_Name_8(cr);
-            tableSL_zdarzen.ReadEmpty_Name_9(cr);
-            tableSL_zdarzen.ReadEmpty_Name_10(cr);
-            tableSL_zdarzen.ReadEmpty_Name_11(cr);
-            tableSL_zdarzen.ReadEmpty_Name_12(cr);
-            tableSL_zdarzen.ReadEmpty_Name_13(cr);
-            tableSL_zdarzen.ReadEmpty_Name_14(cr);
-            tableSL_zdarzen.ReadEmpty_Name_15(cr);
-            tableSL_zdarzen.ReadEmpty_Name_16(cr);
-            tableSL_zdarzen.ReadEmpty_Name_17(cr);
-            tableSL_zdarzen.ReadEmpty_Name_18(cr);
-            tableSL_zdarzen.ReadEmpty_Name_19(cr);
-            tableSL_zdarzen.ReadEmpty_Name_20(cr);
-            tableSL_zdarzen.ReadEmpty_Name_21(cr);
-            tableSL_zdarzen.ReadEmpty_Name_22(cr);
-            tableSL_zdarzen.ReadEmpty_Name_23(cr);
-            tableSL_zdarzen.ReadEmpty_Name_24(cr);
+            Read(tableSL_zdarzen, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSL_zdarzen.Symb_GRZ.Symb_GRZ = "";
-            tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia = "";
-            tableSL_zdarzen.NZ_Zdarzenia.Nazwa_1 = "";
-            tableSL_zdarzen.Empty_Name = false;
-            tableSL_zdarzen.Empty_Name_1 = false;
-            tableSL_zdarzen.Empty_Name_2 = false;
-            tableSL_zdarzen.Empty_Name_3 = false;
-            tableSL_zdarzen.Empty_Name_4 = false;
-            tableSL_zdarzen.Data.Data = Dates.InitialDate;
-            tableSL_zdarzen.Data_1.Data = Dates.InitialDate;
-            tableSL_zdarzen.Data_2.Data = Dates.InitialDate;
-            tableSL_zdarzen.Data_3.Data = Dates.InitialDate;
-            tableSL_zdarzen.Data_4.Data = Dates.InitialDate;
-            tableSL_zdarzen.Empty_Name_5 = "";
-            tableSL_zdarzen.Empty_Name_6 = "";
-            tableSL_zdarzen.Empty_Name_7 = "";
-            tableSL_zdarzen.Empty_Name_8 = "";
-            tableSL_zdarzen.Empty_Name_9 = "";
-            tableSL_zdarzen.Empty_Name_10 = "";
-            tableSL_zdarzen.Empty_Name_11 = "";
-            tableSL_zdarzen.Empty_Name_12 = "";
-            tableSL_zdarzen.Empty_Name_13 = "";
-            tableSL_zdarzen.Empty_Name_14 = "";
-            tableSL_zdarzen.Empty_Name_15 = "";
-            tableSL_zdarzen.Empty_Name_16 = "";
-            tableSL_zdarzen.Empty_Name_17 = "";
-            tableSL_zdarzen.Empty_Name_18 = "";
-            tableSL_zdarzen.Empty_Name_19 = "";
-            tableSL_zdarzen.Empty_Name_20 = "";
-            tableSL_zdarzen.Empty_Name_21 = "";
-            tableSL_zdarzen.Empty_Name_22 = "";
-            tableSL_zdarzen.Empty_Name_23 = "";
-            tableSL_zdarzen.Empty_Name_24 = "";
+            Blank(tableSL_zdarzen);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSL_zdarzen buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSymb_GRZ(cr);
+            buffer.ReadSymb_ZD(cr);
+            buffer.ReadNZ_Zdarzenia(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadData(cr);
+            buffer.ReadData_1(cr);
+            buffer.ReadData_2(cr);
+            buffer.ReadData_3(cr);
+            buffer.ReadData_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+            buffer.ReadEmpty_Name_17(cr);
+            buffer.ReadEmpty_Name_18(cr);
+            buffer.ReadEmpty_Name_19(cr);
+            buffer.ReadEmpty_Name_20(cr);
+            buffer.ReadEmpty_Name_21(cr);
+            buffer.ReadEmpty_Name_22(cr);
+            buffer.ReadEmpty_Name_23(cr);
+            buffer.ReadEmpty_Name_24(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSL_zdarzen buffer)
+        {
+            buffer.Symb_GRZ.Symb_GRZ = "";
+            buffer.Symb_ZD.SYMB_Zdarzenia = "";
+            buffer.NZ_Zdarzenia.Nazwa_1 = "";
+            buffer.Empty_Name = false;
+            buffer.Empty_Name_1 = false;
+            buffer.Empty_Name_2 = false;
+            buffer.Empty_Name_3 = false;
+            buffer.Empty_Name_4 = false;
+            buffer.Data.Data = Dates.InitialDate;
+            buffer.Data_1.Data = Dates.InitialDate;
+            buffer.Data_2.Data = Dates.InitialDate;
+            buffer.Data_3.Data = Dates.InitialDate;
+            buffer.Data_4.Data = Dates.InitialDate;
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
+            buffer.Empty_Name_17 = "";
+            buffer.Empty_Name_18 = "";
+            buffer.Empty_Name_19 = "";
+            buffer.Empty_Name_20 = "";
+            buffer.Empty_Name_21 = "";
+            buffer.Empty_Name_22 = "";
+            buffer.Empty_Name_23 = "";
+            buffer.Empty_Name_24 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -107,120 +107,118 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableScheduler_STER.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableScheduler_STER.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableScheduler_STER == null || !DataSourcetableScheduler_STER.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableScheduler_STER.ReadRow(RowNumber);
-                tableScheduler_STER.ReadIdentity(rowView);
-                tableScheduler_STER.ReadRecno(rowView);
-                tableScheduler_STER.ReadProgram(rowView);
-                tableScheduler_STER.ReadOperator(rowView);
-                tableScheduler_STER.ReadOpis(rowView);
-                tableScheduler_STER.ReadSymbol_kolejki(rowView);
-                tableScheduler_STER.ReadCzestotliwosc(rowView);
-                tableScheduler_STER.ReadData(rowView);
-                tableScheduler_STER.ReadData_Zakonczenia(rowView);
-                tableScheduler_STER.ReadCzas(rowView);
-                tableScheduler_STER.ReadMinutyDni(rowView);
-                tableScheduler_STER.ReadPoniedzialek(rowView);
-                tableScheduler_STER.ReadWtorek(rowView);
-                tableScheduler_STER.ReadSroda(rowView);
-                tableScheduler_STER.ReadCzwartek(rowView);
-                tableScheduler_STER.ReadPiatek(rowView);
-                tableScheduler_STER.ReadSobota(rowView);
-                tableScheduler_STER.ReadNiedziela(rowView);
-                tableScheduler_STER.ReadCzas_Poniedzialek(rowView);
-                tableScheduler_STER.ReadCzas_Wtorek(rowView);
-                tableScheduler_STER.ReadCzas_Sroda(rowView);
-                tableScheduler_STER.ReadCzas_Czwartek(rowView);
-                tableScheduler_STER.ReadCzas_Piatek(rowView);
-                tableScheduler_STER.ReadCzas_Sobota(rowView);
-                tableScheduler_STER.ReadCzas_Niedziela(rowView);
-                tableScheduler_STER.ReadStart_melletec_DATA(rowView);
-                tableScheduler_STER.ReadStart_melletec_CZAS(rowView);
-                tableScheduler_STER.ReadOstatnio_melletec_DATA(rowView);
-                tableScheduler_STER.ReadOstatnio_melletec_CZAS(rowView);
-                tableScheduler_STER.ReadCzas_trwania(rowView);
-                tableScheduler_STER.ReadCzy_zakonczyc_EXIT(rowView);
-                tableScheduler_STER.ReadPlik_RAPORT(rowView);
-                tableScheduler_STER.ReadCzy_aktywna_kolejka(rowView);
-                tableScheduler_STER.ReadCzy_kasowac_kolejke(rowView);
-                tableScheduler_STER.ReadEmpty_Name(rowView);
-                tableScheduler_STER.ReadEmpty_Name_1(rowView);
-                tableScheduler_STER.ReadEmpty_Name_2(rowView);
-                tableScheduler_STER.ReadEmpty_Name_3(rowView);
-                tableScheduler_STER.ReadEmpty_Name_4(rowView);
-                tableScheduler_STER.ReadEmpty_Name_5(rowView);
-                tableScheduler_STER.ReadEmpty_Name_6(rowView);
-                tableScheduler_STER.ReadEmpty_Name_7(rowView);
-                tableScheduler_STER.ReadEmpty_Name_8(rowView);
-                tableScheduler_STER.ReadEmpty_Name_9(rowView);
-                tableScheduler_STER.ReadEmpty_Name_10(rowView);
-                tableScheduler_STER.ReadEmpty_Name_11(rowView);
-                tableScheduler_STER.ReadEmpty_Name_12(rowView);
-                tableScheduler_STER.ReadEmpty_Name_13(rowView);
-                tableScheduler_STER.ReadEmpty_Name_14(rowView);
-                tableScheduler_STER.ReadEmpty_Name_15(rowView);
-                tableScheduler_STER.ReadKLUCZ_DOD(rowView);
-            }
-            else
-            {
-                tableScheduler_STER.Recno = 0;
-                tableScheduler_STER.Program = "";
-                tableScheduler_STER.Operator.Operator = "";
-                tableScheduler_STER.Opis = "";
-                tableScheduler_STER.Symbol_kolejki = "";
-                tableScheduler_STER.Czestotliwosc = "";
-                tableScheduler_STER.Data.Data = Dates.InitialDate;
-                tableScheduler_STER.Data_Zakonczenia.Data = Dates.InitialDate;
-                tableScheduler_STER.Czas = TimeSpan.Zero;
-                tableScheduler_STER.MinutyDni = 0;
-                tableScheduler_STER.Poniedzialek = false;
-                tableScheduler_STER.Wtorek = false;
-                tableScheduler_STER.Sroda = false;
-                tableScheduler_STER.Czwartek = false;
-                tableScheduler_STER.Piatek = false;
-                tableScheduler_STER.Sobota = false;
-                tableScheduler_STER.Niedziela = false;
-                tableScheduler_STER.Czas_Poniedzialek = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Wtorek = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Sroda = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Czwartek = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Piatek = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Sobota = TimeSpan.Zero;
-                tableScheduler_STER.Czas_Niedziela = TimeSpan.Zero;
-                tableScheduler_STER.Start_melletec_DATA.Data = Dates.InitialDate;
-                tableScheduler_STER.Start_melletec_CZAS = TimeSpan.Zero;
-                tableScheduler_STER.Ostatnio_melletec_DATA.Data = Dates.InitialDate;
-                tableScheduler_STER.Ostatnio_melletec_CZAS = TimeSpan.Zero;
-                tableScheduler_STER.Czas_trwania = TimeSpan.Zero;
-                tableScheduler_STER.Czy_zakonczyc_EXIT = false;
-                tableScheduler_STER.Plik_RAPORT = "";
-                tableScheduler_STER.Czy_aktywna_kolejka = false;
-                tableScheduler_STER.Czy_kasowac_kolejke = false;
-                tableScheduler_STER.Empty_Name = false;
-                tableScheduler_STER.Empty_Name_1 = false;
-                tableScheduler_STER.Empty_Name_2 = false;
-                tableScheduler_STER.Empty_Name_3 = false;
-                tableScheduler_STER.Empty_Name_4 = "";
-                tableScheduler_STER.Empty_Name_5 = "";
-                tableScheduler_STER.Empty_Name_6 = "";
-                tableScheduler_STER.Empty_Name_7 = "";
-                tableScheduler_STER.Empty_Name_8 = "";
-                tableScheduler_STER.Empty_Name_9 = "";
-                tableScheduler_STER.Empty_Name_10 = "";
-                tableScheduler_STER.Empty_Name_11 = "";
-                tableScheduler_STER.Empty_Name_12 = "";
-                tableScheduler_STER.Empty_Name_13 = "";
-                tableScheduler_STER.Empty_Name_14 = "";
-                tableScheduler_STER.Empty_Name_15 = "";
-                tableScheduler_STER.KLUCZ_DOD = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableScheduler_STER.ReadIdentity(cr);
+            tableScheduler_STER.ReadRecno(cr);
+            tableScheduler_STER.ReadProgram(cr);
+            tableScheduler_STER.ReadOperator(cr);
+            tableScheduler_STER.ReadOpis(cr);
+            tableScheduler_STER.ReadSymbol_kolejki(cr);
+            tableScheduler_STER.ReadCzestotliwosc(cr);
+            tableScheduler_STER.ReadData(cr);
+            tableScheduler_STER.ReadData_Zakonczenia(cr);
+            tableScheduler_STER.ReadCzas(cr);
+            tableScheduler_STER.ReadMinutyDni(cr);
+            tableScheduler_STER.ReadPoniedzialek(cr);
+            tableScheduler_STER.ReadWtorek(cr);
+            tableScheduler_STER.ReadSroda(cr);
+            tableScheduler_STER.ReadCzwartek(cr);
+            tableScheduler_STER.ReadPiatek(cr);
+            tableScheduler_STER.ReadSobota(cr);
+            tableScheduler_STER.ReadNiedziela(cr);
+            tableScheduler_STER.ReadCzas_Poniedzialek(cr);
+            tableScheduler_STER.ReadCzas_Wtorek(cr);
+            tableScheduler_STER.ReadCzas_Sroda(cr);
+            tableScheduler_STER.ReadCzas_Czwartek(cr);
+            tableScheduler_STER.ReadCzas_Piatek(cr);
+            tableScheduler_STER.ReadCzas_Sobota(cr);
+            tableScheduler_STER.ReadCzas_Niedziela(cr);
+            tableScheduler_STER.ReadStart_melletec_DATA(cr);
+            tableScheduler_STER.ReadStart_melletec_CZAS(cr);
+            tableScheduler_STER.ReadOstatnio_melletec_DATA(cr);
+            tableScheduler_STER.ReadOstatnio_melletec_CZAS(cr);
+            tableScheduler_STER.ReadCzas_trwania(cr);
+            tableScheduler_STER.ReadCzy_zakonczyc_EXIT(cr);
+            tableScheduler_STER.ReadPlik_RAPORT(cr);
+            tableScheduler_STER.ReadCzy_aktywna_kolejka(cr);
+            tableScheduler_STER.ReadCzy_kasowac_kolejke(cr);
+            tableScheduler_STER.ReadEmpty_Name(cr);
+            tableScheduler_STER.ReadEmpty_Name_1(cr);
+            tableScheduler_STER.ReadEmpty_Name_2(cr);
+            tableScheduler_STER.ReadEmpty_Name_3(cr);
+            tableScheduler_STER.ReadEmpty_Name_4(cr);
+            tableScheduler_STER.ReadEmpty_Name_5(cr);
+            tableScheduler_STER.ReadEmpty_Name_6(cr);
+            tableScheduler_STER.ReadEmpty_Name_7(cr);
+            tableScheduler_STER.ReadEmpty_Name_8(cr);
+            tableScheduler_STER.ReadEmpty_Name_9(cr);
+            tableScheduler_STER.ReadEmpty_Name_10(cr);
+            tableScheduler_STER.ReadEmpty_Name_11(cr);
+            tableScheduler_STER.ReadEmpty_Name_12(cr);
+            tableScheduler_STER.ReadEmpty_Name_13(cr);
+            tableScheduler_STER.ReadEmpty_Name_14(cr);
+            tableScheduler_STER.ReadEmpty_Name_15(cr);
+            tableScheduler_STER.ReadKLUCZ_DOD(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableScheduler_STER.Recno = 0;
+            tableScheduler_STER.Program = "";
+            tableScheduler_STER.Operator.Operator = "";
+            tableScheduler_STER.Opis = "";
+            tableScheduler_STER.Symbol_kolejki = "";
+            tableScheduler_STER.Czestotliwosc = "";
+            tableScheduler_STER.Data.Data = Dates.InitialDate;
+            tableScheduler_STER.Data_Zakonczenia.Data = Dates.InitialDate;
+            tableScheduler_STER.Czas = TimeSpan.Zero;
+            tableScheduler_STER.MinutyDni = 0;
+            tableScheduler_STER.Poniedzialek = false;
+            tableScheduler_STER.Wtorek = false;
+            tableScheduler_STER.Sroda = false;
+            tableScheduler_STER.Czwartek = false;
+            tableScheduler_STER.Piatek = false;
+            tableScheduler_STER.Sobota = false;
+            tableScheduler_STER.Niedziela = false;
+            tableScheduler_STER.Czas_Poniedzialek = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Wtorek = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Sroda = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Czwartek = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Piatek = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Sobota = TimeSpan.Zero;
+            tableScheduler_STER.Czas_Niedziela = TimeSpan.Zero;
+            tableScheduler_STER.Start_melletec_DATA.Data = Dates.InitialDate;
+            tableScheduler_STER.Start_melletec_CZAS = TimeSpan.Zero;
+            tableScheduler_STER.Ostatnio_melletec_DATA.Data = Dates.InitialDate;
+            tableScheduler_STER.Ostatnio_melletec_CZAS = TimeSpan.Zero;
+            tableScheduler_STER.Czas_trwania = TimeSpan.Zero;
+            tableScheduler_STER.Czy_zakonczyc_EXIT = false;
+            tableScheduler_STER.Plik_RAPORT = "";
+            tableScheduler_STER.Czy_aktywna_kolejka = false;
+            tableScheduler_STER.Czy_kasowac_kolejke = false;
+            tableScheduler_STER.Empty_Name = false;
+            tableScheduler_STER.Empty_Name_1 = false;
+            tableScheduler_STER.Empty_Name_2 = false;
+            tableScheduler_STER.Empty_Name_3 = false;
+            tableScheduler_STER.Empty_Name_4 = "";
+            tableScheduler_STER.Empty_Name_5 = "";
+            tableScheduler_STER.Empty_Name_6 = "";
+            tableScheduler_STER.Empty_Name_7 = "";
+            tableScheduler_STER.Empty_Name_8 = "";
+            tableScheduler_STER.Empty_Name_9 = "";
+            tableScheduler_STER.Empty_Name_10 = "";
+            tableScheduler_STER.Empty_Name_11 = "";
+            tableScheduler_STER.Empty_Name_12 = "";
+            tableScheduler_STER.Empty_Name_13 = "";
+            tableScheduler_STER.Empty_Name_14 = "";
+            tableScheduler_STER.Empty_Name_15 = "";
+            tableScheduler_STER.KLUCZ_DOD = "";
         }
 
         protected override bool IsDirty()

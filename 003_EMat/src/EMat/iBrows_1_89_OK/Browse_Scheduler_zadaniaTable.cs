@@ -47,67 +47,79 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableScheduler_zadania.ReadIdentity(cr);
-            tableScheduler_zadania.ReadProgram(cr);
-            tableScheduler_zadania.ReadKolejka(cr);
-            tableScheduler_zadania.ReadNr_w_kolejce(cr);
-            tableScheduler_zadania.ReadProcedura(cr);
-            tableScheduler_zadania.ReadParametry(cr);
-            tableScheduler_zadania.ReadLinia_polecen(cr);
-            tableScheduler_zadania.ReadStart_melletec_DATA(cr);
-            tableScheduler_zadania.ReadStart_melletec_CZAS(cr);
-            tableScheduler_zadania.ReadOst_melletec_DATA(cr);
-            tableScheduler_zadania.ReadOst_melletec_CZAS(cr);
-            tableScheduler_zadania.ReadCzas_trwania(cr);
-            tableScheduler_zadania.ReadEmpty_Name(cr);
-            tableScheduler_zadania.ReadEmpty_Name_1(cr);
-            tableScheduler_zadania.ReadEmpty_Name_2(cr);
-            tableScheduler_zadania.ReadEmpty_Name_3(cr);
-            tableScheduler_zadania.ReadEmpty_Name_4(cr);
-            tableScheduler_zadania.ReadEmpty_Name_5(cr);
-            tableScheduler_zadania.ReadEmpty_Name_6(cr);
-            tableScheduler_zadania.ReadEmpty_Name_7(cr);
-            tableScheduler_zadania.ReadEmpty_Name_8(cr);
-            tableScheduler_zadania.ReadEmpty_Name_9(cr);
-            tableScheduler_zadania.ReadEmpty_Name_10(cr);
-            tableScheduler_zadania.ReadEmpty_Name_11(cr);
-            tableScheduler_zadania.ReadEmpty_Name_12(cr);
-            tableScheduler_zadania.ReadEmpty_Name_13(cr);
-            tableScheduler_zadania.ReadEmpty_Name_14(cr);
-            tableScheduler_zadania.ReadEmpty_Name_15(cr);
-            tableScheduler_zadania.ReadEmpty_Name_16(cr);
+            Read(tableScheduler_zadania, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableScheduler_zadania.Program = "";
-            tableScheduler_zadania.Kolejka = "";
-            tableScheduler_zadania.Nr_w_kolejce = 0;
-            tableScheduler_zadania.Procedura = "";
-            tableScheduler_zadania.Parametry = "";
-            tableScheduler_zadania.Linia_polecen = "";
-            tableScheduler_zadania.Start_melletec_DATA.Data = Dates.InitialDate;
-            tableScheduler_zadania.Start_melletec_CZAS = TimeSpan.Zero;
-            tableScheduler_zadania.Ost_melletec_DATA.Data = Dates.InitialDate;
-            tableScheduler_zadania.Ost_melletec_CZAS = TimeSpan.Zero;
-            tableScheduler_zadania.Czas_trwania = TimeSpan.Zero;
-            tableScheduler_zadania.Empty_Name.Tak_Nie_P = false;
-            tableScheduler_zadania.Empty_Name_1.Tak_Nie_P = false;
-            tableScheduler_zadania.Empty_Name_2.Tak_Nie_P = false;
-            tableScheduler_zadania.Empty_Name_3.Tak_Nie_P = false;
-            tableScheduler_zadania.Empty_Name_4 = TimeSpan.Zero;
-            tableScheduler_zadania.Empty_Name_5.Data = Dates.InitialDate;
-            tableScheduler_zadania.Empty_Name_6 = "";
-            tableScheduler_zadania.Empty_Name_7 = "";
-            tableScheduler_zadania.Empty_Name_8 = "";
-            tableScheduler_zadania.Empty_Name_9 = "";
-            tableScheduler_zadania.Empty_Name_10 = "";
-            tableScheduler_zadania.Empty_Name_11 = "";
-            tableScheduler_zadania.Empty_Name_12 = "";
-            tableScheduler_zadania.Empty_Name_13 = "";
-            tableScheduler_zadania.Empty_Name_14 = "";
-            tableScheduler_zadania.Empty_Name_15 = "";
-            tableScheduler_zadania.Empty_Name_16 = "";
+            Blank(tableScheduler_zadania);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableScheduler_zadania buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadKolejka(cr);
+            buffer.ReadNr_w_kolejce(cr);
+            buffer.ReadProcedura(cr);
+            buffer.ReadParametry(cr);
+            buffer.ReadLinia_polecen(cr);
+            buffer.ReadStart_melletec_DATA(cr);
+            buffer.ReadStart_melletec_CZAS(cr);
+            buffer.ReadOst_melletec_DATA(cr);
+            buffer.ReadOst_melletec_CZAS(cr);
+            buffer.ReadCzas_trwania(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+            buffer.ReadEmpty_Name_10(cr);
+            buffer.ReadEmpty_Name_11(cr);
+            buffer.ReadEmpty_Name_12(cr);
+            buffer.ReadEmpty_Name_13(cr);
+            buffer.ReadEmpty_Name_14(cr);
+            buffer.ReadEmpty_Name_15(cr);
+            buffer.ReadEmpty_Name_16(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableScheduler_zadania buffer)
+        {
+            buffer.Program = "";
+            buffer.Kolejka = "";
+            buffer.Nr_w_kolejce = 0;
+            buffer.Procedura = "";
+            buffer.Parametry = "";
+            buffer.Linia_polecen = "";
+            buffer.Start_melletec_DATA.Data = Dates.InitialDate;
+            buffer.Start_melletec_CZAS = TimeSpan.Zero;
+            buffer.Ost_melletec_DATA.Data = Dates.InitialDate;
+            buffer.Ost_melletec_CZAS = TimeSpan.Zero;
+            buffer.Czas_trwania = TimeSpan.Zero;
+            buffer.Empty_Name.Tak_Nie_P = false;
+            buffer.Empty_Name_1.Tak_Nie_P = false;
+            buffer.Empty_Name_2.Tak_Nie_P = false;
+            buffer.Empty_Name_3.Tak_Nie_P = false;
+            buffer.Empty_Name_4 = TimeSpan.Zero;
+            buffer.Empty_Name_5.Data = Dates.InitialDate;
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
+            buffer.Empty_Name_10 = "";
+            buffer.Empty_Name_11 = "";
+            buffer.Empty_Name_12 = "";
+            buffer.Empty_Name_13 = "";
+            buffer.Empty_Name_14 = "";
+            buffer.Empty_Name_15 = "";
+            buffer.Empty_Name_16 = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -59,30 +59,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSchematy_rozrach_.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSchematy_rozrach_.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSchematy_rozrach_ == null || !DataSourcetableSchematy_rozrach_.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSchematy_rozrach_.ReadRow(RowNumber);
-                tableSchematy_rozrach_.ReadIdentity(rowView);
-                tableSchematy_rozrach_.ReadSynt(rowView);
-                tableSchematy_rozrach_.ReadSubs(rowView);
-                tableSchematy_rozrach_.ReadRejestr(rowView);
-                tableSchematy_rozrach_.ReadRD_Dokumentu(rowView);
-                tableSchematy_rozrach_.ReadSymb_do_pary(rowView);
-            }
-            else
-            {
-                tableSchematy_rozrach_.Synt.Konto_synt_ = 0;
-                tableSchematy_rozrach_.Subs.Konto_subs_ = 0;
-                tableSchematy_rozrach_.Rejestr.Rejestr = "";
-                tableSchematy_rozrach_.RD_Dokumentu.Symb_pary = "";
-                tableSchematy_rozrach_.Symb_do_pary.Symb_pary = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Schematy_rozrach_Table.Read(tableSchematy_rozrach_, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Schematy_rozrach_Table.Blank(tableSchematy_rozrach_);
         }
 
         protected override bool IsDirty()

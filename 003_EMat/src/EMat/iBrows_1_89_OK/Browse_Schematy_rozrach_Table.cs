@@ -47,21 +47,33 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSchematy_rozrach_.ReadIdentity(cr);
-            tableSchematy_rozrach_.ReadSynt(cr);
-            tableSchematy_rozrach_.ReadSubs(cr);
-            tableSchematy_rozrach_.ReadRejestr(cr);
-            tableSchematy_rozrach_.ReadRD_Dokumentu(cr);
-            tableSchematy_rozrach_.ReadSymb_do_pary(cr);
+            Read(tableSchematy_rozrach_, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSchematy_rozrach_.Synt.Konto_synt_ = 0;
-            tableSchematy_rozrach_.Subs.Konto_subs_ = 0;
-            tableSchematy_rozrach_.Rejestr.Rejestr = "";
-            tableSchematy_rozrach_.RD_Dokumentu.Symb_pary = "";
-            tableSchematy_rozrach_.Symb_do_pary.Symb_pary = "";
+            Blank(tableSchematy_rozrach_);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSchematy_rozrach_ buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSynt(cr);
+            buffer.ReadSubs(cr);
+            buffer.ReadRejestr(cr);
+            buffer.ReadRD_Dokumentu(cr);
+            buffer.ReadSymb_do_pary(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSchematy_rozrach_ buffer)
+        {
+            buffer.Synt.Konto_synt_ = 0;
+            buffer.Subs.Konto_subs_ = 0;
+            buffer.Rejestr.Rejestr = "";
+            buffer.RD_Dokumentu.Symb_pary = "";
+            buffer.Symb_do_pary.Symb_pary = "";
         }
 
         protected override void RegisterSearchableValues()

@@ -88,88 +88,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSciezki.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSciezki.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSciezki == null || !DataSourcetableSciezki.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSciezki.ReadRow(RowNumber);
-                tableSciezki.ReadIdentity(rowView);
-                tableSciezki.ReadRok_4(rowView);
-                tableSciezki.ReadSc_A5(rowView);
-                tableSciezki.ReadOpis_5(rowView);
-                tableSciezki.ReadRok_5(rowView);
-                tableSciezki.ReadSc_A6(rowView);
-                tableSciezki.ReadOpis_6(rowView);
-                tableSciezki.ReadRok_6(rowView);
-                tableSciezki.ReadSc_A7(rowView);
-                tableSciezki.ReadOpis_7(rowView);
-                tableSciezki.ReadRok_7(rowView);
-                tableSciezki.ReadSc_A8(rowView);
-                tableSciezki.ReadOpis_8(rowView);
-                tableSciezki.ReadRok_8(rowView);
-                tableSciezki.ReadSc_A9(rowView);
-                tableSciezki.ReadOpis_9(rowView);
-                tableSciezki.ReadRok_9(rowView);
-                tableSciezki.ReadSc_A10(rowView);
-                tableSciezki.ReadOpis_10(rowView);
-                tableSciezki.ReadRok_10(rowView);
-                tableSciezki.ReadSc_A11(rowView);
-                tableSciezki.ReadOpis_11(rowView);
-                tableSciezki.ReadRok_11(rowView);
-                tableSciezki.ReadSc_A12(rowView);
-                tableSciezki.ReadOpis_12(rowView);
-                tableSciezki.ReadRok_12(rowView);
-                tableSciezki.ReadSc_A13(rowView);
-                tableSciezki.ReadOpis_13(rowView);
-                tableSciezki.ReadRok_13(rowView);
-                tableSciezki.ReadSc_A14(rowView);
-                tableSciezki.ReadOpis_14(rowView);
-                tableSciezki.ReadRok_14(rowView);
-                tableSciezki.ReadSc_A15(rowView);
-                tableSciezki.ReadOpis_15(rowView);
-                tableSciezki.ReadRok_15(rowView);
-            }
-            else
-            {
-                tableSciezki.Rok_4.Rok = 0;
-                tableSciezki.Sc_A5 = "";
-                tableSciezki.Opis_5 = "";
-                tableSciezki.Rok_5.Rok = 0;
-                tableSciezki.Sc_A6 = "";
-                tableSciezki.Opis_6 = "";
-                tableSciezki.Rok_6.Rok = 0;
-                tableSciezki.Sc_A7 = "";
-                tableSciezki.Opis_7 = "";
-                tableSciezki.Rok_7.Rok = 0;
-                tableSciezki.Sc_A8 = "";
-                tableSciezki.Opis_8 = "";
-                tableSciezki.Rok_8.Rok = 0;
-                tableSciezki.Sc_A9 = "";
-                tableSciezki.Opis_9 = "";
-                tableSciezki.Rok_9.Rok = 0;
-                tableSciezki.Sc_A10 = "";
-                tableSciezki.Opis_10 = "";
-                tableSciezki.Rok_10.Rok = 0;
-                tableSciezki.Sc_A11 = "";
-                tableSciezki.Opis_11 = "";
-                tableSciezki.Rok_11.Rok = 0;
-                tableSciezki.Sc_A12 = "";
-                tableSciezki.Opis_12 = "";
-                tableSciezki.Rok_12.Rok = 0;
-                tableSciezki.Sc_A13 = "";
-                tableSciezki.Opis_13 = "";
-                tableSciezki.Rok_13.Rok = 0;
-                tableSciezki.Sc_A14 = "";
-                tableSciezki.Opis_14 = "";
-                tableSciezki.Rok_14.Rok = 0;
-                tableSciezki.Sc_A15 = "";
-                tableSciezki.Opis_15 = "";
-                tableSciezki.Rok_15.Rok = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SciezkiTable.Read(tableSciezki, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_SciezkiTable.Blank(tableSciezki);
         }
 
         protected override bool IsDirty()

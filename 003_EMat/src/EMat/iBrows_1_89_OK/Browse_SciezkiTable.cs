@@ -47,79 +47,91 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSciezki.ReadIdentity(cr);
-            tableSciezki.ReadRok_4(cr);
-            tableSciezki.ReadSc_A5(cr);
-            tableSciezki.ReadOpis_5(cr);
-            tableSciezki.ReadRok_5(cr);
-            tableSciezki.ReadSc_A6(cr);
-            tableSciezki.ReadOpis_6(cr);
-            tableSciezki.ReadRok_6(cr);
-            tableSciezki.ReadSc_A7(cr);
-            tableSciezki.ReadOpis_7(cr);
-            tableSciezki.ReadRok_7(cr);
-            tableSciezki.ReadSc_A8(cr);
-            tableSciezki.ReadOpis_8(cr);
-            tableSciezki.ReadRok_8(cr);
-            tableSciezki.ReadSc_A9(cr);
-            tableSciezki.ReadOpis_9(cr);
-            tableSciezki.ReadRok_9(cr);
-            tableSciezki.ReadSc_A10(cr);
-            tableSciezki.ReadOpis_10(cr);
-            tableSciezki.ReadRok_10(cr);
-            tableSciezki.ReadSc_A11(cr);
-            tableSciezki.ReadOpis_11(cr);
-            tableSciezki.ReadRok_11(cr);
-            tableSciezki.ReadSc_A12(cr);
-            tableSciezki.ReadOpis_12(cr);
-            tableSciezki.ReadRok_12(cr);
-            tableSciezki.ReadSc_A13(cr);
-            tableSciezki.ReadOpis_13(cr);
-            tableSciezki.ReadRok_13(cr);
-            tableSciezki.ReadSc_A14(cr);
-            tableSciezki.ReadOpis_14(cr);
-            tableSciezki.ReadRok_14(cr);
-            tableSciezki.ReadSc_A15(cr);
-            tableSciezki.ReadOpis_15(cr);
-            tableSciezki.ReadRok_15(cr);
+            Read(tableSciezki, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSciezki.Rok_4.Rok = 0;
-            tableSciezki.Sc_A5 = "";
-            tableSciezki.Opis_5 = "";
-            tableSciezki.Rok_5.Rok = 0;
-            tableSciezki.Sc_A6 = "";
-            tableSciezki.Opis_6 = "";
-            tableSciezki.Rok_6.Rok = 0;
-            tableSciezki.Sc_A7 = "";
-            tableSciezki.Opis_7 = "";
-            tableSciezki.Rok_7.Rok = 0;
-            tableSciezki.Sc_A8 = "";
-            tableSciezki.Opis_8 = "";
-            tableSciezki.Rok_8.Rok = 0;
-            tableSciezki.Sc_A9 = "";
-            tableSciezki.Opis_9 = "";
-            tableSciezki.Rok_9.Rok = 0;
-            tableSciezki.Sc_A10 = "";
-            tableSciezki.Opis_10 = "";
-            tableSciezki.Rok_10.Rok = 0;
-            tableSciezki.Sc_A11 = "";
-            tableSciezki.Opis_11 = "";
-            tableSciezki.Rok_11.Rok = 0;
-            tableSciezki.Sc_A12 = "";
-            tableSciezki.Opis_12 = "";
-            tableSciezki.Rok_12.Rok = 0;
-            tableSciezki.Sc_A13 = "";
-            tableSciezki.Opis_13 = "";
-            tableSciezki.Rok_13.Rok = 0;
-            tableSciezki.Sc_A14 = "";
-            tableSciezki.Opis_14 = "";
-            tableSciezki.Rok_14.Rok = 0;
-            tableSciezki.Sc_A15 = "";
-            tableSciezki.Opis_15 = "";
-            tableSciezki.Rok_15.Rok = 0;
+            Blank(tableSciezki);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSciezki buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRok_4(cr);
+            buffer.ReadSc_A5(cr);
+            buffer.ReadOpis_5(cr);
+            buffer.ReadRok_5(cr);
+            buffer.ReadSc_A6(cr);
+            buffer.ReadOpis_6(cr);
+            buffer.ReadRok_6(cr);
+            buffer.ReadSc_A7(cr);
+            buffer.ReadOpis_7(cr);
+            buffer.ReadRok_7(cr);
+            buffer.ReadSc_A8(cr);
+            buffer.ReadOpis_8(cr);
+            buffer.ReadRok_8(cr);
+            buffer.ReadSc_A9(cr);
+            buffer.ReadOpis_9(cr);
+            buffer.ReadRok_9(cr);
+            buffer.ReadSc_A10(cr);
+            buffer.ReadOpis_10(cr);
+            buffer.ReadRok_10(cr);
+            buffer.ReadSc_A11(cr);
+            buffer.ReadOpis_11(cr);
+            buffer.ReadRok_11(cr);
+            buffer.ReadSc_A12(cr);
+            buffer.ReadOpis_12(cr);
+            buffer.ReadRok_12(cr);
+            buffer.ReadSc_A13(cr);
+            buffer.ReadOpis_13(cr);
+            buffer.ReadRok_13(cr);
+            buffer.ReadSc_A14(cr);
+            buffer.ReadOpis_14(cr);
+            buffer.ReadRok_14(cr);
+            buffer.ReadSc_A15(cr);
+            buffer.ReadOpis_15(cr);
+            buffer.ReadRok_15(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSciezki buffer)
+        {
+            buffer.Rok_4.Rok = 0;
+            buffer.Sc_A5 = "";
+            buffer.Opis_5 = "";
+            buffer.Rok_5.Rok = 0;
+            buffer.Sc_A6 = "";
+            buffer.Opis_6 = "";
+            buffer.Rok_6.Rok = 0;
+            buffer.Sc_A7 = "";
+            buffer.Opis_7 = "";
+            buffer.Rok_7.Rok = 0;
+            buffer.Sc_A8 = "";
+            buffer.Opis_8 = "";
+            buffer.Rok_8.Rok = 0;
+            buffer.Sc_A9 = "";
+            buffer.Opis_9 = "";
+            buffer.Rok_9.Rok = 0;
+            buffer.Sc_A10 = "";
+            buffer.Opis_10 = "";
+            buffer.Rok_10.Rok = 0;
+            buffer.Sc_A11 = "";
+            buffer.Opis_11 = "";
+            buffer.Rok_11.Rok = 0;
+            buffer.Sc_A12 = "";
+            buffer.Opis_12 = "";
+            buffer.Rok_12.Rok = 0;
+            buffer.Sc_A13 = "";
+            buffer.Opis_13 = "";
+            buffer.Rok_13.Rok = 0;
+            buffer.Sc_A14 = "";
+            buffer.Opis_14 = "";
+            buffer.Rok_14.Rok = 0;
+            buffer.Sc_A15 = "";
+            buffer.Opis_15 = "";
+            buffer.Rok_15.Rok = 0;
         }
 
         protected override void RegisterSearchableValues()

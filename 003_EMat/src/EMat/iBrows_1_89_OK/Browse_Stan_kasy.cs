@@ -69,44 +69,42 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableStan_kasy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStan_kasy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStan_kasy == null || !DataSourcetableStan_kasy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStan_kasy.ReadRow(RowNumber);
-                tableStan_kasy.ReadIdentity(rowView);
-                tableStan_kasy.ReadKasa(rowView);
-                tableStan_kasy.ReadNumer_KP(rowView);
-                tableStan_kasy.ReadNumer_KW(rowView);
-                tableStan_kasy.ReadNumer_RK(rowView);
-                tableStan_kasy.ReadSaldo(rowView);
-                tableStan_kasy.ReadNieuzywane(rowView);
-                tableStan_kasy.ReadNieuzywane_1(rowView);
-                tableStan_kasy.ReadNieuzywane_2(rowView);
-                tableStan_kasy.ReadRejestr(rowView);
-                tableStan_kasy.ReadSymbol(rowView);
-                tableStan_kasy.ReadPozycja_symbolu(rowView);
-                tableStan_kasy.ReadSYMB_Dok_zaplaty(rowView);
-            }
-            else
-            {
-                tableStan_kasy.Kasa.Operator = "";
-                tableStan_kasy.Numer_KP.Nr_dokumentu_KASA = 0;
-                tableStan_kasy.Numer_KW.Nr_dokumentu_KASA = 0;
-                tableStan_kasy.Numer_RK.Nr_raportu_KASA = 0;
-                tableStan_kasy.Saldo.Obroty = 0;
-                tableStan_kasy.Nieuzywane.Konto_synt_ = 0;
-                tableStan_kasy.Nieuzywane_1.Konto_subs_ = 0;
-                tableStan_kasy.Nieuzywane_2.Konto_anal_ = 0;
-                tableStan_kasy.Rejestr.Rejestr = "";
-                tableStan_kasy.Symbol.Rejestr = "";
-                tableStan_kasy.Pozycja_symbolu = 0;
-                tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableStan_kasy.ReadIdentity(cr);
+            tableStan_kasy.ReadKasa(cr);
+            tableStan_kasy.ReadNumer_KP(cr);
+            tableStan_kasy.ReadNumer_KW(cr);
+            tableStan_kasy.ReadNumer_RK(cr);
+            tableStan_kasy.ReadSaldo(cr);
+            tableStan_kasy.ReadNieuzywane(cr);
+            tableStan_kasy.ReadNieuzywane_1(cr);
+            tableStan_kasy.ReadNieuzywane_2(cr);
+            tableStan_kasy.ReadRejestr(cr);
+            tableStan_kasy.ReadSymbol(cr);
+            tableStan_kasy.ReadPozycja_symbolu(cr);
+            tableStan_kasy.ReadSYMB_Dok_zaplaty(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableStan_kasy.Kasa.Operator = "";
+            tableStan_kasy.Numer_KP.Nr_dokumentu_KASA = 0;
+            tableStan_kasy.Numer_KW.Nr_dokumentu_KASA = 0;
+            tableStan_kasy.Numer_RK.Nr_raportu_KASA = 0;
+            tableStan_kasy.Saldo.Obroty = 0;
+            tableStan_kasy.Nieuzywane.Konto_synt_ = 0;
+            tableStan_kasy.Nieuzywane_1.Konto_subs_ = 0;
+            tableStan_kasy.Nieuzywane_2.Konto_anal_ = 0;
+            tableStan_kasy.Rejestr.Rejestr = "";
+            tableStan_kasy.Symbol.Rejestr = "";
+            tableStan_kasy.Pozycja_symbolu = 0;
+            tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary = "";
         }
 
         protected override bool IsDirty()

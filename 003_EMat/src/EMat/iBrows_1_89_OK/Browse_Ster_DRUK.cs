@@ -81,74 +81,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableSter_DRUK.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableSter_DRUK.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableSter_DRUK == null || !DataSourcetableSter_DRUK.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableSter_DRUK.ReadRow(RowNumber);
-                tableSter_DRUK.ReadIdentity(rowView);
-                tableSter_DRUK.ReadProgram(rowView);
-                tableSter_DRUK.ReadTyp(rowView);
-                tableSter_DRUK.ReadSymbol(rowView);
-                tableSter_DRUK.ReadOpis(rowView);
-                tableSter_DRUK.ReadWyliczona_SZEROKOSC(rowView);
-                tableSter_DRUK.ReadCzy_blok_modyfikacji(rowView);
-                tableSter_DRUK.ReadLp_dokumentu(rowView);
-                tableSter_DRUK.ReadCzy_raport(rowView);
-                tableSter_DRUK.ReadSymbol_kopii(rowView);
-                tableSter_DRUK.ReadIlosc_kopii(rowView);
-                tableSter_DRUK.ReadIlosc_spacji(rowView);
-                tableSter_DRUK.ReadZnak_rozdzielajacy(rowView);
-                tableSter_DRUK.ReadObroty(rowView);
-                tableSter_DRUK.ReadObroty_1(rowView);
-                tableSter_DRUK.ReadObroty_2(rowView);
-                tableSter_DRUK.ReadObroty_3(rowView);
-                tableSter_DRUK.ReadObroty_4(rowView);
-                tableSter_DRUK.ReadEmpty_Name(rowView);
-                tableSter_DRUK.ReadEmpty_Name_1(rowView);
-                tableSter_DRUK.ReadEmpty_Name_2(rowView);
-                tableSter_DRUK.ReadEmpty_Name_3(rowView);
-                tableSter_DRUK.ReadEmpty_Name_4(rowView);
-                tableSter_DRUK.ReadEmpty_Name_5(rowView);
-                tableSter_DRUK.ReadEmpty_Name_6(rowView);
-                tableSter_DRUK.ReadEmpty_Name_7(rowView);
-                tableSter_DRUK.ReadEmpty_Name_8(rowView);
-                tableSter_DRUK.ReadEmpty_Name_9(rowView);
-            }
-            else
-            {
-                tableSter_DRUK.Program = "";
-                tableSter_DRUK.Typ = "";
-                tableSter_DRUK.Symbol.WZD_Symbol_wzoru = "";
-                tableSter_DRUK.Opis = "";
-                tableSter_DRUK.Wyliczona_SZEROKOSC = 0;
-                tableSter_DRUK.Czy_blok_modyfikacji = false;
-                tableSter_DRUK.Lp_dokumentu = 0;
-                tableSter_DRUK.Czy_raport = false;
-                tableSter_DRUK.Symbol_kopii.WZD_Symbol_wzoru = "";
-                tableSter_DRUK.Ilosc_kopii = 0;
-                tableSter_DRUK.Ilosc_spacji = 0;
-                tableSter_DRUK.Znak_rozdzielajacy = "";
-                tableSter_DRUK.Obroty.Obroty = 0;
-                tableSter_DRUK.Obroty_1.Obroty = 0;
-                tableSter_DRUK.Obroty_2.Obroty = 0;
-                tableSter_DRUK.Obroty_3.Obroty = 0;
-                tableSter_DRUK.Obroty_4.Obroty = 0;
-                tableSter_DRUK.Empty_Name = false;
-                tableSter_DRUK.Empty_Name_1 = false;
-                tableSter_DRUK.Empty_Name_2 = false;
-                tableSter_DRUK.Empty_Name_3 = false;
-                tableSter_DRUK.Empty_Name_4 = false;
-                tableSter_DRUK.Empty_Name_5 = "";
-                tableSter_DRUK.Empty_Name_6 = "";
-                tableSter_DRUK.Empty_Name_7 = "";
-                tableSter_DRUK.Empty_Name_8 = "";
-                tableSter_DRUK.Empty_Name_9 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Ster_DRUKTable.Read(tableSter_DRUK, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Ster_DRUKTable.Blank(tableSter_DRUK);
         }
 
         protected override bool IsDirty()

@@ -47,65 +47,77 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableSter_DRUK.ReadIdentity(cr);
-            tableSter_DRUK.ReadProgram(cr);
-            tableSter_DRUK.ReadTyp(cr);
-            tableSter_DRUK.ReadSymbol(cr);
-            tableSter_DRUK.ReadOpis(cr);
-            tableSter_DRUK.ReadWyliczona_SZEROKOSC(cr);
-            tableSter_DRUK.ReadCzy_blok_modyfikacji(cr);
-            tableSter_DRUK.ReadLp_dokumentu(cr);
-            tableSter_DRUK.ReadCzy_raport(cr);
-            tableSter_DRUK.ReadSymbol_kopii(cr);
-            tableSter_DRUK.ReadIlosc_kopii(cr);
-            tableSter_DRUK.ReadIlosc_spacji(cr);
-            tableSter_DRUK.ReadZnak_rozdzielajacy(cr);
-            tableSter_DRUK.ReadObroty(cr);
-            tableSter_DRUK.ReadObroty_1(cr);
-            tableSter_DRUK.ReadObroty_2(cr);
-            tableSter_DRUK.ReadObroty_3(cr);
-            tableSter_DRUK.ReadObroty_4(cr);
-            tableSter_DRUK.ReadEmpty_Name(cr);
-            tableSter_DRUK.ReadEmpty_Name_1(cr);
-            tableSter_DRUK.ReadEmpty_Name_2(cr);
-            tableSter_DRUK.ReadEmpty_Name_3(cr);
-            tableSter_DRUK.ReadEmpty_Name_4(cr);
-            tableSter_DRUK.ReadEmpty_Name_5(cr);
-            tableSter_DRUK.ReadEmpty_Name_6(cr);
-            tableSter_DRUK.ReadEmpty_Name_7(cr);
-            tableSter_DRUK.ReadEmpty_Name_8(cr);
-            tableSter_DRUK.ReadEmpty_Name_9(cr);
+            Read(tableSter_DRUK, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableSter_DRUK.Program = "";
-            tableSter_DRUK.Typ = "";
-            tableSter_DRUK.Symbol.WZD_Symbol_wzoru = "";
-            tableSter_DRUK.Opis = "";
-            tableSter_DRUK.Wyliczona_SZEROKOSC = 0;
-            tableSter_DRUK.Czy_blok_modyfikacji = false;
-            tableSter_DRUK.Lp_dokumentu = 0;
-            tableSter_DRUK.Czy_raport = false;
-            tableSter_DRUK.Symbol_kopii.WZD_Symbol_wzoru = "";
-            tableSter_DRUK.Ilosc_kopii = 0;
-            tableSter_DRUK.Ilosc_spacji = 0;
-            tableSter_DRUK.Znak_rozdzielajacy = "";
-            tableSter_DRUK.Obroty.Obroty = 0;
-            tableSter_DRUK.Obroty_1.Obroty = 0;
-            tableSter_DRUK.Obroty_2.Obroty = 0;
-            tableSter_DRUK.Obroty_3.Obroty = 0;
-            tableSter_DRUK.Obroty_4.Obroty = 0;
-            tableSter_DRUK.Empty_Name = false;
-            tableSter_DRUK.Empty_Name_1 = false;
-            tableSter_DRUK.Empty_Name_2 = false;
-            tableSter_DRUK.Empty_Name_3 = false;
-            tableSter_DRUK.Empty_Name_4 = false;
-            tableSter_DRUK.Empty_Name_5 = "";
-            tableSter_DRUK.Empty_Name_6 = "";
-            tableSter_DRUK.Empty_Name_7 = "";
-            tableSter_DRUK.Empty_Name_8 = "";
-            tableSter_DRUK.Empty_Name_9 = "";
+            Blank(tableSter_DRUK);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableSter_DRUK buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadTyp(cr);
+            buffer.ReadSymbol(cr);
+            buffer.ReadOpis(cr);
+            buffer.ReadWyliczona_SZEROKOSC(cr);
+            buffer.ReadCzy_blok_modyfikacji(cr);
+            buffer.ReadLp_dokumentu(cr);
+            buffer.ReadCzy_raport(cr);
+            buffer.ReadSymbol_kopii(cr);
+            buffer.ReadIlosc_kopii(cr);
+            buffer.ReadIlosc_spacji(cr);
+            buffer.ReadZnak_rozdzielajacy(cr);
+            buffer.ReadObroty(cr);
+            buffer.ReadObroty_1(cr);
+            buffer.ReadObroty_2(cr);
+            buffer.ReadObroty_3(cr);
+            buffer.ReadObroty_4(cr);
+            buffer.ReadEmpty_Name(cr);
+            buffer.ReadEmpty_Name_1(cr);
+            buffer.ReadEmpty_Name_2(cr);
+            buffer.ReadEmpty_Name_3(cr);
+            buffer.ReadEmpty_Name_4(cr);
+            buffer.ReadEmpty_Name_5(cr);
+            buffer.ReadEmpty_Name_6(cr);
+            buffer.ReadEmpty_Name_7(cr);
+            buffer.ReadEmpty_Name_8(cr);
+            buffer.ReadEmpty_Name_9(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableSter_DRUK buffer)
+        {
+            buffer.Program = "";
+            buffer.Typ = "";
+            buffer.Symbol.WZD_Symbol_wzoru = "";
+            buffer.Opis = "";
+            buffer.Wyliczona_SZEROKOSC = 0;
+            buffer.Czy_blok_modyfikacji = false;
+            buffer.Lp_dokumentu = 0;
+            buffer.Czy_raport = false;
+            buffer.Symbol_kopii.WZD_Symbol_wzoru = "";
+            buffer.Ilosc_kopii = 0;
+            buffer.Ilosc_spacji = 0;
+            buffer.Znak_rozdzielajacy = "";
+            buffer.Obroty.Obroty = 0;
+            buffer.Obroty_1.Obroty = 0;
+            buffer.Obroty_2.Obroty = 0;
+            buffer.Obroty_3.Obroty = 0;
+            buffer.Obroty_4.Obroty = 0;
+            buffer.Empty_Name = false;
+            buffer.Empty_Name_1 = false;
+            buffer.Empty_Name_2 = false;
+            buffer.Empty_Name_3 = false;
+            buffer.Empty_Name_4 = false;
+            buffer.Empty_Name_5 = "";
+            buffer.Empty_Name_6 = "";
+            buffer.Empty_Name_7 = "";
+            buffer.Empty_Name_8 = "";
+            buffer.Empty_Name_9 = "";
         }
 
         protected override void RegisterSearchableValues()

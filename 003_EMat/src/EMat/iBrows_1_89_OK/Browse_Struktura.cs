@@ -60,32 +60,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableStruktura.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableStruktura.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableStruktura == null || !DataSourcetableStruktura.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableStruktura.ReadRow(RowNumber);
-                tableStruktura.ReadIdentity(rowView);
-                tableStruktura.ReadProgram(rowView);
-                tableStruktura.ReadWersja_Baz(rowView);
-                tableStruktura.ReadWersja_Programu(rowView);
-                tableStruktura.ReadData_zmiany(rowView);
-                tableStruktura.ReadCzas(rowView);
-                tableStruktura.ReadOperator(rowView);
-            }
-            else
-            {
-                tableStruktura.Program = "";
-                tableStruktura.Wersja_Baz = 0;
-                tableStruktura.Wersja_Programu = 0;
-                tableStruktura.Data_zmiany = Dates.InitialDate;
-                tableStruktura.Czas = TimeSpan.Zero;
-                tableStruktura.Operator = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_StrukturaTable.Read(tableStruktura, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_StrukturaTable.Blank(tableStruktura);
         }
 
         protected override bool IsDirty()

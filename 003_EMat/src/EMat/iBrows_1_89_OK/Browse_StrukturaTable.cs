@@ -47,23 +47,35 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableStruktura.ReadIdentity(cr);
-            tableStruktura.ReadProgram(cr);
-            tableStruktura.ReadWersja_Baz(cr);
-            tableStruktura.ReadWersja_Programu(cr);
-            tableStruktura.ReadData_zmiany(cr);
-            tableStruktura.ReadCzas(cr);
-            tableStruktura.ReadOperator(cr);
+            Read(tableStruktura, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableStruktura.Program = "";
-            tableStruktura.Wersja_Baz = 0;
-            tableStruktura.Wersja_Programu = 0;
-            tableStruktura.Data_zmiany = Dates.InitialDate;
-            tableStruktura.Czas = TimeSpan.Zero;
-            tableStruktura.Operator = "";
+            Blank(tableStruktura);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableStruktura buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadProgram(cr);
+            buffer.ReadWersja_Baz(cr);
+            buffer.ReadWersja_Programu(cr);
+            buffer.ReadData_zmiany(cr);
+            buffer.ReadCzas(cr);
+            buffer.ReadOperator(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableStruktura buffer)
+        {
+            buffer.Program = "";
+            buffer.Wersja_Baz = 0;
+            buffer.Wersja_Programu = 0;
+            buffer.Data_zmiany = Dates.InitialDate;
+            buffer.Czas = TimeSpan.Zero;
+            buffer.Operator = "";
         }
 
         protected override void RegisterSearchableValues()

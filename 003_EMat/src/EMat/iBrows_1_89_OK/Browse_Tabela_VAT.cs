@@ -55,22 +55,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableTabela_VAT.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableTabela_VAT.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableTabela_VAT == null || !DataSourcetableTabela_VAT.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableTabela_VAT.ReadRow(RowNumber);
-                tableTabela_VAT.ReadIdentity(rowView);
-                tableTabela_VAT.ReadWartosc_VAT(rowView);
-            }
-            else
-            {
-                tableTabela_VAT.Wartosc_VAT = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Tabela_VATTable.Read(tableTabela_VAT, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Tabela_VATTable.Blank(tableTabela_VAT);
         }
 
         protected override bool IsDirty()

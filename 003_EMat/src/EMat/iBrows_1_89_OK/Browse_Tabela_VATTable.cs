@@ -47,13 +47,25 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableTabela_VAT.ReadIdentity(cr);
-            tableTabela_VAT.ReadWartosc_VAT(cr);
+            Read(tableTabela_VAT, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableTabela_VAT.Wartosc_VAT = 0;
+            Blank(tableTabela_VAT);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableTabela_VAT buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadWartosc_VAT(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableTabela_VAT buffer)
+        {
+            buffer.Wartosc_VAT = 0;
         }
 
         protected override void RegisterSearchableValues()

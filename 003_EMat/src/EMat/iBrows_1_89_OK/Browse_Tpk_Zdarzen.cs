@@ -89,90 +89,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableTpk_Zdarzen.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableTpk_Zdarzen.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableTpk_Zdarzen == null || !DataSourcetableTpk_Zdarzen.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableTpk_Zdarzen.ReadRow(RowNumber);
-                tableTpk_Zdarzen.ReadIdentity(rowView);
-                tableTpk_Zdarzen.ReadSynt_(rowView);
-                tableTpk_Zdarzen.ReadSubs_(rowView);
-                tableTpk_Zdarzen.ReadAnal_(rowView);
-                tableTpk_Zdarzen.ReadTP_pola_TPK(rowView);
-                tableTpk_Zdarzen.ReadBzBo(rowView);
-                tableTpk_Zdarzen.ReadWN_0(rowView);
-                tableTpk_Zdarzen.ReadMA_0(rowView);
-                tableTpk_Zdarzen.ReadWN_1(rowView);
-                tableTpk_Zdarzen.ReadMA_1(rowView);
-                tableTpk_Zdarzen.ReadWN_2(rowView);
-                tableTpk_Zdarzen.ReadMA_2(rowView);
-                tableTpk_Zdarzen.ReadWN_3(rowView);
-                tableTpk_Zdarzen.ReadMA_3(rowView);
-                tableTpk_Zdarzen.ReadWN_4(rowView);
-                tableTpk_Zdarzen.ReadMA_4(rowView);
-                tableTpk_Zdarzen.ReadWN_5(rowView);
-                tableTpk_Zdarzen.ReadMA_5(rowView);
-                tableTpk_Zdarzen.ReadWN_6(rowView);
-                tableTpk_Zdarzen.ReadMA_6(rowView);
-                tableTpk_Zdarzen.ReadWN_7(rowView);
-                tableTpk_Zdarzen.ReadMA_7(rowView);
-                tableTpk_Zdarzen.ReadWN_8(rowView);
-                tableTpk_Zdarzen.ReadMA_8(rowView);
-                tableTpk_Zdarzen.ReadWN_9(rowView);
-                tableTpk_Zdarzen.ReadMA_9(rowView);
-                tableTpk_Zdarzen.ReadWN_10(rowView);
-                tableTpk_Zdarzen.ReadMA_10(rowView);
-                tableTpk_Zdarzen.ReadWN_11(rowView);
-                tableTpk_Zdarzen.ReadMA_11(rowView);
-                tableTpk_Zdarzen.ReadWN_12(rowView);
-                tableTpk_Zdarzen.ReadMA_12(rowView);
-                tableTpk_Zdarzen.ReadObroty_WN(rowView);
-                tableTpk_Zdarzen.ReadObroty_MA(rowView);
-                tableTpk_Zdarzen.ReadSuma_S_WN(rowView);
-                tableTpk_Zdarzen.ReadSuma_S_MA(rowView);
-            }
-            else
-            {
-                tableTpk_Zdarzen.Synt_.Konto_synt_ = 0;
-                tableTpk_Zdarzen.Subs_.Konto_subs_ = 0;
-                tableTpk_Zdarzen.Anal_.Konto_anal_ = 0;
-                tableTpk_Zdarzen.TP_pola_TPK.TP_Pola_TPK = "";
-                tableTpk_Zdarzen.BzBo.Bz_Bo = "";
-                tableTpk_Zdarzen.WN_0.Obroty = 0;
-                tableTpk_Zdarzen.MA_0.Obroty = 0;
-                tableTpk_Zdarzen.WN_1.Obroty = 0;
-                tableTpk_Zdarzen.MA_1.Obroty = 0;
-                tableTpk_Zdarzen.WN_2.Obroty = 0;
-                tableTpk_Zdarzen.MA_2.Obroty = 0;
-                tableTpk_Zdarzen.WN_3.Obroty = 0;
-                tableTpk_Zdarzen.MA_3.Obroty = 0;
-                tableTpk_Zdarzen.WN_4.Obroty = 0;
-                tableTpk_Zdarzen.MA_4.Obroty = 0;
-                tableTpk_Zdarzen.WN_5.Obroty = 0;
-                tableTpk_Zdarzen.MA_5.Obroty = 0;
-                tableTpk_Zdarzen.WN_6.Obroty = 0;
-                tableTpk_Zdarzen.MA_6.Obroty = 0;
-                tableTpk_Zdarzen.WN_7.Obroty = 0;
-                tableTpk_Zdarzen.MA_7.Obroty = 0;
-                tableTpk_Zdarzen.WN_8.Obroty = 0;
-                tableTpk_Zdarzen.MA_8.Obroty = 0;
-                tableTpk_Zdarzen.WN_9.Obroty = 0;
-                tableTpk_Zdarzen.MA_9.Obroty = 0;
-                tableTpk_Zdarzen.WN_10.Obroty = 0;
-                tableTpk_Zdarzen.MA_10.Obroty = 0;
-                tableTpk_Zdarzen.WN_11.Obroty = 0;
-                tableTpk_Zdarzen.MA_11.Obroty = 0;
-                tableTpk_Zdarzen.WN_12.Obroty = 0;
-                tableTpk_Zdarzen.MA_12.Obroty = 0;
-                tableTpk_Zdarzen.Obroty_WN.Obroty = 0;
-                tableTpk_Zdarzen.Obroty_MA.Obroty = 0;
-                tableTpk_Zdarzen.Suma_S_WN.Obroty = 0;
-                tableTpk_Zdarzen.Suma_S_MA.Obroty = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Tpk_ZdarzenTable.Read(tableTpk_Zdarzen, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Tpk_ZdarzenTable.Blank(tableTpk_Zdarzen);
         }
 
         protected override bool IsDirty()

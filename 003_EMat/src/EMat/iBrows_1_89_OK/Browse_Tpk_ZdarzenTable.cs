@@ -47,81 +47,93 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableTpk_Zdarzen.ReadIdentity(cr);
-            tableTpk_Zdarzen.ReadSynt_(cr);
-            tableTpk_Zdarzen.ReadSubs_(cr);
-            tableTpk_Zdarzen.ReadAnal_(cr);
-            tableTpk_Zdarzen.ReadTP_pola_TPK(cr);
-            tableTpk_Zdarzen.ReadBzBo(cr);
-            tableTpk_Zdarzen.ReadWN_0(cr);
-            tableTpk_Zdarzen.ReadMA_0(cr);
-            tableTpk_Zdarzen.ReadWN_1(cr);
-            tableTpk_Zdarzen.ReadMA_1(cr);
-            tableTpk_Zdarzen.ReadWN_2(cr);
-            tableTpk_Zdarzen.ReadMA_2(cr);
-            tableTpk_Zdarzen.ReadWN_3(cr);
-            tableTpk_Zdarzen.ReadMA_3(cr);
-            tableTpk_Zdarzen.ReadWN_4(cr);
-            tableTpk_Zdarzen.ReadMA_4(cr);
-            tableTpk_Zdarzen.ReadWN_5(cr);
-            tableTpk_Zdarzen.ReadMA_5(cr);
-            tableTpk_Zdarzen.ReadWN_6(cr);
-            tableTpk_Zdarzen.ReadMA_6(cr);
-            tableTpk_Zdarzen.ReadWN_7(cr);
-            tableTpk_Zdarzen.ReadMA_7(cr);
-            tableTpk_Zdarzen.ReadWN_8(cr);
-            tableTpk_Zdarzen.ReadMA_8(cr);
-            tableTpk_Zdarzen.ReadWN_9(cr);
-            tableTpk_Zdarzen.ReadMA_9(cr);
-            tableTpk_Zdarzen.ReadWN_10(cr);
-            tableTpk_Zdarzen.ReadMA_10(cr);
-            tableTpk_Zdarzen.ReadWN_11(cr);
-            tableTpk_Zdarzen.ReadMA_11(cr);
-            tableTpk_Zdarzen.ReadWN_12(cr);
-            tableTpk_Zdarzen.ReadMA_12(cr);
-            tableTpk_Zdarzen.ReadObroty_WN(cr);
-            tableTpk_Zdarzen.ReadObroty_MA(cr);
-            tableTpk_Zdarzen.ReadSuma_S_WN(cr);
-            tableTpk_Zdarzen.ReadSuma_S_MA(cr);
+            Read(tableTpk_Zdarzen, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableTpk_Zdarzen.Synt_.Konto_synt_ = 0;
-            tableTpk_Zdarzen.Subs_.Konto_subs_ = 0;
-            tableTpk_Zdarzen.Anal_.Konto_anal_ = 0;
-            tableTpk_Zdarzen.TP_pola_TPK.TP_Pola_TPK = "";
-            tableTpk_Zdarzen.BzBo.Bz_Bo = "";
-            tableTpk_Zdarzen.WN_0.Obroty = 0;
-            tableTpk_Zdarzen.MA_0.Obroty = 0;
-            tableTpk_Zdarzen.WN_1.Obroty = 0;
-            tableTpk_Zdarzen.MA_1.Obroty = 0;
-            tableTpk_Zdarzen.WN_2.Obroty = 0;
-            tableTpk_Zdarzen.MA_2.Obroty = 0;
-            tableTpk_Zdarzen.WN_3.Obroty = 0;
-            tableTpk_Zdarzen.MA_3.Obroty = 0;
-            tableTpk_Zdarzen.WN_4.Obroty = 0;
-            tableTpk_Zdarzen.MA_4.Obroty = 0;
-            tableTpk_Zdarzen.WN_5.Obroty = 0;
-            tableTpk_Zdarzen.MA_5.Obroty = 0;
-            tableTpk_Zdarzen.WN_6.Obroty = 0;
-            tableTpk_Zdarzen.MA_6.Obroty = 0;
-            tableTpk_Zdarzen.WN_7.Obroty = 0;
-            tableTpk_Zdarzen.MA_7.Obroty = 0;
-            tableTpk_Zdarzen.WN_8.Obroty = 0;
-            tableTpk_Zdarzen.MA_8.Obroty = 0;
-            tableTpk_Zdarzen.WN_9.Obroty = 0;
-            tableTpk_Zdarzen.MA_9.Obroty = 0;
-            tableTpk_Zdarzen.WN_10.Obroty = 0;
-            tableTpk_Zdarzen.MA_10.Obroty = 0;
-            tableTpk_Zdarzen.WN_11.Obroty = 0;
-            tableTpk_Zdarzen.MA_11.Obroty = 0;
-            tableTpk_Zdarzen.WN_12.Obroty = 0;
-            tableTpk_Zdarzen.MA_12.Obroty = 0;
-            tableTpk_Zdarzen.Obroty_WN.Obroty = 0;
-            tableTpk_Zdarzen.Obroty_MA.Obroty = 0;
-            tableTpk_Zdarzen.Suma_S_WN.Obroty = 0;
-            tableTpk_Zdarzen.Suma_S_MA.Obroty = 0;
+            Blank(tableTpk_Zdarzen);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableTpk_Zdarzen buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadSynt_(cr);
+            buffer.ReadSubs_(cr);
+            buffer.ReadAnal_(cr);
+            buffer.ReadTP_pola_TPK(cr);
+            buffer.ReadBzBo(cr);
+            buffer.ReadWN_0(cr);
+            buffer.ReadMA_0(cr);
+            buffer.ReadWN_1(cr);
+            buffer.ReadMA_1(cr);
+            buffer.ReadWN_2(cr);
+            buffer.ReadMA_2(cr);
+            buffer.ReadWN_3(cr);
+            buffer.ReadMA_3(cr);
+            buffer.ReadWN_4(cr);
+            buffer.ReadMA_4(cr);
+            buffer.ReadWN_5(cr);
+            buffer.ReadMA_5(cr);
+            buffer.ReadWN_6(cr);
+            buffer.ReadMA_6(cr);
+            buffer.ReadWN_7(cr);
+            buffer.ReadMA_7(cr);
+            buffer.ReadWN_8(cr);
+            buffer.ReadMA_8(cr);
+            buffer.ReadWN_9(cr);
+            buffer.ReadMA_9(cr);
+            buffer.ReadWN_10(cr);
+            buffer.ReadMA_10(cr);
+            buffer.ReadWN_11(cr);
+            buffer.ReadMA_11(cr);
+            buffer.ReadWN_12(cr);
+            buffer.ReadMA_12(cr);
+            buffer.ReadObroty_WN(cr);
+            buffer.ReadObroty_MA(cr);
+            buffer.ReadSuma_S_WN(cr);
+            buffer.ReadSuma_S_MA(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableTpk_Zdarzen buffer)
+        {
+            buffer.Synt_.Konto_synt_ = 0;
+            buffer.Subs_.Konto_subs_ = 0;
+            buffer.Anal_.Konto_anal_ = 0;
+            buffer.TP_pola_TPK.TP_Pola_TPK = "";
+            buffer.BzBo.Bz_Bo = "";
+            buffer.WN_0.Obroty = 0;
+            buffer.MA_0.Obroty = 0;
+            buffer.WN_1.Obroty = 0;
+            buffer.MA_1.Obroty = 0;
+            buffer.WN_2.Obroty = 0;
+            buffer.MA_2.Obroty = 0;
+            buffer.WN_3.Obroty = 0;
+            buffer.MA_3.Obroty = 0;
+            buffer.WN_4.Obroty = 0;
+            buffer.MA_4.Obroty = 0;
+            buffer.WN_5.Obroty = 0;
+            buffer.MA_5.Obroty = 0;
+            buffer.WN_6.Obroty = 0;
+            buffer.MA_6.Obroty = 0;
+            buffer.WN_7.Obroty = 0;
+            buffer.MA_7.Obroty = 0;
+            buffer.WN_8.Obroty = 0;
+            buffer.MA_8.Obroty = 0;
+            buffer.WN_9.Obroty = 0;
+            buffer.MA_9.Obroty = 0;
+            buffer.WN_10.Obroty = 0;
+            buffer.MA_10.Obroty = 0;
+            buffer.WN_11.Obroty = 0;
+            buffer.MA_11.Obroty = 0;
+            buffer.WN_12.Obroty = 0;
+            buffer.MA_12.Obroty = 0;
+            buffer.Obroty_WN.Obroty = 0;
+            buffer.Obroty_MA.Obroty = 0;
+            buffer.Suma_S_WN.Obroty = 0;
+            buffer.Suma_S_MA.Obroty = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -103,118 +103,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableUzytkownicy.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableUzytkownicy.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableUzytkownicy == null || !DataSourcetableUzytkownicy.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableUzytkownicy.ReadRow(RowNumber);
-                tableUzytkownicy.ReadIdentity(rowView);
-                tableUzytkownicy.ReadNazwa(rowView);
-                tableUzytkownicy.ReadPOM_nie_MAGIC_indeks(rowView);
-                tableUzytkownicy.ReadOpis(rowView);
-                tableUzytkownicy.ReadTerminal(rowView);
-                tableUzytkownicy.ReadDruk_polecenie(rowView);
-                tableUzytkownicy.ReadDruk_atrybuty(rowView);
-                tableUzytkownicy.ReadDruk_translacja(rowView);
-                tableUzytkownicy.ReadDruk_ilosc_lini(rowView);
-                tableUzytkownicy.ReadDR_domyslna_druk_(rowView);
-                tableUzytkownicy.ReadDR_drukarka_kom(rowView);
-                tableUzytkownicy.ReadDR_pica(rowView);
-                tableUzytkownicy.ReadDR_elite(rowView);
-                tableUzytkownicy.ReadDR_cond_pica(rowView);
-                tableUzytkownicy.ReadDR_cond_elite(rowView);
-                tableUzytkownicy.ReadDR_sc_wydruk(rowView);
-                tableUzytkownicy.ReadDR_przeglad(rowView);
-                tableUzytkownicy.ReadKolory(rowView);
-                tableUzytkownicy.ReadProgram_1(rowView);
-                tableUzytkownicy.ReadPrefix_1(rowView);
-                tableUzytkownicy.ReadProgram_2(rowView);
-                tableUzytkownicy.ReadPrefix_2(rowView);
-                tableUzytkownicy.ReadProgram_3(rowView);
-                tableUzytkownicy.ReadPrefix_3(rowView);
-                tableUzytkownicy.ReadProgram_4(rowView);
-                tableUzytkownicy.ReadPrefix_4(rowView);
-                tableUzytkownicy.ReadProgram_5(rowView);
-                tableUzytkownicy.ReadPrefix_5(rowView);
-                tableUzytkownicy.ReadProgram_6(rowView);
-                tableUzytkownicy.ReadPrefix_6(rowView);
-                tableUzytkownicy.ReadProgram_7(rowView);
-                tableUzytkownicy.ReadPrefix_7(rowView);
-                tableUzytkownicy.ReadProgram_8(rowView);
-                tableUzytkownicy.ReadPrefix_8(rowView);
-                tableUzytkownicy.ReadProgram_9(rowView);
-                tableUzytkownicy.ReadPrefix_9(rowView);
-                tableUzytkownicy.ReadProgram_10(rowView);
-                tableUzytkownicy.ReadPrefix_10(rowView);
-                tableUzytkownicy.ReadArchiwum_1_FK(rowView);
-                tableUzytkownicy.ReadMggenMgrntM_bat(rowView);
-                tableUzytkownicy.ReadFK_ks_zerowe(rowView);
-                tableUzytkownicy.ReadFK_ks_przelew(rowView);
-                tableUzytkownicy.ReadFK_ks_r_przelew(rowView);
-                tableUzytkownicy.ReadProgram_startowy_uz_(rowView);
-                tableUzytkownicy.ReadProgram_koncowy_uz_(rowView);
-                tableUzytkownicy.ReadEmpty_Name(rowView);
-                tableUzytkownicy.ReadEmpty_Name_1(rowView);
-                tableUzytkownicy.ReadEmpty_Name_2(rowView);
-                tableUzytkownicy.ReadEmpty_Name_3(rowView);
-                tableUzytkownicy.ReadEmpty_Name_4(rowView);
-            }
-            else
-            {
-                tableUzytkownicy.Nazwa = "";
-                tableUzytkownicy.POM_nie_MAGIC_indeks = false;
-                tableUzytkownicy.Opis = "";
-                tableUzytkownicy.Terminal = "";
-                tableUzytkownicy.Druk_polecenie = "";
-                tableUzytkownicy.Druk_atrybuty = "";
-                tableUzytkownicy.Druk_translacja = "";
-                tableUzytkownicy.Druk_ilosc_lini = 0;
-                tableUzytkownicy.DR_domyslna_druk_ = "";
-                tableUzytkownicy.DR_drukarka_kom = "";
-                tableUzytkownicy.DR_pica = "";
-                tableUzytkownicy.DR_elite = "";
-                tableUzytkownicy.DR_cond_pica = "";
-                tableUzytkownicy.DR_cond_elite = "";
-                tableUzytkownicy.DR_sc_wydruk = "";
-                tableUzytkownicy.DR_przeglad = "";
-                tableUzytkownicy.Kolory = "";
-                tableUzytkownicy.Program_1 = "";
-                tableUzytkownicy.Prefix_1 = "";
-                tableUzytkownicy.Program_2 = "";
-                tableUzytkownicy.Prefix_2 = "";
-                tableUzytkownicy.Program_3 = "";
-                tableUzytkownicy.Prefix_3 = "";
-                tableUzytkownicy.Program_4 = "";
-                tableUzytkownicy.Prefix_4 = "";
-                tableUzytkownicy.Program_5 = "";
-                tableUzytkownicy.Prefix_5 = "";
-                tableUzytkownicy.Program_6 = "";
-                tableUzytkownicy.Prefix_6 = "";
-                tableUzytkownicy.Program_7 = "";
-                tableUzytkownicy.Prefix_7 = "";
-                tableUzytkownicy.Program_8 = "";
-                tableUzytkownicy.Prefix_8 = "";
-                tableUzytkownicy.Program_9 = "";
-                tableUzytkownicy.Prefix_9 = "";
-                tableUzytkownicy.Program_10 = "";
-                tableUzytkownicy.Prefix_10 = "";
-                tableUzytkownicy.Archiwum_1_FK = "";
-                tableUzytkownicy.MggenMgrntM_bat.Krotki_plik = "";
-                tableUzytkownicy.FK_ks_zerowe = "";
-                tableUzytkownicy.FK_ks_przelew = "";
-                tableUzytkownicy.FK_ks_r_przelew = "";
-                tableUzytkownicy.Program_startowy_uz_ = "";
-                tableUzytkownicy.Program_koncowy_uz_ = "";
-                tableUzytkownicy.Empty_Name = "";
-                tableUzytkownicy.Empty_Name_1 = "";
-                tableUzytkownicy.Empty_Name_2 = "";
-                tableUzytkownicy.Empty_Name_3 = "";
-                tableUzytkownicy.Empty_Name_4 = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_UzytkownicyTable.Read(tableUzytkownicy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_UzytkownicyTable.Blank(tableUzytkownicy);
         }
 
         protected override bool IsDirty()

@@ -56,24 +56,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableVariables.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableVariables.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableVariables == null || !DataSourcetableVariables.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableVariables.ReadRow(RowNumber);
-                tableVariables.ReadIdentity(rowView);
-                tableVariables.ReadVariable_No(rowView);
-                tableVariables.ReadWatch(rowView);
-            }
-            else
-            {
-                tableVariables.Variable_No = 0;
-                tableVariables.Watch = false;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_VariablesTable.Read(tableVariables, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_VariablesTable.Blank(tableVariables);
         }
 
         protected override bool IsDirty()

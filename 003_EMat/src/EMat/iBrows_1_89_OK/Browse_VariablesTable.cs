@@ -47,15 +47,27 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            tableVariables.ReadIdentity(cr);
-            tableVariables.ReadVariable_No(cr);
-            tableVariables.ReadWatch(cr);
+            Read(tableVariables, cr);
         }
 
         protected override void BlankRecord()
         {
-            tableVariables.Variable_No = 0;
-            tableVariables.Watch = false;
+            Blank(tableVariables);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.TableVariables buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadVariable_No(cr);
+            buffer.ReadWatch(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.TableVariables buffer)
+        {
+            buffer.Variable_No = 0;
+            buffer.Watch = false;
         }
 
         protected override void RegisterSearchableValues()

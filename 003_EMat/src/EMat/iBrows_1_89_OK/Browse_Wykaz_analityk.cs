@@ -89,90 +89,19 @@ namespace EMat.iBrows_1_89_OK
                 DataSourceviewMagicMelletecAnal.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             viewMagicMelletecAnal.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourceviewMagicMelletecAnal == null || !DataSourceviewMagicMelletecAnal.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourceviewMagicMelletecAnal.ReadRow(RowNumber);
-                viewMagicMelletecAnal.ReadIdentity(rowView);
-                viewMagicMelletecAnal.ReadRdAnalityk(rowView);
-                viewMagicMelletecAnal.ReadNzGrupy(rowView);
-                viewMagicMelletecAnal.ReadRozrach(rowView);
-                viewMagicMelletecAnal.ReadTpGrupy(rowView);
-                viewMagicMelletecAnal.ReadCzyKsNa0Anal(rowView);
-                viewMagicMelletecAnal.ReadPuste6(rowView);
-                viewMagicMelletecAnal.ReadPuste7(rowView);
-                viewMagicMelletecAnal.ReadPuste8(rowView);
-                viewMagicMelletecAnal.ReadPuste9(rowView);
-                viewMagicMelletecAnal.ReadPuste10(rowView);
-                viewMagicMelletecAnal.ReadPuste11(rowView);
-                viewMagicMelletecAnal.ReadPuste12(rowView);
-                viewMagicMelletecAnal.ReadPuste13(rowView);
-                viewMagicMelletecAnal.ReadPuste14(rowView);
-                viewMagicMelletecAnal.ReadCenrejestrKontrah(rowView);
-                viewMagicMelletecAnal.ReadPuste16(rowView);
-                viewMagicMelletecAnal.ReadPuste17(rowView);
-                viewMagicMelletecAnal.ReadPuste18(rowView);
-                viewMagicMelletecAnal.ReadPuste19(rowView);
-                viewMagicMelletecAnal.ReadKgDl2Ks4J5(rowView);
-                viewMagicMelletecAnal.ReadPuste21(rowView);
-                viewMagicMelletecAnal.ReadPuste22(rowView);
-                viewMagicMelletecAnal.ReadPuste23(rowView);
-                viewMagicMelletecAnal.ReadPuste24(rowView);
-                viewMagicMelletecAnal.ReadRezerwaKontrahOdDo(rowView);
-                viewMagicMelletecAnal.ReadPuste26(rowView);
-                viewMagicMelletecAnal.ReadPuste27(rowView);
-                viewMagicMelletecAnal.ReadPuste28(rowView);
-                viewMagicMelletecAnal.ReadPuste29(rowView);
-                viewMagicMelletecAnal.ReadPuste30(rowView);
-                viewMagicMelletecAnal.ReadPuste31(rowView);
-                viewMagicMelletecAnal.ReadPuste32(rowView);
-                viewMagicMelletecAnal.ReadPuste33(rowView);
-                viewMagicMelletecAnal.ReadPuste34(rowView);
-                viewMagicMelletecAnal.ReadKluczUniq(rowView);
-            }
-            else
-            {
-                viewMagicMelletecAnal.RdAnalityk = "";
-                viewMagicMelletecAnal.NzGrupy = "";
-                viewMagicMelletecAnal.Rozrach = false;
-                viewMagicMelletecAnal.TpGrupy = "";
-                viewMagicMelletecAnal.CzyKsNa0Anal = false;
-                viewMagicMelletecAnal.Puste6 = false;
-                viewMagicMelletecAnal.Puste7 = false;
-                viewMagicMelletecAnal.Puste8 = false;
-                viewMagicMelletecAnal.Puste9 = false;
-                viewMagicMelletecAnal.Puste10 = 0;
-                viewMagicMelletecAnal.Puste11 = 0;
-                viewMagicMelletecAnal.Puste12 = 0;
-                viewMagicMelletecAnal.Puste13 = 0;
-                viewMagicMelletecAnal.Puste14 = 0;
-                viewMagicMelletecAnal.CenrejestrKontrah = "";
-                viewMagicMelletecAnal.Puste16 = "";
-                viewMagicMelletecAnal.Puste17 = "";
-                viewMagicMelletecAnal.Puste18 = "";
-                viewMagicMelletecAnal.Puste19 = "";
-                viewMagicMelletecAnal.KgDl2Ks4J5 = "";
-                viewMagicMelletecAnal.Puste21 = "";
-                viewMagicMelletecAnal.Puste22 = "";
-                viewMagicMelletecAnal.Puste23 = "";
-                viewMagicMelletecAnal.Puste24 = "";
-                viewMagicMelletecAnal.RezerwaKontrahOdDo = "";
-                viewMagicMelletecAnal.Puste26 = "";
-                viewMagicMelletecAnal.Puste27 = "";
-                viewMagicMelletecAnal.Puste28 = "";
-                viewMagicMelletecAnal.Puste29 = "";
-                viewMagicMelletecAnal.Puste30 = "";
-                viewMagicMelletecAnal.Puste31 = "";
-                viewMagicMelletecAnal.Puste32 = "";
-                viewMagicMelletecAnal.Puste33 = "";
-                viewMagicMelletecAnal.Puste34 = "";
-                viewMagicMelletecAnal.KluczUniq = 0;
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Wykaz_analitykTable.Read(viewMagicMelletecAnal, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_Wykaz_analitykTable.Blank(viewMagicMelletecAnal);
         }
 
         protected override bool IsDirty()

@@ -47,81 +47,93 @@ namespace EMat.iBrows_1_89_OK
 
         protected override void ReadRecord(DataRowView cr)
         {
-            viewMagicMelletecAnal.ReadIdentity(cr);
-            viewMagicMelletecAnal.ReadRdAnalityk(cr);
-            viewMagicMelletecAnal.ReadNzGrupy(cr);
-            viewMagicMelletecAnal.ReadRozrach(cr);
-            viewMagicMelletecAnal.ReadTpGrupy(cr);
-            viewMagicMelletecAnal.ReadCzyKsNa0Anal(cr);
-            viewMagicMelletecAnal.ReadPuste6(cr);
-            viewMagicMelletecAnal.ReadPuste7(cr);
-            viewMagicMelletecAnal.ReadPuste8(cr);
-            viewMagicMelletecAnal.ReadPuste9(cr);
-            viewMagicMelletecAnal.ReadPuste10(cr);
-            viewMagicMelletecAnal.ReadPuste11(cr);
-            viewMagicMelletecAnal.ReadPuste12(cr);
-            viewMagicMelletecAnal.ReadPuste13(cr);
-            viewMagicMelletecAnal.ReadPuste14(cr);
-            viewMagicMelletecAnal.ReadCenrejestrKontrah(cr);
-            viewMagicMelletecAnal.ReadPuste16(cr);
-            viewMagicMelletecAnal.ReadPuste17(cr);
-            viewMagicMelletecAnal.ReadPuste18(cr);
-            viewMagicMelletecAnal.ReadPuste19(cr);
-            viewMagicMelletecAnal.ReadKgDl2Ks4J5(cr);
-            viewMagicMelletecAnal.ReadPuste21(cr);
-            viewMagicMelletecAnal.ReadPuste22(cr);
-            viewMagicMelletecAnal.ReadPuste23(cr);
-            viewMagicMelletecAnal.ReadPuste24(cr);
-            viewMagicMelletecAnal.ReadRezerwaKontrahOdDo(cr);
-            viewMagicMelletecAnal.ReadPuste26(cr);
-            viewMagicMelletecAnal.ReadPuste27(cr);
-            viewMagicMelletecAnal.ReadPuste28(cr);
-            viewMagicMelletecAnal.ReadPuste29(cr);
-            viewMagicMelletecAnal.ReadPuste30(cr);
-            viewMagicMelletecAnal.ReadPuste31(cr);
-            viewMagicMelletecAnal.ReadPuste32(cr);
-            viewMagicMelletecAnal.ReadPuste33(cr);
-            viewMagicMelletecAnal.ReadPuste34(cr);
-            viewMagicMelletecAnal.ReadKluczUniq(cr);
+            Read(viewMagicMelletecAnal, cr);
         }
 
         protected override void BlankRecord()
         {
-            viewMagicMelletecAnal.RdAnalityk = "";
-            viewMagicMelletecAnal.NzGrupy = "";
-            viewMagicMelletecAnal.Rozrach = false;
-            viewMagicMelletecAnal.TpGrupy = "";
-            viewMagicMelletecAnal.CzyKsNa0Anal = false;
-            viewMagicMelletecAnal.Puste6 = false;
-            viewMagicMelletecAnal.Puste7 = false;
-            viewMagicMelletecAnal.Puste8 = false;
-            viewMagicMelletecAnal.Puste9 = false;
-            viewMagicMelletecAnal.Puste10 = 0;
-            viewMagicMelletecAnal.Puste11 = 0;
-            viewMagicMelletecAnal.Puste12 = 0;
-            viewMagicMelletecAnal.Puste13 = 0;
-            viewMagicMelletecAnal.Puste14 = 0;
-            viewMagicMelletecAnal.CenrejestrKontrah = "";
-            viewMagicMelletecAnal.Puste16 = "";
-            viewMagicMelletecAnal.Puste17 = "";
-            viewMagicMelletecAnal.Puste18 = "";
-            viewMagicMelletecAnal.Puste19 = "";
-            viewMagicMelletecAnal.KgDl2Ks4J5 = "";
-            viewMagicMelletecAnal.Puste21 = "";
-            viewMagicMelletecAnal.Puste22 = "";
-            viewMagicMelletecAnal.Puste23 = "";
-            viewMagicMelletecAnal.Puste24 = "";
-            viewMagicMelletecAnal.RezerwaKontrahOdDo = "";
-            viewMagicMelletecAnal.Puste26 = "";
-            viewMagicMelletecAnal.Puste27 = "";
-            viewMagicMelletecAnal.Puste28 = "";
-            viewMagicMelletecAnal.Puste29 = "";
-            viewMagicMelletecAnal.Puste30 = "";
-            viewMagicMelletecAnal.Puste31 = "";
-            viewMagicMelletecAnal.Puste32 = "";
-            viewMagicMelletecAnal.Puste33 = "";
-            viewMagicMelletecAnal.Puste34 = "";
-            viewMagicMelletecAnal.KluczUniq = 0;
+            Blank(viewMagicMelletecAnal);
+        }
+
+        /// <summary>Reads the identity and the fields that the rows show into a buffer (the form reads its own through it).</summary>
+        public static void Read(LannoDex.ViewMagicMelletecAnal buffer, DataRowView cr)
+        {
+            buffer.ReadIdentity(cr);
+            buffer.ReadRdAnalityk(cr);
+            buffer.ReadNzGrupy(cr);
+            buffer.ReadRozrach(cr);
+            buffer.ReadTpGrupy(cr);
+            buffer.ReadCzyKsNa0Anal(cr);
+            buffer.ReadPuste6(cr);
+            buffer.ReadPuste7(cr);
+            buffer.ReadPuste8(cr);
+            buffer.ReadPuste9(cr);
+            buffer.ReadPuste10(cr);
+            buffer.ReadPuste11(cr);
+            buffer.ReadPuste12(cr);
+            buffer.ReadPuste13(cr);
+            buffer.ReadPuste14(cr);
+            buffer.ReadCenrejestrKontrah(cr);
+            buffer.ReadPuste16(cr);
+            buffer.ReadPuste17(cr);
+            buffer.ReadPuste18(cr);
+            buffer.ReadPuste19(cr);
+            buffer.ReadKgDl2Ks4J5(cr);
+            buffer.ReadPuste21(cr);
+            buffer.ReadPuste22(cr);
+            buffer.ReadPuste23(cr);
+            buffer.ReadPuste24(cr);
+            buffer.ReadRezerwaKontrahOdDo(cr);
+            buffer.ReadPuste26(cr);
+            buffer.ReadPuste27(cr);
+            buffer.ReadPuste28(cr);
+            buffer.ReadPuste29(cr);
+            buffer.ReadPuste30(cr);
+            buffer.ReadPuste31(cr);
+            buffer.ReadPuste32(cr);
+            buffer.ReadPuste33(cr);
+            buffer.ReadPuste34(cr);
+            buffer.ReadKluczUniq(cr);
+        }
+
+        /// <summary>The fields of a new row.</summary>
+        public static void Blank(LannoDex.ViewMagicMelletecAnal buffer)
+        {
+            buffer.RdAnalityk = "";
+            buffer.NzGrupy = "";
+            buffer.Rozrach = false;
+            buffer.TpGrupy = "";
+            buffer.CzyKsNa0Anal = false;
+            buffer.Puste6 = false;
+            buffer.Puste7 = false;
+            buffer.Puste8 = false;
+            buffer.Puste9 = false;
+            buffer.Puste10 = 0;
+            buffer.Puste11 = 0;
+            buffer.Puste12 = 0;
+            buffer.Puste13 = 0;
+            buffer.Puste14 = 0;
+            buffer.CenrejestrKontrah = "";
+            buffer.Puste16 = "";
+            buffer.Puste17 = "";
+            buffer.Puste18 = "";
+            buffer.Puste19 = "";
+            buffer.KgDl2Ks4J5 = "";
+            buffer.Puste21 = "";
+            buffer.Puste22 = "";
+            buffer.Puste23 = "";
+            buffer.Puste24 = "";
+            buffer.RezerwaKontrahOdDo = "";
+            buffer.Puste26 = "";
+            buffer.Puste27 = "";
+            buffer.Puste28 = "";
+            buffer.Puste29 = "";
+            buffer.Puste30 = "";
+            buffer.Puste31 = "";
+            buffer.Puste32 = "";
+            buffer.Puste33 = "";
+            buffer.Puste34 = "";
+            buffer.KluczUniq = 0;
         }
 
         protected override void RegisterSearchableValues()

@@ -79,64 +79,62 @@ namespace EMat.iBrows_1_89_OK
                 DataSourcetableWzory_dokumentow.InitSource();
         }
 
-        public override bool DataInitialize(int RowNumber)
+        protected override void ResetIdentity()
         {
             tableWzory_dokumentow.ResetIdentity();
-            if (!executionControl.IsCreateMode || RowNumber != 0)
-            {
-                if (DataSourcetableWzory_dokumentow == null || !DataSourcetableWzory_dokumentow.HasRow(RowNumber))
-                    return false;
-                DataRowView rowView = DataSourcetableWzory_dokumentow.ReadRow(RowNumber);
-                tableWzory_dokumentow.ReadIdentity(rowView);
-                tableWzory_dokumentow.ReadTyp(rowView);
-                tableWzory_dokumentow.ReadSymbol(rowView);
-                tableWzory_dokumentow.ReadNazwa(rowView);
-                tableWzory_dokumentow.Read_1_Tytul(rowView);
-                tableWzory_dokumentow.Read_2_Tytul(rowView);
-                tableWzory_dokumentow.Read_1_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_2_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_3_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_4_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_5_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_6_Przedlinia(rowView);
-                tableWzory_dokumentow.Read_1_Polinia(rowView);
-                tableWzory_dokumentow.Read_2_Polinia(rowView);
-                tableWzory_dokumentow.Read_3_Polinia(rowView);
-                tableWzory_dokumentow.Read_4_Polinia(rowView);
-                tableWzory_dokumentow.Read_5_Polinia(rowView);
-                tableWzory_dokumentow.Read_6_Polinia(rowView);
-                tableWzory_dokumentow.Read_7_Polinia(rowView);
-                tableWzory_dokumentow.Read_8_Polinia(rowView);
-                tableWzory_dokumentow.Read_1_Podpis(rowView);
-                tableWzory_dokumentow.Read_2_Podpis(rowView);
-                tableWzory_dokumentow.Read_3_Podpis(rowView);
-            }
-            else
-            {
-                tableWzory_dokumentow.Typ = "";
-                tableWzory_dokumentow.Symbol.WZD_Symbol_wzoru = "";
-                tableWzory_dokumentow.Nazwa.Nazwa_1 = "";
-                tableWzory_dokumentow._1_Tytul.WZD_Linia = "";
-                tableWzory_dokumentow._2_Tytul.WZD_Linia = "";
-                tableWzory_dokumentow._1_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._2_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._3_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._4_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._5_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._6_Przedlinia.WZD_Linia = "";
-                tableWzory_dokumentow._1_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._2_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._3_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._4_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._5_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._6_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._7_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._8_Polinia.WZD_Linia = "";
-                tableWzory_dokumentow._1_Podpis.WZD_Linia = "";
-                tableWzory_dokumentow._2_Podpis.WZD_Linia = "";
-                tableWzory_dokumentow._3_Podpis.WZD_Linia = "";
-            }
-            return true;
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableWzory_dokumentow.ReadIdentity(cr);
+            tableWzory_dokumentow.ReadTyp(cr);
+            tableWzory_dokumentow.ReadSymbol(cr);
+            tableWzory_dokumentow.ReadNazwa(cr);
+            tableWzory_dokumentow.Read_1_Tytul(cr);
+            tableWzory_dokumentow.Read_2_Tytul(cr);
+            tableWzory_dokumentow.Read_1_Przedlinia(cr);
+            tableWzory_dokumentow.Read_2_Przedlinia(cr);
+            tableWzory_dokumentow.Read_3_Przedlinia(cr);
+            tableWzory_dokumentow.Read_4_Przedlinia(cr);
+            tableWzory_dokumentow.Read_5_Przedlinia(cr);
+            tableWzory_dokumentow.Read_6_Przedlinia(cr);
+            tableWzory_dokumentow.Read_1_Polinia(cr);
+            tableWzory_dokumentow.Read_2_Polinia(cr);
+            tableWzory_dokumentow.Read_3_Polinia(cr);
+            tableWzory_dokumentow.Read_4_Polinia(cr);
+            tableWzory_dokumentow.Read_5_Polinia(cr);
+            tableWzory_dokumentow.Read_6_Polinia(cr);
+            tableWzory_dokumentow.Read_7_Polinia(cr);
+            tableWzory_dokumentow.Read_8_Polinia(cr);
+            tableWzory_dokumentow.Read_1_Podpis(cr);
+            tableWzory_dokumentow.Read_2_Podpis(cr);
+            tableWzory_dokumentow.Read_3_Podpis(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableWzory_dokumentow.Typ = "";
+            tableWzory_dokumentow.Symbol.WZD_Symbol_wzoru = "";
+            tableWzory_dokumentow.Nazwa.Nazwa_1 = "";
+            tableWzory_dokumentow._1_Tytul.WZD_Linia = "";
+            tableWzory_dokumentow._2_Tytul.WZD_Linia = "";
+            tableWzory_dokumentow._1_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._2_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._3_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._4_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._5_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._6_Przedlinia.WZD_Linia = "";
+            tableWzory_dokumentow._1_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._2_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._3_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._4_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._5_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._6_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._7_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._8_Polinia.WZD_Linia = "";
+            tableWzory_dokumentow._1_Podpis.WZD_Linia = "";
+            tableWzory_dokumentow._2_Podpis.WZD_Linia = "";
+            tableWzory_dokumentow._3_Podpis.WZD_Linia = "";
         }
 
         protected override bool IsDirty()
