@@ -251,6 +251,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.PKWiU_SL.PKWiU_SL));
             Repository.Register(typeof(EMat.PKWIU_WYDR_PROG.PKWIU_WYDR_PROG));
             Repository.Register(typeof(EMat.Kartoteka_asortymentowa_F5_NEW.Kartoteka_asortymentowa_F5_NEW));
+            Repository.Register(typeof(EMat.Kartoteka_asortymentowa_PROG.Kartoteka_asortymentowa_PROG));
             Repository.Register(typeof(EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC));
             Repository.Register(typeof(EMat.Kartoteka_asort_WYDR_PROG.Kartoteka_asort_WYDR_PROG));
             Repository.Register(typeof(EMat.Przegl_kartoteki_asort_PROG.Przegl_kartoteki_asort_PROG));
@@ -269,6 +270,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.Zamkniecie_ROKU_PROG.Zamkniecie_ROKU_PROG));
             Repository.Register(typeof(EMat.Dziennik_glowny_NEW_PROG.Dziennik_glowny_NEW_PROG));
             Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP));
+            Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP_1.Zestaw_jalbetow_i_stanow_PRP_1));
             Repository.Register(typeof(EMat.Syntet_zestaw_zlecen_PROG.Syntet_zestaw_zlecen_PROG));
             Repository.Register(typeof(EMat.Kartoteka_zlecen_PROG.Kartoteka_zlecen_PROG));
             Repository.Register(typeof(EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG));
@@ -589,6 +591,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.RezerwacjaUsunNiePowiaza_START.RezerwacjaUsunNiePowiaza_START));
             Repository.Register(typeof(EMat.SprwDopiszBrakFenrarixRez_PROC.SprwDopiszBrakFenrarixRez_PROC));
             Repository.Register(typeof(EMat.Kartoteka_magazynowa_F5_NEW.Kartoteka_magazynowa_F5_NEW));
+            Repository.Register(typeof(EMat.Przegl_kartoteki_magazynPROG.Przegl_kartoteki_magazynPROG));
             Repository.Register(typeof(EMat.StanyMagazynoweNaKoniecMiesiac.StanyMagazynoweNaKoniecMiesiac));
             Repository.Register(typeof(EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac));
             Repository.Register(typeof(EMat.Dokumenty_rochodu_do_Excela.Dokumenty_rochodu_do_Excela));
