@@ -10,7 +10,7 @@ using Keyboard=KMPRuntime.Lang.Keyboard;
 using Runtime=KMPRuntime.Lang.Runtime;
 using LannoDex;
 
-namespace MelvoNia
+namespace EMat
 {
 	namespace iBrows_90_174
 	{

@@ -208,5 +208,177 @@ namespace LannoDex
 			engine.Execute();
 			UpdateIdentity();
 		}
+
+		public virtual bool IsDirty()
+		{
+			return isDirty_Rok
+				|| isDirty_RodzajDokumentow
+				|| isDirty_NrSystemu
+				|| isDirty_CzyZaksFK
+				|| isDirty_Info1
+				|| isDirty_Info2
+				|| isDirty_Info3
+				|| isDirty_Info4
+				|| isDirty_Info5
+				|| isDirty_Info6
+				|| isDirty_NrDokumentu
+				|| isDirty_DataWystawienia
+				|| isDirty_DataSprzedazyWplywu
+				|| isDirty_TerminZaplaty
+				|| isDirty_Analityka
+				|| isDirty_KluczGlowny
+				|| isDirty_NrPary
+				|| isDirty_Tresc
+				|| isDirty_KwotaBrutto
+				|| isDirty_WyekspDoTekstu
+				|| isDirty_Netto1
+				|| isDirty_ProcVAT1
+				|| isDirty_Vat1
+				|| isDirty_Netto2
+				|| isDirty_ProcVAT2
+				|| isDirty_Vat2
+				|| isDirty_Netto3
+				|| isDirty_ProcVAT3
+				|| isDirty_Vat3
+				|| isDirty_Netto4
+				|| isDirty_ProcVAT4
+				|| isDirty_Vat4
+				|| isDirty_Netto5
+				|| isDirty_ProcVAT5
+				|| isDirty_Vat5
+				|| isDirty_Netto6
+				|| isDirty_ProcVAT6
+				|| isDirty_Vat6
+				|| isDirty_Netto7
+				|| isDirty_ProcVAT7
+				|| isDirty_Vat7
+				|| isDirty_Netto8
+				|| isDirty_ProcVAT8
+				|| isDirty_Vat8
+				|| isDirty_Netto9
+				|| isDirty_ProcVAT9
+				|| isDirty_Vat9
+				|| isDirty_Kwota1
+				|| isDirty_Kwota2
+				|| isDirty_Kwota3
+				|| isDirty_Kwota4
+				|| isDirty_Kwota5
+				|| isDirty_Kwota6
+				|| isDirty_Kwota7
+				|| isDirty_Kwota8
+				|| isDirty_Kwota9
+				|| isDirty_NrDowodu
+				|| isDirty_NrPartiiFK
+				|| isDirty_SyRejestru
+				|| isDirty_KontoWN
+				|| isDirty_KontoMA
+				|| isDirty_SyWal
+				|| isDirty_Kurs
+				|| isDirty_DataKursu
+				|| isDirty_BankKursu
+				|| isDirty_PrzelicznikKursu
+				|| isDirty_KwotaBruttoWal
+				|| isDirty_DataPrzekroczGranicy
+				|| isDirty_DataWplywu
+				|| isDirty_TrescDod
+				|| isDirty_DataKsiegowa
+				|| isDirty_DataObVATNalezny
+				|| isDirty_DataObVATNaliczony
+				|| isDirty_SyFunKwVAT
+				|| isDirty_Oper
+				|| isDirty_DataCzas;
+		}
+
+		/// <summary>A row read from the table (its key recorded) is updated, a new one inserted.</summary>
+		public virtual void Write()
+		{
+			if (identityRok.HasValue)
+				Update();
+			else
+				Insert();
+		}
+
+		/// <summary>The columns in the order of CreateTable.</summary>
+		public virtual System.Collections.Generic.List<SqlColumn> GetStructure()
+		{
+			var ret = new System.Collections.Generic.List<SqlColumn>();
+			ret.Add(new SqlColumn("Rok", "smallint not null", "Rok"));
+			ret.Add(new SqlColumn("RodzajDokumentow", "varchar(1) not null", "RodzajDokumentow"));
+			ret.Add(new SqlColumn("NrSystemu", "varchar(1) not null", "NrSystemu"));
+			ret.Add(new SqlColumn("CzyZaksFK", "bit not null", "CzyZaksFK"));
+			ret.Add(new SqlColumn("Info1", "varchar(15) not null", "Info1"));
+			ret.Add(new SqlColumn("Info2", "varchar(15) not null", "Info2"));
+			ret.Add(new SqlColumn("Info3", "varchar(15) not null", "Info3"));
+			ret.Add(new SqlColumn("Info4", "varchar(15) not null", "Info4"));
+			ret.Add(new SqlColumn("Info5", "varchar(15) not null", "Info5"));
+			ret.Add(new SqlColumn("Info6", "varchar(15) not null", "Info6"));
+			ret.Add(new SqlColumn("NrDokumentu", "varchar(30) not null", "NrDokumentu"));
+			ret.Add(new SqlColumn("DataWystawienia", "datetime not null", "DataWystawienia"));
+			ret.Add(new SqlColumn("DataSprzedazyWplywu", "datetime not null", "DataSprzedazyWplywu"));
+			ret.Add(new SqlColumn("TerminZaplaty", "datetime not null", "TerminZaplaty"));
+			ret.Add(new SqlColumn("Analityka", "varchar(20) not null", "Analityka"));
+			ret.Add(new SqlColumn("KluczGlowny", "varchar(30) not null", "KluczGlowny"));
+			ret.Add(new SqlColumn("NrPary", "varchar(30) not null", "NrPary"));
+			ret.Add(new SqlColumn("Tresc", "varchar(40) not null", "Tresc"));
+			ret.Add(new SqlColumn("KwotaBrutto", "decimal(18,2) not null", "KwotaBrutto"));
+			ret.Add(new SqlColumn("WyekspDoTekstu", "smallint not null", "WyekspDoTekstu"));
+			ret.Add(new SqlColumn("Netto1", "decimal(18,2) not null", "Netto1"));
+			ret.Add(new SqlColumn("ProcVAT1", "smallint not null", "ProcVAT1"));
+			ret.Add(new SqlColumn("Vat1", "decimal(18,2) not null", "Vat1"));
+			ret.Add(new SqlColumn("Netto2", "decimal(18,2) not null", "Netto2"));
+			ret.Add(new SqlColumn("ProcVAT2", "smallint not null", "ProcVAT2"));
+			ret.Add(new SqlColumn("Vat2", "decimal(18,2) not null", "Vat2"));
+			ret.Add(new SqlColumn("Netto3", "decimal(18,2) not null", "Netto3"));
+			ret.Add(new SqlColumn("ProcVAT3", "smallint not null", "ProcVAT3"));
+			ret.Add(new SqlColumn("Vat3", "decimal(18,2) not null", "Vat3"));
+			ret.Add(new SqlColumn("Netto4", "decimal(18,2) not null", "Netto4"));
+			ret.Add(new SqlColumn("ProcVAT4", "smallint not null", "ProcVAT4"));
+			ret.Add(new SqlColumn("Vat4", "decimal(18,2) not null", "Vat4"));
+			ret.Add(new SqlColumn("Netto5", "decimal(18,2) not null", "Netto5"));
+			ret.Add(new SqlColumn("ProcVAT5", "smallint not null", "ProcVAT5"));
+			ret.Add(new SqlColumn("Vat5", "decimal(18,2) not null", "Vat5"));
+			ret.Add(new SqlColumn("Netto6", "decimal(18,2) not null", "Netto6"));
+			ret.Add(new SqlColumn("ProcVAT6", "smallint not null", "ProcVAT6"));
+			ret.Add(new SqlColumn("Vat6", "decimal(18,2) not null", "Vat6"));
+			ret.Add(new SqlColumn("Netto7", "decimal(18,2) not null", "Netto7"));
+			ret.Add(new SqlColumn("ProcVAT7", "smallint not null", "ProcVAT7"));
+			ret.Add(new SqlColumn("Vat7", "decimal(18,2) not null", "Vat7"));
+			ret.Add(new SqlColumn("Netto8", "decimal(18,2) not null", "Netto8"));
+			ret.Add(new SqlColumn("ProcVAT8", "smallint not null", "ProcVAT8"));
+			ret.Add(new SqlColumn("Vat8", "decimal(18,2) not null", "Vat8"));
+			ret.Add(new SqlColumn("Netto9", "decimal(18,2) not null", "Netto9"));
+			ret.Add(new SqlColumn("ProcVAT9", "smallint not null", "ProcVAT9"));
+			ret.Add(new SqlColumn("Vat9", "decimal(18,2) not null", "Vat9"));
+			ret.Add(new SqlColumn("Kwota1", "decimal(18,2) not null", "Kwota1"));
+			ret.Add(new SqlColumn("Kwota2", "decimal(18,2) not null", "Kwota2"));
+			ret.Add(new SqlColumn("Kwota3", "decimal(18,2) not null", "Kwota3"));
+			ret.Add(new SqlColumn("Kwota4", "decimal(18,2) not null", "Kwota4"));
+			ret.Add(new SqlColumn("Kwota5", "decimal(18,2) not null", "Kwota5"));
+			ret.Add(new SqlColumn("Kwota6", "decimal(18,2) not null", "Kwota6"));
+			ret.Add(new SqlColumn("Kwota7", "decimal(18,2) not null", "Kwota7"));
+			ret.Add(new SqlColumn("Kwota8", "decimal(18,2) not null", "Kwota8"));
+			ret.Add(new SqlColumn("Kwota9", "decimal(18,2) not null", "Kwota9"));
+			ret.Add(new SqlColumn("NrDowodu", "varchar(30) not null", "NrDowodu"));
+			ret.Add(new SqlColumn("NrPartiiFK", "int not null", "NrPartiiFK"));
+			ret.Add(new SqlColumn("SyRejestru", "varchar(6) not null", "SyRejestru"));
+			ret.Add(new SqlColumn("KontoWN", "varchar(30) not null", "KontoWN"));
+			ret.Add(new SqlColumn("KontoMA", "varchar(30) not null", "KontoMA"));
+			ret.Add(new SqlColumn("SyWal", "varchar(3) not null", "SyWal"));
+			ret.Add(new SqlColumn("Kurs", "decimal(14,4) not null", "Kurs"));
+			ret.Add(new SqlColumn("DataKursu", "datetime not null", "DataKursu"));
+			ret.Add(new SqlColumn("BankKursu", "varchar(50) not null", "BankKursu"));
+			ret.Add(new SqlColumn("PrzelicznikKursu", "smallint not null", "PrzelicznikKursu"));
+			ret.Add(new SqlColumn("KwotaBruttoWal", "decimal(18,2) not null", "KwotaBruttoWal"));
+			ret.Add(new SqlColumn("DataPrzekroczGranicy", "datetime not null", "DataPrzekroczGranicy"));
+			ret.Add(new SqlColumn("DataWplywu", "datetime not null", "DataWplywu"));
+			ret.Add(new SqlColumn("TrescDod", "varchar(255) not null", "TrescDod"));
+			ret.Add(new SqlColumn("DataKsiegowa", "datetime not null", "DataKsiegowa"));
+			ret.Add(new SqlColumn("DataObVATNalezny", "datetime not null", "DataObVATNalezny"));
+			ret.Add(new SqlColumn("DataObVATNaliczony", "datetime not null", "DataObVATNaliczony"));
+			ret.Add(new SqlColumn("SyFunKwVAT", "varchar(10) not null", "SyFunKwVAT"));
+			ret.Add(new SqlColumn("Oper", "varchar(10) not null", "Oper"));
+			ret.Add(new SqlColumn("DataCzas", "datetime not null", "DataCzas"));
+			return ret;
+		}
 	}
 }

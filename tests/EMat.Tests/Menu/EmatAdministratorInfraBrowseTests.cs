@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -13,23 +12,38 @@ using Xunit;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Administrator INFRA > Tools > Konwersja kont na NTPK U: the table number given in its window opens that
-    /// table's browse (iBrows, then the collection's program), which shows the table's rows, moves over them, writes
-    /// a changed row and closes on Esc.
+    /// EMAT > Administrator INFRA: the iBrows entries list the numbered tables of their range; in Tools > Konwersja kont
+    /// na NTPK U a table number opens that table's browse (iBrows, then the collection's program), which shows the
+    /// table's rows, moves over them, writes a changed row and closes on Esc.
     /// </summary>
     [Collection("Parts")]
-    public class EmatAdministratorInfraBrowseTests
+    public class EmatAdministratorInfraBrowseTests : IDisposable
     {
         private const string Entry = "mainMenuEntryEMAT_Administrator_INFRA_Tools_Konwersja_kont_na_NTPK_U";
+        private readonly IDisposable start = Operator.ProgramStart();
 
         public EmatAdministratorInfraBrowseTests()
         {
-            EMat.Const.GlobalInit.ConfigureParameters();
-            EMat.Const.EventMap.Initialize();
             // The window skips its work when the last key taken was Esc, as a test before may leave it.
             Keyboard.SetLastKey("");
             // The conversion window counts the rows of table 298 in its title.
             new TableSMPK2().CreateTable();
+        }
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void TheIBrowsEntriesListTheTablesOfTheirRangeAndCloseOnEsc()
+        {
+            Assert.Equal(new[] { "181-309 124", "1-178 101", "42-315 0" }, new[]
+            {
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_EMAT_SQL"),
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_Infra_SQL"),
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_ROBOCZE"),
+            });
         }
 
         [Fact]
@@ -39,29 +53,22 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             string[] shown = null;
             string afterDown = null;
-            bool closed = false;
-            bool guarded = Browse<EMat.iBrows_180_250.Browse_Inw>(199, seen, browse =>
-            {
-                if (shown == null)
+            bool guarded = Browse<EMat.iBrows_180_250.Browse_Inw>(199, seen, browse => Operator.Steps(browse,
+                () =>
                 {
                     shown = Column(browse, "EdittableInw_NaMat_NZ_asortymentu");
-                    Keys(browse, EventDefs.KeyDown);
-                    return false;
-                }
-                if (afterDown == null)
+                    Operator.Key(browse, Keys.Down);
+                },
+                () =>
                 {
                     afterDown = browse.tableInw.NaMat.NZ_asortymentu.Trim();
-                    Keys(browse, EventDefs.KeyEsc);
-                    closed = true;
-                }
-                return true;
-            });
+                    Operator.Key(browse, Keys.Escape);
+                }));
 
             Assert.False(guarded);
             Assert.Equal(new[] { "Tabela (199)  rek= 3" }, seen);
             Assert.Equal(new[] { "GWOZDZIE", "SRUBY", "WKRETY" }, shown);
             Assert.Equal("SRUBY", afterDown);
-            Assert.True(closed);
             Assert.Empty(FormStack.Stack.Tasks);
         }
 
@@ -69,38 +76,23 @@ namespace EMat.Tests.Menu
         public void AStocktakingBrowseInModifyModeWritesTheCountedQuantityOfTheLineLeft()
         {
             WriteSheet();
-            var seen = new List<string>();
-            int step = 0;
-            bool guarded = Browse<EMat.iBrows_180_250.Browse_Inw>(199, seen, browse =>
-            {
-                switch (step++)
-                {
-                    case 0:
-                        Keys(browse, EventDefs.KeyCtrlM);
-                        return false;
-                    case 1:
-                        var counted = Editors(browse, "EdittableInw_IloIn_ilosc").First();
-                        browse.BeginInvoke((Action)(() => Type(counted, "7")));
-                        Keys(browse, EventDefs.KeyDown);
-                        return false;
-                    default:
-                        Keys(browse, EventDefs.KeyEsc);
-                        return true;
-                }
-            });
+            bool guarded = Browse<EMat.iBrows_180_250.Browse_Inw>(199, new List<string>(), browse => Operator.Steps(browse,
+                () => Operator.Key(browse, Keys.Control | Keys.M),
+                () => Operator.Later(browse, () => Operator.Type(Editors(browse, "EdittableInw_IloIn_ilosc").First(), "7")),
+                () => Operator.Key(browse, Keys.Down),
+                () => Operator.Key(browse, Keys.Escape)));
 
             Assert.False(guarded);
-            var rows = new DataEngine("EMATSQL", "SELECT NaMat, IloIn FROM " + new TableInw().GetName() + " ORDER BY NrPoz");
-            rows.InitSource();
-            Assert.Equal(7m, Convert.ToDecimal(rows.ReadRow(0)["IloIn"]));
-            Assert.Equal(0m, Convert.ToDecimal(rows.ReadRow(1)["IloIn"]));
+            var counted = Operator.Rows("EMATSQL", "SELECT NaMat, IloIn FROM " + new TableInw().GetName() + " ORDER BY NrPoz")
+                .Select(r => r[0] + " " + (int)Convert.ToDecimal(r[1])).ToArray();
+            Assert.Equal(new[] { "GWOZDZIE 7", "SRUBY 0", "WKRETY 0" }, counted);
         }
 
         [Fact]
         public void TheMaskDictionaryBrowseOfTheFirstCollectionShowsItsMasksMovesAndClosesOnEsc()
         {
             var table = new TableSL_masek();
-            new DataEngine(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName()).Execute();
+            Operator.Sql(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName());
             table.CreateTable();
             string[] symbols = { "KONTO", "NIP", "REGON" };
             foreach (string symbol in symbols)
@@ -114,18 +106,17 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             string[] shown = null;
             string afterDown = null;
-            bool guarded = Browse<EMat.iBrows_1_89_OK.Browse_SL_masek>(31, seen, browse =>
-            {
-                if (shown == null)
+            bool guarded = Browse<EMat.iBrows_1_89_OK.Browse_SL_masek>(31, seen, browse => Operator.Steps(browse,
+                () =>
                 {
                     shown = Column(browse, "EdittableSL_masek_Symbol_Symbol_MASKI");
-                    Keys(browse, EventDefs.KeyDown);
-                    return false;
-                }
-                afterDown = browse.tableSL_masek.Symbol.Symbol_MASKI.Trim();
-                Keys(browse, EventDefs.KeyEsc);
-                return true;
-            });
+                    Operator.Key(browse, Keys.Down);
+                },
+                () =>
+                {
+                    afterDown = browse.tableSL_masek.Symbol.Symbol_MASKI.Trim();
+                    Operator.Key(browse, Keys.Escape);
+                }));
 
             Assert.False(guarded);
             Assert.Equal(new[] { "Tabela (31)  rek= 3" }, seen);
@@ -134,48 +125,101 @@ namespace EMat.Tests.Menu
             Assert.Empty(FormStack.Stack.Tasks);
         }
 
-        /// <summary>
-        /// EMAT > Administrator INFRA > iBrows EMAT - SQL, iBrows Infra - SQL and iBrows ROBOCZE: each lists the numbered
-        /// tables of its range (the EMAT ones from 180, the INFRA ones below, the work tables ROB of all) and closes on Esc.
-        /// </summary>
         [Fact]
-        public void TheIBrowsEntriesListTheTablesOfTheirRangeAndCloseOnEsc()
+        public void TheFirmDictionaryBrowseOfTheSecondCollectionShowsItsFirmsMovesAndClosesOnEsc()
         {
-            Assert.Equal(new[] { "181-309 124", "1-178 101", "42-315 0" }, new[]
+            var table = new TableSl_Firm();
+            Operator.Sql(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName());
+            table.CreateTable();
+            foreach (string firm in new[] { "A1", "B2", "C3" })
             {
-                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_EMAT_SQL"),
-                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_Infra_SQL"),
-                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_ROBOCZE"),
-            });
+                var row = new TableSl_Firm();
+                row.Indeks = firm;
+                row.Nazwa_Firmy.Nazwa_1 = "FIRMA " + firm;
+                row.Insert();
+            }
+            ShowsMovesAndCloses<EMat.iBrows_90_174.Browse_Sl_Firm>(132, "EdittableSl_Firm_Indeks", b => b.tableSl_Firm.Indeks,
+                "A1", "B2", "C3");
+        }
+
+        [Fact]
+        public void ThePriceControlBrowseOfTheThirdCollectionShowsItsMaterialsMovesAndClosesOnEsc()
+        {
+            var table = new TableKontrCen();
+            Operator.Sql(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName());
+            table.CreateTable();
+            foreach (string material in new[] { "M1", "M2", "M3" })
+            {
+                var row = new TableKontrCen();
+                row.FenviVo.SY_asortymentu_Z = material;
+                row.NaMat.NZ_asortymentu = "MATERIAL " + material;
+                row.Insert();
+            }
+            ShowsMovesAndCloses<EMat.iBrows_251_294.Browse_KontrCen>(276, "EdittableKontrCen_FenviVo_SY_asortymentu_Z",
+                b => b.tableKontrCen.FenviVo.SY_asortymentu_Z, "M1", "M2", "M3");
+        }
+
+        [Fact]
+        public void ThePeriodBrowseOfTheLastCollectionShowsItsPeriodsMovesAndClosesOnEsc()
+        {
+            var table = new TableXOkresy();
+            Operator.Sql(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName());
+            table.CreateTable();
+            foreach (int period in new[] { 1, 2, 3 })
+            {
+                var row = new TableXOkresy();
+                row.OkresO = period;
+                row.Opis = "OKRES " + period;
+                row.Insert();
+            }
+            ShowsMovesAndCloses<EMat.iBrows_295_315.Browse_XOkresy>(301, "EdittableXOkresy_Opis", b => b.tableXOkresy.Opis,
+                "OKRES 1", "OKRES 2", "OKRES 3");
+        }
+
+        /// <summary>
+        /// Opens the browse of table number (a message tells a row count first): its column shows the rows written, Down moves
+        /// the form's row to the second, Esc closes it.
+        /// </summary>
+        private static void ShowsMovesAndCloses<T>(int number, string column, Func<T, string> current, params string[] rows) where T : Form
+        {
+            var seen = new List<string>();
+            string[] shown = null;
+            string afterDown = null;
+            bool guarded = Browse<T>(number, seen, browse => Operator.Steps(browse,
+                () =>
+                {
+                    shown = Column(browse, column);
+                    Operator.Key(browse, Keys.Down);
+                },
+                () =>
+                {
+                    afterDown = current(browse).Trim();
+                    Operator.Key(browse, Keys.Escape);
+                }));
+
+            Assert.False(guarded);
+            // The message counts the rows of the table that the data repository names under the number.
+            Assert.StartsWith("Tabela (" + number + ")  rek= ", Assert.Single(seen));
+            Assert.Equal(rows, shown);
+            Assert.Equal(rows[1], afterDown);
+            Assert.Empty(FormStack.Stack.Tasks);
         }
 
         /// <summary>The first and last table numbers of the list that the entry shows, and how many of them name no work table (ROB).</summary>
         private static string Listed(string entry)
         {
             string listed = null;
-            EMat.iBrows_STER_SQL_PROC.Wybor shown = null;
             bool guarded = MenuJob.Click(entry, () =>
             {
                 var list = MenuJob.Window<EMat.iBrows_STER_SQL_PROC.Wybor>();
-                if (list == null || !Ready(list))
+                if (!Operator.Ready(list))
                     return false;
-                shown = list;
-                var lines = new DataEngine("INFRA_ROB", "SELECT Nrlini, LINIA FROM e_rob9_brows ORDER BY Nrlini");
-                lines.InitSource();
-                var numbers = new List<long>();
-                int matching = 0;
-                for (int i = 0; i < lines.RowCount(); i++)
-                {
-                    numbers.Add(Convert.ToInt64(lines.ReadRow(i)["Nrlini"]));
-                    if (!Convert.ToString(lines.ReadRow(i)["LINIA"]).Trim().StartsWith("ROB"))
-                        matching++;
-                }
-                listed = numbers.Min() + "-" + numbers.Max() + " " + matching;
-                Keys(list, EventDefs.KeyEsc);
+                var lines = Operator.Rows("INFRA_ROB", "SELECT Nrlini, LINIA FROM e_rob9_brows ORDER BY Nrlini");
+                listed = lines.Min(l => Convert.ToInt64(l[0])) + "-" + lines.Max(l => Convert.ToInt64(l[0])) + " "
+                    + lines.Count(l => !((string)l[1]).StartsWith("ROB"));
+                Operator.Key(list, Keys.Escape);
                 return true;
             });
-            if (shown != null)
-                shown.Dispose();
             Assert.False(guarded);
             Assert.Empty(FormStack.Stack.Tasks);
             return listed;
@@ -185,7 +229,7 @@ namespace EMat.Tests.Menu
         private static void WriteSheet()
         {
             var table = new TableInw();
-            new DataEngine(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName()).Execute();
+            Operator.Sql(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName());
             table.CreateTable();
             string[] names = { "GWOZDZIE", "SRUBY", "WKRETY" };
             for (int i = 0; i < names.Length; i++)
@@ -210,44 +254,26 @@ namespace EMat.Tests.Menu
         private static bool Browse<T>(int number, List<string> seen, Func<T, bool> drive) where T : Form
         {
             bool asked = false, done = false;
-            var opened = new List<Form>();
-            bool guarded = MenuJob.Click(Entry, () =>
+            return MenuJob.Click(Entry, () =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                {
-                    if (Ready(box))
-                    {
-                        seen.Add(((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).Trim());
-                        box.BeginInvoke((Action)(() => box.DialogResult = DialogResult.OK));
-                    }
+                if (Operator.Read(seen))
                     return false;
-                }
                 T browse = MenuJob.Window<T>();
-                if (browse != null && !opened.Contains(browse))
-                    opened.Insert(0, browse);
                 if (browse != null)
                 {
-                    if (!done && Ready(browse))
-                    {
-                        browse.Tag = null;
-                        done = drive(browse);
-                    }
+                    done = done || drive(browse);
                     return false;
                 }
                 var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
-                if (window != null && !opened.Contains(window))
-                    opened.Add(window);
                 // The window takes the operator's fields once its first row is loaded.
-                if (window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1 || !Ready(window))
+                if (window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1)
                     return false;
-                window.Tag = null;
                 if (!asked)
                 {
                     asked = true;
-                    window.BeginInvoke((Action)delegate
+                    Operator.Later(window, () =>
                     {
-                        Type(window.Editv_Brows, number.ToString());
+                        Operator.Type(window.Editv_Brows, number.ToString());
                         window.SelectNextControl(window.Editv_Brows, true, true, true, true);
                     });
                     return false;
@@ -255,44 +281,9 @@ namespace EMat.Tests.Menu
                 // Once the browse has closed, the conversion window is left.
                 if (!done)
                     return false;
-                Keys(window, EventDefs.KeyEsc);
+                Operator.Key(window, Keys.Escape);
                 return true;
             });
-            Dispose(opened);
-            return guarded;
-        }
-
-        /// <summary>The job's closed windows let go (a window left to the finalizer would lay itself out on its thread).</summary>
-        private static void Dispose(IEnumerable<Form> windows)
-        {
-            foreach (Form window in windows)
-                window.Dispose();
-        }
-
-        /// <summary>True on the tick after the one that first saw the window (its opening has ended).</summary>
-        private static bool Ready(Form window)
-        {
-            bool ready = window.Tag as string == "seen";
-            window.Tag = "seen";
-            return ready;
-        }
-
-        /// <summary>A key as the operator gives it to the window.</summary>
-        private static void Keys(Form window, string key)
-        {
-            window.BeginInvoke((Action)delegate
-            {
-                Keyboard.KeyPut(key);
-                window.GetType().GetMethod("ProcessKeys").Invoke(window, new object[] { true });
-            });
-        }
-
-        /// <summary>Types the text into the editor once the cursor is in it.</summary>
-        private static void Type(Control editor, string text)
-        {
-            editor.FindForm().Activate();
-            editor.Focus();
-            editor.Text = text;
         }
 
         /// <summary>The editors of a column that the browse shows, from its top row down.</summary>

@@ -1,66 +1,66 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_BlokadaZlecEmatTable.cs, Browse_BlokadaZlecEmatTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse BlokadaZlecEmat: the rows of the table BlokadaZlecEmat in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_BlokadaZlecEmat : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_BlokadaZlecEmat : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableBlokadaZlecEmat tableBlokadaZlecEmat = new TableBlokadaZlecEmat();
+        public LannoDex.TableBlokadaZlecEmat tableBlokadaZlecEmat = new LannoDex.TableBlokadaZlecEmat();
         public DataEngine DataSourcetableBlokadaZlecEmat;
+        private Browse_BlokadaZlecEmatTable TableBrowse_BlokadaZlecEmat;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_BlokadaZlecEmat() : this(null) {
-        }
-
-        public Browse_BlokadaZlecEmat(iBrows_251_294 parentControl) {
+        public Browse_BlokadaZlecEmat(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse BlokadaZlecEmat";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("GRZdarzMPK", "GRZdarzMPK");
-            TableBrowse.Columns.Add("ZdarzMPK", "ZdarzMPK");
-            TableBrowse.Columns.Add("Wydzial_Wykonujacy", "Wydzial_Wykonujacy");
-            TableBrowse.Columns.Add("Systan_Wydzial", "Systan_Wydzial");
-            TableBrowse.Columns.Add("Blokada_Emat", "Blokada_Emat");
-            TableBrowse.Columns.Add("Blokuje_Osoba", "Blokuje_Osoba");
-            TableBrowse.Columns.Add("Data_Blokowania", "Data_Blokowania");
-            TableBrowse.Columns.Add("Data_Zapisu", "Data_Zapisu");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableBlokadaZlecEmat.RegisterRok(reflect);
+            tableBlokadaZlecEmat.RegisterSyZak(reflect);
+            tableBlokadaZlecEmat.RegisterSyZlec(reflect);
+            tableBlokadaZlecEmat.RegisterGRZdarzMPK(reflect);
+            tableBlokadaZlecEmat.RegisterZdarzMPK(reflect);
+            tableBlokadaZlecEmat.RegisterWydzial_Wykonujacy(reflect);
+            tableBlokadaZlecEmat.RegisterSystan_Wydzial(reflect);
+            tableBlokadaZlecEmat.RegisterBlokada_Emat(reflect);
+            tableBlokadaZlecEmat.RegisterBlokuje_Osoba(reflect);
+            tableBlokadaZlecEmat.RegisterData_Blokowania(reflect);
+            tableBlokadaZlecEmat.RegisterData_Zapisu(reflect);
+            tableBlokadaZlecEmat.RegisterOperator(reflect);
+            TableBrowse_BlokadaZlecEmat.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_BlokadaZlecEmat.LoadData, TableBrowse_BlokadaZlecEmat.InitializeTable, TableBrowse_BlokadaZlecEmat.FetchData, TableBrowse_BlokadaZlecEmat.ViewRefresh, TableBrowse_BlokadaZlecEmat.NextRow, TableBrowse_BlokadaZlecEmat.PreviousRow,
+                TableBrowse_BlokadaZlecEmat.NextScreen, TableBrowse_BlokadaZlecEmat.PreviousScreen, TableBrowse_BlokadaZlecEmat.FirstRow, TableBrowse_BlokadaZlecEmat.LastRow, TableBrowse_BlokadaZlecEmat.UnregisterUpdateHandlers);
         }
 
-        public static Browse_BlokadaZlecEmat Provide(iBrows_251_294 parentControl) { return new Browse_BlokadaZlecEmat(parentControl); }
+        public static Browse_BlokadaZlecEmat Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_BlokadaZlecEmat(parentControl);
+        }
 
-        void InitDatabase() {
-            tableBlokadaZlecEmat.SetFields("Rok,SyZak,SyZlec,GRZdarzMPK,ZdarzMPK,Wydzial_Wykonujacy,Systan_Wydzial,Blokada_Emat,Blokuje_Osoba,Data_Blokowania,Data_Zapisu,Operator");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableBlokadaZlecEmat; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableBlokadaZlecEmat.SetFields("Rok,SyZak,SyZlec,ZdarzMPK,Systan_Wydzial,GRZdarzMPK,Wydzial_Wykonujacy,Blokada_Emat,Blokuje_Osoba,Data_Blokowania,Data_Zapisu,Operator");
             tableBlokadaZlecEmat.CreateTable();
             tableBlokadaZlecEmat.SetWhereFilter("");
             tableBlokadaZlecEmat.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBlokadaZlecEmat.GetKey(1, true));
@@ -69,102 +69,93 @@ using LannoDex;
                 DataSourcetableBlokadaZlecEmat.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableBlokadaZlecEmat == null)
-                return;
-            DataSourcetableBlokadaZlecEmat.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableBlokadaZlecEmat.Rok_String,
-                    tableBlokadaZlecEmat.SyZak_String,
-                    tableBlokadaZlecEmat.SyZlec,
-                    tableBlokadaZlecEmat.GRZdarzMPK,
-                    tableBlokadaZlecEmat.ZdarzMPK,
-                    tableBlokadaZlecEmat.Wydzial_Wykonujacy,
-                    tableBlokadaZlecEmat.Systan_Wydzial_String,
-                    tableBlokadaZlecEmat.Blokada_Emat_String,
-                    tableBlokadaZlecEmat.Blokuje_Osoba,
-                    tableBlokadaZlecEmat.Data_Blokowania_String,
-                    tableBlokadaZlecEmat.Data_Zapisu_String,
-                    tableBlokadaZlecEmat.Operator);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableBlokadaZlecEmat.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableBlokadaZlecEmat; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableBlokadaZlecEmat == null || RowNumber < 0 || !DataSourcetableBlokadaZlecEmat.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableBlokadaZlecEmat.ReadRow(RowNumber);
-            tableBlokadaZlecEmat.ReadIdentity(row);
-            tableBlokadaZlecEmat.ReadRok(row);
-            tableBlokadaZlecEmat.ReadSyZak(row);
-            tableBlokadaZlecEmat.ReadSyZlec(row);
-            tableBlokadaZlecEmat.ReadGRZdarzMPK(row);
-            tableBlokadaZlecEmat.ReadZdarzMPK(row);
-            tableBlokadaZlecEmat.ReadWydzial_Wykonujacy(row);
-            tableBlokadaZlecEmat.ReadSystan_Wydzial(row);
-            tableBlokadaZlecEmat.ReadBlokada_Emat(row);
-            tableBlokadaZlecEmat.ReadBlokuje_Osoba(row);
-            tableBlokadaZlecEmat.ReadData_Blokowania(row);
-            tableBlokadaZlecEmat.ReadData_Zapisu(row);
-            tableBlokadaZlecEmat.ReadOperator(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableBlokadaZlecEmat.ReadIdentity(cr);
+            tableBlokadaZlecEmat.ReadRok(cr);
+            tableBlokadaZlecEmat.ReadSyZak(cr);
+            tableBlokadaZlecEmat.ReadSyZlec(cr);
+            tableBlokadaZlecEmat.ReadGRZdarzMPK(cr);
+            tableBlokadaZlecEmat.ReadZdarzMPK(cr);
+            tableBlokadaZlecEmat.ReadWydzial_Wykonujacy(cr);
+            tableBlokadaZlecEmat.ReadSystan_Wydzial(cr);
+            tableBlokadaZlecEmat.ReadBlokada_Emat(cr);
+            tableBlokadaZlecEmat.ReadBlokuje_Osoba(cr);
+            tableBlokadaZlecEmat.ReadData_Blokowania(cr);
+            tableBlokadaZlecEmat.ReadData_Zapisu(cr);
+            tableBlokadaZlecEmat.ReadOperator(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableBlokadaZlecEmat.Rok = 0;
+            tableBlokadaZlecEmat.SyZak = 0;
+            tableBlokadaZlecEmat.SyZlec = "";
+            tableBlokadaZlecEmat.GRZdarzMPK = "";
+            tableBlokadaZlecEmat.ZdarzMPK = "";
+            tableBlokadaZlecEmat.Wydzial_Wykonujacy = "";
+            tableBlokadaZlecEmat.Systan_Wydzial = 0;
+            tableBlokadaZlecEmat.Blokada_Emat = false;
+            tableBlokadaZlecEmat.Blokuje_Osoba = "";
+            tableBlokadaZlecEmat.Data_Blokowania = Dates.InitialDate;
+            tableBlokadaZlecEmat.Data_Zapisu = Dates.InitialDate;
+            tableBlokadaZlecEmat.Operator = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableBlokadaZlecEmat.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableBlokadaZlecEmat.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableBlokadaZlecEmat.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableBlokadaZlecEmat.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableBlokadaZlecEmat.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableBlokadaZlecEmat = null;
+            tableBlokadaZlecEmat.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_BlokadaZlecEmat = new Browse_BlokadaZlecEmatTable();
+            SuspendLayout();
+            TableBrowse_BlokadaZlecEmat.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_BlokadaZlecEmat.Name = "TableBrowse_BlokadaZlecEmat";
+            Controls.Add(TableBrowse_BlokadaZlecEmat);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_BlokadaZlecEmat.Width + 10, 1000), TableBrowse_BlokadaZlecEmat.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_BlokadaZlecEmat";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - BlokadaZlecEmat";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

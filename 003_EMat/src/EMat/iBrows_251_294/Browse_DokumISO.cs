@@ -1,67 +1,67 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DokumISOTable.Designer.cs, Browse_DokumISOTable.cs, Browse_DokumISOTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DokumISO: the rows of the table DokumISO in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DokumISO : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_DokumISO : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableDokumISO tableDokumISO = new TableDokumISO();
+        public LannoDex.TableDokumISO tableDokumISO = new LannoDex.TableDokumISO();
         public DataEngine DataSourcetableDokumISO;
+        private Browse_DokumISOTable TableBrowse_DokumISO;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DokumISO() : this(null) {
-        }
-
-        public Browse_DokumISO(iBrows_251_294 parentControl) {
+        public Browse_DokumISO(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DokumISO";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("Ilosc", "Ilosc");
-            TableBrowse.Columns.Add("Status", "Status");
-            TableBrowse.Columns.Add("Komentarz", "Komentarz");
-            TableBrowse.Columns.Add("Komentarz2", "Komentarz2");
-            TableBrowse.Columns.Add("WEdycji", "WEdycji");
-            TableBrowse.Columns.Add("Cena", "Cena");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDokumISO.RegisterSyZak(reflect);
+            tableDokumISO.RegisterSyMag(reflect);
+            tableDokumISO.RegisterFenviVo(reflect);
+            tableDokumISO.RegisterWyrCen(reflect);
+            tableDokumISO.RegisterSyDok(reflect);
+            tableDokumISO.RegisterNrDok(reflect);
+            tableDokumISO.RegisterDzWyst(reflect);
+            tableDokumISO.RegisterSyZlec(reflect);
+            tableDokumISO.RegisterIlosc(reflect);
+            tableDokumISO.RegisterStatus(reflect);
+            tableDokumISO.RegisterKomentarz(reflect);
+            tableDokumISO.RegisterKomentarz2(reflect);
+            tableDokumISO.RegisterWEdycji(reflect);
+            tableDokumISO.RegisterCena(reflect);
+            TableBrowse_DokumISO.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_DokumISO.LoadData, TableBrowse_DokumISO.InitializeTable, TableBrowse_DokumISO.FetchData, TableBrowse_DokumISO.ViewRefresh, TableBrowse_DokumISO.NextRow, TableBrowse_DokumISO.PreviousRow,
+                TableBrowse_DokumISO.NextScreen, TableBrowse_DokumISO.PreviousScreen, TableBrowse_DokumISO.FirstRow, TableBrowse_DokumISO.LastRow, TableBrowse_DokumISO.UnregisterUpdateHandlers);
         }
 
-        public static Browse_DokumISO Provide(iBrows_251_294 parentControl) { return new Browse_DokumISO(parentControl); }
+        public static Browse_DokumISO Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_DokumISO(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDokumISO; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDokumISO.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyDok,NrDok,DzWyst,SyZlec,Ilosc,Status,Komentarz,Komentarz2,WEdycji,Cena");
             tableDokumISO.CreateTable();
             tableDokumISO.SetWhereFilter("");
@@ -71,106 +71,97 @@ using LannoDex;
                 DataSourcetableDokumISO.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDokumISO == null)
-                return;
-            DataSourcetableDokumISO.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDokumISO.SyZak.SY_zakladu_Z_String,
-                    tableDokumISO.SyMag.SY_magazynu_Z_String,
-                    tableDokumISO.FenviVo.SY_asortymentu_Z,
-                    tableDokumISO.WyrCen.wyroznik_ceny_Z_String,
-                    tableDokumISO.SyDok.SY_dokumentu_Z,
-                    tableDokumISO.NrDok.Nr_dokumentu_1,
-                    tableDokumISO.DzWyst_String,
-                    tableDokumISO.SyZlec.Zlecenie_Z,
-                    tableDokumISO.Ilosc.ilosc_String,
-                    tableDokumISO.Status,
-                    tableDokumISO.Komentarz,
-                    tableDokumISO.Komentarz2,
-                    tableDokumISO.WEdycji.Tak_Nie_P_String,
-                    tableDokumISO.Cena.Cena_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableDokumISO.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableDokumISO; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDokumISO == null || RowNumber < 0 || !DataSourcetableDokumISO.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDokumISO.ReadRow(RowNumber);
-            tableDokumISO.ReadIdentity(row);
-            tableDokumISO.ReadSyZak(row);
-            tableDokumISO.ReadSyMag(row);
-            tableDokumISO.ReadFenviVo(row);
-            tableDokumISO.ReadWyrCen(row);
-            tableDokumISO.ReadSyDok(row);
-            tableDokumISO.ReadNrDok(row);
-            tableDokumISO.ReadDzWyst(row);
-            tableDokumISO.ReadSyZlec(row);
-            tableDokumISO.ReadIlosc(row);
-            tableDokumISO.ReadStatus(row);
-            tableDokumISO.ReadKomentarz(row);
-            tableDokumISO.ReadKomentarz2(row);
-            tableDokumISO.ReadWEdycji(row);
-            tableDokumISO.ReadCena(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableDokumISO.ReadIdentity(cr);
+            tableDokumISO.ReadSyZak(cr);
+            tableDokumISO.ReadSyMag(cr);
+            tableDokumISO.ReadFenviVo(cr);
+            tableDokumISO.ReadWyrCen(cr);
+            tableDokumISO.ReadSyDok(cr);
+            tableDokumISO.ReadNrDok(cr);
+            tableDokumISO.ReadDzWyst(cr);
+            tableDokumISO.ReadSyZlec(cr);
+            tableDokumISO.ReadIlosc(cr);
+            tableDokumISO.ReadStatus(cr);
+            tableDokumISO.ReadKomentarz(cr);
+            tableDokumISO.ReadKomentarz2(cr);
+            tableDokumISO.ReadWEdycji(cr);
+            tableDokumISO.ReadCena(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableDokumISO.SyZak.SY_zakladu_Z = 0;
+            tableDokumISO.SyMag.SY_magazynu_Z = 0;
+            tableDokumISO.FenviVo.SY_asortymentu_Z = "";
+            tableDokumISO.WyrCen.wyroznik_ceny_Z = 0;
+            tableDokumISO.SyDok.SY_dokumentu_Z = "";
+            tableDokumISO.NrDok.Nr_dokumentu_1 = "";
+            tableDokumISO.DzWyst = Dates.InitialDate;
+            tableDokumISO.SyZlec.Zlecenie_Z = "";
+            tableDokumISO.Ilosc.ilosc = 0;
+            tableDokumISO.Status = "";
+            tableDokumISO.Komentarz = "";
+            tableDokumISO.Komentarz2 = "";
+            tableDokumISO.WEdycji.Tak_Nie_P = false;
+            tableDokumISO.Cena.Cena = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableDokumISO.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableDokumISO.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableDokumISO.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableDokumISO.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableDokumISO.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDokumISO = null;
+            tableDokumISO.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_DokumISO = new Browse_DokumISOTable();
+            SuspendLayout();
+            TableBrowse_DokumISO.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DokumISO.Name = "TableBrowse_DokumISO";
+            Controls.Add(TableBrowse_DokumISO);
+            AddParkControls(16);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DokumISO.Width + 10, 1000), TableBrowse_DokumISO.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DokumISO";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DokumISO";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

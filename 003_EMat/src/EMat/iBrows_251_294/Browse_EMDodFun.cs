@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_EMDodFunTable.cs, Browse_EMDodFunTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse EMDodFun: the rows of the table EMDodFun in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_EMDodFun : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_EMDodFun : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableEMDodFun tableEMDodFun = new TableEMDodFun();
+        public LannoDex.TableEMDodFun tableEMDodFun = new LannoDex.TableEMDodFun();
         public DataEngine DataSourcetableEMDodFun;
+        private Browse_EMDodFunTable TableBrowse_EMDodFun;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_EMDodFun() : this(null) {
-        }
-
-        public Browse_EMDodFun(iBrows_251_294 parentControl) {
+        public Browse_EMDodFun(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse EMDodFun";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("Funkcja", "Funkcja");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("DzInstal", "DzInstal");
-            TableBrowse.Columns.Add("Log1", "Log1");
-            TableBrowse.Columns.Add("Log2", "Log2");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableEMDodFun.RegisterSyZak(reflect);
+            tableEMDodFun.RegisterSyMag(reflect);
+            tableEMDodFun.RegisterSyDok(reflect);
+            tableEMDodFun.RegisterFunkcja(reflect);
+            tableEMDodFun.RegisterOpis(reflect);
+            tableEMDodFun.RegisterDzInstal(reflect);
+            tableEMDodFun.RegisterLog1(reflect);
+            tableEMDodFun.RegisterLog2(reflect);
+            TableBrowse_EMDodFun.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_EMDodFun.LoadData, TableBrowse_EMDodFun.InitializeTable, TableBrowse_EMDodFun.FetchData, TableBrowse_EMDodFun.ViewRefresh, TableBrowse_EMDodFun.NextRow, TableBrowse_EMDodFun.PreviousRow,
+                TableBrowse_EMDodFun.NextScreen, TableBrowse_EMDodFun.PreviousScreen, TableBrowse_EMDodFun.FirstRow, TableBrowse_EMDodFun.LastRow, TableBrowse_EMDodFun.UnregisterUpdateHandlers);
         }
 
-        public static Browse_EMDodFun Provide(iBrows_251_294 parentControl) { return new Browse_EMDodFun(parentControl); }
+        public static Browse_EMDodFun Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_EMDodFun(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableEMDodFun; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableEMDodFun.SetFields("SyZak,SyMag,SyDok,Funkcja,Opis,DzInstal,Log1,Log2");
             tableEMDodFun.CreateTable();
             tableEMDodFun.SetWhereFilter("");
@@ -65,94 +65,85 @@ using LannoDex;
                 DataSourcetableEMDodFun.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableEMDodFun == null)
-                return;
-            DataSourcetableEMDodFun.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableEMDodFun.SyZak.SY_zakladu_Z_String,
-                    tableEMDodFun.SyMag.Nr_kolejny_String,
-                    tableEMDodFun.SyDok.SY_dokumentu_Z,
-                    tableEMDodFun.Funkcja,
-                    tableEMDodFun.Opis,
-                    tableEMDodFun.DzInstal_String,
-                    tableEMDodFun.Log1.Tak_Nie_P_String,
-                    tableEMDodFun.Log2.Tak_Nie_P_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableEMDodFun.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableEMDodFun; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableEMDodFun == null || RowNumber < 0 || !DataSourcetableEMDodFun.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableEMDodFun.ReadRow(RowNumber);
-            tableEMDodFun.ReadIdentity(row);
-            tableEMDodFun.ReadSyZak(row);
-            tableEMDodFun.ReadSyMag(row);
-            tableEMDodFun.ReadSyDok(row);
-            tableEMDodFun.ReadFunkcja(row);
-            tableEMDodFun.ReadOpis(row);
-            tableEMDodFun.ReadDzInstal(row);
-            tableEMDodFun.ReadLog1(row);
-            tableEMDodFun.ReadLog2(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableEMDodFun.ReadIdentity(cr);
+            tableEMDodFun.ReadSyZak(cr);
+            tableEMDodFun.ReadSyMag(cr);
+            tableEMDodFun.ReadSyDok(cr);
+            tableEMDodFun.ReadFunkcja(cr);
+            tableEMDodFun.ReadOpis(cr);
+            tableEMDodFun.ReadDzInstal(cr);
+            tableEMDodFun.ReadLog1(cr);
+            tableEMDodFun.ReadLog2(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableEMDodFun.SyZak.SY_zakladu_Z = 0;
+            tableEMDodFun.SyMag.Nr_kolejny = 0;
+            tableEMDodFun.SyDok.SY_dokumentu_Z = "";
+            tableEMDodFun.Funkcja = "";
+            tableEMDodFun.Opis = "";
+            tableEMDodFun.DzInstal = Dates.InitialDate;
+            tableEMDodFun.Log1.Tak_Nie_P = false;
+            tableEMDodFun.Log2.Tak_Nie_P = false;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableEMDodFun.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableEMDodFun.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableEMDodFun.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableEMDodFun.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableEMDodFun.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableEMDodFun = null;
+            tableEMDodFun.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_EMDodFun = new Browse_EMDodFunTable();
+            SuspendLayout();
+            TableBrowse_EMDodFun.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_EMDodFun.Name = "TableBrowse_EMDodFun";
+            Controls.Add(TableBrowse_EMDodFun);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_EMDodFun.Width + 10, 1000), TableBrowse_EMDodFun.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_EMDodFun";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - EMDodFun";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

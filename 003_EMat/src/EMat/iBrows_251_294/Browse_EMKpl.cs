@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableEMKpl.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse EMKpl: the rows of the table EMKpl in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_EMKpl : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_EMKpl : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableEMKpl tableEMKpl = new TableEMKpl();
+        public LannoDex.TableEMKpl tableEMKpl = new LannoDex.TableEMKpl();
         public DataEngine DataSourcetableEMKpl;
+        private Browse_EMKplTable TableBrowse_EMKpl;
 
-        public DataGridView TableBrowse;
-
-        public Browse_EMKpl() : this(null) {
-        }
-
-        public Browse_EMKpl(iBrows_251_294 parentControl) {
+        public Browse_EMKpl(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse EMKpl";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyKpl", "SyKpl");
-            TableBrowse.Columns.Add("NaKpl", "NaKpl");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableEMKpl.RegisterSyKpl(reflect);
+            tableEMKpl.RegisterNaKpl(reflect);
+            TableBrowse_EMKpl.parentTask = this;
         }
 
-        public static Browse_EMKpl Provide(iBrows_251_294 parentControl) { return new Browse_EMKpl(parentControl); }
+        public static Browse_EMKpl Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_EMKpl(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_EMKpl; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableEMKpl; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableEMKpl.SetFields("SyKpl,NaKpl");
             tableEMKpl.CreateTable();
             tableEMKpl.SetWhereFilter("");
@@ -59,82 +56,70 @@ using LannoDex;
                 DataSourcetableEMKpl.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableEMKpl == null)
-                return;
-            DataSourcetableEMKpl.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableEMKpl.SyKpl.SY_asortymentu_Z,
-                    tableEMKpl.NaKpl.NZ_asortymentu);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableEMKpl.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableEMKpl; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableEMKpl == null || RowNumber < 0 || !DataSourcetableEMKpl.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableEMKpl.ReadRow(RowNumber);
-            tableEMKpl.ReadIdentity(row);
-            tableEMKpl.ReadSyKpl(row);
-            tableEMKpl.ReadNaKpl(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_EMKplTable.Read(tableEMKpl, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_EMKplTable.Blank(tableEMKpl);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableEMKpl.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableEMKpl.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableEMKpl.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableEMKpl.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableEMKpl.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableEMKpl = null;
+            tableEMKpl.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_EMKpl = new Browse_EMKplTable();
+            SuspendLayout();
+            TableBrowse_EMKpl.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_EMKpl.Name = "TableBrowse_EMKpl";
+            Controls.Add(TableBrowse_EMKpl);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_EMKpl.Width + 10, 1000), TableBrowse_EMKpl.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_EMKpl";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - EMKpl";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableEMSKpl.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse EMSKpl: the rows of the table EMSKpl in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_EMSKpl : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_EMSKpl : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableEMSKpl tableEMSKpl = new TableEMSKpl();
+        public LannoDex.TableEMSKpl tableEMSKpl = new LannoDex.TableEMSKpl();
         public DataEngine DataSourcetableEMSKpl;
+        private Browse_EMSKplTable TableBrowse_EMSKpl;
 
-        public DataGridView TableBrowse;
-
-        public Browse_EMSKpl() : this(null) {
-        }
-
-        public Browse_EMSKpl(iBrows_251_294 parentControl) {
+        public Browse_EMSKpl(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse EMSKpl";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyKpl", "SyKpl");
-            TableBrowse.Columns.Add("SyPelmevel", "SyPelmevel");
-            TableBrowse.Columns.Add("NaPelmevel", "NaPelmevel");
-            TableBrowse.Columns.Add("IloPelmevel", "IloPelmevel");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableEMSKpl.RegisterSyKpl(reflect);
+            tableEMSKpl.RegisterSyPelmevel(reflect);
+            tableEMSKpl.RegisterNaPelmevel(reflect);
+            tableEMSKpl.RegisterIloPelmevel(reflect);
+            TableBrowse_EMSKpl.parentTask = this;
         }
 
-        public static Browse_EMSKpl Provide(iBrows_251_294 parentControl) { return new Browse_EMSKpl(parentControl); }
+        public static Browse_EMSKpl Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_EMSKpl(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_EMSKpl; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableEMSKpl; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableEMSKpl.SetFields("SyKpl,SyPelmevel,NaPelmevel,IloPelmevel");
             tableEMSKpl.CreateTable();
             tableEMSKpl.SetWhereFilter("");
@@ -61,86 +58,70 @@ using LannoDex;
                 DataSourcetableEMSKpl.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableEMSKpl == null)
-                return;
-            DataSourcetableEMSKpl.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableEMSKpl.SyKpl.SY_asortymentu_Z,
-                    tableEMSKpl.SyPelmevel.SY_asortymentu_Z,
-                    tableEMSKpl.NaPelmevel.NZ_asortymentu,
-                    tableEMSKpl.IloPelmevel_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableEMSKpl.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableEMSKpl; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableEMSKpl == null || RowNumber < 0 || !DataSourcetableEMSKpl.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableEMSKpl.ReadRow(RowNumber);
-            tableEMSKpl.ReadIdentity(row);
-            tableEMSKpl.ReadSyKpl(row);
-            tableEMSKpl.ReadSyPelmevel(row);
-            tableEMSKpl.ReadNaPelmevel(row);
-            tableEMSKpl.ReadIloPelmevel(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_EMSKplTable.Read(tableEMSKpl, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_EMSKplTable.Blank(tableEMSKpl);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableEMSKpl.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableEMSKpl.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableEMSKpl.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableEMSKpl.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableEMSKpl.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableEMSKpl = null;
+            tableEMSKpl.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_EMSKpl = new Browse_EMSKplTable();
+            SuspendLayout();
+            TableBrowse_EMSKpl.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_EMSKpl.Name = "TableBrowse_EMSKpl";
+            Controls.Add(TableBrowse_EMSKpl);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_EMSKpl.Width + 10, 1000), TableBrowse_EMSKpl.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_EMSKpl";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - EMSKpl";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,71 +1,68 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableFENRARIXMiMa.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse FENRARIXMiMa: the rows of the table FENRARIXMiMa in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_FENRARIXMiMa : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_FENRARIXMiMa : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableFENRARIXMiMa tableFENRARIXMiMa = new TableFENRARIXMiMa();
+        public LannoDex.TableFENRARIXMiMa tableFENRARIXMiMa = new LannoDex.TableFENRARIXMiMa();
         public DataEngine DataSourcetableFENRARIXMiMa;
+        private Browse_FENRARIXMiMaTable TableBrowse_FENRARIXMiMa;
 
-        public DataGridView TableBrowse;
-
-        public Browse_FENRARIXMiMa() : this(null) {
-        }
-
-        public Browse_FENRARIXMiMa(iBrows_251_294 parentControl) {
+        public Browse_FENRARIXMiMa(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse FENRARIXMiMa";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("Min", "Min");
-            TableBrowse.Columns.Add("Max", "Max");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzMod", "DzMod");
-            TableBrowse.Columns.Add("RoAs", "RoAs");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("L1", "L1");
-            TableBrowse.Columns.Add("L2", "L2");
-            TableBrowse.Columns.Add("L3", "L3");
-            TableBrowse.Columns.Add("N1", "N1");
-            TableBrowse.Columns.Add("N2", "N2");
-            TableBrowse.Columns.Add("N3", "N3");
-            TableBrowse.Columns.Add("O1", "O1");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFENRARIXMiMa.RegisterSyZak(reflect);
+            tableFENRARIXMiMa.RegisterSyMag(reflect);
+            tableFENRARIXMiMa.RegisterFenviVo(reflect);
+            tableFENRARIXMiMa.RegisterNaMat(reflect);
+            tableFENRARIXMiMa.RegisterMin(reflect);
+            tableFENRARIXMiMa.RegisterMax(reflect);
+            tableFENRARIXMiMa.RegisterOperator(reflect);
+            tableFENRARIXMiMa.RegisterDzOtw(reflect);
+            tableFENRARIXMiMa.RegisterDzMod(reflect);
+            tableFENRARIXMiMa.RegisterRoAs(reflect);
+            tableFENRARIXMiMa.RegisterSyGrup(reflect);
+            tableFENRARIXMiMa.RegisterL1(reflect);
+            tableFENRARIXMiMa.RegisterL2(reflect);
+            tableFENRARIXMiMa.RegisterL3(reflect);
+            tableFENRARIXMiMa.RegisterN1(reflect);
+            tableFENRARIXMiMa.RegisterN2(reflect);
+            tableFENRARIXMiMa.RegisterN3(reflect);
+            tableFENRARIXMiMa.RegisterO1(reflect);
+            TableBrowse_FENRARIXMiMa.parentTask = this;
         }
 
-        public static Browse_FENRARIXMiMa Provide(iBrows_251_294 parentControl) { return new Browse_FENRARIXMiMa(parentControl); }
+        public static Browse_FENRARIXMiMa Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_FENRARIXMiMa(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_FENRARIXMiMa; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFENRARIXMiMa; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableFENRARIXMiMa.SetFields("SyZak,SyMag,FenviVo,NaMat,Min,Max,Operator,DzOtw,DzMod,RoAs,SyGrup,L1,L2,L3,N1,N2,N3,O1");
             tableFENRARIXMiMa.CreateTable();
             tableFENRARIXMiMa.SetWhereFilter("");
@@ -75,114 +72,70 @@ using LannoDex;
                 DataSourcetableFENRARIXMiMa.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFENRARIXMiMa == null)
-                return;
-            DataSourcetableFENRARIXMiMa.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFENRARIXMiMa.SyZak.SY_zakladu_Z_String,
-                    tableFENRARIXMiMa.SyMag.SY_magazynu_Z_String,
-                    tableFENRARIXMiMa.FenviVo.SY_asortymentu_Z,
-                    tableFENRARIXMiMa.NaMat.NZ_asortymentu,
-                    tableFENRARIXMiMa.Min.ilosc_String,
-                    tableFENRARIXMiMa.Max.ilosc_String,
-                    tableFENRARIXMiMa.Operator.Operator,
-                    tableFENRARIXMiMa.DzOtw_String,
-                    tableFENRARIXMiMa.DzMod_String,
-                    tableFENRARIXMiMa.RoAs.SY_RD_asortymentu_Z,
-                    tableFENRARIXMiMa.SyGrup.SY_GR_asortymentu_Z,
-                    tableFENRARIXMiMa.L1.Tak_Nie_P_String,
-                    tableFENRARIXMiMa.L2.Tak_Nie_P_String,
-                    tableFENRARIXMiMa.L3.Tak_Nie_P_String,
-                    tableFENRARIXMiMa.N1.ilosc_String,
-                    tableFENRARIXMiMa.N2.ilosc_String,
-                    tableFENRARIXMiMa.N3.ilosc_String,
-                    tableFENRARIXMiMa.O1);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFENRARIXMiMa.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFENRARIXMiMa; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFENRARIXMiMa == null || RowNumber < 0 || !DataSourcetableFENRARIXMiMa.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableFENRARIXMiMa.ReadRow(RowNumber);
-            tableFENRARIXMiMa.ReadIdentity(row);
-            tableFENRARIXMiMa.ReadSyZak(row);
-            tableFENRARIXMiMa.ReadSyMag(row);
-            tableFENRARIXMiMa.ReadFenviVo(row);
-            tableFENRARIXMiMa.ReadNaMat(row);
-            tableFENRARIXMiMa.ReadMin(row);
-            tableFENRARIXMiMa.ReadMax(row);
-            tableFENRARIXMiMa.ReadOperator(row);
-            tableFENRARIXMiMa.ReadDzOtw(row);
-            tableFENRARIXMiMa.ReadDzMod(row);
-            tableFENRARIXMiMa.ReadRoAs(row);
-            tableFENRARIXMiMa.ReadSyGrup(row);
-            tableFENRARIXMiMa.ReadL1(row);
-            tableFENRARIXMiMa.ReadL2(row);
-            tableFENRARIXMiMa.ReadL3(row);
-            tableFENRARIXMiMa.ReadN1(row);
-            tableFENRARIXMiMa.ReadN2(row);
-            tableFENRARIXMiMa.ReadN3(row);
-            tableFENRARIXMiMa.ReadO1(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_FENRARIXMiMaTable.Read(tableFENRARIXMiMa, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_FENRARIXMiMaTable.Blank(tableFENRARIXMiMa);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableFENRARIXMiMa.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableFENRARIXMiMa.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableFENRARIXMiMa.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableFENRARIXMiMa.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableFENRARIXMiMa.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFENRARIXMiMa = null;
+            tableFENRARIXMiMa.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_FENRARIXMiMa = new Browse_FENRARIXMiMaTable();
+            SuspendLayout();
+            TableBrowse_FENRARIXMiMa.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_FENRARIXMiMa.Name = "TableBrowse_FENRARIXMiMa";
+            Controls.Add(TableBrowse_FENRARIXMiMa);
+            AddParkControls(20);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_FENRARIXMiMa.Width + 10, 1000), TableBrowse_FENRARIXMiMa.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_FENRARIXMiMa";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - FENRARIXMiMa";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

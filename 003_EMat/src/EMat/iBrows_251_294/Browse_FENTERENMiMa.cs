@@ -1,69 +1,66 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableFENTERENMiMa.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse FENTERENMiMa: the rows of the table FENTERENMiMa in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_FENTERENMiMa : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_FENTERENMiMa : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableFENTERENMiMa tableFENTERENMiMa = new TableFENTERENMiMa();
+        public LannoDex.TableFENTERENMiMa tableFENTERENMiMa = new LannoDex.TableFENTERENMiMa();
         public DataEngine DataSourcetableFENTERENMiMa;
+        private Browse_FENTERENMiMaTable TableBrowse_FENTERENMiMa;
 
-        public DataGridView TableBrowse;
-
-        public Browse_FENTERENMiMa() : this(null) {
-        }
-
-        public Browse_FENTERENMiMa(iBrows_251_294 parentControl) {
+        public Browse_FENTERENMiMa(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse FENTERENMiMa";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("Min", "Min");
-            TableBrowse.Columns.Add("Max", "Max");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzMod", "DzMod");
-            TableBrowse.Columns.Add("RoAs", "RoAs");
-            TableBrowse.Columns.Add("SyGr", "SyGr");
-            TableBrowse.Columns.Add("L1", "L1");
-            TableBrowse.Columns.Add("L2", "L2");
-            TableBrowse.Columns.Add("L3", "L3");
-            TableBrowse.Columns.Add("N1", "N1");
-            TableBrowse.Columns.Add("N2", "N2");
-            TableBrowse.Columns.Add("N3", "N3");
-            TableBrowse.Columns.Add("O1", "O1");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFENTERENMiMa.RegisterFenviVo(reflect);
+            tableFENTERENMiMa.RegisterNaMat(reflect);
+            tableFENTERENMiMa.RegisterMin(reflect);
+            tableFENTERENMiMa.RegisterMax(reflect);
+            tableFENTERENMiMa.RegisterOper(reflect);
+            tableFENTERENMiMa.RegisterDzOtw(reflect);
+            tableFENTERENMiMa.RegisterDzMod(reflect);
+            tableFENTERENMiMa.RegisterRoAs(reflect);
+            tableFENTERENMiMa.RegisterSyGr(reflect);
+            tableFENTERENMiMa.RegisterL1(reflect);
+            tableFENTERENMiMa.RegisterL2(reflect);
+            tableFENTERENMiMa.RegisterL3(reflect);
+            tableFENTERENMiMa.RegisterN1(reflect);
+            tableFENTERENMiMa.RegisterN2(reflect);
+            tableFENTERENMiMa.RegisterN3(reflect);
+            tableFENTERENMiMa.RegisterO1(reflect);
+            TableBrowse_FENTERENMiMa.parentTask = this;
         }
 
-        public static Browse_FENTERENMiMa Provide(iBrows_251_294 parentControl) { return new Browse_FENTERENMiMa(parentControl); }
+        public static Browse_FENTERENMiMa Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_FENTERENMiMa(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_FENTERENMiMa; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFENTERENMiMa; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableFENTERENMiMa.SetFields("FenviVo,NaMat,Min,Max,Oper,DzOtw,DzMod,RoAs,SyGr,L1,L2,L3,N1,N2,N3,O1");
             tableFENTERENMiMa.CreateTable();
             tableFENTERENMiMa.SetWhereFilter("");
@@ -73,110 +70,70 @@ using LannoDex;
                 DataSourcetableFENTERENMiMa.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFENTERENMiMa == null)
-                return;
-            DataSourcetableFENTERENMiMa.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFENTERENMiMa.FenviVo.SY_asortymentu_Z,
-                    tableFENTERENMiMa.NaMat.NZ_asortymentu,
-                    tableFENTERENMiMa.Min.ilosc_String,
-                    tableFENTERENMiMa.Max.ilosc_String,
-                    tableFENTERENMiMa.Oper.Operator,
-                    tableFENTERENMiMa.DzOtw_String,
-                    tableFENTERENMiMa.DzMod_String,
-                    tableFENTERENMiMa.RoAs.SY_RD_asortymentu_Z,
-                    tableFENTERENMiMa.SyGr.SY_GR_asortymentu_Z,
-                    tableFENTERENMiMa.L1.Tak_Nie_P_String,
-                    tableFENTERENMiMa.L2.Tak_Nie_P_String,
-                    tableFENTERENMiMa.L3.Tak_Nie_P_String,
-                    tableFENTERENMiMa.N1.ilosc_String,
-                    tableFENTERENMiMa.N2.ilosc_String,
-                    tableFENTERENMiMa.N3.ilosc_String,
-                    tableFENTERENMiMa.O1);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFENTERENMiMa.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFENTERENMiMa; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFENTERENMiMa == null || RowNumber < 0 || !DataSourcetableFENTERENMiMa.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableFENTERENMiMa.ReadRow(RowNumber);
-            tableFENTERENMiMa.ReadIdentity(row);
-            tableFENTERENMiMa.ReadFenviVo(row);
-            tableFENTERENMiMa.ReadNaMat(row);
-            tableFENTERENMiMa.ReadMin(row);
-            tableFENTERENMiMa.ReadMax(row);
-            tableFENTERENMiMa.ReadOper(row);
-            tableFENTERENMiMa.ReadDzOtw(row);
-            tableFENTERENMiMa.ReadDzMod(row);
-            tableFENTERENMiMa.ReadRoAs(row);
-            tableFENTERENMiMa.ReadSyGr(row);
-            tableFENTERENMiMa.ReadL1(row);
-            tableFENTERENMiMa.ReadL2(row);
-            tableFENTERENMiMa.ReadL3(row);
-            tableFENTERENMiMa.ReadN1(row);
-            tableFENTERENMiMa.ReadN2(row);
-            tableFENTERENMiMa.ReadN3(row);
-            tableFENTERENMiMa.ReadO1(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_FENTERENMiMaTable.Read(tableFENTERENMiMa, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_FENTERENMiMaTable.Blank(tableFENTERENMiMa);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableFENTERENMiMa.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableFENTERENMiMa.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableFENTERENMiMa.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableFENTERENMiMa.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableFENTERENMiMa.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFENTERENMiMa = null;
+            tableFENTERENMiMa.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_FENTERENMiMa = new Browse_FENTERENMiMaTable();
+            SuspendLayout();
+            TableBrowse_FENTERENMiMa.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_FENTERENMiMa.Name = "TableBrowse_FENTERENMiMa";
+            Controls.Add(TableBrowse_FENTERENMiMa);
+            AddParkControls(18);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_FENTERENMiMa.Width + 10, 1000), TableBrowse_FENTERENMiMa.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_FENTERENMiMa";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - FENTERENMiMa";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

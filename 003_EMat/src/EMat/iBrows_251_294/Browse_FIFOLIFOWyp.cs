@@ -1,80 +1,77 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_FIFOLIFOWypTableRow.Designer.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse FIFOLIFOWyp: the rows of the table FIFOLIFOWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_FIFOLIFOWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_FIFOLIFOWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableFIFOLIFOWyp tableFIFOLIFOWyp = new TableFIFOLIFOWyp();
+        public LannoDex.TableFIFOLIFOWyp tableFIFOLIFOWyp = new LannoDex.TableFIFOLIFOWyp();
         public DataEngine DataSourcetableFIFOLIFOWyp;
+        private Browse_FIFOLIFOWypTable TableBrowse_FIFOLIFOWyp;
 
-        public DataGridView TableBrowse;
-
-        public Browse_FIFOLIFOWyp() : this(null) {
-        }
-
-        public Browse_FIFOLIFOWyp(iBrows_251_294 parentControl) {
+        public Browse_FIFOLIFOWyp(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse FIFOLIFOWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("StanKosz", "StanKosz");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("DzPartii", "DzPartii");
-            TableBrowse.Columns.Add("NrKol", "NrKol");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzMod", "DzMod");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("IBZOO", "IBZOO");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("IxvaRaP", "IxvaRaP");
-            TableBrowse.Columns.Add("IxvaRaR", "IxvaRaR");
-            TableBrowse.Columns.Add("WarDysP", "WarDysP");
-            TableBrowse.Columns.Add("WarDysR", "WarDysR");
-            TableBrowse.Columns.Add("Num1", "Num1");
-            TableBrowse.Columns.Add("Num2", "Num2");
-            TableBrowse.Columns.Add("Num3", "Num3");
-            TableBrowse.Columns.Add("Log1", "Log1");
-            TableBrowse.Columns.Add("Log2", "Log2");
-            TableBrowse.Columns.Add("Log3", "Log3");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Opeartor", "Opeartor");
-            TableBrowse.Columns.Add("MatOdp", "MatOdp");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFIFOLIFOWyp.RegisterRok(reflect);
+            tableFIFOLIFOWyp.RegisterMies(reflect);
+            tableFIFOLIFOWyp.RegisterSyZak(reflect);
+            tableFIFOLIFOWyp.RegisterStanKosz(reflect);
+            tableFIFOLIFOWyp.RegisterFenviVo(reflect);
+            tableFIFOLIFOWyp.RegisterWyrCen(reflect);
+            tableFIFOLIFOWyp.RegisterDzPartii(reflect);
+            tableFIFOLIFOWyp.RegisterNrKol(reflect);
+            tableFIFOLIFOWyp.RegisterDzOtw(reflect);
+            tableFIFOLIFOWyp.RegisterDzMod(reflect);
+            tableFIFOLIFOWyp.RegisterCenaEw(reflect);
+            tableFIFOLIFOWyp.RegisterIBZOO(reflect);
+            tableFIFOLIFOWyp.RegisterWBZOO(reflect);
+            tableFIFOLIFOWyp.RegisterIxvaRaP(reflect);
+            tableFIFOLIFOWyp.RegisterIxvaRaR(reflect);
+            tableFIFOLIFOWyp.RegisterWarDysP(reflect);
+            tableFIFOLIFOWyp.RegisterWarDysR(reflect);
+            tableFIFOLIFOWyp.RegisterNum1(reflect);
+            tableFIFOLIFOWyp.RegisterNum2(reflect);
+            tableFIFOLIFOWyp.RegisterNum3(reflect);
+            tableFIFOLIFOWyp.RegisterLog1(reflect);
+            tableFIFOLIFOWyp.RegisterLog2(reflect);
+            tableFIFOLIFOWyp.RegisterLog3(reflect);
+            tableFIFOLIFOWyp.RegisterOpis(reflect);
+            tableFIFOLIFOWyp.RegisterOpeartor(reflect);
+            tableFIFOLIFOWyp.RegisterMatOdp(reflect);
+            TableBrowse_FIFOLIFOWyp.parentTask = this;
         }
 
-        public static Browse_FIFOLIFOWyp Provide(iBrows_251_294 parentControl) { return new Browse_FIFOLIFOWyp(parentControl); }
+        public static Browse_FIFOLIFOWyp Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_FIFOLIFOWyp(parentControl);
+        }
 
-        void InitDatabase() {
-            tableFIFOLIFOWyp.SetFields("Rok,Mies,SyZak,StanKosz,FenviVo,WyrCen,DzPartii,NrKol,DzOtw,DzMod,CenaEw,IBZOO,WBZOO,IxvaRaP,IxvaRaR,WarDysP,WarDysR,Num1,Num2,Num3,Log1,Log2,Log3,Opis,Opeartor,MatOdp");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_FIFOLIFOWyp; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFIFOLIFOWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableFIFOLIFOWyp.SetFields("SyZak,StanKosz,MatOdp,FenviVo,DzPartii,NrKol,Rok,Mies,WyrCen,DzOtw,DzMod,CenaEw,IBZOO,WBZOO,IxvaRaP,IxvaRaR,WarDysP,WarDysR,Num1,Num2,Num3,Log1,Log2,Log3,Opis,Opeartor");
             tableFIFOLIFOWyp.CreateTable();
             tableFIFOLIFOWyp.SetWhereFilter("");
             tableFIFOLIFOWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFIFOLIFOWyp.GetKey(1, true));
@@ -83,130 +80,70 @@ using LannoDex;
                 DataSourcetableFIFOLIFOWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFIFOLIFOWyp == null)
-                return;
-            DataSourcetableFIFOLIFOWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFIFOLIFOWyp.Rok.Rok_String,
-                    tableFIFOLIFOWyp.Mies_String,
-                    tableFIFOLIFOWyp.SyZak.SY_zakladu_Z_String,
-                    tableFIFOLIFOWyp.StanKosz.Konto_anal__String,
-                    tableFIFOLIFOWyp.FenviVo.SY_asortymentu_Z,
-                    tableFIFOLIFOWyp.WyrCen.wyroznik_ceny_Z_String,
-                    tableFIFOLIFOWyp.DzPartii_String,
-                    tableFIFOLIFOWyp.NrKol.Nr_kolejny_String,
-                    tableFIFOLIFOWyp.DzOtw_String,
-                    tableFIFOLIFOWyp.DzMod_String,
-                    tableFIFOLIFOWyp.CenaEw.Cena_String,
-                    tableFIFOLIFOWyp.IBZOO.ilosc_String,
-                    tableFIFOLIFOWyp.WBZOO.wartosc_String,
-                    tableFIFOLIFOWyp.IxvaRaP.ilosc_String,
-                    tableFIFOLIFOWyp.IxvaRaR.ilosc_String,
-                    tableFIFOLIFOWyp.WarDysP.wartosc_String,
-                    tableFIFOLIFOWyp.WarDysR.wartosc_String,
-                    tableFIFOLIFOWyp.Num1.wartosc_String,
-                    tableFIFOLIFOWyp.Num2.wartosc_String,
-                    tableFIFOLIFOWyp.Num3.wartosc_String,
-                    tableFIFOLIFOWyp.Log1.Tak_Nie_P_String,
-                    tableFIFOLIFOWyp.Log2.Tak_Nie_P_String,
-                    tableFIFOLIFOWyp.Log3.Tak_Nie_P_String,
-                    tableFIFOLIFOWyp.Opis,
-                    tableFIFOLIFOWyp.Opeartor.Operator,
-                    tableFIFOLIFOWyp.MatOdp.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFIFOLIFOWyp.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFIFOLIFOWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFIFOLIFOWyp == null || RowNumber < 0 || !DataSourcetableFIFOLIFOWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableFIFOLIFOWyp.ReadRow(RowNumber);
-            tableFIFOLIFOWyp.ReadIdentity(row);
-            tableFIFOLIFOWyp.ReadRok(row);
-            tableFIFOLIFOWyp.ReadMies(row);
-            tableFIFOLIFOWyp.ReadSyZak(row);
-            tableFIFOLIFOWyp.ReadStanKosz(row);
-            tableFIFOLIFOWyp.ReadFenviVo(row);
-            tableFIFOLIFOWyp.ReadWyrCen(row);
-            tableFIFOLIFOWyp.ReadDzPartii(row);
-            tableFIFOLIFOWyp.ReadNrKol(row);
-            tableFIFOLIFOWyp.ReadDzOtw(row);
-            tableFIFOLIFOWyp.ReadDzMod(row);
-            tableFIFOLIFOWyp.ReadCenaEw(row);
-            tableFIFOLIFOWyp.ReadIBZOO(row);
-            tableFIFOLIFOWyp.ReadWBZOO(row);
-            tableFIFOLIFOWyp.ReadIxvaRaP(row);
-            tableFIFOLIFOWyp.ReadIxvaRaR(row);
-            tableFIFOLIFOWyp.ReadWarDysP(row);
-            tableFIFOLIFOWyp.ReadWarDysR(row);
-            tableFIFOLIFOWyp.ReadNum1(row);
-            tableFIFOLIFOWyp.ReadNum2(row);
-            tableFIFOLIFOWyp.ReadNum3(row);
-            tableFIFOLIFOWyp.ReadLog1(row);
-            tableFIFOLIFOWyp.ReadLog2(row);
-            tableFIFOLIFOWyp.ReadLog3(row);
-            tableFIFOLIFOWyp.ReadOpis(row);
-            tableFIFOLIFOWyp.ReadOpeartor(row);
-            tableFIFOLIFOWyp.ReadMatOdp(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_FIFOLIFOWypTable.Read(tableFIFOLIFOWyp, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_FIFOLIFOWypTable.Blank(tableFIFOLIFOWyp);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableFIFOLIFOWyp.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableFIFOLIFOWyp.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableFIFOLIFOWyp.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableFIFOLIFOWyp.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableFIFOLIFOWyp.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFIFOLIFOWyp = null;
+            tableFIFOLIFOWyp.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_FIFOLIFOWyp = new Browse_FIFOLIFOWypTable();
+            SuspendLayout();
+            TableBrowse_FIFOLIFOWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_FIFOLIFOWyp.Name = "TableBrowse_FIFOLIFOWyp";
+            Controls.Add(TableBrowse_FIFOLIFOWyp);
+            AddParkControls(28);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_FIFOLIFOWyp.Width + 10, 1000), TableBrowse_FIFOLIFOWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_FIFOLIFOWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - FIFOLIFOWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,77 +1,74 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Fenteren_1TableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Fenteren_1: the rows of the table Fenteren_1 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Fenteren_1 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_Fenteren_1 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableFenteren_1 tableFenteren_1 = new TableFenteren_1();
+        public LannoDex.TableFenteren_1 tableFenteren_1 = new LannoDex.TableFenteren_1();
         public DataEngine DataSourcetableFenteren_1;
+        private Browse_Fenteren_1Table TableBrowse_Fenteren_1;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Fenteren_1() : this(null) {
-        }
-
-        public Browse_Fenteren_1(iBrows_251_294 parentControl) {
+        public Browse_Fenteren_1(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Fenteren_1";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("SyKth", "SyKth");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Typ", "Typ");
-            TableBrowse.Columns.Add("RoAs", "RoAs");
-            TableBrowse.Columns.Add("Katal", "Katal");
-            TableBrowse.Columns.Add("Jemi1", "Jemi1");
-            TableBrowse.Columns.Add("Jemi2", "Jemi2");
-            TableBrowse.Columns.Add("Jemi3", "Jemi3");
-            TableBrowse.Columns.Add("JeMiW", "JeMiW");
-            TableBrowse.Columns.Add("Przel2", "Przel2");
-            TableBrowse.Columns.Add("Przel3", "Przel3");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("CenaUm1", "CenaUm1");
-            TableBrowse.Columns.Add("CenaUm2", "CenaUm2");
-            TableBrowse.Columns.Add("MarzaH", "MarzaH");
-            TableBrowse.Columns.Add("MarzaD", "MarzaD");
-            TableBrowse.Columns.Add("StoVAT", "StoVAT");
-            TableBrowse.Columns.Add("TarCel", "TarCel");
-            TableBrowse.Columns.Add("CPA", "CPA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFenteren_1.RegisterFenviVo(reflect);
+            tableFenteren_1.RegisterWyrCen(reflect);
+            tableFenteren_1.RegisterSyGrup(reflect);
+            tableFenteren_1.RegisterSyKth(reflect);
+            tableFenteren_1.RegisterNaMat(reflect);
+            tableFenteren_1.RegisterOpis(reflect);
+            tableFenteren_1.RegisterTyp(reflect);
+            tableFenteren_1.RegisterRoAs(reflect);
+            tableFenteren_1.RegisterKatal(reflect);
+            tableFenteren_1.RegisterJemi1(reflect);
+            tableFenteren_1.RegisterJemi2(reflect);
+            tableFenteren_1.RegisterJemi3(reflect);
+            tableFenteren_1.RegisterJeMiW(reflect);
+            tableFenteren_1.RegisterPrzel2(reflect);
+            tableFenteren_1.RegisterPrzel3(reflect);
+            tableFenteren_1.RegisterCenaEw(reflect);
+            tableFenteren_1.RegisterCenaUm1(reflect);
+            tableFenteren_1.RegisterCenaUm2(reflect);
+            tableFenteren_1.RegisterMarzaH(reflect);
+            tableFenteren_1.RegisterMarzaD(reflect);
+            tableFenteren_1.RegisterStoVAT(reflect);
+            tableFenteren_1.RegisterTarCel(reflect);
+            tableFenteren_1.RegisterCPA(reflect);
+            TableBrowse_Fenteren_1.parentTask = this;
         }
 
-        public static Browse_Fenteren_1 Provide(iBrows_251_294 parentControl) { return new Browse_Fenteren_1(parentControl); }
+        public static Browse_Fenteren_1 Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_Fenteren_1(parentControl);
+        }
 
-        void InitDatabase() {
-            tableFenteren_1.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Fenteren_1; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFenteren_1; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableFenteren_1.SetFields("SyGrup,FenviVo,WyrCen,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA");
             tableFenteren_1.CreateTable();
             tableFenteren_1.SetWhereFilter("");
             tableFenteren_1.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenteren_1.GetKey(1, true));
@@ -80,124 +77,70 @@ using LannoDex;
                 DataSourcetableFenteren_1.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFenteren_1 == null)
-                return;
-            DataSourcetableFenteren_1.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFenteren_1.FenviVo.SY_asortymentu_Z,
-                    tableFenteren_1.WyrCen.wyroznik_ceny_Z_String,
-                    tableFenteren_1.SyGrup.SY_GR_asortymentu_Z,
-                    tableFenteren_1.SyKth.Konto_anal__String,
-                    tableFenteren_1.NaMat.NZ_asortymentu,
-                    tableFenteren_1.Opis,
-                    tableFenteren_1.Typ.TP_asortymentu,
-                    tableFenteren_1.RoAs.SY_RD_asortymentu_Z,
-                    tableFenteren_1.Katal.NR_katalog_asortym,
-                    tableFenteren_1.Jemi1.Jednostka_miary,
-                    tableFenteren_1.Jemi2.Jednostka_miary,
-                    tableFenteren_1.Jemi3.Jednostka_miary,
-                    tableFenteren_1.JeMiW.Przel_jedn_miary_String,
-                    tableFenteren_1.Przel2.Przel_jedn_miary_String,
-                    tableFenteren_1.Przel3.Przel_jedn_miary_String,
-                    tableFenteren_1.CenaEw.Cena_String,
-                    tableFenteren_1.CenaUm1.Cena_String,
-                    tableFenteren_1.CenaUm2.Cena_String,
-                    tableFenteren_1.MarzaH.marza_upust_VAT_String,
-                    tableFenteren_1.MarzaD.marza_upust_VAT_String,
-                    tableFenteren_1.StoVAT.marza_upust_VAT_String,
-                    tableFenteren_1.TarCel.TAR_CEL_CPA_HSCN_Z,
-                    tableFenteren_1.CPA.TAR_CEL_CPA_HSCN_Z);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFenteren_1.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFenteren_1; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFenteren_1 == null || RowNumber < 0 || !DataSourcetableFenteren_1.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableFenteren_1.ReadRow(RowNumber);
-            tableFenteren_1.ReadIdentity(row);
-            tableFenteren_1.ReadFenviVo(row);
-            tableFenteren_1.ReadWyrCen(row);
-            tableFenteren_1.ReadSyGrup(row);
-            tableFenteren_1.ReadSyKth(row);
-            tableFenteren_1.ReadNaMat(row);
-            tableFenteren_1.ReadOpis(row);
-            tableFenteren_1.ReadTyp(row);
-            tableFenteren_1.ReadRoAs(row);
-            tableFenteren_1.ReadKatal(row);
-            tableFenteren_1.ReadJemi1(row);
-            tableFenteren_1.ReadJemi2(row);
-            tableFenteren_1.ReadJemi3(row);
-            tableFenteren_1.ReadJeMiW(row);
-            tableFenteren_1.ReadPrzel2(row);
-            tableFenteren_1.ReadPrzel3(row);
-            tableFenteren_1.ReadCenaEw(row);
-            tableFenteren_1.ReadCenaUm1(row);
-            tableFenteren_1.ReadCenaUm2(row);
-            tableFenteren_1.ReadMarzaH(row);
-            tableFenteren_1.ReadMarzaD(row);
-            tableFenteren_1.ReadStoVAT(row);
-            tableFenteren_1.ReadTarCel(row);
-            tableFenteren_1.ReadCPA(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Fenteren_1Table.Read(tableFenteren_1, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_Fenteren_1Table.Blank(tableFenteren_1);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableFenteren_1.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableFenteren_1.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableFenteren_1.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableFenteren_1.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableFenteren_1.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFenteren_1 = null;
+            tableFenteren_1.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Fenteren_1 = new Browse_Fenteren_1Table();
+            SuspendLayout();
+            TableBrowse_Fenteren_1.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Fenteren_1.Name = "TableBrowse_Fenteren_1";
+            Controls.Add(TableBrowse_Fenteren_1);
+            AddParkControls(25);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Fenteren_1.Width + 10, 1000), TableBrowse_Fenteren_1.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Fenteren_1";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Fenteren_1";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

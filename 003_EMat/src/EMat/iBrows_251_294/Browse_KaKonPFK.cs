@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KaKonPFKTable.cs, Browse_KaKonPFKTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KaKonPFK: the rows of the table KaKonPFK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KaKonPFK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_KaKonPFK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableKaKonPFK tableKaKonPFK = new TableKaKonPFK();
+        public LannoDex.TableKaKonPFK tableKaKonPFK = new LannoDex.TableKaKonPFK();
         public DataEngine DataSourcetableKaKonPFK;
+        private Browse_KaKonPFKTable TableBrowse_KaKonPFK;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KaKonPFK() : this(null) {
-        }
-
-        public Browse_KaKonPFK(iBrows_251_294 parentControl) {
+        public Browse_KaKonPFK(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KaKonPFK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("NrZest", "NrZest");
-            TableBrowse.Columns.Add("Wn", "Wn");
-            TableBrowse.Columns.Add("Ma", "Ma");
-            TableBrowse.Columns.Add("FKWn", "FKWn");
-            TableBrowse.Columns.Add("FKMa", "FKMa");
-            TableBrowse.Columns.Add("LiczFK", "LiczFK");
-            TableBrowse.Columns.Add("NrDowFK", "NrDowFK");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKaKonPFK.RegisterRok(reflect);
+            tableKaKonPFK.RegisterMies(reflect);
+            tableKaKonPFK.RegisterKonto1(reflect);
+            tableKaKonPFK.RegisterKonto2(reflect);
+            tableKaKonPFK.RegisterKonto3(reflect);
+            tableKaKonPFK.RegisterNrZest(reflect);
+            tableKaKonPFK.RegisterWn(reflect);
+            tableKaKonPFK.RegisterMa(reflect);
+            tableKaKonPFK.RegisterFKWn(reflect);
+            tableKaKonPFK.RegisterFKMa(reflect);
+            tableKaKonPFK.RegisterLiczFK(reflect);
+            tableKaKonPFK.RegisterNrDowFK(reflect);
+            TableBrowse_KaKonPFK.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_KaKonPFK.LoadData, TableBrowse_KaKonPFK.InitializeTable, TableBrowse_KaKonPFK.FetchData, TableBrowse_KaKonPFK.ViewRefresh, TableBrowse_KaKonPFK.NextRow, TableBrowse_KaKonPFK.PreviousRow,
+                TableBrowse_KaKonPFK.NextScreen, TableBrowse_KaKonPFK.PreviousScreen, TableBrowse_KaKonPFK.FirstRow, TableBrowse_KaKonPFK.LastRow, TableBrowse_KaKonPFK.UnregisterUpdateHandlers);
         }
 
-        public static Browse_KaKonPFK Provide(iBrows_251_294 parentControl) { return new Browse_KaKonPFK(parentControl); }
+        public static Browse_KaKonPFK Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_KaKonPFK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKaKonPFK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKaKonPFK.SetFields("Rok,Mies,Konto1,Konto2,Konto3,NrZest,Wn,Ma,FKWn,FKMa,LiczFK,NrDowFK");
             tableKaKonPFK.CreateTable();
             tableKaKonPFK.SetWhereFilter("");
@@ -69,102 +69,93 @@ using LannoDex;
                 DataSourcetableKaKonPFK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKaKonPFK == null)
-                return;
-            DataSourcetableKaKonPFK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKaKonPFK.Rok.Rok_String,
-                    tableKaKonPFK.Mies_String,
-                    tableKaKonPFK.Konto1.Konto_synt__String,
-                    tableKaKonPFK.Konto2.Konto_subs__String,
-                    tableKaKonPFK.Konto3.Konto_anal__String,
-                    tableKaKonPFK.NrZest_String,
-                    tableKaKonPFK.Wn.wartosc_String,
-                    tableKaKonPFK.Ma.wartosc_String,
-                    tableKaKonPFK.FKWn.wartosc_String,
-                    tableKaKonPFK.FKMa.wartosc_String,
-                    tableKaKonPFK.LiczFK_String,
-                    tableKaKonPFK.NrDowFK.Dowod);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableKaKonPFK.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableKaKonPFK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKaKonPFK == null || RowNumber < 0 || !DataSourcetableKaKonPFK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKaKonPFK.ReadRow(RowNumber);
-            tableKaKonPFK.ReadIdentity(row);
-            tableKaKonPFK.ReadRok(row);
-            tableKaKonPFK.ReadMies(row);
-            tableKaKonPFK.ReadKonto1(row);
-            tableKaKonPFK.ReadKonto2(row);
-            tableKaKonPFK.ReadKonto3(row);
-            tableKaKonPFK.ReadNrZest(row);
-            tableKaKonPFK.ReadWn(row);
-            tableKaKonPFK.ReadMa(row);
-            tableKaKonPFK.ReadFKWn(row);
-            tableKaKonPFK.ReadFKMa(row);
-            tableKaKonPFK.ReadLiczFK(row);
-            tableKaKonPFK.ReadNrDowFK(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKaKonPFK.ReadIdentity(cr);
+            tableKaKonPFK.ReadRok(cr);
+            tableKaKonPFK.ReadMies(cr);
+            tableKaKonPFK.ReadKonto1(cr);
+            tableKaKonPFK.ReadKonto2(cr);
+            tableKaKonPFK.ReadKonto3(cr);
+            tableKaKonPFK.ReadNrZest(cr);
+            tableKaKonPFK.ReadWn(cr);
+            tableKaKonPFK.ReadMa(cr);
+            tableKaKonPFK.ReadFKWn(cr);
+            tableKaKonPFK.ReadFKMa(cr);
+            tableKaKonPFK.ReadLiczFK(cr);
+            tableKaKonPFK.ReadNrDowFK(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableKaKonPFK.Rok.Rok = 0;
+            tableKaKonPFK.Mies = 0;
+            tableKaKonPFK.Konto1.Konto_synt_ = 0;
+            tableKaKonPFK.Konto2.Konto_subs_ = 0;
+            tableKaKonPFK.Konto3.Konto_anal_ = 0;
+            tableKaKonPFK.NrZest = 0;
+            tableKaKonPFK.Wn.wartosc = 0;
+            tableKaKonPFK.Ma.wartosc = 0;
+            tableKaKonPFK.FKWn.wartosc = 0;
+            tableKaKonPFK.FKMa.wartosc = 0;
+            tableKaKonPFK.LiczFK = 0;
+            tableKaKonPFK.NrDowFK.Dowod = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableKaKonPFK.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableKaKonPFK.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableKaKonPFK.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableKaKonPFK.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableKaKonPFK.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKaKonPFK = null;
+            tableKaKonPFK.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_KaKonPFK = new Browse_KaKonPFKTable();
+            SuspendLayout();
+            TableBrowse_KaKonPFK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KaKonPFK.Name = "TableBrowse_KaKonPFK";
+            Controls.Add(TableBrowse_KaKonPFK);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KaKonPFK.Width + 10, 1000), TableBrowse_KaKonPFK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KaKonPFK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KaKonPFK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

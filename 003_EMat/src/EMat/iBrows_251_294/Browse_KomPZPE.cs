@@ -1,71 +1,71 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KomPZPETable.cs, Browse_KomPZPETableRow.designer.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KomPZPE: the rows of the table KomPZPE in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KomPZPE : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_KomPZPE : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableKomPZPE tableKomPZPE = new TableKomPZPE();
+        public LannoDex.TableKomPZPE tableKomPZPE = new LannoDex.TableKomPZPE();
         public DataEngine DataSourcetableKomPZPE;
+        private Browse_KomPZPETable TableBrowse_KomPZPE;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KomPZPE() : this(null) {
-        }
-
-        public Browse_KomPZPE(iBrows_251_294 parentControl) {
+        public Browse_KomPZPE(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KomPZPE";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("Temp", "Temp");
-            TableBrowse.Columns.Add("UbytkiProc", "UbytkiProc");
-            TableBrowse.Columns.Add("UbytkiIlo", "UbytkiIlo");
-            TableBrowse.Columns.Add("LtrRefer", "LtrRefer");
-            TableBrowse.Columns.Add("LtrRzecz", "LtrRzecz");
-            TableBrowse.Columns.Add("LtrFakt", "LtrFakt");
-            TableBrowse.Columns.Add("CiezarGMI", "CiezarGMI");
-            TableBrowse.Columns.Add("CiezarRz", "CiezarRz");
-            TableBrowse.Columns.Add("SkladKom1", "SkladKom1");
-            TableBrowse.Columns.Add("SkladKOm2", "SkladKOm2");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("iloscKilo", "iloscKilo");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKomPZPE.RegisterRok(reflect);
+            tableKomPZPE.RegisterMies(reflect);
+            tableKomPZPE.RegisterSyZak(reflect);
+            tableKomPZPE.RegisterSyMag(reflect);
+            tableKomPZPE.RegisterSyDok(reflect);
+            tableKomPZPE.RegisterNrDok(reflect);
+            tableKomPZPE.RegisterTemp(reflect);
+            tableKomPZPE.RegisterUbytkiProc(reflect);
+            tableKomPZPE.RegisterUbytkiIlo(reflect);
+            tableKomPZPE.RegisterLtrRefer(reflect);
+            tableKomPZPE.RegisterLtrRzecz(reflect);
+            tableKomPZPE.RegisterLtrFakt(reflect);
+            tableKomPZPE.RegisterCiezarGMI(reflect);
+            tableKomPZPE.RegisterCiezarRz(reflect);
+            tableKomPZPE.RegisterSkladKom1(reflect);
+            tableKomPZPE.RegisterSkladKOm2(reflect);
+            tableKomPZPE.RegisterOpis(reflect);
+            tableKomPZPE.RegisteriloscKilo(reflect);
+            TableBrowse_KomPZPE.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_KomPZPE.LoadData, TableBrowse_KomPZPE.InitializeTable, TableBrowse_KomPZPE.FetchData, TableBrowse_KomPZPE.ViewRefresh, TableBrowse_KomPZPE.NextRow, TableBrowse_KomPZPE.PreviousRow,
+                TableBrowse_KomPZPE.NextScreen, TableBrowse_KomPZPE.PreviousScreen, TableBrowse_KomPZPE.FirstRow, TableBrowse_KomPZPE.LastRow, TableBrowse_KomPZPE.UnregisterUpdateHandlers);
         }
 
-        public static Browse_KomPZPE Provide(iBrows_251_294 parentControl) { return new Browse_KomPZPE(parentControl); }
+        public static Browse_KomPZPE Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_KomPZPE(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKomPZPE; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKomPZPE.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,Temp,UbytkiProc,UbytkiIlo,LtrRefer,LtrRzecz,LtrFakt,CiezarGMI,CiezarRz,SkladKom1,SkladKOm2,Opis,iloscKilo");
             tableKomPZPE.CreateTable();
             tableKomPZPE.SetWhereFilter("");
@@ -75,114 +75,105 @@ using LannoDex;
                 DataSourcetableKomPZPE.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKomPZPE == null)
-                return;
-            DataSourcetableKomPZPE.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKomPZPE.Rok.Rok_String,
-                    tableKomPZPE.Mies_String,
-                    tableKomPZPE.SyZak.SY_zakladu_Z_String,
-                    tableKomPZPE.SyMag.SY_magazynu_Z_String,
-                    tableKomPZPE.SyDok.SY_dokumentu_Z,
-                    tableKomPZPE.NrDok.NR_dokumentu_String,
-                    tableKomPZPE.Temp_String,
-                    tableKomPZPE.UbytkiProc_String,
-                    tableKomPZPE.UbytkiIlo_String,
-                    tableKomPZPE.LtrRefer.ilosc_String,
-                    tableKomPZPE.LtrRzecz.ilosc_String,
-                    tableKomPZPE.LtrFakt.ilosc_String,
-                    tableKomPZPE.CiezarGMI_String,
-                    tableKomPZPE.CiezarRz_String,
-                    tableKomPZPE.SkladKom1,
-                    tableKomPZPE.SkladKOm2,
-                    tableKomPZPE.Opis,
-                    tableKomPZPE.iloscKilo.ilosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableKomPZPE.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableKomPZPE; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKomPZPE == null || RowNumber < 0 || !DataSourcetableKomPZPE.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKomPZPE.ReadRow(RowNumber);
-            tableKomPZPE.ReadIdentity(row);
-            tableKomPZPE.ReadRok(row);
-            tableKomPZPE.ReadMies(row);
-            tableKomPZPE.ReadSyZak(row);
-            tableKomPZPE.ReadSyMag(row);
-            tableKomPZPE.ReadSyDok(row);
-            tableKomPZPE.ReadNrDok(row);
-            tableKomPZPE.ReadTemp(row);
-            tableKomPZPE.ReadUbytkiProc(row);
-            tableKomPZPE.ReadUbytkiIlo(row);
-            tableKomPZPE.ReadLtrRefer(row);
-            tableKomPZPE.ReadLtrRzecz(row);
-            tableKomPZPE.ReadLtrFakt(row);
-            tableKomPZPE.ReadCiezarGMI(row);
-            tableKomPZPE.ReadCiezarRz(row);
-            tableKomPZPE.ReadSkladKom1(row);
-            tableKomPZPE.ReadSkladKOm2(row);
-            tableKomPZPE.ReadOpis(row);
-            tableKomPZPE.ReadiloscKilo(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKomPZPE.ReadIdentity(cr);
+            tableKomPZPE.ReadRok(cr);
+            tableKomPZPE.ReadMies(cr);
+            tableKomPZPE.ReadSyZak(cr);
+            tableKomPZPE.ReadSyMag(cr);
+            tableKomPZPE.ReadSyDok(cr);
+            tableKomPZPE.ReadNrDok(cr);
+            tableKomPZPE.ReadTemp(cr);
+            tableKomPZPE.ReadUbytkiProc(cr);
+            tableKomPZPE.ReadUbytkiIlo(cr);
+            tableKomPZPE.ReadLtrRefer(cr);
+            tableKomPZPE.ReadLtrRzecz(cr);
+            tableKomPZPE.ReadLtrFakt(cr);
+            tableKomPZPE.ReadCiezarGMI(cr);
+            tableKomPZPE.ReadCiezarRz(cr);
+            tableKomPZPE.ReadSkladKom1(cr);
+            tableKomPZPE.ReadSkladKOm2(cr);
+            tableKomPZPE.ReadOpis(cr);
+            tableKomPZPE.ReadiloscKilo(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableKomPZPE.Rok.Rok = 0;
+            tableKomPZPE.Mies = 0;
+            tableKomPZPE.SyZak.SY_zakladu_Z = 0;
+            tableKomPZPE.SyMag.SY_magazynu_Z = 0;
+            tableKomPZPE.SyDok.SY_dokumentu_Z = "";
+            tableKomPZPE.NrDok.NR_dokumentu = 0;
+            tableKomPZPE.Temp = 0;
+            tableKomPZPE.UbytkiProc = 0;
+            tableKomPZPE.UbytkiIlo = 0;
+            tableKomPZPE.LtrRefer.ilosc = 0;
+            tableKomPZPE.LtrRzecz.ilosc = 0;
+            tableKomPZPE.LtrFakt.ilosc = 0;
+            tableKomPZPE.CiezarGMI = 0;
+            tableKomPZPE.CiezarRz = 0;
+            tableKomPZPE.SkladKom1 = "";
+            tableKomPZPE.SkladKOm2 = "";
+            tableKomPZPE.Opis = "";
+            tableKomPZPE.iloscKilo.ilosc = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableKomPZPE.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableKomPZPE.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableKomPZPE.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableKomPZPE.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableKomPZPE.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKomPZPE = null;
+            tableKomPZPE.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_KomPZPE = new Browse_KomPZPETable();
+            SuspendLayout();
+            TableBrowse_KomPZPE.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KomPZPE.Name = "TableBrowse_KomPZPE";
+            Controls.Add(TableBrowse_KomPZPE);
+            AddParkControls(20);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KomPZPE.Width + 10, 1000), TableBrowse_KomPZPE.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KomPZPE";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KomPZPE";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,70 +1,70 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KomPZPE_wersja_1Table.cs, Browse_KomPZPE_wersja_1TableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KomPZPE_wersja_1: the rows of the table KomPZPE_wersja_1 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KomPZPE_wersja_1 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_KomPZPE_wersja_1 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableKomPZPE_wersja_1 tableKomPZPE_wersja_1 = new TableKomPZPE_wersja_1();
+        public LannoDex.TableKomPZPE_wersja_1 tableKomPZPE_wersja_1 = new LannoDex.TableKomPZPE_wersja_1();
         public DataEngine DataSourcetableKomPZPE_wersja_1;
+        private Browse_KomPZPE_wersja_1Table TableBrowse_KomPZPE_wersja_1;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KomPZPE_wersja_1() : this(null) {
-        }
-
-        public Browse_KomPZPE_wersja_1(iBrows_251_294 parentControl) {
+        public Browse_KomPZPE_wersja_1(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KomPZPE_wersja_1";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("Temp", "Temp");
-            TableBrowse.Columns.Add("UbytkiProc", "UbytkiProc");
-            TableBrowse.Columns.Add("UbytkiIlo", "UbytkiIlo");
-            TableBrowse.Columns.Add("LtrRefer", "LtrRefer");
-            TableBrowse.Columns.Add("LtrRzecz", "LtrRzecz");
-            TableBrowse.Columns.Add("LtrFakt", "LtrFakt");
-            TableBrowse.Columns.Add("CiezarGMI", "CiezarGMI");
-            TableBrowse.Columns.Add("CiezarRz", "CiezarRz");
-            TableBrowse.Columns.Add("SkladKom1", "SkladKom1");
-            TableBrowse.Columns.Add("SkladKOm2", "SkladKOm2");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKomPZPE_wersja_1.RegisterRok(reflect);
+            tableKomPZPE_wersja_1.RegisterMies(reflect);
+            tableKomPZPE_wersja_1.RegisterSyZak(reflect);
+            tableKomPZPE_wersja_1.RegisterSyMag(reflect);
+            tableKomPZPE_wersja_1.RegisterSyDok(reflect);
+            tableKomPZPE_wersja_1.RegisterNrDok(reflect);
+            tableKomPZPE_wersja_1.RegisterTemp(reflect);
+            tableKomPZPE_wersja_1.RegisterUbytkiProc(reflect);
+            tableKomPZPE_wersja_1.RegisterUbytkiIlo(reflect);
+            tableKomPZPE_wersja_1.RegisterLtrRefer(reflect);
+            tableKomPZPE_wersja_1.RegisterLtrRzecz(reflect);
+            tableKomPZPE_wersja_1.RegisterLtrFakt(reflect);
+            tableKomPZPE_wersja_1.RegisterCiezarGMI(reflect);
+            tableKomPZPE_wersja_1.RegisterCiezarRz(reflect);
+            tableKomPZPE_wersja_1.RegisterSkladKom1(reflect);
+            tableKomPZPE_wersja_1.RegisterSkladKOm2(reflect);
+            tableKomPZPE_wersja_1.RegisterOpis(reflect);
+            TableBrowse_KomPZPE_wersja_1.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_KomPZPE_wersja_1.LoadData, TableBrowse_KomPZPE_wersja_1.InitializeTable, TableBrowse_KomPZPE_wersja_1.FetchData, TableBrowse_KomPZPE_wersja_1.ViewRefresh, TableBrowse_KomPZPE_wersja_1.NextRow, TableBrowse_KomPZPE_wersja_1.PreviousRow,
+                TableBrowse_KomPZPE_wersja_1.NextScreen, TableBrowse_KomPZPE_wersja_1.PreviousScreen, TableBrowse_KomPZPE_wersja_1.FirstRow, TableBrowse_KomPZPE_wersja_1.LastRow, TableBrowse_KomPZPE_wersja_1.UnregisterUpdateHandlers);
         }
 
-        public static Browse_KomPZPE_wersja_1 Provide(iBrows_251_294 parentControl) { return new Browse_KomPZPE_wersja_1(parentControl); }
+        public static Browse_KomPZPE_wersja_1 Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_KomPZPE_wersja_1(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKomPZPE_wersja_1; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKomPZPE_wersja_1.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,Temp,UbytkiProc,UbytkiIlo,LtrRefer,LtrRzecz,LtrFakt,CiezarGMI,CiezarRz,SkladKom1,SkladKOm2,Opis");
             tableKomPZPE_wersja_1.CreateTable();
             tableKomPZPE_wersja_1.SetWhereFilter("");
@@ -74,112 +74,103 @@ using LannoDex;
                 DataSourcetableKomPZPE_wersja_1.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKomPZPE_wersja_1 == null)
-                return;
-            DataSourcetableKomPZPE_wersja_1.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKomPZPE_wersja_1.Rok.Rok_String,
-                    tableKomPZPE_wersja_1.Mies_String,
-                    tableKomPZPE_wersja_1.SyZak.SY_zakladu_Z_String,
-                    tableKomPZPE_wersja_1.SyMag.SY_magazynu_Z_String,
-                    tableKomPZPE_wersja_1.SyDok.SY_dokumentu_Z,
-                    tableKomPZPE_wersja_1.NrDok.NR_dokumentu_String,
-                    tableKomPZPE_wersja_1.Temp_String,
-                    tableKomPZPE_wersja_1.UbytkiProc_String,
-                    tableKomPZPE_wersja_1.UbytkiIlo_String,
-                    tableKomPZPE_wersja_1.LtrRefer.ilosc_String,
-                    tableKomPZPE_wersja_1.LtrRzecz.ilosc_String,
-                    tableKomPZPE_wersja_1.LtrFakt.ilosc_String,
-                    tableKomPZPE_wersja_1.CiezarGMI_String,
-                    tableKomPZPE_wersja_1.CiezarRz_String,
-                    tableKomPZPE_wersja_1.SkladKom1,
-                    tableKomPZPE_wersja_1.SkladKOm2,
-                    tableKomPZPE_wersja_1.Opis);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableKomPZPE_wersja_1.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableKomPZPE_wersja_1; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKomPZPE_wersja_1 == null || RowNumber < 0 || !DataSourcetableKomPZPE_wersja_1.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKomPZPE_wersja_1.ReadRow(RowNumber);
-            tableKomPZPE_wersja_1.ReadIdentity(row);
-            tableKomPZPE_wersja_1.ReadRok(row);
-            tableKomPZPE_wersja_1.ReadMies(row);
-            tableKomPZPE_wersja_1.ReadSyZak(row);
-            tableKomPZPE_wersja_1.ReadSyMag(row);
-            tableKomPZPE_wersja_1.ReadSyDok(row);
-            tableKomPZPE_wersja_1.ReadNrDok(row);
-            tableKomPZPE_wersja_1.ReadTemp(row);
-            tableKomPZPE_wersja_1.ReadUbytkiProc(row);
-            tableKomPZPE_wersja_1.ReadUbytkiIlo(row);
-            tableKomPZPE_wersja_1.ReadLtrRefer(row);
-            tableKomPZPE_wersja_1.ReadLtrRzecz(row);
-            tableKomPZPE_wersja_1.ReadLtrFakt(row);
-            tableKomPZPE_wersja_1.ReadCiezarGMI(row);
-            tableKomPZPE_wersja_1.ReadCiezarRz(row);
-            tableKomPZPE_wersja_1.ReadSkladKom1(row);
-            tableKomPZPE_wersja_1.ReadSkladKOm2(row);
-            tableKomPZPE_wersja_1.ReadOpis(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKomPZPE_wersja_1.ReadIdentity(cr);
+            tableKomPZPE_wersja_1.ReadRok(cr);
+            tableKomPZPE_wersja_1.ReadMies(cr);
+            tableKomPZPE_wersja_1.ReadSyZak(cr);
+            tableKomPZPE_wersja_1.ReadSyMag(cr);
+            tableKomPZPE_wersja_1.ReadSyDok(cr);
+            tableKomPZPE_wersja_1.ReadNrDok(cr);
+            tableKomPZPE_wersja_1.ReadTemp(cr);
+            tableKomPZPE_wersja_1.ReadUbytkiProc(cr);
+            tableKomPZPE_wersja_1.ReadUbytkiIlo(cr);
+            tableKomPZPE_wersja_1.ReadLtrRefer(cr);
+            tableKomPZPE_wersja_1.ReadLtrRzecz(cr);
+            tableKomPZPE_wersja_1.ReadLtrFakt(cr);
+            tableKomPZPE_wersja_1.ReadCiezarGMI(cr);
+            tableKomPZPE_wersja_1.ReadCiezarRz(cr);
+            tableKomPZPE_wersja_1.ReadSkladKom1(cr);
+            tableKomPZPE_wersja_1.ReadSkladKOm2(cr);
+            tableKomPZPE_wersja_1.ReadOpis(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableKomPZPE_wersja_1.Rok.Rok = 0;
+            tableKomPZPE_wersja_1.Mies = 0;
+            tableKomPZPE_wersja_1.SyZak.SY_zakladu_Z = 0;
+            tableKomPZPE_wersja_1.SyMag.SY_magazynu_Z = 0;
+            tableKomPZPE_wersja_1.SyDok.SY_dokumentu_Z = "";
+            tableKomPZPE_wersja_1.NrDok.NR_dokumentu = 0;
+            tableKomPZPE_wersja_1.Temp = 0;
+            tableKomPZPE_wersja_1.UbytkiProc = 0;
+            tableKomPZPE_wersja_1.UbytkiIlo = 0;
+            tableKomPZPE_wersja_1.LtrRefer.ilosc = 0;
+            tableKomPZPE_wersja_1.LtrRzecz.ilosc = 0;
+            tableKomPZPE_wersja_1.LtrFakt.ilosc = 0;
+            tableKomPZPE_wersja_1.CiezarGMI = 0;
+            tableKomPZPE_wersja_1.CiezarRz = 0;
+            tableKomPZPE_wersja_1.SkladKom1 = "";
+            tableKomPZPE_wersja_1.SkladKOm2 = "";
+            tableKomPZPE_wersja_1.Opis = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableKomPZPE_wersja_1.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableKomPZPE_wersja_1.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableKomPZPE_wersja_1.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableKomPZPE_wersja_1.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableKomPZPE_wersja_1.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKomPZPE_wersja_1 = null;
+            tableKomPZPE_wersja_1.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_KomPZPE_wersja_1 = new Browse_KomPZPE_wersja_1Table();
+            SuspendLayout();
+            TableBrowse_KomPZPE_wersja_1.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KomPZPE_wersja_1.Name = "TableBrowse_KomPZPE_wersja_1";
+            Controls.Add(TableBrowse_KomPZPE_wersja_1);
+            AddParkControls(19);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KomPZPE_wersja_1.Width + 10, 1000), TableBrowse_KomPZPE_wersja_1.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KomPZPE_wersja_1";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KomPZPE_wersja_1";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,68 +1,68 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KontrCenTable.cs, Browse_KontrCenTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KontrCen: the rows of the table KontrCen in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KontrCen : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_KontrCen : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableKontrCen tableKontrCen = new TableKontrCen();
+        public LannoDex.TableKontrCen tableKontrCen = new LannoDex.TableKontrCen();
         public DataEngine DataSourcetableKontrCen;
+        private Browse_KontrCenTable TableBrowse_KontrCen;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KontrCen() : this(null) {
-        }
-
-        public Browse_KontrCen(iBrows_251_294 parentControl) {
+        public Browse_KontrCen(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KontrCen";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("Numeric_5", "Numeric_5");
-            TableBrowse.Columns.Add("Numeric_6", "Numeric_6");
-            TableBrowse.Columns.Add("CenaSpOd", "CenaSpOd");
-            TableBrowse.Columns.Add("CenaSpDo", "CenaSpDo");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("DzMod", "DzMod");
-            TableBrowse.Columns.Add("TimeMod", "TimeMod");
-            TableBrowse.Columns.Add("Opis1", "Opis1");
-            TableBrowse.Columns.Add("Num1", "Num1");
-            TableBrowse.Columns.Add("Log1", "Log1");
-            TableBrowse.Columns.Add("Opis2", "Opis2");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKontrCen.RegisterRok(reflect);
+            tableKontrCen.RegisterFenviVo(reflect);
+            tableKontrCen.RegisterWyrCen(reflect);
+            tableKontrCen.RegisterNaMat(reflect);
+            tableKontrCen.RegisterNumeric_5(reflect);
+            tableKontrCen.RegisterNumeric_6(reflect);
+            tableKontrCen.RegisterCenaSpOd(reflect);
+            tableKontrCen.RegisterCenaSpDo(reflect);
+            tableKontrCen.RegisterOperator(reflect);
+            tableKontrCen.RegisterDzMod(reflect);
+            tableKontrCen.RegisterTimeMod(reflect);
+            tableKontrCen.RegisterOpis1(reflect);
+            tableKontrCen.RegisterNum1(reflect);
+            tableKontrCen.RegisterLog1(reflect);
+            tableKontrCen.RegisterOpis2(reflect);
+            TableBrowse_KontrCen.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_KontrCen.LoadData, TableBrowse_KontrCen.InitializeTable, TableBrowse_KontrCen.FetchData, TableBrowse_KontrCen.ViewRefresh, TableBrowse_KontrCen.NextRow, TableBrowse_KontrCen.PreviousRow,
+                TableBrowse_KontrCen.NextScreen, TableBrowse_KontrCen.PreviousScreen, TableBrowse_KontrCen.FirstRow, TableBrowse_KontrCen.LastRow, TableBrowse_KontrCen.UnregisterUpdateHandlers);
         }
 
-        public static Browse_KontrCen Provide(iBrows_251_294 parentControl) { return new Browse_KontrCen(parentControl); }
+        public static Browse_KontrCen Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_KontrCen(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKontrCen; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKontrCen.SetFields("Rok,FenviVo,WyrCen,NaMat,Numeric_5,Numeric_6,CenaSpOd,CenaSpDo,Operator,DzMod,TimeMod,Opis1,Num1,Log1,Opis2");
             tableKontrCen.CreateTable();
             tableKontrCen.SetWhereFilter("");
@@ -72,108 +72,99 @@ using LannoDex;
                 DataSourcetableKontrCen.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKontrCen == null)
-                return;
-            DataSourcetableKontrCen.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKontrCen.Rok.Rok_String,
-                    tableKontrCen.FenviVo.SY_asortymentu_Z,
-                    tableKontrCen.WyrCen.wyroznik_ceny_Z_String,
-                    tableKontrCen.NaMat.NZ_asortymentu,
-                    tableKontrCen.Numeric_5.Cena_String,
-                    tableKontrCen.Numeric_6.Cena_String,
-                    tableKontrCen.CenaSpOd.Cena_String,
-                    tableKontrCen.CenaSpDo.Cena_String,
-                    tableKontrCen.Operator.Operator,
-                    tableKontrCen.DzMod_String,
-                    tableKontrCen.TimeMod_String,
-                    tableKontrCen.Opis1,
-                    tableKontrCen.Num1.wartosc_String,
-                    tableKontrCen.Log1_String,
-                    tableKontrCen.Opis2);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableKontrCen.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableKontrCen; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKontrCen == null || RowNumber < 0 || !DataSourcetableKontrCen.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKontrCen.ReadRow(RowNumber);
-            tableKontrCen.ReadIdentity(row);
-            tableKontrCen.ReadRok(row);
-            tableKontrCen.ReadFenviVo(row);
-            tableKontrCen.ReadWyrCen(row);
-            tableKontrCen.ReadNaMat(row);
-            tableKontrCen.ReadNumeric_5(row);
-            tableKontrCen.ReadNumeric_6(row);
-            tableKontrCen.ReadCenaSpOd(row);
-            tableKontrCen.ReadCenaSpDo(row);
-            tableKontrCen.ReadOperator(row);
-            tableKontrCen.ReadDzMod(row);
-            tableKontrCen.ReadTimeMod(row);
-            tableKontrCen.ReadOpis1(row);
-            tableKontrCen.ReadNum1(row);
-            tableKontrCen.ReadLog1(row);
-            tableKontrCen.ReadOpis2(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKontrCen.ReadIdentity(cr);
+            tableKontrCen.ReadRok(cr);
+            tableKontrCen.ReadFenviVo(cr);
+            tableKontrCen.ReadWyrCen(cr);
+            tableKontrCen.ReadNaMat(cr);
+            tableKontrCen.ReadNumeric_5(cr);
+            tableKontrCen.ReadNumeric_6(cr);
+            tableKontrCen.ReadCenaSpOd(cr);
+            tableKontrCen.ReadCenaSpDo(cr);
+            tableKontrCen.ReadOperator(cr);
+            tableKontrCen.ReadDzMod(cr);
+            tableKontrCen.ReadTimeMod(cr);
+            tableKontrCen.ReadOpis1(cr);
+            tableKontrCen.ReadNum1(cr);
+            tableKontrCen.ReadLog1(cr);
+            tableKontrCen.ReadOpis2(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableKontrCen.Rok.Rok = 0;
+            tableKontrCen.FenviVo.SY_asortymentu_Z = "";
+            tableKontrCen.WyrCen.wyroznik_ceny_Z = 0;
+            tableKontrCen.NaMat.NZ_asortymentu = "";
+            tableKontrCen.Numeric_5.Cena = 0;
+            tableKontrCen.Numeric_6.Cena = 0;
+            tableKontrCen.CenaSpOd.Cena = 0;
+            tableKontrCen.CenaSpDo.Cena = 0;
+            tableKontrCen.Operator.Operator = "";
+            tableKontrCen.DzMod = Dates.InitialDate;
+            tableKontrCen.TimeMod = TimeSpan.Zero;
+            tableKontrCen.Opis1 = "";
+            tableKontrCen.Num1.wartosc = 0;
+            tableKontrCen.Log1 = false;
+            tableKontrCen.Opis2 = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableKontrCen.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableKontrCen.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableKontrCen.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableKontrCen.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableKontrCen.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKontrCen = null;
+            tableKontrCen.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_KontrCen = new Browse_KontrCenTable();
+            SuspendLayout();
+            TableBrowse_KontrCen.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KontrCen.Name = "TableBrowse_KontrCen";
+            Controls.Add(TableBrowse_KontrCen);
+            AddParkControls(17);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KontrCen.Width + 10, 1000), TableBrowse_KontrCen.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KontrCen";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KontrCen";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,60 +1,57 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_NumeryISOTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse NumeryISO: the rows of the table NumeryISO in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_NumeryISO : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_NumeryISO : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableNumeryISO tableNumeryISO = new TableNumeryISO();
+        public LannoDex.TableNumeryISO tableNumeryISO = new LannoDex.TableNumeryISO();
         public DataEngine DataSourcetableNumeryISO;
+        private Browse_NumeryISOTable TableBrowse_NumeryISO;
 
-        public DataGridView TableBrowse;
-
-        public Browse_NumeryISO() : this(null) {
-        }
-
-        public Browse_NumeryISO(iBrows_251_294 parentControl) {
+        public Browse_NumeryISO(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse NumeryISO";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("D_dKth", "D_dKth");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mc", "Mc");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableNumeryISO.RegisterD_dKth(reflect);
+            tableNumeryISO.RegisterRok(reflect);
+            tableNumeryISO.RegisterMc(reflect);
+            tableNumeryISO.RegisterSyZak(reflect);
+            tableNumeryISO.RegisterSyMag(reflect);
+            tableNumeryISO.RegisterSyDok(reflect);
+            tableNumeryISO.RegisterNrDok(reflect);
+            TableBrowse_NumeryISO.parentTask = this;
         }
 
-        public static Browse_NumeryISO Provide(iBrows_251_294 parentControl) { return new Browse_NumeryISO(parentControl); }
+        public static Browse_NumeryISO Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_NumeryISO(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_NumeryISO; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableNumeryISO; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableNumeryISO.SetFields("D_dKth,Rok,Mc,SyZak,SyMag,SyDok,NrDok");
             tableNumeryISO.CreateTable();
             tableNumeryISO.SetWhereFilter("");
@@ -64,92 +61,70 @@ using LannoDex;
                 DataSourcetableNumeryISO.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableNumeryISO == null)
-                return;
-            DataSourcetableNumeryISO.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableNumeryISO.D_dKth.Nr_dokumentu_1,
-                    tableNumeryISO.Rok.Rok_String,
-                    tableNumeryISO.Mc_String,
-                    tableNumeryISO.SyZak.SY_zakladu_Z_String,
-                    tableNumeryISO.SyMag.SY_magazynu_Z_String,
-                    tableNumeryISO.SyDok.SY_dokumentu_Z,
-                    tableNumeryISO.NrDok.NR_dokumentu_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableNumeryISO.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableNumeryISO; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableNumeryISO == null || RowNumber < 0 || !DataSourcetableNumeryISO.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableNumeryISO.ReadRow(RowNumber);
-            tableNumeryISO.ReadIdentity(row);
-            tableNumeryISO.ReadD_dKth(row);
-            tableNumeryISO.ReadRok(row);
-            tableNumeryISO.ReadMc(row);
-            tableNumeryISO.ReadSyZak(row);
-            tableNumeryISO.ReadSyMag(row);
-            tableNumeryISO.ReadSyDok(row);
-            tableNumeryISO.ReadNrDok(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_NumeryISOTable.Read(tableNumeryISO, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_NumeryISOTable.Blank(tableNumeryISO);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableNumeryISO.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableNumeryISO.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableNumeryISO.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableNumeryISO.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableNumeryISO.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableNumeryISO = null;
+            tableNumeryISO.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_NumeryISO = new Browse_NumeryISOTable();
+            SuspendLayout();
+            TableBrowse_NumeryISO.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_NumeryISO.Name = "TableBrowse_NumeryISO";
+            Controls.Add(TableBrowse_NumeryISO);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_NumeryISO.Width + 10, 1000), TableBrowse_NumeryISO.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_NumeryISO";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - NumeryISO";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

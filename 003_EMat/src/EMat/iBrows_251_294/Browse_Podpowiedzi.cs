@@ -1,57 +1,55 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_PodpowiedziTable.cs, Browse_PodpowiedziTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Podpowiedzi: the rows of the table Podpowiedzi in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_32
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_Podpowiedzi : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_Podpowiedzi : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TablePodpowiedzi tablePodpowiedzi = new TablePodpowiedzi();
+        public LannoDex.TablePodpowiedzi tablePodpowiedzi = new LannoDex.TablePodpowiedzi();
         public DataEngine DataSourcetablePodpowiedzi;
+        public LC_32 F4Task;
+        private Browse_PodpowiedziTable TableBrowse_Podpowiedzi;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public LC_32 TaskLC_32;
-
-        public Browse_Podpowiedzi() : this(null) {
-        }
-
-        public Browse_Podpowiedzi(iBrows_251_294 parentControl) {
+        public Browse_Podpowiedzi(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Podpowiedzi";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("COS", "COS");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePodpowiedzi.RegisterCOS(reflect);
+            TableBrowse_Podpowiedzi.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Podpowiedzi.LoadData, TableBrowse_Podpowiedzi.InitializeTable, TableBrowse_Podpowiedzi.FetchData, TableBrowse_Podpowiedzi.ViewRefresh, TableBrowse_Podpowiedzi.NextRow, TableBrowse_Podpowiedzi.PreviousRow,
+                TableBrowse_Podpowiedzi.NextScreen, TableBrowse_Podpowiedzi.PreviousScreen, TableBrowse_Podpowiedzi.FirstRow, TableBrowse_Podpowiedzi.LastRow, TableBrowse_Podpowiedzi.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Podpowiedzi Provide(iBrows_251_294 parentControl) { return new Browse_Podpowiedzi(parentControl); }
+        public static Browse_Podpowiedzi Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_Podpowiedzi(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePodpowiedzi; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePodpowiedzi.SetFields("COS");
             tablePodpowiedzi.CreateTable();
             tablePodpowiedzi.SetWhereFilter("");
@@ -61,84 +59,93 @@ using LannoDex;
                 DataSourcetablePodpowiedzi.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePodpowiedzi == null)
-                return;
-            DataSourcetablePodpowiedzi.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePodpowiedzi.COS);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tablePodpowiedzi.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tablePodpowiedzi; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePodpowiedzi == null || RowNumber < 0 || !DataSourcetablePodpowiedzi.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tablePodpowiedzi.ReadIdentity(cr);
+            tablePodpowiedzi.ReadCOS(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tablePodpowiedzi.COS = "";
+        }
+
+        protected override bool IsDirty()
+        {
+            return tablePodpowiedzi.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tablePodpowiedzi.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tablePodpowiedzi.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tablePodpowiedzi.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tablePodpowiedzi.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePodpowiedzi = null;
+            tablePodpowiedzi.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetablePodpowiedzi.ReadRow(RowNumber);
-            tablePodpowiedzi.ReadIdentity(row);
-            tablePodpowiedzi.ReadCOS(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_32.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_32 = LC_32.Provide(this);
-                    TaskLC_32.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Podpowiedzi = new Browse_PodpowiedziTable();
+            SuspendLayout();
+            TableBrowse_Podpowiedzi.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Podpowiedzi.Name = "TableBrowse_Podpowiedzi";
+            Controls.Add(TableBrowse_Podpowiedzi);
+            AddParkControls(3);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Podpowiedzi.Width + 10, 1000), TableBrowse_Podpowiedzi.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Podpowiedzi";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Podpowiedzi";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

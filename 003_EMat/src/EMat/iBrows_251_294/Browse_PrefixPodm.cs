@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TablePrefixPodm.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse PrefixPodm: the rows of the table PrefixPodm in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_PrefixPodm : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_PrefixPodm : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TablePrefixPodm tablePrefixPodm = new TablePrefixPodm();
+        public LannoDex.TablePrefixPodm tablePrefixPodm = new LannoDex.TablePrefixPodm();
         public DataEngine DataSourcetablePrefixPodm;
+        private Browse_PrefixPodmTable TableBrowse_PrefixPodm;
 
-        public DataGridView TableBrowse;
-
-        public Browse_PrefixPodm() : this(null) {
-        }
-
-        public Browse_PrefixPodm(iBrows_251_294 parentControl) {
+        public Browse_PrefixPodm(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse PrefixPodm";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("Prefix", "Prefix");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePrefixPodm.RegisterSyZak(reflect);
+            tablePrefixPodm.RegisterSyMag(reflect);
+            tablePrefixPodm.RegisterPrefix(reflect);
+            TableBrowse_PrefixPodm.parentTask = this;
         }
 
-        public static Browse_PrefixPodm Provide(iBrows_251_294 parentControl) { return new Browse_PrefixPodm(parentControl); }
+        public static Browse_PrefixPodm Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_PrefixPodm(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_PrefixPodm; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePrefixPodm; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePrefixPodm.SetFields("SyZak,SyMag,Prefix");
             tablePrefixPodm.CreateTable();
             tablePrefixPodm.SetWhereFilter("");
@@ -60,84 +57,70 @@ using LannoDex;
                 DataSourcetablePrefixPodm.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePrefixPodm == null)
-                return;
-            DataSourcetablePrefixPodm.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePrefixPodm.SyZak.SY_zakladu_Z_String,
-                    tablePrefixPodm.SyMag.SY_magazynu_Z_String,
-                    tablePrefixPodm.Prefix);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tablePrefixPodm.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tablePrefixPodm; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePrefixPodm == null || RowNumber < 0 || !DataSourcetablePrefixPodm.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePrefixPodm.ReadRow(RowNumber);
-            tablePrefixPodm.ReadIdentity(row);
-            tablePrefixPodm.ReadSyZak(row);
-            tablePrefixPodm.ReadSyMag(row);
-            tablePrefixPodm.ReadPrefix(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_PrefixPodmTable.Read(tablePrefixPodm, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_PrefixPodmTable.Blank(tablePrefixPodm);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tablePrefixPodm.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tablePrefixPodm.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tablePrefixPodm.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tablePrefixPodm.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tablePrefixPodm.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePrefixPodm = null;
+            tablePrefixPodm.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_PrefixPodm = new Browse_PrefixPodmTable();
+            SuspendLayout();
+            TableBrowse_PrefixPodm.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_PrefixPodm.Name = "TableBrowse_PrefixPodm";
+            Controls.Add(TableBrowse_PrefixPodm);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_PrefixPodm.Width + 10, 1000), TableBrowse_PrefixPodm.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_PrefixPodm";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - PrefixPodm";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

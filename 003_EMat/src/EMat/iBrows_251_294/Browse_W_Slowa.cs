@@ -1,59 +1,56 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableW_Slowa.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse W_Slowa: the rows of the table W_Slowa in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_W_Slowa : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_W_Slowa : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableW_Slowa tableW_Slowa = new TableW_Slowa();
+        public LannoDex.TableW_Slowa tableW_Slowa = new LannoDex.TableW_Slowa();
         public DataEngine DataSourcetableW_Slowa;
+        private Browse_W_SlowaTable TableBrowse_W_Slowa;
 
-        public DataGridView TableBrowse;
-
-        public Browse_W_Slowa() : this(null) {
-        }
-
-        public Browse_W_Slowa(iBrows_251_294 parentControl) {
+        public Browse_W_Slowa(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse W_Slowa";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NumerRodzic", "NumerRodzic");
-            TableBrowse.Columns.Add("Numer", "Numer");
-            TableBrowse.Columns.Add("Slowo", "Slowo");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Data", "Data");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableW_Slowa.RegisterNumerRodzic(reflect);
+            tableW_Slowa.RegisterNumer(reflect);
+            tableW_Slowa.RegisterSlowo(reflect);
+            tableW_Slowa.RegisterOperator(reflect);
+            tableW_Slowa.RegisterData(reflect);
+            TableBrowse_W_Slowa.parentTask = this;
         }
 
-        public static Browse_W_Slowa Provide(iBrows_251_294 parentControl) { return new Browse_W_Slowa(parentControl); }
+        public static Browse_W_Slowa Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_W_Slowa(parentControl);
+        }
 
-        void InitDatabase() {
-            tableW_Slowa.SetFields("NumerRodzic,Numer,Slowo,Operator,Data");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_W_Slowa; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableW_Slowa; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableW_Slowa.SetFields("Operator,NumerRodzic,Slowo,Numer,Data");
             tableW_Slowa.CreateTable();
             tableW_Slowa.SetWhereFilter("");
             tableW_Slowa.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableW_Slowa.GetKey(1, true));
@@ -62,88 +59,70 @@ using LannoDex;
                 DataSourcetableW_Slowa.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableW_Slowa == null)
-                return;
-            DataSourcetableW_Slowa.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableW_Slowa.NumerRodzic.Konto_anal__String,
-                    tableW_Slowa.Numer.Konto_anal__String,
-                    tableW_Slowa.Slowo.NZ_asortymentu,
-                    tableW_Slowa.Operator.Operator,
-                    tableW_Slowa.Data_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableW_Slowa.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableW_Slowa; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableW_Slowa == null || RowNumber < 0 || !DataSourcetableW_Slowa.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableW_Slowa.ReadRow(RowNumber);
-            tableW_Slowa.ReadIdentity(row);
-            tableW_Slowa.ReadNumerRodzic(row);
-            tableW_Slowa.ReadNumer(row);
-            tableW_Slowa.ReadSlowo(row);
-            tableW_Slowa.ReadOperator(row);
-            tableW_Slowa.ReadData(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_W_SlowaTable.Read(tableW_Slowa, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_W_SlowaTable.Blank(tableW_Slowa);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableW_Slowa.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableW_Slowa.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableW_Slowa.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableW_Slowa.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableW_Slowa.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableW_Slowa = null;
+            tableW_Slowa.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_W_Slowa = new Browse_W_SlowaTable();
+            SuspendLayout();
+            TableBrowse_W_Slowa.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_W_Slowa.Name = "TableBrowse_W_Slowa";
+            Controls.Add(TableBrowse_W_Slowa);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_W_Slowa.Width + 10, 1000), TableBrowse_W_Slowa.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_W_Slowa";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - W_Slowa";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableWykupr.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Wykupr: the rows of the table Wykupr in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Wykupr : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_Wykupr : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableWykupr tableWykupr = new TableWykupr();
+        public LannoDex.TableWykupr tableWykupr = new LannoDex.TableWykupr();
         public DataEngine DataSourcetableWykupr;
+        private Browse_WykuprTable TableBrowse_Wykupr;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Wykupr() : this(null) {
-        }
-
-        public Browse_Wykupr(iBrows_251_294 parentControl) {
+        public Browse_Wykupr(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Wykupr";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Ma", "Ma");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableWykupr.RegisterOper(reflect);
+            tableWykupr.RegisterOpis(reflect);
+            tableWykupr.RegisterData(reflect);
+            tableWykupr.RegisterMa(reflect);
+            TableBrowse_Wykupr.parentTask = this;
         }
 
-        public static Browse_Wykupr Provide(iBrows_251_294 parentControl) { return new Browse_Wykupr(parentControl); }
+        public static Browse_Wykupr Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_Wykupr(parentControl);
+        }
 
-        void InitDatabase() {
-            tableWykupr.SetFields("Oper,Opis,Data,Ma");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Wykupr; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableWykupr; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableWykupr.SetFields("Opis,Data,Oper,Ma");
             tableWykupr.CreateTable();
             tableWykupr.SetWhereFilter("");
             tableWykupr.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableWykupr.GetKey(1, true));
@@ -61,86 +58,70 @@ using LannoDex;
                 DataSourcetableWykupr.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableWykupr == null)
-                return;
-            DataSourcetableWykupr.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableWykupr.Oper.Operator,
-                    tableWykupr.Opis,
-                    tableWykupr.Data_String,
-                    tableWykupr.Ma_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableWykupr.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableWykupr; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableWykupr == null || RowNumber < 0 || !DataSourcetableWykupr.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableWykupr.ReadRow(RowNumber);
-            tableWykupr.ReadIdentity(row);
-            tableWykupr.ReadOper(row);
-            tableWykupr.ReadOpis(row);
-            tableWykupr.ReadData(row);
-            tableWykupr.ReadMa(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_WykuprTable.Read(tableWykupr, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_WykuprTable.Blank(tableWykupr);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableWykupr.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableWykupr.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableWykupr.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableWykupr.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableWykupr.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableWykupr = null;
+            tableWykupr.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Wykupr = new Browse_WykuprTable();
+            SuspendLayout();
+            TableBrowse_Wykupr.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Wykupr.Name = "TableBrowse_Wykupr";
+            Controls.Add(TableBrowse_Wykupr);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Wykupr.Width + 10, 1000), TableBrowse_Wykupr.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Wykupr";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Wykupr";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,68 +1,68 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ZSI_ParametryTable.Designer.cs, Browse_ZSI_ParametryTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ZSI_Parametry: the rows of the table ZSI_Parametry in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ZSI_Parametry : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_ZSI_Parametry : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableZSI_Parametry tableZSI_Parametry = new TableZSI_Parametry();
+        public LannoDex.TableZSI_Parametry tableZSI_Parametry = new LannoDex.TableZSI_Parametry();
         public DataEngine DataSourcetableZSI_Parametry;
+        private Browse_ZSI_ParametryTable TableBrowse_ZSI_Parametry;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ZSI_Parametry() : this(null) {
-        }
-
-        public Browse_ZSI_Parametry(iBrows_251_294 parentControl) {
+        public Browse_ZSI_Parametry(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ZSI_Parametry";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("ZakladOd", "ZakladOd");
-            TableBrowse.Columns.Add("ZakladDo", "ZakladDo");
-            TableBrowse.Columns.Add("MagOd", "MagOd");
-            TableBrowse.Columns.Add("MagDo", "MagDo");
-            TableBrowse.Columns.Add("SyDokOd", "SyDokOd");
-            TableBrowse.Columns.Add("SyDokDo", "SyDokDo");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("McOd", "McOd");
-            TableBrowse.Columns.Add("McDo", "McDo");
-            TableBrowse.Columns.Add("RodzDok", "RodzDok");
-            TableBrowse.Columns.Add("Czas", "Czas");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("CzasStart", "CzasStart");
-            TableBrowse.Columns.Add("CzasStop", "CzasStop");
-            TableBrowse.Columns.Add("Plik", "Plik");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZSI_Parametry.RegisterZakladOd(reflect);
+            tableZSI_Parametry.RegisterZakladDo(reflect);
+            tableZSI_Parametry.RegisterMagOd(reflect);
+            tableZSI_Parametry.RegisterMagDo(reflect);
+            tableZSI_Parametry.RegisterSyDokOd(reflect);
+            tableZSI_Parametry.RegisterSyDokDo(reflect);
+            tableZSI_Parametry.RegisterRok(reflect);
+            tableZSI_Parametry.RegisterMcOd(reflect);
+            tableZSI_Parametry.RegisterMcDo(reflect);
+            tableZSI_Parametry.RegisterRodzDok(reflect);
+            tableZSI_Parametry.RegisterCzas(reflect);
+            tableZSI_Parametry.RegisterData(reflect);
+            tableZSI_Parametry.RegisterCzasStart(reflect);
+            tableZSI_Parametry.RegisterCzasStop(reflect);
+            tableZSI_Parametry.RegisterPlik(reflect);
+            TableBrowse_ZSI_Parametry.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ZSI_Parametry.LoadData, TableBrowse_ZSI_Parametry.InitializeTable, TableBrowse_ZSI_Parametry.FetchData, TableBrowse_ZSI_Parametry.ViewRefresh, TableBrowse_ZSI_Parametry.NextRow, TableBrowse_ZSI_Parametry.PreviousRow,
+                TableBrowse_ZSI_Parametry.NextScreen, TableBrowse_ZSI_Parametry.PreviousScreen, TableBrowse_ZSI_Parametry.FirstRow, TableBrowse_ZSI_Parametry.LastRow, TableBrowse_ZSI_Parametry.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ZSI_Parametry Provide(iBrows_251_294 parentControl) { return new Browse_ZSI_Parametry(parentControl); }
+        public static Browse_ZSI_Parametry Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_ZSI_Parametry(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZSI_Parametry; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableZSI_Parametry.SetFields("ZakladOd,ZakladDo,MagOd,MagDo,SyDokOd,SyDokDo,Rok,McOd,McDo,RodzDok,Czas,Data,CzasStart,CzasStop,Plik");
             tableZSI_Parametry.CreateTable();
             tableZSI_Parametry.SetWhereFilter("");
@@ -72,108 +72,99 @@ using LannoDex;
                 DataSourcetableZSI_Parametry.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZSI_Parametry == null)
-                return;
-            DataSourcetableZSI_Parametry.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZSI_Parametry.ZakladOd.SY_zakladu_Z_String,
-                    tableZSI_Parametry.ZakladDo.SY_zakladu_Z_String,
-                    tableZSI_Parametry.MagOd.SY_magazynu_Z_String,
-                    tableZSI_Parametry.MagDo.SY_magazynu_Z_String,
-                    tableZSI_Parametry.SyDokOd.SY_dokumentu_Z,
-                    tableZSI_Parametry.SyDokDo.SY_dokumentu_Z,
-                    tableZSI_Parametry.Rok.Rok_String,
-                    tableZSI_Parametry.McOd_String,
-                    tableZSI_Parametry.McDo_String,
-                    tableZSI_Parametry.RodzDok,
-                    tableZSI_Parametry.Czas_String,
-                    tableZSI_Parametry.Data_String,
-                    tableZSI_Parametry.CzasStart_String,
-                    tableZSI_Parametry.CzasStop_String,
-                    tableZSI_Parametry.Plik.Pelny_plik);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableZSI_Parametry.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableZSI_Parametry; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZSI_Parametry == null || RowNumber < 0 || !DataSourcetableZSI_Parametry.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZSI_Parametry.ReadRow(RowNumber);
-            tableZSI_Parametry.ReadIdentity(row);
-            tableZSI_Parametry.ReadZakladOd(row);
-            tableZSI_Parametry.ReadZakladDo(row);
-            tableZSI_Parametry.ReadMagOd(row);
-            tableZSI_Parametry.ReadMagDo(row);
-            tableZSI_Parametry.ReadSyDokOd(row);
-            tableZSI_Parametry.ReadSyDokDo(row);
-            tableZSI_Parametry.ReadRok(row);
-            tableZSI_Parametry.ReadMcOd(row);
-            tableZSI_Parametry.ReadMcDo(row);
-            tableZSI_Parametry.ReadRodzDok(row);
-            tableZSI_Parametry.ReadCzas(row);
-            tableZSI_Parametry.ReadData(row);
-            tableZSI_Parametry.ReadCzasStart(row);
-            tableZSI_Parametry.ReadCzasStop(row);
-            tableZSI_Parametry.ReadPlik(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableZSI_Parametry.ReadIdentity(cr);
+            tableZSI_Parametry.ReadZakladOd(cr);
+            tableZSI_Parametry.ReadZakladDo(cr);
+            tableZSI_Parametry.ReadMagOd(cr);
+            tableZSI_Parametry.ReadMagDo(cr);
+            tableZSI_Parametry.ReadSyDokOd(cr);
+            tableZSI_Parametry.ReadSyDokDo(cr);
+            tableZSI_Parametry.ReadRok(cr);
+            tableZSI_Parametry.ReadMcOd(cr);
+            tableZSI_Parametry.ReadMcDo(cr);
+            tableZSI_Parametry.ReadRodzDok(cr);
+            tableZSI_Parametry.ReadCzas(cr);
+            tableZSI_Parametry.ReadData(cr);
+            tableZSI_Parametry.ReadCzasStart(cr);
+            tableZSI_Parametry.ReadCzasStop(cr);
+            tableZSI_Parametry.ReadPlik(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableZSI_Parametry.ZakladOd.SY_zakladu_Z = 0;
+            tableZSI_Parametry.ZakladDo.SY_zakladu_Z = 0;
+            tableZSI_Parametry.MagOd.SY_magazynu_Z = 0;
+            tableZSI_Parametry.MagDo.SY_magazynu_Z = 0;
+            tableZSI_Parametry.SyDokOd.SY_dokumentu_Z = "";
+            tableZSI_Parametry.SyDokDo.SY_dokumentu_Z = "";
+            tableZSI_Parametry.Rok.Rok = 0;
+            tableZSI_Parametry.McOd = 0;
+            tableZSI_Parametry.McDo = 0;
+            tableZSI_Parametry.RodzDok = "";
+            tableZSI_Parametry.Czas = TimeSpan.Zero;
+            tableZSI_Parametry.Data = Dates.InitialDate;
+            tableZSI_Parametry.CzasStart = TimeSpan.Zero;
+            tableZSI_Parametry.CzasStop = TimeSpan.Zero;
+            tableZSI_Parametry.Plik.Pelny_plik = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableZSI_Parametry.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableZSI_Parametry.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableZSI_Parametry.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableZSI_Parametry.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableZSI_Parametry.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZSI_Parametry = null;
+            tableZSI_Parametry.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ZSI_Parametry = new Browse_ZSI_ParametryTable();
+            SuspendLayout();
+            TableBrowse_ZSI_Parametry.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ZSI_Parametry.Name = "TableBrowse_ZSI_Parametry";
+            Controls.Add(TableBrowse_ZSI_Parametry);
+            AddParkControls(17);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ZSI_Parametry.Width + 10, 1000), TableBrowse_ZSI_Parametry.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ZSI_Parametry";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ZSI_Parametry";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -180,13 +180,13 @@ private Label borderLabel45;
 	else
 		{
 		tableZSI_Parametry.ResetIdentity();
-		tableZSI_Parametry.ZakladOd.SY_zakladu_Z = (long)(0);
-		tableZSI_Parametry.ZakladDo.SY_zakladu_Z = (long)(0);
-		tableZSI_Parametry.MagOd.SY_magazynu_Z = (long)(0);
-		tableZSI_Parametry.MagDo.SY_magazynu_Z = (long)(0);
+		tableZSI_Parametry.ZakladOd.SY_zakladu_Z = (int)(0);
+		tableZSI_Parametry.ZakladDo.SY_zakladu_Z = (int)(0);
+		tableZSI_Parametry.MagOd.SY_magazynu_Z = (int)(0);
+		tableZSI_Parametry.MagDo.SY_magazynu_Z = (int)(0);
 		tableZSI_Parametry.SyDokOd.SY_dokumentu_Z = "";
 		tableZSI_Parametry.SyDokDo.SY_dokumentu_Z = "";
-		tableZSI_Parametry.Rok.Rok = (long)(0);
+		tableZSI_Parametry.Rok.Rok = (int)(0);
 		tableZSI_Parametry.McOd = (int)(0);
 		tableZSI_Parametry.McDo = (int)(0);
 		tableZSI_Parametry.RodzDok = "";

@@ -1,60 +1,57 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableZestZdarzKaKonP.
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ZestZdarzKaKonP: the rows of the table ZestZdarzKaKonP in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ZestZdarzKaKonP : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_ZestZdarzKaKonP : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableZestZdarzKaKonP tableZestZdarzKaKonP = new TableZestZdarzKaKonP();
+        public LannoDex.TableZestZdarzKaKonP tableZestZdarzKaKonP = new LannoDex.TableZestZdarzKaKonP();
         public DataEngine DataSourcetableZestZdarzKaKonP;
+        private Browse_ZestZdarzKaKonPTable TableBrowse_ZestZdarzKaKonP;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ZestZdarzKaKonP() : this(null) {
-        }
-
-        public Browse_ZestZdarzKaKonP(iBrows_251_294 parentControl) {
+        public Browse_ZestZdarzKaKonP(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ZestZdarzKaKonP";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("NrZestawu", "NrZestawu");
-            TableBrowse.Columns.Add("GrZd", "GrZd");
-            TableBrowse.Columns.Add("Zdarz", "Zdarz");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZestZdarzKaKonP.RegisterRok(reflect);
+            tableZestZdarzKaKonP.RegisterKonto1(reflect);
+            tableZestZdarzKaKonP.RegisterKonto2(reflect);
+            tableZestZdarzKaKonP.RegisterKonto3(reflect);
+            tableZestZdarzKaKonP.RegisterNrZestawu(reflect);
+            tableZestZdarzKaKonP.RegisterGrZd(reflect);
+            tableZestZdarzKaKonP.RegisterZdarz(reflect);
+            TableBrowse_ZestZdarzKaKonP.parentTask = this;
         }
 
-        public static Browse_ZestZdarzKaKonP Provide(iBrows_251_294 parentControl) { return new Browse_ZestZdarzKaKonP(parentControl); }
+        public static Browse_ZestZdarzKaKonP Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_ZestZdarzKaKonP(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ZestZdarzKaKonP; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZestZdarzKaKonP; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableZestZdarzKaKonP.SetFields("Rok,Konto1,Konto2,Konto3,NrZestawu,GrZd,Zdarz");
             tableZestZdarzKaKonP.CreateTable();
             tableZestZdarzKaKonP.SetWhereFilter("");
@@ -64,92 +61,70 @@ using LannoDex;
                 DataSourcetableZestZdarzKaKonP.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZestZdarzKaKonP == null)
-                return;
-            DataSourcetableZestZdarzKaKonP.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZestZdarzKaKonP.Rok.Rok_String,
-                    tableZestZdarzKaKonP.Konto1.Konto_synt__String,
-                    tableZestZdarzKaKonP.Konto2.Konto_subs__String,
-                    tableZestZdarzKaKonP.Konto3.Konto_anal__String,
-                    tableZestZdarzKaKonP.NrZestawu_String,
-                    tableZestZdarzKaKonP.GrZd.Symb_GRZ,
-                    tableZestZdarzKaKonP.Zdarz.SYMB_Zdarzenia);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableZestZdarzKaKonP.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableZestZdarzKaKonP; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZestZdarzKaKonP == null || RowNumber < 0 || !DataSourcetableZestZdarzKaKonP.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZestZdarzKaKonP.ReadRow(RowNumber);
-            tableZestZdarzKaKonP.ReadIdentity(row);
-            tableZestZdarzKaKonP.ReadRok(row);
-            tableZestZdarzKaKonP.ReadKonto1(row);
-            tableZestZdarzKaKonP.ReadKonto2(row);
-            tableZestZdarzKaKonP.ReadKonto3(row);
-            tableZestZdarzKaKonP.ReadNrZestawu(row);
-            tableZestZdarzKaKonP.ReadGrZd(row);
-            tableZestZdarzKaKonP.ReadZdarz(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ZestZdarzKaKonPTable.Read(tableZestZdarzKaKonP, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ZestZdarzKaKonPTable.Blank(tableZestZdarzKaKonP);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableZestZdarzKaKonP.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableZestZdarzKaKonP.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableZestZdarzKaKonP.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableZestZdarzKaKonP.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableZestZdarzKaKonP.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZestZdarzKaKonP = null;
+            tableZestZdarzKaKonP.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ZestZdarzKaKonP = new Browse_ZestZdarzKaKonPTable();
+            SuspendLayout();
+            TableBrowse_ZestZdarzKaKonP.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ZestZdarzKaKonP.Name = "TableBrowse_ZestZdarzKaKonP";
+            Controls.Add(TableBrowse_ZestZdarzKaKonP);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ZestZdarzKaKonP.Width + 10, 1000), TableBrowse_ZestZdarzKaKonP.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ZestZdarzKaKonP";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ZestZdarzKaKonP";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

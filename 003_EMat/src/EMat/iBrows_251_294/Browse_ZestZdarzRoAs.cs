@@ -1,62 +1,59 @@
-// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ZestZdarzRoAsTableRow.cs).
-namespace EMat.iBrows_251_294 {
+// Written from its callers (iBrows_251_294, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ZestZdarzRoAs: the rows of the table ZestZdarzRoAs in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ZestZdarzRoAs : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_251_294
+{
+    public class Browse_ZestZdarzRoAs : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_251_294 parent;
-
-        public TableZestZdarzRoAs tableZestZdarzRoAs = new TableZestZdarzRoAs();
+        public LannoDex.TableZestZdarzRoAs tableZestZdarzRoAs = new LannoDex.TableZestZdarzRoAs();
         public DataEngine DataSourcetableZestZdarzRoAs;
+        private Browse_ZestZdarzRoAsTable TableBrowse_ZestZdarzRoAs;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ZestZdarzRoAs() : this(null) {
-        }
-
-        public Browse_ZestZdarzRoAs(iBrows_251_294 parentControl) {
+        public Browse_ZestZdarzRoAs(iBrows_251_294 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ZestZdarzRoAs";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Zak", "Zak");
-            TableBrowse.Columns.Add("Mag", "Mag");
-            TableBrowse.Columns.Add("RoAs", "RoAs");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("NrZestawu", "NrZestawu");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZestZdarzRoAs.RegisterRok(reflect);
+            tableZestZdarzRoAs.RegisterZak(reflect);
+            tableZestZdarzRoAs.RegisterMag(reflect);
+            tableZestZdarzRoAs.RegisterRoAs(reflect);
+            tableZestZdarzRoAs.RegisterKonto1(reflect);
+            tableZestZdarzRoAs.RegisterKonto2(reflect);
+            tableZestZdarzRoAs.RegisterKonto3(reflect);
+            tableZestZdarzRoAs.RegisterNrZestawu(reflect);
+            TableBrowse_ZestZdarzRoAs.parentTask = this;
         }
 
-        public static Browse_ZestZdarzRoAs Provide(iBrows_251_294 parentControl) { return new Browse_ZestZdarzRoAs(parentControl); }
+        public static Browse_ZestZdarzRoAs Provide(iBrows_251_294 parentControl)
+        {
+            return new Browse_ZestZdarzRoAs(parentControl);
+        }
 
-        void InitDatabase() {
-            tableZestZdarzRoAs.SetFields("Rok,Zak,Mag,RoAs,Konto1,Konto2,Konto3,NrZestawu");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ZestZdarzRoAs; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZestZdarzRoAs; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableZestZdarzRoAs.SetFields("Rok,Konto1,Konto2,Konto3,NrZestawu,Zak,Mag,RoAs");
             tableZestZdarzRoAs.CreateTable();
             tableZestZdarzRoAs.SetWhereFilter("");
             tableZestZdarzRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZestZdarzRoAs.GetKey(1, true));
@@ -65,94 +62,70 @@ using LannoDex;
                 DataSourcetableZestZdarzRoAs.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZestZdarzRoAs == null)
-                return;
-            DataSourcetableZestZdarzRoAs.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZestZdarzRoAs.Rok.Rok_String,
-                    tableZestZdarzRoAs.Zak.SY_zakladu_Z_String,
-                    tableZestZdarzRoAs.Mag.SY_magazynu_Z_String,
-                    tableZestZdarzRoAs.RoAs.SY_RD_asortymentu_Z,
-                    tableZestZdarzRoAs.Konto1.Konto_synt__String,
-                    tableZestZdarzRoAs.Konto2.Konto_subs__String,
-                    tableZestZdarzRoAs.Konto3.Konto_anal__String,
-                    tableZestZdarzRoAs.NrZestawu_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableZestZdarzRoAs.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableZestZdarzRoAs; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZestZdarzRoAs == null || RowNumber < 0 || !DataSourcetableZestZdarzRoAs.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZestZdarzRoAs.ReadRow(RowNumber);
-            tableZestZdarzRoAs.ReadIdentity(row);
-            tableZestZdarzRoAs.ReadRok(row);
-            tableZestZdarzRoAs.ReadZak(row);
-            tableZestZdarzRoAs.ReadMag(row);
-            tableZestZdarzRoAs.ReadRoAs(row);
-            tableZestZdarzRoAs.ReadKonto1(row);
-            tableZestZdarzRoAs.ReadKonto2(row);
-            tableZestZdarzRoAs.ReadKonto3(row);
-            tableZestZdarzRoAs.ReadNrZestawu(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ZestZdarzRoAsTable.Read(tableZestZdarzRoAs, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ZestZdarzRoAsTable.Blank(tableZestZdarzRoAs);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableZestZdarzRoAs.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableZestZdarzRoAs.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableZestZdarzRoAs.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableZestZdarzRoAs.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableZestZdarzRoAs.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZestZdarzRoAs = null;
+            tableZestZdarzRoAs.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ZestZdarzRoAs = new Browse_ZestZdarzRoAsTable();
+            SuspendLayout();
+            TableBrowse_ZestZdarzRoAs.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ZestZdarzRoAs.Name = "TableBrowse_ZestZdarzRoAs";
+            Controls.Add(TableBrowse_ZestZdarzRoAs);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ZestZdarzRoAs.Width + 10, 1000), TableBrowse_ZestZdarzRoAs.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ZestZdarzRoAs";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ZestZdarzRoAs";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

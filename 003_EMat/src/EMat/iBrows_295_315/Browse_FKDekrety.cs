@@ -1,80 +1,80 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_FKDekretyTable.cs, Browse_FKDekretyTableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse FKDekrety: the rows of the table FKDekrety in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_FKDekrety : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_FKDekrety : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableFKDekrety tableFKDekrety = new TableFKDekrety();
+        public LannoDex.TableFKDekrety tableFKDekrety = new LannoDex.TableFKDekrety();
         public DataEngine DataSourcetableFKDekrety;
+        private Browse_FKDekretyTable TableBrowse_FKDekrety;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_FKDekrety() : this(null) {
-        }
-
-        public Browse_FKDekrety(iBrows_295_315 parentControl) {
+        public Browse_FKDekrety(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse FKDekrety";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("OkresO", "OkresO");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("DowodNr", "DowodNr");
-            TableBrowse.Columns.Add("NrPozycjiKs", "NrPozycjiKs");
-            TableBrowse.Columns.Add("NrDekretu", "NrDekretu");
-            TableBrowse.Columns.Add("DokLp", "DokLp");
-            TableBrowse.Columns.Add("DekretLpDz", "DekretLpDz");
-            TableBrowse.Columns.Add("DekretDokNr", "DekretDokNr");
-            TableBrowse.Columns.Add("DekretDokDtWys", "DekretDokDtWys");
-            TableBrowse.Columns.Add("DekretTresc", "DekretTresc");
-            TableBrowse.Columns.Add("DekretOpis", "DekretOpis");
-            TableBrowse.Columns.Add("KontoWN", "KontoWN");
-            TableBrowse.Columns.Add("DekretKwotaWN", "DekretKwotaWN");
-            TableBrowse.Columns.Add("KontoMA", "KontoMA");
-            TableBrowse.Columns.Add("DekretKwotaMA", "DekretKwotaMA");
-            TableBrowse.Columns.Add("DekretySySchematu", "DekretySySchematu");
-            TableBrowse.Columns.Add("PodatekWN", "PodatekWN");
-            TableBrowse.Columns.Add("DataZobPodWN", "DataZobPodWN");
-            TableBrowse.Columns.Add("PodatekMA", "PodatekMA");
-            TableBrowse.Columns.Add("DataZobPodMA", "DataZobPodMA");
-            TableBrowse.Columns.Add("RKursowaWN", "RKursowaWN");
-            TableBrowse.Columns.Add("RKursowaMA", "RKursowaMA");
-            TableBrowse.Columns.Add("OperZaloz", "OperZaloz");
-            TableBrowse.Columns.Add("DataCzasZaloz", "DataCzasZaloz");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DataCzas", "DataCzas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFKDekrety.RegisterOkresO(reflect);
+            tableFKDekrety.RegisterRok(reflect);
+            tableFKDekrety.RegisterMies(reflect);
+            tableFKDekrety.RegisterDowodNr(reflect);
+            tableFKDekrety.RegisterNrPozycjiKs(reflect);
+            tableFKDekrety.RegisterNrDekretu(reflect);
+            tableFKDekrety.RegisterDokLp(reflect);
+            tableFKDekrety.RegisterDekretLpDz(reflect);
+            tableFKDekrety.RegisterDekretDokNr(reflect);
+            tableFKDekrety.RegisterDekretDokDtWys(reflect);
+            tableFKDekrety.RegisterDekretTresc(reflect);
+            tableFKDekrety.RegisterDekretOpis(reflect);
+            tableFKDekrety.RegisterKontoWN(reflect);
+            tableFKDekrety.RegisterDekretKwotaWN(reflect);
+            tableFKDekrety.RegisterKontoMA(reflect);
+            tableFKDekrety.RegisterDekretKwotaMA(reflect);
+            tableFKDekrety.RegisterDekretySySchematu(reflect);
+            tableFKDekrety.RegisterPodatekWN(reflect);
+            tableFKDekrety.RegisterDataZobPodWN(reflect);
+            tableFKDekrety.RegisterPodatekMA(reflect);
+            tableFKDekrety.RegisterDataZobPodMA(reflect);
+            tableFKDekrety.RegisterRKursowaWN(reflect);
+            tableFKDekrety.RegisterRKursowaMA(reflect);
+            tableFKDekrety.RegisterOperZaloz(reflect);
+            tableFKDekrety.RegisterDataCzasZaloz(reflect);
+            tableFKDekrety.RegisterOper(reflect);
+            tableFKDekrety.RegisterDataCzas(reflect);
+            TableBrowse_FKDekrety.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_FKDekrety.LoadData, TableBrowse_FKDekrety.InitializeTable, TableBrowse_FKDekrety.FetchData, TableBrowse_FKDekrety.ViewRefresh, TableBrowse_FKDekrety.NextRow, TableBrowse_FKDekrety.PreviousRow,
+                TableBrowse_FKDekrety.NextScreen, TableBrowse_FKDekrety.PreviousScreen, TableBrowse_FKDekrety.FirstRow, TableBrowse_FKDekrety.LastRow, TableBrowse_FKDekrety.UnregisterUpdateHandlers);
         }
 
-        public static Browse_FKDekrety Provide(iBrows_295_315 parentControl) { return new Browse_FKDekrety(parentControl); }
+        public static Browse_FKDekrety Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_FKDekrety(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFKDekrety; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableFKDekrety.SetFields("OkresO,Rok,Mies,DowodNr,NrPozycjiKs,NrDekretu,DokLp,DekretLpDz,DekretDokNr,DekretDokDtWys,DekretTresc,DekretOpis,KontoWN,DekretKwotaWN,KontoMA,DekretKwotaMA,DekretySySchematu,PodatekWN,DataZobPodWN,PodatekMA,DataZobPodMA,RKursowaWN,RKursowaMA,OperZaloz,DataCzasZaloz,Oper,DataCzas");
             tableFKDekrety.CreateTable();
             tableFKDekrety.SetWhereFilter("");
@@ -84,132 +84,123 @@ using LannoDex;
                 DataSourcetableFKDekrety.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFKDekrety == null)
-                return;
-            DataSourcetableFKDekrety.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFKDekrety.OkresO_String,
-                    tableFKDekrety.Rok_String,
-                    tableFKDekrety.Mies_String,
-                    tableFKDekrety.DowodNr,
-                    tableFKDekrety.NrPozycjiKs_String,
-                    tableFKDekrety.NrDekretu_String,
-                    tableFKDekrety.DokLp_String,
-                    tableFKDekrety.DekretLpDz_String,
-                    tableFKDekrety.DekretDokNr,
-                    tableFKDekrety.DekretDokDtWys_String,
-                    tableFKDekrety.DekretTresc,
-                    tableFKDekrety.DekretOpis,
-                    tableFKDekrety.KontoWN.NTPK_Konto,
-                    tableFKDekrety.DekretKwotaWN_String,
-                    tableFKDekrety.KontoMA.NTPK_Konto,
-                    tableFKDekrety.DekretKwotaMA_String,
-                    tableFKDekrety.DekretySySchematu,
-                    tableFKDekrety.PodatekWN,
-                    tableFKDekrety.DataZobPodWN_String,
-                    tableFKDekrety.PodatekMA,
-                    tableFKDekrety.DataZobPodMA_String,
-                    tableFKDekrety.RKursowaWN,
-                    tableFKDekrety.RKursowaMA,
-                    tableFKDekrety.OperZaloz,
-                    tableFKDekrety.DataCzasZaloz_String,
-                    tableFKDekrety.Oper,
-                    tableFKDekrety.DataCzas_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFKDekrety.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFKDekrety; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFKDekrety == null || RowNumber < 0 || !DataSourcetableFKDekrety.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableFKDekrety.ReadRow(RowNumber);
-            tableFKDekrety.ReadIdentity(row);
-            tableFKDekrety.ReadOkresO(row);
-            tableFKDekrety.ReadRok(row);
-            tableFKDekrety.ReadMies(row);
-            tableFKDekrety.ReadDowodNr(row);
-            tableFKDekrety.ReadNrPozycjiKs(row);
-            tableFKDekrety.ReadNrDekretu(row);
-            tableFKDekrety.ReadDokLp(row);
-            tableFKDekrety.ReadDekretLpDz(row);
-            tableFKDekrety.ReadDekretDokNr(row);
-            tableFKDekrety.ReadDekretDokDtWys(row);
-            tableFKDekrety.ReadDekretTresc(row);
-            tableFKDekrety.ReadDekretOpis(row);
-            tableFKDekrety.ReadKontoWN(row);
-            tableFKDekrety.ReadDekretKwotaWN(row);
-            tableFKDekrety.ReadKontoMA(row);
-            tableFKDekrety.ReadDekretKwotaMA(row);
-            tableFKDekrety.ReadDekretySySchematu(row);
-            tableFKDekrety.ReadPodatekWN(row);
-            tableFKDekrety.ReadDataZobPodWN(row);
-            tableFKDekrety.ReadPodatekMA(row);
-            tableFKDekrety.ReadDataZobPodMA(row);
-            tableFKDekrety.ReadRKursowaWN(row);
-            tableFKDekrety.ReadRKursowaMA(row);
-            tableFKDekrety.ReadOperZaloz(row);
-            tableFKDekrety.ReadDataCzasZaloz(row);
-            tableFKDekrety.ReadOper(row);
-            tableFKDekrety.ReadDataCzas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableFKDekrety.ReadIdentity(cr);
+            tableFKDekrety.ReadOkresO(cr);
+            tableFKDekrety.ReadRok(cr);
+            tableFKDekrety.ReadMies(cr);
+            tableFKDekrety.ReadDowodNr(cr);
+            tableFKDekrety.ReadNrPozycjiKs(cr);
+            tableFKDekrety.ReadNrDekretu(cr);
+            tableFKDekrety.ReadDokLp(cr);
+            tableFKDekrety.ReadDekretLpDz(cr);
+            tableFKDekrety.ReadDekretDokNr(cr);
+            tableFKDekrety.ReadDekretDokDtWys(cr);
+            tableFKDekrety.ReadDekretTresc(cr);
+            tableFKDekrety.ReadDekretOpis(cr);
+            tableFKDekrety.ReadKontoWN(cr);
+            tableFKDekrety.ReadDekretKwotaWN(cr);
+            tableFKDekrety.ReadKontoMA(cr);
+            tableFKDekrety.ReadDekretKwotaMA(cr);
+            tableFKDekrety.ReadDekretySySchematu(cr);
+            tableFKDekrety.ReadPodatekWN(cr);
+            tableFKDekrety.ReadDataZobPodWN(cr);
+            tableFKDekrety.ReadPodatekMA(cr);
+            tableFKDekrety.ReadDataZobPodMA(cr);
+            tableFKDekrety.ReadRKursowaWN(cr);
+            tableFKDekrety.ReadRKursowaMA(cr);
+            tableFKDekrety.ReadOperZaloz(cr);
+            tableFKDekrety.ReadDataCzasZaloz(cr);
+            tableFKDekrety.ReadOper(cr);
+            tableFKDekrety.ReadDataCzas(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableFKDekrety.OkresO = 0;
+            tableFKDekrety.Rok = 0;
+            tableFKDekrety.Mies = 0;
+            tableFKDekrety.DowodNr = "";
+            tableFKDekrety.NrPozycjiKs = 0;
+            tableFKDekrety.NrDekretu = 0;
+            tableFKDekrety.DokLp = 0;
+            tableFKDekrety.DekretLpDz = 0;
+            tableFKDekrety.DekretDokNr = "";
+            tableFKDekrety.DekretDokDtWys = Dates.InitialDate;
+            tableFKDekrety.DekretTresc = "";
+            tableFKDekrety.DekretOpis = "";
+            tableFKDekrety.KontoWN.NTPK_Konto = "";
+            tableFKDekrety.DekretKwotaWN = 0;
+            tableFKDekrety.KontoMA.NTPK_Konto = "";
+            tableFKDekrety.DekretKwotaMA = 0;
+            tableFKDekrety.DekretySySchematu = "";
+            tableFKDekrety.PodatekWN = "";
+            tableFKDekrety.DataZobPodWN = Dates.InitialDate;
+            tableFKDekrety.PodatekMA = "";
+            tableFKDekrety.DataZobPodMA = Dates.InitialDate;
+            tableFKDekrety.RKursowaWN = "";
+            tableFKDekrety.RKursowaMA = "";
+            tableFKDekrety.OperZaloz = "";
+            tableFKDekrety.DataCzasZaloz = Dates.InitialDate;
+            tableFKDekrety.Oper = "";
+            tableFKDekrety.DataCzas = Dates.InitialDate;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableFKDekrety.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableFKDekrety.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableFKDekrety.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableFKDekrety.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableFKDekrety.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFKDekrety = null;
+            tableFKDekrety.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_FKDekrety = new Browse_FKDekretyTable();
+            SuspendLayout();
+            TableBrowse_FKDekrety.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_FKDekrety.Name = "TableBrowse_FKDekrety";
+            Controls.Add(TableBrowse_FKDekrety);
+            AddParkControls(29);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_FKDekrety.Width + 10, 1000), TableBrowse_FKDekrety.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_FKDekrety";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - FKDekrety";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

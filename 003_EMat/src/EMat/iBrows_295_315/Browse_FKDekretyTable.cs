@@ -406,12 +406,12 @@ namespace EMat.iBrows_295_315
             {
                 if (i + dataScrollPosition == DataScroll.Value)
                 {
-                    Rows[i].SelectRow(table: true);
+                    Rows[i].SelectRow(selected: true);
                     SelectedRow = Rows[i];
                 }
                 else
                 {
-                    Rows[i].SelectRow(table: false);
+                    Rows[i].SelectRow(selected: false);
                 }
             }
             // RowLoadData runs only when the task is active and the current data row differs from

@@ -1,93 +1,91 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_FKDowNagPomTable.cs, Browse_FKDowNagPomTableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse FKDowNagPom: the rows of the table FKDowNagPom in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_11
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_FKDowNagPom : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_FKDowNagPom : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableFKDowNagPom tableFKDowNagPom = new TableFKDowNagPom();
+        public LannoDex.TableFKDowNagPom tableFKDowNagPom = new LannoDex.TableFKDowNagPom();
         public DataEngine DataSourcetableFKDowNagPom;
+        public LC_11 F4Task;
+        private Browse_FKDowNagPomTable TableBrowse_FKDowNagPom;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public LC_11 TaskLC_11;
-
-        public Browse_FKDowNagPom() : this(null) {
-        }
-
-        public Browse_FKDowNagPom(iBrows_295_315 parentControl) {
+        public Browse_FKDowNagPom(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse FKDowNagPom";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("OkresO", "OkresO");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("DowodNr", "DowodNr");
-            TableBrowse.Columns.Add("SyDanych", "SyDanych");
-            TableBrowse.Columns.Add("OkresStatusRej", "OkresStatusRej");
-            TableBrowse.Columns.Add("DowodStatus", "DowodStatus");
-            TableBrowse.Columns.Add("SyRejestru", "SyRejestru");
-            TableBrowse.Columns.Add("SyDokumentu", "SyDokumentu");
-            TableBrowse.Columns.Add("DowodLpDz", "DowodLpDz");
-            TableBrowse.Columns.Add("DowodLpDzKolWpr", "DowodLpDzKolWpr");
-            TableBrowse.Columns.Add("DowodDtSporzadzenia", "DowodDtSporzadzenia");
-            TableBrowse.Columns.Add("DowodDtOperacji", "DowodDtOperacji");
-            TableBrowse.Columns.Add("DowodDtWpisuWKsiegach", "DowodDtWpisuWKsiegach");
-            TableBrowse.Columns.Add("DowodTresc", "DowodTresc");
-            TableBrowse.Columns.Add("DowodOpis", "DowodOpis");
-            TableBrowse.Columns.Add("DowodObWN", "DowodObWN");
-            TableBrowse.Columns.Add("DowodObMA", "DowodObMA");
-            TableBrowse.Columns.Add("OperRejestrujacy", "OperRejestrujacy");
-            TableBrowse.Columns.Add("DowodDtrejestracji", "DowodDtrejestracji");
-            TableBrowse.Columns.Add("OperZatwierdzajacy", "OperZatwierdzajacy");
-            TableBrowse.Columns.Add("DowodDtZatwierdzenia", "DowodDtZatwierdzenia");
-            TableBrowse.Columns.Add("OperKsiegujacy", "OperKsiegujacy");
-            TableBrowse.Columns.Add("DowodDtKsiegowania", "DowodDtKsiegowania");
-            TableBrowse.Columns.Add("TrybEdycji", "TrybEdycji");
-            TableBrowse.Columns.Add("OperEdycji", "OperEdycji");
-            TableBrowse.Columns.Add("DowodDtEdycji", "DowodDtEdycji");
-            TableBrowse.Columns.Add("Korekta", "Korekta");
-            TableBrowse.Columns.Add("DowKorOkresO", "DowKorOkresO");
-            TableBrowse.Columns.Add("DowKorMies", "DowKorMies");
-            TableBrowse.Columns.Add("DowKorRok", "DowKorRok");
-            TableBrowse.Columns.Add("DowKorDowodNr", "DowKorDowodNr");
-            TableBrowse.Columns.Add("DowodNrStos", "DowodNrStos");
-            TableBrowse.Columns.Add("BzBo", "BzBo");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DataCzas", "DataCzas");
-            TableBrowse.Columns.Add("ErrorInfo", "ErrorInfo");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableFKDowNagPom.RegisterOkresO(reflect);
+            tableFKDowNagPom.RegisterRok(reflect);
+            tableFKDowNagPom.RegisterMies(reflect);
+            tableFKDowNagPom.RegisterDowodNr(reflect);
+            tableFKDowNagPom.RegisterSyDanych(reflect);
+            tableFKDowNagPom.RegisterOkresStatusRej(reflect);
+            tableFKDowNagPom.RegisterDowodStatus(reflect);
+            tableFKDowNagPom.RegisterSyRejestru(reflect);
+            tableFKDowNagPom.RegisterSyDokumentu(reflect);
+            tableFKDowNagPom.RegisterDowodLpDz(reflect);
+            tableFKDowNagPom.RegisterDowodLpDzKolWpr(reflect);
+            tableFKDowNagPom.RegisterDowodDtSporzadzenia(reflect);
+            tableFKDowNagPom.RegisterDowodDtOperacji(reflect);
+            tableFKDowNagPom.RegisterDowodDtWpisuWKsiegach(reflect);
+            tableFKDowNagPom.RegisterDowodTresc(reflect);
+            tableFKDowNagPom.RegisterDowodOpis(reflect);
+            tableFKDowNagPom.RegisterDowodObWN(reflect);
+            tableFKDowNagPom.RegisterDowodObMA(reflect);
+            tableFKDowNagPom.RegisterOperRejestrujacy(reflect);
+            tableFKDowNagPom.RegisterDowodDtrejestracji(reflect);
+            tableFKDowNagPom.RegisterOperZatwierdzajacy(reflect);
+            tableFKDowNagPom.RegisterDowodDtZatwierdzenia(reflect);
+            tableFKDowNagPom.RegisterOperKsiegujacy(reflect);
+            tableFKDowNagPom.RegisterDowodDtKsiegowania(reflect);
+            tableFKDowNagPom.RegisterTrybEdycji(reflect);
+            tableFKDowNagPom.RegisterOperEdycji(reflect);
+            tableFKDowNagPom.RegisterDowodDtEdycji(reflect);
+            tableFKDowNagPom.RegisterKorekta(reflect);
+            tableFKDowNagPom.RegisterDowKorOkresO(reflect);
+            tableFKDowNagPom.RegisterDowKorMies(reflect);
+            tableFKDowNagPom.RegisterDowKorRok(reflect);
+            tableFKDowNagPom.RegisterDowKorDowodNr(reflect);
+            tableFKDowNagPom.RegisterDowodNrStos(reflect);
+            tableFKDowNagPom.RegisterBzBo(reflect);
+            tableFKDowNagPom.RegisterOper(reflect);
+            tableFKDowNagPom.RegisterDataCzas(reflect);
+            tableFKDowNagPom.RegisterErrorInfo(reflect);
+            TableBrowse_FKDowNagPom.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_FKDowNagPom.LoadData, TableBrowse_FKDowNagPom.InitializeTable, TableBrowse_FKDowNagPom.FetchData, TableBrowse_FKDowNagPom.ViewRefresh, TableBrowse_FKDowNagPom.NextRow, TableBrowse_FKDowNagPom.PreviousRow,
+                TableBrowse_FKDowNagPom.NextScreen, TableBrowse_FKDowNagPom.PreviousScreen, TableBrowse_FKDowNagPom.FirstRow, TableBrowse_FKDowNagPom.LastRow, TableBrowse_FKDowNagPom.UnregisterUpdateHandlers);
         }
 
-        public static Browse_FKDowNagPom Provide(iBrows_295_315 parentControl) { return new Browse_FKDowNagPom(parentControl); }
+        public static Browse_FKDowNagPom Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_FKDowNagPom(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableFKDowNagPom; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableFKDowNagPom.SetFields("OkresO,Rok,Mies,DowodNr,SyDanych,OkresStatusRej,DowodStatus,SyRejestru,SyDokumentu,DowodLpDz,DowodLpDzKolWpr,DowodDtSporzadzenia,DowodDtOperacji,DowodDtWpisuWKsiegach,DowodTresc,DowodOpis,DowodObWN,DowodObMA,OperRejestrujacy,DowodDtrejestracji,OperZatwierdzajacy,DowodDtZatwierdzenia,OperKsiegujacy,DowodDtKsiegowania,TrybEdycji,OperEdycji,DowodDtEdycji,Korekta,DowKorOkresO,DowKorMies,DowKorRok,DowKorDowodNr,DowodNrStos,BzBo,Oper,DataCzas,ErrorInfo");
             tableFKDowNagPom.CreateTable();
             tableFKDowNagPom.SetWhereFilter("");
@@ -97,156 +95,165 @@ using LannoDex;
                 DataSourcetableFKDowNagPom.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableFKDowNagPom == null)
-                return;
-            DataSourcetableFKDowNagPom.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableFKDowNagPom.OkresO_String,
-                    tableFKDowNagPom.Rok_String,
-                    tableFKDowNagPom.Mies_String,
-                    tableFKDowNagPom.DowodNr,
-                    tableFKDowNagPom.SyDanych,
-                    tableFKDowNagPom.OkresStatusRej_String,
-                    tableFKDowNagPom.DowodStatus,
-                    tableFKDowNagPom.SyRejestru,
-                    tableFKDowNagPom.SyDokumentu,
-                    tableFKDowNagPom.DowodLpDz_String,
-                    tableFKDowNagPom.DowodLpDzKolWpr_String,
-                    tableFKDowNagPom.DowodDtSporzadzenia_String,
-                    tableFKDowNagPom.DowodDtOperacji_String,
-                    tableFKDowNagPom.DowodDtWpisuWKsiegach_String,
-                    tableFKDowNagPom.DowodTresc,
-                    tableFKDowNagPom.DowodOpis,
-                    tableFKDowNagPom.DowodObWN_String,
-                    tableFKDowNagPom.DowodObMA_String,
-                    tableFKDowNagPom.OperRejestrujacy,
-                    tableFKDowNagPom.DowodDtrejestracji_String,
-                    tableFKDowNagPom.OperZatwierdzajacy,
-                    tableFKDowNagPom.DowodDtZatwierdzenia_String,
-                    tableFKDowNagPom.OperKsiegujacy,
-                    tableFKDowNagPom.DowodDtKsiegowania_String,
-                    tableFKDowNagPom.TrybEdycji_String,
-                    tableFKDowNagPom.OperEdycji,
-                    tableFKDowNagPom.DowodDtEdycji_String,
-                    tableFKDowNagPom.Korekta_String,
-                    tableFKDowNagPom.DowKorOkresO_String,
-                    tableFKDowNagPom.DowKorMies_String,
-                    tableFKDowNagPom.DowKorRok_String,
-                    tableFKDowNagPom.DowKorDowodNr,
-                    tableFKDowNagPom.DowodNrStos_String,
-                    tableFKDowNagPom.BzBo_String,
-                    tableFKDowNagPom.Oper,
-                    tableFKDowNagPom.DataCzas_String,
-                    tableFKDowNagPom.ErrorInfo);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableFKDowNagPom.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableFKDowNagPom; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableFKDowNagPom == null || RowNumber < 0 || !DataSourcetableFKDowNagPom.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableFKDowNagPom.ReadIdentity(cr);
+            tableFKDowNagPom.ReadOkresO(cr);
+            tableFKDowNagPom.ReadRok(cr);
+            tableFKDowNagPom.ReadMies(cr);
+            tableFKDowNagPom.ReadDowodNr(cr);
+            tableFKDowNagPom.ReadSyDanych(cr);
+            tableFKDowNagPom.ReadOkresStatusRej(cr);
+            tableFKDowNagPom.ReadDowodStatus(cr);
+            tableFKDowNagPom.ReadSyRejestru(cr);
+            tableFKDowNagPom.ReadSyDokumentu(cr);
+            tableFKDowNagPom.ReadDowodLpDz(cr);
+            tableFKDowNagPom.ReadDowodLpDzKolWpr(cr);
+            tableFKDowNagPom.ReadDowodDtSporzadzenia(cr);
+            tableFKDowNagPom.ReadDowodDtOperacji(cr);
+            tableFKDowNagPom.ReadDowodDtWpisuWKsiegach(cr);
+            tableFKDowNagPom.ReadDowodTresc(cr);
+            tableFKDowNagPom.ReadDowodOpis(cr);
+            tableFKDowNagPom.ReadDowodObWN(cr);
+            tableFKDowNagPom.ReadDowodObMA(cr);
+            tableFKDowNagPom.ReadOperRejestrujacy(cr);
+            tableFKDowNagPom.ReadDowodDtrejestracji(cr);
+            tableFKDowNagPom.ReadOperZatwierdzajacy(cr);
+            tableFKDowNagPom.ReadDowodDtZatwierdzenia(cr);
+            tableFKDowNagPom.ReadOperKsiegujacy(cr);
+            tableFKDowNagPom.ReadDowodDtKsiegowania(cr);
+            tableFKDowNagPom.ReadTrybEdycji(cr);
+            tableFKDowNagPom.ReadOperEdycji(cr);
+            tableFKDowNagPom.ReadDowodDtEdycji(cr);
+            tableFKDowNagPom.ReadKorekta(cr);
+            tableFKDowNagPom.ReadDowKorOkresO(cr);
+            tableFKDowNagPom.ReadDowKorMies(cr);
+            tableFKDowNagPom.ReadDowKorRok(cr);
+            tableFKDowNagPom.ReadDowKorDowodNr(cr);
+            tableFKDowNagPom.ReadDowodNrStos(cr);
+            tableFKDowNagPom.ReadBzBo(cr);
+            tableFKDowNagPom.ReadOper(cr);
+            tableFKDowNagPom.ReadDataCzas(cr);
+            tableFKDowNagPom.ReadErrorInfo(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableFKDowNagPom.OkresO = 0;
+            tableFKDowNagPom.Rok = 0;
+            tableFKDowNagPom.Mies = 0;
+            tableFKDowNagPom.DowodNr = "";
+            tableFKDowNagPom.SyDanych = "";
+            tableFKDowNagPom.OkresStatusRej = 0;
+            tableFKDowNagPom.DowodStatus = "";
+            tableFKDowNagPom.SyRejestru = "";
+            tableFKDowNagPom.SyDokumentu = "";
+            tableFKDowNagPom.DowodLpDz = 0;
+            tableFKDowNagPom.DowodLpDzKolWpr = 0;
+            tableFKDowNagPom.DowodDtSporzadzenia = Dates.InitialDate;
+            tableFKDowNagPom.DowodDtOperacji = Dates.InitialDate;
+            tableFKDowNagPom.DowodDtWpisuWKsiegach = Dates.InitialDate;
+            tableFKDowNagPom.DowodTresc = "";
+            tableFKDowNagPom.DowodOpis = "";
+            tableFKDowNagPom.DowodObWN = 0;
+            tableFKDowNagPom.DowodObMA = 0;
+            tableFKDowNagPom.OperRejestrujacy = "";
+            tableFKDowNagPom.DowodDtrejestracji = Dates.InitialDate;
+            tableFKDowNagPom.OperZatwierdzajacy = "";
+            tableFKDowNagPom.DowodDtZatwierdzenia = Dates.InitialDate;
+            tableFKDowNagPom.OperKsiegujacy = "";
+            tableFKDowNagPom.DowodDtKsiegowania = Dates.InitialDate;
+            tableFKDowNagPom.TrybEdycji = false;
+            tableFKDowNagPom.OperEdycji = "";
+            tableFKDowNagPom.DowodDtEdycji = Dates.InitialDate;
+            tableFKDowNagPom.Korekta = false;
+            tableFKDowNagPom.DowKorOkresO = 0;
+            tableFKDowNagPom.DowKorMies = 0;
+            tableFKDowNagPom.DowKorRok = 0;
+            tableFKDowNagPom.DowKorDowodNr = "";
+            tableFKDowNagPom.DowodNrStos = 0;
+            tableFKDowNagPom.BzBo = false;
+            tableFKDowNagPom.Oper = "";
+            tableFKDowNagPom.DataCzas = Dates.InitialDate;
+            tableFKDowNagPom.ErrorInfo = "";
+        }
+
+        protected override bool IsDirty()
+        {
+            return tableFKDowNagPom.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tableFKDowNagPom.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tableFKDowNagPom.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tableFKDowNagPom.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tableFKDowNagPom.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetableFKDowNagPom = null;
+            tableFKDowNagPom.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetableFKDowNagPom.ReadRow(RowNumber);
-            tableFKDowNagPom.ReadIdentity(row);
-            tableFKDowNagPom.ReadOkresO(row);
-            tableFKDowNagPom.ReadRok(row);
-            tableFKDowNagPom.ReadMies(row);
-            tableFKDowNagPom.ReadDowodNr(row);
-            tableFKDowNagPom.ReadSyDanych(row);
-            tableFKDowNagPom.ReadOkresStatusRej(row);
-            tableFKDowNagPom.ReadDowodStatus(row);
-            tableFKDowNagPom.ReadSyRejestru(row);
-            tableFKDowNagPom.ReadSyDokumentu(row);
-            tableFKDowNagPom.ReadDowodLpDz(row);
-            tableFKDowNagPom.ReadDowodLpDzKolWpr(row);
-            tableFKDowNagPom.ReadDowodDtSporzadzenia(row);
-            tableFKDowNagPom.ReadDowodDtOperacji(row);
-            tableFKDowNagPom.ReadDowodDtWpisuWKsiegach(row);
-            tableFKDowNagPom.ReadDowodTresc(row);
-            tableFKDowNagPom.ReadDowodOpis(row);
-            tableFKDowNagPom.ReadDowodObWN(row);
-            tableFKDowNagPom.ReadDowodObMA(row);
-            tableFKDowNagPom.ReadOperRejestrujacy(row);
-            tableFKDowNagPom.ReadDowodDtrejestracji(row);
-            tableFKDowNagPom.ReadOperZatwierdzajacy(row);
-            tableFKDowNagPom.ReadDowodDtZatwierdzenia(row);
-            tableFKDowNagPom.ReadOperKsiegujacy(row);
-            tableFKDowNagPom.ReadDowodDtKsiegowania(row);
-            tableFKDowNagPom.ReadTrybEdycji(row);
-            tableFKDowNagPom.ReadOperEdycji(row);
-            tableFKDowNagPom.ReadDowodDtEdycji(row);
-            tableFKDowNagPom.ReadKorekta(row);
-            tableFKDowNagPom.ReadDowKorOkresO(row);
-            tableFKDowNagPom.ReadDowKorMies(row);
-            tableFKDowNagPom.ReadDowKorRok(row);
-            tableFKDowNagPom.ReadDowKorDowodNr(row);
-            tableFKDowNagPom.ReadDowodNrStos(row);
-            tableFKDowNagPom.ReadBzBo(row);
-            tableFKDowNagPom.ReadOper(row);
-            tableFKDowNagPom.ReadDataCzas(row);
-            tableFKDowNagPom.ReadErrorInfo(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_11.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_11 = LC_11.Provide(this);
-                    TaskLC_11.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_FKDowNagPom = new Browse_FKDowNagPomTable();
+            SuspendLayout();
+            TableBrowse_FKDowNagPom.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_FKDowNagPom.Name = "TableBrowse_FKDowNagPom";
+            Controls.Add(TableBrowse_FKDowNagPom);
+            AddParkControls(39);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_FKDowNagPom.Width + 10, 1000), TableBrowse_FKDowNagPom.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_FKDowNagPom";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - FKDowNagPom";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_POM_tpk_ntpkTable.cs, Browse_POM_tpk_ntpkTableRow.cs, Browse_POM_tpk_ntpkTableRow.designer.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse POM_tpk_ntpk: the rows of the table POM_tpk_ntpk in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_POM_tpk_ntpk : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_POM_tpk_ntpk : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TablePOM_tpk_ntpk tablePOM_tpk_ntpk = new TablePOM_tpk_ntpk();
+        public LannoDex.TablePOM_tpk_ntpk tablePOM_tpk_ntpk = new LannoDex.TablePOM_tpk_ntpk();
         public DataEngine DataSourcetablePOM_tpk_ntpk;
+        private Browse_POM_tpk_ntpkTable TableBrowse_POM_tpk_ntpk;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_POM_tpk_ntpk() : this(null) {
-        }
-
-        public Browse_POM_tpk_ntpk(iBrows_295_315 parentControl) {
+        public Browse_POM_tpk_ntpk(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse POM_tpk_ntpk";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("GRZ", "GRZ");
-            TableBrowse.Columns.Add("Zdarzenie", "Zdarzenie");
-            TableBrowse.Columns.Add("NTPK", "NTPK");
-            TableBrowse.Columns.Add("Info", "Info");
-            TableBrowse.Columns.Add("Klucz_DOD", "Klucz_DOD");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePOM_tpk_ntpk.RegisterSynt(reflect);
+            tablePOM_tpk_ntpk.RegisterSubs(reflect);
+            tablePOM_tpk_ntpk.RegisterAnal(reflect);
+            tablePOM_tpk_ntpk.RegisterGRZ(reflect);
+            tablePOM_tpk_ntpk.RegisterZdarzenie(reflect);
+            tablePOM_tpk_ntpk.RegisterNTPK(reflect);
+            tablePOM_tpk_ntpk.RegisterInfo(reflect);
+            tablePOM_tpk_ntpk.RegisterKlucz_DOD(reflect);
+            TableBrowse_POM_tpk_ntpk.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_POM_tpk_ntpk.LoadData, TableBrowse_POM_tpk_ntpk.InitializeTable, TableBrowse_POM_tpk_ntpk.FetchData, TableBrowse_POM_tpk_ntpk.ViewRefresh, TableBrowse_POM_tpk_ntpk.NextRow, TableBrowse_POM_tpk_ntpk.PreviousRow,
+                TableBrowse_POM_tpk_ntpk.NextScreen, TableBrowse_POM_tpk_ntpk.PreviousScreen, TableBrowse_POM_tpk_ntpk.FirstRow, TableBrowse_POM_tpk_ntpk.LastRow, TableBrowse_POM_tpk_ntpk.UnregisterUpdateHandlers);
         }
 
-        public static Browse_POM_tpk_ntpk Provide(iBrows_295_315 parentControl) { return new Browse_POM_tpk_ntpk(parentControl); }
+        public static Browse_POM_tpk_ntpk Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_POM_tpk_ntpk(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePOM_tpk_ntpk; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePOM_tpk_ntpk.SetFields("Synt,Subs,Anal,GRZ,Zdarzenie,NTPK,Info,KluczDOD");
             tablePOM_tpk_ntpk.CreateTable();
             tablePOM_tpk_ntpk.SetWhereFilter("");
@@ -65,94 +65,85 @@ using LannoDex;
                 DataSourcetablePOM_tpk_ntpk.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePOM_tpk_ntpk == null)
-                return;
-            DataSourcetablePOM_tpk_ntpk.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePOM_tpk_ntpk.Synt.Konto_synt__String,
-                    tablePOM_tpk_ntpk.Subs.Konto_subs__String,
-                    tablePOM_tpk_ntpk.Anal.Konto_anal__String,
-                    tablePOM_tpk_ntpk.GRZ.Symb_GRZ,
-                    tablePOM_tpk_ntpk.Zdarzenie.SYMB_Zdarzenia,
-                    tablePOM_tpk_ntpk.NTPK.NTPK_Konto,
-                    tablePOM_tpk_ntpk.Info,
-                    tablePOM_tpk_ntpk.Klucz_DOD);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tablePOM_tpk_ntpk.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tablePOM_tpk_ntpk; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePOM_tpk_ntpk == null || RowNumber < 0 || !DataSourcetablePOM_tpk_ntpk.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePOM_tpk_ntpk.ReadRow(RowNumber);
-            tablePOM_tpk_ntpk.ReadIdentity(row);
-            tablePOM_tpk_ntpk.ReadSynt(row);
-            tablePOM_tpk_ntpk.ReadSubs(row);
-            tablePOM_tpk_ntpk.ReadAnal(row);
-            tablePOM_tpk_ntpk.ReadGRZ(row);
-            tablePOM_tpk_ntpk.ReadZdarzenie(row);
-            tablePOM_tpk_ntpk.ReadNTPK(row);
-            tablePOM_tpk_ntpk.ReadInfo(row);
-            tablePOM_tpk_ntpk.ReadKlucz_DOD(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tablePOM_tpk_ntpk.ReadIdentity(cr);
+            tablePOM_tpk_ntpk.ReadSynt(cr);
+            tablePOM_tpk_ntpk.ReadSubs(cr);
+            tablePOM_tpk_ntpk.ReadAnal(cr);
+            tablePOM_tpk_ntpk.ReadGRZ(cr);
+            tablePOM_tpk_ntpk.ReadZdarzenie(cr);
+            tablePOM_tpk_ntpk.ReadNTPK(cr);
+            tablePOM_tpk_ntpk.ReadInfo(cr);
+            tablePOM_tpk_ntpk.ReadKlucz_DOD(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tablePOM_tpk_ntpk.Synt.Konto_synt_ = 0;
+            tablePOM_tpk_ntpk.Subs.Konto_subs_ = 0;
+            tablePOM_tpk_ntpk.Anal.Konto_anal_ = 0;
+            tablePOM_tpk_ntpk.GRZ.Symb_GRZ = "";
+            tablePOM_tpk_ntpk.Zdarzenie.SYMB_Zdarzenia = "";
+            tablePOM_tpk_ntpk.NTPK.NTPK_Konto = "";
+            tablePOM_tpk_ntpk.Info = "";
+            tablePOM_tpk_ntpk.Klucz_DOD = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tablePOM_tpk_ntpk.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tablePOM_tpk_ntpk.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tablePOM_tpk_ntpk.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tablePOM_tpk_ntpk.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tablePOM_tpk_ntpk.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePOM_tpk_ntpk = null;
+            tablePOM_tpk_ntpk.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_POM_tpk_ntpk = new Browse_POM_tpk_ntpkTable();
+            SuspendLayout();
+            TableBrowse_POM_tpk_ntpk.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_POM_tpk_ntpk.Name = "TableBrowse_POM_tpk_ntpk";
+            Controls.Add(TableBrowse_POM_tpk_ntpk);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_POM_tpk_ntpk.Width + 10, 1000), TableBrowse_POM_tpk_ntpk.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_POM_tpk_ntpk";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - POM_tpk_ntpk";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

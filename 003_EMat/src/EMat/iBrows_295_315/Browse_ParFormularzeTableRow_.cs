@@ -2,7 +2,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using LannoDex;
 using System;
-using System.Collections;
+using static KMPRuntime.Flow.FormStack;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

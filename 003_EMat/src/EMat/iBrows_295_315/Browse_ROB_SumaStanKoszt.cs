@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_SumaStanKoszt.
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_SumaStanKoszt: the rows of the table ROB_SumaStanKoszt in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_SumaStanKoszt : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_ROB_SumaStanKoszt : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableROB_SumaStanKoszt tableROB_SumaStanKoszt = new TableROB_SumaStanKoszt();
+        public LannoDex.TableROB_SumaStanKoszt tableROB_SumaStanKoszt = new LannoDex.TableROB_SumaStanKoszt();
         public DataEngine DataSourcetableROB_SumaStanKoszt;
+        private Browse_ROB_SumaStanKosztTable TableBrowse_ROB_SumaStanKoszt;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_SumaStanKoszt() : this(null) {
-        }
-
-        public Browse_ROB_SumaStanKoszt(iBrows_295_315 parentControl) {
+        public Browse_ROB_SumaStanKoszt(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_SumaStanKoszt";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Wartosc", "Wartosc");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_SumaStanKoszt.RegisterSyZak(reflect);
+            tableROB_SumaStanKoszt.RegisterSyMag(reflect);
+            tableROB_SumaStanKoszt.RegisterSyStan(reflect);
+            tableROB_SumaStanKoszt.RegisterNazwa(reflect);
+            tableROB_SumaStanKoszt.RegisterWartosc(reflect);
+            TableBrowse_ROB_SumaStanKoszt.parentTask = this;
         }
 
-        public static Browse_ROB_SumaStanKoszt Provide(iBrows_295_315 parentControl) { return new Browse_ROB_SumaStanKoszt(parentControl); }
+        public static Browse_ROB_SumaStanKoszt Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_ROB_SumaStanKoszt(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_SumaStanKoszt; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_SumaStanKoszt; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_SumaStanKoszt.SetFields("SyZak,SyMag,SyStan,Nazwa,Wartosc");
             tableROB_SumaStanKoszt.CreateTable();
             tableROB_SumaStanKoszt.SetWhereFilter("");
@@ -62,88 +59,70 @@ using LannoDex;
                 DataSourcetableROB_SumaStanKoszt.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_SumaStanKoszt == null)
-                return;
-            DataSourcetableROB_SumaStanKoszt.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_SumaStanKoszt.SyZak.SY_zakladu_Z_String,
-                    tableROB_SumaStanKoszt.SyMag.SY_magazynu_Z_String,
-                    tableROB_SumaStanKoszt.SyStan.Konto_anal__String,
-                    tableROB_SumaStanKoszt.Nazwa,
-                    tableROB_SumaStanKoszt.Wartosc.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_SumaStanKoszt.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_SumaStanKoszt; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_SumaStanKoszt == null || RowNumber < 0 || !DataSourcetableROB_SumaStanKoszt.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_SumaStanKoszt.ReadRow(RowNumber);
-            tableROB_SumaStanKoszt.ReadIdentity(row);
-            tableROB_SumaStanKoszt.ReadSyZak(row);
-            tableROB_SumaStanKoszt.ReadSyMag(row);
-            tableROB_SumaStanKoszt.ReadSyStan(row);
-            tableROB_SumaStanKoszt.ReadNazwa(row);
-            tableROB_SumaStanKoszt.ReadWartosc(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_SumaStanKosztTable.Read(tableROB_SumaStanKoszt, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_SumaStanKosztTable.Blank(tableROB_SumaStanKoszt);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_SumaStanKoszt.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_SumaStanKoszt.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_SumaStanKoszt.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_SumaStanKoszt.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_SumaStanKoszt.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_SumaStanKoszt = null;
+            tableROB_SumaStanKoszt.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_SumaStanKoszt = new Browse_ROB_SumaStanKosztTable();
+            SuspendLayout();
+            TableBrowse_ROB_SumaStanKoszt.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_SumaStanKoszt.Name = "TableBrowse_ROB_SumaStanKoszt";
+            Controls.Add(TableBrowse_ROB_SumaStanKoszt);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_SumaStanKoszt.Width + 10, 1000), TableBrowse_ROB_SumaStanKoszt.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_SumaStanKoszt";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_SumaStanKoszt";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

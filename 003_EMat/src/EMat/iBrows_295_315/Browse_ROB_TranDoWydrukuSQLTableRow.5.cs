@@ -6,7 +6,6 @@ namespace EMat.iBrows_295_315
 	using System.ComponentModel;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using iBrows_295_315;
 	
 	public partial class Browse_ROB_TranDoWydrukuSQLTableRow :  UserControl
 	{

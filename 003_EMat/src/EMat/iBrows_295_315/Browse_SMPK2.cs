@@ -1,66 +1,64 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SMPK2Table.cs, Browse_SMPK2TableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SMPK2: the rows of the table SMPK2 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_18
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_SMPK2 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_SMPK2 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableSMPK2 tableSMPK2 = new TableSMPK2();
+        public LannoDex.TableSMPK2 tableSMPK2 = new LannoDex.TableSMPK2();
         public DataEngine DataSourcetableSMPK2;
+        public LC_18 F4Task;
+        private Browse_SMPK2Table TableBrowse_SMPK2;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public LC_18 TaskLC_18;
-
-        public Browse_SMPK2() : this(null) {
-        }
-
-        public Browse_SMPK2(iBrows_295_315 parentControl) {
+        public Browse_SMPK2(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SMPK2";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("MPK", "MPK");
-            TableBrowse.Columns.Add("NazwaMPK", "NazwaMPK");
-            TableBrowse.Columns.Add("Zlecenia", "Zlecenia");
-            TableBrowse.Columns.Add("Pod", "Pod");
-            TableBrowse.Columns.Add("Pom", "Pom");
-            TableBrowse.Columns.Add("Poz", "Poz");
-            TableBrowse.Columns.Add("Link1", "Link1");
-            TableBrowse.Columns.Add("Link2", "Link2");
-            TableBrowse.Columns.Add("Link3", "Link3");
-            TableBrowse.Columns.Add("OpisKonta", "OpisKonta");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSMPK2.RegisterMPK(reflect);
+            tableSMPK2.RegisterNazwaMPK(reflect);
+            tableSMPK2.RegisterZlecenia(reflect);
+            tableSMPK2.RegisterPod(reflect);
+            tableSMPK2.RegisterPom(reflect);
+            tableSMPK2.RegisterPoz(reflect);
+            tableSMPK2.RegisterLink1(reflect);
+            tableSMPK2.RegisterLink2(reflect);
+            tableSMPK2.RegisterLink3(reflect);
+            tableSMPK2.RegisterOpisKonta(reflect);
+            TableBrowse_SMPK2.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_SMPK2.LoadData, TableBrowse_SMPK2.InitializeTable, TableBrowse_SMPK2.FetchData, TableBrowse_SMPK2.ViewRefresh, TableBrowse_SMPK2.NextRow, TableBrowse_SMPK2.PreviousRow,
+                TableBrowse_SMPK2.NextScreen, TableBrowse_SMPK2.PreviousScreen, TableBrowse_SMPK2.FirstRow, TableBrowse_SMPK2.LastRow, TableBrowse_SMPK2.UnregisterUpdateHandlers);
         }
 
-        public static Browse_SMPK2 Provide(iBrows_295_315 parentControl) { return new Browse_SMPK2(parentControl); }
+        public static Browse_SMPK2 Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_SMPK2(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSMPK2; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSMPK2.SetFields("MPK,NazwaMPK,Zlecenia,Pod,Pom,Poz,Link1,Link2,Link3,OpisKonta");
             tableSMPK2.CreateTable();
             tableSMPK2.SetWhereFilter("");
@@ -70,102 +68,111 @@ using LannoDex;
                 DataSourcetableSMPK2.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSMPK2 == null)
-                return;
-            DataSourcetableSMPK2.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSMPK2.MPK.NTPK_Konto,
-                    tableSMPK2.NazwaMPK.nazwa,
-                    tableSMPK2.Zlecenia.Tak_Nie_P_String,
-                    tableSMPK2.Pod.Tak_Nie_P_String,
-                    tableSMPK2.Pom.Tak_Nie_P_String,
-                    tableSMPK2.Poz.Tak_Nie_P_String,
-                    tableSMPK2.Link1.Konto_synt__String,
-                    tableSMPK2.Link2.Konto_subs__String,
-                    tableSMPK2.Link3.Konto_anal__String,
-                    tableSMPK2.OpisKonta);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableSMPK2.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableSMPK2; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSMPK2 == null || RowNumber < 0 || !DataSourcetableSMPK2.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSMPK2.ReadIdentity(cr);
+            tableSMPK2.ReadMPK(cr);
+            tableSMPK2.ReadNazwaMPK(cr);
+            tableSMPK2.ReadZlecenia(cr);
+            tableSMPK2.ReadPod(cr);
+            tableSMPK2.ReadPom(cr);
+            tableSMPK2.ReadPoz(cr);
+            tableSMPK2.ReadLink1(cr);
+            tableSMPK2.ReadLink2(cr);
+            tableSMPK2.ReadLink3(cr);
+            tableSMPK2.ReadOpisKonta(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableSMPK2.MPK.NTPK_Konto = "";
+            tableSMPK2.NazwaMPK.nazwa = "";
+            tableSMPK2.Zlecenia.Tak_Nie_P = false;
+            tableSMPK2.Pod.Tak_Nie_P = false;
+            tableSMPK2.Pom.Tak_Nie_P = false;
+            tableSMPK2.Poz.Tak_Nie_P = false;
+            tableSMPK2.Link1.Konto_synt_ = 0;
+            tableSMPK2.Link2.Konto_subs_ = 0;
+            tableSMPK2.Link3.Konto_anal_ = 0;
+            tableSMPK2.OpisKonta = "";
+        }
+
+        protected override bool IsDirty()
+        {
+            return tableSMPK2.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tableSMPK2.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tableSMPK2.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tableSMPK2.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tableSMPK2.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSMPK2 = null;
+            tableSMPK2.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetableSMPK2.ReadRow(RowNumber);
-            tableSMPK2.ReadIdentity(row);
-            tableSMPK2.ReadMPK(row);
-            tableSMPK2.ReadNazwaMPK(row);
-            tableSMPK2.ReadZlecenia(row);
-            tableSMPK2.ReadPod(row);
-            tableSMPK2.ReadPom(row);
-            tableSMPK2.ReadPoz(row);
-            tableSMPK2.ReadLink1(row);
-            tableSMPK2.ReadLink2(row);
-            tableSMPK2.ReadLink3(row);
-            tableSMPK2.ReadOpisKonta(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_18.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_18 = LC_18.Provide(this);
-                    TaskLC_18.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SMPK2 = new Browse_SMPK2Table();
+            SuspendLayout();
+            TableBrowse_SMPK2.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SMPK2.Name = "TableBrowse_SMPK2";
+            Controls.Add(TableBrowse_SMPK2);
+            AddParkControls(12);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SMPK2.Width + 10, 1000), TableBrowse_SMPK2.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SMPK2";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SMPK2";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,68 +1,68 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XIDokNagDoDTable.cs, Browse_XIDokNagDoDTableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse XIDokNagDoD: the rows of the table XIDokNagDoD in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_XIDokNagDoD : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_XIDokNagDoD : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableXIDokNagDoD tableXIDokNagDoD = new TableXIDokNagDoD();
+        public LannoDex.TableXIDokNagDoD tableXIDokNagDoD = new LannoDex.TableXIDokNagDoD();
         public DataEngine DataSourcetableXIDokNagDoD;
+        private Browse_XIDokNagDoDTable TableBrowse_XIDokNagDoD;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_XIDokNagDoD() : this(null) {
-        }
-
-        public Browse_XIDokNagDoD(iBrows_295_315 parentControl) {
+        public Browse_XIDokNagDoD(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse XIDokNagDoD";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("OkresO", "OkresO");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyDokumentu", "SyDokumentu");
-            TableBrowse.Columns.Add("SyRejestru", "SyRejestru");
-            TableBrowse.Columns.Add("DokNr", "DokNr");
-            TableBrowse.Columns.Add("DowodNr", "DowodNr");
-            TableBrowse.Columns.Add("DokDtWys", "DokDtWys");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("SySlow", "SySlow");
-            TableBrowse.Columns.Add("Analityka", "Analityka");
-            TableBrowse.Columns.Add("OperWczytuje", "OperWczytuje");
-            TableBrowse.Columns.Add("DataCzasWczytania", "DataCzasWczytania");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DataCzas", "DataCzas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableXIDokNagDoD.RegisterOkresO(reflect);
+            tableXIDokNagDoD.RegisterRok(reflect);
+            tableXIDokNagDoD.RegisterMies(reflect);
+            tableXIDokNagDoD.RegisterSyDokumentu(reflect);
+            tableXIDokNagDoD.RegisterSyRejestru(reflect);
+            tableXIDokNagDoD.RegisterDokNr(reflect);
+            tableXIDokNagDoD.RegisterDowodNr(reflect);
+            tableXIDokNagDoD.RegisterDokDtWys(reflect);
+            tableXIDokNagDoD.RegisterTresc(reflect);
+            tableXIDokNagDoD.RegisterSySlow(reflect);
+            tableXIDokNagDoD.RegisterAnalityka(reflect);
+            tableXIDokNagDoD.RegisterOperWczytuje(reflect);
+            tableXIDokNagDoD.RegisterDataCzasWczytania(reflect);
+            tableXIDokNagDoD.RegisterOper(reflect);
+            tableXIDokNagDoD.RegisterDataCzas(reflect);
+            TableBrowse_XIDokNagDoD.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_XIDokNagDoD.LoadData, TableBrowse_XIDokNagDoD.InitializeTable, TableBrowse_XIDokNagDoD.FetchData, TableBrowse_XIDokNagDoD.ViewRefresh, TableBrowse_XIDokNagDoD.NextRow, TableBrowse_XIDokNagDoD.PreviousRow,
+                TableBrowse_XIDokNagDoD.NextScreen, TableBrowse_XIDokNagDoD.PreviousScreen, TableBrowse_XIDokNagDoD.FirstRow, TableBrowse_XIDokNagDoD.LastRow, TableBrowse_XIDokNagDoD.UnregisterUpdateHandlers);
         }
 
-        public static Browse_XIDokNagDoD Provide(iBrows_295_315 parentControl) { return new Browse_XIDokNagDoD(parentControl); }
+        public static Browse_XIDokNagDoD Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_XIDokNagDoD(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableXIDokNagDoD; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableXIDokNagDoD.SetFields("OkresO,Rok,Mies,SyDokumentu,SyRejestru,DokNr,DowodNr,DokDtWys,Tresc,SySlow,Analityka,OperWczytuje,DataCzasWczytania,Oper,DataCzas");
             tableXIDokNagDoD.CreateTable();
             tableXIDokNagDoD.SetWhereFilter("");
@@ -72,108 +72,99 @@ using LannoDex;
                 DataSourcetableXIDokNagDoD.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableXIDokNagDoD == null)
-                return;
-            DataSourcetableXIDokNagDoD.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableXIDokNagDoD.OkresO_String,
-                    tableXIDokNagDoD.Rok_String,
-                    tableXIDokNagDoD.Mies_String,
-                    tableXIDokNagDoD.SyDokumentu,
-                    tableXIDokNagDoD.SyRejestru,
-                    tableXIDokNagDoD.DokNr,
-                    tableXIDokNagDoD.DowodNr,
-                    tableXIDokNagDoD.DokDtWys_String,
-                    tableXIDokNagDoD.Tresc,
-                    tableXIDokNagDoD.SySlow,
-                    tableXIDokNagDoD.Analityka,
-                    tableXIDokNagDoD.OperWczytuje,
-                    tableXIDokNagDoD.DataCzasWczytania_String,
-                    tableXIDokNagDoD.Oper,
-                    tableXIDokNagDoD.DataCzas_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableXIDokNagDoD.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableXIDokNagDoD; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableXIDokNagDoD == null || RowNumber < 0 || !DataSourcetableXIDokNagDoD.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableXIDokNagDoD.ReadRow(RowNumber);
-            tableXIDokNagDoD.ReadIdentity(row);
-            tableXIDokNagDoD.ReadOkresO(row);
-            tableXIDokNagDoD.ReadRok(row);
-            tableXIDokNagDoD.ReadMies(row);
-            tableXIDokNagDoD.ReadSyDokumentu(row);
-            tableXIDokNagDoD.ReadSyRejestru(row);
-            tableXIDokNagDoD.ReadDokNr(row);
-            tableXIDokNagDoD.ReadDowodNr(row);
-            tableXIDokNagDoD.ReadDokDtWys(row);
-            tableXIDokNagDoD.ReadTresc(row);
-            tableXIDokNagDoD.ReadSySlow(row);
-            tableXIDokNagDoD.ReadAnalityka(row);
-            tableXIDokNagDoD.ReadOperWczytuje(row);
-            tableXIDokNagDoD.ReadDataCzasWczytania(row);
-            tableXIDokNagDoD.ReadOper(row);
-            tableXIDokNagDoD.ReadDataCzas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableXIDokNagDoD.ReadIdentity(cr);
+            tableXIDokNagDoD.ReadOkresO(cr);
+            tableXIDokNagDoD.ReadRok(cr);
+            tableXIDokNagDoD.ReadMies(cr);
+            tableXIDokNagDoD.ReadSyDokumentu(cr);
+            tableXIDokNagDoD.ReadSyRejestru(cr);
+            tableXIDokNagDoD.ReadDokNr(cr);
+            tableXIDokNagDoD.ReadDowodNr(cr);
+            tableXIDokNagDoD.ReadDokDtWys(cr);
+            tableXIDokNagDoD.ReadTresc(cr);
+            tableXIDokNagDoD.ReadSySlow(cr);
+            tableXIDokNagDoD.ReadAnalityka(cr);
+            tableXIDokNagDoD.ReadOperWczytuje(cr);
+            tableXIDokNagDoD.ReadDataCzasWczytania(cr);
+            tableXIDokNagDoD.ReadOper(cr);
+            tableXIDokNagDoD.ReadDataCzas(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableXIDokNagDoD.OkresO = 0;
+            tableXIDokNagDoD.Rok = 0;
+            tableXIDokNagDoD.Mies = 0;
+            tableXIDokNagDoD.SyDokumentu = "";
+            tableXIDokNagDoD.SyRejestru = "";
+            tableXIDokNagDoD.DokNr = "";
+            tableXIDokNagDoD.DowodNr = "";
+            tableXIDokNagDoD.DokDtWys = Dates.InitialDate;
+            tableXIDokNagDoD.Tresc = "";
+            tableXIDokNagDoD.SySlow = "";
+            tableXIDokNagDoD.Analityka = "";
+            tableXIDokNagDoD.OperWczytuje = "";
+            tableXIDokNagDoD.DataCzasWczytania = Dates.InitialDate;
+            tableXIDokNagDoD.Oper = "";
+            tableXIDokNagDoD.DataCzas = Dates.InitialDate;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableXIDokNagDoD.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableXIDokNagDoD.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableXIDokNagDoD.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableXIDokNagDoD.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableXIDokNagDoD.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableXIDokNagDoD = null;
+            tableXIDokNagDoD.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_XIDokNagDoD = new Browse_XIDokNagDoDTable();
+            SuspendLayout();
+            TableBrowse_XIDokNagDoD.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_XIDokNagDoD.Name = "TableBrowse_XIDokNagDoD";
+            Controls.Add(TableBrowse_XIDokNagDoD);
+            AddParkControls(17);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_XIDokNagDoD.Width + 10, 1000), TableBrowse_XIDokNagDoD.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_XIDokNagDoD";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - XIDokNagDoD";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XOkresyTable.cs, Browse_XOkresyTableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse XOkresy: the rows of the table XOkresy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_XOkresy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_XOkresy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableXOkresy tableXOkresy = new TableXOkresy();
+        public LannoDex.TableXOkresy tableXOkresy = new LannoDex.TableXOkresy();
         public DataEngine DataSourcetableXOkresy;
+        private Browse_XOkresyTable TableBrowse_XOkresy;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_XOkresy() : this(null) {
-        }
-
-        public Browse_XOkresy(iBrows_295_315 parentControl) {
+        public Browse_XOkresy(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse XOkresy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("OkresO", "OkresO");
-            TableBrowse.Columns.Add("DataOd", "DataOd");
-            TableBrowse.Columns.Add("DataDo", "DataDo");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("OperOtw", "OperOtw");
-            TableBrowse.Columns.Add("DataOtw", "DataOtw");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DataCzas", "DataCzas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableXOkresy.RegisterOkresO(reflect);
+            tableXOkresy.RegisterDataOd(reflect);
+            tableXOkresy.RegisterDataDo(reflect);
+            tableXOkresy.RegisterOpis(reflect);
+            tableXOkresy.RegisterOperOtw(reflect);
+            tableXOkresy.RegisterDataOtw(reflect);
+            tableXOkresy.RegisterOper(reflect);
+            tableXOkresy.RegisterDataCzas(reflect);
+            TableBrowse_XOkresy.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_XOkresy.LoadData, TableBrowse_XOkresy.InitializeTable, TableBrowse_XOkresy.FetchData, TableBrowse_XOkresy.ViewRefresh, TableBrowse_XOkresy.NextRow, TableBrowse_XOkresy.PreviousRow,
+                TableBrowse_XOkresy.NextScreen, TableBrowse_XOkresy.PreviousScreen, TableBrowse_XOkresy.FirstRow, TableBrowse_XOkresy.LastRow, TableBrowse_XOkresy.UnregisterUpdateHandlers);
         }
 
-        public static Browse_XOkresy Provide(iBrows_295_315 parentControl) { return new Browse_XOkresy(parentControl); }
+        public static Browse_XOkresy Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_XOkresy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableXOkresy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableXOkresy.SetFields("OkresO,DataOd,DataDo,Opis,OperOtw,DataOtw,Oper,DataCzas");
             tableXOkresy.CreateTable();
             tableXOkresy.SetWhereFilter("");
@@ -65,94 +65,85 @@ using LannoDex;
                 DataSourcetableXOkresy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableXOkresy == null)
-                return;
-            DataSourcetableXOkresy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableXOkresy.OkresO_String,
-                    tableXOkresy.DataOd_String,
-                    tableXOkresy.DataDo_String,
-                    tableXOkresy.Opis,
-                    tableXOkresy.OperOtw,
-                    tableXOkresy.DataOtw_String,
-                    tableXOkresy.Oper,
-                    tableXOkresy.DataCzas_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableXOkresy.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableXOkresy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableXOkresy == null || RowNumber < 0 || !DataSourcetableXOkresy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableXOkresy.ReadRow(RowNumber);
-            tableXOkresy.ReadIdentity(row);
-            tableXOkresy.ReadOkresO(row);
-            tableXOkresy.ReadDataOd(row);
-            tableXOkresy.ReadDataDo(row);
-            tableXOkresy.ReadOpis(row);
-            tableXOkresy.ReadOperOtw(row);
-            tableXOkresy.ReadDataOtw(row);
-            tableXOkresy.ReadOper(row);
-            tableXOkresy.ReadDataCzas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableXOkresy.ReadIdentity(cr);
+            tableXOkresy.ReadOkresO(cr);
+            tableXOkresy.ReadDataOd(cr);
+            tableXOkresy.ReadDataDo(cr);
+            tableXOkresy.ReadOpis(cr);
+            tableXOkresy.ReadOperOtw(cr);
+            tableXOkresy.ReadDataOtw(cr);
+            tableXOkresy.ReadOper(cr);
+            tableXOkresy.ReadDataCzas(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableXOkresy.OkresO = 0;
+            tableXOkresy.DataOd = Dates.InitialDate;
+            tableXOkresy.DataDo = Dates.InitialDate;
+            tableXOkresy.Opis = "";
+            tableXOkresy.OperOtw = "";
+            tableXOkresy.DataOtw = Dates.InitialDate;
+            tableXOkresy.Oper = "";
+            tableXOkresy.DataCzas = Dates.InitialDate;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableXOkresy.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableXOkresy.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableXOkresy.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableXOkresy.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableXOkresy.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableXOkresy = null;
+            tableXOkresy.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_XOkresy = new Browse_XOkresyTable();
+            SuspendLayout();
+            TableBrowse_XOkresy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_XOkresy.Name = "TableBrowse_XOkresy";
+            Controls.Add(TableBrowse_XOkresy);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_XOkresy.Width + 10, 1000), TableBrowse_XOkresy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_XOkresy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - XOkresy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

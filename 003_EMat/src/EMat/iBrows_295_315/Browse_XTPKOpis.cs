@@ -1,80 +1,80 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XTPKOpisTable.cs, Browse_XTPKOpisTableRow.cs).
-namespace EMat.iBrows_295_315 {
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse XTPKOpis: the rows of the table XTPKOpis in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_XTPKOpis : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_295_315
+{
+    public class Browse_XTPKOpis : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_295_315 parent;
-
-        public TableXTPKOpis tableXTPKOpis = new TableXTPKOpis();
+        public LannoDex.TableXTPKOpis tableXTPKOpis = new LannoDex.TableXTPKOpis();
         public DataEngine DataSourcetableXTPKOpis;
+        private Browse_XTPKOpisTable TableBrowse_XTPKOpis;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_XTPKOpis() : this(null) {
-        }
-
-        public Browse_XTPKOpis(iBrows_295_315 parentControl) {
+        public Browse_XTPKOpis(iBrows_295_315 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse XTPKOpis";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("OkresO", "OkresO");
-            TableBrowse.Columns.Add("Poziom", "Poziom");
-            TableBrowse.Columns.Add("SySlow", "SySlow");
-            TableBrowse.Columns.Add("Konto", "Konto");
-            TableBrowse.Columns.Add("NzKonta", "NzKonta");
-            TableBrowse.Columns.Add("NzPelnaKonta", "NzPelnaKonta");
-            TableBrowse.Columns.Add("KontoParent", "KontoParent");
-            TableBrowse.Columns.Add("Analityka", "Analityka");
-            TableBrowse.Columns.Add("StatusDopisaniaInt", "StatusDopisaniaInt");
-            TableBrowse.Columns.Add("Ksiegowalny", "Ksiegowalny");
-            TableBrowse.Columns.Add("TpKonta", "TpKonta");
-            TableBrowse.Columns.Add("RdKonta", "RdKonta");
-            TableBrowse.Columns.Add("StronaSalda", "StronaSalda");
-            TableBrowse.Columns.Add("TypSalda", "TypSalda");
-            TableBrowse.Columns.Add("JakieSaldo", "JakieSaldo");
-            TableBrowse.Columns.Add("Walutowe", "Walutowe");
-            TableBrowse.Columns.Add("KartotekaRozr", "KartotekaRozr");
-            TableBrowse.Columns.Add("Rozrachunkowe", "Rozrachunkowe");
-            TableBrowse.Columns.Add("RodzRozrach", "RodzRozrach");
-            TableBrowse.Columns.Add("Blokada", "Blokada");
-            TableBrowse.Columns.Add("Komentarz512", "Komentarz512");
-            TableBrowse.Columns.Add("OperZaloz", "OperZaloz");
-            TableBrowse.Columns.Add("DataCzasZaloz", "DataCzasZaloz");
-            TableBrowse.Columns.Add("Nieczynne", "Nieczynne");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("DataCzas", "DataCzas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableXTPKOpis.RegisterOkresO(reflect);
+            tableXTPKOpis.RegisterPoziom(reflect);
+            tableXTPKOpis.RegisterSySlow(reflect);
+            tableXTPKOpis.RegisterKonto(reflect);
+            tableXTPKOpis.RegisterNzKonta(reflect);
+            tableXTPKOpis.RegisterNzPelnaKonta(reflect);
+            tableXTPKOpis.RegisterKontoParent(reflect);
+            tableXTPKOpis.RegisterAnalityka(reflect);
+            tableXTPKOpis.RegisterStatusDopisaniaInt(reflect);
+            tableXTPKOpis.RegisterKsiegowalny(reflect);
+            tableXTPKOpis.RegisterTpKonta(reflect);
+            tableXTPKOpis.RegisterRdKonta(reflect);
+            tableXTPKOpis.RegisterStronaSalda(reflect);
+            tableXTPKOpis.RegisterTypSalda(reflect);
+            tableXTPKOpis.RegisterJakieSaldo(reflect);
+            tableXTPKOpis.RegisterWalutowe(reflect);
+            tableXTPKOpis.RegisterKartotekaRozr(reflect);
+            tableXTPKOpis.RegisterRozrachunkowe(reflect);
+            tableXTPKOpis.RegisterRodzRozrach(reflect);
+            tableXTPKOpis.RegisterBlokada(reflect);
+            tableXTPKOpis.RegisterKomentarz512(reflect);
+            tableXTPKOpis.RegisterOperZaloz(reflect);
+            tableXTPKOpis.RegisterDataCzasZaloz(reflect);
+            tableXTPKOpis.RegisterNieczynne(reflect);
+            tableXTPKOpis.RegisterOper(reflect);
+            tableXTPKOpis.RegisterDataCzas(reflect);
+            TableBrowse_XTPKOpis.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_XTPKOpis.LoadData, TableBrowse_XTPKOpis.InitializeTable, TableBrowse_XTPKOpis.FetchData, TableBrowse_XTPKOpis.ViewRefresh, TableBrowse_XTPKOpis.NextRow, TableBrowse_XTPKOpis.PreviousRow,
+                TableBrowse_XTPKOpis.NextScreen, TableBrowse_XTPKOpis.PreviousScreen, TableBrowse_XTPKOpis.FirstRow, TableBrowse_XTPKOpis.LastRow, TableBrowse_XTPKOpis.UnregisterUpdateHandlers);
         }
 
-        public static Browse_XTPKOpis Provide(iBrows_295_315 parentControl) { return new Browse_XTPKOpis(parentControl); }
+        public static Browse_XTPKOpis Provide(iBrows_295_315 parentControl)
+        {
+            return new Browse_XTPKOpis(parentControl);
+        }
 
-        void InitDatabase() {
-            tableXTPKOpis.SetFields("OkresO,Poziom,SySlow,Konto,NzKonta,NzPelnaKonta,KontoParent,Analityka,StatusDopisaniaInt,Ksiegowalny,TpKonta,RdKonta,StronaSalda,TypSalda,JakieSaldo,Walutowe,KartotekaRozr,Rozrachunkowe,RodzRozrach,Blokada,Komentarz512,OperZaloz,DataCzasZaloz,Nieczynne,Oper,DataCzas");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableXTPKOpis; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableXTPKOpis.SetFields("OkresO,Konto,Poziom,SySlow,NzKonta,NzPelnaKonta,KontoParent,Analityka,StatusDopisaniaInt,Ksiegowalny,TpKonta,RdKonta,StronaSalda,TypSalda,JakieSaldo,Walutowe,KartotekaRozr,Rozrachunkowe,RodzRozrach,Blokada,Komentarz512,OperZaloz,DataCzasZaloz,Nieczynne,Oper,DataCzas");
             tableXTPKOpis.CreateTable();
             tableXTPKOpis.SetWhereFilter("");
             tableXTPKOpis.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableXTPKOpis.GetKey(1, true));
@@ -83,130 +83,121 @@ using LannoDex;
                 DataSourcetableXTPKOpis.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableXTPKOpis == null)
-                return;
-            DataSourcetableXTPKOpis.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableXTPKOpis.OkresO_String,
-                    tableXTPKOpis.Poziom_String,
-                    tableXTPKOpis.SySlow,
-                    tableXTPKOpis.Konto.NTPK_Konto,
-                    tableXTPKOpis.NzKonta,
-                    tableXTPKOpis.NzPelnaKonta,
-                    tableXTPKOpis.KontoParent.NTPK_Konto,
-                    tableXTPKOpis.Analityka,
-                    tableXTPKOpis.StatusDopisaniaInt_String,
-                    tableXTPKOpis.Ksiegowalny_String,
-                    tableXTPKOpis.TpKonta,
-                    tableXTPKOpis.RdKonta,
-                    tableXTPKOpis.StronaSalda,
-                    tableXTPKOpis.TypSalda,
-                    tableXTPKOpis.JakieSaldo,
-                    tableXTPKOpis.Walutowe_String,
-                    tableXTPKOpis.KartotekaRozr,
-                    tableXTPKOpis.Rozrachunkowe_String,
-                    tableXTPKOpis.RodzRozrach,
-                    tableXTPKOpis.Blokada_String,
-                    tableXTPKOpis.Komentarz512,
-                    tableXTPKOpis.OperZaloz,
-                    tableXTPKOpis.DataCzasZaloz_String,
-                    tableXTPKOpis.Nieczynne,
-                    tableXTPKOpis.Oper,
-                    tableXTPKOpis.DataCzas_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableXTPKOpis.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableXTPKOpis; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableXTPKOpis == null || RowNumber < 0 || !DataSourcetableXTPKOpis.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableXTPKOpis.ReadRow(RowNumber);
-            tableXTPKOpis.ReadIdentity(row);
-            tableXTPKOpis.ReadOkresO(row);
-            tableXTPKOpis.ReadPoziom(row);
-            tableXTPKOpis.ReadSySlow(row);
-            tableXTPKOpis.ReadKonto(row);
-            tableXTPKOpis.ReadNzKonta(row);
-            tableXTPKOpis.ReadNzPelnaKonta(row);
-            tableXTPKOpis.ReadKontoParent(row);
-            tableXTPKOpis.ReadAnalityka(row);
-            tableXTPKOpis.ReadStatusDopisaniaInt(row);
-            tableXTPKOpis.ReadKsiegowalny(row);
-            tableXTPKOpis.ReadTpKonta(row);
-            tableXTPKOpis.ReadRdKonta(row);
-            tableXTPKOpis.ReadStronaSalda(row);
-            tableXTPKOpis.ReadTypSalda(row);
-            tableXTPKOpis.ReadJakieSaldo(row);
-            tableXTPKOpis.ReadWalutowe(row);
-            tableXTPKOpis.ReadKartotekaRozr(row);
-            tableXTPKOpis.ReadRozrachunkowe(row);
-            tableXTPKOpis.ReadRodzRozrach(row);
-            tableXTPKOpis.ReadBlokada(row);
-            tableXTPKOpis.ReadKomentarz512(row);
-            tableXTPKOpis.ReadOperZaloz(row);
-            tableXTPKOpis.ReadDataCzasZaloz(row);
-            tableXTPKOpis.ReadNieczynne(row);
-            tableXTPKOpis.ReadOper(row);
-            tableXTPKOpis.ReadDataCzas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableXTPKOpis.ReadIdentity(cr);
+            tableXTPKOpis.ReadOkresO(cr);
+            tableXTPKOpis.ReadPoziom(cr);
+            tableXTPKOpis.ReadSySlow(cr);
+            tableXTPKOpis.ReadKonto(cr);
+            tableXTPKOpis.ReadNzKonta(cr);
+            tableXTPKOpis.ReadNzPelnaKonta(cr);
+            tableXTPKOpis.ReadKontoParent(cr);
+            tableXTPKOpis.ReadAnalityka(cr);
+            tableXTPKOpis.ReadStatusDopisaniaInt(cr);
+            tableXTPKOpis.ReadKsiegowalny(cr);
+            tableXTPKOpis.ReadTpKonta(cr);
+            tableXTPKOpis.ReadRdKonta(cr);
+            tableXTPKOpis.ReadStronaSalda(cr);
+            tableXTPKOpis.ReadTypSalda(cr);
+            tableXTPKOpis.ReadJakieSaldo(cr);
+            tableXTPKOpis.ReadWalutowe(cr);
+            tableXTPKOpis.ReadKartotekaRozr(cr);
+            tableXTPKOpis.ReadRozrachunkowe(cr);
+            tableXTPKOpis.ReadRodzRozrach(cr);
+            tableXTPKOpis.ReadBlokada(cr);
+            tableXTPKOpis.ReadKomentarz512(cr);
+            tableXTPKOpis.ReadOperZaloz(cr);
+            tableXTPKOpis.ReadDataCzasZaloz(cr);
+            tableXTPKOpis.ReadNieczynne(cr);
+            tableXTPKOpis.ReadOper(cr);
+            tableXTPKOpis.ReadDataCzas(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableXTPKOpis.OkresO = 0;
+            tableXTPKOpis.Poziom = 0;
+            tableXTPKOpis.SySlow = "";
+            tableXTPKOpis.Konto.NTPK_Konto = "";
+            tableXTPKOpis.NzKonta = "";
+            tableXTPKOpis.NzPelnaKonta = "";
+            tableXTPKOpis.KontoParent.NTPK_Konto = "";
+            tableXTPKOpis.Analityka = "";
+            tableXTPKOpis.StatusDopisaniaInt = 0;
+            tableXTPKOpis.Ksiegowalny = false;
+            tableXTPKOpis.TpKonta = "";
+            tableXTPKOpis.RdKonta = "";
+            tableXTPKOpis.StronaSalda = "";
+            tableXTPKOpis.TypSalda = "";
+            tableXTPKOpis.JakieSaldo = "";
+            tableXTPKOpis.Walutowe = false;
+            tableXTPKOpis.KartotekaRozr = "";
+            tableXTPKOpis.Rozrachunkowe = false;
+            tableXTPKOpis.RodzRozrach = "";
+            tableXTPKOpis.Blokada = false;
+            tableXTPKOpis.Komentarz512 = "";
+            tableXTPKOpis.OperZaloz = "";
+            tableXTPKOpis.DataCzasZaloz = Dates.InitialDate;
+            tableXTPKOpis.Nieczynne = "";
+            tableXTPKOpis.Oper = "";
+            tableXTPKOpis.DataCzas = Dates.InitialDate;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableXTPKOpis.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableXTPKOpis.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableXTPKOpis.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableXTPKOpis.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableXTPKOpis.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableXTPKOpis = null;
+            tableXTPKOpis.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_XTPKOpis = new Browse_XTPKOpisTable();
+            SuspendLayout();
+            TableBrowse_XTPKOpis.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_XTPKOpis.Name = "TableBrowse_XTPKOpis";
+            Controls.Add(TableBrowse_XTPKOpis);
+            AddParkControls(28);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_XTPKOpis.Width + 10, 1000), TableBrowse_XTPKOpis.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_XTPKOpis";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - XTPKOpis";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

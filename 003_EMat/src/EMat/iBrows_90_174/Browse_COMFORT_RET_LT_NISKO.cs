@@ -1,67 +1,64 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_COMFORT_RET_LT_NISKOTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse COMFORT_RET_LT_NISKO: the rows of the table COMFORT_RET_LT_NISKO in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_COMFORT_RET_LT_NISKO : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_COMFORT_RET_LT_NISKO : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableCOMFORT_RET_LT_NISKO tableCOMFORT_RET_LT_NISKO = new TableCOMFORT_RET_LT_NISKO();
+        public LannoDex.TableCOMFORT_RET_LT_NISKO tableCOMFORT_RET_LT_NISKO = new LannoDex.TableCOMFORT_RET_LT_NISKO();
         public DataEngine DataSourcetableCOMFORT_RET_LT_NISKO;
+        private Browse_COMFORT_RET_LT_NISKOTable TableBrowse_COMFORT_RET_LT_NISKO;
 
-        public DataGridView TableBrowse;
-
-        public Browse_COMFORT_RET_LT_NISKO() : this(null) {
-        }
-
-        public Browse_COMFORT_RET_LT_NISKO(iBrows_90_174 parentControl) {
+        public Browse_COMFORT_RET_LT_NISKO(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse COMFORT_RET_LT_NISKO";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NRProtoWewen", "NRProtoWewen");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mc", "Mc");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMod", "SyMod");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("LpDow", "LpDow");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("IloRozch", "IloRozch");
-            TableBrowse.Columns.Add("SyOper", "SyOper");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableCOMFORT_RET_LT_NISKO.RegisterNRProtoWewen(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterRok(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterMc(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterSyZak(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterSyStan(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterSyMod(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterSyDok(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterNrDok(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterLpDow(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterDzWyst(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterFenviVo(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterIloRozch(reflect);
+            tableCOMFORT_RET_LT_NISKO.RegisterSyOper(reflect);
+            TableBrowse_COMFORT_RET_LT_NISKO.parentTask = this;
         }
 
-        public static Browse_COMFORT_RET_LT_NISKO Provide(iBrows_90_174 parentControl) { return new Browse_COMFORT_RET_LT_NISKO(parentControl); }
+        public static Browse_COMFORT_RET_LT_NISKO Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_COMFORT_RET_LT_NISKO(parentControl);
+        }
 
-        void InitDatabase() {
-            tableCOMFORT_RET_LT_NISKO.SetFields("NRProtoWewen,Rok,Mc,SyZak,SyStan,SyMod,SyDok,NrDok,LpDow,DzWyst,FenviVo,IloRozch,SyOper");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_COMFORT_RET_LT_NISKO; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableCOMFORT_RET_LT_NISKO; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableCOMFORT_RET_LT_NISKO.SetFields("NRProtoWewen,FenviVo,LpDow,Rok,Mc,SyZak,SyStan,SyMod,SyDok,NrDok,DzWyst,IloRozch,SyOper");
             tableCOMFORT_RET_LT_NISKO.CreateTable();
             tableCOMFORT_RET_LT_NISKO.SetWhereFilter("");
             tableCOMFORT_RET_LT_NISKO.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableCOMFORT_RET_LT_NISKO.GetKey(1, true));
@@ -70,104 +67,70 @@ using LannoDex;
                 DataSourcetableCOMFORT_RET_LT_NISKO.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableCOMFORT_RET_LT_NISKO == null)
-                return;
-            DataSourcetableCOMFORT_RET_LT_NISKO.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableCOMFORT_RET_LT_NISKO.NRProtoWewen_String,
-                    tableCOMFORT_RET_LT_NISKO.Rok.Rok_String,
-                    tableCOMFORT_RET_LT_NISKO.Mc.Miesiac_String,
-                    tableCOMFORT_RET_LT_NISKO.SyZak.SY_zakladu_Z_String,
-                    tableCOMFORT_RET_LT_NISKO.SyStan.Konto_anal__String,
-                    tableCOMFORT_RET_LT_NISKO.SyMod.Konto_anal__String,
-                    tableCOMFORT_RET_LT_NISKO.SyDok.SY_dokumentu_Z,
-                    tableCOMFORT_RET_LT_NISKO.NrDok.NR_dokumentu_String,
-                    tableCOMFORT_RET_LT_NISKO.LpDow.Nr_kolejny_String,
-                    tableCOMFORT_RET_LT_NISKO.DzWyst.Data_String,
-                    tableCOMFORT_RET_LT_NISKO.FenviVo.SY_asortymentu_Z,
-                    tableCOMFORT_RET_LT_NISKO.IloRozch.ilosc_String,
-                    tableCOMFORT_RET_LT_NISKO.SyOper);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableCOMFORT_RET_LT_NISKO.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableCOMFORT_RET_LT_NISKO; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableCOMFORT_RET_LT_NISKO == null || RowNumber < 0 || !DataSourcetableCOMFORT_RET_LT_NISKO.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableCOMFORT_RET_LT_NISKO.ReadRow(RowNumber);
-            tableCOMFORT_RET_LT_NISKO.ReadIdentity(row);
-            tableCOMFORT_RET_LT_NISKO.ReadNRProtoWewen(row);
-            tableCOMFORT_RET_LT_NISKO.ReadRok(row);
-            tableCOMFORT_RET_LT_NISKO.ReadMc(row);
-            tableCOMFORT_RET_LT_NISKO.ReadSyZak(row);
-            tableCOMFORT_RET_LT_NISKO.ReadSyStan(row);
-            tableCOMFORT_RET_LT_NISKO.ReadSyMod(row);
-            tableCOMFORT_RET_LT_NISKO.ReadSyDok(row);
-            tableCOMFORT_RET_LT_NISKO.ReadNrDok(row);
-            tableCOMFORT_RET_LT_NISKO.ReadLpDow(row);
-            tableCOMFORT_RET_LT_NISKO.ReadDzWyst(row);
-            tableCOMFORT_RET_LT_NISKO.ReadFenviVo(row);
-            tableCOMFORT_RET_LT_NISKO.ReadIloRozch(row);
-            tableCOMFORT_RET_LT_NISKO.ReadSyOper(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_COMFORT_RET_LT_NISKOTable.Read(tableCOMFORT_RET_LT_NISKO, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_COMFORT_RET_LT_NISKOTable.Blank(tableCOMFORT_RET_LT_NISKO);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableCOMFORT_RET_LT_NISKO.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableCOMFORT_RET_LT_NISKO.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableCOMFORT_RET_LT_NISKO.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableCOMFORT_RET_LT_NISKO.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableCOMFORT_RET_LT_NISKO.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableCOMFORT_RET_LT_NISKO = null;
+            tableCOMFORT_RET_LT_NISKO.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_COMFORT_RET_LT_NISKO = new Browse_COMFORT_RET_LT_NISKOTable();
+            SuspendLayout();
+            TableBrowse_COMFORT_RET_LT_NISKO.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_COMFORT_RET_LT_NISKO.Name = "TableBrowse_COMFORT_RET_LT_NISKO";
+            Controls.Add(TableBrowse_COMFORT_RET_LT_NISKO);
+            AddParkControls(15);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_COMFORT_RET_LT_NISKO.Width + 10, 1000), TableBrowse_COMFORT_RET_LT_NISKO.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_COMFORT_RET_LT_NISKO";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - COMFORT_RET_LT_NISKO";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

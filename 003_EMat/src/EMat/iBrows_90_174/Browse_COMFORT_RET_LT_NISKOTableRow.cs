@@ -76,7 +76,7 @@ namespace EMat.iBrows_90_174
 
 
 		//---------------------------------------------------------
-		private iBrows_90_174.Browse_COMFORT_RET_LT_NISKO parentTask {
+		private EMat.iBrows_90_174.Browse_COMFORT_RET_LT_NISKO parentTask {
 			get {
 				return Table.parentTask;
 			}

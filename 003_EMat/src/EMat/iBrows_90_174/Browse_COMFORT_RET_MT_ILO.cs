@@ -1,74 +1,74 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_COMFORT_RET_MT_ILOTable.cs, Browse_COMFORT_RET_MT_ILOTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse COMFORT_RET_MT_ILO: the rows of the table COMFORT_RET_MT_ILO in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_COMFORT_RET_MT_ILO : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_COMFORT_RET_MT_ILO : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableCOMFORT_RET_MT_ILO tableCOMFORT_RET_MT_ILO = new TableCOMFORT_RET_MT_ILO();
+        public LannoDex.TableCOMFORT_RET_MT_ILO tableCOMFORT_RET_MT_ILO = new LannoDex.TableCOMFORT_RET_MT_ILO();
         public DataEngine DataSourcetableCOMFORT_RET_MT_ILO;
+        private Browse_COMFORT_RET_MT_ILOTable TableBrowse_COMFORT_RET_MT_ILO;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_COMFORT_RET_MT_ILO() : this(null) {
-        }
-
-        public Browse_COMFORT_RET_MT_ILO(iBrows_90_174 parentControl) {
+        public Browse_COMFORT_RET_MT_ILO(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse COMFORT_RET_MT_ILO";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NRProtoWewen", "NRProtoWewen");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mc", "Mc");
-            TableBrowse.Columns.Add("SyZak_Old", "SyZak_Old");
-            TableBrowse.Columns.Add("SyStan_Old", "SyStan_Old");
-            TableBrowse.Columns.Add("SyMod_Old", "SyMod_Old");
-            TableBrowse.Columns.Add("SyDok_Old", "SyDok_Old");
-            TableBrowse.Columns.Add("NrDok_Old", "NrDok_Old");
-            TableBrowse.Columns.Add("LpDow_Old", "LpDow_Old");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("Ilo", "Ilo");
-            TableBrowse.Columns.Add("SyOper_Old", "SyOper_Old");
-            TableBrowse.Columns.Add("SyZak_New", "SyZak_New");
-            TableBrowse.Columns.Add("SyStan_New", "SyStan_New");
-            TableBrowse.Columns.Add("SyMod_New", "SyMod_New");
-            TableBrowse.Columns.Add("SyDok_New", "SyDok_New");
-            TableBrowse.Columns.Add("NrDok_New", "NrDok_New");
-            TableBrowse.Columns.Add("LpDow_New", "LpDow_New");
-            TableBrowse.Columns.Add("SyOper_New", "SyOper_New");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableCOMFORT_RET_MT_ILO.RegisterNRProtoWewen(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterRok(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterMc(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyZak_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyStan_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyMod_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyDok_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterNrDok_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterLpDow_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterDzWyst(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterFenviVo(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterIlo(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyOper_Old(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyZak_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyStan_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyMod_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyDok_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterNrDok_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterLpDow_New(reflect);
+            tableCOMFORT_RET_MT_ILO.RegisterSyOper_New(reflect);
+            TableBrowse_COMFORT_RET_MT_ILO.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_COMFORT_RET_MT_ILO.LoadData, TableBrowse_COMFORT_RET_MT_ILO.InitializeTable, TableBrowse_COMFORT_RET_MT_ILO.FetchData, TableBrowse_COMFORT_RET_MT_ILO.ViewRefresh, TableBrowse_COMFORT_RET_MT_ILO.NextRow, TableBrowse_COMFORT_RET_MT_ILO.PreviousRow,
+                TableBrowse_COMFORT_RET_MT_ILO.NextScreen, TableBrowse_COMFORT_RET_MT_ILO.PreviousScreen, TableBrowse_COMFORT_RET_MT_ILO.FirstRow, TableBrowse_COMFORT_RET_MT_ILO.LastRow, TableBrowse_COMFORT_RET_MT_ILO.UnregisterUpdateHandlers);
         }
 
-        public static Browse_COMFORT_RET_MT_ILO Provide(iBrows_90_174 parentControl) { return new Browse_COMFORT_RET_MT_ILO(parentControl); }
+        public static Browse_COMFORT_RET_MT_ILO Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_COMFORT_RET_MT_ILO(parentControl);
+        }
 
-        void InitDatabase() {
-            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,Rok,Mc,SyZakOld,SyStanOld,SyModOld,SyDokOld,NrDokOld,LpDowOld,DzWyst,FenviVo,Ilo,SyOperOld,SyZakNew,SyStanNew,SyModNew,SyDokNew,NrDokNew,LpDowNew,SyOperNew");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableCOMFORT_RET_MT_ILO; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,FenviVo,LpDowOld,Rok,Mc,SyZakOld,SyStanOld,SyModOld,SyDokOld,NrDokOld,DzWyst,Ilo,SyOperOld,SyZakNew,SyStanNew,SyModNew,SyDokNew,NrDokNew,LpDowNew,SyOperNew");
             tableCOMFORT_RET_MT_ILO.CreateTable();
             tableCOMFORT_RET_MT_ILO.SetWhereFilter("");
             tableCOMFORT_RET_MT_ILO.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableCOMFORT_RET_MT_ILO.GetKey(1, true));
@@ -77,118 +77,109 @@ using LannoDex;
                 DataSourcetableCOMFORT_RET_MT_ILO.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableCOMFORT_RET_MT_ILO == null)
-                return;
-            DataSourcetableCOMFORT_RET_MT_ILO.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableCOMFORT_RET_MT_ILO.NRProtoWewen_String,
-                    tableCOMFORT_RET_MT_ILO.Rok.Rok_String,
-                    tableCOMFORT_RET_MT_ILO.Mc.Miesiac_String,
-                    tableCOMFORT_RET_MT_ILO.SyZak_Old.SY_zakladu_Z_String,
-                    tableCOMFORT_RET_MT_ILO.SyStan_Old.Konto_anal__String,
-                    tableCOMFORT_RET_MT_ILO.SyMod_Old.Konto_anal__String,
-                    tableCOMFORT_RET_MT_ILO.SyDok_Old.SY_dokumentu_Z,
-                    tableCOMFORT_RET_MT_ILO.NrDok_Old.NR_dokumentu_String,
-                    tableCOMFORT_RET_MT_ILO.LpDow_Old.Nr_kolejny_String,
-                    tableCOMFORT_RET_MT_ILO.DzWyst.Data_String,
-                    tableCOMFORT_RET_MT_ILO.FenviVo.SY_asortymentu_Z,
-                    tableCOMFORT_RET_MT_ILO.Ilo.ilosc_String,
-                    tableCOMFORT_RET_MT_ILO.SyOper_Old,
-                    tableCOMFORT_RET_MT_ILO.SyZak_New.SY_zakladu_Z_String,
-                    tableCOMFORT_RET_MT_ILO.SyStan_New.Konto_anal__String,
-                    tableCOMFORT_RET_MT_ILO.SyMod_New.Konto_anal__String,
-                    tableCOMFORT_RET_MT_ILO.SyDok_New.SY_dokumentu_Z,
-                    tableCOMFORT_RET_MT_ILO.NrDok_New.NR_dokumentu_String,
-                    tableCOMFORT_RET_MT_ILO.LpDow_New.Nr_kolejny_String,
-                    tableCOMFORT_RET_MT_ILO.SyOper_New);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableCOMFORT_RET_MT_ILO.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableCOMFORT_RET_MT_ILO; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableCOMFORT_RET_MT_ILO == null || RowNumber < 0 || !DataSourcetableCOMFORT_RET_MT_ILO.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableCOMFORT_RET_MT_ILO.ReadRow(RowNumber);
-            tableCOMFORT_RET_MT_ILO.ReadIdentity(row);
-            tableCOMFORT_RET_MT_ILO.ReadNRProtoWewen(row);
-            tableCOMFORT_RET_MT_ILO.ReadRok(row);
-            tableCOMFORT_RET_MT_ILO.ReadMc(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyZak_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyStan_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyMod_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyDok_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadNrDok_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadLpDow_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadDzWyst(row);
-            tableCOMFORT_RET_MT_ILO.ReadFenviVo(row);
-            tableCOMFORT_RET_MT_ILO.ReadIlo(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyOper_Old(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyZak_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyStan_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyMod_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyDok_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadNrDok_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadLpDow_New(row);
-            tableCOMFORT_RET_MT_ILO.ReadSyOper_New(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableCOMFORT_RET_MT_ILO.ReadIdentity(cr);
+            tableCOMFORT_RET_MT_ILO.ReadNRProtoWewen(cr);
+            tableCOMFORT_RET_MT_ILO.ReadRok(cr);
+            tableCOMFORT_RET_MT_ILO.ReadMc(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyZak_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyStan_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyMod_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyDok_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadNrDok_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadLpDow_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadDzWyst(cr);
+            tableCOMFORT_RET_MT_ILO.ReadFenviVo(cr);
+            tableCOMFORT_RET_MT_ILO.ReadIlo(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyOper_Old(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyZak_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyStan_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyMod_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyDok_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadNrDok_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadLpDow_New(cr);
+            tableCOMFORT_RET_MT_ILO.ReadSyOper_New(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableCOMFORT_RET_MT_ILO.NRProtoWewen = 0;
+            tableCOMFORT_RET_MT_ILO.Rok.Rok = 0;
+            tableCOMFORT_RET_MT_ILO.Mc.Miesiac = 0;
+            tableCOMFORT_RET_MT_ILO.SyZak_Old.SY_zakladu_Z = 0;
+            tableCOMFORT_RET_MT_ILO.SyStan_Old.Konto_anal_ = 0;
+            tableCOMFORT_RET_MT_ILO.SyMod_Old.Konto_anal_ = 0;
+            tableCOMFORT_RET_MT_ILO.SyDok_Old.SY_dokumentu_Z = "";
+            tableCOMFORT_RET_MT_ILO.NrDok_Old.NR_dokumentu = 0;
+            tableCOMFORT_RET_MT_ILO.LpDow_Old.Nr_kolejny = 0;
+            tableCOMFORT_RET_MT_ILO.DzWyst.Data = Dates.InitialDate;
+            tableCOMFORT_RET_MT_ILO.FenviVo.SY_asortymentu_Z = "";
+            tableCOMFORT_RET_MT_ILO.Ilo.ilosc = 0;
+            tableCOMFORT_RET_MT_ILO.SyOper_Old = "";
+            tableCOMFORT_RET_MT_ILO.SyZak_New.SY_zakladu_Z = 0;
+            tableCOMFORT_RET_MT_ILO.SyStan_New.Konto_anal_ = 0;
+            tableCOMFORT_RET_MT_ILO.SyMod_New.Konto_anal_ = 0;
+            tableCOMFORT_RET_MT_ILO.SyDok_New.SY_dokumentu_Z = "";
+            tableCOMFORT_RET_MT_ILO.NrDok_New.NR_dokumentu = 0;
+            tableCOMFORT_RET_MT_ILO.LpDow_New.Nr_kolejny = 0;
+            tableCOMFORT_RET_MT_ILO.SyOper_New = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableCOMFORT_RET_MT_ILO.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableCOMFORT_RET_MT_ILO.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableCOMFORT_RET_MT_ILO.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableCOMFORT_RET_MT_ILO.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableCOMFORT_RET_MT_ILO.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableCOMFORT_RET_MT_ILO = null;
+            tableCOMFORT_RET_MT_ILO.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_COMFORT_RET_MT_ILO = new Browse_COMFORT_RET_MT_ILOTable();
+            SuspendLayout();
+            TableBrowse_COMFORT_RET_MT_ILO.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_COMFORT_RET_MT_ILO.Name = "TableBrowse_COMFORT_RET_MT_ILO";
+            Controls.Add(TableBrowse_COMFORT_RET_MT_ILO);
+            AddParkControls(22);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_COMFORT_RET_MT_ILO.Width + 10, 1000), TableBrowse_COMFORT_RET_MT_ILO.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_COMFORT_RET_MT_ILO";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - COMFORT_RET_MT_ILO";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

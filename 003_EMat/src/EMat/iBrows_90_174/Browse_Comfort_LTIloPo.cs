@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Comfort_LTIloPoTable.Designer.cs, Browse_Comfort_LTIloPoTable.cs, Browse_Comfort_LTIloPoTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Comfort_LTIloPo: the rows of the table Comfort_LTIloPo in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Comfort_LTIloPo : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Comfort_LTIloPo : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableComfort_LTIloPo tableComfort_LTIloPo = new TableComfort_LTIloPo();
+        public LannoDex.TableComfort_LTIloPo tableComfort_LTIloPo = new LannoDex.TableComfort_LTIloPo();
         public DataEngine DataSourcetableComfort_LTIloPo;
+        private Browse_Comfort_LTIloPoTable TableBrowse_Comfort_LTIloPo;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Comfort_LTIloPo() : this(null) {
-        }
-
-        public Browse_Comfort_LTIloPo(iBrows_90_174 parentControl) {
+        public Browse_Comfort_LTIloPo(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Comfort_LTIloPo";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Wydzial", "Wydzial");
-            TableBrowse.Columns.Add("StanKosz", "StanKosz");
-            TableBrowse.Columns.Add("NrInw", "NrInw");
-            TableBrowse.Columns.Add("NazwaSrodNiskoCen", "NazwaSrodNiskoCen");
-            TableBrowse.Columns.Add("Wartosc", "Wartosc");
-            TableBrowse.Columns.Add("NrProtWewn", "NrProtWewn");
-            TableBrowse.Columns.Add("NrProt", "NrProt");
-            TableBrowse.Columns.Add("ZnacznikAkcDoLikw", "ZnacznikAkcDoLikw");
-            TableBrowse.Columns.Add("ZalikwidowanoZnaczLT", "ZalikwidowanoZnaczLT");
-            TableBrowse.Columns.Add("IloscZlikwidowana", "IloscZlikwidowana");
-            TableBrowse.Columns.Add("MaterialnieOdp", "MaterialnieOdp");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableComfort_LTIloPo.RegisterWydzial(reflect);
+            tableComfort_LTIloPo.RegisterStanKosz(reflect);
+            tableComfort_LTIloPo.RegisterNrInw(reflect);
+            tableComfort_LTIloPo.RegisterNazwaSrodNiskoCen(reflect);
+            tableComfort_LTIloPo.RegisterWartosc(reflect);
+            tableComfort_LTIloPo.RegisterNrProtWewn(reflect);
+            tableComfort_LTIloPo.RegisterNrProt(reflect);
+            tableComfort_LTIloPo.RegisterZnacznikAkcDoLikw(reflect);
+            tableComfort_LTIloPo.RegisterZalikwidowanoZnaczLT(reflect);
+            tableComfort_LTIloPo.RegisterIloscZlikwidowana(reflect);
+            tableComfort_LTIloPo.RegisterMaterialnieOdp(reflect);
+            TableBrowse_Comfort_LTIloPo.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Comfort_LTIloPo.LoadData, TableBrowse_Comfort_LTIloPo.InitializeTable, TableBrowse_Comfort_LTIloPo.FetchData, TableBrowse_Comfort_LTIloPo.ViewRefresh, TableBrowse_Comfort_LTIloPo.NextRow, TableBrowse_Comfort_LTIloPo.PreviousRow,
+                TableBrowse_Comfort_LTIloPo.NextScreen, TableBrowse_Comfort_LTIloPo.PreviousScreen, TableBrowse_Comfort_LTIloPo.FirstRow, TableBrowse_Comfort_LTIloPo.LastRow, TableBrowse_Comfort_LTIloPo.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Comfort_LTIloPo Provide(iBrows_90_174 parentControl) { return new Browse_Comfort_LTIloPo(parentControl); }
+        public static Browse_Comfort_LTIloPo Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Comfort_LTIloPo(parentControl);
+        }
 
-        void InitDatabase() {
-            tableComfort_LTIloPo.SetFields("Wydzial,StanKosz,NrInw,NazwaSrodNiskoCen,Wartosc,NrProtWewn,NrProt,ZnacznikAkcDoLikw,ZalikwidowanoZnaczLT,IloscZlikwidowana,MaterialnieOdp");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableComfort_LTIloPo; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableComfort_LTIloPo.SetFields("NrInw,StanKosz,NrProtWewn,Wydzial,NazwaSrodNiskoCen,Wartosc,NrProt,ZnacznikAkcDoLikw,ZalikwidowanoZnaczLT,IloscZlikwidowana,MaterialnieOdp");
             tableComfort_LTIloPo.CreateTable();
             tableComfort_LTIloPo.SetWhereFilter("");
             tableComfort_LTIloPo.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableComfort_LTIloPo.GetKey(1, true));
@@ -68,100 +68,91 @@ using LannoDex;
                 DataSourcetableComfort_LTIloPo.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableComfort_LTIloPo == null)
-                return;
-            DataSourcetableComfort_LTIloPo.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableComfort_LTIloPo.Wydzial,
-                    tableComfort_LTIloPo.StanKosz,
-                    tableComfort_LTIloPo.NrInw,
-                    tableComfort_LTIloPo.NazwaSrodNiskoCen,
-                    tableComfort_LTIloPo.Wartosc_String,
-                    tableComfort_LTIloPo.NrProtWewn_String,
-                    tableComfort_LTIloPo.NrProt,
-                    tableComfort_LTIloPo.ZnacznikAkcDoLikw,
-                    tableComfort_LTIloPo.ZalikwidowanoZnaczLT,
-                    tableComfort_LTIloPo.IloscZlikwidowana_String,
-                    tableComfort_LTIloPo.MaterialnieOdp_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableComfort_LTIloPo.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableComfort_LTIloPo; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableComfort_LTIloPo == null || RowNumber < 0 || !DataSourcetableComfort_LTIloPo.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableComfort_LTIloPo.ReadRow(RowNumber);
-            tableComfort_LTIloPo.ReadIdentity(row);
-            tableComfort_LTIloPo.ReadWydzial(row);
-            tableComfort_LTIloPo.ReadStanKosz(row);
-            tableComfort_LTIloPo.ReadNrInw(row);
-            tableComfort_LTIloPo.ReadNazwaSrodNiskoCen(row);
-            tableComfort_LTIloPo.ReadWartosc(row);
-            tableComfort_LTIloPo.ReadNrProtWewn(row);
-            tableComfort_LTIloPo.ReadNrProt(row);
-            tableComfort_LTIloPo.ReadZnacznikAkcDoLikw(row);
-            tableComfort_LTIloPo.ReadZalikwidowanoZnaczLT(row);
-            tableComfort_LTIloPo.ReadIloscZlikwidowana(row);
-            tableComfort_LTIloPo.ReadMaterialnieOdp(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableComfort_LTIloPo.ReadIdentity(cr);
+            tableComfort_LTIloPo.ReadWydzial(cr);
+            tableComfort_LTIloPo.ReadStanKosz(cr);
+            tableComfort_LTIloPo.ReadNrInw(cr);
+            tableComfort_LTIloPo.ReadNazwaSrodNiskoCen(cr);
+            tableComfort_LTIloPo.ReadWartosc(cr);
+            tableComfort_LTIloPo.ReadNrProtWewn(cr);
+            tableComfort_LTIloPo.ReadNrProt(cr);
+            tableComfort_LTIloPo.ReadZnacznikAkcDoLikw(cr);
+            tableComfort_LTIloPo.ReadZalikwidowanoZnaczLT(cr);
+            tableComfort_LTIloPo.ReadIloscZlikwidowana(cr);
+            tableComfort_LTIloPo.ReadMaterialnieOdp(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableComfort_LTIloPo.Wydzial = "";
+            tableComfort_LTIloPo.StanKosz = "";
+            tableComfort_LTIloPo.NrInw = "";
+            tableComfort_LTIloPo.NazwaSrodNiskoCen = "";
+            tableComfort_LTIloPo.Wartosc = 0;
+            tableComfort_LTIloPo.NrProtWewn = 0;
+            tableComfort_LTIloPo.NrProt = "";
+            tableComfort_LTIloPo.ZnacznikAkcDoLikw = "";
+            tableComfort_LTIloPo.ZalikwidowanoZnaczLT = "";
+            tableComfort_LTIloPo.IloscZlikwidowana = 0;
+            tableComfort_LTIloPo.MaterialnieOdp = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableComfort_LTIloPo.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableComfort_LTIloPo.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableComfort_LTIloPo.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableComfort_LTIloPo.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableComfort_LTIloPo.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableComfort_LTIloPo = null;
+            tableComfort_LTIloPo.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Comfort_LTIloPo = new Browse_Comfort_LTIloPoTable();
+            SuspendLayout();
+            TableBrowse_Comfort_LTIloPo.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Comfort_LTIloPo.Name = "TableBrowse_Comfort_LTIloPo";
+            Controls.Add(TableBrowse_Comfort_LTIloPo);
+            AddParkControls(13);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Comfort_LTIloPo.Width + 10, 1000), TableBrowse_Comfort_LTIloPo.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Comfort_LTIloPo";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Comfort_LTIloPo";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -99,7 +99,7 @@ namespace EMat.iBrows_90_174
 		{
 			// Clicking a separator line moves focus into the row, which raises Enter and selects
 			// its record.
-			Lang.Runtime.Focus(this);
+			Runtime.Focus(this);
 		}
 
 		/// <summary>
@@ -187,7 +187,7 @@ namespace EMat.iBrows_90_174
 				if (this.parentTask.ContainsFocus)
 				{
 					this.Visible = true;
-					Lang.Runtime.Focus(this);
+					Runtime.Focus(this);
 				}
 
 				this.borderLabelTop.BorderStyle = BorderStyle.FixedSingle;

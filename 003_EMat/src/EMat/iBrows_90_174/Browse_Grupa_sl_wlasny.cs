@@ -1,82 +1,84 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Grupa_sl_wlasnyTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Grupa_sl_wlasny: the rows of the table Grupa_sl_wlasny in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Grupa_sl_wlasny : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Grupa_sl_wlasny : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableGrupa_sl_wlasny tableGrupa_sl_wlasny = new TableGrupa_sl_wlasny();
+        public LannoDex.TableGrupa_sl_wlasny tableGrupa_sl_wlasny = new LannoDex.TableGrupa_sl_wlasny();
         public DataEngine DataSourcetableGrupa_sl_wlasny;
+        private Browse_Grupa_sl_wlasnyTable TableBrowse_Grupa_sl_wlasny;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Grupa_sl_wlasny() : this(null) {
-        }
-
-        public Browse_Grupa_sl_wlasny(iBrows_90_174 parentControl) {
+        public Browse_Grupa_sl_wlasny(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Grupa_sl_wlasny";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol_grupy_wlasnej", "Symbol_grupy_wlasnej");
-            TableBrowse.Columns.Add("Dl_symbolu", "Dl_symbolu");
-            TableBrowse.Columns.Add("NZ_GRWL", "NZ_GRWL");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Data_1", "Data_1");
-            TableBrowse.Columns.Add("Data_2", "Data_2");
-            TableBrowse.Columns.Add("Data_3", "Data_3");
-            TableBrowse.Columns.Add("Data_4", "Data_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("Empty_Name_16", "Empty_Name_16");
-            TableBrowse.Columns.Add("Empty_Name_17", "Empty_Name_17");
-            TableBrowse.Columns.Add("Empty_Name_18", "Empty_Name_18");
-            TableBrowse.Columns.Add("Empty_Name_19", "Empty_Name_19");
-            TableBrowse.Columns.Add("Empty_Name_20", "Empty_Name_20");
-            TableBrowse.Columns.Add("Empty_Name_21", "Empty_Name_21");
-            TableBrowse.Columns.Add("Empty_Name_22", "Empty_Name_22");
-            TableBrowse.Columns.Add("Empty_Name_23", "Empty_Name_23");
-            TableBrowse.Columns.Add("Empty_Name_24", "Empty_Name_24");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableGrupa_sl_wlasny.RegisterSymbol_grupy_wlasnej(reflect);
+            tableGrupa_sl_wlasny.RegisterDl_symbolu(reflect);
+            tableGrupa_sl_wlasny.RegisterNZ_GRWL(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_1(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_2(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_3(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_4(reflect);
+            tableGrupa_sl_wlasny.RegisterData(reflect);
+            tableGrupa_sl_wlasny.RegisterData_1(reflect);
+            tableGrupa_sl_wlasny.RegisterData_2(reflect);
+            tableGrupa_sl_wlasny.RegisterData_3(reflect);
+            tableGrupa_sl_wlasny.RegisterData_4(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_5(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_6(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_7(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_8(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_9(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_10(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_11(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_12(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_13(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_14(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_15(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_16(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_17(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_18(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_19(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_20(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_21(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_22(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_23(reflect);
+            tableGrupa_sl_wlasny.RegisterEmpty_Name_24(reflect);
+            TableBrowse_Grupa_sl_wlasny.parentTask = this;
         }
 
-        public static Browse_Grupa_sl_wlasny Provide(iBrows_90_174 parentControl) { return new Browse_Grupa_sl_wlasny(parentControl); }
+        public static Browse_Grupa_sl_wlasny Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Grupa_sl_wlasny(parentControl);
+        }
 
-        void InitDatabase() {
-            tableGrupa_sl_wlasny.SetFields("Symbolgrupywlasnej,Dlsymbolu,NZGRWL,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Grupa_sl_wlasny; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableGrupa_sl_wlasny; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableGrupa_sl_wlasny.SetFields("Symbolgrupywlasnej,Dlsymbolu,NZGRWL,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
             tableGrupa_sl_wlasny.CreateTable();
             tableGrupa_sl_wlasny.SetWhereFilter("");
             tableGrupa_sl_wlasny.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableGrupa_sl_wlasny.GetKey(1, true));
@@ -85,134 +87,70 @@ using LannoDex;
                 DataSourcetableGrupa_sl_wlasny.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableGrupa_sl_wlasny == null)
-                return;
-            DataSourcetableGrupa_sl_wlasny.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableGrupa_sl_wlasny.Symbol_grupy_wlasnej.Symb_GRZ,
-                    tableGrupa_sl_wlasny.Dl_symbolu_String,
-                    tableGrupa_sl_wlasny.NZ_GRWL.Nazwa_1,
-                    tableGrupa_sl_wlasny.Data.Data_String,
-                    tableGrupa_sl_wlasny.Data_1.Data_String,
-                    tableGrupa_sl_wlasny.Data_2.Data_String,
-                    tableGrupa_sl_wlasny.Data_3.Data_String,
-                    tableGrupa_sl_wlasny.Data_4.Data_String,
-                    tableGrupa_sl_wlasny.Empty_Name_5,
-                    tableGrupa_sl_wlasny.Empty_Name_6,
-                    tableGrupa_sl_wlasny.Empty_Name_7,
-                    tableGrupa_sl_wlasny.Empty_Name_8,
-                    tableGrupa_sl_wlasny.Empty_Name_9,
-                    tableGrupa_sl_wlasny.Empty_Name_10,
-                    tableGrupa_sl_wlasny.Empty_Name_11,
-                    tableGrupa_sl_wlasny.Empty_Name_12,
-                    tableGrupa_sl_wlasny.Empty_Name_13,
-                    tableGrupa_sl_wlasny.Empty_Name_14,
-                    tableGrupa_sl_wlasny.Empty_Name_15,
-                    tableGrupa_sl_wlasny.Empty_Name_16,
-                    tableGrupa_sl_wlasny.Empty_Name_17,
-                    tableGrupa_sl_wlasny.Empty_Name_18,
-                    tableGrupa_sl_wlasny.Empty_Name_19,
-                    tableGrupa_sl_wlasny.Empty_Name_20,
-                    tableGrupa_sl_wlasny.Empty_Name_21,
-                    tableGrupa_sl_wlasny.Empty_Name_22,
-                    tableGrupa_sl_wlasny.Empty_Name_23,
-                    tableGrupa_sl_wlasny.Empty_Name_24);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableGrupa_sl_wlasny.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableGrupa_sl_wlasny; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableGrupa_sl_wlasny == null || RowNumber < 0 || !DataSourcetableGrupa_sl_wlasny.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableGrupa_sl_wlasny.ReadRow(RowNumber);
-            tableGrupa_sl_wlasny.ReadIdentity(row);
-            tableGrupa_sl_wlasny.ReadSymbol_grupy_wlasnej(row);
-            tableGrupa_sl_wlasny.ReadDl_symbolu(row);
-            tableGrupa_sl_wlasny.ReadNZ_GRWL(row);
-            tableGrupa_sl_wlasny.ReadData(row);
-            tableGrupa_sl_wlasny.ReadData_1(row);
-            tableGrupa_sl_wlasny.ReadData_2(row);
-            tableGrupa_sl_wlasny.ReadData_3(row);
-            tableGrupa_sl_wlasny.ReadData_4(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_5(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_6(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_7(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_8(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_9(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_10(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_11(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_12(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_13(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_14(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_15(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_16(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_17(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_18(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_19(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_20(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_21(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_22(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_23(row);
-            tableGrupa_sl_wlasny.ReadEmpty_Name_24(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_Grupa_sl_wlasnyTable.Read(tableGrupa_sl_wlasny, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_Grupa_sl_wlasnyTable.Blank(tableGrupa_sl_wlasny);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableGrupa_sl_wlasny.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableGrupa_sl_wlasny.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableGrupa_sl_wlasny.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableGrupa_sl_wlasny.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableGrupa_sl_wlasny.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableGrupa_sl_wlasny = null;
+            tableGrupa_sl_wlasny.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Grupa_sl_wlasny = new Browse_Grupa_sl_wlasnyTable();
+            SuspendLayout();
+            TableBrowse_Grupa_sl_wlasny.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Grupa_sl_wlasny.Name = "TableBrowse_Grupa_sl_wlasny";
+            Controls.Add(TableBrowse_Grupa_sl_wlasny);
+            AddParkControls(35);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Grupa_sl_wlasny.Width + 10, 1000), TableBrowse_Grupa_sl_wlasny.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Grupa_sl_wlasny";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Grupa_sl_wlasny";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -14,84 +14,8 @@ namespace EMat.iBrows_90_174
 
 
     /// </summary>
-	public class Browse_I_Dok_do_dekretacjiTableRow : System.Windows.Forms.UserControl
+	public partial class Browse_I_Dok_do_dekretacjiTableRow : System.Windows.Forms.UserControl
     {
-        public int RowNumber;
-
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Rodzaj_dokumentow;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Nr_systemu;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_1;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_2;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_3;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_4;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_5;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Info_6;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Nr_dokumentu;
-        public KMPRuntime.UI.DateEditor EdittableI_Dok_do_dekretacji_Data_wystawienia_Data;
-        public KMPRuntime.UI.DateEditor EdittableI_Dok_do_dekretacji_Data_sprzedazwplyw_Data;
-        public KMPRuntime.UI.DateEditor EdittableI_Dok_do_dekretacji_Termin_zaplaty_Data;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Analityka_Konto_anal_;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Klucz_glowny;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Nr_pary_Nr_pary;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Tresc_Tresc;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_brutto_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_NIE_UZYWANE;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_1_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_1_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_1;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_2_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_2_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_2;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_3_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_3_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_3;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_4_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_4_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_4;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_5_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_5_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_5;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_6_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_6_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_6;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_7_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_7_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_7;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_8_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_8_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_8;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Netto_9_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_9_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Vat_9;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_1_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_2_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_3_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_4_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_5_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_6_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_7_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_8_Obroty;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Kwota_9_Obroty;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Nr_dowodu_Dowod;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Operator_Operator;
-        public KMPRuntime.UI.DateEditor EdittableI_Dok_do_dekretacji_Data_ksiegowania_Data;
-        public KMPRuntime.UI.TimeEditor EdittableI_Dok_do_dekretacji_Czas;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Rok_Rok;
-        public KMPRuntime.UI.NumberEditor EdittableI_Dok_do_dekretacji_Nr_Partii_FK;
-        public KMPRuntime.UI.TextEditor EdittableI_Dok_do_dekretacji_Czy_zaks_w_FK;
-
-		/// <summary>
-		/// table access
-		/// [Browse_I_Dok_do_dekretacji52]
-		/// </summary>
-        public virtual Browse_I_Dok_do_dekretacjiTable Table { get; set; }
-		
-        /// <summary>
-        /// parent task access
-		/// [Browse_I_Dok_do_dekretacji53]
-        /// </summary>
-        private Browse_I_Dok_do_dekretacji parentTask { get { return (Browse_I_Dok_do_dekretacji)Table.task; } }
-		
 		/// <summary>
 		/// Ustawia kontrolki w WIERSZU TABELI na podstawie danych z numeru wiersza RowNumber
 		/// [Browse_I_Dok_do_dekretacji87]

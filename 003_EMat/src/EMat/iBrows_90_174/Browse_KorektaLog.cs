@@ -1,57 +1,57 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KorektaLogTable.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KorektaLog: the rows of the table KorektaLog in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KorektaLog : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_KorektaLog : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableKorektaLog tableKorektaLog = new TableKorektaLog();
+        public LannoDex.TableKorektaLog tableKorektaLog = new LannoDex.TableKorektaLog();
         public DataEngine DataSourcetableKorektaLog;
+        private Browse_KorektaLogTable TableBrowse_KorektaLog;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KorektaLog() : this(null) {
-        }
-
-        public Browse_KorektaLog(iBrows_90_174 parentControl) {
+        public Browse_KorektaLog(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KorektaLog";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Menu", "Menu");
-            TableBrowse.Columns.Add("NazwaLog", "NazwaLog");
-            TableBrowse.Columns.Add("Sciezka", "Sciezka");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKorektaLog.RegisterProgram(reflect);
+            tableKorektaLog.RegisterMenu(reflect);
+            tableKorektaLog.RegisterNazwaLog(reflect);
+            tableKorektaLog.RegisterSciezka(reflect);
+            TableBrowse_KorektaLog.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_KorektaLog.LoadData, TableBrowse_KorektaLog.InitializeTable, TableBrowse_KorektaLog.FetchData, TableBrowse_KorektaLog.ViewRefresh, TableBrowse_KorektaLog.NextRow, TableBrowse_KorektaLog.PreviousRow,
+                TableBrowse_KorektaLog.NextScreen, TableBrowse_KorektaLog.PreviousScreen, TableBrowse_KorektaLog.FirstRow, TableBrowse_KorektaLog.LastRow, TableBrowse_KorektaLog.UnregisterUpdateHandlers);
         }
 
-        public static Browse_KorektaLog Provide(iBrows_90_174 parentControl) { return new Browse_KorektaLog(parentControl); }
+        public static Browse_KorektaLog Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_KorektaLog(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKorektaLog; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKorektaLog.SetFields("Program,Menu,NazwaLog,Sciezka");
             tableKorektaLog.CreateTable();
             tableKorektaLog.SetWhereFilter("");
@@ -61,86 +61,77 @@ using LannoDex;
                 DataSourcetableKorektaLog.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKorektaLog == null)
-                return;
-            DataSourcetableKorektaLog.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKorektaLog.Program,
-                    tableKorektaLog.Menu,
-                    tableKorektaLog.NazwaLog,
-                    tableKorektaLog.Sciezka.Pelny_plik);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableKorektaLog.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableKorektaLog; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKorektaLog == null || RowNumber < 0 || !DataSourcetableKorektaLog.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKorektaLog.ReadRow(RowNumber);
-            tableKorektaLog.ReadIdentity(row);
-            tableKorektaLog.ReadProgram(row);
-            tableKorektaLog.ReadMenu(row);
-            tableKorektaLog.ReadNazwaLog(row);
-            tableKorektaLog.ReadSciezka(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableKorektaLog.ReadIdentity(cr);
+            tableKorektaLog.ReadProgram(cr);
+            tableKorektaLog.ReadMenu(cr);
+            tableKorektaLog.ReadNazwaLog(cr);
+            tableKorektaLog.ReadSciezka(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableKorektaLog.Program = "";
+            tableKorektaLog.Menu = "";
+            tableKorektaLog.NazwaLog = "";
+            tableKorektaLog.Sciezka.Pelny_plik = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableKorektaLog.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableKorektaLog.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableKorektaLog.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableKorektaLog.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableKorektaLog.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKorektaLog = null;
+            tableKorektaLog.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_KorektaLog = new Browse_KorektaLogTable();
+            SuspendLayout();
+            TableBrowse_KorektaLog.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KorektaLog.Name = "TableBrowse_KorektaLog";
+            Controls.Add(TableBrowse_KorektaLog);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KorektaLog.Width + 10, 1000), TableBrowse_KorektaLog.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KorektaLog";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KorektaLog";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,57 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_OpisyTable.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Opisy: the rows of the table Opisy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Opisy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Opisy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableOpisy tableOpisy = new TableOpisy();
+        public LannoDex.TableOpisy tableOpisy = new LannoDex.TableOpisy();
         public DataEngine DataSourcetableOpisy;
+        private Browse_OpisyTable TableBrowse_Opisy;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Opisy() : this(null) {
-        }
-
-        public Browse_Opisy(iBrows_90_174 parentControl) {
+        public Browse_Opisy(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Opisy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Indeks", "Indeks");
-            TableBrowse.Columns.Add("Linia_Opisu", "Linia_Opisu");
-            TableBrowse.Columns.Add("Indeks_Rodzica", "Indeks_Rodzica");
-            TableBrowse.Columns.Add("Czy_w_edycji", "Czy_w_edycji");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableOpisy.RegisterIndeks(reflect);
+            tableOpisy.RegisterLinia_Opisu(reflect);
+            tableOpisy.RegisterIndeks_Rodzica(reflect);
+            tableOpisy.RegisterCzy_w_edycji(reflect);
+            TableBrowse_Opisy.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Opisy.LoadData, TableBrowse_Opisy.InitializeTable, TableBrowse_Opisy.FetchData, TableBrowse_Opisy.ViewRefresh, TableBrowse_Opisy.NextRow, TableBrowse_Opisy.PreviousRow,
+                TableBrowse_Opisy.NextScreen, TableBrowse_Opisy.PreviousScreen, TableBrowse_Opisy.FirstRow, TableBrowse_Opisy.LastRow, TableBrowse_Opisy.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Opisy Provide(iBrows_90_174 parentControl) { return new Browse_Opisy(parentControl); }
+        public static Browse_Opisy Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Opisy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableOpisy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableOpisy.SetFields("Indeks,LiniaOpisu,IndeksRodzica,Czywedycji");
             tableOpisy.CreateTable();
             tableOpisy.SetWhereFilter("");
@@ -61,86 +61,77 @@ using LannoDex;
                 DataSourcetableOpisy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableOpisy == null)
-                return;
-            DataSourcetableOpisy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableOpisy.Indeks_String,
-                    tableOpisy.Linia_Opisu,
-                    tableOpisy.Indeks_Rodzica,
-                    tableOpisy.Czy_w_edycji_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableOpisy.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableOpisy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableOpisy == null || RowNumber < 0 || !DataSourcetableOpisy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableOpisy.ReadRow(RowNumber);
-            tableOpisy.ReadIdentity(row);
-            tableOpisy.ReadIndeks(row);
-            tableOpisy.ReadLinia_Opisu(row);
-            tableOpisy.ReadIndeks_Rodzica(row);
-            tableOpisy.ReadCzy_w_edycji(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableOpisy.ReadIdentity(cr);
+            tableOpisy.ReadIndeks(cr);
+            tableOpisy.ReadLinia_Opisu(cr);
+            tableOpisy.ReadIndeks_Rodzica(cr);
+            tableOpisy.ReadCzy_w_edycji(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableOpisy.Indeks = 0;
+            tableOpisy.Linia_Opisu = "";
+            tableOpisy.Indeks_Rodzica = "";
+            tableOpisy.Czy_w_edycji = false;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableOpisy.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableOpisy.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableOpisy.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableOpisy.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableOpisy.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableOpisy = null;
+            tableOpisy.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Opisy = new Browse_OpisyTable();
+            SuspendLayout();
+            TableBrowse_Opisy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Opisy.Name = "TableBrowse_Opisy";
+            Controls.Add(TableBrowse_Opisy);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Opisy.Width + 10, 1000), TableBrowse_Opisy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Opisy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Opisy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

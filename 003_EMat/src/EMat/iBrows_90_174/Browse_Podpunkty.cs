@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TablePodpunkty.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Podpunkty: the rows of the table Podpunkty in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Podpunkty : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Podpunkty : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TablePodpunkty tablePodpunkty = new TablePodpunkty();
+        public LannoDex.TablePodpunkty tablePodpunkty = new LannoDex.TablePodpunkty();
         public DataEngine DataSourcetablePodpunkty;
+        private Browse_PodpunktyTable TableBrowse_Podpunkty;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Podpunkty() : this(null) {
-        }
-
-        public Browse_Podpunkty(iBrows_90_174 parentControl) {
+        public Browse_Podpunkty(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Podpunkty";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Indeks", "Indeks");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Czy_Podpunkt", "Czy_Podpunkt");
-            TableBrowse.Columns.Add("Indeks_Rodzica", "Indeks_Rodzica");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePodpunkty.RegisterIndeks(reflect);
+            tablePodpunkty.RegisterNazwa(reflect);
+            tablePodpunkty.RegisterCzy_Podpunkt(reflect);
+            tablePodpunkty.RegisterIndeks_Rodzica(reflect);
+            TableBrowse_Podpunkty.parentTask = this;
         }
 
-        public static Browse_Podpunkty Provide(iBrows_90_174 parentControl) { return new Browse_Podpunkty(parentControl); }
+        public static Browse_Podpunkty Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Podpunkty(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Podpunkty; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePodpunkty; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePodpunkty.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica");
             tablePodpunkty.CreateTable();
             tablePodpunkty.SetWhereFilter("");
@@ -61,86 +58,70 @@ using LannoDex;
                 DataSourcetablePodpunkty.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePodpunkty == null)
-                return;
-            DataSourcetablePodpunkty.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePodpunkty.Indeks,
-                    tablePodpunkty.Nazwa.Nazwa_1,
-                    tablePodpunkty.Czy_Podpunkt_String,
-                    tablePodpunkty.Indeks_Rodzica);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tablePodpunkty.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tablePodpunkty; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePodpunkty == null || RowNumber < 0 || !DataSourcetablePodpunkty.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePodpunkty.ReadRow(RowNumber);
-            tablePodpunkty.ReadIdentity(row);
-            tablePodpunkty.ReadIndeks(row);
-            tablePodpunkty.ReadNazwa(row);
-            tablePodpunkty.ReadCzy_Podpunkt(row);
-            tablePodpunkty.ReadIndeks_Rodzica(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_PodpunktyTable.Read(tablePodpunkty, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_PodpunktyTable.Blank(tablePodpunkty);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tablePodpunkty.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tablePodpunkty.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tablePodpunkty.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tablePodpunkty.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tablePodpunkty.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePodpunkty = null;
+            tablePodpunkty.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Podpunkty = new Browse_PodpunktyTable();
+            SuspendLayout();
+            TableBrowse_Podpunkty.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Podpunkty.Name = "TableBrowse_Podpunkty";
+            Controls.Add(TableBrowse_Podpunkty);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Podpunkty.Width + 10, 1000), TableBrowse_Podpunkty.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Podpunkty";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Podpunkty";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Arkusze.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Arkusze: the rows of the table ROB_Arkusze in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Arkusze : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Arkusze : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Arkusze tableROB_Arkusze = new TableROB_Arkusze();
+        public LannoDex.TableROB_Arkusze tableROB_Arkusze = new LannoDex.TableROB_Arkusze();
         public DataEngine DataSourcetableROB_Arkusze;
+        private Browse_ROB_ArkuszeTable TableBrowse_ROB_Arkusze;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Arkusze() : this(null) {
-        }
-
-        public Browse_ROB_Arkusze(iBrows_90_174 parentControl) {
+        public Browse_ROB_Arkusze(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Arkusze";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("NrArk", "NrArk");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Arkusze.RegisterSyZak(reflect);
+            tableROB_Arkusze.RegisterSyMag(reflect);
+            tableROB_Arkusze.RegisterNrArk(reflect);
+            TableBrowse_ROB_Arkusze.parentTask = this;
         }
 
-        public static Browse_ROB_Arkusze Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Arkusze(parentControl); }
+        public static Browse_ROB_Arkusze Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Arkusze(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Arkusze; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Arkusze; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Arkusze.SetFields("SyZak,SyMag,NrArk");
             tableROB_Arkusze.CreateTable();
             tableROB_Arkusze.SetWhereFilter("");
@@ -60,84 +57,70 @@ using LannoDex;
                 DataSourcetableROB_Arkusze.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Arkusze == null)
-                return;
-            DataSourcetableROB_Arkusze.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Arkusze.SyZak.SY_zakladu_Z_String,
-                    tableROB_Arkusze.SyMag.SY_magazynu_Z_String,
-                    tableROB_Arkusze.NrArk.NR_dokumentu_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Arkusze.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Arkusze; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Arkusze == null || RowNumber < 0 || !DataSourcetableROB_Arkusze.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Arkusze.ReadRow(RowNumber);
-            tableROB_Arkusze.ReadIdentity(row);
-            tableROB_Arkusze.ReadSyZak(row);
-            tableROB_Arkusze.ReadSyMag(row);
-            tableROB_Arkusze.ReadNrArk(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_ArkuszeTable.Read(tableROB_Arkusze, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_ArkuszeTable.Blank(tableROB_Arkusze);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Arkusze.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Arkusze.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Arkusze.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Arkusze.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Arkusze.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Arkusze = null;
+            tableROB_Arkusze.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Arkusze = new Browse_ROB_ArkuszeTable();
+            SuspendLayout();
+            TableBrowse_ROB_Arkusze.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Arkusze.Name = "TableBrowse_ROB_Arkusze";
+            Controls.Add(TableBrowse_ROB_Arkusze);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Arkusze.Width + 10, 1000), TableBrowse_ROB_Arkusze.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Arkusze";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Arkusze";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

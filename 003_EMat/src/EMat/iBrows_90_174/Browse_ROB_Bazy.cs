@@ -1,60 +1,55 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_BazyTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Bazy: the rows of the table ROB_Bazy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_44
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_ROB_Bazy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Bazy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Bazy tableROB_Bazy = new TableROB_Bazy();
+        public LannoDex.TableROB_Bazy tableROB_Bazy = new LannoDex.TableROB_Bazy();
         public DataEngine DataSourcetableROB_Bazy;
+        public LC_44 F4Task;
+        private Browse_ROB_BazyTable TableBrowse_ROB_Bazy;
 
-        public DataGridView TableBrowse;
-
-        public LC_44 TaskLC_44;
-
-        public Browse_ROB_Bazy() : this(null) {
-        }
-
-        public Browse_ROB_Bazy(iBrows_90_174 parentControl) {
+        public Browse_ROB_Bazy(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Bazy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Nr", "Nr");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Nazwa_Skr_", "Nazwa_Skr_");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Bazy.RegisterNr(reflect);
+            tableROB_Bazy.RegisterNazwa(reflect);
+            tableROB_Bazy.RegisterNazwa_Skr_(reflect);
+            TableBrowse_ROB_Bazy.parentTask = this;
         }
 
-        public static Browse_ROB_Bazy Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Bazy(parentControl); }
+        public static Browse_ROB_Bazy Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Bazy(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Bazy.SetFields("Nr,Nazwa,NazwaSkr");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Bazy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Bazy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Bazy.SetFields("NazwaSkr,Nr,Nazwa");
             tableROB_Bazy.CreateTable();
             tableROB_Bazy.SetWhereFilter("");
             tableROB_Bazy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Bazy.GetKey(1, true));
@@ -63,88 +58,92 @@ using LannoDex;
                 DataSourcetableROB_Bazy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Bazy == null)
-                return;
-            DataSourcetableROB_Bazy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Bazy.Nr_String,
-                    tableROB_Bazy.Nazwa.Nazwa_1,
-                    tableROB_Bazy.Nazwa_Skr_.Nazwa_1);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Bazy.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Bazy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Bazy == null || RowNumber < 0 || !DataSourcetableROB_Bazy.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_BazyTable.Read(tableROB_Bazy, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_BazyTable.Blank(tableROB_Bazy);
+        }
+
+        protected override bool IsDirty()
+        {
+            return tableROB_Bazy.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tableROB_Bazy.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tableROB_Bazy.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tableROB_Bazy.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tableROB_Bazy.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Bazy = null;
+            tableROB_Bazy.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetableROB_Bazy.ReadRow(RowNumber);
-            tableROB_Bazy.ReadIdentity(row);
-            tableROB_Bazy.ReadNr(row);
-            tableROB_Bazy.ReadNazwa(row);
-            tableROB_Bazy.ReadNazwa_Skr_(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_44.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_44 = LC_44.Provide(this);
-                    TaskLC_44.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Bazy = new Browse_ROB_BazyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Bazy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Bazy.Name = "TableBrowse_ROB_Bazy";
+            Controls.Add(TableBrowse_ROB_Bazy);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Bazy.Width + 10, 1000), TableBrowse_ROB_Bazy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Bazy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Bazy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

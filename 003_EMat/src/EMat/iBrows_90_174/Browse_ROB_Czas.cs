@@ -1,78 +1,78 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_CzasTable.cs, Browse_ROB_CzasTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Czas: the rows of the table ROB_Czas in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Czas : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Czas : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Czas tableROB_Czas = new TableROB_Czas();
+        public LannoDex.TableROB_Czas tableROB_Czas = new LannoDex.TableROB_Czas();
         public DataEngine DataSourcetableROB_Czas;
+        private Browse_ROB_CzasTable TableBrowse_ROB_Czas;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Czas() : this(null) {
-        }
-
-        public Browse_ROB_Czas(iBrows_90_174 parentControl) {
+        public Browse_ROB_Czas(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Czas";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NrEw", "NrEw");
-            TableBrowse.Columns.Add("Umowa", "Umowa");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Imie_1", "Imie_1");
-            TableBrowse.Columns.Add("Imie_2", "Imie_2");
-            TableBrowse.Columns.Add("Nr_ID", "Nr_ID");
-            TableBrowse.Columns.Add("Etat", "Etat");
-            TableBrowse.Columns.Add("S_Nomin_C", "S_Nomin_C");
-            TableBrowse.Columns.Add("S_Pracy_C", "S_Pracy_C");
-            TableBrowse.Columns.Add("S_50_C", "S_50_C");
-            TableBrowse.Columns.Add("S_100_C", "S_100_C");
-            TableBrowse.Columns.Add("S_Odprac_C", "S_Odprac_C");
-            TableBrowse.Columns.Add("S_Nocne_C", "S_Nocne_C");
-            TableBrowse.Columns.Add("S_Sw_C", "S_Sw_C");
-            TableBrowse.Columns.Add("S_2_zmiana_C", "S_2_zmiana_C");
-            TableBrowse.Columns.Add("S_PB_C", "S_PB_C");
-            TableBrowse.Columns.Add("S_Nieobecnosci_C", "S_Nieobecnosci_C");
-            TableBrowse.Columns.Add("Zaklad", "Zaklad");
-            TableBrowse.Columns.Add("Pion", "Pion");
-            TableBrowse.Columns.Add("Komorka", "Komorka");
-            TableBrowse.Columns.Add("Stanowisko", "Stanowisko");
-            TableBrowse.Columns.Add("S_1", "S_1");
-            TableBrowse.Columns.Add("W1_C", "W1_C");
-            TableBrowse.Columns.Add("W2_C", "W2_C");
-            TableBrowse.Columns.Add("W3_C", "W3_C");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Czas.RegisterNrEw(reflect);
+            tableROB_Czas.RegisterUmowa(reflect);
+            tableROB_Czas.RegisterNazwa(reflect);
+            tableROB_Czas.RegisterImie_1(reflect);
+            tableROB_Czas.RegisterImie_2(reflect);
+            tableROB_Czas.RegisterNr_ID(reflect);
+            tableROB_Czas.RegisterEtat(reflect);
+            tableROB_Czas.RegisterS_Nomin_C(reflect);
+            tableROB_Czas.RegisterS_Pracy_C(reflect);
+            tableROB_Czas.RegisterS_50_C(reflect);
+            tableROB_Czas.RegisterS_100_C(reflect);
+            tableROB_Czas.RegisterS_Odprac_C(reflect);
+            tableROB_Czas.RegisterS_Nocne_C(reflect);
+            tableROB_Czas.RegisterS_Sw_C(reflect);
+            tableROB_Czas.RegisterS_2_zmiana_C(reflect);
+            tableROB_Czas.RegisterS_PB_C(reflect);
+            tableROB_Czas.RegisterS_Nieobecnosci_C(reflect);
+            tableROB_Czas.RegisterZaklad(reflect);
+            tableROB_Czas.RegisterPion(reflect);
+            tableROB_Czas.RegisterKomorka(reflect);
+            tableROB_Czas.RegisterStanowisko(reflect);
+            tableROB_Czas.RegisterS_1(reflect);
+            tableROB_Czas.RegisterW1_C(reflect);
+            tableROB_Czas.RegisterW2_C(reflect);
+            tableROB_Czas.RegisterW3_C(reflect);
+            TableBrowse_ROB_Czas.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Czas.LoadData, TableBrowse_ROB_Czas.InitializeTable, TableBrowse_ROB_Czas.FetchData, TableBrowse_ROB_Czas.ViewRefresh, TableBrowse_ROB_Czas.NextRow, TableBrowse_ROB_Czas.PreviousRow,
+                TableBrowse_ROB_Czas.NextScreen, TableBrowse_ROB_Czas.PreviousScreen, TableBrowse_ROB_Czas.FirstRow, TableBrowse_ROB_Czas.LastRow, TableBrowse_ROB_Czas.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Czas Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Czas(parentControl); }
+        public static Browse_ROB_Czas Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Czas(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Czas; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Czas.SetFields("NrEw,Umowa,Nazwa,Imie1,Imie2,NrID,Etat,SNominC,SPracyC,S50C,S100C,SOdpracC,SNocneC,SSwC,S2zmianaC,SPBC,SNieobecnosciC,Zaklad,Pion,Komorka,Stanowisko,S1,W1C,W2C,W3C");
             tableROB_Czas.CreateTable();
             tableROB_Czas.SetWhereFilter("");
@@ -82,128 +82,119 @@ using LannoDex;
                 DataSourcetableROB_Czas.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Czas == null)
-                return;
-            DataSourcetableROB_Czas.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Czas.NrEw.Konto_anal__String,
-                    tableROB_Czas.Umowa.Nr_kolejny_String,
-                    tableROB_Czas.Nazwa.Nazwa_1,
-                    tableROB_Czas.Imie_1,
-                    tableROB_Czas.Imie_2,
-                    tableROB_Czas.Nr_ID,
-                    tableROB_Czas.Etat,
-                    tableROB_Czas.S_Nomin_C_String,
-                    tableROB_Czas.S_Pracy_C_String,
-                    tableROB_Czas.S_50_C_String,
-                    tableROB_Czas.S_100_C_String,
-                    tableROB_Czas.S_Odprac_C_String,
-                    tableROB_Czas.S_Nocne_C_String,
-                    tableROB_Czas.S_Sw_C_String,
-                    tableROB_Czas.S_2_zmiana_C_String,
-                    tableROB_Czas.S_PB_C_String,
-                    tableROB_Czas.S_Nieobecnosci_C_String,
-                    tableROB_Czas.Zaklad.SY_zakladu_Z_String,
-                    tableROB_Czas.Pion,
-                    tableROB_Czas.Komorka,
-                    tableROB_Czas.Stanowisko,
-                    tableROB_Czas.S_1_String,
-                    tableROB_Czas.W1_C_String,
-                    tableROB_Czas.W2_C_String,
-                    tableROB_Czas.W3_C_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Czas.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Czas; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Czas == null || RowNumber < 0 || !DataSourcetableROB_Czas.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Czas.ReadRow(RowNumber);
-            tableROB_Czas.ReadIdentity(row);
-            tableROB_Czas.ReadNrEw(row);
-            tableROB_Czas.ReadUmowa(row);
-            tableROB_Czas.ReadNazwa(row);
-            tableROB_Czas.ReadImie_1(row);
-            tableROB_Czas.ReadImie_2(row);
-            tableROB_Czas.ReadNr_ID(row);
-            tableROB_Czas.ReadEtat(row);
-            tableROB_Czas.ReadS_Nomin_C(row);
-            tableROB_Czas.ReadS_Pracy_C(row);
-            tableROB_Czas.ReadS_50_C(row);
-            tableROB_Czas.ReadS_100_C(row);
-            tableROB_Czas.ReadS_Odprac_C(row);
-            tableROB_Czas.ReadS_Nocne_C(row);
-            tableROB_Czas.ReadS_Sw_C(row);
-            tableROB_Czas.ReadS_2_zmiana_C(row);
-            tableROB_Czas.ReadS_PB_C(row);
-            tableROB_Czas.ReadS_Nieobecnosci_C(row);
-            tableROB_Czas.ReadZaklad(row);
-            tableROB_Czas.ReadPion(row);
-            tableROB_Czas.ReadKomorka(row);
-            tableROB_Czas.ReadStanowisko(row);
-            tableROB_Czas.ReadS_1(row);
-            tableROB_Czas.ReadW1_C(row);
-            tableROB_Czas.ReadW2_C(row);
-            tableROB_Czas.ReadW3_C(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Czas.ReadIdentity(cr);
+            tableROB_Czas.ReadNrEw(cr);
+            tableROB_Czas.ReadUmowa(cr);
+            tableROB_Czas.ReadNazwa(cr);
+            tableROB_Czas.ReadImie_1(cr);
+            tableROB_Czas.ReadImie_2(cr);
+            tableROB_Czas.ReadNr_ID(cr);
+            tableROB_Czas.ReadEtat(cr);
+            tableROB_Czas.ReadS_Nomin_C(cr);
+            tableROB_Czas.ReadS_Pracy_C(cr);
+            tableROB_Czas.ReadS_50_C(cr);
+            tableROB_Czas.ReadS_100_C(cr);
+            tableROB_Czas.ReadS_Odprac_C(cr);
+            tableROB_Czas.ReadS_Nocne_C(cr);
+            tableROB_Czas.ReadS_Sw_C(cr);
+            tableROB_Czas.ReadS_2_zmiana_C(cr);
+            tableROB_Czas.ReadS_PB_C(cr);
+            tableROB_Czas.ReadS_Nieobecnosci_C(cr);
+            tableROB_Czas.ReadZaklad(cr);
+            tableROB_Czas.ReadPion(cr);
+            tableROB_Czas.ReadKomorka(cr);
+            tableROB_Czas.ReadStanowisko(cr);
+            tableROB_Czas.ReadS_1(cr);
+            tableROB_Czas.ReadW1_C(cr);
+            tableROB_Czas.ReadW2_C(cr);
+            tableROB_Czas.ReadW3_C(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Czas.NrEw.Konto_anal_ = 0;
+            tableROB_Czas.Umowa.Nr_kolejny = 0;
+            tableROB_Czas.Nazwa.Nazwa_1 = "";
+            tableROB_Czas.Imie_1 = "";
+            tableROB_Czas.Imie_2 = "";
+            tableROB_Czas.Nr_ID = "";
+            tableROB_Czas.Etat = "";
+            tableROB_Czas.S_Nomin_C = 0;
+            tableROB_Czas.S_Pracy_C = 0;
+            tableROB_Czas.S_50_C = 0;
+            tableROB_Czas.S_100_C = 0;
+            tableROB_Czas.S_Odprac_C = 0;
+            tableROB_Czas.S_Nocne_C = 0;
+            tableROB_Czas.S_Sw_C = 0;
+            tableROB_Czas.S_2_zmiana_C = 0;
+            tableROB_Czas.S_PB_C = 0;
+            tableROB_Czas.S_Nieobecnosci_C = 0;
+            tableROB_Czas.Zaklad.SY_zakladu_Z = 0;
+            tableROB_Czas.Pion = "";
+            tableROB_Czas.Komorka = "";
+            tableROB_Czas.Stanowisko = "";
+            tableROB_Czas.S_1 = 0;
+            tableROB_Czas.W1_C = 0;
+            tableROB_Czas.W2_C = 0;
+            tableROB_Czas.W3_C = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Czas.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Czas.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Czas.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Czas.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Czas.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Czas = null;
+            tableROB_Czas.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Czas = new Browse_ROB_CzasTable();
+            SuspendLayout();
+            TableBrowse_ROB_Czas.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Czas.Name = "TableBrowse_ROB_Czas";
+            Controls.Add(TableBrowse_ROB_Czas);
+            AddParkControls(27);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Czas.Width + 10, 1000), TableBrowse_ROB_Czas.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Czas";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Czas";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

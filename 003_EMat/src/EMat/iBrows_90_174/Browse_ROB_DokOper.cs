@@ -1,85 +1,82 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_DokOperTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_DokOper: the rows of the table ROB_DokOper in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_DokOper : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_DokOper : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_DokOper tableROB_DokOper = new TableROB_DokOper();
+        public LannoDex.TableROB_DokOper tableROB_DokOper = new LannoDex.TableROB_DokOper();
         public DataEngine DataSourcetableROB_DokOper;
+        private Browse_ROB_DokOperTable TableBrowse_ROB_DokOper;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_DokOper() : this(null) {
-        }
-
-        public Browse_ROB_DokOper(iBrows_90_174 parentControl) {
+        public Browse_ROB_DokOper(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_DokOper";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzSyst", "DzSyst");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("Potw", "Potw");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Akcept", "Akcept");
-            TableBrowse.Columns.Add("DowodFk", "DowodFk");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("RD_Analityki", "RD_Analityki");
-            TableBrowse.Columns.Add("Partner", "Partner");
-            TableBrowse.Columns.Add("DowodKth", "DowodKth");
-            TableBrowse.Columns.Add("Koment", "Koment");
-            TableBrowse.Columns.Add("SyBranz", "SyBranz");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("Wedycji", "Wedycji");
-            TableBrowse.Columns.Add("Nrzam", "Nrzam");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("PartSyDok", "PartSyDok");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_DokOper.RegisterSyZak(reflect);
+            tableROB_DokOper.RegisterSyMag(reflect);
+            tableROB_DokOper.RegisterSyDok(reflect);
+            tableROB_DokOper.RegisterNrDok(reflect);
+            tableROB_DokOper.RegisterDzSyst(reflect);
+            tableROB_DokOper.RegisterDzWyst(reflect);
+            tableROB_DokOper.RegisterDzReal(reflect);
+            tableROB_DokOper.RegisterPotw(reflect);
+            tableROB_DokOper.RegisterPrzeTran(reflect);
+            tableROB_DokOper.RegisterAkcept(reflect);
+            tableROB_DokOper.RegisterDowodFk(reflect);
+            tableROB_DokOper.RegisterKonto1(reflect);
+            tableROB_DokOper.RegisterKonto2(reflect);
+            tableROB_DokOper.RegisterKonto3(reflect);
+            tableROB_DokOper.RegisterMPK1(reflect);
+            tableROB_DokOper.RegisterMPK2(reflect);
+            tableROB_DokOper.RegisterMPK3(reflect);
+            tableROB_DokOper.RegisterSyStan(reflect);
+            tableROB_DokOper.RegisterSyZlec(reflect);
+            tableROB_DokOper.RegisterTresc(reflect);
+            tableROB_DokOper.RegisterRD_Analityki(reflect);
+            tableROB_DokOper.RegisterPartner(reflect);
+            tableROB_DokOper.RegisterDowodKth(reflect);
+            tableROB_DokOper.RegisterKoment(reflect);
+            tableROB_DokOper.RegisterSyBranz(reflect);
+            tableROB_DokOper.RegisterRok(reflect);
+            tableROB_DokOper.RegisterMies(reflect);
+            tableROB_DokOper.RegisterWedycji(reflect);
+            tableROB_DokOper.RegisterNrzam(reflect);
+            tableROB_DokOper.RegisterSyMOd(reflect);
+            tableROB_DokOper.RegisterPartSyDok(reflect);
+            TableBrowse_ROB_DokOper.parentTask = this;
         }
 
-        public static Browse_ROB_DokOper Provide(iBrows_90_174 parentControl) { return new Browse_ROB_DokOper(parentControl); }
+        public static Browse_ROB_DokOper Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_DokOper(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_DokOper.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Tresc,RD_Analityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_DokOper; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_DokOper; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_DokOper.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Tresc,RDAnalityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok");
             tableROB_DokOper.CreateTable();
             tableROB_DokOper.SetWhereFilter("");
             tableROB_DokOper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_DokOper.GetKey(1, true));
@@ -88,140 +85,70 @@ using LannoDex;
                 DataSourcetableROB_DokOper.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_DokOper == null)
-                return;
-            DataSourcetableROB_DokOper.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_DokOper.SyZak.SY_zakladu_Z_String,
-                    tableROB_DokOper.SyMag.SY_magazynu_Z_String,
-                    tableROB_DokOper.SyDok.SY_dokumentu_Z,
-                    tableROB_DokOper.NrDok.NR_dokumentu_String,
-                    tableROB_DokOper.DzSyst.Data_String,
-                    tableROB_DokOper.DzWyst.Data_String,
-                    tableROB_DokOper.DzReal.Data_String,
-                    tableROB_DokOper.Potw.Tak_Nie_P_String,
-                    tableROB_DokOper.PrzeTran.Tak_Nie_P_String,
-                    tableROB_DokOper.Akcept.Tak_Nie_P_String,
-                    tableROB_DokOper.DowodFk.Dowod,
-                    tableROB_DokOper.Konto1.Konto_synt__String,
-                    tableROB_DokOper.Konto2.Konto_subs__String,
-                    tableROB_DokOper.Konto3.Konto_anal__String,
-                    tableROB_DokOper.MPK1.Konto_synt__String,
-                    tableROB_DokOper.MPK2.Konto_subs__String,
-                    tableROB_DokOper.MPK3.Konto_anal__String,
-                    tableROB_DokOper.SyStan.Konto_anal__String,
-                    tableROB_DokOper.SyZlec.Zlecenie_Z,
-                    tableROB_DokOper.Tresc.Tresc,
-                    tableROB_DokOper.RD_Analityki.RD_analityk_P,
-                    tableROB_DokOper.Partner.Konto_anal__String,
-                    tableROB_DokOper.DowodKth,
-                    tableROB_DokOper.Koment.Komentarz,
-                    tableROB_DokOper.SyBranz.Operator,
-                    tableROB_DokOper.Rok.Rok_String,
-                    tableROB_DokOper.Mies.Miesiac_String,
-                    tableROB_DokOper.Wedycji.Tak_Nie_P_String,
-                    tableROB_DokOper.Nrzam.Nr_dokumentu_1,
-                    tableROB_DokOper.SyMOd.Konto_anal__String,
-                    tableROB_DokOper.PartSyDok.SY_dokumentu_Z);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_DokOper.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_DokOper; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_DokOper == null || RowNumber < 0 || !DataSourcetableROB_DokOper.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_DokOper.ReadRow(RowNumber);
-            tableROB_DokOper.ReadIdentity(row);
-            tableROB_DokOper.ReadSyZak(row);
-            tableROB_DokOper.ReadSyMag(row);
-            tableROB_DokOper.ReadSyDok(row);
-            tableROB_DokOper.ReadNrDok(row);
-            tableROB_DokOper.ReadDzSyst(row);
-            tableROB_DokOper.ReadDzWyst(row);
-            tableROB_DokOper.ReadDzReal(row);
-            tableROB_DokOper.ReadPotw(row);
-            tableROB_DokOper.ReadPrzeTran(row);
-            tableROB_DokOper.ReadAkcept(row);
-            tableROB_DokOper.ReadDowodFk(row);
-            tableROB_DokOper.ReadKonto1(row);
-            tableROB_DokOper.ReadKonto2(row);
-            tableROB_DokOper.ReadKonto3(row);
-            tableROB_DokOper.ReadMPK1(row);
-            tableROB_DokOper.ReadMPK2(row);
-            tableROB_DokOper.ReadMPK3(row);
-            tableROB_DokOper.ReadSyStan(row);
-            tableROB_DokOper.ReadSyZlec(row);
-            tableROB_DokOper.ReadTresc(row);
-            tableROB_DokOper.ReadRD_Analityki(row);
-            tableROB_DokOper.ReadPartner(row);
-            tableROB_DokOper.ReadDowodKth(row);
-            tableROB_DokOper.ReadKoment(row);
-            tableROB_DokOper.ReadSyBranz(row);
-            tableROB_DokOper.ReadRok(row);
-            tableROB_DokOper.ReadMies(row);
-            tableROB_DokOper.ReadWedycji(row);
-            tableROB_DokOper.ReadNrzam(row);
-            tableROB_DokOper.ReadSyMOd(row);
-            tableROB_DokOper.ReadPartSyDok(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_DokOperTable.Read(tableROB_DokOper, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_DokOperTable.Blank(tableROB_DokOper);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_DokOper.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_DokOper.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_DokOper.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_DokOper.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_DokOper.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_DokOper = null;
+            tableROB_DokOper.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_DokOper = new Browse_ROB_DokOperTable();
+            SuspendLayout();
+            TableBrowse_ROB_DokOper.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_DokOper.Name = "TableBrowse_ROB_DokOper";
+            Controls.Add(TableBrowse_ROB_DokOper);
+            AddParkControls(33);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_DokOper.Width + 10, 1000), TableBrowse_ROB_DokOper.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_DokOper";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_DokOper";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

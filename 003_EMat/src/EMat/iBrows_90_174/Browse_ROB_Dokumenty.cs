@@ -1,60 +1,57 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_DokumentyTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Dokumenty: the rows of the table ROB_Dokumenty in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Dokumenty : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Dokumenty : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Dokumenty tableROB_Dokumenty = new TableROB_Dokumenty();
+        public LannoDex.TableROB_Dokumenty tableROB_Dokumenty = new LannoDex.TableROB_Dokumenty();
         public DataEngine DataSourcetableROB_Dokumenty;
+        private Browse_ROB_DokumentyTable TableBrowse_ROB_Dokumenty;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Dokumenty() : this(null) {
-        }
-
-        public Browse_ROB_Dokumenty(iBrows_90_174 parentControl) {
+        public Browse_ROB_Dokumenty(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Dokumenty";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Dokumenty.RegisterSyZak(reflect);
+            tableROB_Dokumenty.RegisterSyMag(reflect);
+            tableROB_Dokumenty.RegisterFenviVo(reflect);
+            tableROB_Dokumenty.RegisterWyrCen(reflect);
+            tableROB_Dokumenty.RegisterSyDok(reflect);
+            tableROB_Dokumenty.RegisterNrDok(reflect);
+            tableROB_Dokumenty.RegisterDzReal(reflect);
+            TableBrowse_ROB_Dokumenty.parentTask = this;
         }
 
-        public static Browse_ROB_Dokumenty Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Dokumenty(parentControl); }
+        public static Browse_ROB_Dokumenty Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Dokumenty(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Dokumenty; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Dokumenty; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Dokumenty.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyDok,NrDok,DzReal");
             tableROB_Dokumenty.CreateTable();
             tableROB_Dokumenty.SetWhereFilter("");
@@ -64,92 +61,70 @@ using LannoDex;
                 DataSourcetableROB_Dokumenty.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Dokumenty == null)
-                return;
-            DataSourcetableROB_Dokumenty.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Dokumenty.SyZak.SY_zakladu_Z_String,
-                    tableROB_Dokumenty.SyMag.SY_magazynu_Z_String,
-                    tableROB_Dokumenty.FenviVo.SY_asortymentu_Z,
-                    tableROB_Dokumenty.WyrCen.wyroznik_ceny_Z_String,
-                    tableROB_Dokumenty.SyDok.SY_dokumentu_Z,
-                    tableROB_Dokumenty.NrDok.NR_dokumentu_String,
-                    tableROB_Dokumenty.DzReal.Data_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Dokumenty.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Dokumenty; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Dokumenty == null || RowNumber < 0 || !DataSourcetableROB_Dokumenty.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Dokumenty.ReadRow(RowNumber);
-            tableROB_Dokumenty.ReadIdentity(row);
-            tableROB_Dokumenty.ReadSyZak(row);
-            tableROB_Dokumenty.ReadSyMag(row);
-            tableROB_Dokumenty.ReadFenviVo(row);
-            tableROB_Dokumenty.ReadWyrCen(row);
-            tableROB_Dokumenty.ReadSyDok(row);
-            tableROB_Dokumenty.ReadNrDok(row);
-            tableROB_Dokumenty.ReadDzReal(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_DokumentyTable.Read(tableROB_Dokumenty, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_DokumentyTable.Blank(tableROB_Dokumenty);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Dokumenty.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Dokumenty.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Dokumenty.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Dokumenty.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Dokumenty.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Dokumenty = null;
+            tableROB_Dokumenty.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Dokumenty = new Browse_ROB_DokumentyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Dokumenty.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Dokumenty.Name = "TableBrowse_ROB_Dokumenty";
+            Controls.Add(TableBrowse_ROB_Dokumenty);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Dokumenty.Width + 10, 1000), TableBrowse_ROB_Dokumenty.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Dokumenty";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Dokumenty";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

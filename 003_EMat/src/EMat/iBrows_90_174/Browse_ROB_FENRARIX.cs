@@ -1,109 +1,135 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_FENRARIXTableRow.2.Designer.cs, Browse_ROB_FENRARIXTableRow.2.cs, Browse_ROB_FENRARIXTableRow.3.cs, Browse_ROB_FENRARIXTableRow.4.cs, Browse_ROB_FENRARIXTableRow.5.cs, Browse_ROB_FENRARIXTableRow.Designer.cs, Browse_ROB_FENRARIXTableRow.cs, Browse_ROB_FENRARIXTable_1Row.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_FENRARIX: the rows of the table ROB_FENRARIX in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_FENRARIX : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_FENRARIX : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_FENRARIX tableROB_FENRARIX = new TableROB_FENRARIX();
+        public LannoDex.TableROB_FENRARIX tableROB_FENRARIX = new LannoDex.TableROB_FENRARIX();
         public DataEngine DataSourcetableROB_FENRARIX;
+        private Browse_ROB_FENRARIXTable TableBrowse_ROB_FENRARIX;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_FENRARIX() : this(null) {
-        }
-
-        public Browse_ROB_FENRARIX(iBrows_90_174 parentControl) {
+        public Browse_ROB_FENRARIX(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_FENRARIX";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("Sklad", "Sklad");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzPrz", "DzPrz");
-            TableBrowse.Columns.Add("DzRoz", "DzRoz");
-            TableBrowse.Columns.Add("DzZak", "DzZak");
-            TableBrowse.Columns.Add("IBORRUB", "IBORRUB");
-            TableBrowse.Columns.Add("WBORRUB", "WBORRUB");
-            TableBrowse.Columns.Add("IBORR", "IBORR");
-            TableBrowse.Columns.Add("IBZOO", "IBZOO");
-            TableBrowse.Columns.Add("WBORR", "WBORR");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("IPrz01", "IPrz01");
-            TableBrowse.Columns.Add("IPrz02", "IPrz02");
-            TableBrowse.Columns.Add("IPrz03", "IPrz03");
-            TableBrowse.Columns.Add("IPrz04", "IPrz04");
-            TableBrowse.Columns.Add("IPrz05", "IPrz05");
-            TableBrowse.Columns.Add("IPrz06", "IPrz06");
-            TableBrowse.Columns.Add("IPrz07", "IPrz07");
-            TableBrowse.Columns.Add("IPrz08", "IPrz08");
-            TableBrowse.Columns.Add("IPrz09", "IPrz09");
-            TableBrowse.Columns.Add("IPrz10", "IPrz10");
-            TableBrowse.Columns.Add("IPrz11", "IPrz11");
-            TableBrowse.Columns.Add("IPrz12", "IPrz12");
-            TableBrowse.Columns.Add("IRoz01", "IRoz01");
-            TableBrowse.Columns.Add("IRoz02", "IRoz02");
-            TableBrowse.Columns.Add("IRoz03", "IRoz03");
-            TableBrowse.Columns.Add("IRoz04", "IRoz04");
-            TableBrowse.Columns.Add("IRoz05", "IRoz05");
-            TableBrowse.Columns.Add("IRoz06", "IRoz06");
-            TableBrowse.Columns.Add("IRoz07", "IRoz07");
-            TableBrowse.Columns.Add("IRoz08", "IRoz08");
-            TableBrowse.Columns.Add("IRoz09", "IRoz09");
-            TableBrowse.Columns.Add("IRoz10", "IRoz10");
-            TableBrowse.Columns.Add("IRoz11", "IRoz11");
-            TableBrowse.Columns.Add("IRoz12", "IRoz12");
-            TableBrowse.Columns.Add("WPrz01", "WPrz01");
-            TableBrowse.Columns.Add("WPrz02", "WPrz02");
-            TableBrowse.Columns.Add("WPrz03", "WPrz03");
-            TableBrowse.Columns.Add("WPrz04", "WPrz04");
-            TableBrowse.Columns.Add("WPrz05", "WPrz05");
-            TableBrowse.Columns.Add("WPrz06", "WPrz06");
-            TableBrowse.Columns.Add("WPrz07", "WPrz07");
-            TableBrowse.Columns.Add("WPrz08", "WPrz08");
-            TableBrowse.Columns.Add("WPrz09", "WPrz09");
-            TableBrowse.Columns.Add("WPrz10", "WPrz10");
-            TableBrowse.Columns.Add("WPrz11", "WPrz11");
-            TableBrowse.Columns.Add("WPrz12", "WPrz12");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_FENRARIX.RegisterSyZak(reflect);
+            tableROB_FENRARIX.RegisterSyMag(reflect);
+            tableROB_FENRARIX.RegisterFenviVo(reflect);
+            tableROB_FENRARIX.RegisterWyrCen(reflect);
+            tableROB_FENRARIX.RegisterSyGrup(reflect);
+            tableROB_FENRARIX.RegisterNaMat(reflect);
+            tableROB_FENRARIX.RegisterSklad(reflect);
+            tableROB_FENRARIX.RegisterCenaEw(reflect);
+            tableROB_FENRARIX.RegisterCenaUm_Fabr(reflect);
+            tableROB_FENRARIX.RegisterCenaMx(reflect);
+            tableROB_FENRARIX.RegisterDzOtw(reflect);
+            tableROB_FENRARIX.RegisterDzPrz(reflect);
+            tableROB_FENRARIX.RegisterDzRoz(reflect);
+            tableROB_FENRARIX.RegisterDzZak(reflect);
+            tableROB_FENRARIX.RegisterIBORRUB(reflect);
+            tableROB_FENRARIX.RegisterWBORRUB(reflect);
+            tableROB_FENRARIX.RegisterIBORR(reflect);
+            tableROB_FENRARIX.RegisterIBZOO(reflect);
+            tableROB_FENRARIX.RegisterWBORR(reflect);
+            tableROB_FENRARIX.RegisterWBZOO(reflect);
+            tableROB_FENRARIX.RegisterIPrz01(reflect);
+            tableROB_FENRARIX.RegisterIPrz02(reflect);
+            tableROB_FENRARIX.RegisterIPrz03(reflect);
+            tableROB_FENRARIX.RegisterIPrz04(reflect);
+            tableROB_FENRARIX.RegisterIPrz05(reflect);
+            tableROB_FENRARIX.RegisterIPrz06(reflect);
+            tableROB_FENRARIX.RegisterIPrz07(reflect);
+            tableROB_FENRARIX.RegisterIPrz08(reflect);
+            tableROB_FENRARIX.RegisterIPrz09(reflect);
+            tableROB_FENRARIX.RegisterIPrz10(reflect);
+            tableROB_FENRARIX.RegisterIPrz11(reflect);
+            tableROB_FENRARIX.RegisterIPrz12(reflect);
+            tableROB_FENRARIX.RegisterIRoz01(reflect);
+            tableROB_FENRARIX.RegisterIRoz02(reflect);
+            tableROB_FENRARIX.RegisterIRoz03(reflect);
+            tableROB_FENRARIX.RegisterIRoz04(reflect);
+            tableROB_FENRARIX.RegisterIRoz05(reflect);
+            tableROB_FENRARIX.RegisterIRoz06(reflect);
+            tableROB_FENRARIX.RegisterIRoz07(reflect);
+            tableROB_FENRARIX.RegisterIRoz08(reflect);
+            tableROB_FENRARIX.RegisterIRoz09(reflect);
+            tableROB_FENRARIX.RegisterIRoz10(reflect);
+            tableROB_FENRARIX.RegisterIRoz11(reflect);
+            tableROB_FENRARIX.RegisterIRoz12(reflect);
+            tableROB_FENRARIX.RegisterWPrz01(reflect);
+            tableROB_FENRARIX.RegisterWPrz02(reflect);
+            tableROB_FENRARIX.RegisterWPrz03(reflect);
+            tableROB_FENRARIX.RegisterWPrz04(reflect);
+            tableROB_FENRARIX.RegisterWPrz05(reflect);
+            tableROB_FENRARIX.RegisterWPrz06(reflect);
+            tableROB_FENRARIX.RegisterWPrz07(reflect);
+            tableROB_FENRARIX.RegisterWPrz08(reflect);
+            tableROB_FENRARIX.RegisterWPrz09(reflect);
+            tableROB_FENRARIX.RegisterWPrz10(reflect);
+            tableROB_FENRARIX.RegisterWPrz11(reflect);
+            tableROB_FENRARIX.RegisterWPrz12(reflect);
+            tableROB_FENRARIX.RegisterWRoz01(reflect);
+            tableROB_FENRARIX.RegisterWRoz02(reflect);
+            tableROB_FENRARIX.RegisterWRoz03(reflect);
+            tableROB_FENRARIX.RegisterWRoz04(reflect);
+            tableROB_FENRARIX.RegisterWRoz05(reflect);
+            tableROB_FENRARIX.RegisterWRoz06(reflect);
+            tableROB_FENRARIX.RegisterWRoz07(reflect);
+            tableROB_FENRARIX.RegisterWRoz08(reflect);
+            tableROB_FENRARIX.RegisterWRoz09(reflect);
+            tableROB_FENRARIX.RegisterWRoz10(reflect);
+            tableROB_FENRARIX.RegisterWRoz11(reflect);
+            tableROB_FENRARIX.RegisterWRoz12(reflect);
+            tableROB_FENRARIX.RegisterWOdch(reflect);
+            tableROB_FENRARIX.RegisterIxvaRaP(reflect);
+            tableROB_FENRARIX.RegisterIxvaRaR(reflect);
+            tableROB_FENRARIX.RegisterRezerwa(reflect);
+            tableROB_FENRARIX.RegisterStan_minimalny(reflect);
+            tableROB_FENRARIX.RegisterStan_maksymalny(reflect);
+            tableROB_FENRARIX.RegisterBylaoper(reflect);
+            tableROB_FENRARIX.RegisterKRST(reflect);
+            tableROB_FENRARIX.RegisterDSP(reflect);
+            tableROB_FENRARIX.RegisterCenaSp1(reflect);
+            tableROB_FENRARIX.RegisterCenaSp2(reflect);
+            tableROB_FENRARIX.RegisterCenaSp3(reflect);
+            tableROB_FENRARIX.RegisterOpis(reflect);
+            tableROB_FENRARIX.RegisterLog1(reflect);
+            tableROB_FENRARIX.RegisterLog2(reflect);
+            tableROB_FENRARIX.RegisterLog3(reflect);
+            TableBrowse_ROB_FENRARIX.parentTask = this;
         }
 
-        public static Browse_ROB_FENRARIX Provide(iBrows_90_174 parentControl) { return new Browse_ROB_FENRARIX(parentControl); }
+        public static Browse_ROB_FENRARIX Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_FENRARIX(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_FENRARIX.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,IBORR,IBZOO,WBORR,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,Opis");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_FENRARIX; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_FENRARIX; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_FENRARIX.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,[CenaUm-Fabr],CenaMx,DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,IBORR,IBZOO,WBORR,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WOdch,IxvaRaP,IxvaRaR,Rezerwa,Stan_minimalny,Stan_maksymalny,Bylaoper,KRST,DSP,CenaSp1,CenaSp2,CenaSp3,Opis,Log1,Log2,Log3");
             tableROB_FENRARIX.CreateTable();
             tableROB_FENRARIX.SetWhereFilter("");
             tableROB_FENRARIX.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_FENRARIX.GetKey(1, true));
@@ -112,188 +138,70 @@ using LannoDex;
                 DataSourcetableROB_FENRARIX.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_FENRARIX == null)
-                return;
-            DataSourcetableROB_FENRARIX.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_FENRARIX.SyZak.SY_zakladu_Z_String,
-                    tableROB_FENRARIX.SyMag.SY_magazynu_Z_String,
-                    tableROB_FENRARIX.FenviVo.SY_asortymentu_Z,
-                    tableROB_FENRARIX.WyrCen.wyroznik_ceny_Z_String,
-                    tableROB_FENRARIX.SyGrup.SY_GR_asortymentu_Z,
-                    tableROB_FENRARIX.NaMat.NZ_asortymentu,
-                    tableROB_FENRARIX.Sklad.NR_katalog_asortym,
-                    tableROB_FENRARIX.CenaEw.Cena_String,
-                    tableROB_FENRARIX.DzOtw.Data_String,
-                    tableROB_FENRARIX.DzPrz.Data_String,
-                    tableROB_FENRARIX.DzRoz.Data_String,
-                    tableROB_FENRARIX.DzZak.Data_String,
-                    tableROB_FENRARIX.IBORRUB.ilosc_String,
-                    tableROB_FENRARIX.WBORRUB.wartosc_String,
-                    tableROB_FENRARIX.IBORR.ilosc_String,
-                    tableROB_FENRARIX.IBZOO.ilosc_String,
-                    tableROB_FENRARIX.WBORR.wartosc_String,
-                    tableROB_FENRARIX.WBZOO.wartosc_String,
-                    tableROB_FENRARIX.IPrz01.ilosc_String,
-                    tableROB_FENRARIX.IPrz02.ilosc_String,
-                    tableROB_FENRARIX.IPrz03.ilosc_String,
-                    tableROB_FENRARIX.IPrz04.ilosc_String,
-                    tableROB_FENRARIX.IPrz05.ilosc_String,
-                    tableROB_FENRARIX.IPrz06.ilosc_String,
-                    tableROB_FENRARIX.IPrz07.ilosc_String,
-                    tableROB_FENRARIX.IPrz08.ilosc_String,
-                    tableROB_FENRARIX.IPrz09.ilosc_String,
-                    tableROB_FENRARIX.IPrz10.ilosc_String,
-                    tableROB_FENRARIX.IPrz11.ilosc_String,
-                    tableROB_FENRARIX.IPrz12.ilosc_String,
-                    tableROB_FENRARIX.IRoz01.ilosc_String,
-                    tableROB_FENRARIX.IRoz02.ilosc_String,
-                    tableROB_FENRARIX.IRoz03.ilosc_String,
-                    tableROB_FENRARIX.IRoz04.ilosc_String,
-                    tableROB_FENRARIX.IRoz05.ilosc_String,
-                    tableROB_FENRARIX.IRoz06.ilosc_String,
-                    tableROB_FENRARIX.IRoz07.ilosc_String,
-                    tableROB_FENRARIX.IRoz08.ilosc_String,
-                    tableROB_FENRARIX.IRoz09.ilosc_String,
-                    tableROB_FENRARIX.IRoz10.ilosc_String,
-                    tableROB_FENRARIX.IRoz11.ilosc_String,
-                    tableROB_FENRARIX.IRoz12.ilosc_String,
-                    tableROB_FENRARIX.WPrz01.wartosc_String,
-                    tableROB_FENRARIX.WPrz02.wartosc_String,
-                    tableROB_FENRARIX.WPrz03.wartosc_String,
-                    tableROB_FENRARIX.WPrz04.wartosc_String,
-                    tableROB_FENRARIX.WPrz05.wartosc_String,
-                    tableROB_FENRARIX.WPrz06.wartosc_String,
-                    tableROB_FENRARIX.WPrz07.wartosc_String,
-                    tableROB_FENRARIX.WPrz08.wartosc_String,
-                    tableROB_FENRARIX.WPrz09.wartosc_String,
-                    tableROB_FENRARIX.WPrz10.wartosc_String,
-                    tableROB_FENRARIX.WPrz11.wartosc_String,
-                    tableROB_FENRARIX.WPrz12.wartosc_String,
-                    tableROB_FENRARIX.Opis);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_FENRARIX.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_FENRARIX; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_FENRARIX == null || RowNumber < 0 || !DataSourcetableROB_FENRARIX.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_FENRARIX.ReadRow(RowNumber);
-            tableROB_FENRARIX.ReadIdentity(row);
-            tableROB_FENRARIX.ReadSyZak(row);
-            tableROB_FENRARIX.ReadSyMag(row);
-            tableROB_FENRARIX.ReadFenviVo(row);
-            tableROB_FENRARIX.ReadWyrCen(row);
-            tableROB_FENRARIX.ReadSyGrup(row);
-            tableROB_FENRARIX.ReadNaMat(row);
-            tableROB_FENRARIX.ReadSklad(row);
-            tableROB_FENRARIX.ReadCenaEw(row);
-            tableROB_FENRARIX.ReadDzOtw(row);
-            tableROB_FENRARIX.ReadDzPrz(row);
-            tableROB_FENRARIX.ReadDzRoz(row);
-            tableROB_FENRARIX.ReadDzZak(row);
-            tableROB_FENRARIX.ReadIBORRUB(row);
-            tableROB_FENRARIX.ReadWBORRUB(row);
-            tableROB_FENRARIX.ReadIBORR(row);
-            tableROB_FENRARIX.ReadIBZOO(row);
-            tableROB_FENRARIX.ReadWBORR(row);
-            tableROB_FENRARIX.ReadWBZOO(row);
-            tableROB_FENRARIX.ReadIPrz01(row);
-            tableROB_FENRARIX.ReadIPrz02(row);
-            tableROB_FENRARIX.ReadIPrz03(row);
-            tableROB_FENRARIX.ReadIPrz04(row);
-            tableROB_FENRARIX.ReadIPrz05(row);
-            tableROB_FENRARIX.ReadIPrz06(row);
-            tableROB_FENRARIX.ReadIPrz07(row);
-            tableROB_FENRARIX.ReadIPrz08(row);
-            tableROB_FENRARIX.ReadIPrz09(row);
-            tableROB_FENRARIX.ReadIPrz10(row);
-            tableROB_FENRARIX.ReadIPrz11(row);
-            tableROB_FENRARIX.ReadIPrz12(row);
-            tableROB_FENRARIX.ReadIRoz01(row);
-            tableROB_FENRARIX.ReadIRoz02(row);
-            tableROB_FENRARIX.ReadIRoz03(row);
-            tableROB_FENRARIX.ReadIRoz04(row);
-            tableROB_FENRARIX.ReadIRoz05(row);
-            tableROB_FENRARIX.ReadIRoz06(row);
-            tableROB_FENRARIX.ReadIRoz07(row);
-            tableROB_FENRARIX.ReadIRoz08(row);
-            tableROB_FENRARIX.ReadIRoz09(row);
-            tableROB_FENRARIX.ReadIRoz10(row);
-            tableROB_FENRARIX.ReadIRoz11(row);
-            tableROB_FENRARIX.ReadIRoz12(row);
-            tableROB_FENRARIX.ReadWPrz01(row);
-            tableROB_FENRARIX.ReadWPrz02(row);
-            tableROB_FENRARIX.ReadWPrz03(row);
-            tableROB_FENRARIX.ReadWPrz04(row);
-            tableROB_FENRARIX.ReadWPrz05(row);
-            tableROB_FENRARIX.ReadWPrz06(row);
-            tableROB_FENRARIX.ReadWPrz07(row);
-            tableROB_FENRARIX.ReadWPrz08(row);
-            tableROB_FENRARIX.ReadWPrz09(row);
-            tableROB_FENRARIX.ReadWPrz10(row);
-            tableROB_FENRARIX.ReadWPrz11(row);
-            tableROB_FENRARIX.ReadWPrz12(row);
-            tableROB_FENRARIX.ReadOpis(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_FENRARIXTable.Read(tableROB_FENRARIX, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_FENRARIXTable.Blank(tableROB_FENRARIX);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_FENRARIX.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_FENRARIX.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_FENRARIX.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_FENRARIX.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_FENRARIX.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_FENRARIX = null;
+            tableROB_FENRARIX.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_FENRARIX = new Browse_ROB_FENRARIXTable();
+            SuspendLayout();
+            TableBrowse_ROB_FENRARIX.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_FENRARIX.Name = "TableBrowse_ROB_FENRARIX";
+            Controls.Add(TableBrowse_ROB_FENRARIX);
+            AddParkControls(86);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_FENRARIX.Width + 10, 1000), TableBrowse_ROB_FENRARIX.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_FENRARIX";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_FENRARIX";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

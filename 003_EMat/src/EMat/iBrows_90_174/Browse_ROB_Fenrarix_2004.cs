@@ -1,98 +1,135 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Fenrarix_2004TableRow.2.cs, Browse_ROB_Fenrarix_2004TableRow.3.cs, Browse_ROB_Fenrarix_2004TableRow.4.cs, Browse_ROB_Fenrarix_2004TableRow.5.cs, Browse_ROB_Fenrarix_2004TableRow.Designer.cs, Browse_ROB_Fenrarix_2004TableRow.cs, Browse_ROB_Fenrarix_2004TableRow_part5.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Fenrarix_2004: the rows of the table ROB_Fenrarix_2004 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Fenrarix_2004 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Fenrarix_2004 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Fenrarix_2004 tableROB_Fenrarix_2004 = new TableROB_Fenrarix_2004();
+        public LannoDex.TableROB_Fenrarix_2004 tableROB_Fenrarix_2004 = new LannoDex.TableROB_Fenrarix_2004();
         public DataEngine DataSourcetableROB_Fenrarix_2004;
+        private Browse_ROB_Fenrarix_2004Table TableBrowse_ROB_Fenrarix_2004;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Fenrarix_2004() : this(null) {
-        }
-
-        public Browse_ROB_Fenrarix_2004(iBrows_90_174 parentControl) {
+        public Browse_ROB_Fenrarix_2004(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Fenrarix_2004";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzPrz", "DzPrz");
-            TableBrowse.Columns.Add("DzRoz", "DzRoz");
-            TableBrowse.Columns.Add("DzZak", "DzZak");
-            TableBrowse.Columns.Add("IBORRUB", "IBORRUB");
-            TableBrowse.Columns.Add("WBORRUB", "WBORRUB");
-            TableBrowse.Columns.Add("IBORR", "IBORR");
-            TableBrowse.Columns.Add("IBZOO", "IBZOO");
-            TableBrowse.Columns.Add("WBORR", "WBORR");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("IPrz01", "IPrz01");
-            TableBrowse.Columns.Add("IPrz02", "IPrz02");
-            TableBrowse.Columns.Add("IPrz03", "IPrz03");
-            TableBrowse.Columns.Add("IPrz04", "IPrz04");
-            TableBrowse.Columns.Add("IPrz05", "IPrz05");
-            TableBrowse.Columns.Add("IPrz06", "IPrz06");
-            TableBrowse.Columns.Add("IPrz07", "IPrz07");
-            TableBrowse.Columns.Add("IPrz08", "IPrz08");
-            TableBrowse.Columns.Add("IPrz09", "IPrz09");
-            TableBrowse.Columns.Add("IPrz10", "IPrz10");
-            TableBrowse.Columns.Add("IPrz11", "IPrz11");
-            TableBrowse.Columns.Add("IPrz12", "IPrz12");
-            TableBrowse.Columns.Add("IRoz01", "IRoz01");
-            TableBrowse.Columns.Add("IRoz02", "IRoz02");
-            TableBrowse.Columns.Add("IRoz03", "IRoz03");
-            TableBrowse.Columns.Add("IRoz04", "IRoz04");
-            TableBrowse.Columns.Add("IRoz05", "IRoz05");
-            TableBrowse.Columns.Add("IRoz06", "IRoz06");
-            TableBrowse.Columns.Add("IRoz07", "IRoz07");
-            TableBrowse.Columns.Add("IRoz08", "IRoz08");
-            TableBrowse.Columns.Add("IRoz09", "IRoz09");
-            TableBrowse.Columns.Add("IRoz10", "IRoz10");
-            TableBrowse.Columns.Add("IRoz11", "IRoz11");
-            TableBrowse.Columns.Add("IRoz12", "IRoz12");
-            TableBrowse.Columns.Add("WPrz01", "WPrz01");
-            TableBrowse.Columns.Add("WPrz02", "WPrz02");
-            TableBrowse.Columns.Add("WPrz03", "WPrz03");
-            TableBrowse.Columns.Add("WPrz04", "WPrz04");
-            TableBrowse.Columns.Add("WPrz05", "WPrz05");
-            TableBrowse.Columns.Add("WPrz06", "WPrz06");
-            TableBrowse.Columns.Add("WPrz07", "WPrz07");
-            TableBrowse.Columns.Add("WPrz08", "WPrz08");
-            TableBrowse.Columns.Add("WPrz09", "WPrz09");
-            TableBrowse.Columns.Add("WPrz10", "WPrz10");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Fenrarix_2004.RegisterSyZak(reflect);
+            tableROB_Fenrarix_2004.RegisterSyMag(reflect);
+            tableROB_Fenrarix_2004.RegisterFenviVo(reflect);
+            tableROB_Fenrarix_2004.RegisterWyrCen(reflect);
+            tableROB_Fenrarix_2004.RegisterSyGrup(reflect);
+            tableROB_Fenrarix_2004.RegisterNaMat(reflect);
+            tableROB_Fenrarix_2004.RegisterSklad(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaEw(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaUm_Fabr(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaMx(reflect);
+            tableROB_Fenrarix_2004.RegisterDzOtw(reflect);
+            tableROB_Fenrarix_2004.RegisterDzPrz(reflect);
+            tableROB_Fenrarix_2004.RegisterDzRoz(reflect);
+            tableROB_Fenrarix_2004.RegisterDzZak(reflect);
+            tableROB_Fenrarix_2004.RegisterIBORRUB(reflect);
+            tableROB_Fenrarix_2004.RegisterWBORRUB(reflect);
+            tableROB_Fenrarix_2004.RegisterIBORR(reflect);
+            tableROB_Fenrarix_2004.RegisterIBZOO(reflect);
+            tableROB_Fenrarix_2004.RegisterWBORR(reflect);
+            tableROB_Fenrarix_2004.RegisterWBZOO(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz01(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz02(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz03(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz04(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz05(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz06(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz07(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz08(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz09(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz10(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz11(reflect);
+            tableROB_Fenrarix_2004.RegisterIPrz12(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz01(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz02(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz03(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz04(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz05(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz06(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz07(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz08(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz09(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz10(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz11(reflect);
+            tableROB_Fenrarix_2004.RegisterIRoz12(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz01(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz02(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz03(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz04(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz05(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz06(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz07(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz08(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz09(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz10(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz11(reflect);
+            tableROB_Fenrarix_2004.RegisterWPrz12(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz01(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz02(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz03(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz04(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz05(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz06(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz07(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz08(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz09(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz10(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz11(reflect);
+            tableROB_Fenrarix_2004.RegisterWRoz12(reflect);
+            tableROB_Fenrarix_2004.RegisterWOdch(reflect);
+            tableROB_Fenrarix_2004.RegisterIxvaRaP(reflect);
+            tableROB_Fenrarix_2004.RegisterIxvaRaR(reflect);
+            tableROB_Fenrarix_2004.RegisterRezerwa(reflect);
+            tableROB_Fenrarix_2004.RegisterStan_minimalny(reflect);
+            tableROB_Fenrarix_2004.RegisterStan_maksymalny(reflect);
+            tableROB_Fenrarix_2004.RegisterBylaoper(reflect);
+            tableROB_Fenrarix_2004.RegisterKRST(reflect);
+            tableROB_Fenrarix_2004.RegisterDSP(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaSp1(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaSp2(reflect);
+            tableROB_Fenrarix_2004.RegisterCenaSp3(reflect);
+            tableROB_Fenrarix_2004.RegisterOpis(reflect);
+            tableROB_Fenrarix_2004.RegisterLog1(reflect);
+            tableROB_Fenrarix_2004.RegisterLog2(reflect);
+            tableROB_Fenrarix_2004.RegisterLog3(reflect);
+            TableBrowse_ROB_Fenrarix_2004.parentTask = this;
         }
 
-        public static Browse_ROB_Fenrarix_2004 Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Fenrarix_2004(parentControl); }
+        public static Browse_ROB_Fenrarix_2004 Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Fenrarix_2004(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Fenrarix_2004.SetFields("DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,IBORR,IBZOO,WBORR,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Fenrarix_2004; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Fenrarix_2004; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Fenrarix_2004.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,CenaUmFabr,CenaMx,DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,IBORR,IBZOO,WBORR,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WOdch,IxvaRaP,IxvaRaR,Rezerwa,Stanminimalny,Stanmaksymalny,Bylaoper,KRST,DSP,CenaSp1,CenaSp2,CenaSp3,Opis,Log1,Log2,Log3");
             tableROB_Fenrarix_2004.CreateTable();
             tableROB_Fenrarix_2004.SetWhereFilter("");
             tableROB_Fenrarix_2004.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Fenrarix_2004.GetKey(1, true));
@@ -101,166 +138,70 @@ using LannoDex;
                 DataSourcetableROB_Fenrarix_2004.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Fenrarix_2004 == null)
-                return;
-            DataSourcetableROB_Fenrarix_2004.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Fenrarix_2004.DzOtw.Data_String,
-                    tableROB_Fenrarix_2004.DzPrz.Data_String,
-                    tableROB_Fenrarix_2004.DzRoz.Data_String,
-                    tableROB_Fenrarix_2004.DzZak.Data_String,
-                    tableROB_Fenrarix_2004.IBORRUB.ilosc_String,
-                    tableROB_Fenrarix_2004.WBORRUB.wartosc_String,
-                    tableROB_Fenrarix_2004.IBORR.ilosc_String,
-                    tableROB_Fenrarix_2004.IBZOO.ilosc_String,
-                    tableROB_Fenrarix_2004.WBORR.wartosc_String,
-                    tableROB_Fenrarix_2004.WBZOO.wartosc_String,
-                    tableROB_Fenrarix_2004.IPrz01.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz02.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz03.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz04.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz05.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz06.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz07.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz08.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz09.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz10.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz11.ilosc_String,
-                    tableROB_Fenrarix_2004.IPrz12.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz01.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz02.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz03.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz04.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz05.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz06.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz07.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz08.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz09.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz10.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz11.ilosc_String,
-                    tableROB_Fenrarix_2004.IRoz12.ilosc_String,
-                    tableROB_Fenrarix_2004.WPrz01.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz02.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz03.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz04.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz05.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz06.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz07.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz08.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz09.wartosc_String,
-                    tableROB_Fenrarix_2004.WPrz10.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Fenrarix_2004.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Fenrarix_2004; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Fenrarix_2004 == null || RowNumber < 0 || !DataSourcetableROB_Fenrarix_2004.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Fenrarix_2004.ReadRow(RowNumber);
-            tableROB_Fenrarix_2004.ReadIdentity(row);
-            tableROB_Fenrarix_2004.ReadDzOtw(row);
-            tableROB_Fenrarix_2004.ReadDzPrz(row);
-            tableROB_Fenrarix_2004.ReadDzRoz(row);
-            tableROB_Fenrarix_2004.ReadDzZak(row);
-            tableROB_Fenrarix_2004.ReadIBORRUB(row);
-            tableROB_Fenrarix_2004.ReadWBORRUB(row);
-            tableROB_Fenrarix_2004.ReadIBORR(row);
-            tableROB_Fenrarix_2004.ReadIBZOO(row);
-            tableROB_Fenrarix_2004.ReadWBORR(row);
-            tableROB_Fenrarix_2004.ReadWBZOO(row);
-            tableROB_Fenrarix_2004.ReadIPrz01(row);
-            tableROB_Fenrarix_2004.ReadIPrz02(row);
-            tableROB_Fenrarix_2004.ReadIPrz03(row);
-            tableROB_Fenrarix_2004.ReadIPrz04(row);
-            tableROB_Fenrarix_2004.ReadIPrz05(row);
-            tableROB_Fenrarix_2004.ReadIPrz06(row);
-            tableROB_Fenrarix_2004.ReadIPrz07(row);
-            tableROB_Fenrarix_2004.ReadIPrz08(row);
-            tableROB_Fenrarix_2004.ReadIPrz09(row);
-            tableROB_Fenrarix_2004.ReadIPrz10(row);
-            tableROB_Fenrarix_2004.ReadIPrz11(row);
-            tableROB_Fenrarix_2004.ReadIPrz12(row);
-            tableROB_Fenrarix_2004.ReadIRoz01(row);
-            tableROB_Fenrarix_2004.ReadIRoz02(row);
-            tableROB_Fenrarix_2004.ReadIRoz03(row);
-            tableROB_Fenrarix_2004.ReadIRoz04(row);
-            tableROB_Fenrarix_2004.ReadIRoz05(row);
-            tableROB_Fenrarix_2004.ReadIRoz06(row);
-            tableROB_Fenrarix_2004.ReadIRoz07(row);
-            tableROB_Fenrarix_2004.ReadIRoz08(row);
-            tableROB_Fenrarix_2004.ReadIRoz09(row);
-            tableROB_Fenrarix_2004.ReadIRoz10(row);
-            tableROB_Fenrarix_2004.ReadIRoz11(row);
-            tableROB_Fenrarix_2004.ReadIRoz12(row);
-            tableROB_Fenrarix_2004.ReadWPrz01(row);
-            tableROB_Fenrarix_2004.ReadWPrz02(row);
-            tableROB_Fenrarix_2004.ReadWPrz03(row);
-            tableROB_Fenrarix_2004.ReadWPrz04(row);
-            tableROB_Fenrarix_2004.ReadWPrz05(row);
-            tableROB_Fenrarix_2004.ReadWPrz06(row);
-            tableROB_Fenrarix_2004.ReadWPrz07(row);
-            tableROB_Fenrarix_2004.ReadWPrz08(row);
-            tableROB_Fenrarix_2004.ReadWPrz09(row);
-            tableROB_Fenrarix_2004.ReadWPrz10(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Fenrarix_2004Table.Read(tableROB_Fenrarix_2004, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Fenrarix_2004Table.Blank(tableROB_Fenrarix_2004);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Fenrarix_2004.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Fenrarix_2004.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Fenrarix_2004.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Fenrarix_2004.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Fenrarix_2004.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Fenrarix_2004 = null;
+            tableROB_Fenrarix_2004.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Fenrarix_2004 = new Browse_ROB_Fenrarix_2004Table();
+            SuspendLayout();
+            TableBrowse_ROB_Fenrarix_2004.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Fenrarix_2004.Name = "TableBrowse_ROB_Fenrarix_2004";
+            Controls.Add(TableBrowse_ROB_Fenrarix_2004);
+            AddParkControls(86);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Fenrarix_2004.Width + 10, 1000), TableBrowse_ROB_Fenrarix_2004.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Fenrarix_2004";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Fenrarix_2004";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

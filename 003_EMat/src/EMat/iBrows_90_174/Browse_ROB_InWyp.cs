@@ -1,69 +1,66 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_InWyp.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_InWyp: the rows of the table ROB_InWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_InWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_InWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_InWyp tableROB_InWyp = new TableROB_InWyp();
+        public LannoDex.TableROB_InWyp tableROB_InWyp = new LannoDex.TableROB_InWyp();
         public DataEngine DataSourcetableROB_InWyp;
+        private Browse_ROB_InWypTable TableBrowse_ROB_InWyp;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_InWyp() : this(null) {
-        }
-
-        public Browse_ROB_InWyp(iBrows_90_174 parentControl) {
+        public Browse_ROB_InWyp(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_InWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMod", "SyMod");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NrArk", "NrArk");
-            TableBrowse.Columns.Add("NrPoz", "NrPoz");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("IloKs", "IloKs");
-            TableBrowse.Columns.Add("IloIn", "IloIn");
-            TableBrowse.Columns.Add("WarKs", "WarKs");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Sklad", "Sklad");
-            TableBrowse.Columns.Add("WarRoz", "WarRoz");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_InWyp.RegisterSyZak(reflect);
+            tableROB_InWyp.RegisterSyStan(reflect);
+            tableROB_InWyp.RegisterSyMod(reflect);
+            tableROB_InWyp.RegisterFenviVo(reflect);
+            tableROB_InWyp.RegisterWyrCen(reflect);
+            tableROB_InWyp.RegisterNaMat(reflect);
+            tableROB_InWyp.RegisterSyGrup(reflect);
+            tableROB_InWyp.RegisterNrArk(reflect);
+            tableROB_InWyp.RegisterNrPoz(reflect);
+            tableROB_InWyp.RegisterCenaEw(reflect);
+            tableROB_InWyp.RegisterIloKs(reflect);
+            tableROB_InWyp.RegisterIloIn(reflect);
+            tableROB_InWyp.RegisterWarKs(reflect);
+            tableROB_InWyp.RegisterPrzeTran(reflect);
+            tableROB_InWyp.RegisterSklad(reflect);
+            tableROB_InWyp.RegisterWarRoz(reflect);
+            TableBrowse_ROB_InWyp.parentTask = this;
         }
 
-        public static Browse_ROB_InWyp Provide(iBrows_90_174 parentControl) { return new Browse_ROB_InWyp(parentControl); }
+        public static Browse_ROB_InWyp Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_InWyp(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_InWyp; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_InWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_InWyp.SetFields("SyZak,SyStan,SyMod,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Sklad,WarRoz");
             tableROB_InWyp.CreateTable();
             tableROB_InWyp.SetWhereFilter("");
@@ -73,110 +70,70 @@ using LannoDex;
                 DataSourcetableROB_InWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_InWyp == null)
-                return;
-            DataSourcetableROB_InWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_InWyp.SyZak.SY_zakladu_Z_String,
-                    tableROB_InWyp.SyStan.Konto_anal__String,
-                    tableROB_InWyp.SyMod.Konto_anal__String,
-                    tableROB_InWyp.FenviVo.SY_asortymentu_Z,
-                    tableROB_InWyp.WyrCen.wyroznik_ceny_Z_String,
-                    tableROB_InWyp.NaMat.NZ_asortymentu,
-                    tableROB_InWyp.SyGrup.SY_GR_asortymentu_Z,
-                    tableROB_InWyp.NrArk.SY_zakladu_Z_String,
-                    tableROB_InWyp.NrPoz.NR_dokumentu_String,
-                    tableROB_InWyp.CenaEw.Cena_String,
-                    tableROB_InWyp.IloKs.ilosc_String,
-                    tableROB_InWyp.IloIn.ilosc_String,
-                    tableROB_InWyp.WarKs.wartosc_String,
-                    tableROB_InWyp.PrzeTran.Tak_Nie_P_String,
-                    tableROB_InWyp.Sklad.NR_katalog_asortym,
-                    tableROB_InWyp.WarRoz.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_InWyp.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_InWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_InWyp == null || RowNumber < 0 || !DataSourcetableROB_InWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_InWyp.ReadRow(RowNumber);
-            tableROB_InWyp.ReadIdentity(row);
-            tableROB_InWyp.ReadSyZak(row);
-            tableROB_InWyp.ReadSyStan(row);
-            tableROB_InWyp.ReadSyMod(row);
-            tableROB_InWyp.ReadFenviVo(row);
-            tableROB_InWyp.ReadWyrCen(row);
-            tableROB_InWyp.ReadNaMat(row);
-            tableROB_InWyp.ReadSyGrup(row);
-            tableROB_InWyp.ReadNrArk(row);
-            tableROB_InWyp.ReadNrPoz(row);
-            tableROB_InWyp.ReadCenaEw(row);
-            tableROB_InWyp.ReadIloKs(row);
-            tableROB_InWyp.ReadIloIn(row);
-            tableROB_InWyp.ReadWarKs(row);
-            tableROB_InWyp.ReadPrzeTran(row);
-            tableROB_InWyp.ReadSklad(row);
-            tableROB_InWyp.ReadWarRoz(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_InWypTable.Read(tableROB_InWyp, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_InWypTable.Blank(tableROB_InWyp);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_InWyp.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_InWyp.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_InWyp.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_InWyp.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_InWyp.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_InWyp = null;
+            tableROB_InWyp.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_InWyp = new Browse_ROB_InWypTable();
+            SuspendLayout();
+            TableBrowse_ROB_InWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_InWyp.Name = "TableBrowse_ROB_InWyp";
+            Controls.Add(TableBrowse_ROB_InWyp);
+            AddParkControls(18);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_InWyp.Width + 10, 1000), TableBrowse_ROB_InWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_InWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_InWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_NaprSciezek.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_NaprSciezek: the rows of the table ROB_NaprSciezek in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_NaprSciezek : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_NaprSciezek : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_NaprSciezek tableROB_NaprSciezek = new TableROB_NaprSciezek();
+        public LannoDex.TableROB_NaprSciezek tableROB_NaprSciezek = new LannoDex.TableROB_NaprSciezek();
         public DataEngine DataSourcetableROB_NaprSciezek;
+        private Browse_ROB_NaprSciezekTable TableBrowse_ROB_NaprSciezek;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_NaprSciezek() : this(null) {
-        }
-
-        public Browse_ROB_NaprSciezek(iBrows_90_174 parentControl) {
+        public Browse_ROB_NaprSciezek(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_NaprSciezek";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NrKol", "NrKol");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Sciezka", "Sciezka");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_NaprSciezek.RegisterNrKol(reflect);
+            tableROB_NaprSciezek.RegisterRok(reflect);
+            tableROB_NaprSciezek.RegisterOpis(reflect);
+            tableROB_NaprSciezek.RegisterSciezka(reflect);
+            TableBrowse_ROB_NaprSciezek.parentTask = this;
         }
 
-        public static Browse_ROB_NaprSciezek Provide(iBrows_90_174 parentControl) { return new Browse_ROB_NaprSciezek(parentControl); }
+        public static Browse_ROB_NaprSciezek Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_NaprSciezek(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_NaprSciezek; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_NaprSciezek; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_NaprSciezek.SetFields("NrKol,Rok,Opis,Sciezka");
             tableROB_NaprSciezek.CreateTable();
             tableROB_NaprSciezek.SetWhereFilter("");
@@ -61,86 +58,70 @@ using LannoDex;
                 DataSourcetableROB_NaprSciezek.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_NaprSciezek == null)
-                return;
-            DataSourcetableROB_NaprSciezek.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_NaprSciezek.NrKol.Nr_kolejny_String,
-                    tableROB_NaprSciezek.Rok.Rok_String,
-                    tableROB_NaprSciezek.Opis,
-                    tableROB_NaprSciezek.Sciezka);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_NaprSciezek.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_NaprSciezek; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_NaprSciezek == null || RowNumber < 0 || !DataSourcetableROB_NaprSciezek.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_NaprSciezek.ReadRow(RowNumber);
-            tableROB_NaprSciezek.ReadIdentity(row);
-            tableROB_NaprSciezek.ReadNrKol(row);
-            tableROB_NaprSciezek.ReadRok(row);
-            tableROB_NaprSciezek.ReadOpis(row);
-            tableROB_NaprSciezek.ReadSciezka(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_NaprSciezekTable.Read(tableROB_NaprSciezek, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_NaprSciezekTable.Blank(tableROB_NaprSciezek);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_NaprSciezek.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_NaprSciezek.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_NaprSciezek.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_NaprSciezek.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_NaprSciezek.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_NaprSciezek = null;
+            tableROB_NaprSciezek.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_NaprSciezek = new Browse_ROB_NaprSciezekTable();
+            SuspendLayout();
+            TableBrowse_ROB_NaprSciezek.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_NaprSciezek.Name = "TableBrowse_ROB_NaprSciezek";
+            Controls.Add(TableBrowse_ROB_NaprSciezek);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_NaprSciezek.Width + 10, 1000), TableBrowse_ROB_NaprSciezek.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_NaprSciezek";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_NaprSciezek";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

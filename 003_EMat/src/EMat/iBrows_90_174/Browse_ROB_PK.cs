@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PKTable.cs, Browse_ROB_PKTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_PK: the rows of the table ROB_PK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_PK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_PK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_PK tableROB_PK = new TableROB_PK();
+        public LannoDex.TableROB_PK tableROB_PK = new LannoDex.TableROB_PK();
         public DataEngine DataSourcetableROB_PK;
+        private Browse_ROB_PKTable TableBrowse_ROB_PK;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_PK() : this(null) {
-        }
-
-        public Browse_ROB_PK(iBrows_90_174 parentControl) {
+        public Browse_ROB_PK(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_PK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Strona", "Strona");
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("SubS", "SubS");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("GrZd", "GrZd");
-            TableBrowse.Columns.Add("Zd", "Zd");
-            TableBrowse.Columns.Add("WN", "WN");
-            TableBrowse.Columns.Add("MA", "MA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_PK.RegisterStrona(reflect);
+            tableROB_PK.RegisterSynt(reflect);
+            tableROB_PK.RegisterSubS(reflect);
+            tableROB_PK.RegisterAnal(reflect);
+            tableROB_PK.RegisterGrZd(reflect);
+            tableROB_PK.RegisterZd(reflect);
+            tableROB_PK.RegisterWN(reflect);
+            tableROB_PK.RegisterMA(reflect);
+            TableBrowse_ROB_PK.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_PK.LoadData, TableBrowse_ROB_PK.InitializeTable, TableBrowse_ROB_PK.FetchData, TableBrowse_ROB_PK.ViewRefresh, TableBrowse_ROB_PK.NextRow, TableBrowse_ROB_PK.PreviousRow,
+                TableBrowse_ROB_PK.NextScreen, TableBrowse_ROB_PK.PreviousScreen, TableBrowse_ROB_PK.FirstRow, TableBrowse_ROB_PK.LastRow, TableBrowse_ROB_PK.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_PK Provide(iBrows_90_174 parentControl) { return new Browse_ROB_PK(parentControl); }
+        public static Browse_ROB_PK Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_PK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_PK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_PK.SetFields("Strona,Synt,SubS,Anal,GrZd,Zd,WN,MA");
             tableROB_PK.CreateTable();
             tableROB_PK.SetWhereFilter("");
@@ -65,94 +65,85 @@ using LannoDex;
                 DataSourcetableROB_PK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_PK == null)
-                return;
-            DataSourcetableROB_PK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_PK.Strona.Strona_Ksiegowa,
-                    tableROB_PK.Synt.Konto_synt__String,
-                    tableROB_PK.SubS.Konto_subs__String,
-                    tableROB_PK.Anal.Konto_anal__String,
-                    tableROB_PK.GrZd.Symb_GRZ,
-                    tableROB_PK.Zd.SYMB_Zdarzenia,
-                    tableROB_PK.WN.wartosc_String,
-                    tableROB_PK.MA.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_PK.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_PK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_PK == null || RowNumber < 0 || !DataSourcetableROB_PK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_PK.ReadRow(RowNumber);
-            tableROB_PK.ReadIdentity(row);
-            tableROB_PK.ReadStrona(row);
-            tableROB_PK.ReadSynt(row);
-            tableROB_PK.ReadSubS(row);
-            tableROB_PK.ReadAnal(row);
-            tableROB_PK.ReadGrZd(row);
-            tableROB_PK.ReadZd(row);
-            tableROB_PK.ReadWN(row);
-            tableROB_PK.ReadMA(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_PK.ReadIdentity(cr);
+            tableROB_PK.ReadStrona(cr);
+            tableROB_PK.ReadSynt(cr);
+            tableROB_PK.ReadSubS(cr);
+            tableROB_PK.ReadAnal(cr);
+            tableROB_PK.ReadGrZd(cr);
+            tableROB_PK.ReadZd(cr);
+            tableROB_PK.ReadWN(cr);
+            tableROB_PK.ReadMA(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_PK.Strona.Strona_Ksiegowa = "";
+            tableROB_PK.Synt.Konto_synt_ = 0;
+            tableROB_PK.SubS.Konto_subs_ = 0;
+            tableROB_PK.Anal.Konto_anal_ = 0;
+            tableROB_PK.GrZd.Symb_GRZ = "";
+            tableROB_PK.Zd.SYMB_Zdarzenia = "";
+            tableROB_PK.WN.wartosc = 0;
+            tableROB_PK.MA.wartosc = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_PK.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_PK.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_PK.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_PK.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_PK.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_PK = null;
+            tableROB_PK.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_PK = new Browse_ROB_PKTable();
+            SuspendLayout();
+            TableBrowse_ROB_PK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_PK.Name = "TableBrowse_ROB_PK";
+            Controls.Add(TableBrowse_ROB_PK);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_PK.Width + 10, 1000), TableBrowse_ROB_PK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_PK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_PK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,63 +1,63 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Polec_ksieg_zlec.Tabl.Designer.cs, Browse_ROB_Polec_ksieg_zlec.Table.cs, Browse_ROB_Polec_ksieg_zlecTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Polec_ksieg_zlec: the rows of the table ROB_Polec_ksieg_zlec in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Polec_ksieg_zlec : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Polec_ksieg_zlec : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Polec_ksieg_zlec tableROB_Polec_ksieg_zlec = new TableROB_Polec_ksieg_zlec();
+        public LannoDex.TableROB_Polec_ksieg_zlec tableROB_Polec_ksieg_zlec = new LannoDex.TableROB_Polec_ksieg_zlec();
         public DataEngine DataSourcetableROB_Polec_ksieg_zlec;
+        private Browse_ROB_Polec_ksieg_zlecTable TableBrowse_ROB_Polec_ksieg_zlec;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Polec_ksieg_zlec() : this(null) {
-        }
-
-        public Browse_ROB_Polec_ksieg_zlec(iBrows_90_174 parentControl) {
+        public Browse_ROB_Polec_ksieg_zlec(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Polec_ksieg_zlec";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("WN_OPR", "WN_OPR");
-            TableBrowse.Columns.Add("WN_BIEZ", "WN_BIEZ");
-            TableBrowse.Columns.Add("MA_OPR", "MA_OPR");
-            TableBrowse.Columns.Add("MA_BIEZ", "MA_BIEZ");
-            TableBrowse.Columns.Add("Poziom", "Poziom");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Polec_ksieg_zlec.RegisterSyZak(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterSyZlec(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterMPK1(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterMPK2(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterMPK3(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterWN_OPR(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterWN_BIEZ(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterMA_OPR(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterMA_BIEZ(reflect);
+            tableROB_Polec_ksieg_zlec.RegisterPoziom(reflect);
+            TableBrowse_ROB_Polec_ksieg_zlec.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Polec_ksieg_zlec.LoadData, TableBrowse_ROB_Polec_ksieg_zlec.InitializeTable, TableBrowse_ROB_Polec_ksieg_zlec.FetchData, TableBrowse_ROB_Polec_ksieg_zlec.ViewRefresh, TableBrowse_ROB_Polec_ksieg_zlec.NextRow, TableBrowse_ROB_Polec_ksieg_zlec.PreviousRow,
+                TableBrowse_ROB_Polec_ksieg_zlec.NextScreen, TableBrowse_ROB_Polec_ksieg_zlec.PreviousScreen, TableBrowse_ROB_Polec_ksieg_zlec.FirstRow, TableBrowse_ROB_Polec_ksieg_zlec.LastRow, TableBrowse_ROB_Polec_ksieg_zlec.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Polec_ksieg_zlec Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Polec_ksieg_zlec(parentControl); }
+        public static Browse_ROB_Polec_ksieg_zlec Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Polec_ksieg_zlec(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Polec_ksieg_zlec; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
             tableROB_Polec_ksieg_zlec.CreateTable();
             tableROB_Polec_ksieg_zlec.SetWhereFilter("");
@@ -67,98 +67,89 @@ using LannoDex;
                 DataSourcetableROB_Polec_ksieg_zlec.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Polec_ksieg_zlec == null)
-                return;
-            DataSourcetableROB_Polec_ksieg_zlec.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Polec_ksieg_zlec.SyZak.SY_zakladu_Z_String,
-                    tableROB_Polec_ksieg_zlec.SyZlec.Zlecenie_Z,
-                    tableROB_Polec_ksieg_zlec.MPK1.Konto_synt__String,
-                    tableROB_Polec_ksieg_zlec.MPK2.Konto_subs__String,
-                    tableROB_Polec_ksieg_zlec.MPK3.Konto_anal__String,
-                    tableROB_Polec_ksieg_zlec.WN_OPR.wartosc_String,
-                    tableROB_Polec_ksieg_zlec.WN_BIEZ.wartosc_String,
-                    tableROB_Polec_ksieg_zlec.MA_OPR.wartosc_String,
-                    tableROB_Polec_ksieg_zlec.MA_BIEZ.wartosc_String,
-                    tableROB_Polec_ksieg_zlec.Poziom_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Polec_ksieg_zlec.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Polec_ksieg_zlec; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Polec_ksieg_zlec == null || RowNumber < 0 || !DataSourcetableROB_Polec_ksieg_zlec.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Polec_ksieg_zlec.ReadRow(RowNumber);
-            tableROB_Polec_ksieg_zlec.ReadIdentity(row);
-            tableROB_Polec_ksieg_zlec.ReadSyZak(row);
-            tableROB_Polec_ksieg_zlec.ReadSyZlec(row);
-            tableROB_Polec_ksieg_zlec.ReadMPK1(row);
-            tableROB_Polec_ksieg_zlec.ReadMPK2(row);
-            tableROB_Polec_ksieg_zlec.ReadMPK3(row);
-            tableROB_Polec_ksieg_zlec.ReadWN_OPR(row);
-            tableROB_Polec_ksieg_zlec.ReadWN_BIEZ(row);
-            tableROB_Polec_ksieg_zlec.ReadMA_OPR(row);
-            tableROB_Polec_ksieg_zlec.ReadMA_BIEZ(row);
-            tableROB_Polec_ksieg_zlec.ReadPoziom(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Polec_ksieg_zlec.ReadIdentity(cr);
+            tableROB_Polec_ksieg_zlec.ReadSyZak(cr);
+            tableROB_Polec_ksieg_zlec.ReadSyZlec(cr);
+            tableROB_Polec_ksieg_zlec.ReadMPK1(cr);
+            tableROB_Polec_ksieg_zlec.ReadMPK2(cr);
+            tableROB_Polec_ksieg_zlec.ReadMPK3(cr);
+            tableROB_Polec_ksieg_zlec.ReadWN_OPR(cr);
+            tableROB_Polec_ksieg_zlec.ReadWN_BIEZ(cr);
+            tableROB_Polec_ksieg_zlec.ReadMA_OPR(cr);
+            tableROB_Polec_ksieg_zlec.ReadMA_BIEZ(cr);
+            tableROB_Polec_ksieg_zlec.ReadPoziom(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Polec_ksieg_zlec.SyZak.SY_zakladu_Z = 0;
+            tableROB_Polec_ksieg_zlec.SyZlec.Zlecenie_Z = "";
+            tableROB_Polec_ksieg_zlec.MPK1.Konto_synt_ = 0;
+            tableROB_Polec_ksieg_zlec.MPK2.Konto_subs_ = 0;
+            tableROB_Polec_ksieg_zlec.MPK3.Konto_anal_ = 0;
+            tableROB_Polec_ksieg_zlec.WN_OPR.wartosc = 0;
+            tableROB_Polec_ksieg_zlec.WN_BIEZ.wartosc = 0;
+            tableROB_Polec_ksieg_zlec.MA_OPR.wartosc = 0;
+            tableROB_Polec_ksieg_zlec.MA_BIEZ.wartosc = 0;
+            tableROB_Polec_ksieg_zlec.Poziom = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Polec_ksieg_zlec.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Polec_ksieg_zlec.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Polec_ksieg_zlec.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Polec_ksieg_zlec.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Polec_ksieg_zlec.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Polec_ksieg_zlec = null;
+            tableROB_Polec_ksieg_zlec.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Polec_ksieg_zlec = new Browse_ROB_Polec_ksieg_zlecTable();
+            SuspendLayout();
+            TableBrowse_ROB_Polec_ksieg_zlec.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Polec_ksieg_zlec.Name = "TableBrowse_ROB_Polec_ksieg_zlec";
+            Controls.Add(TableBrowse_ROB_Polec_ksieg_zlec);
+            AddParkControls(12);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Polec_ksieg_zlec.Width + 10, 1000), TableBrowse_ROB_Polec_ksieg_zlec.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Polec_ksieg_zlec";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Polec_ksieg_zlec";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,64 +1,64 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PotwierdzTable.cs, Browse_ROB_PotwierdzTableRow.Designer.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Potwierdz: the rows of the table ROB_Potwierdz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Potwierdz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Potwierdz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Potwierdz tableROB_Potwierdz = new TableROB_Potwierdz();
+        public LannoDex.TableROB_Potwierdz tableROB_Potwierdz = new LannoDex.TableROB_Potwierdz();
         public DataEngine DataSourcetableROB_Potwierdz;
+        private Browse_ROB_PotwierdzTable TableBrowse_ROB_Potwierdz;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Potwierdz() : this(null) {
-        }
-
-        public Browse_ROB_Potwierdz(iBrows_90_174 parentControl) {
+        public Browse_ROB_Potwierdz(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Potwierdz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SY_zakladu_Z", "SY_zakladu_Z");
-            TableBrowse.Columns.Add("SY_magazynu_Z", "SY_magazynu_Z");
-            TableBrowse.Columns.Add("SY_dokumentu_Z", "SY_dokumentu_Z");
-            TableBrowse.Columns.Add("NR_dokumentu", "NR_dokumentu");
-            TableBrowse.Columns.Add("Data_realizacji", "Data_realizacji");
-            TableBrowse.Columns.Add("Skojarz_SyZak", "Skojarz_SyZak");
-            TableBrowse.Columns.Add("Skojarz_SyMag", "Skojarz_SyMag");
-            TableBrowse.Columns.Add("Skojarz_SyDok", "Skojarz_SyDok");
-            TableBrowse.Columns.Add("Skojarz_NrDok", "Skojarz_NrDok");
-            TableBrowse.Columns.Add("Skojarz_SyStan", "Skojarz_SyStan");
-            TableBrowse.Columns.Add("Skojarz_SyMod", "Skojarz_SyMod");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Potwierdz.RegisterSY_zakladu_Z(reflect);
+            tableROB_Potwierdz.RegisterSY_magazynu_Z(reflect);
+            tableROB_Potwierdz.RegisterSY_dokumentu_Z(reflect);
+            tableROB_Potwierdz.RegisterNR_dokumentu(reflect);
+            tableROB_Potwierdz.RegisterData_realizacji(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_SyZak(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_SyMag(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_SyDok(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_NrDok(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_SyStan(reflect);
+            tableROB_Potwierdz.RegisterSkojarz_SyMod(reflect);
+            TableBrowse_ROB_Potwierdz.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Potwierdz.LoadData, TableBrowse_ROB_Potwierdz.InitializeTable, TableBrowse_ROB_Potwierdz.FetchData, TableBrowse_ROB_Potwierdz.ViewRefresh, TableBrowse_ROB_Potwierdz.NextRow, TableBrowse_ROB_Potwierdz.PreviousRow,
+                TableBrowse_ROB_Potwierdz.NextScreen, TableBrowse_ROB_Potwierdz.PreviousScreen, TableBrowse_ROB_Potwierdz.FirstRow, TableBrowse_ROB_Potwierdz.LastRow, TableBrowse_ROB_Potwierdz.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Potwierdz Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Potwierdz(parentControl); }
+        public static Browse_ROB_Potwierdz Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Potwierdz(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Potwierdz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Potwierdz.SetFields("SYzakladuZ,SYmagazynuZ,SYdokumentuZ,NRdokumentu,Datarealizacji,SkojarzSyZak,SkojarzSyMag,SkojarzSyDok,SkojarzNrDok,SkojarzSyStan,SkojarzSyMod");
             tableROB_Potwierdz.CreateTable();
             tableROB_Potwierdz.SetWhereFilter("");
@@ -68,100 +68,91 @@ using LannoDex;
                 DataSourcetableROB_Potwierdz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Potwierdz == null)
-                return;
-            DataSourcetableROB_Potwierdz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Potwierdz.SY_zakladu_Z.SY_zakladu_Z_String,
-                    tableROB_Potwierdz.SY_magazynu_Z.SY_magazynu_Z_String,
-                    tableROB_Potwierdz.SY_dokumentu_Z.SY_dokumentu_Z,
-                    tableROB_Potwierdz.NR_dokumentu.NR_dokumentu_String,
-                    tableROB_Potwierdz.Data_realizacji.Data_String,
-                    tableROB_Potwierdz.Skojarz_SyZak.SY_zakladu_Z_String,
-                    tableROB_Potwierdz.Skojarz_SyMag.SY_magazynu_Z_String,
-                    tableROB_Potwierdz.Skojarz_SyDok.SY_dokumentu_Z,
-                    tableROB_Potwierdz.Skojarz_NrDok.NR_dokumentu_String,
-                    tableROB_Potwierdz.Skojarz_SyStan.Konto_anal__String,
-                    tableROB_Potwierdz.Skojarz_SyMod.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Potwierdz.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Potwierdz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Potwierdz == null || RowNumber < 0 || !DataSourcetableROB_Potwierdz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Potwierdz.ReadRow(RowNumber);
-            tableROB_Potwierdz.ReadIdentity(row);
-            tableROB_Potwierdz.ReadSY_zakladu_Z(row);
-            tableROB_Potwierdz.ReadSY_magazynu_Z(row);
-            tableROB_Potwierdz.ReadSY_dokumentu_Z(row);
-            tableROB_Potwierdz.ReadNR_dokumentu(row);
-            tableROB_Potwierdz.ReadData_realizacji(row);
-            tableROB_Potwierdz.ReadSkojarz_SyZak(row);
-            tableROB_Potwierdz.ReadSkojarz_SyMag(row);
-            tableROB_Potwierdz.ReadSkojarz_SyDok(row);
-            tableROB_Potwierdz.ReadSkojarz_NrDok(row);
-            tableROB_Potwierdz.ReadSkojarz_SyStan(row);
-            tableROB_Potwierdz.ReadSkojarz_SyMod(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Potwierdz.ReadIdentity(cr);
+            tableROB_Potwierdz.ReadSY_zakladu_Z(cr);
+            tableROB_Potwierdz.ReadSY_magazynu_Z(cr);
+            tableROB_Potwierdz.ReadSY_dokumentu_Z(cr);
+            tableROB_Potwierdz.ReadNR_dokumentu(cr);
+            tableROB_Potwierdz.ReadData_realizacji(cr);
+            tableROB_Potwierdz.ReadSkojarz_SyZak(cr);
+            tableROB_Potwierdz.ReadSkojarz_SyMag(cr);
+            tableROB_Potwierdz.ReadSkojarz_SyDok(cr);
+            tableROB_Potwierdz.ReadSkojarz_NrDok(cr);
+            tableROB_Potwierdz.ReadSkojarz_SyStan(cr);
+            tableROB_Potwierdz.ReadSkojarz_SyMod(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Potwierdz.SY_zakladu_Z.SY_zakladu_Z = 0;
+            tableROB_Potwierdz.SY_magazynu_Z.SY_magazynu_Z = 0;
+            tableROB_Potwierdz.SY_dokumentu_Z.SY_dokumentu_Z = "";
+            tableROB_Potwierdz.NR_dokumentu.NR_dokumentu = 0;
+            tableROB_Potwierdz.Data_realizacji.Data = Dates.InitialDate;
+            tableROB_Potwierdz.Skojarz_SyZak.SY_zakladu_Z = 0;
+            tableROB_Potwierdz.Skojarz_SyMag.SY_magazynu_Z = 0;
+            tableROB_Potwierdz.Skojarz_SyDok.SY_dokumentu_Z = "";
+            tableROB_Potwierdz.Skojarz_NrDok.NR_dokumentu = 0;
+            tableROB_Potwierdz.Skojarz_SyStan.Konto_anal_ = 0;
+            tableROB_Potwierdz.Skojarz_SyMod.Konto_anal_ = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Potwierdz.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Potwierdz.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Potwierdz.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Potwierdz.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Potwierdz.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Potwierdz = null;
+            tableROB_Potwierdz.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Potwierdz = new Browse_ROB_PotwierdzTable();
+            SuspendLayout();
+            TableBrowse_ROB_Potwierdz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Potwierdz.Name = "TableBrowse_ROB_Potwierdz";
+            Controls.Add(TableBrowse_ROB_Potwierdz);
+            AddParkControls(13);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Potwierdz.Width + 10, 1000), TableBrowse_ROB_Potwierdz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Potwierdz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Potwierdz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

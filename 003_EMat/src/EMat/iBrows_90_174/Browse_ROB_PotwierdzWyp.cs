@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PotwierdzWypTable.cs, Browse_ROB_PotwierdzWypTableRow.Designer.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_PotwierdzWyp: the rows of the table ROB_PotwierdzWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_PotwierdzWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_PotwierdzWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new TableROB_PotwierdzWyp();
+        public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new LannoDex.TableROB_PotwierdzWyp();
         public DataEngine DataSourcetableROB_PotwierdzWyp;
+        private Browse_ROB_PotwierdzWypTable TableBrowse_ROB_PotwierdzWyp;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_PotwierdzWyp() : this(null) {
-        }
-
-        public Browse_ROB_PotwierdzWyp(iBrows_90_174 parentControl) {
+        public Browse_ROB_PotwierdzWyp(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_PotwierdzWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("Skojarz_SyZak", "Skojarz_SyZak");
-            TableBrowse.Columns.Add("Skojarz_SyStan", "Skojarz_SyStan");
-            TableBrowse.Columns.Add("Skojarz_SyMod", "Skojarz_SyMod");
-            TableBrowse.Columns.Add("Skojarz_SyDok", "Skojarz_SyDok");
-            TableBrowse.Columns.Add("Skojarz_NrDok", "Skojarz_NrDok");
-            TableBrowse.Columns.Add("Skojarz_SyMag", "Skojarz_SyMag");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_PotwierdzWyp.RegisterSyZak(reflect);
+            tableROB_PotwierdzWyp.RegisterSyStan(reflect);
+            tableROB_PotwierdzWyp.RegisterSyMOd(reflect);
+            tableROB_PotwierdzWyp.RegisterSyDok(reflect);
+            tableROB_PotwierdzWyp.RegisterNrDok(reflect);
+            tableROB_PotwierdzWyp.RegisterDzReal(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_SyZak(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_SyStan(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_SyMod(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_SyDok(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_NrDok(reflect);
+            tableROB_PotwierdzWyp.RegisterSkojarz_SyMag(reflect);
+            TableBrowse_ROB_PotwierdzWyp.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_PotwierdzWyp.LoadData, TableBrowse_ROB_PotwierdzWyp.InitializeTable, TableBrowse_ROB_PotwierdzWyp.FetchData, TableBrowse_ROB_PotwierdzWyp.ViewRefresh, TableBrowse_ROB_PotwierdzWyp.NextRow, TableBrowse_ROB_PotwierdzWyp.PreviousRow,
+                TableBrowse_ROB_PotwierdzWyp.NextScreen, TableBrowse_ROB_PotwierdzWyp.PreviousScreen, TableBrowse_ROB_PotwierdzWyp.FirstRow, TableBrowse_ROB_PotwierdzWyp.LastRow, TableBrowse_ROB_PotwierdzWyp.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_PotwierdzWyp Provide(iBrows_90_174 parentControl) { return new Browse_ROB_PotwierdzWyp(parentControl); }
+        public static Browse_ROB_PotwierdzWyp Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_PotwierdzWyp(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_PotwierdzWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,SkojarzSyZak,SkojarzSyStan,SkojarzSyMod,SkojarzSyDok,SkojarzNrDok,SkojarzSyMag");
             tableROB_PotwierdzWyp.CreateTable();
             tableROB_PotwierdzWyp.SetWhereFilter("");
@@ -69,102 +69,93 @@ using LannoDex;
                 DataSourcetableROB_PotwierdzWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_PotwierdzWyp == null)
-                return;
-            DataSourcetableROB_PotwierdzWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_PotwierdzWyp.SyZak.SY_zakladu_Z_String,
-                    tableROB_PotwierdzWyp.SyStan.Konto_anal__String,
-                    tableROB_PotwierdzWyp.SyMOd.Konto_anal__String,
-                    tableROB_PotwierdzWyp.SyDok.SY_dokumentu_Z,
-                    tableROB_PotwierdzWyp.NrDok.NR_dokumentu_String,
-                    tableROB_PotwierdzWyp.DzReal.Data_String,
-                    tableROB_PotwierdzWyp.Skojarz_SyZak.SY_zakladu_Z_String,
-                    tableROB_PotwierdzWyp.Skojarz_SyStan.Konto_anal__String,
-                    tableROB_PotwierdzWyp.Skojarz_SyMod.Konto_anal__String,
-                    tableROB_PotwierdzWyp.Skojarz_SyDok.SY_dokumentu_Z,
-                    tableROB_PotwierdzWyp.Skojarz_NrDok.NR_dokumentu_String,
-                    tableROB_PotwierdzWyp.Skojarz_SyMag.SY_magazynu_Z_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_PotwierdzWyp.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_PotwierdzWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_PotwierdzWyp == null || RowNumber < 0 || !DataSourcetableROB_PotwierdzWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_PotwierdzWyp.ReadRow(RowNumber);
-            tableROB_PotwierdzWyp.ReadIdentity(row);
-            tableROB_PotwierdzWyp.ReadSyZak(row);
-            tableROB_PotwierdzWyp.ReadSyStan(row);
-            tableROB_PotwierdzWyp.ReadSyMOd(row);
-            tableROB_PotwierdzWyp.ReadSyDok(row);
-            tableROB_PotwierdzWyp.ReadNrDok(row);
-            tableROB_PotwierdzWyp.ReadDzReal(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_SyZak(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_SyStan(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_SyMod(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_SyDok(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_NrDok(row);
-            tableROB_PotwierdzWyp.ReadSkojarz_SyMag(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_PotwierdzWyp.ReadIdentity(cr);
+            tableROB_PotwierdzWyp.ReadSyZak(cr);
+            tableROB_PotwierdzWyp.ReadSyStan(cr);
+            tableROB_PotwierdzWyp.ReadSyMOd(cr);
+            tableROB_PotwierdzWyp.ReadSyDok(cr);
+            tableROB_PotwierdzWyp.ReadNrDok(cr);
+            tableROB_PotwierdzWyp.ReadDzReal(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_SyZak(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_SyStan(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_SyMod(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_SyDok(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_NrDok(cr);
+            tableROB_PotwierdzWyp.ReadSkojarz_SyMag(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_PotwierdzWyp.SyZak.SY_zakladu_Z = 0;
+            tableROB_PotwierdzWyp.SyStan.Konto_anal_ = 0;
+            tableROB_PotwierdzWyp.SyMOd.Konto_anal_ = 0;
+            tableROB_PotwierdzWyp.SyDok.SY_dokumentu_Z = "";
+            tableROB_PotwierdzWyp.NrDok.NR_dokumentu = 0;
+            tableROB_PotwierdzWyp.DzReal.Data = Dates.InitialDate;
+            tableROB_PotwierdzWyp.Skojarz_SyZak.SY_zakladu_Z = 0;
+            tableROB_PotwierdzWyp.Skojarz_SyStan.Konto_anal_ = 0;
+            tableROB_PotwierdzWyp.Skojarz_SyMod.Konto_anal_ = 0;
+            tableROB_PotwierdzWyp.Skojarz_SyDok.SY_dokumentu_Z = "";
+            tableROB_PotwierdzWyp.Skojarz_NrDok.NR_dokumentu = 0;
+            tableROB_PotwierdzWyp.Skojarz_SyMag.SY_magazynu_Z = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_PotwierdzWyp.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_PotwierdzWyp.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_PotwierdzWyp.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_PotwierdzWyp.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_PotwierdzWyp.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_PotwierdzWyp = null;
+            tableROB_PotwierdzWyp.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_PotwierdzWyp = new Browse_ROB_PotwierdzWypTable();
+            SuspendLayout();
+            TableBrowse_ROB_PotwierdzWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_PotwierdzWyp.Name = "TableBrowse_ROB_PotwierdzWyp";
+            Controls.Add(TableBrowse_ROB_PotwierdzWyp);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_PotwierdzWyp.Width + 10, 1000), TableBrowse_ROB_PotwierdzWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_PotwierdzWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_PotwierdzWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

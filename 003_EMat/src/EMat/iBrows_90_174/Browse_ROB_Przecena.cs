@@ -1,59 +1,56 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PrzecenaTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Przecena: the rows of the table ROB_Przecena in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Przecena : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Przecena : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Przecena tableROB_Przecena = new TableROB_Przecena();
+        public LannoDex.TableROB_Przecena tableROB_Przecena = new LannoDex.TableROB_Przecena();
         public DataEngine DataSourcetableROB_Przecena;
+        private Browse_ROB_PrzecenaTable TableBrowse_ROB_Przecena;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Przecena() : this(null) {
-        }
-
-        public Browse_ROB_Przecena(iBrows_90_174 parentControl) {
+        public Browse_ROB_Przecena(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Przecena";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("ZAK", "ZAK");
-            TableBrowse.Columns.Add("MAG", "MAG");
-            TableBrowse.Columns.Add("NR_DOK", "NR_DOK");
-            TableBrowse.Columns.Add("Nr_kolejny", "Nr_kolejny");
-            TableBrowse.Columns.Add("STAN", "STAN");
-            TableBrowse.Columns.Add("MATODP", "MATODP");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Przecena.RegisterZAK(reflect);
+            tableROB_Przecena.RegisterMAG(reflect);
+            tableROB_Przecena.RegisterNR_DOK(reflect);
+            tableROB_Przecena.RegisterNr_kolejny(reflect);
+            tableROB_Przecena.RegisterSTAN(reflect);
+            tableROB_Przecena.RegisterMATODP(reflect);
+            TableBrowse_ROB_Przecena.parentTask = this;
         }
 
-        public static Browse_ROB_Przecena Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Przecena(parentControl); }
+        public static Browse_ROB_Przecena Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Przecena(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Przecena; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Przecena; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Przecena.SetFields("ZAK,MAG,NRDOK,Nrkolejny,STAN,MATODP");
             tableROB_Przecena.CreateTable();
             tableROB_Przecena.SetWhereFilter("");
@@ -63,90 +60,70 @@ using LannoDex;
                 DataSourcetableROB_Przecena.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Przecena == null)
-                return;
-            DataSourcetableROB_Przecena.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Przecena.ZAK.SY_zakladu_Z_String,
-                    tableROB_Przecena.MAG.SY_magazynu_Z_String,
-                    tableROB_Przecena.NR_DOK.NR_dokumentu_String,
-                    tableROB_Przecena.Nr_kolejny.Nr_kolejny_String,
-                    tableROB_Przecena.STAN.Konto_anal__String,
-                    tableROB_Przecena.MATODP.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Przecena.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Przecena; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Przecena == null || RowNumber < 0 || !DataSourcetableROB_Przecena.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Przecena.ReadRow(RowNumber);
-            tableROB_Przecena.ReadIdentity(row);
-            tableROB_Przecena.ReadZAK(row);
-            tableROB_Przecena.ReadMAG(row);
-            tableROB_Przecena.ReadNR_DOK(row);
-            tableROB_Przecena.ReadNr_kolejny(row);
-            tableROB_Przecena.ReadSTAN(row);
-            tableROB_Przecena.ReadMATODP(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_PrzecenaTable.Read(tableROB_Przecena, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_PrzecenaTable.Blank(tableROB_Przecena);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Przecena.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Przecena.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Przecena.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Przecena.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Przecena.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Przecena = null;
+            tableROB_Przecena.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Przecena = new Browse_ROB_PrzecenaTable();
+            SuspendLayout();
+            TableBrowse_ROB_Przecena.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Przecena.Name = "TableBrowse_ROB_Przecena";
+            Controls.Add(TableBrowse_ROB_Przecena);
+            AddParkControls(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Przecena.Width + 10, 1000), TableBrowse_ROB_Przecena.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Przecena";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Przecena";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

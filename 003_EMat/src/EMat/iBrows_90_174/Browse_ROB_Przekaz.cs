@@ -1,60 +1,58 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PrzekazTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Przekaz: the rows of the table ROB_Przekaz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Przekaz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Przekaz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Przekaz tableROB_Przekaz = new TableROB_Przekaz();
+        public LannoDex.TableROB_Przekaz tableROB_Przekaz = new LannoDex.TableROB_Przekaz();
         public DataEngine DataSourcetableROB_Przekaz;
+        private Browse_ROB_PrzekazTable TableBrowse_ROB_Przekaz;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Przekaz() : this(null) {
-        }
-
-        public Browse_ROB_Przekaz(iBrows_90_174 parentControl) {
+        public Browse_ROB_Przekaz(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Przekaz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("NrKolejny", "NrKolejny");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Przekaz.RegisterSyZak(reflect);
+            tableROB_Przekaz.RegisterSyMag(reflect);
+            tableROB_Przekaz.RegisterDzReal(reflect);
+            tableROB_Przekaz.RegisterSyDok(reflect);
+            tableROB_Przekaz.RegisterNrDok(reflect);
+            tableROB_Przekaz.RegisterNrKolejny(reflect);
+            tableROB_Przekaz.RegisterCzyMaPartneraEE(reflect);
+            TableBrowse_ROB_Przekaz.parentTask = this;
         }
 
-        public static Browse_ROB_Przekaz Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Przekaz(parentControl); }
+        public static Browse_ROB_Przekaz Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Przekaz(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Przekaz.SetFields("SyZak,SyMag,DzReal,SyDok,NrDok,NrKolejny");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Przekaz; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Przekaz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Przekaz.SetFields("SyZak,SyMag,DzReal,SyDok,NrDok,NrKolejny,CzyMaPartneraEE");
             tableROB_Przekaz.CreateTable();
             tableROB_Przekaz.SetWhereFilter("");
             tableROB_Przekaz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Przekaz.GetKey(1, true));
@@ -63,90 +61,70 @@ using LannoDex;
                 DataSourcetableROB_Przekaz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Przekaz == null)
-                return;
-            DataSourcetableROB_Przekaz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Przekaz.SyZak.SY_zakladu_Z_String,
-                    tableROB_Przekaz.SyMag.SY_magazynu_Z_String,
-                    tableROB_Przekaz.DzReal.Data_String,
-                    tableROB_Przekaz.SyDok.SY_dokumentu_Z,
-                    tableROB_Przekaz.NrDok.NR_dokumentu_String,
-                    tableROB_Przekaz.NrKolejny_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Przekaz.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Przekaz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Przekaz == null || RowNumber < 0 || !DataSourcetableROB_Przekaz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Przekaz.ReadRow(RowNumber);
-            tableROB_Przekaz.ReadIdentity(row);
-            tableROB_Przekaz.ReadSyZak(row);
-            tableROB_Przekaz.ReadSyMag(row);
-            tableROB_Przekaz.ReadDzReal(row);
-            tableROB_Przekaz.ReadSyDok(row);
-            tableROB_Przekaz.ReadNrDok(row);
-            tableROB_Przekaz.ReadNrKolejny(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_PrzekazTable.Read(tableROB_Przekaz, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_PrzekazTable.Blank(tableROB_Przekaz);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Przekaz.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Przekaz.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Przekaz.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Przekaz.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Przekaz.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Przekaz = null;
+            tableROB_Przekaz.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Przekaz = new Browse_ROB_PrzekazTable();
+            SuspendLayout();
+            TableBrowse_ROB_Przekaz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Przekaz.Name = "TableBrowse_ROB_Przekaz";
+            Controls.Add(TableBrowse_ROB_Przekaz);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Przekaz.Width + 10, 1000), TableBrowse_ROB_Przekaz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Przekaz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Przekaz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

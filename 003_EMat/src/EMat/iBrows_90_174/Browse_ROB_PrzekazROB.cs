@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_PrzekazROBTable.cs, Browse_ROB_PrzekazROBTableRow.Designer.cs, Browse_ROB_PrzekazROBTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_PrzekazROB: the rows of the table ROB_PrzekazROB in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_PrzekazROB : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_PrzekazROB : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_PrzekazROB tableROB_PrzekazROB = new TableROB_PrzekazROB();
+        public LannoDex.TableROB_PrzekazROB tableROB_PrzekazROB = new LannoDex.TableROB_PrzekazROB();
         public DataEngine DataSourcetableROB_PrzekazROB;
+        private Browse_ROB_PrzekazROBTable TableBrowse_ROB_PrzekazROB;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_PrzekazROB() : this(null) {
-        }
-
-        public Browse_ROB_PrzekazROB(iBrows_90_174 parentControl) {
+        public Browse_ROB_PrzekazROB(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_PrzekazROB";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("Nr_Kolejny", "Nr_Kolejny");
-            TableBrowse.Columns.Add("Ma_Partnera_WW", "Ma_Partnera_WW");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_PrzekazROB.RegisterSyZak(reflect);
+            tableROB_PrzekazROB.RegisterSyStan(reflect);
+            tableROB_PrzekazROB.RegisterSyMOd(reflect);
+            tableROB_PrzekazROB.RegisterDzReal(reflect);
+            tableROB_PrzekazROB.RegisterSyDok(reflect);
+            tableROB_PrzekazROB.RegisterNrDok(reflect);
+            tableROB_PrzekazROB.RegisterNr_Kolejny(reflect);
+            tableROB_PrzekazROB.RegisterMa_Partnera_WW(reflect);
+            TableBrowse_ROB_PrzekazROB.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_PrzekazROB.LoadData, TableBrowse_ROB_PrzekazROB.InitializeTable, TableBrowse_ROB_PrzekazROB.FetchData, TableBrowse_ROB_PrzekazROB.ViewRefresh, TableBrowse_ROB_PrzekazROB.NextRow, TableBrowse_ROB_PrzekazROB.PreviousRow,
+                TableBrowse_ROB_PrzekazROB.NextScreen, TableBrowse_ROB_PrzekazROB.PreviousScreen, TableBrowse_ROB_PrzekazROB.FirstRow, TableBrowse_ROB_PrzekazROB.LastRow, TableBrowse_ROB_PrzekazROB.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_PrzekazROB Provide(iBrows_90_174 parentControl) { return new Browse_ROB_PrzekazROB(parentControl); }
+        public static Browse_ROB_PrzekazROB Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_PrzekazROB(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_PrzekazROB; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,NrKolejny,MaPartneraWW");
             tableROB_PrzekazROB.CreateTable();
             tableROB_PrzekazROB.SetWhereFilter("");
@@ -65,94 +65,85 @@ using LannoDex;
                 DataSourcetableROB_PrzekazROB.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_PrzekazROB == null)
-                return;
-            DataSourcetableROB_PrzekazROB.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_PrzekazROB.SyZak.SY_zakladu_Z_String,
-                    tableROB_PrzekazROB.SyStan.Konto_anal__String,
-                    tableROB_PrzekazROB.SyMOd.Konto_anal__String,
-                    tableROB_PrzekazROB.DzReal.Data_String,
-                    tableROB_PrzekazROB.SyDok.SY_dokumentu_Z,
-                    tableROB_PrzekazROB.NrDok.NR_dokumentu_String,
-                    tableROB_PrzekazROB.Nr_Kolejny_String,
-                    tableROB_PrzekazROB.Ma_Partnera_WW_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_PrzekazROB.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_PrzekazROB; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_PrzekazROB == null || RowNumber < 0 || !DataSourcetableROB_PrzekazROB.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_PrzekazROB.ReadRow(RowNumber);
-            tableROB_PrzekazROB.ReadIdentity(row);
-            tableROB_PrzekazROB.ReadSyZak(row);
-            tableROB_PrzekazROB.ReadSyStan(row);
-            tableROB_PrzekazROB.ReadSyMOd(row);
-            tableROB_PrzekazROB.ReadDzReal(row);
-            tableROB_PrzekazROB.ReadSyDok(row);
-            tableROB_PrzekazROB.ReadNrDok(row);
-            tableROB_PrzekazROB.ReadNr_Kolejny(row);
-            tableROB_PrzekazROB.ReadMa_Partnera_WW(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_PrzekazROB.ReadIdentity(cr);
+            tableROB_PrzekazROB.ReadSyZak(cr);
+            tableROB_PrzekazROB.ReadSyStan(cr);
+            tableROB_PrzekazROB.ReadSyMOd(cr);
+            tableROB_PrzekazROB.ReadDzReal(cr);
+            tableROB_PrzekazROB.ReadSyDok(cr);
+            tableROB_PrzekazROB.ReadNrDok(cr);
+            tableROB_PrzekazROB.ReadNr_Kolejny(cr);
+            tableROB_PrzekazROB.ReadMa_Partnera_WW(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_PrzekazROB.SyZak.SY_zakladu_Z = 0;
+            tableROB_PrzekazROB.SyStan.Konto_anal_ = 0;
+            tableROB_PrzekazROB.SyMOd.Konto_anal_ = 0;
+            tableROB_PrzekazROB.DzReal.Data = Dates.InitialDate;
+            tableROB_PrzekazROB.SyDok.SY_dokumentu_Z = "";
+            tableROB_PrzekazROB.NrDok.NR_dokumentu = 0;
+            tableROB_PrzekazROB.Nr_Kolejny = 0;
+            tableROB_PrzekazROB.Ma_Partnera_WW = false;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_PrzekazROB.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_PrzekazROB.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_PrzekazROB.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_PrzekazROB.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_PrzekazROB.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_PrzekazROB = null;
+            tableROB_PrzekazROB.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_PrzekazROB = new Browse_ROB_PrzekazROBTable();
+            SuspendLayout();
+            TableBrowse_ROB_PrzekazROB.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_PrzekazROB.Name = "TableBrowse_ROB_PrzekazROB";
+            Controls.Add(TableBrowse_ROB_PrzekazROB);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_PrzekazROB.Width + 10, 1000), TableBrowse_ROB_PrzekazROB.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_PrzekazROB";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_PrzekazROB";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

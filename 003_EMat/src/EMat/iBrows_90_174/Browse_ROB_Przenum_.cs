@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Przenum_.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Przenum_: the rows of the table ROB_Przenum_ in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Przenum_ : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Przenum_ : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Przenum_ tableROB_Przenum_ = new TableROB_Przenum_();
+        public LannoDex.TableROB_Przenum_ tableROB_Przenum_ = new LannoDex.TableROB_Przenum_();
         public DataEngine DataSourcetableROB_Przenum_;
+        private Browse_ROB_Przenum_Table TableBrowse_ROB_Przenum_;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Przenum_() : this(null) {
-        }
-
-        public Browse_ROB_Przenum_(iBrows_90_174 parentControl) {
+        public Browse_ROB_Przenum_(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Przenum_";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NR_stary", "NR_stary");
-            TableBrowse.Columns.Add("NR_nowy", "NR_nowy");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Przenum_.RegisterNR_stary(reflect);
+            tableROB_Przenum_.RegisterNR_nowy(reflect);
+            TableBrowse_ROB_Przenum_.parentTask = this;
         }
 
-        public static Browse_ROB_Przenum_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Przenum_(parentControl); }
+        public static Browse_ROB_Przenum_ Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Przenum_(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Przenum_; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Przenum_; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Przenum_.SetFields("NRstary,NRnowy");
             tableROB_Przenum_.CreateTable();
             tableROB_Przenum_.SetWhereFilter("");
@@ -59,82 +56,70 @@ using LannoDex;
                 DataSourcetableROB_Przenum_.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Przenum_ == null)
-                return;
-            DataSourcetableROB_Przenum_.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Przenum_.NR_stary.Konto_anal__String,
-                    tableROB_Przenum_.NR_nowy.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Przenum_.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Przenum_; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Przenum_ == null || RowNumber < 0 || !DataSourcetableROB_Przenum_.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Przenum_.ReadRow(RowNumber);
-            tableROB_Przenum_.ReadIdentity(row);
-            tableROB_Przenum_.ReadNR_stary(row);
-            tableROB_Przenum_.ReadNR_nowy(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Przenum_Table.Read(tableROB_Przenum_, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Przenum_Table.Blank(tableROB_Przenum_);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Przenum_.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Przenum_.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Przenum_.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Przenum_.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Przenum_.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Przenum_ = null;
+            tableROB_Przenum_.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Przenum_ = new Browse_ROB_Przenum_Table();
+            SuspendLayout();
+            TableBrowse_ROB_Przenum_.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Przenum_.Name = "TableBrowse_ROB_Przenum_";
+            Controls.Add(TableBrowse_ROB_Przenum_);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Przenum_.Width + 10, 1000), TableBrowse_ROB_Przenum_.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Przenum_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Przenum_";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

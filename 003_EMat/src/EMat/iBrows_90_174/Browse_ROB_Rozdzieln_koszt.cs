@@ -1,63 +1,63 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Rozdzieln_kosztTable.cs, Browse_ROB_Rozdzieln_kosztTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Rozdzieln_koszt: the rows of the table ROB_Rozdzieln_koszt in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Rozdzieln_koszt : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Rozdzieln_koszt : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Rozdzieln_koszt tableROB_Rozdzieln_koszt = new TableROB_Rozdzieln_koszt();
+        public LannoDex.TableROB_Rozdzieln_koszt tableROB_Rozdzieln_koszt = new LannoDex.TableROB_Rozdzieln_koszt();
         public DataEngine DataSourcetableROB_Rozdzieln_koszt;
+        private Browse_ROB_Rozdzieln_kosztTable TableBrowse_ROB_Rozdzieln_koszt;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Rozdzieln_koszt() : this(null) {
-        }
-
-        public Browse_ROB_Rozdzieln_koszt(iBrows_90_174 parentControl) {
+        public Browse_ROB_Rozdzieln_koszt(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Rozdzieln_koszt";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("URK1", "URK1");
-            TableBrowse.Columns.Add("URK2", "URK2");
-            TableBrowse.Columns.Add("URK3", "URK3");
-            TableBrowse.Columns.Add("Zuz_OPR", "Zuz_OPR");
-            TableBrowse.Columns.Add("Zuz_BIEZ", "Zuz_BIEZ");
-            TableBrowse.Columns.Add("Poziom", "Poziom");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Rozdzieln_koszt.RegisterSyZak(reflect);
+            tableROB_Rozdzieln_koszt.RegisterMPK1(reflect);
+            tableROB_Rozdzieln_koszt.RegisterMPK2(reflect);
+            tableROB_Rozdzieln_koszt.RegisterMPK3(reflect);
+            tableROB_Rozdzieln_koszt.RegisterURK1(reflect);
+            tableROB_Rozdzieln_koszt.RegisterURK2(reflect);
+            tableROB_Rozdzieln_koszt.RegisterURK3(reflect);
+            tableROB_Rozdzieln_koszt.RegisterZuz_OPR(reflect);
+            tableROB_Rozdzieln_koszt.RegisterZuz_BIEZ(reflect);
+            tableROB_Rozdzieln_koszt.RegisterPoziom(reflect);
+            TableBrowse_ROB_Rozdzieln_koszt.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Rozdzieln_koszt.LoadData, TableBrowse_ROB_Rozdzieln_koszt.InitializeTable, TableBrowse_ROB_Rozdzieln_koszt.FetchData, TableBrowse_ROB_Rozdzieln_koszt.ViewRefresh, TableBrowse_ROB_Rozdzieln_koszt.NextRow, TableBrowse_ROB_Rozdzieln_koszt.PreviousRow,
+                TableBrowse_ROB_Rozdzieln_koszt.NextScreen, TableBrowse_ROB_Rozdzieln_koszt.PreviousScreen, TableBrowse_ROB_Rozdzieln_koszt.FirstRow, TableBrowse_ROB_Rozdzieln_koszt.LastRow, TableBrowse_ROB_Rozdzieln_koszt.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Rozdzieln_koszt Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Rozdzieln_koszt(parentControl); }
+        public static Browse_ROB_Rozdzieln_koszt Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Rozdzieln_koszt(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Rozdzieln_koszt; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,ZuzOPR,ZuzBIEZ,Poziom");
             tableROB_Rozdzieln_koszt.CreateTable();
             tableROB_Rozdzieln_koszt.SetWhereFilter("");
@@ -67,98 +67,89 @@ using LannoDex;
                 DataSourcetableROB_Rozdzieln_koszt.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Rozdzieln_koszt == null)
-                return;
-            DataSourcetableROB_Rozdzieln_koszt.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Rozdzieln_koszt.SyZak.SY_zakladu_Z_String,
-                    tableROB_Rozdzieln_koszt.MPK1.Konto_synt__String,
-                    tableROB_Rozdzieln_koszt.MPK2.Konto_subs__String,
-                    tableROB_Rozdzieln_koszt.MPK3.Konto_anal__String,
-                    tableROB_Rozdzieln_koszt.URK1.Konto_synt__String,
-                    tableROB_Rozdzieln_koszt.URK2.Konto_subs__String,
-                    tableROB_Rozdzieln_koszt.URK3.Konto_anal__String,
-                    tableROB_Rozdzieln_koszt.Zuz_OPR.wartosc_String,
-                    tableROB_Rozdzieln_koszt.Zuz_BIEZ.wartosc_String,
-                    tableROB_Rozdzieln_koszt.Poziom_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Rozdzieln_koszt.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Rozdzieln_koszt; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Rozdzieln_koszt == null || RowNumber < 0 || !DataSourcetableROB_Rozdzieln_koszt.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Rozdzieln_koszt.ReadRow(RowNumber);
-            tableROB_Rozdzieln_koszt.ReadIdentity(row);
-            tableROB_Rozdzieln_koszt.ReadSyZak(row);
-            tableROB_Rozdzieln_koszt.ReadMPK1(row);
-            tableROB_Rozdzieln_koszt.ReadMPK2(row);
-            tableROB_Rozdzieln_koszt.ReadMPK3(row);
-            tableROB_Rozdzieln_koszt.ReadURK1(row);
-            tableROB_Rozdzieln_koszt.ReadURK2(row);
-            tableROB_Rozdzieln_koszt.ReadURK3(row);
-            tableROB_Rozdzieln_koszt.ReadZuz_OPR(row);
-            tableROB_Rozdzieln_koszt.ReadZuz_BIEZ(row);
-            tableROB_Rozdzieln_koszt.ReadPoziom(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Rozdzieln_koszt.ReadIdentity(cr);
+            tableROB_Rozdzieln_koszt.ReadSyZak(cr);
+            tableROB_Rozdzieln_koszt.ReadMPK1(cr);
+            tableROB_Rozdzieln_koszt.ReadMPK2(cr);
+            tableROB_Rozdzieln_koszt.ReadMPK3(cr);
+            tableROB_Rozdzieln_koszt.ReadURK1(cr);
+            tableROB_Rozdzieln_koszt.ReadURK2(cr);
+            tableROB_Rozdzieln_koszt.ReadURK3(cr);
+            tableROB_Rozdzieln_koszt.ReadZuz_OPR(cr);
+            tableROB_Rozdzieln_koszt.ReadZuz_BIEZ(cr);
+            tableROB_Rozdzieln_koszt.ReadPoziom(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Rozdzieln_koszt.SyZak.SY_zakladu_Z = 0;
+            tableROB_Rozdzieln_koszt.MPK1.Konto_synt_ = 0;
+            tableROB_Rozdzieln_koszt.MPK2.Konto_subs_ = 0;
+            tableROB_Rozdzieln_koszt.MPK3.Konto_anal_ = 0;
+            tableROB_Rozdzieln_koszt.URK1.Konto_synt_ = 0;
+            tableROB_Rozdzieln_koszt.URK2.Konto_subs_ = 0;
+            tableROB_Rozdzieln_koszt.URK3.Konto_anal_ = 0;
+            tableROB_Rozdzieln_koszt.Zuz_OPR.wartosc = 0;
+            tableROB_Rozdzieln_koszt.Zuz_BIEZ.wartosc = 0;
+            tableROB_Rozdzieln_koszt.Poziom = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Rozdzieln_koszt.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Rozdzieln_koszt.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Rozdzieln_koszt.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Rozdzieln_koszt.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Rozdzieln_koszt.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Rozdzieln_koszt = null;
+            tableROB_Rozdzieln_koszt.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Rozdzieln_koszt = new Browse_ROB_Rozdzieln_kosztTable();
+            SuspendLayout();
+            TableBrowse_ROB_Rozdzieln_koszt.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Rozdzieln_koszt.Name = "TableBrowse_ROB_Rozdzieln_koszt";
+            Controls.Add(TableBrowse_ROB_Rozdzieln_koszt);
+            AddParkControls(12);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Rozdzieln_koszt.Width + 10, 1000), TableBrowse_ROB_Rozdzieln_koszt.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Rozdzieln_koszt";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Rozdzieln_koszt";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

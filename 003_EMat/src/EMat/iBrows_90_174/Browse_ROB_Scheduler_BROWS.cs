@@ -1,57 +1,55 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Scheduler_BROWS.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Scheduler_BROWS: the rows of the table ROB_Scheduler_BROWS in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Scheduler_BROWS : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Scheduler_BROWS : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Scheduler_BROWS tableROB_Scheduler_BROWS = new TableROB_Scheduler_BROWS();
+        public LannoDex.TableROB_Scheduler_BROWS tableROB_Scheduler_BROWS = new LannoDex.TableROB_Scheduler_BROWS();
         public DataEngine DataSourcetableROB_Scheduler_BROWS;
+        public LC_83 F4Task;
+        private Browse_ROB_Scheduler_BROWSTable TableBrowse_ROB_Scheduler_BROWS;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Scheduler_BROWS() : this(null) {
-        }
-
-        public Browse_ROB_Scheduler_BROWS(iBrows_90_174 parentControl) {
+        public Browse_ROB_Scheduler_BROWS(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Scheduler_BROWS";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Czy_wymaga_par_", "Czy_wymaga_par_");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Scheduler_BROWS.RegisterSymbol(reflect);
+            tableROB_Scheduler_BROWS.RegisterOpis(reflect);
+            tableROB_Scheduler_BROWS.RegisterCzy_wymaga_par_(reflect);
+            TableBrowse_ROB_Scheduler_BROWS.parentTask = this;
         }
 
-        public static Browse_ROB_Scheduler_BROWS Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Scheduler_BROWS(parentControl); }
+        public static Browse_ROB_Scheduler_BROWS Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Scheduler_BROWS(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czy_wymaga_par_");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Scheduler_BROWS; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Scheduler_BROWS; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czywymagapar");
             tableROB_Scheduler_BROWS.CreateTable();
             tableROB_Scheduler_BROWS.SetWhereFilter("");
             tableROB_Scheduler_BROWS.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Scheduler_BROWS.GetKey(1, true));
@@ -60,84 +58,92 @@ using LannoDex;
                 DataSourcetableROB_Scheduler_BROWS.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Scheduler_BROWS == null)
-                return;
-            DataSourcetableROB_Scheduler_BROWS.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Scheduler_BROWS.Symbol,
-                    tableROB_Scheduler_BROWS.Opis,
-                    tableROB_Scheduler_BROWS.Czy_wymaga_par__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Scheduler_BROWS.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Scheduler_BROWS; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Scheduler_BROWS == null || RowNumber < 0 || !DataSourcetableROB_Scheduler_BROWS.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Scheduler_BROWSTable.Read(tableROB_Scheduler_BROWS, cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Scheduler_BROWSTable.Blank(tableROB_Scheduler_BROWS);
+        }
+
+        protected override bool IsDirty()
+        {
+            return tableROB_Scheduler_BROWS.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tableROB_Scheduler_BROWS.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tableROB_Scheduler_BROWS.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tableROB_Scheduler_BROWS.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tableROB_Scheduler_BROWS.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Scheduler_BROWS = null;
+            tableROB_Scheduler_BROWS.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetableROB_Scheduler_BROWS.ReadRow(RowNumber);
-            tableROB_Scheduler_BROWS.ReadIdentity(row);
-            tableROB_Scheduler_BROWS.ReadSymbol(row);
-            tableROB_Scheduler_BROWS.ReadOpis(row);
-            tableROB_Scheduler_BROWS.ReadCzy_wymaga_par_(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_83.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Scheduler_BROWS = new Browse_ROB_Scheduler_BROWSTable();
+            SuspendLayout();
+            TableBrowse_ROB_Scheduler_BROWS.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Scheduler_BROWS.Name = "TableBrowse_ROB_Scheduler_BROWS";
+            Controls.Add(TableBrowse_ROB_Scheduler_BROWS);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Scheduler_BROWS.Width + 10, 1000), TableBrowse_ROB_Scheduler_BROWS.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Scheduler_BROWS";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Scheduler_BROWS";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,60 +1,60 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Spec_obrot_dok_.cs.kmp-generated.designer.cs, Browse_ROB_Spec_obrot_dok_Table.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Spec_obrot_dok_: the rows of the table ROB_Spec_obrot_dok_ in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Spec_obrot_dok_ : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Spec_obrot_dok_ : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Spec_obrot_dok_ tableROB_Spec_obrot_dok_ = new TableROB_Spec_obrot_dok_();
+        public LannoDex.TableROB_Spec_obrot_dok_ tableROB_Spec_obrot_dok_ = new LannoDex.TableROB_Spec_obrot_dok_();
         public DataEngine DataSourcetableROB_Spec_obrot_dok_;
+        private Browse_ROB_Spec_obrot_dok_Table TableBrowse_ROB_Spec_obrot_dok_;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Spec_obrot_dok_() : this(null) {
-        }
-
-        public Browse_ROB_Spec_obrot_dok_(iBrows_90_174 parentControl) {
+        public Browse_ROB_Spec_obrot_dok_(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Spec_obrot_dok_";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("Przychody_Rozchody", "Przychody_Rozchody");
-            TableBrowse.Columns.Add("OPR", "OPR");
-            TableBrowse.Columns.Add("BIEZ", "BIEZ");
-            TableBrowse.Columns.Add("BO", "BO");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Spec_obrot_dok_.RegisterSyZak(reflect);
+            tableROB_Spec_obrot_dok_.RegisterSyMag(reflect);
+            tableROB_Spec_obrot_dok_.RegisterSyDok(reflect);
+            tableROB_Spec_obrot_dok_.RegisterPrzychody_Rozchody(reflect);
+            tableROB_Spec_obrot_dok_.RegisterOPR(reflect);
+            tableROB_Spec_obrot_dok_.RegisterBIEZ(reflect);
+            tableROB_Spec_obrot_dok_.RegisterBO(reflect);
+            TableBrowse_ROB_Spec_obrot_dok_.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Spec_obrot_dok_.LoadData, TableBrowse_ROB_Spec_obrot_dok_.InitializeTable, TableBrowse_ROB_Spec_obrot_dok_.FetchData, TableBrowse_ROB_Spec_obrot_dok_.ViewRefresh, TableBrowse_ROB_Spec_obrot_dok_.NextRow, TableBrowse_ROB_Spec_obrot_dok_.PreviousRow,
+                TableBrowse_ROB_Spec_obrot_dok_.NextScreen, TableBrowse_ROB_Spec_obrot_dok_.PreviousScreen, TableBrowse_ROB_Spec_obrot_dok_.FirstRow, TableBrowse_ROB_Spec_obrot_dok_.LastRow, TableBrowse_ROB_Spec_obrot_dok_.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Spec_obrot_dok_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Spec_obrot_dok_(parentControl); }
+        public static Browse_ROB_Spec_obrot_dok_ Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Spec_obrot_dok_(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Spec_obrot_dok_; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,PrzychodyRozchody,OPR,BIEZ,BO");
             tableROB_Spec_obrot_dok_.CreateTable();
             tableROB_Spec_obrot_dok_.SetWhereFilter("");
@@ -64,92 +64,83 @@ using LannoDex;
                 DataSourcetableROB_Spec_obrot_dok_.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Spec_obrot_dok_ == null)
-                return;
-            DataSourcetableROB_Spec_obrot_dok_.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Spec_obrot_dok_.SyZak.SY_zakladu_Z_String,
-                    tableROB_Spec_obrot_dok_.SyMag.SY_magazynu_Z_String,
-                    tableROB_Spec_obrot_dok_.SyDok.SY_dokumentu_Z,
-                    tableROB_Spec_obrot_dok_.Przychody_Rozchody,
-                    tableROB_Spec_obrot_dok_.OPR.wartosc_String,
-                    tableROB_Spec_obrot_dok_.BIEZ.wartosc_String,
-                    tableROB_Spec_obrot_dok_.BO.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Spec_obrot_dok_.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Spec_obrot_dok_; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Spec_obrot_dok_ == null || RowNumber < 0 || !DataSourcetableROB_Spec_obrot_dok_.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Spec_obrot_dok_.ReadRow(RowNumber);
-            tableROB_Spec_obrot_dok_.ReadIdentity(row);
-            tableROB_Spec_obrot_dok_.ReadSyZak(row);
-            tableROB_Spec_obrot_dok_.ReadSyMag(row);
-            tableROB_Spec_obrot_dok_.ReadSyDok(row);
-            tableROB_Spec_obrot_dok_.ReadPrzychody_Rozchody(row);
-            tableROB_Spec_obrot_dok_.ReadOPR(row);
-            tableROB_Spec_obrot_dok_.ReadBIEZ(row);
-            tableROB_Spec_obrot_dok_.ReadBO(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Spec_obrot_dok_.ReadIdentity(cr);
+            tableROB_Spec_obrot_dok_.ReadSyZak(cr);
+            tableROB_Spec_obrot_dok_.ReadSyMag(cr);
+            tableROB_Spec_obrot_dok_.ReadSyDok(cr);
+            tableROB_Spec_obrot_dok_.ReadPrzychody_Rozchody(cr);
+            tableROB_Spec_obrot_dok_.ReadOPR(cr);
+            tableROB_Spec_obrot_dok_.ReadBIEZ(cr);
+            tableROB_Spec_obrot_dok_.ReadBO(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Spec_obrot_dok_.SyZak.SY_zakladu_Z = 0;
+            tableROB_Spec_obrot_dok_.SyMag.SY_magazynu_Z = 0;
+            tableROB_Spec_obrot_dok_.SyDok.SY_dokumentu_Z = "";
+            tableROB_Spec_obrot_dok_.Przychody_Rozchody = "";
+            tableROB_Spec_obrot_dok_.OPR.wartosc = 0;
+            tableROB_Spec_obrot_dok_.BIEZ.wartosc = 0;
+            tableROB_Spec_obrot_dok_.BO.wartosc = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Spec_obrot_dok_.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Spec_obrot_dok_.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Spec_obrot_dok_.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Spec_obrot_dok_.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Spec_obrot_dok_.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Spec_obrot_dok_ = null;
+            tableROB_Spec_obrot_dok_.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Spec_obrot_dok_ = new Browse_ROB_Spec_obrot_dok_Table();
+            SuspendLayout();
+            TableBrowse_ROB_Spec_obrot_dok_.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Spec_obrot_dok_.Name = "TableBrowse_ROB_Spec_obrot_dok_";
+            Controls.Add(TableBrowse_ROB_Spec_obrot_dok_);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Spec_obrot_dok_.Width + 10, 1000), TableBrowse_ROB_Spec_obrot_dok_.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Spec_obrot_dok_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Spec_obrot_dok_";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_SumyTran.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_SumyTran: the rows of the table ROB_SumyTran in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_SumyTran : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_SumyTran : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_SumyTran tableROB_SumyTran = new TableROB_SumyTran();
+        public LannoDex.TableROB_SumyTran tableROB_SumyTran = new LannoDex.TableROB_SumyTran();
         public DataEngine DataSourcetableROB_SumyTran;
+        private Browse_ROB_SumyTranTable TableBrowse_ROB_SumyTran;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_SumyTran() : this(null) {
-        }
-
-        public Browse_ROB_SumyTran(iBrows_90_174 parentControl) {
+        public Browse_ROB_SumyTran(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_SumyTran";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("RokZap", "RokZap");
-            TableBrowse.Columns.Add("NrZap", "NrZap");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("LpZap", "LpZap");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_SumyTran.RegisterRokZap(reflect);
+            tableROB_SumyTran.RegisterNrZap(reflect);
+            tableROB_SumyTran.RegisterFenviVo(reflect);
+            tableROB_SumyTran.RegisterLpZap(reflect);
+            TableBrowse_ROB_SumyTran.parentTask = this;
         }
 
-        public static Browse_ROB_SumyTran Provide(iBrows_90_174 parentControl) { return new Browse_ROB_SumyTran(parentControl); }
+        public static Browse_ROB_SumyTran Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_SumyTran(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_SumyTran; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_SumyTran; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_SumyTran.SetFields("RokZap,NrZap,FenviVo,LpZap");
             tableROB_SumyTran.CreateTable();
             tableROB_SumyTran.SetWhereFilter("");
@@ -61,86 +58,70 @@ using LannoDex;
                 DataSourcetableROB_SumyTran.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_SumyTran == null)
-                return;
-            DataSourcetableROB_SumyTran.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_SumyTran.RokZap.Rok_String,
-                    tableROB_SumyTran.NrZap_String,
-                    tableROB_SumyTran.FenviVo.SY_asortymentu_Z,
-                    tableROB_SumyTran.LpZap_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_SumyTran.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_SumyTran; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_SumyTran == null || RowNumber < 0 || !DataSourcetableROB_SumyTran.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_SumyTran.ReadRow(RowNumber);
-            tableROB_SumyTran.ReadIdentity(row);
-            tableROB_SumyTran.ReadRokZap(row);
-            tableROB_SumyTran.ReadNrZap(row);
-            tableROB_SumyTran.ReadFenviVo(row);
-            tableROB_SumyTran.ReadLpZap(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_SumyTranTable.Read(tableROB_SumyTran, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_SumyTranTable.Blank(tableROB_SumyTran);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_SumyTran.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_SumyTran.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_SumyTran.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_SumyTran.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_SumyTran.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_SumyTran = null;
+            tableROB_SumyTran.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_SumyTran = new Browse_ROB_SumyTranTable();
+            SuspendLayout();
+            TableBrowse_ROB_SumyTran.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_SumyTran.Name = "TableBrowse_ROB_SumyTran";
+            Controls.Add(TableBrowse_ROB_SumyTran);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_SumyTran.Width + 10, 1000), TableBrowse_ROB_SumyTran.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_SumyTran";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_SumyTran";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

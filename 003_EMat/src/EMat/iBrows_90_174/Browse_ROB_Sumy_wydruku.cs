@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Sumy_wydruku.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Sumy_wydruku: the rows of the table ROB_Sumy_wydruku in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Sumy_wydruku : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Sumy_wydruku : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Sumy_wydruku tableROB_Sumy_wydruku = new TableROB_Sumy_wydruku();
+        public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydruku = new LannoDex.TableROB_Sumy_wydruku();
         public DataEngine DataSourcetableROB_Sumy_wydruku;
+        private Browse_ROB_Sumy_wydrukuTable TableBrowse_ROB_Sumy_wydruku;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Sumy_wydruku() : this(null) {
-        }
-
-        public Browse_ROB_Sumy_wydruku(iBrows_90_174 parentControl) {
+        public Browse_ROB_Sumy_wydruku(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Sumy_wydruku";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Nr_sumy", "Nr_sumy");
-            TableBrowse.Columns.Add("Znak_On_Change", "Znak_On_Change");
-            TableBrowse.Columns.Add("Wartosc", "Wartosc");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Sumy_wydruku.RegisterNr_sumy(reflect);
+            tableROB_Sumy_wydruku.RegisterZnak_On_Change(reflect);
+            tableROB_Sumy_wydruku.RegisterWartosc(reflect);
+            TableBrowse_ROB_Sumy_wydruku.parentTask = this;
         }
 
-        public static Browse_ROB_Sumy_wydruku Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Sumy_wydruku(parentControl); }
+        public static Browse_ROB_Sumy_wydruku Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Sumy_wydruku(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Sumy_wydruku; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Sumy_wydruku; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Sumy_wydruku.SetFields("Nrsumy,ZnakOnChange,Wartosc");
             tableROB_Sumy_wydruku.CreateTable();
             tableROB_Sumy_wydruku.SetWhereFilter("");
@@ -60,84 +57,70 @@ using LannoDex;
                 DataSourcetableROB_Sumy_wydruku.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Sumy_wydruku == null)
-                return;
-            DataSourcetableROB_Sumy_wydruku.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Sumy_wydruku.Nr_sumy.Nr_kolejny_String,
-                    tableROB_Sumy_wydruku.Znak_On_Change,
-                    tableROB_Sumy_wydruku.Wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Sumy_wydruku.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Sumy_wydruku; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Sumy_wydruku == null || RowNumber < 0 || !DataSourcetableROB_Sumy_wydruku.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Sumy_wydruku.ReadRow(RowNumber);
-            tableROB_Sumy_wydruku.ReadIdentity(row);
-            tableROB_Sumy_wydruku.ReadNr_sumy(row);
-            tableROB_Sumy_wydruku.ReadZnak_On_Change(row);
-            tableROB_Sumy_wydruku.ReadWartosc(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Sumy_wydrukuTable.Read(tableROB_Sumy_wydruku, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Sumy_wydrukuTable.Blank(tableROB_Sumy_wydruku);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Sumy_wydruku.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Sumy_wydruku.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Sumy_wydruku.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Sumy_wydruku.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Sumy_wydruku.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Sumy_wydruku = null;
+            tableROB_Sumy_wydruku.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Sumy_wydruku = new Browse_ROB_Sumy_wydrukuTable();
+            SuspendLayout();
+            TableBrowse_ROB_Sumy_wydruku.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Sumy_wydruku.Name = "TableBrowse_ROB_Sumy_wydruku";
+            Controls.Add(TableBrowse_ROB_Sumy_wydruku);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Sumy_wydruku.Width + 10, 1000), TableBrowse_ROB_Sumy_wydruku.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Sumy_wydruku";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Sumy_wydruku";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

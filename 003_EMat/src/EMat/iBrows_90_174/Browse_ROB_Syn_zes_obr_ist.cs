@@ -1,62 +1,62 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Syn_zes_obr_istTable.cs, Browse_ROB_Syn_zes_obr_istTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Syn_zes_obr_ist: the rows of the table ROB_Syn_zes_obr_ist in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Syn_zes_obr_ist : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Syn_zes_obr_ist : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Syn_zes_obr_ist tableROB_Syn_zes_obr_ist = new TableROB_Syn_zes_obr_ist();
+        public LannoDex.TableROB_Syn_zes_obr_ist tableROB_Syn_zes_obr_ist = new LannoDex.TableROB_Syn_zes_obr_ist();
         public DataEngine DataSourcetableROB_Syn_zes_obr_ist;
+        private Browse_ROB_Syn_zes_obr_istTable TableBrowse_ROB_Syn_zes_obr_ist;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Syn_zes_obr_ist() : this(null) {
-        }
-
-        public Browse_ROB_Syn_zes_obr_ist(iBrows_90_174 parentControl) {
+        public Browse_ROB_Syn_zes_obr_ist(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Syn_zes_obr_ist";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("ZAP_POCZ", "ZAP_POCZ");
-            TableBrowse.Columns.Add("ZAP_KONC", "ZAP_KONC");
-            TableBrowse.Columns.Add("PRZYCH", "PRZYCH");
-            TableBrowse.Columns.Add("ROZCH", "ROZCH");
-            TableBrowse.Columns.Add("ZAKUP", "ZAKUP");
-            TableBrowse.Columns.Add("ZUZYC", "ZUZYC");
-            TableBrowse.Columns.Add("SPRZED", "SPRZED");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Syn_zes_obr_ist.RegisterSyZak(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterSyMag(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterZAP_POCZ(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterZAP_KONC(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterPRZYCH(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterROZCH(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterZAKUP(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterZUZYC(reflect);
+            tableROB_Syn_zes_obr_ist.RegisterSPRZED(reflect);
+            TableBrowse_ROB_Syn_zes_obr_ist.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Syn_zes_obr_ist.LoadData, TableBrowse_ROB_Syn_zes_obr_ist.InitializeTable, TableBrowse_ROB_Syn_zes_obr_ist.FetchData, TableBrowse_ROB_Syn_zes_obr_ist.ViewRefresh, TableBrowse_ROB_Syn_zes_obr_ist.NextRow, TableBrowse_ROB_Syn_zes_obr_ist.PreviousRow,
+                TableBrowse_ROB_Syn_zes_obr_ist.NextScreen, TableBrowse_ROB_Syn_zes_obr_ist.PreviousScreen, TableBrowse_ROB_Syn_zes_obr_ist.FirstRow, TableBrowse_ROB_Syn_zes_obr_ist.LastRow, TableBrowse_ROB_Syn_zes_obr_ist.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Syn_zes_obr_ist Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Syn_zes_obr_ist(parentControl); }
+        public static Browse_ROB_Syn_zes_obr_ist Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Syn_zes_obr_ist(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Syn_zes_obr_ist; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAPPOCZ,ZAPKONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
             tableROB_Syn_zes_obr_ist.CreateTable();
             tableROB_Syn_zes_obr_ist.SetWhereFilter("");
@@ -66,96 +66,87 @@ using LannoDex;
                 DataSourcetableROB_Syn_zes_obr_ist.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Syn_zes_obr_ist == null)
-                return;
-            DataSourcetableROB_Syn_zes_obr_ist.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Syn_zes_obr_ist.SyZak.SY_zakladu_Z_String,
-                    tableROB_Syn_zes_obr_ist.SyMag.SY_magazynu_Z_String,
-                    tableROB_Syn_zes_obr_ist.ZAP_POCZ.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.ZAP_KONC.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.PRZYCH.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.ROZCH.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.ZAKUP.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.ZUZYC.wartosc_String,
-                    tableROB_Syn_zes_obr_ist.SPRZED.wartosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Syn_zes_obr_ist.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Syn_zes_obr_ist; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Syn_zes_obr_ist == null || RowNumber < 0 || !DataSourcetableROB_Syn_zes_obr_ist.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Syn_zes_obr_ist.ReadRow(RowNumber);
-            tableROB_Syn_zes_obr_ist.ReadIdentity(row);
-            tableROB_Syn_zes_obr_ist.ReadSyZak(row);
-            tableROB_Syn_zes_obr_ist.ReadSyMag(row);
-            tableROB_Syn_zes_obr_ist.ReadZAP_POCZ(row);
-            tableROB_Syn_zes_obr_ist.ReadZAP_KONC(row);
-            tableROB_Syn_zes_obr_ist.ReadPRZYCH(row);
-            tableROB_Syn_zes_obr_ist.ReadROZCH(row);
-            tableROB_Syn_zes_obr_ist.ReadZAKUP(row);
-            tableROB_Syn_zes_obr_ist.ReadZUZYC(row);
-            tableROB_Syn_zes_obr_ist.ReadSPRZED(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Syn_zes_obr_ist.ReadIdentity(cr);
+            tableROB_Syn_zes_obr_ist.ReadSyZak(cr);
+            tableROB_Syn_zes_obr_ist.ReadSyMag(cr);
+            tableROB_Syn_zes_obr_ist.ReadZAP_POCZ(cr);
+            tableROB_Syn_zes_obr_ist.ReadZAP_KONC(cr);
+            tableROB_Syn_zes_obr_ist.ReadPRZYCH(cr);
+            tableROB_Syn_zes_obr_ist.ReadROZCH(cr);
+            tableROB_Syn_zes_obr_ist.ReadZAKUP(cr);
+            tableROB_Syn_zes_obr_ist.ReadZUZYC(cr);
+            tableROB_Syn_zes_obr_ist.ReadSPRZED(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Syn_zes_obr_ist.SyZak.SY_zakladu_Z = 0;
+            tableROB_Syn_zes_obr_ist.SyMag.SY_magazynu_Z = 0;
+            tableROB_Syn_zes_obr_ist.ZAP_POCZ.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.ZAP_KONC.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.PRZYCH.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.ROZCH.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.ZAKUP.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.ZUZYC.wartosc = 0;
+            tableROB_Syn_zes_obr_ist.SPRZED.wartosc = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Syn_zes_obr_ist.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Syn_zes_obr_ist.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Syn_zes_obr_ist.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Syn_zes_obr_ist.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Syn_zes_obr_ist.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Syn_zes_obr_ist = null;
+            tableROB_Syn_zes_obr_ist.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Syn_zes_obr_ist = new Browse_ROB_Syn_zes_obr_istTable();
+            SuspendLayout();
+            TableBrowse_ROB_Syn_zes_obr_ist.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Syn_zes_obr_ist.Name = "TableBrowse_ROB_Syn_zes_obr_ist";
+            Controls.Add(TableBrowse_ROB_Syn_zes_obr_ist);
+            AddParkControls(11);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Syn_zes_obr_ist.Width + 10, 1000), TableBrowse_ROB_Syn_zes_obr_ist.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Syn_zes_obr_ist";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Syn_zes_obr_ist";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

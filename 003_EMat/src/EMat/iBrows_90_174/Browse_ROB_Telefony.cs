@@ -1,65 +1,62 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_TelefonyTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Telefony: the rows of the table ROB_Telefony in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Telefony : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Telefony : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Telefony tableROB_Telefony = new TableROB_Telefony();
+        public LannoDex.TableROB_Telefony tableROB_Telefony = new LannoDex.TableROB_Telefony();
         public DataEngine DataSourcetableROB_Telefony;
+        private Browse_ROB_TelefonyTable TableBrowse_ROB_Telefony;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Telefony() : this(null) {
-        }
-
-        public Browse_ROB_Telefony(iBrows_90_174 parentControl) {
+        public Browse_ROB_Telefony(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Telefony";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Strona", "Strona");
-            TableBrowse.Columns.Add("Wiersz", "Wiersz");
-            TableBrowse.Columns.Add("Kolumna", "Kolumna");
-            TableBrowse.Columns.Add("RD_analityk", "RD_analityk");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("Nz_Skr_", "Nz_Skr_");
-            TableBrowse.Columns.Add("Miasto", "Miasto");
-            TableBrowse.Columns.Add("Ulica", "Ulica");
-            TableBrowse.Columns.Add("Kod_pocztowy", "Kod_pocztowy");
-            TableBrowse.Columns.Add("Poczta", "Poczta");
-            TableBrowse.Columns.Add("Telefon_C", "Telefon_C");
-            TableBrowse.Columns.Add("Telefon_1", "Telefon_1");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Telefony.RegisterStrona(reflect);
+            tableROB_Telefony.RegisterWiersz(reflect);
+            tableROB_Telefony.RegisterKolumna(reflect);
+            tableROB_Telefony.RegisterRD_analityk(reflect);
+            tableROB_Telefony.RegisterAnal(reflect);
+            tableROB_Telefony.RegisterNz_Skr_(reflect);
+            tableROB_Telefony.RegisterMiasto(reflect);
+            tableROB_Telefony.RegisterUlica(reflect);
+            tableROB_Telefony.RegisterKod_pocztowy(reflect);
+            tableROB_Telefony.RegisterPoczta(reflect);
+            tableROB_Telefony.RegisterTelefon_C(reflect);
+            tableROB_Telefony.RegisterTelefon_1(reflect);
+            TableBrowse_ROB_Telefony.parentTask = this;
         }
 
-        public static Browse_ROB_Telefony Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Telefony(parentControl); }
+        public static Browse_ROB_Telefony Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Telefony(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Telefony; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Telefony; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RDanalityk,Anal,NzSkr,Miasto,Ulica,Kodpocztowy,Poczta,TelefonC,Telefon1");
             tableROB_Telefony.CreateTable();
             tableROB_Telefony.SetWhereFilter("");
@@ -69,102 +66,70 @@ using LannoDex;
                 DataSourcetableROB_Telefony.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Telefony == null)
-                return;
-            DataSourcetableROB_Telefony.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Telefony.Strona_String,
-                    tableROB_Telefony.Wiersz_String,
-                    tableROB_Telefony.Kolumna_String,
-                    tableROB_Telefony.RD_analityk.RD_analityk_P,
-                    tableROB_Telefony.Anal.Konto_anal__String,
-                    tableROB_Telefony.Nz_Skr_.Nazwa_1,
-                    tableROB_Telefony.Miasto.Miasto,
-                    tableROB_Telefony.Ulica.Ulica,
-                    tableROB_Telefony.Kod_pocztowy.Kod_pocztowy,
-                    tableROB_Telefony.Poczta.Poczta,
-                    tableROB_Telefony.Telefon_C.Telefon,
-                    tableROB_Telefony.Telefon_1.Telefon);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Telefony.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Telefony; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Telefony == null || RowNumber < 0 || !DataSourcetableROB_Telefony.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Telefony.ReadRow(RowNumber);
-            tableROB_Telefony.ReadIdentity(row);
-            tableROB_Telefony.ReadStrona(row);
-            tableROB_Telefony.ReadWiersz(row);
-            tableROB_Telefony.ReadKolumna(row);
-            tableROB_Telefony.ReadRD_analityk(row);
-            tableROB_Telefony.ReadAnal(row);
-            tableROB_Telefony.ReadNz_Skr_(row);
-            tableROB_Telefony.ReadMiasto(row);
-            tableROB_Telefony.ReadUlica(row);
-            tableROB_Telefony.ReadKod_pocztowy(row);
-            tableROB_Telefony.ReadPoczta(row);
-            tableROB_Telefony.ReadTelefon_C(row);
-            tableROB_Telefony.ReadTelefon_1(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_TelefonyTable.Read(tableROB_Telefony, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_TelefonyTable.Blank(tableROB_Telefony);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Telefony.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Telefony.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Telefony.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Telefony.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Telefony.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Telefony = null;
+            tableROB_Telefony.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Telefony = new Browse_ROB_TelefonyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Telefony.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Telefony.Name = "TableBrowse_ROB_Telefony";
+            Controls.Add(TableBrowse_ROB_Telefony);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Telefony.Width + 10, 1000), TableBrowse_ROB_Telefony.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Telefony";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Telefony";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

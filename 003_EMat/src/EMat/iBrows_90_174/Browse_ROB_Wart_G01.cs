@@ -1,61 +1,61 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (74g_EMat_058.dll_RowControl27.cs, Browse_ROB_Wart_G01Table.Designer.cs, Browse_ROB_Wart_G01Table.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Wart_G01: the rows of the table ROB_Wart_G01 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Wart_G01 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Wart_G01 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Wart_G01 tableROB_Wart_G01 = new TableROB_Wart_G01();
+        public LannoDex.TableROB_Wart_G01 tableROB_Wart_G01 = new LannoDex.TableROB_Wart_G01();
         public DataEngine DataSourcetableROB_Wart_G01;
+        private Browse_ROB_Wart_G01Table TableBrowse_ROB_Wart_G01;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Wart_G01() : this(null) {
-        }
-
-        public Browse_ROB_Wart_G01(iBrows_90_174 parentControl) {
+        public Browse_ROB_Wart_G01(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Wart_G01";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SWW", "SWW");
-            TableBrowse.Columns.Add("JeMi", "JeMi");
-            TableBrowse.Columns.Add("IZuz", "IZuz");
-            TableBrowse.Columns.Add("WZuz", "WZuz");
-            TableBrowse.Columns.Add("IBZOO", "IBZOO");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("NR_wiersz", "NR_wiersz");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Wart_G01.RegisterSWW(reflect);
+            tableROB_Wart_G01.RegisterJeMi(reflect);
+            tableROB_Wart_G01.RegisterIZuz(reflect);
+            tableROB_Wart_G01.RegisterWZuz(reflect);
+            tableROB_Wart_G01.RegisterIBZOO(reflect);
+            tableROB_Wart_G01.RegisterWBZOO(reflect);
+            tableROB_Wart_G01.RegisterNR_wiersz(reflect);
+            TableBrowse_ROB_Wart_G01.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Wart_G01.LoadData, TableBrowse_ROB_Wart_G01.InitializeTable, TableBrowse_ROB_Wart_G01.FetchData, TableBrowse_ROB_Wart_G01.ViewRefresh, TableBrowse_ROB_Wart_G01.NextRow, TableBrowse_ROB_Wart_G01.PreviousRow,
+                TableBrowse_ROB_Wart_G01.NextScreen, TableBrowse_ROB_Wart_G01.PreviousScreen, TableBrowse_ROB_Wart_G01.FirstRow, TableBrowse_ROB_Wart_G01.LastRow, TableBrowse_ROB_Wart_G01.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Wart_G01 Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Wart_G01(parentControl); }
+        public static Browse_ROB_Wart_G01 Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Wart_G01(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NR_wiersz");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Wart_G01; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NRwiersz");
             tableROB_Wart_G01.CreateTable();
             tableROB_Wart_G01.SetWhereFilter("");
             tableROB_Wart_G01.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wart_G01.GetKey(1, true));
@@ -64,92 +64,83 @@ using LannoDex;
                 DataSourcetableROB_Wart_G01.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Wart_G01 == null)
-                return;
-            DataSourcetableROB_Wart_G01.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Wart_G01.SWW.SWW,
-                    tableROB_Wart_G01.JeMi.Jednostka_miary,
-                    tableROB_Wart_G01.IZuz.ilosc_String,
-                    tableROB_Wart_G01.WZuz.wartosc_String,
-                    tableROB_Wart_G01.IBZOO.ilosc_String,
-                    tableROB_Wart_G01.WBZOO.wartosc_String,
-                    tableROB_Wart_G01.NR_wiersz.Il_poz_raport_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Wart_G01.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Wart_G01; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Wart_G01 == null || RowNumber < 0 || !DataSourcetableROB_Wart_G01.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Wart_G01.ReadRow(RowNumber);
-            tableROB_Wart_G01.ReadIdentity(row);
-            tableROB_Wart_G01.ReadSWW(row);
-            tableROB_Wart_G01.ReadJeMi(row);
-            tableROB_Wart_G01.ReadIZuz(row);
-            tableROB_Wart_G01.ReadWZuz(row);
-            tableROB_Wart_G01.ReadIBZOO(row);
-            tableROB_Wart_G01.ReadWBZOO(row);
-            tableROB_Wart_G01.ReadNR_wiersz(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_Wart_G01.ReadIdentity(cr);
+            tableROB_Wart_G01.ReadSWW(cr);
+            tableROB_Wart_G01.ReadJeMi(cr);
+            tableROB_Wart_G01.ReadIZuz(cr);
+            tableROB_Wart_G01.ReadWZuz(cr);
+            tableROB_Wart_G01.ReadIBZOO(cr);
+            tableROB_Wart_G01.ReadWBZOO(cr);
+            tableROB_Wart_G01.ReadNR_wiersz(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableROB_Wart_G01.SWW.SWW = "";
+            tableROB_Wart_G01.JeMi.Jednostka_miary = "";
+            tableROB_Wart_G01.IZuz.ilosc = 0;
+            tableROB_Wart_G01.WZuz.wartosc = 0;
+            tableROB_Wart_G01.IBZOO.ilosc = 0;
+            tableROB_Wart_G01.WBZOO.wartosc = 0;
+            tableROB_Wart_G01.NR_wiersz.Il_poz_raport = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Wart_G01.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Wart_G01.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Wart_G01.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Wart_G01.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Wart_G01.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Wart_G01 = null;
+            tableROB_Wart_G01.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Wart_G01 = new Browse_ROB_Wart_G01Table();
+            SuspendLayout();
+            TableBrowse_ROB_Wart_G01.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Wart_G01.Name = "TableBrowse_ROB_Wart_G01";
+            Controls.Add(TableBrowse_ROB_Wart_G01);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Wart_G01.Width + 10, 1000), TableBrowse_ROB_Wart_G01.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Wart_G01";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Wart_G01";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Zapas.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Zapas: the rows of the table ROB_Zapas in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Zapas : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Zapas : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Zapas tableROB_Zapas = new TableROB_Zapas();
+        public LannoDex.TableROB_Zapas tableROB_Zapas = new LannoDex.TableROB_Zapas();
         public DataEngine DataSourcetableROB_Zapas;
+        private Browse_ROB_ZapasTable TableBrowse_ROB_Zapas;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Zapas() : this(null) {
-        }
-
-        public Browse_ROB_Zapas(iBrows_90_174 parentControl) {
+        public Browse_ROB_Zapas(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Zapas";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol_KPL", "Symbol_KPL");
-            TableBrowse.Columns.Add("Zapas", "Zapas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Zapas.RegisterSymbol_KPL(reflect);
+            tableROB_Zapas.RegisterZapas(reflect);
+            TableBrowse_ROB_Zapas.parentTask = this;
         }
 
-        public static Browse_ROB_Zapas Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Zapas(parentControl); }
+        public static Browse_ROB_Zapas Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Zapas(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Zapas; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Zapas; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Zapas.SetFields("SymbolKPL,Zapas");
             tableROB_Zapas.CreateTable();
             tableROB_Zapas.SetWhereFilter("");
@@ -59,82 +56,70 @@ using LannoDex;
                 DataSourcetableROB_Zapas.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Zapas == null)
-                return;
-            DataSourcetableROB_Zapas.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Zapas.Symbol_KPL.SY_asortymentu_Z,
-                    tableROB_Zapas.Zapas.ilosc_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Zapas.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Zapas; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Zapas == null || RowNumber < 0 || !DataSourcetableROB_Zapas.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Zapas.ReadRow(RowNumber);
-            tableROB_Zapas.ReadIdentity(row);
-            tableROB_Zapas.ReadSymbol_KPL(row);
-            tableROB_Zapas.ReadZapas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_ZapasTable.Read(tableROB_Zapas, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_ZapasTable.Blank(tableROB_Zapas);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Zapas.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Zapas.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Zapas.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Zapas.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Zapas.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Zapas = null;
+            tableROB_Zapas.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Zapas = new Browse_ROB_ZapasTable();
+            SuspendLayout();
+            TableBrowse_ROB_Zapas.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Zapas.Name = "TableBrowse_ROB_Zapas";
+            Controls.Add(TableBrowse_ROB_Zapas);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Zapas.Width + 10, 1000), TableBrowse_ROB_Zapas.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Zapas";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Zapas";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,64 +1,61 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Zest_zlec_prod_TableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Zest_zlec_prod_: the rows of the table ROB_Zest_zlec_prod_ in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Zest_zlec_prod_ : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_Zest_zlec_prod_ : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_Zest_zlec_prod_ tableROB_Zest_zlec_prod_ = new TableROB_Zest_zlec_prod_();
+        public LannoDex.TableROB_Zest_zlec_prod_ tableROB_Zest_zlec_prod_ = new LannoDex.TableROB_Zest_zlec_prod_();
         public DataEngine DataSourcetableROB_Zest_zlec_prod_;
+        private Browse_ROB_Zest_zlec_prod_Table TableBrowse_ROB_Zest_zlec_prod_;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Zest_zlec_prod_() : this(null) {
-        }
-
-        public Browse_ROB_Zest_zlec_prod_(iBrows_90_174 parentControl) {
+        public Browse_ROB_Zest_zlec_prod_(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Zest_zlec_prod_";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Partner", "Partner");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("MKP1", "MKP1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Zest_zlec_prod_.RegisterRok(reflect);
+            tableROB_Zest_zlec_prod_.RegisterMiesiac(reflect);
+            tableROB_Zest_zlec_prod_.RegisterPartner(reflect);
+            tableROB_Zest_zlec_prod_.RegisterSyZak(reflect);
+            tableROB_Zest_zlec_prod_.RegisterSyMag(reflect);
+            tableROB_Zest_zlec_prod_.RegisterSyDok(reflect);
+            tableROB_Zest_zlec_prod_.RegisterNrDok(reflect);
+            tableROB_Zest_zlec_prod_.RegisterSyZlec(reflect);
+            tableROB_Zest_zlec_prod_.RegisterMKP1(reflect);
+            tableROB_Zest_zlec_prod_.RegisterMPK2(reflect);
+            tableROB_Zest_zlec_prod_.RegisterMPK3(reflect);
+            TableBrowse_ROB_Zest_zlec_prod_.parentTask = this;
         }
 
-        public static Browse_ROB_Zest_zlec_prod_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Zest_zlec_prod_(parentControl); }
+        public static Browse_ROB_Zest_zlec_prod_ Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_Zest_zlec_prod_(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Zest_zlec_prod_; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Zest_zlec_prod_; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Zest_zlec_prod_.SetFields("Rok,Miesiac,Partner,SyZak,SyMag,SyDok,NrDok,SyZlec,MKP1,MPK2,MPK3");
             tableROB_Zest_zlec_prod_.CreateTable();
             tableROB_Zest_zlec_prod_.SetWhereFilter("");
@@ -68,100 +65,70 @@ using LannoDex;
                 DataSourcetableROB_Zest_zlec_prod_.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Zest_zlec_prod_ == null)
-                return;
-            DataSourcetableROB_Zest_zlec_prod_.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Zest_zlec_prod_.Rok.Rok_String,
-                    tableROB_Zest_zlec_prod_.Miesiac.Miesiac_String,
-                    tableROB_Zest_zlec_prod_.Partner.Konto_anal__String,
-                    tableROB_Zest_zlec_prod_.SyZak.SY_zakladu_Z_String,
-                    tableROB_Zest_zlec_prod_.SyMag.SY_magazynu_Z_String,
-                    tableROB_Zest_zlec_prod_.SyDok.SY_dokumentu_Z,
-                    tableROB_Zest_zlec_prod_.NrDok.NR_dokumentu_String,
-                    tableROB_Zest_zlec_prod_.SyZlec.Zlecenie_Z,
-                    tableROB_Zest_zlec_prod_.MKP1.Konto_synt__String,
-                    tableROB_Zest_zlec_prod_.MPK2.Konto_subs__String,
-                    tableROB_Zest_zlec_prod_.MPK3.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_Zest_zlec_prod_.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_Zest_zlec_prod_; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Zest_zlec_prod_ == null || RowNumber < 0 || !DataSourcetableROB_Zest_zlec_prod_.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Zest_zlec_prod_.ReadRow(RowNumber);
-            tableROB_Zest_zlec_prod_.ReadIdentity(row);
-            tableROB_Zest_zlec_prod_.ReadRok(row);
-            tableROB_Zest_zlec_prod_.ReadMiesiac(row);
-            tableROB_Zest_zlec_prod_.ReadPartner(row);
-            tableROB_Zest_zlec_prod_.ReadSyZak(row);
-            tableROB_Zest_zlec_prod_.ReadSyMag(row);
-            tableROB_Zest_zlec_prod_.ReadSyDok(row);
-            tableROB_Zest_zlec_prod_.ReadNrDok(row);
-            tableROB_Zest_zlec_prod_.ReadSyZlec(row);
-            tableROB_Zest_zlec_prod_.ReadMKP1(row);
-            tableROB_Zest_zlec_prod_.ReadMPK2(row);
-            tableROB_Zest_zlec_prod_.ReadMPK3(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_ROB_Zest_zlec_prod_Table.Read(tableROB_Zest_zlec_prod_, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_ROB_Zest_zlec_prod_Table.Blank(tableROB_Zest_zlec_prod_);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableROB_Zest_zlec_prod_.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableROB_Zest_zlec_prod_.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableROB_Zest_zlec_prod_.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableROB_Zest_zlec_prod_.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableROB_Zest_zlec_prod_.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Zest_zlec_prod_ = null;
+            tableROB_Zest_zlec_prod_.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Zest_zlec_prod_ = new Browse_ROB_Zest_zlec_prod_Table();
+            SuspendLayout();
+            TableBrowse_ROB_Zest_zlec_prod_.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Zest_zlec_prod_.Name = "TableBrowse_ROB_Zest_zlec_prod_";
+            Controls.Add(TableBrowse_ROB_Zest_zlec_prod_);
+            AddParkControls(13);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Zest_zlec_prod_.Width + 10, 1000), TableBrowse_ROB_Zest_zlec_prod_.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Zest_zlec_prod_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Zest_zlec_prod_";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,58 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_drarevik_zazn_SMPKTable.Designer.cs, Browse_ROB_drarevik_zazn_SMPKTable.cs, Browse_ROB_drarevik_zazn_SMPKTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_drarevik_zazn_SMPK: the rows of the table ROB_drarevik_zazn_SMPK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_drarevik_zazn_SMPK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_ROB_drarevik_zazn_SMPK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPK = new TableROB_drarevik_zazn_SMPK();
+        public LannoDex.TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPK = new LannoDex.TableROB_drarevik_zazn_SMPK();
         public DataEngine DataSourcetableROB_drarevik_zazn_SMPK;
+        public LC_56 F4Task;
+        private Browse_ROB_drarevik_zazn_SMPKTable TableBrowse_ROB_drarevik_zazn_SMPK;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_drarevik_zazn_SMPK() : this(null) {
-        }
-
-        public Browse_ROB_drarevik_zazn_SMPK(iBrows_90_174 parentControl) {
+        public Browse_ROB_drarevik_zazn_SMPK(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_drarevik_zazn_SMPK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Konto_MPK1", "Konto_MPK1");
-            TableBrowse.Columns.Add("Konto_MPK2", "Konto_MPK2");
-            TableBrowse.Columns.Add("Konto_MPK3", "Konto_MPK3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_drarevik_zazn_SMPK.RegisterKonto_MPK1(reflect);
+            tableROB_drarevik_zazn_SMPK.RegisterKonto_MPK2(reflect);
+            tableROB_drarevik_zazn_SMPK.RegisterKonto_MPK3(reflect);
+            TableBrowse_ROB_drarevik_zazn_SMPK.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_drarevik_zazn_SMPK.LoadData, TableBrowse_ROB_drarevik_zazn_SMPK.InitializeTable, TableBrowse_ROB_drarevik_zazn_SMPK.FetchData, TableBrowse_ROB_drarevik_zazn_SMPK.ViewRefresh, TableBrowse_ROB_drarevik_zazn_SMPK.NextRow, TableBrowse_ROB_drarevik_zazn_SMPK.PreviousRow,
+                TableBrowse_ROB_drarevik_zazn_SMPK.NextScreen, TableBrowse_ROB_drarevik_zazn_SMPK.PreviousScreen, TableBrowse_ROB_drarevik_zazn_SMPK.FirstRow, TableBrowse_ROB_drarevik_zazn_SMPK.LastRow, TableBrowse_ROB_drarevik_zazn_SMPK.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_drarevik_zazn_SMPK Provide(iBrows_90_174 parentControl) { return new Browse_ROB_drarevik_zazn_SMPK(parentControl); }
+        public static Browse_ROB_drarevik_zazn_SMPK Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_ROB_drarevik_zazn_SMPK(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_drarevik_zazn_SMPK.SetFields("Konto_MPK1,Konto_MPK2,Konto_MPK3");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_drarevik_zazn_SMPK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_drarevik_zazn_SMPK.SetFields("KontoMPK1,KontoMPK2,KontoMPK3");
             tableROB_drarevik_zazn_SMPK.CreateTable();
             tableROB_drarevik_zazn_SMPK.SetWhereFilter("");
             tableROB_drarevik_zazn_SMPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_drarevik_zazn_SMPK.GetKey(1, true));
@@ -60,84 +61,97 @@ using LannoDex;
                 DataSourcetableROB_drarevik_zazn_SMPK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_drarevik_zazn_SMPK == null)
-                return;
-            DataSourcetableROB_drarevik_zazn_SMPK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_drarevik_zazn_SMPK.Konto_MPK1.Konto_synt__String,
-                    tableROB_drarevik_zazn_SMPK.Konto_MPK2.Konto_subs__String,
-                    tableROB_drarevik_zazn_SMPK.Konto_MPK3.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableROB_drarevik_zazn_SMPK.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableROB_drarevik_zazn_SMPK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_drarevik_zazn_SMPK == null || RowNumber < 0 || !DataSourcetableROB_drarevik_zazn_SMPK.HasRow(RowNumber))
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableROB_drarevik_zazn_SMPK.ReadIdentity(cr);
+            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK1(cr);
+            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK2(cr);
+            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK3(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableROB_drarevik_zazn_SMPK.Konto_MPK1.Konto_synt_ = 0;
+            tableROB_drarevik_zazn_SMPK.Konto_MPK2.Konto_subs_ = 0;
+            tableROB_drarevik_zazn_SMPK.Konto_MPK3.Konto_anal_ = 0;
+        }
+
+        protected override bool IsDirty()
+        {
+            return tableROB_drarevik_zazn_SMPK.IsDirty();
+        }
+
+        protected override void ResetDirty()
+        {
+            tableROB_drarevik_zazn_SMPK.ResetDirty();
+        }
+
+        protected override void UpdateRecord()
+        {
+            tableROB_drarevik_zazn_SMPK.Update();
+        }
+
+        protected override void InsertRecord()
+        {
+            tableROB_drarevik_zazn_SMPK.Insert();
+        }
+
+        protected override void DeleteRecord()
+        {
+            tableROB_drarevik_zazn_SMPK.Delete();
+        }
+
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_drarevik_zazn_SMPK = null;
+            tableROB_drarevik_zazn_SMPK.ResetIdentity();
+        }
+
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
                 return false;
-            DataRowView row = DataSourcetableROB_drarevik_zazn_SMPK.ReadRow(RowNumber);
-            tableROB_drarevik_zazn_SMPK.ReadIdentity(row);
-            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK1(row);
-            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK2(row);
-            tableROB_drarevik_zazn_SMPK.ReadKonto_MPK3(row);
-            executionControl.CurrentDataRow = RowNumber;
+            F4Task = LC_56.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
-        }
-
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
-        }
-
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
-
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_drarevik_zazn_SMPK = new Browse_ROB_drarevik_zazn_SMPKTable();
+            SuspendLayout();
+            TableBrowse_ROB_drarevik_zazn_SMPK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_drarevik_zazn_SMPK.Name = "TableBrowse_ROB_drarevik_zazn_SMPK";
+            Controls.Add(TableBrowse_ROB_drarevik_zazn_SMPK);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_drarevik_zazn_SMPK.Width + 10, 1000), TableBrowse_ROB_drarevik_zazn_SMPK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_drarevik_zazn_SMPK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_drarevik_zazn_SMPK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -9,7 +9,7 @@ using LannoDex;
 
 namespace EMat.iBrows_90_174
 {
-    public partial class Browse_Rejestr_zapotrzebow_nTable : UserControl
+    public partial class Browse_Rejestr_zapotrzebow_nTable
     {
         /// <summary>
         /// Registers, in a fixed order, one value getter per column of the registry that the

@@ -1,82 +1,84 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SL_wlasnyTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SL_wlasny: the rows of the table SL_wlasny in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SL_wlasny : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_SL_wlasny : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableSL_wlasny tableSL_wlasny = new TableSL_wlasny();
+        public LannoDex.TableSL_wlasny tableSL_wlasny = new LannoDex.TableSL_wlasny();
         public DataEngine DataSourcetableSL_wlasny;
+        private Browse_SL_wlasnyTable TableBrowse_SL_wlasny;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SL_wlasny() : this(null) {
-        }
-
-        public Browse_SL_wlasny(iBrows_90_174 parentControl) {
+        public Browse_SL_wlasny(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SL_wlasny";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Grupa", "Grupa");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Data_1", "Data_1");
-            TableBrowse.Columns.Add("Data_2", "Data_2");
-            TableBrowse.Columns.Add("Data_3", "Data_3");
-            TableBrowse.Columns.Add("Data_4", "Data_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("Empty_Name_16", "Empty_Name_16");
-            TableBrowse.Columns.Add("Empty_Name_17", "Empty_Name_17");
-            TableBrowse.Columns.Add("Empty_Name_18", "Empty_Name_18");
-            TableBrowse.Columns.Add("Empty_Name_19", "Empty_Name_19");
-            TableBrowse.Columns.Add("Empty_Name_20", "Empty_Name_20");
-            TableBrowse.Columns.Add("Empty_Name_21", "Empty_Name_21");
-            TableBrowse.Columns.Add("Empty_Name_22", "Empty_Name_22");
-            TableBrowse.Columns.Add("Empty_Name_23", "Empty_Name_23");
-            TableBrowse.Columns.Add("Empty_Name_24", "Empty_Name_24");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSL_wlasny.RegisterGrupa(reflect);
+            tableSL_wlasny.RegisterSymbol(reflect);
+            tableSL_wlasny.RegisterNazwa(reflect);
+            tableSL_wlasny.RegisterEmpty_Name(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_1(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_2(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_3(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_4(reflect);
+            tableSL_wlasny.RegisterData(reflect);
+            tableSL_wlasny.RegisterData_1(reflect);
+            tableSL_wlasny.RegisterData_2(reflect);
+            tableSL_wlasny.RegisterData_3(reflect);
+            tableSL_wlasny.RegisterData_4(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_5(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_6(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_7(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_8(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_9(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_10(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_11(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_12(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_13(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_14(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_15(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_16(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_17(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_18(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_19(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_20(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_21(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_22(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_23(reflect);
+            tableSL_wlasny.RegisterEmpty_Name_24(reflect);
+            TableBrowse_SL_wlasny.parentTask = this;
         }
 
-        public static Browse_SL_wlasny Provide(iBrows_90_174 parentControl) { return new Browse_SL_wlasny(parentControl); }
+        public static Browse_SL_wlasny Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_SL_wlasny(parentControl);
+        }
 
-        void InitDatabase() {
-            tableSL_wlasny.SetFields("Grupa,Symbol,Nazwa,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SL_wlasny; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSL_wlasny; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableSL_wlasny.SetFields("Grupa,Symbol,Nazwa,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
             tableSL_wlasny.CreateTable();
             tableSL_wlasny.SetWhereFilter("");
             tableSL_wlasny.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSL_wlasny.GetKey(1, true));
@@ -85,134 +87,70 @@ using LannoDex;
                 DataSourcetableSL_wlasny.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSL_wlasny == null)
-                return;
-            DataSourcetableSL_wlasny.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSL_wlasny.Grupa.Symb_GRZ,
-                    tableSL_wlasny.Symbol.SYMB_Zdarzenia,
-                    tableSL_wlasny.Nazwa.Nazwa_1,
-                    tableSL_wlasny.Data.Data_String,
-                    tableSL_wlasny.Data_1.Data_String,
-                    tableSL_wlasny.Data_2.Data_String,
-                    tableSL_wlasny.Data_3.Data_String,
-                    tableSL_wlasny.Data_4.Data_String,
-                    tableSL_wlasny.Empty_Name_5,
-                    tableSL_wlasny.Empty_Name_6,
-                    tableSL_wlasny.Empty_Name_7,
-                    tableSL_wlasny.Empty_Name_8,
-                    tableSL_wlasny.Empty_Name_9,
-                    tableSL_wlasny.Empty_Name_10,
-                    tableSL_wlasny.Empty_Name_11,
-                    tableSL_wlasny.Empty_Name_12,
-                    tableSL_wlasny.Empty_Name_13,
-                    tableSL_wlasny.Empty_Name_14,
-                    tableSL_wlasny.Empty_Name_15,
-                    tableSL_wlasny.Empty_Name_16,
-                    tableSL_wlasny.Empty_Name_17,
-                    tableSL_wlasny.Empty_Name_18,
-                    tableSL_wlasny.Empty_Name_19,
-                    tableSL_wlasny.Empty_Name_20,
-                    tableSL_wlasny.Empty_Name_21,
-                    tableSL_wlasny.Empty_Name_22,
-                    tableSL_wlasny.Empty_Name_23,
-                    tableSL_wlasny.Empty_Name_24);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableSL_wlasny.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableSL_wlasny; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSL_wlasny == null || RowNumber < 0 || !DataSourcetableSL_wlasny.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSL_wlasny.ReadRow(RowNumber);
-            tableSL_wlasny.ReadIdentity(row);
-            tableSL_wlasny.ReadGrupa(row);
-            tableSL_wlasny.ReadSymbol(row);
-            tableSL_wlasny.ReadNazwa(row);
-            tableSL_wlasny.ReadData(row);
-            tableSL_wlasny.ReadData_1(row);
-            tableSL_wlasny.ReadData_2(row);
-            tableSL_wlasny.ReadData_3(row);
-            tableSL_wlasny.ReadData_4(row);
-            tableSL_wlasny.ReadEmpty_Name_5(row);
-            tableSL_wlasny.ReadEmpty_Name_6(row);
-            tableSL_wlasny.ReadEmpty_Name_7(row);
-            tableSL_wlasny.ReadEmpty_Name_8(row);
-            tableSL_wlasny.ReadEmpty_Name_9(row);
-            tableSL_wlasny.ReadEmpty_Name_10(row);
-            tableSL_wlasny.ReadEmpty_Name_11(row);
-            tableSL_wlasny.ReadEmpty_Name_12(row);
-            tableSL_wlasny.ReadEmpty_Name_13(row);
-            tableSL_wlasny.ReadEmpty_Name_14(row);
-            tableSL_wlasny.ReadEmpty_Name_15(row);
-            tableSL_wlasny.ReadEmpty_Name_16(row);
-            tableSL_wlasny.ReadEmpty_Name_17(row);
-            tableSL_wlasny.ReadEmpty_Name_18(row);
-            tableSL_wlasny.ReadEmpty_Name_19(row);
-            tableSL_wlasny.ReadEmpty_Name_20(row);
-            tableSL_wlasny.ReadEmpty_Name_21(row);
-            tableSL_wlasny.ReadEmpty_Name_22(row);
-            tableSL_wlasny.ReadEmpty_Name_23(row);
-            tableSL_wlasny.ReadEmpty_Name_24(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_SL_wlasnyTable.Read(tableSL_wlasny, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_SL_wlasnyTable.Blank(tableSL_wlasny);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableSL_wlasny.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableSL_wlasny.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableSL_wlasny.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableSL_wlasny.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableSL_wlasny.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSL_wlasny = null;
+            tableSL_wlasny.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_SL_wlasny = new Browse_SL_wlasnyTable();
+            SuspendLayout();
+            TableBrowse_SL_wlasny.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SL_wlasny.Name = "TableBrowse_SL_wlasny";
+            Controls.Add(TableBrowse_SL_wlasny);
+            AddParkControls(35);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SL_wlasny.Width + 10, 1000), TableBrowse_SL_wlasny.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SL_wlasny";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SL_wlasny";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

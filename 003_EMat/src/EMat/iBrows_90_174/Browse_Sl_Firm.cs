@@ -1,81 +1,81 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Sl_FirmTable.cs, Browse_Sl_FirmTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Sl_Firm: the rows of the table Sl_Firm in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Sl_Firm : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Sl_Firm : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableSl_Firm tableSl_Firm = new TableSl_Firm();
+        public LannoDex.TableSl_Firm tableSl_Firm = new LannoDex.TableSl_Firm();
         public DataEngine DataSourcetableSl_Firm;
+        private Browse_Sl_FirmTable TableBrowse_Sl_Firm;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Sl_Firm() : this(null) {
-        }
-
-        public Browse_Sl_Firm(iBrows_90_174 parentControl) {
+        public Browse_Sl_Firm(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Sl_Firm";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Indeks", "Indeks");
-            TableBrowse.Columns.Add("Nazwa_Firmy", "Nazwa_Firmy");
-            TableBrowse.Columns.Add("Plik_Podpunktow", "Plik_Podpunktow");
-            TableBrowse.Columns.Add("Plik_Opisow", "Plik_Opisow");
-            TableBrowse.Columns.Add("Czy_FK", "Czy_FK");
-            TableBrowse.Columns.Add("Data_FK", "Data_FK");
-            TableBrowse.Columns.Add("Uwagi_FK", "Uwagi_FK");
-            TableBrowse.Columns.Add("Czy_ADM", "Czy_ADM");
-            TableBrowse.Columns.Add("Data_ADM", "Data_ADM");
-            TableBrowse.Columns.Add("Uwagi_ADM", "Uwagi_ADM");
-            TableBrowse.Columns.Add("Czy_EMAT", "Czy_EMAT");
-            TableBrowse.Columns.Add("Data_EMAT", "Data_EMAT");
-            TableBrowse.Columns.Add("Uwagi_EMAT", "Uwagi_EMAT");
-            TableBrowse.Columns.Add("Czy_ST", "Czy_ST");
-            TableBrowse.Columns.Add("Data_ST", "Data_ST");
-            TableBrowse.Columns.Add("Uwagi_ST", "Uwagi_ST");
-            TableBrowse.Columns.Add("Czy_KP", "Czy_KP");
-            TableBrowse.Columns.Add("Data_KP", "Data_KP");
-            TableBrowse.Columns.Add("Uwagi_KP", "Uwagi_KP");
-            TableBrowse.Columns.Add("Czy_Modem", "Czy_Modem");
-            TableBrowse.Columns.Add("Uwagi_Modem", "Uwagi_Modem");
-            TableBrowse.Columns.Add("Odleglosc", "Odleglosc");
-            TableBrowse.Columns.Add("Ulica", "Ulica");
-            TableBrowse.Columns.Add("Miasto", "Miasto");
-            TableBrowse.Columns.Add("Kod", "Kod");
-            TableBrowse.Columns.Add("Telefon1", "Telefon1");
-            TableBrowse.Columns.Add("Telefon2", "Telefon2");
-            TableBrowse.Columns.Add("Telefon3", "Telefon3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSl_Firm.RegisterIndeks(reflect);
+            tableSl_Firm.RegisterNazwa_Firmy(reflect);
+            tableSl_Firm.RegisterPlik_Podpunktow(reflect);
+            tableSl_Firm.RegisterPlik_Opisow(reflect);
+            tableSl_Firm.RegisterCzy_FK(reflect);
+            tableSl_Firm.RegisterData_FK(reflect);
+            tableSl_Firm.RegisterUwagi_FK(reflect);
+            tableSl_Firm.RegisterCzy_ADM(reflect);
+            tableSl_Firm.RegisterData_ADM(reflect);
+            tableSl_Firm.RegisterUwagi_ADM(reflect);
+            tableSl_Firm.RegisterCzy_EMAT(reflect);
+            tableSl_Firm.RegisterData_EMAT(reflect);
+            tableSl_Firm.RegisterUwagi_EMAT(reflect);
+            tableSl_Firm.RegisterCzy_ST(reflect);
+            tableSl_Firm.RegisterData_ST(reflect);
+            tableSl_Firm.RegisterUwagi_ST(reflect);
+            tableSl_Firm.RegisterCzy_KP(reflect);
+            tableSl_Firm.RegisterData_KP(reflect);
+            tableSl_Firm.RegisterUwagi_KP(reflect);
+            tableSl_Firm.RegisterCzy_Modem(reflect);
+            tableSl_Firm.RegisterUwagi_Modem(reflect);
+            tableSl_Firm.RegisterOdleglosc(reflect);
+            tableSl_Firm.RegisterUlica(reflect);
+            tableSl_Firm.RegisterMiasto(reflect);
+            tableSl_Firm.RegisterKod(reflect);
+            tableSl_Firm.RegisterTelefon1(reflect);
+            tableSl_Firm.RegisterTelefon2(reflect);
+            tableSl_Firm.RegisterTelefon3(reflect);
+            TableBrowse_Sl_Firm.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Sl_Firm.LoadData, TableBrowse_Sl_Firm.InitializeTable, TableBrowse_Sl_Firm.FetchData, TableBrowse_Sl_Firm.ViewRefresh, TableBrowse_Sl_Firm.NextRow, TableBrowse_Sl_Firm.PreviousRow,
+                TableBrowse_Sl_Firm.NextScreen, TableBrowse_Sl_Firm.PreviousScreen, TableBrowse_Sl_Firm.FirstRow, TableBrowse_Sl_Firm.LastRow, TableBrowse_Sl_Firm.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Sl_Firm Provide(iBrows_90_174 parentControl) { return new Browse_Sl_Firm(parentControl); }
+        public static Browse_Sl_Firm Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Sl_Firm(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSl_Firm; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSl_Firm.SetFields("Indeks,NazwaFirmy,PlikPodpunktow,PlikOpisow,CzyFK,DataFK,UwagiFK,CzyADM,DataADM,UwagiADM,CzyEMAT,DataEMAT,UwagiEMAT,CzyST,DataST,UwagiST,CzyKP,DataKP,UwagiKP,CzyModem,UwagiModem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
             tableSl_Firm.CreateTable();
             tableSl_Firm.SetWhereFilter("");
@@ -85,134 +85,125 @@ using LannoDex;
                 DataSourcetableSl_Firm.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSl_Firm == null)
-                return;
-            DataSourcetableSl_Firm.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSl_Firm.Indeks,
-                    tableSl_Firm.Nazwa_Firmy.Nazwa_1,
-                    tableSl_Firm.Plik_Podpunktow.Pelny_plik,
-                    tableSl_Firm.Plik_Opisow.Pelny_plik,
-                    tableSl_Firm.Czy_FK.Tak_Nie_P_String,
-                    tableSl_Firm.Data_FK.Data_String,
-                    tableSl_Firm.Uwagi_FK.Tresc,
-                    tableSl_Firm.Czy_ADM.Tak_Nie_P_String,
-                    tableSl_Firm.Data_ADM.Data_String,
-                    tableSl_Firm.Uwagi_ADM.Tresc,
-                    tableSl_Firm.Czy_EMAT.Tak_Nie_P_String,
-                    tableSl_Firm.Data_EMAT.Data_String,
-                    tableSl_Firm.Uwagi_EMAT.Tresc,
-                    tableSl_Firm.Czy_ST.Tak_Nie_P_String,
-                    tableSl_Firm.Data_ST.Data_String,
-                    tableSl_Firm.Uwagi_ST.Tresc,
-                    tableSl_Firm.Czy_KP.Tak_Nie_P_String,
-                    tableSl_Firm.Data_KP.Data_String,
-                    tableSl_Firm.Uwagi_KP.Tresc,
-                    tableSl_Firm.Czy_Modem.Tak_Nie_P_String,
-                    tableSl_Firm.Uwagi_Modem.Tresc,
-                    tableSl_Firm.Odleglosc.Nr_kolejny_String,
-                    tableSl_Firm.Ulica.Ulica,
-                    tableSl_Firm.Miasto.Miasto,
-                    tableSl_Firm.Kod.Kod_pocztowy,
-                    tableSl_Firm.Telefon1.Telefon,
-                    tableSl_Firm.Telefon2.Telefon,
-                    tableSl_Firm.Telefon3.Telefon);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableSl_Firm.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableSl_Firm; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSl_Firm == null || RowNumber < 0 || !DataSourcetableSl_Firm.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSl_Firm.ReadRow(RowNumber);
-            tableSl_Firm.ReadIdentity(row);
-            tableSl_Firm.ReadIndeks(row);
-            tableSl_Firm.ReadNazwa_Firmy(row);
-            tableSl_Firm.ReadPlik_Podpunktow(row);
-            tableSl_Firm.ReadPlik_Opisow(row);
-            tableSl_Firm.ReadCzy_FK(row);
-            tableSl_Firm.ReadData_FK(row);
-            tableSl_Firm.ReadUwagi_FK(row);
-            tableSl_Firm.ReadCzy_ADM(row);
-            tableSl_Firm.ReadData_ADM(row);
-            tableSl_Firm.ReadUwagi_ADM(row);
-            tableSl_Firm.ReadCzy_EMAT(row);
-            tableSl_Firm.ReadData_EMAT(row);
-            tableSl_Firm.ReadUwagi_EMAT(row);
-            tableSl_Firm.ReadCzy_ST(row);
-            tableSl_Firm.ReadData_ST(row);
-            tableSl_Firm.ReadUwagi_ST(row);
-            tableSl_Firm.ReadCzy_KP(row);
-            tableSl_Firm.ReadData_KP(row);
-            tableSl_Firm.ReadUwagi_KP(row);
-            tableSl_Firm.ReadCzy_Modem(row);
-            tableSl_Firm.ReadUwagi_Modem(row);
-            tableSl_Firm.ReadOdleglosc(row);
-            tableSl_Firm.ReadUlica(row);
-            tableSl_Firm.ReadMiasto(row);
-            tableSl_Firm.ReadKod(row);
-            tableSl_Firm.ReadTelefon1(row);
-            tableSl_Firm.ReadTelefon2(row);
-            tableSl_Firm.ReadTelefon3(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSl_Firm.ReadIdentity(cr);
+            tableSl_Firm.ReadIndeks(cr);
+            tableSl_Firm.ReadNazwa_Firmy(cr);
+            tableSl_Firm.ReadPlik_Podpunktow(cr);
+            tableSl_Firm.ReadPlik_Opisow(cr);
+            tableSl_Firm.ReadCzy_FK(cr);
+            tableSl_Firm.ReadData_FK(cr);
+            tableSl_Firm.ReadUwagi_FK(cr);
+            tableSl_Firm.ReadCzy_ADM(cr);
+            tableSl_Firm.ReadData_ADM(cr);
+            tableSl_Firm.ReadUwagi_ADM(cr);
+            tableSl_Firm.ReadCzy_EMAT(cr);
+            tableSl_Firm.ReadData_EMAT(cr);
+            tableSl_Firm.ReadUwagi_EMAT(cr);
+            tableSl_Firm.ReadCzy_ST(cr);
+            tableSl_Firm.ReadData_ST(cr);
+            tableSl_Firm.ReadUwagi_ST(cr);
+            tableSl_Firm.ReadCzy_KP(cr);
+            tableSl_Firm.ReadData_KP(cr);
+            tableSl_Firm.ReadUwagi_KP(cr);
+            tableSl_Firm.ReadCzy_Modem(cr);
+            tableSl_Firm.ReadUwagi_Modem(cr);
+            tableSl_Firm.ReadOdleglosc(cr);
+            tableSl_Firm.ReadUlica(cr);
+            tableSl_Firm.ReadMiasto(cr);
+            tableSl_Firm.ReadKod(cr);
+            tableSl_Firm.ReadTelefon1(cr);
+            tableSl_Firm.ReadTelefon2(cr);
+            tableSl_Firm.ReadTelefon3(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableSl_Firm.Indeks = "";
+            tableSl_Firm.Nazwa_Firmy.Nazwa_1 = "";
+            tableSl_Firm.Plik_Podpunktow.Pelny_plik = "";
+            tableSl_Firm.Plik_Opisow.Pelny_plik = "";
+            tableSl_Firm.Czy_FK.Tak_Nie_P = false;
+            tableSl_Firm.Data_FK.Data = Dates.InitialDate;
+            tableSl_Firm.Uwagi_FK.Tresc = "";
+            tableSl_Firm.Czy_ADM.Tak_Nie_P = false;
+            tableSl_Firm.Data_ADM.Data = Dates.InitialDate;
+            tableSl_Firm.Uwagi_ADM.Tresc = "";
+            tableSl_Firm.Czy_EMAT.Tak_Nie_P = false;
+            tableSl_Firm.Data_EMAT.Data = Dates.InitialDate;
+            tableSl_Firm.Uwagi_EMAT.Tresc = "";
+            tableSl_Firm.Czy_ST.Tak_Nie_P = false;
+            tableSl_Firm.Data_ST.Data = Dates.InitialDate;
+            tableSl_Firm.Uwagi_ST.Tresc = "";
+            tableSl_Firm.Czy_KP.Tak_Nie_P = false;
+            tableSl_Firm.Data_KP.Data = Dates.InitialDate;
+            tableSl_Firm.Uwagi_KP.Tresc = "";
+            tableSl_Firm.Czy_Modem.Tak_Nie_P = false;
+            tableSl_Firm.Uwagi_Modem.Tresc = "";
+            tableSl_Firm.Odleglosc.Nr_kolejny = 0;
+            tableSl_Firm.Ulica.Ulica = "";
+            tableSl_Firm.Miasto.Miasto = "";
+            tableSl_Firm.Kod.Kod_pocztowy = "";
+            tableSl_Firm.Telefon1.Telefon = "";
+            tableSl_Firm.Telefon2.Telefon = "";
+            tableSl_Firm.Telefon3.Telefon = "";
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableSl_Firm.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableSl_Firm.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableSl_Firm.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableSl_Firm.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableSl_Firm.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSl_Firm = null;
+            tableSl_Firm.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Sl_Firm = new Browse_Sl_FirmTable();
+            SuspendLayout();
+            TableBrowse_Sl_Firm.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Sl_Firm.Name = "TableBrowse_Sl_Firm";
+            Controls.Add(TableBrowse_Sl_Firm);
+            AddParkControls(30);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Sl_Firm.Width + 10, 1000), TableBrowse_Sl_Firm.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Sl_Firm";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Sl_Firm";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

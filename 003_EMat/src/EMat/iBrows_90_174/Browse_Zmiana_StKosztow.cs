@@ -1,99 +1,99 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Zmiana_StKosztowTable.cs, Browse_Zmiana_StKosztowTableRow.2.cs, Browse_Zmiana_StKosztowTableRow.3.cs, Browse_Zmiana_StKosztowTableRow.Designer.cs, Browse_Zmiana_StKosztowTableRow.cs, iBrows_90_174.Browse_Zmiana_StKosztowTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Zmiana_StKosztow: the rows of the table Zmiana_StKosztow in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Zmiana_StKosztow : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Zmiana_StKosztow : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableZmiana_StKosztow tableZmiana_StKosztow = new TableZmiana_StKosztow();
+        public LannoDex.TableZmiana_StKosztow tableZmiana_StKosztow = new LannoDex.TableZmiana_StKosztow();
         public DataEngine DataSourcetableZmiana_StKosztow;
+        private Browse_Zmiana_StKosztowTable TableBrowse_Zmiana_StKosztow;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Zmiana_StKosztow() : this(null) {
-        }
-
-        public Browse_Zmiana_StKosztow(iBrows_90_174 parentControl) {
+        public Browse_Zmiana_StKosztow(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Zmiana_StKosztow";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Nr_zlecenia_produkcy", "Nr_zlecenia_produkcy");
-            TableBrowse.Columns.Add("Symbol_12_old", "Symbol_12_old");
-            TableBrowse.Columns.Add("Nr_Zlecenia_old", "Nr_Zlecenia_old");
-            TableBrowse.Columns.Add("Symbol_67_old", "Symbol_67_old");
-            TableBrowse.Columns.Add("Symbol_12_new", "Symbol_12_new");
-            TableBrowse.Columns.Add("Nr_Zlecenia_new", "Nr_Zlecenia_new");
-            TableBrowse.Columns.Add("Symbol_67_new", "Symbol_67_new");
-            TableBrowse.Columns.Add("Wydzial", "Wydzial");
-            TableBrowse.Columns.Add("Zlecajacy_zmiane_oso", "Zlecajacy_zmiane_oso");
-            TableBrowse.Columns.Add("Data_zlecenia_zmiany", "Data_zlecenia_zmiany");
-            TableBrowse.Columns.Add("Godzina_zlecenia_zmi", "Godzina_zlecenia_zmi");
-            TableBrowse.Columns.Add("Akcept_mark", "Akcept_mark");
-            TableBrowse.Columns.Add("Akcept_mark_osoba", "Akcept_mark_osoba");
-            TableBrowse.Columns.Add("Data_akcept_mark", "Data_akcept_mark");
-            TableBrowse.Columns.Add("Czas_akcept_mark", "Czas_akcept_mark");
-            TableBrowse.Columns.Add("Akcept_koncowa_FK", "Akcept_koncowa_FK");
-            TableBrowse.Columns.Add("Akcept_koncowa_osoba", "Akcept_koncowa_osoba");
-            TableBrowse.Columns.Add("Data_akcept_koncowej", "Data_akcept_koncowej");
-            TableBrowse.Columns.Add("Czas_akcept_koncowej", "Czas_akcept_koncowej");
-            TableBrowse.Columns.Add("Akcept_place", "Akcept_place");
-            TableBrowse.Columns.Add("Data_akcept_plac", "Data_akcept_plac");
-            TableBrowse.Columns.Add("Czas_akcept_plac", "Czas_akcept_plac");
-            TableBrowse.Columns.Add("Akcept_place_Osoba", "Akcept_place_Osoba");
-            TableBrowse.Columns.Add("Akcept_Wydzial", "Akcept_Wydzial");
-            TableBrowse.Columns.Add("Data_akcept_Wydzial", "Data_akcept_Wydzial");
-            TableBrowse.Columns.Add("Czas_akcept_Wydzial", "Czas_akcept_Wydzial");
-            TableBrowse.Columns.Add("Akcept_wydzial_osoba", "Akcept_wydzial_osoba");
-            TableBrowse.Columns.Add("A30_1", "A30_1");
-            TableBrowse.Columns.Add("A30_2", "A30_2");
-            TableBrowse.Columns.Add("A30_3", "A30_3");
-            TableBrowse.Columns.Add("D_1", "D_1");
-            TableBrowse.Columns.Add("D_2", "D_2");
-            TableBrowse.Columns.Add("D_3", "D_3");
-            TableBrowse.Columns.Add("L_1", "L_1");
-            TableBrowse.Columns.Add("L_2", "L_2");
-            TableBrowse.Columns.Add("L_3", "L_3");
-            TableBrowse.Columns.Add("C_Nr_Firmy_New", "C_Nr_Firmy_New");
-            TableBrowse.Columns.Add("C_Nazwa_Firmy_New", "C_Nazwa_Firmy_New");
-            TableBrowse.Columns.Add("C_NrZlecenio_New", "C_NrZlecenio_New");
-            TableBrowse.Columns.Add("C_Branza_New", "C_Branza_New");
-            TableBrowse.Columns.Add("C_Id_Sprawy_New", "C_Id_Sprawy_New");
-            TableBrowse.Columns.Add("C_Wydz_Akceptacja", "C_Wydz_Akceptacja");
-            TableBrowse.Columns.Add("C_Wydz_Osoba", "C_Wydz_Osoba");
-            TableBrowse.Columns.Add("C_Wydz_Data", "C_Wydz_Data");
-            TableBrowse.Columns.Add("C_Wydz_Czas", "C_Wydz_Czas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZmiana_StKosztow.RegisterRok(reflect);
+            tableZmiana_StKosztow.RegisterNr_zlecenia_produkcy(reflect);
+            tableZmiana_StKosztow.RegisterSymbol_12_old(reflect);
+            tableZmiana_StKosztow.RegisterNr_Zlecenia_old(reflect);
+            tableZmiana_StKosztow.RegisterSymbol_67_old(reflect);
+            tableZmiana_StKosztow.RegisterSymbol_12_new(reflect);
+            tableZmiana_StKosztow.RegisterNr_Zlecenia_new(reflect);
+            tableZmiana_StKosztow.RegisterSymbol_67_new(reflect);
+            tableZmiana_StKosztow.RegisterWydzial(reflect);
+            tableZmiana_StKosztow.RegisterZlecajacy_zmiane_oso(reflect);
+            tableZmiana_StKosztow.RegisterData_zlecenia_zmiany(reflect);
+            tableZmiana_StKosztow.RegisterGodzina_zlecenia_zmi(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_mark(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_mark_osoba(reflect);
+            tableZmiana_StKosztow.RegisterData_akcept_mark(reflect);
+            tableZmiana_StKosztow.RegisterCzas_akcept_mark(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_koncowa_FK(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_koncowa_osoba(reflect);
+            tableZmiana_StKosztow.RegisterData_akcept_koncowej(reflect);
+            tableZmiana_StKosztow.RegisterCzas_akcept_koncowej(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_place(reflect);
+            tableZmiana_StKosztow.RegisterData_akcept_plac(reflect);
+            tableZmiana_StKosztow.RegisterCzas_akcept_plac(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_place_Osoba(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_Wydzial(reflect);
+            tableZmiana_StKosztow.RegisterData_akcept_Wydzial(reflect);
+            tableZmiana_StKosztow.RegisterCzas_akcept_Wydzial(reflect);
+            tableZmiana_StKosztow.RegisterAkcept_wydzial_osoba(reflect);
+            tableZmiana_StKosztow.RegisterA30_1(reflect);
+            tableZmiana_StKosztow.RegisterA30_2(reflect);
+            tableZmiana_StKosztow.RegisterA30_3(reflect);
+            tableZmiana_StKosztow.RegisterD_1(reflect);
+            tableZmiana_StKosztow.RegisterD_2(reflect);
+            tableZmiana_StKosztow.RegisterD_3(reflect);
+            tableZmiana_StKosztow.RegisterL_1(reflect);
+            tableZmiana_StKosztow.RegisterL_2(reflect);
+            tableZmiana_StKosztow.RegisterL_3(reflect);
+            tableZmiana_StKosztow.RegisterC_Nr_Firmy_New(reflect);
+            tableZmiana_StKosztow.RegisterC_Nazwa_Firmy_New(reflect);
+            tableZmiana_StKosztow.RegisterC_NrZlecenio_New(reflect);
+            tableZmiana_StKosztow.RegisterC_Branza_New(reflect);
+            tableZmiana_StKosztow.RegisterC_Id_Sprawy_New(reflect);
+            tableZmiana_StKosztow.RegisterC_Wydz_Akceptacja(reflect);
+            tableZmiana_StKosztow.RegisterC_Wydz_Osoba(reflect);
+            tableZmiana_StKosztow.RegisterC_Wydz_Data(reflect);
+            tableZmiana_StKosztow.RegisterC_Wydz_Czas(reflect);
+            TableBrowse_Zmiana_StKosztow.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Zmiana_StKosztow.LoadData, TableBrowse_Zmiana_StKosztow.InitializeTable, TableBrowse_Zmiana_StKosztow.FetchData, TableBrowse_Zmiana_StKosztow.ViewRefresh, TableBrowse_Zmiana_StKosztow.NextRow, TableBrowse_Zmiana_StKosztow.PreviousRow,
+                TableBrowse_Zmiana_StKosztow.NextScreen, TableBrowse_Zmiana_StKosztow.PreviousScreen, TableBrowse_Zmiana_StKosztow.FirstRow, TableBrowse_Zmiana_StKosztow.LastRow, TableBrowse_Zmiana_StKosztow.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Zmiana_StKosztow Provide(iBrows_90_174 parentControl) { return new Browse_Zmiana_StKosztow(parentControl); }
+        public static Browse_Zmiana_StKosztow Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Zmiana_StKosztow(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZmiana_StKosztow; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableZmiana_StKosztow.SetFields("Rok,Nr_zlecenia_produkcy,Symbol_12_old,Nr_Zlecenia_old,Symbol_67_old,Symbol_12_new,Nr_Zlecenia_new,Symbol_67_new,Wydzial,Zlecajacy_zmiane_oso,Data_zlecenia_zmiany,Godzina_zlecenia_zmi,Akceptmark,Akceptmark_osoba,Data_akcept_mark,Czas_akcept_mark,Akcept_koncowa_FK,Akcept_koncowa_osoba,Data_akcept_koncowej,Czas_akcept_koncowej,Akcept_place,Data_akcept_plac,Czas_akcept_plac,Akcept_place_Osoba,Akcept_Wydzial,Data_akcept_Wydzial,Czas_akcept_Wydzial,Akcept_wydzial_osoba,A30_1,A30_2,A30_3,D_1,D_2,D_3,L_1,L_2,L_3,C_Nr_Firmy_New,C_Nazwa_Firmy_New,C_NrZlecenio_New,C_Branza_New,C_Id_Sprawy_New,C_Wydz_Akceptacja,C_Wydz_Osoba,C_Wydz_Data,C_Wydz_Czas");
             tableZmiana_StKosztow.CreateTable();
             tableZmiana_StKosztow.SetWhereFilter("");
@@ -103,170 +103,161 @@ using LannoDex;
                 DataSourcetableZmiana_StKosztow.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZmiana_StKosztow == null)
-                return;
-            DataSourcetableZmiana_StKosztow.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZmiana_StKosztow.Rok,
-                    tableZmiana_StKosztow.Nr_zlecenia_produkcy_String,
-                    tableZmiana_StKosztow.Symbol_12_old,
-                    tableZmiana_StKosztow.Nr_Zlecenia_old_String,
-                    tableZmiana_StKosztow.Symbol_67_old,
-                    tableZmiana_StKosztow.Symbol_12_new,
-                    tableZmiana_StKosztow.Nr_Zlecenia_new_String,
-                    tableZmiana_StKosztow.Symbol_67_new,
-                    tableZmiana_StKosztow.Wydzial,
-                    tableZmiana_StKosztow.Zlecajacy_zmiane_oso,
-                    tableZmiana_StKosztow.Data_zlecenia_zmiany_String,
-                    tableZmiana_StKosztow.Godzina_zlecenia_zmi_String,
-                    tableZmiana_StKosztow.Akcept_mark,
-                    tableZmiana_StKosztow.Akcept_mark_osoba,
-                    tableZmiana_StKosztow.Data_akcept_mark_String,
-                    tableZmiana_StKosztow.Czas_akcept_mark_String,
-                    tableZmiana_StKosztow.Akcept_koncowa_FK,
-                    tableZmiana_StKosztow.Akcept_koncowa_osoba,
-                    tableZmiana_StKosztow.Data_akcept_koncowej_String,
-                    tableZmiana_StKosztow.Czas_akcept_koncowej_String,
-                    tableZmiana_StKosztow.Akcept_place,
-                    tableZmiana_StKosztow.Data_akcept_plac_String,
-                    tableZmiana_StKosztow.Czas_akcept_plac_String,
-                    tableZmiana_StKosztow.Akcept_place_Osoba,
-                    tableZmiana_StKosztow.Akcept_Wydzial,
-                    tableZmiana_StKosztow.Data_akcept_Wydzial_String,
-                    tableZmiana_StKosztow.Czas_akcept_Wydzial_String,
-                    tableZmiana_StKosztow.Akcept_wydzial_osoba,
-                    tableZmiana_StKosztow.A30_1,
-                    tableZmiana_StKosztow.A30_2,
-                    tableZmiana_StKosztow.A30_3,
-                    tableZmiana_StKosztow.D_1.Data_String,
-                    tableZmiana_StKosztow.D_2.Data_String,
-                    tableZmiana_StKosztow.D_3.Data_String,
-                    tableZmiana_StKosztow.L_1_String,
-                    tableZmiana_StKosztow.L_2_String,
-                    tableZmiana_StKosztow.L_3_String,
-                    tableZmiana_StKosztow.C_Nr_Firmy_New_String,
-                    tableZmiana_StKosztow.C_Nazwa_Firmy_New,
-                    tableZmiana_StKosztow.C_NrZlecenio_New,
-                    tableZmiana_StKosztow.C_Branza_New,
-                    tableZmiana_StKosztow.C_Id_Sprawy_New_String,
-                    tableZmiana_StKosztow.C_Wydz_Akceptacja,
-                    tableZmiana_StKosztow.C_Wydz_Osoba,
-                    tableZmiana_StKosztow.C_Wydz_Data.Data_String,
-                    tableZmiana_StKosztow.C_Wydz_Czas_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableZmiana_StKosztow.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableZmiana_StKosztow; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZmiana_StKosztow == null || RowNumber < 0 || !DataSourcetableZmiana_StKosztow.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZmiana_StKosztow.ReadRow(RowNumber);
-            tableZmiana_StKosztow.ReadIdentity(row);
-            tableZmiana_StKosztow.ReadRok(row);
-            tableZmiana_StKosztow.ReadNr_zlecenia_produkcy(row);
-            tableZmiana_StKosztow.ReadSymbol_12_old(row);
-            tableZmiana_StKosztow.ReadNr_Zlecenia_old(row);
-            tableZmiana_StKosztow.ReadSymbol_67_old(row);
-            tableZmiana_StKosztow.ReadSymbol_12_new(row);
-            tableZmiana_StKosztow.ReadNr_Zlecenia_new(row);
-            tableZmiana_StKosztow.ReadSymbol_67_new(row);
-            tableZmiana_StKosztow.ReadWydzial(row);
-            tableZmiana_StKosztow.ReadZlecajacy_zmiane_oso(row);
-            tableZmiana_StKosztow.ReadData_zlecenia_zmiany(row);
-            tableZmiana_StKosztow.ReadGodzina_zlecenia_zmi(row);
-            tableZmiana_StKosztow.ReadAkcept_mark(row);
-            tableZmiana_StKosztow.ReadAkcept_mark_osoba(row);
-            tableZmiana_StKosztow.ReadData_akcept_mark(row);
-            tableZmiana_StKosztow.ReadCzas_akcept_mark(row);
-            tableZmiana_StKosztow.ReadAkcept_koncowa_FK(row);
-            tableZmiana_StKosztow.ReadAkcept_koncowa_osoba(row);
-            tableZmiana_StKosztow.ReadData_akcept_koncowej(row);
-            tableZmiana_StKosztow.ReadCzas_akcept_koncowej(row);
-            tableZmiana_StKosztow.ReadAkcept_place(row);
-            tableZmiana_StKosztow.ReadData_akcept_plac(row);
-            tableZmiana_StKosztow.ReadCzas_akcept_plac(row);
-            tableZmiana_StKosztow.ReadAkcept_place_Osoba(row);
-            tableZmiana_StKosztow.ReadAkcept_Wydzial(row);
-            tableZmiana_StKosztow.ReadData_akcept_Wydzial(row);
-            tableZmiana_StKosztow.ReadCzas_akcept_Wydzial(row);
-            tableZmiana_StKosztow.ReadAkcept_wydzial_osoba(row);
-            tableZmiana_StKosztow.ReadA30_1(row);
-            tableZmiana_StKosztow.ReadA30_2(row);
-            tableZmiana_StKosztow.ReadA30_3(row);
-            tableZmiana_StKosztow.ReadD_1(row);
-            tableZmiana_StKosztow.ReadD_2(row);
-            tableZmiana_StKosztow.ReadD_3(row);
-            tableZmiana_StKosztow.ReadL_1(row);
-            tableZmiana_StKosztow.ReadL_2(row);
-            tableZmiana_StKosztow.ReadL_3(row);
-            tableZmiana_StKosztow.ReadC_Nr_Firmy_New(row);
-            tableZmiana_StKosztow.ReadC_Nazwa_Firmy_New(row);
-            tableZmiana_StKosztow.ReadC_NrZlecenio_New(row);
-            tableZmiana_StKosztow.ReadC_Branza_New(row);
-            tableZmiana_StKosztow.ReadC_Id_Sprawy_New(row);
-            tableZmiana_StKosztow.ReadC_Wydz_Akceptacja(row);
-            tableZmiana_StKosztow.ReadC_Wydz_Osoba(row);
-            tableZmiana_StKosztow.ReadC_Wydz_Data(row);
-            tableZmiana_StKosztow.ReadC_Wydz_Czas(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableZmiana_StKosztow.ReadIdentity(cr);
+            tableZmiana_StKosztow.ReadRok(cr);
+            tableZmiana_StKosztow.ReadNr_zlecenia_produkcy(cr);
+            tableZmiana_StKosztow.ReadSymbol_12_old(cr);
+            tableZmiana_StKosztow.ReadNr_Zlecenia_old(cr);
+            tableZmiana_StKosztow.ReadSymbol_67_old(cr);
+            tableZmiana_StKosztow.ReadSymbol_12_new(cr);
+            tableZmiana_StKosztow.ReadNr_Zlecenia_new(cr);
+            tableZmiana_StKosztow.ReadSymbol_67_new(cr);
+            tableZmiana_StKosztow.ReadWydzial(cr);
+            tableZmiana_StKosztow.ReadZlecajacy_zmiane_oso(cr);
+            tableZmiana_StKosztow.ReadData_zlecenia_zmiany(cr);
+            tableZmiana_StKosztow.ReadGodzina_zlecenia_zmi(cr);
+            tableZmiana_StKosztow.ReadAkcept_mark(cr);
+            tableZmiana_StKosztow.ReadAkcept_mark_osoba(cr);
+            tableZmiana_StKosztow.ReadData_akcept_mark(cr);
+            tableZmiana_StKosztow.ReadCzas_akcept_mark(cr);
+            tableZmiana_StKosztow.ReadAkcept_koncowa_FK(cr);
+            tableZmiana_StKosztow.ReadAkcept_koncowa_osoba(cr);
+            tableZmiana_StKosztow.ReadData_akcept_koncowej(cr);
+            tableZmiana_StKosztow.ReadCzas_akcept_koncowej(cr);
+            tableZmiana_StKosztow.ReadAkcept_place(cr);
+            tableZmiana_StKosztow.ReadData_akcept_plac(cr);
+            tableZmiana_StKosztow.ReadCzas_akcept_plac(cr);
+            tableZmiana_StKosztow.ReadAkcept_place_Osoba(cr);
+            tableZmiana_StKosztow.ReadAkcept_Wydzial(cr);
+            tableZmiana_StKosztow.ReadData_akcept_Wydzial(cr);
+            tableZmiana_StKosztow.ReadCzas_akcept_Wydzial(cr);
+            tableZmiana_StKosztow.ReadAkcept_wydzial_osoba(cr);
+            tableZmiana_StKosztow.ReadA30_1(cr);
+            tableZmiana_StKosztow.ReadA30_2(cr);
+            tableZmiana_StKosztow.ReadA30_3(cr);
+            tableZmiana_StKosztow.ReadD_1(cr);
+            tableZmiana_StKosztow.ReadD_2(cr);
+            tableZmiana_StKosztow.ReadD_3(cr);
+            tableZmiana_StKosztow.ReadL_1(cr);
+            tableZmiana_StKosztow.ReadL_2(cr);
+            tableZmiana_StKosztow.ReadL_3(cr);
+            tableZmiana_StKosztow.ReadC_Nr_Firmy_New(cr);
+            tableZmiana_StKosztow.ReadC_Nazwa_Firmy_New(cr);
+            tableZmiana_StKosztow.ReadC_NrZlecenio_New(cr);
+            tableZmiana_StKosztow.ReadC_Branza_New(cr);
+            tableZmiana_StKosztow.ReadC_Id_Sprawy_New(cr);
+            tableZmiana_StKosztow.ReadC_Wydz_Akceptacja(cr);
+            tableZmiana_StKosztow.ReadC_Wydz_Osoba(cr);
+            tableZmiana_StKosztow.ReadC_Wydz_Data(cr);
+            tableZmiana_StKosztow.ReadC_Wydz_Czas(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableZmiana_StKosztow.Rok = "";
+            tableZmiana_StKosztow.Nr_zlecenia_produkcy = 0;
+            tableZmiana_StKosztow.Symbol_12_old = "";
+            tableZmiana_StKosztow.Nr_Zlecenia_old = 0;
+            tableZmiana_StKosztow.Symbol_67_old = "";
+            tableZmiana_StKosztow.Symbol_12_new = "";
+            tableZmiana_StKosztow.Nr_Zlecenia_new = 0;
+            tableZmiana_StKosztow.Symbol_67_new = "";
+            tableZmiana_StKosztow.Wydzial = "";
+            tableZmiana_StKosztow.Zlecajacy_zmiane_oso = "";
+            tableZmiana_StKosztow.Data_zlecenia_zmiany = Dates.InitialDate;
+            tableZmiana_StKosztow.Godzina_zlecenia_zmi = TimeSpan.Zero;
+            tableZmiana_StKosztow.Akcept_mark = "";
+            tableZmiana_StKosztow.Akcept_mark_osoba = "";
+            tableZmiana_StKosztow.Data_akcept_mark = Dates.InitialDate;
+            tableZmiana_StKosztow.Czas_akcept_mark = TimeSpan.Zero;
+            tableZmiana_StKosztow.Akcept_koncowa_FK = "";
+            tableZmiana_StKosztow.Akcept_koncowa_osoba = "";
+            tableZmiana_StKosztow.Data_akcept_koncowej = Dates.InitialDate;
+            tableZmiana_StKosztow.Czas_akcept_koncowej = TimeSpan.Zero;
+            tableZmiana_StKosztow.Akcept_place = "";
+            tableZmiana_StKosztow.Data_akcept_plac = Dates.InitialDate;
+            tableZmiana_StKosztow.Czas_akcept_plac = TimeSpan.Zero;
+            tableZmiana_StKosztow.Akcept_place_Osoba = "";
+            tableZmiana_StKosztow.Akcept_Wydzial = "";
+            tableZmiana_StKosztow.Data_akcept_Wydzial = Dates.InitialDate;
+            tableZmiana_StKosztow.Czas_akcept_Wydzial = TimeSpan.Zero;
+            tableZmiana_StKosztow.Akcept_wydzial_osoba = "";
+            tableZmiana_StKosztow.A30_1 = "";
+            tableZmiana_StKosztow.A30_2 = "";
+            tableZmiana_StKosztow.A30_3 = "";
+            tableZmiana_StKosztow.D_1.Data = Dates.InitialDate;
+            tableZmiana_StKosztow.D_2.Data = Dates.InitialDate;
+            tableZmiana_StKosztow.D_3.Data = Dates.InitialDate;
+            tableZmiana_StKosztow.L_1 = false;
+            tableZmiana_StKosztow.L_2 = false;
+            tableZmiana_StKosztow.L_3 = false;
+            tableZmiana_StKosztow.C_Nr_Firmy_New = 0;
+            tableZmiana_StKosztow.C_Nazwa_Firmy_New = "";
+            tableZmiana_StKosztow.C_NrZlecenio_New = "";
+            tableZmiana_StKosztow.C_Branza_New = "";
+            tableZmiana_StKosztow.C_Id_Sprawy_New = 0;
+            tableZmiana_StKosztow.C_Wydz_Akceptacja = "";
+            tableZmiana_StKosztow.C_Wydz_Osoba = "";
+            tableZmiana_StKosztow.C_Wydz_Data.Data = Dates.InitialDate;
+            tableZmiana_StKosztow.C_Wydz_Czas = TimeSpan.Zero;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableZmiana_StKosztow.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableZmiana_StKosztow.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableZmiana_StKosztow.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableZmiana_StKosztow.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableZmiana_StKosztow.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZmiana_StKosztow = null;
+            tableZmiana_StKosztow.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Zmiana_StKosztow = new Browse_Zmiana_StKosztowTable();
+            SuspendLayout();
+            TableBrowse_Zmiana_StKosztow.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Zmiana_StKosztow.Name = "TableBrowse_Zmiana_StKosztow";
+            Controls.Add(TableBrowse_Zmiana_StKosztow);
+            AddParkControls(48);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Zmiana_StKosztow.Width + 10, 1000), TableBrowse_Zmiana_StKosztow.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Zmiana_StKosztow";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Zmiana_StKosztow";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

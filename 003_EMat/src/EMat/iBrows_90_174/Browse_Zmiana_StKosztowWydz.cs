@@ -1,76 +1,76 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Zmiana_StKosztowWydzTable.cs, Browse_Zmiana_StKosztowWydzTableRow.cs).
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Zmiana_StKosztowWydz: the rows of the table Zmiana_StKosztowWydz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Zmiana_StKosztowWydz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_Zmiana_StKosztowWydz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new TableZmiana_StKosztowWydz();
+        public LannoDex.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz();
         public DataEngine DataSourcetableZmiana_StKosztowWydz;
+        private Browse_Zmiana_StKosztowWydzTable TableBrowse_Zmiana_StKosztowWydz;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Zmiana_StKosztowWydz() : this(null) {
-        }
-
-        public Browse_Zmiana_StKosztowWydz(iBrows_90_174 parentControl) {
+        public Browse_Zmiana_StKosztowWydz(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Zmiana_StKosztowWydz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("NrZleceniaProdukcyj_", "NrZleceniaProdukcyj_");
-            TableBrowse.Columns.Add("Data_zlecenia_zmiany", "Data_zlecenia_zmiany");
-            TableBrowse.Columns.Add("WydzialWykonujacy", "WydzialWykonujacy");
-            TableBrowse.Columns.Add("SyStan_Kosztow", "SyStan_Kosztow");
-            TableBrowse.Columns.Add("Wydz_Akceptacja", "Wydz_Akceptacja");
-            TableBrowse.Columns.Add("Wydz_Data", "Wydz_Data");
-            TableBrowse.Columns.Add("Wydz_Czas", "Wydz_Czas");
-            TableBrowse.Columns.Add("Wydz_Osoba", "Wydz_Osoba");
-            TableBrowse.Columns.Add("A5_1", "A5_1");
-            TableBrowse.Columns.Add("A5_2", "A5_2");
-            TableBrowse.Columns.Add("A5_4", "A5_4");
-            TableBrowse.Columns.Add("A30_1", "A30_1");
-            TableBrowse.Columns.Add("A30_2", "A30_2");
-            TableBrowse.Columns.Add("A30_3", "A30_3");
-            TableBrowse.Columns.Add("D_1", "D_1");
-            TableBrowse.Columns.Add("D_2", "D_2");
-            TableBrowse.Columns.Add("L_1", "L_1");
-            TableBrowse.Columns.Add("L_2", "L_2");
-            TableBrowse.Columns.Add("L_3", "L_3");
-            TableBrowse.Columns.Add("N_1", "N_1");
-            TableBrowse.Columns.Add("N_2", "N_2");
-            TableBrowse.Columns.Add("N_3", "N_3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZmiana_StKosztowWydz.RegisterRok(reflect);
+            tableZmiana_StKosztowWydz.RegisterNrZleceniaProdukcyj_(reflect);
+            tableZmiana_StKosztowWydz.RegisterData_zlecenia_zmiany(reflect);
+            tableZmiana_StKosztowWydz.RegisterWydzialWykonujacy(reflect);
+            tableZmiana_StKosztowWydz.RegisterSyStan_Kosztow(reflect);
+            tableZmiana_StKosztowWydz.RegisterWydz_Akceptacja(reflect);
+            tableZmiana_StKosztowWydz.RegisterWydz_Data(reflect);
+            tableZmiana_StKosztowWydz.RegisterWydz_Czas(reflect);
+            tableZmiana_StKosztowWydz.RegisterWydz_Osoba(reflect);
+            tableZmiana_StKosztowWydz.RegisterA5_1(reflect);
+            tableZmiana_StKosztowWydz.RegisterA5_2(reflect);
+            tableZmiana_StKosztowWydz.RegisterA5_4(reflect);
+            tableZmiana_StKosztowWydz.RegisterA30_1(reflect);
+            tableZmiana_StKosztowWydz.RegisterA30_2(reflect);
+            tableZmiana_StKosztowWydz.RegisterA30_3(reflect);
+            tableZmiana_StKosztowWydz.RegisterD_1(reflect);
+            tableZmiana_StKosztowWydz.RegisterD_2(reflect);
+            tableZmiana_StKosztowWydz.RegisterL_1(reflect);
+            tableZmiana_StKosztowWydz.RegisterL_2(reflect);
+            tableZmiana_StKosztowWydz.RegisterL_3(reflect);
+            tableZmiana_StKosztowWydz.RegisterN_1(reflect);
+            tableZmiana_StKosztowWydz.RegisterN_2(reflect);
+            tableZmiana_StKosztowWydz.RegisterN_3(reflect);
+            TableBrowse_Zmiana_StKosztowWydz.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Zmiana_StKosztowWydz.LoadData, TableBrowse_Zmiana_StKosztowWydz.InitializeTable, TableBrowse_Zmiana_StKosztowWydz.FetchData, TableBrowse_Zmiana_StKosztowWydz.ViewRefresh, TableBrowse_Zmiana_StKosztowWydz.NextRow, TableBrowse_Zmiana_StKosztowWydz.PreviousRow,
+                TableBrowse_Zmiana_StKosztowWydz.NextScreen, TableBrowse_Zmiana_StKosztowWydz.PreviousScreen, TableBrowse_Zmiana_StKosztowWydz.FirstRow, TableBrowse_Zmiana_StKosztowWydz.LastRow, TableBrowse_Zmiana_StKosztowWydz.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Zmiana_StKosztowWydz Provide(iBrows_90_174 parentControl) { return new Browse_Zmiana_StKosztowWydz(parentControl); }
+        public static Browse_Zmiana_StKosztowWydz Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_Zmiana_StKosztowWydz(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZmiana_StKosztowWydz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableZmiana_StKosztowWydz.SetFields("Rok,NrZleceniaProdukcyj,Data_zlecenia_zmiany,WydzialWykonujacy,SyStan_Kosztow,Wydz_Akceptacja,Wydz_Data,Wydz_Czas,Wydz_Osoba,A5_1,A5_2,A5_4,A30_1,A30_2,A30_3,D_1,D_2,L_1,L_2,L_3,N_1,N_2,N_3");
             tableZmiana_StKosztowWydz.CreateTable();
             tableZmiana_StKosztowWydz.SetWhereFilter("");
@@ -80,124 +80,115 @@ using LannoDex;
                 DataSourcetableZmiana_StKosztowWydz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZmiana_StKosztowWydz == null)
-                return;
-            DataSourcetableZmiana_StKosztowWydz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZmiana_StKosztowWydz.Rok,
-                    tableZmiana_StKosztowWydz.NrZleceniaProdukcyj__String,
-                    tableZmiana_StKosztowWydz.Data_zlecenia_zmiany_String,
-                    tableZmiana_StKosztowWydz.WydzialWykonujacy,
-                    tableZmiana_StKosztowWydz.SyStan_Kosztow_String,
-                    tableZmiana_StKosztowWydz.Wydz_Akceptacja,
-                    tableZmiana_StKosztowWydz.Wydz_Data_String,
-                    tableZmiana_StKosztowWydz.Wydz_Czas_String,
-                    tableZmiana_StKosztowWydz.Wydz_Osoba,
-                    tableZmiana_StKosztowWydz.A5_1,
-                    tableZmiana_StKosztowWydz.A5_2,
-                    tableZmiana_StKosztowWydz.A5_4,
-                    tableZmiana_StKosztowWydz.A30_1,
-                    tableZmiana_StKosztowWydz.A30_2,
-                    tableZmiana_StKosztowWydz.A30_3,
-                    tableZmiana_StKosztowWydz.D_1_String,
-                    tableZmiana_StKosztowWydz.D_2_String,
-                    tableZmiana_StKosztowWydz.L_1_String,
-                    tableZmiana_StKosztowWydz.L_2_String,
-                    tableZmiana_StKosztowWydz.L_3_String,
-                    tableZmiana_StKosztowWydz.N_1_String,
-                    tableZmiana_StKosztowWydz.N_2_String,
-                    tableZmiana_StKosztowWydz.N_3_String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tableZmiana_StKosztowWydz.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tableZmiana_StKosztowWydz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZmiana_StKosztowWydz == null || RowNumber < 0 || !DataSourcetableZmiana_StKosztowWydz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZmiana_StKosztowWydz.ReadRow(RowNumber);
-            tableZmiana_StKosztowWydz.ReadIdentity(row);
-            tableZmiana_StKosztowWydz.ReadRok(row);
-            tableZmiana_StKosztowWydz.ReadNrZleceniaProdukcyj_(row);
-            tableZmiana_StKosztowWydz.ReadData_zlecenia_zmiany(row);
-            tableZmiana_StKosztowWydz.ReadWydzialWykonujacy(row);
-            tableZmiana_StKosztowWydz.ReadSyStan_Kosztow(row);
-            tableZmiana_StKosztowWydz.ReadWydz_Akceptacja(row);
-            tableZmiana_StKosztowWydz.ReadWydz_Data(row);
-            tableZmiana_StKosztowWydz.ReadWydz_Czas(row);
-            tableZmiana_StKosztowWydz.ReadWydz_Osoba(row);
-            tableZmiana_StKosztowWydz.ReadA5_1(row);
-            tableZmiana_StKosztowWydz.ReadA5_2(row);
-            tableZmiana_StKosztowWydz.ReadA5_4(row);
-            tableZmiana_StKosztowWydz.ReadA30_1(row);
-            tableZmiana_StKosztowWydz.ReadA30_2(row);
-            tableZmiana_StKosztowWydz.ReadA30_3(row);
-            tableZmiana_StKosztowWydz.ReadD_1(row);
-            tableZmiana_StKosztowWydz.ReadD_2(row);
-            tableZmiana_StKosztowWydz.ReadL_1(row);
-            tableZmiana_StKosztowWydz.ReadL_2(row);
-            tableZmiana_StKosztowWydz.ReadL_3(row);
-            tableZmiana_StKosztowWydz.ReadN_1(row);
-            tableZmiana_StKosztowWydz.ReadN_2(row);
-            tableZmiana_StKosztowWydz.ReadN_3(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableZmiana_StKosztowWydz.ReadIdentity(cr);
+            tableZmiana_StKosztowWydz.ReadRok(cr);
+            tableZmiana_StKosztowWydz.ReadNrZleceniaProdukcyj_(cr);
+            tableZmiana_StKosztowWydz.ReadData_zlecenia_zmiany(cr);
+            tableZmiana_StKosztowWydz.ReadWydzialWykonujacy(cr);
+            tableZmiana_StKosztowWydz.ReadSyStan_Kosztow(cr);
+            tableZmiana_StKosztowWydz.ReadWydz_Akceptacja(cr);
+            tableZmiana_StKosztowWydz.ReadWydz_Data(cr);
+            tableZmiana_StKosztowWydz.ReadWydz_Czas(cr);
+            tableZmiana_StKosztowWydz.ReadWydz_Osoba(cr);
+            tableZmiana_StKosztowWydz.ReadA5_1(cr);
+            tableZmiana_StKosztowWydz.ReadA5_2(cr);
+            tableZmiana_StKosztowWydz.ReadA5_4(cr);
+            tableZmiana_StKosztowWydz.ReadA30_1(cr);
+            tableZmiana_StKosztowWydz.ReadA30_2(cr);
+            tableZmiana_StKosztowWydz.ReadA30_3(cr);
+            tableZmiana_StKosztowWydz.ReadD_1(cr);
+            tableZmiana_StKosztowWydz.ReadD_2(cr);
+            tableZmiana_StKosztowWydz.ReadL_1(cr);
+            tableZmiana_StKosztowWydz.ReadL_2(cr);
+            tableZmiana_StKosztowWydz.ReadL_3(cr);
+            tableZmiana_StKosztowWydz.ReadN_1(cr);
+            tableZmiana_StKosztowWydz.ReadN_2(cr);
+            tableZmiana_StKosztowWydz.ReadN_3(cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            tableZmiana_StKosztowWydz.Rok = "";
+            tableZmiana_StKosztowWydz.NrZleceniaProdukcyj_ = 0;
+            tableZmiana_StKosztowWydz.Data_zlecenia_zmiany = Dates.InitialDate;
+            tableZmiana_StKosztowWydz.WydzialWykonujacy = "";
+            tableZmiana_StKosztowWydz.SyStan_Kosztow = 0;
+            tableZmiana_StKosztowWydz.Wydz_Akceptacja = "";
+            tableZmiana_StKosztowWydz.Wydz_Data = Dates.InitialDate;
+            tableZmiana_StKosztowWydz.Wydz_Czas = TimeSpan.Zero;
+            tableZmiana_StKosztowWydz.Wydz_Osoba = "";
+            tableZmiana_StKosztowWydz.A5_1 = "";
+            tableZmiana_StKosztowWydz.A5_2 = "";
+            tableZmiana_StKosztowWydz.A5_4 = "";
+            tableZmiana_StKosztowWydz.A30_1 = "";
+            tableZmiana_StKosztowWydz.A30_2 = "";
+            tableZmiana_StKosztowWydz.A30_3 = "";
+            tableZmiana_StKosztowWydz.D_1 = Dates.InitialDate;
+            tableZmiana_StKosztowWydz.D_2 = Dates.InitialDate;
+            tableZmiana_StKosztowWydz.L_1 = false;
+            tableZmiana_StKosztowWydz.L_2 = false;
+            tableZmiana_StKosztowWydz.L_3 = false;
+            tableZmiana_StKosztowWydz.N_1 = 0;
+            tableZmiana_StKosztowWydz.N_2 = 0;
+            tableZmiana_StKosztowWydz.N_3 = 0;
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tableZmiana_StKosztowWydz.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tableZmiana_StKosztowWydz.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tableZmiana_StKosztowWydz.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tableZmiana_StKosztowWydz.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tableZmiana_StKosztowWydz.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZmiana_StKosztowWydz = null;
+            tableZmiana_StKosztowWydz.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Zmiana_StKosztowWydz = new Browse_Zmiana_StKosztowWydzTable();
+            SuspendLayout();
+            TableBrowse_Zmiana_StKosztowWydz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Zmiana_StKosztowWydz.Name = "TableBrowse_Zmiana_StKosztowWydz";
+            Controls.Add(TableBrowse_Zmiana_StKosztowWydz);
+            AddParkControls(25);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Zmiana_StKosztowWydz.Width + 10, 1000), TableBrowse_Zmiana_StKosztowWydz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Zmiana_StKosztowWydz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Zmiana_StKosztowWydz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

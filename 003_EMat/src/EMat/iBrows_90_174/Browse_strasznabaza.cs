@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of Tablestrasznabaza.
-namespace EMat.iBrows_90_174 {
+// Written from its callers (iBrows_90_174, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse strasznabaza: the rows of the table strasznabaza in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_strasznabaza : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_90_174
+{
+    public class Browse_strasznabaza : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_90_174 parent;
-
-        public Tablestrasznabaza tablestrasznabaza = new Tablestrasznabaza();
+        public LannoDex.Tablestrasznabaza tablestrasznabaza = new LannoDex.Tablestrasznabaza();
         public DataEngine DataSourcetablestrasznabaza;
+        private Browse_strasznabazaTable TableBrowse_strasznabaza;
 
-        public DataGridView TableBrowse;
-
-        public Browse_strasznabaza() : this(null) {
-        }
-
-        public Browse_strasznabaza(iBrows_90_174 parentControl) {
+        public Browse_strasznabaza(iBrows_90_174 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse strasznabaza";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("systan", "systan");
-            TableBrowse.Columns.Add("symod", "symod");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablestrasznabaza.Registersystan(reflect);
+            tablestrasznabaza.Registersymod(reflect);
+            TableBrowse_strasznabaza.parentTask = this;
         }
 
-        public static Browse_strasznabaza Provide(iBrows_90_174 parentControl) { return new Browse_strasznabaza(parentControl); }
+        public static Browse_strasznabaza Provide(iBrows_90_174 parentControl)
+        {
+            return new Browse_strasznabaza(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_strasznabaza; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablestrasznabaza; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablestrasznabaza.SetFields("systan,symod");
             tablestrasznabaza.CreateTable();
             tablestrasznabaza.SetWhereFilter("");
@@ -59,82 +56,70 @@ using LannoDex;
                 DataSourcetablestrasznabaza.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablestrasznabaza == null)
-                return;
-            DataSourcetablestrasznabaza.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablestrasznabaza.systan.Konto_anal__String,
-                    tablestrasznabaza.symod.Konto_anal__String);
-            }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        protected override void ResetIdentity()
+        {
+            tablestrasznabaza.ResetIdentity();
         }
 
-        /// <summary>Loads row RowNumber into tablestrasznabaza; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablestrasznabaza == null || RowNumber < 0 || !DataSourcetablestrasznabaza.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablestrasznabaza.ReadRow(RowNumber);
-            tablestrasznabaza.ReadIdentity(row);
-            tablestrasznabaza.Readsystan(row);
-            tablestrasznabaza.Readsymod(row);
-            executionControl.CurrentDataRow = RowNumber;
-            return true;
+        protected override void ReadRecord(DataRowView cr)
+        {
+            Browse_strasznabazaTable.Read(tablestrasznabaza, cr);
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override void BlankRecord()
+        {
+            Browse_strasznabazaTable.Blank(tablestrasznabaza);
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override bool IsDirty()
+        {
+            return tablestrasznabaza.IsDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void ResetDirty()
+        {
+            tablestrasznabaza.ResetDirty();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void UpdateRecord()
+        {
+            tablestrasznabaza.Update();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void InsertRecord()
+        {
+            tablestrasznabaza.Insert();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void DeleteRecord()
+        {
+            tablestrasznabaza.Delete();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override void ReleaseSource()
+        {
+            DataSourcetablestrasznabaza = null;
+            tablestrasznabaza.ResetIdentity();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_strasznabaza = new Browse_strasznabazaTable();
+            SuspendLayout();
+            TableBrowse_strasznabaza.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_strasznabaza.Name = "TableBrowse_strasznabaza";
+            Controls.Add(TableBrowse_strasznabaza);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_strasznabaza.Width + 10, 1000), TableBrowse_strasznabaza.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_strasznabaza";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - strasznabaza";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -6,7 +6,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
 
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
 	public partial class Browse_AFenterenTableRow : UserControl
 	{

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
 public class Browse_EMDodFunTable : UserControl
 {

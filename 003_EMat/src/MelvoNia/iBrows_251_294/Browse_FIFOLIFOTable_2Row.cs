@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using LannoDex;
 #endregion
 
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
 	public partial class Browse_FIFOLIFOTable_2Row : UserControl
     {

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
   using KMPRuntime;
   using KMPRuntime.Database;

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
 	/// <summary>
 	/// A single fixed-height row of a scrolling grid. The grid keeps a set of these rows and

@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_251_294 {
+namespace EMat.iBrows_251_294 {
     using System.Windows.Forms;
     using System.Drawing;
     using System.ComponentModel;

@@ -14,7 +14,7 @@ using KMPRuntime.UI;
 
 
 
-namespace MelvoNia.iBrows_251_294
+namespace EMat.iBrows_251_294
 {
 	public class Browse_ZSI_ParametryTableRow : System.Windows.Forms.UserControl
 	{

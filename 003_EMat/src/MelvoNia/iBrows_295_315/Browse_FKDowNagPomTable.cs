@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
 	public class Browse_FKDowNagPomTable : System.Windows.Forms.UserControl
 	{

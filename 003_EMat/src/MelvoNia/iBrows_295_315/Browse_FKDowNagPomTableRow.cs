@@ -6,7 +6,7 @@ using System.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime;
 
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
 	#region Row Control
 	/// <summary>

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
     public partial class Browse_ParFormularzeTableRow : UserControl
     {
@@ -28,10 +28,10 @@ namespace MelvoNia.iBrows_295_315
             // ActiveControl is the control inside this row that now has focus. It is null when
             // focus went outside the row, and that null is then passed on both as the current
             // control and as the flow target.
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
             // The record is updated before this call, so the flow already sees the new value of
             // the field being left.
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_Deklaracja_MK)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_Deklaracja_MK;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_UrzadSkarbowy_Enter(object sender, System.EventArgs e)
@@ -91,8 +91,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.UrzadSkarbowy = (string)((Control)(this.EdittableParFormularze_UrzadSkarbowy)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_UrzadSkarbowy));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Rodzaj_podatnika_Enter(object sender, System.EventArgs e)
@@ -118,8 +118,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_Rodzaj_podatnika)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_Rodzaj_podatnika;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Sciezka_Pelny_plik_Enter(object sender, System.EventArgs e)
@@ -143,8 +143,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Sciezka.Pelny_plik = (string)((Control)(this.EdittableParFormularze_Sciezka_Pelny_plik)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Sciezka_Pelny_plik));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Standard_PL_w_bazach_Enter(object sender, System.EventArgs e)
@@ -167,8 +167,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Standard_PL_w_bazach = (int)this.EdittableParFormularze_Standard_PL_w_bazach.Value;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Standard_PL_w_bazach));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Zaokraglenie_Enter(object sender, System.EventArgs e)
@@ -190,8 +190,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Zaokraglenie = (int)this.EdittableParFormularze_Zaokraglenie.Value;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Zaokraglenie));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Sekcja_C_Enter(object sender, System.EventArgs e)
@@ -214,8 +214,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Sekcja_C_String = (string)((Control)(this.EdittableParFormularze_Sekcja_C)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Sekcja_C));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Sekcja_D_Enter(object sender, System.EventArgs e)
@@ -235,8 +235,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Sekcja_D_String = (string)((Control)(this.EdittableParFormularze_Sekcja_D)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Sekcja_D));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Sekcja_E_Enter(object sender, System.EventArgs e)
@@ -256,8 +256,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.Sekcja_E_String = (string)((Control)(this.EdittableParFormularze_Sekcja_E)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_Sekcja_E));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_Vat7ZopiN100_Enter(object sender, System.EventArgs e)
@@ -287,8 +287,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_Vat7ZopiN100)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_Vat7ZopiN100;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L1_Enter(object sender, System.EventArgs e)
@@ -312,8 +312,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L1)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L1;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L2_Enter(object sender, System.EventArgs e)
@@ -335,8 +335,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L2)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L2;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L3_Enter(object sender, System.EventArgs e)
@@ -358,8 +358,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L3)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L3;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L4_Enter(object sender, System.EventArgs e)
@@ -381,8 +381,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L4)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L4;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L5_Enter(object sender, System.EventArgs e)
@@ -404,8 +404,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L5)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L5;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_L6_Enter(object sender, System.EventArgs e)
@@ -427,8 +427,8 @@ namespace MelvoNia.iBrows_295_315
                 ((Control)(this.EdittableParFormularze_L6)).Text = newText;
             }
             parentTask.executionControl.PreviousControl = (Control)this.EdittableParFormularze_L6;
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         /// <summary>
@@ -452,8 +452,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A1 = (string)((Control)(this.EdittableParFormularze_A1)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A1));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A2_Enter(object sender, System.EventArgs e)
@@ -472,8 +472,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A2 = (string)((Control)(this.EdittableParFormularze_A2)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A2));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A3_Enter(object sender, System.EventArgs e)
@@ -492,8 +492,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A3 = (string)((Control)(this.EdittableParFormularze_A3)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A3));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A4_Enter(object sender, System.EventArgs e)
@@ -512,8 +512,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A4 = (string)((Control)(this.EdittableParFormularze_A4)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A4));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A5_Enter(object sender, System.EventArgs e)
@@ -532,8 +532,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A5 = (string)((Control)(this.EdittableParFormularze_A5)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A5));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A6_Enter(object sender, System.EventArgs e)
@@ -552,8 +552,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A6 = (string)((Control)(this.EdittableParFormularze_A6)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A6));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         private void EdittableParFormularze_A7_Enter(object sender, System.EventArgs e)
@@ -572,8 +572,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A7 = (string)((Control)(this.EdittableParFormularze_A7)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A7));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         /// <summary>
@@ -595,8 +595,8 @@ namespace MelvoNia.iBrows_295_315
                 parentTask.tableParFormularze.A5_1 = (string)((Control)(this.EdittableParFormularze_A5_1)).Text;
             }
             parentTask.executionControl.PreviousControl = ((Control)(this.EdittableParFormularze_A5_1));
-            parentTask.executionControl.CurrentControl = ((Control)(this)).ActiveControl;
-            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((Control)(this)).ActiveControl);
+            parentTask.executionControl.CurrentControl = ((ContainerControl)(this)).ActiveControl;
+            parentTask.executionControl.ExecuteFlow(((Control)(parentTask)), (Control)sender, ((ContainerControl)(this)).ActiveControl);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
     using System.ComponentModel;
     using System.ComponentModel.Design;

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
 using LannoDex;
-namespace MelvoNia.iBrows_295_315 {
+namespace EMat.iBrows_295_315 {
 
 /// <summary>
 /// Browse form over the XIDokDoD table. It loads rows into tableXIDokDoD, binds them to the
@@ -1644,7 +1644,7 @@ public class Browse_XIDokDoD : Form
    /// do not modify the contents of this method with the code editor.
    /// </summary>
    private void InitializeComponent() {
-        this.TableBrowse_XIDokDoD = new MelvoNia.iBrows_295_315.Browse_XIDokDoDTable();
+        this.TableBrowse_XIDokDoD = new EMat.iBrows_295_315.Browse_XIDokDoDTable();
         this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
         this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
         this.SuspendLayout();

@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
 
-namespace MelvoNia.iBrows_295_315 {
+namespace EMat.iBrows_295_315 {
   public partial class Browse_XIDokDoDTable : UserControl {
     public KMPRuntime.Lang.FieldStack reflect;
     DataFilter dataFilter;

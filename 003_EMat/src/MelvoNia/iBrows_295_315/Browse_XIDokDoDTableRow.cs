@@ -3,7 +3,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
     public partial class Browse_XIDokDoDTableRow : System.Windows.Forms.UserControl
     {

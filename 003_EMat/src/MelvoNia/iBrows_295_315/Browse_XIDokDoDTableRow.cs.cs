@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 using MelvoNia;
 #endregion
 #region NAMESPACE
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
 #endregion
 #region CLASS Browse_XIDokDoDTableRow

@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iBrows_295_315 {
+namespace EMat.iBrows_295_315 {
     public class Browse_XIDokNagDoDTable : UserControl {
 
         // Generated attributes - Begin

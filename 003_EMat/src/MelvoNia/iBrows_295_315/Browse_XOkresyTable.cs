@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Drawing.Printing;
 using LannoDex;
-namespace MelvoNia.iBrows_295_315 {
+namespace EMat.iBrows_295_315 {
 	public class Browse_XOkresyTable: UserControl {
 		public FieldStack reflect;
 		private DataFilter dataFilter;

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
 public class Browse_XTPKOpisTable : System.Windows.Forms.UserControl
 {

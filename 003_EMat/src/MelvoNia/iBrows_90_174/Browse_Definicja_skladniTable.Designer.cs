@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     /// <summary>
     /// Class Browse_Definicja_skladniTable. 

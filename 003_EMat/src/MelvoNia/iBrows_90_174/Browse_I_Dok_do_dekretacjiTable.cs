@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
     /// <summary>
     /// Browse_I_Dok_do_dekretacjiTable
     /// </summary>

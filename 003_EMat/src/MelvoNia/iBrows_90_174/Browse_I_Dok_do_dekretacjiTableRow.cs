@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
    using System;
    using System.Windows.Forms;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     public partial class Browse_K_O_P_TableRow : System.Windows.Forms.UserControl
     {

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using LannoDex;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 public class Browse_KorektaLogTable : System.Windows.Forms.UserControl
 {

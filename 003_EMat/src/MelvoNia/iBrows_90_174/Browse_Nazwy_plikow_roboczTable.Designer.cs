@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.UI;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
   public partial class Browse_Nazwy_plikow_roboczTable : System.Windows.Forms.UserControl
   {        

@@ -9,7 +9,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using LannoDex;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     public partial class Browse_Nazwy_plikow_roboczTable : System.Windows.Forms.UserControl
     {

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     public partial class Browse_Nazwy_plikow_roboczTableRow : System.Windows.Forms.UserControl
     {

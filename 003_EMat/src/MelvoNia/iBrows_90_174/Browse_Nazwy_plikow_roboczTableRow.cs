@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     public partial class Browse_Nazwy_plikow_roboczTableRow : System.Windows.Forms.UserControl
     {

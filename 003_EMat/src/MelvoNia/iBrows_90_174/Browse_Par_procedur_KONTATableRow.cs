@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
 	/// <summary>
 	/// One visible row of the grid, a reusable control that is refilled with whichever record sits
 	/// at its position. It needs Table set before any handler runs, because every handler reaches

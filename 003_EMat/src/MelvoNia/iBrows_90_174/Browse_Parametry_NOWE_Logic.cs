@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     public partial class Browse_Parametry_NOWE : Form
     {
@@ -20,7 +20,7 @@ namespace MelvoNia.iBrows_90_174
         public FieldStack reflect;
         [ParentProgram(false,true)]
         public iBrows_90_174 parent;
-        public Database.DataEngine DataSourcetableParametry_NOWE;
+        public DataEngine DataSourcetableParametry_NOWE;
         public ChildBrowseTask2 ChildTask;
 
         public TableParametry_NOWE tableParametry_NOWE = new TableParametry_NOWE();
@@ -189,7 +189,7 @@ namespace MelvoNia.iBrows_90_174
             tableParametry_NOWE.CreateTable();
             tableParametry_NOWE.SetWhereFilter("");
             // A custom sort chosen by the user overrides the table's first key order.
-            tableParametry_NOWE.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_NOWE.GetKey(SqlTable.KeyType.KeyFirst, true));
+            tableParametry_NOWE.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_NOWE.GetKey(1, true));
             DataSourcetableParametry_NOWE = tableParametry_NOWE.GetSource();
             // The source may be null. DataInitialize then reports every row as invalid.
             if (DataSourcetableParametry_NOWE != null)

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.Main_Program;
 using LannoDex;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	partial class Browse_Parametry_NOWE
 	{
@@ -32,7 +32,7 @@ namespace MelvoNia.iBrows_90_174
 
 		private void InitializeComponent()
 		{
-            this.TableBrowse_Parametry_NOWE = new MelvoNia.iBrows_90_174.Browse_Parametry_NOWETable();
+            this.TableBrowse_Parametry_NOWE = new EMat.iBrows_90_174.Browse_Parametry_NOWETable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

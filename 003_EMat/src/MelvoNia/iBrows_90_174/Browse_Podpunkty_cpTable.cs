@@ -6,7 +6,7 @@ using System.Data;
 //$KmpEndOfHeader$
 
 // Source Table name:  [dbo].[Podpunkty_cp] 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     /// <summary>
     /// Summary description for Browse_Podpunkty_cpTable.
@@ -17,13 +17,13 @@ namespace MelvoNia.iBrows_90_174
         private KMPRuntime.Database.DataFilter dataFilter;
         // ------------------------------------------- Access to parent program 
         [KMPRuntime.Attribute.ParentProgram(false,  false)]
-        public MelvoNia.iBrows_90_174.Browse_Podpunkty_cp parentTask;
+        public EMat.iBrows_90_174.Browse_Podpunkty_cp parentTask;
         // ----------------------------------------------------- Form elements 
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;
         // ------------------------------------------------------------- Access 
-        private MelvoNia.iBrows_90_174.Browse_Podpunkty_cpTableRow[] Rows;
-        public MelvoNia.iBrows_90_174.Browse_Podpunkty_cpTableRow SelectedRow;
+        private EMat.iBrows_90_174.Browse_Podpunkty_cpTableRow[] Rows;
+        public EMat.iBrows_90_174.Browse_Podpunkty_cpTableRow SelectedRow;
         public KMPRuntime.Flow.TableHandler tableHandler;
         private int dataScrollPosition;
         public KMPRuntime.Database.DataEngine DataSourcetablePodpunkty_cp;
@@ -60,15 +60,15 @@ namespace MelvoNia.iBrows_90_174
             // data.
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
             {
-                Rows = new MelvoNia.iBrows_90_174.Browse_Podpunkty_cpTableRow[0];
+                Rows = new EMat.iBrows_90_174.Browse_Podpunkty_cpTableRow[0];
                 return;
             }
             SuspendLayout();
             // ----------------------------------------------------- Form rows 
-            Rows = new MelvoNia.iBrows_90_174.Browse_Podpunkty_cpTableRow[28];
+            Rows = new EMat.iBrows_90_174.Browse_Podpunkty_cpTableRow[28];
             for (int rowPos = 0; rowPos < Rows.Length; rowPos ++)
             {
-                Rows[rowPos] = new MelvoNia.iBrows_90_174.Browse_Podpunkty_cpTableRow();
+                Rows[rowPos] = new EMat.iBrows_90_174.Browse_Podpunkty_cpTableRow();
                 Rows[rowPos].Table     = this;
                 Rows[rowPos].RowNumber = rowPos;
                 // Rows are stacked at a 20-pixel pitch.

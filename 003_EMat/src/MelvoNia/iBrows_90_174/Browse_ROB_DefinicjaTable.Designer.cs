@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	partial class Browse_ROB_DefinicjaTable
 	{

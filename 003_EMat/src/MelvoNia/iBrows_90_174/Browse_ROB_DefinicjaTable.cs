@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 public partial class Browse_ROB_DefinicjaTable: UserControl
 {

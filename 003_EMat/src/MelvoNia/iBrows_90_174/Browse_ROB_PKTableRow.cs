@@ -4,7 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	/// <summary>
 	/// This is one visual row of Browse_ROB_PKTable. Eight editors show one posting entry, and

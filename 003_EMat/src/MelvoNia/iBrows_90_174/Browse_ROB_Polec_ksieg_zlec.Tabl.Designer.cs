@@ -5,7 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	public partial class Browse_ROB_Polec_ksieg_zlecTable : System.Windows.Forms.UserControl
 	{

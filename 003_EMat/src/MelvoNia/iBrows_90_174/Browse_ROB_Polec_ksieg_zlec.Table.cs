@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	public partial class Browse_ROB_Polec_ksieg_zlecTable : UserControl
 	{

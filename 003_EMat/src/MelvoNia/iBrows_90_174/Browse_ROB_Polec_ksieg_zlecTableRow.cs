@@ -1,6 +1,5 @@
-using MelvoNia.iBrows_90_174;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     #region Resume Class Description
     /* 

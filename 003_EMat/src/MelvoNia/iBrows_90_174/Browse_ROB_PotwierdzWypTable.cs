@@ -4,7 +4,7 @@ using System.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
 	public class Browse_ROB_PotwierdzWypTable : UserControl
 	{
 	public KMPRuntime.Lang.FieldStack reflect;
@@ -169,7 +169,7 @@ namespace MelvoNia.iBrows_90_174 {
 	
 			   			tableROB_PotwierdzWyp.SyDok.SY_dokumentu_Z = "";
 	
-			   			tableROB_PotwierdzWyp.NrDok.NR_dokumentu = default(decimal);
+			   			tableROB_PotwierdzWyp.NrDok.NR_dokumentu = default(int);
 	
 			   			tableROB_PotwierdzWyp.DzReal.Data = KMPRuntime.Lang.Dates.InitialDate;
 	
@@ -181,7 +181,7 @@ namespace MelvoNia.iBrows_90_174 {
 	
 			   			tableROB_PotwierdzWyp.Skojarz_SyDok.SY_dokumentu_Z = "";
 	
-			   			tableROB_PotwierdzWyp.Skojarz_NrDok.NR_dokumentu = default(decimal);
+			   			tableROB_PotwierdzWyp.Skojarz_NrDok.NR_dokumentu = default(int);
 	
 			   			tableROB_PotwierdzWyp.Skojarz_SyMag.SY_magazynu_Z = default(short);
 		}

@@ -20,7 +20,7 @@ using KMPRuntime.Report;
 
 #endregion
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     /// <summary>
     /// Summary description for Browse_ROB_PrzekazTableRow.

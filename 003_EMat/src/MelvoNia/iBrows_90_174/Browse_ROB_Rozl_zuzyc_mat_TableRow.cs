@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
   /// <summary>
   /// One row of the browse list, showing a single settlement record across twenty-four editors

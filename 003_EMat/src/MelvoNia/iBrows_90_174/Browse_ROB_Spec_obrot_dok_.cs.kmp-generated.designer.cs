@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
     
     
     /// <summary>

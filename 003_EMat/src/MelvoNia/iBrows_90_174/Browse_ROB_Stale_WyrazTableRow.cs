@@ -4,11 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelvoNia.iBrows_90_174;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
     /// <summary>
     /// One grid row for the constants table: a text key and five numeric values, with edits written

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
   /// <summary>
   /// One row of the browse list; the owning table supplies data, row number and parent screen, and
   /// the row reports edits and focus moves back to that screen.

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	public class Browse_Zmiana_StKosztowTable : System.Windows.Forms.UserControl
 	{

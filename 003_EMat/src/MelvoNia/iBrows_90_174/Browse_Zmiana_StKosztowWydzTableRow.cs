@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	/// <summary>
 	/// A single row of the browse grid. It mirrors one record of tableZmiana_StKosztowWydz through

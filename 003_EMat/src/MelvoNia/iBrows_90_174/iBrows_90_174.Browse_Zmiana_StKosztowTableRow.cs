@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_90_174 {
+namespace EMat.iBrows_90_174 {
   public partial class Browse_Zmiana_StKosztowTableRow: UserControl {
     
     /// <summary>

@@ -7,7 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using LannoDex;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	public partial class Browse_ROB_ZlecMPKTableRow: System.Windows.Forms.UserControl
 	{
