@@ -324,55 +324,55 @@ namespace LannoDex {
             } }
         }
         /// <summary>
-        /// Each event only wraps its private delegate field, so subscribing adds to that delegate
+        /// Each event only wraps the event that its property raises (X_Changed), so subscribing adds to that delegate
         /// and unsubscribing removes one matching handler; removing a handler that was never added
         /// leaves the delegate as it was.
         /// </summary>
         public event EventHandler eventUpdate_Nr_ewidencyjny_prac_ {
             // These add and remove accessors use plain delegate combination with no locking, so
             // subscribing and unsubscribing from several threads at once is not coordinated here.
-            add { eventUpdate_Nr_ewidencyjny_prac_ += value; }
-            remove { eventUpdate_Nr_ewidencyjny_prac_ -= value; }
+            add { Nr_ewidencyjny_prac__Changed += value; }
+            remove { Nr_ewidencyjny_prac__Changed -= value; }
         }
         public event EventHandler eventUpdate_Imie_pierwsze {
-            add { eventUpdate_Imie_pierwsze += value; }
-            remove { eventUpdate_Imie_pierwsze -= value; }
+            add { Imie_pierwsze_Changed += value; }
+            remove { Imie_pierwsze_Changed -= value; }
         }
         public event EventHandler eventUpdate_Imie_drugie {
-            add { eventUpdate_Imie_drugie += value; }
-            remove { eventUpdate_Imie_drugie -= value; }
+            add { Imie_drugie_Changed += value; }
+            remove { Imie_drugie_Changed -= value; }
         }
         public event EventHandler eventUpdate_Imie_ojca {
-            add { eventUpdate_Imie_ojca += value; }
-            remove { eventUpdate_Imie_ojca -= value; }
+            add { Imie_ojca_Changed += value; }
+            remove { Imie_ojca_Changed -= value; }
         }
         public event EventHandler eventUpdate_Imie_matki {
-            add { eventUpdate_Imie_matki += value; }
-            remove { eventUpdate_Imie_matki -= value; }
+            add { Imie_matki_Changed += value; }
+            remove { Imie_matki_Changed -= value; }
         }
         public event EventHandler eventUpdate_Plec {
-            add { eventUpdate_Plec += value; }
-            remove { eventUpdate_Plec -= value; }
+            add { Plec_Changed += value; }
+            remove { Plec_Changed -= value; }
         }
         public event EventHandler eventUpdate_Adres_staly_nr_domu {
-            add { eventUpdate_Adres_staly_nr_domu += value; }
-            remove { eventUpdate_Adres_staly_nr_domu -= value; }
+            add { Adres_staly_nr_domu_Changed += value; }
+            remove { Adres_staly_nr_domu_Changed -= value; }
         }
         public event EventHandler eventUpdate_Adres_staly_nr_miesz {
-            add { eventUpdate_Adres_staly_nr_miesz += value; }
-            remove { eventUpdate_Adres_staly_nr_miesz -= value; }
+            add { Adres_staly_nr_miesz_Changed += value; }
+            remove { Adres_staly_nr_miesz_Changed -= value; }
         }
         public event EventHandler eventUpdate_Adres_tymcz_nr_domu {
-            add { eventUpdate_Adres_tymcz_nr_domu += value; }
-            remove { eventUpdate_Adres_tymcz_nr_domu -= value; }
+            add { Adres_tymcz_nr_domu_Changed += value; }
+            remove { Adres_tymcz_nr_domu_Changed -= value; }
         }
         public event EventHandler eventUpdate_Adres_tymcz_nr_miesz {
-            add { eventUpdate_Adres_tymcz_nr_miesz += value; }
-            remove { eventUpdate_Adres_tymcz_nr_miesz -= value; }
+            add { Adres_tymcz_nr_miesz_Changed += value; }
+            remove { Adres_tymcz_nr_miesz_Changed -= value; }
         }
         public event EventHandler eventUpdate_Telefon {
-            add { eventUpdate_Telefon += value; }
-            remove { eventUpdate_Telefon -= value; }
+            add { Telefon_Changed += value; }
+            remove { Telefon_Changed -= value; }
         }
         /// <summary>
         /// Handlers on these events run inside the property setter that changed the value, so an
@@ -380,60 +380,60 @@ namespace LannoDex {
         /// dirty flag are already stored.
         /// </summary>
         public event EventHandler eventUpdate_PESEL {
-            add { eventUpdate_PESEL += value; }
-            remove { eventUpdate_PESEL -= value; }
+            add { PESEL_Changed += value; }
+            remove { PESEL_Changed -= value; }
         }
         public event EventHandler eventUpdate_Urzad_Skarbowy {
-            add { eventUpdate_Urzad_Skarbowy += value; }
-            remove { eventUpdate_Urzad_Skarbowy -= value; }
+            add { Urzad_Skarbowy_Changed += value; }
+            remove { Urzad_Skarbowy_Changed -= value; }
         }
         public event EventHandler eventUpdate_Nr_dowodu_osobistego {
-            add { eventUpdate_Nr_dowodu_osobistego += value; }
-            remove { eventUpdate_Nr_dowodu_osobistego -= value; }
+            add { Nr_dowodu_osobistego_Changed += value; }
+            remove { Nr_dowodu_osobistego_Changed -= value; }
         }
         public event EventHandler eventUpdate_Poziom_wyksztalcenia {
-            add { eventUpdate_Poziom_wyksztalcenia += value; }
-            remove { eventUpdate_Poziom_wyksztalcenia -= value; }
+            add { Poziom_wyksztalcenia_Changed += value; }
+            remove { Poziom_wyksztalcenia_Changed -= value; }
         }
         public event EventHandler eventUpdate_Tytul_naukowy {
-            add { eventUpdate_Tytul_naukowy += value; }
-            remove { eventUpdate_Tytul_naukowy -= value; }
+            add { Tytul_naukowy_Changed += value; }
+            remove { Tytul_naukowy_Changed -= value; }
         }
         public event EventHandler eventUpdate_Zawod_wyuczony {
-            add { eventUpdate_Zawod_wyuczony += value; }
-            remove { eventUpdate_Zawod_wyuczony -= value; }
+            add { Zawod_wyuczony_Changed += value; }
+            remove { Zawod_wyuczony_Changed -= value; }
         }
         public event EventHandler eventUpdate_Zawod_wykonywany {
-            add { eventUpdate_Zawod_wykonywany += value; }
-            remove { eventUpdate_Zawod_wykonywany -= value; }
+            add { Zawod_wykonywany_Changed += value; }
+            remove { Zawod_wykonywany_Changed -= value; }
         }
         public event EventHandler eventUpdate_Nr_swiadectwa {
-            add { eventUpdate_Nr_swiadectwa += value; }
-            remove { eventUpdate_Nr_swiadectwa -= value; }
+            add { Nr_swiadectwa_Changed += value; }
+            remove { Nr_swiadectwa_Changed -= value; }
         }
         public event EventHandler eventUpdate_EmerytRencista {
-            add { eventUpdate_EmerytRencista += value; }
-            remove { eventUpdate_EmerytRencista -= value; }
+            add { EmerytRencista_Changed += value; }
+            remove { EmerytRencista_Changed -= value; }
         }
         public event EventHandler eventUpdate_Konto_osob_RACH {
-            add { eventUpdate_Konto_osob_RACH += value; }
-            remove { eventUpdate_Konto_osob_RACH -= value; }
+            add { Konto_osob_RACH_Changed += value; }
+            remove { Konto_osob_RACH_Changed -= value; }
         }
         public event EventHandler eventUpdate_Grupa_inwalidzka {
-            add { eventUpdate_Grupa_inwalidzka += value; }
-            remove { eventUpdate_Grupa_inwalidzka -= value; }
+            add { Grupa_inwalidzka_Changed += value; }
+            remove { Grupa_inwalidzka_Changed -= value; }
         }
         public event EventHandler eventUpdate_Grupa_ubezp_w_ZUS {
-            add { eventUpdate_Grupa_ubezp_w_ZUS += value; }
-            remove { eventUpdate_Grupa_ubezp_w_ZUS -= value; }
+            add { Grupa_ubezp_w_ZUS_Changed += value; }
+            remove { Grupa_ubezp_w_ZUS_Changed -= value; }
         }
         public event EventHandler eventUpdate_Numer_akt {
-            add { eventUpdate_Numer_akt += value; }
-            remove { eventUpdate_Numer_akt -= value; }
+            add { Numer_akt_Changed += value; }
+            remove { Numer_akt_Changed -= value; }
         }
         public event EventHandler eventUpdate_Numer_archiwalny {
-            add { eventUpdate_Numer_archiwalny += value; }
-            remove { eventUpdate_Numer_archiwalny -= value; }
+            add { Numer_archiwalny_Changed += value; }
+            remove { Numer_archiwalny_Changed -= value; }
         }
     }
 }
