@@ -846,6 +846,37 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { 8m }, Rows("EMATSQL", "SELECT CenaEw FROM fenrarix WHERE FenviVo = 'X'").Select(r => Convert.ToDecimal(r[0])).ToArray());
             Assert.Equal(new[] { "WIERTLO" }, Column("SELECT NaMat FROM fenteren WHERE FenviVo = 'X'"));
         }
+        private static string LinesAccounts()
+        {
+            return string.Join(" ", Rows("EMATSQL", "SELECT SyDok, Konto1, Konto2, Konto3 FROM tran ORDER BY NrDok").Select(r => r[0] + ":" + r[1] + "-" + r[2] + "-" + r[3]));
+        }
+
+        [Fact]
+        public void ZmianaPzKonto1300SetsAccount300OnEveryPzLine()
+        {
+            new Tabletran().CreateTable();
+            Empty("tran");
+            foreach (var l in new[] { new object[] { "PZ", 1, 310, 5, 7 }, new object[] { "WZ", 2, 310, 5, 7 }, new object[] { "PZ", 3, 200, 1, 2 } })
+            {
+                var row = new Tabletran();
+                row.Rok.Rok = 2026;
+                row.Mies = 4;
+                row.SyZak.SY_zakladu_Z = 1;
+                row.SyMag.SY_magazynu_Z = 2;
+                row.SyDok.SY_dokumentu_Z = (string)l[0];
+                row.NrDok.NR_dokumentu = (int)l[1];
+                row.LpDow.Nr_kolejny = 1;
+                row.Konto1.Konto_synt_ = (int)l[2];
+                row.Konto2.Konto_subs_ = (int)l[3];
+                row.Konto3.Konto_anal_ = (int)l[4];
+                row.Insert();
+            }
+
+            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Tymczasowe_Zmiana_PZ_Konto1300_U");
+
+            Assert.Equal(new[] { "Wykonać?" }, seen);
+            Assert.Equal("PZ:300-0-0 WZ:310-5-7 PZ:300-0-0", LinesAccounts());
+        }
     }
 
     public static partial class Operator
@@ -965,7 +996,10 @@ namespace EMat.Tests.Menu
                     if (Ready(window))
                     {
                         look?.Invoke(window);
-                        RunEvent(window, leaveWith);
+                        if (leaveWith == EventDefs.KeyEsc)
+                            Key(window, Keys.Escape);
+                        else
+                            RunEvent(window, leaveWith);
                     }
                 return false;
             }));

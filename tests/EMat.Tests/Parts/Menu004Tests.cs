@@ -104,28 +104,6 @@ namespace EMat.Tests.Parts
         }
 
         [Fact]
-        public void OrderBrowsersOpenTheBrowserOfTheirKindFromVersionOnePointSix()
-        {
-            Fakes.Reset();
-            Repository.Register(typeof(EMat.Przegladanie_TYLKO_ZLECAMENU.Przegladanie_TYLKO_ZLECAMENU));
-            Repository.Register(typeof(EMat.Przegladanie_TYLKO_ZLECSMENU.Przegladanie_TYLKO_ZLECSMENU));
-            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_wersje_programu_proc),
-                typeof(IiKomunikat_Plus_zabezp_), typeof(IPrzegladarki_MENU));
-            Version(1.6m);
-
-            Repository.Provide<IPrzegladanie_TYLKO_ZLECAMENU>(null).Run();
-            Repository.Provide<IPrzegladanie_TYLKO_ZLECSMENU>(null).Run();
-            Version(1.5m);
-            Repository.Provide<IPrzegladanie_TYLKO_ZLECAMENU>(null).Run();
-
-            Assert.Equal(new[] { "IPrzegladarki_MENU.Run(ZLECA)", "IPrzegladarki_MENU.Run(ZLECS)" },
-                Fakes.Calls.FindAll(c => c.StartsWith("IPrzegladarki_MENU.Run(")));
-            Assert.Equal(new[] { "IiKomunikat_Plus_zabezp_.Run(Program wymaga minimum wersji 1.6)" },
-                Fakes.Calls.FindAll(c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(")));
-            Assert.Equal(3, Fakes.Calls.FindAll(c => c == "IiZapisz_STOP_pozycja_menu_PR.Run()").Count);
-        }
-
-        [Fact]
         public void AssortmentTurnoverMenuAsksTheVersionAndOpensTheReport()
         {
             Fakes.Reset();

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Administrator systemu: Export danych > Eksport danych do tekstu, Pobranie dokumentów z BELMEVEL and Generuj z
+    /// TestFENRARIX, on tables of the test's own.
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatAdministratorSystemuDaneTests
+    {
+        private static string TempTable(string prefix)
+        {
+            return prefix + "_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void EksportDanychDoTekstuOpensTheExportOfTheOlderChartOfAccounts()
+        {
+            NewChartOfAccounts(false);
+
+            Assert.Equal(typeof(EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2),
+                WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu")[0]);
+        }
+
+        [Fact]
+        public void PobranieDokumentowZBelmevelImportsAtOnceAndCountsFifteenMinutesToTheNext()
+        {
+            new TableParEmat().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremat");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.Insert();
+            TimeSpan? left = null;
+            var seen = new System.Collections.Generic.List<string>();
+            int ticks = 0;
+
+            // Once the import has ended (no other window above the clock), the operator reads the time left and leaves with its button Przerwij.
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL", () =>
+            {
+                if (Decide(seen, true) | Read(seen))
+                    return false;
+                var clock = MenuJob.Window<EMat.Uruchomienie_BELMEVEL.Uruchomienie_BELMEVEL>();
+                bool alone = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Count(f => f.Visible) == 1;
+                if (clock != null && alone && ++ticks % 5 == 2)
+                {
+                    left = left ?? clock.v_pozostalo;
+                    Click(clock.ButtonEmpty_Name);
+                }
+                return false;
+            }));
+
+            // The import ran as the window opened: the next is a quarter of an hour away.
+            Assert.InRange(left.Value, new TimeSpan(0, 14, 50), new TimeSpan(0, 15, 0));
+        }
+
+        private static void Stock(int store, string item, decimal quantity, decimal value)
+        {
+            var row = new TableROB_FENRARIX_do_testow();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = store;
+            row.FenviVo.SY_asortymentu_Z = item;
+            row.IBZOO.ilosc = quantity;
+            row.WBZOO.wartosc = value;
+            row.Insert();
+        }
+
+        private static string[] Listed(string table, string fields, string order)
+        {
+            return Rows("EMATSQL", "SELECT " + fields + " FROM " + table + " ORDER BY " + order)
+                .Select(r => string.Join(" ", r.Select(v => v is decimal d ? d.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(v)))).ToArray();
+        }
+
+        [Fact]
+        public void GenerujZTestFenrarixWritesAZzDocumentLineForEachStockValueWithoutQuantity()
+        {
+            string rob = TempTable("robf"), fenteren = TempTable("fen"), dokoper = TempTable("dok"), tran = TempTable("tran");
+            TableROB_FENRARIX_do_testow.SetSource(rob);
+            TableFenteren.SetSource(fenteren);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            try
+            {
+                new TableROB_FENRARIX_do_testow().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                Stock(2, "A", 0, 12.5m);
+                Stock(2, "B", 0, -3m);
+                Stock(2, "ILOSC", 4, 8m);
+                Stock(5, "MAG5", 0, 7m);
+
+                // Generate ticked, the defaults (11/2021, document 1) kept, the window closed.
+                WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Generuj_z_TestFENRARIX",
+                    w => ((EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX)w).GenerateFlag = true);
+
+                // Store 2 takes account 320; store 5 is none of the six; a stock row with a quantity is skipped.
+                Assert.Equal(new[] { "2021 11 1 2 ZZ- 1 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
+                Assert.Equal(new[] { "2 ZZ- 1 A 0 12.5 320", "2 ZZ- 1 B 0 -3 320" }, Listed(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
+            }
+            finally
+            {
+                TableROB_FENRARIX_do_testow.ResetSource();
+                TableFenteren.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { rob, fenteren, dokoper, tran })
+                    Sql("EMATSQL", "DROP TABLE IF EXISTS " + table);
+            }
+        }
+    }
+}
