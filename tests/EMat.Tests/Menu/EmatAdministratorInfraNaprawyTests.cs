@@ -541,7 +541,8 @@ namespace EMat.Tests.Menu
                 batch.Insert();
             }
 
-            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Kasuj_Archiwum_Kasowanie_AFifo", "Kasowanie_AFifo");
+            // The window offers the earliest month held and asks of it.
+            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Kasuj_Archiwum_Kasowanie_AFifo");
 
             Assert.Contains("Usunąć wskazany okres?", seen);
             Assert.Equal(new[] { "5" }, Column("SELECT Mies FROM afifolif"));
@@ -578,7 +579,8 @@ namespace EMat.Tests.Menu
                 }
             }
 
-            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Kasuj_Archiwum_Kasowanie_ADokOper_i_ATran", "Kasowanie_ADokOper_i_ATran");
+            // The window offers the earliest month held and asks of it.
+            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Kasuj_Archiwum_Kasowanie_ADokOper_i_ATran");
 
             Assert.Contains("Usunąć wskazany okres?", seen);
             Assert.Equal(new[] { "2" }, Column("SELECT DISTINCT Mies FROM adokoper"));
@@ -985,26 +987,43 @@ namespace EMat.Tests.Menu
         {
             var opened = new List<Type>();
             var seen = new List<string>();
+            var ticks = new Dictionary<Form, int>();
             Assert.False(MenuJob.Click(entry, () =>
             {
-                foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).ToList())
-                    if (window.GetType().Name != "MessageBoxForm" && !(window is EMat.iTN_decyzja.Okienko_v_2) && !opened.Contains(window.GetType()))
-                        opened.Add(window.GetType());
+                var windows = Application.OpenForms.Cast<Form>()
+                    .Where(f => f.Visible && !(f is EMat.App.MainForm) && f.GetType().Name != "MessageBoxForm" && !(f is EMat.iTN_decyzja.Okienko_v_2)).ToList();
+                foreach (Form window in windows.Where(w => !opened.Contains(w.GetType())))
+                    opened.Add(window.GetType());
                 if (DecideBy(seen, yes ?? (question => true)) | Read(seen))
                     return false;
-                foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).ToList())
-                    if (Ready(window))
-                    {
+                // Each window is left once it waits for the operator, and again while it stays.
+                foreach (Form window in windows)
+                {
+                    ticks.TryGetValue(window, out int tick);
+                    ticks[window] = ++tick;
+                    if (tick == 2)
                         look?.Invoke(window);
-                        if (leaveWith == EventDefs.KeyEsc)
-                            Key(window, Keys.Escape);
-                        else
-                            RunEvent(window, leaveWith);
-                    }
+                    if (tick % 10 != 2)
+                        continue;
+                    if (leaveWith == EventDefs.KeyEsc)
+                        Key(window, Keys.Escape);
+                    else
+                        RunEvent(window, leaveWith);
+                }
                 return false;
             }));
             Assert.Empty(FormStack.Stack.Tasks);
             return opened;
+        }
+
+        /// <summary>The operator leaves the editor with Tab, as the keyboard gives it before the control sees it, after the tick.</summary>
+        public static void TabOut(Control editor)
+        {
+            Later(editor, () =>
+            {
+                var tab = System.Windows.Forms.Message.Create(editor.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);
+                editor.PreProcessMessage(ref tab);
+            });
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace EMat.Tests.Menu
 {
     /// <summary>
     /// EMAT > Dysponowanie: Dysponowanie dokumentów and Dysp.Rozch.na podst.przychodu open the documents' disposal, the
-    /// second with the issues generated from a receipt.
+    /// second with the issues generated from a receipt; Dysponowanie automat. zwrotów opens the return's header.
     /// </summary>
     [Collection("Parts")]
     public class EmatDysponowanieTests
@@ -21,6 +21,14 @@ namespace EMat.Tests.Menu
 
             Assert.Equal(typeof(EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG), opened[0]);
             Assert.Equal(fromReceipt, issuesFromReceipt);
+        }
+    
+        [Fact]
+        public void DysponowanieAutomatZwrotowOpensTheReturnsHeader()
+        {
+            SignIn("EM: Wersja 1.6");
+
+            Assert.StartsWith("EMat.Zwroty_glowka", WindowsOpened("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow")[0].Namespace);
         }
     }
 }
