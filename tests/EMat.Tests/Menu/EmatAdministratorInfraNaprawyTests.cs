@@ -996,19 +996,17 @@ namespace EMat.Tests.Menu
                     opened.Add(window.GetType());
                 if (DecideBy(seen, yes ?? (question => true)) | Read(seen))
                     return false;
-                // Each window is left once it waits for the operator, and again while it stays.
+                // Each window is left once it waits for the operator, and again while it stays: with its event, then with Esc.
                 foreach (Form window in windows)
                 {
                     ticks.TryGetValue(window, out int tick);
                     ticks[window] = ++tick;
                     if (tick == 2)
                         look?.Invoke(window);
-                    if (tick % 10 != 2)
-                        continue;
-                    if (leaveWith == EventDefs.KeyEsc)
-                        Key(window, Keys.Escape);
-                    else
+                    if (tick % 10 == 2 && leaveWith != EventDefs.KeyEsc)
                         RunEvent(window, leaveWith);
+                    else if (tick % 10 == 7 || tick % 10 == 2)
+                        Key(window, Keys.Escape);
                 }
                 return false;
             }));
