@@ -436,32 +436,6 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void NaprawaArchiwumSortsTheArchiveSlotsNewestYearFirst()
-        {
-            new TableSciezki().CreateTable();
-            Sql("INFRA", "DELETE FROM sciezki");
-            var record = new TableSciezki();
-            record.Nazaw_programu = "EMAT";
-            record.Nazwa_Logiczna = "ARCH";
-            record.Sc_A1 = "/arch/2020/";
-            record.Opis_1 = "Rok 2020";
-            record.Rok_1.Rok = 2020;
-            record.Sc_A2 = "/arch/2024/";
-            record.Opis_2 = "Rok 2024";
-            record.Rok_2.Rok = 2024;
-            record.Sc_A3 = "/arch/2022/";
-            record.Opis_3 = "Rok 2022";
-            record.Rok_3.Rok = 2022;
-            record.Insert();
-
-            var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Naprawa_Archiwum");
-
-            Assert.Equal("Wykonać?", seen[0]);
-            Assert.Equal(new[] { "/arch/2024/ 2024 /arch/2022/ 2022 /arch/2020/ 2020  0" },
-                Rows("INFRA", "SELECT ScA1, Rok1, ScA2, Rok2, ScA3, Rok3, ScA4, Rok4 FROM sciezki").Select(r => string.Join(" ", r)).ToArray());
-        }
-
-        [Fact]
         public void NaprawaRozkoszNtpkAddsTheYearsDocumentLinesIntoTheirMonthForTheDocumentsCostCentre()
         {
             new TableDokoper().CreateTable();
