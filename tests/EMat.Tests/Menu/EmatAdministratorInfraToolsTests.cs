@@ -1,14 +1,20 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using LannoDex;
 using Xunit;
 using static EMat.Tests.Menu.EmatWydrukiKsiegoweTests;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>EMAT > Administrator INFRA > Tools: the creation of the program's databases.</summary>
+    /// <summary>
+    /// EMAT > Administrator INFRA > Tools: the program's and the INFRA databases created (Zakładanie BAZ EMAT (114),
+    /// Zakładanie BAZ (173) Infra), the orders zeroed (Zerowanie zleceń, Zerowanie zleceń (onl)) and the move to
+    /// average prices asked about (Przejście na ceny średn.).
+    /// </summary>
     [Collection("Parts")]
     public class EmatAdministratorInfraToolsTests
     {
@@ -53,6 +59,158 @@ namespace EMat.Tests.Menu
             var receipts = new DataEngine("EMATSQL", "SELECT NrDok FROM dokpwiso");
             receipts.InitSource();
             Assert.Equal(0, receipts.RowCount());
+        }
+
+        /// <summary>Zakładanie BAZ (173) Infra: the INFRA tables that are missing are created (empty), without a question.</summary>
+        [Fact]
+        public void CreatingTheInfraDatabasesCreatesTheTablesThatAreMissing()
+        {
+            EMat.Const.EventMap.Initialize();
+            foreach (string table in new[] { "uzytkown", "cf_mtilo" })
+                new DataEngine("INFRA", "DROP TABLE IF EXISTS " + table).Execute();
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Zakladanie_BAZ_173_Infra_PR"));
+
+            Assert.Empty(FormStack.Stack.Tasks);
+            foreach (string query in new[] { "SELECT id_num FROM uzytkown", "SELECT NRProtoWewen FROM cf_mtilo" })
+            {
+                var rows = new DataEngine("INFRA", query);
+                rows.InitSource();
+                Assert.Equal(0, rows.RowCount());
+            }
+        }
+
+        /// <summary>Zerowanie zleceń: after a yes the cards and cost centres of the orders are zeroed; a card of an order not held stays.</summary>
+        [Fact]
+        public void ZerowanieZlecenZeroesTheCardsAndCostCentresOfTheOrdersOnYes()
+        {
+            EMat.Const.EventMap.Initialize();
+            new TableParEmat().CreateTable();
+            new TableSZlec().CreateTable();
+            new TableKaZlec().CreateTable();
+            new TableZlecMPK().CreateTable();
+            foreach (string table in new[] { "paremat", "szlec", "kazlec", "zlecmpk" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 5;
+            settings.Insert();
+            var order = new TableSZlec();
+            order.SyZak.SY_zakladu_Z = 1;
+            order.SyZlec.Zlecenie_Z = "ZL-1";
+            order.Insert();
+            foreach (string zlec in new[] { "ZL-1", "ZL-2" })
+            {
+                var card = new TableKaZlec();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyZlec.Zlecenie_Z = zlec;
+                card.IBORRK.ilosc = 5;
+                card.WKoszt03.wartosc = 7.5m;
+                card.INorma.ilosc = 2;
+                card.Insert();
+            }
+            var centre = new TableZlecMPK();
+            centre.SyZak.SY_zakladu_Z = 1;
+            centre.SyZlec.Zlecenie_Z = "ZL-1";
+            centre.KosztBO.wartosc = 4;
+            centre.Koszt01.wartosc = 3;
+            centre.Przych12.wartosc = 6;
+            centre.Insert();
+            var asked = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Zerowanie_zlecen", () =>
+                Operator.Decide(asked, true) | Operator.Read(asked) && false));
+
+            Assert.Equal(new[] { "Zerować zlecenia?" }, asked);
+            Assert.Equal(new[] { "ZL-1 0 0 0", "ZL-2 5 7.5 2" }, Operator.Rows("EMATSQL", "SELECT SyZlec, IBORRK, WKoszt03, INorma FROM kazlec ORDER BY SyZlec")
+                .Select(r => r[0] + " " + string.Join(" ", r.Skip(1).Select(v => Convert.ToDecimal(v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)))));
+            Assert.Equal("0 0 0", string.Join(" ", Operator.Rows("EMATSQL", "SELECT KosztBO, Koszt01, Przych12 FROM zlecmpk").Single()
+                .Select(v => Convert.ToDecimal(v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))));
+        }
+
+        [Fact]
+        public void ZerowanieZlecenOnlZeroesTheOpenOrdersAndDeletesTheClosedOnesWithTheirCards()
+        {
+            string parEmat = Operator.OwnTable("parem_t"), orders = Operator.OwnTable("szlec_t"), cards = Operator.OwnTable("kazlec_t"), mpk = Operator.OwnTable("zlecmpk_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZlec.SetSource(orders);
+            TableKaZlec.SetSource(cards);
+            TableZlecMPK.SetSource(mpk);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 12;
+                par.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                var card = new TableKaZlec();
+                card.CreateTable();
+                var station = new TableZlecMPK();
+                station.CreateTable();
+                // Z1 is closed, Z2 open; each has a card and a cost-centre row with amounts.
+                foreach (var name in new[] { "Z1", "Z2" })
+                {
+                    order.ResetIdentity();
+                    order.SyZak.SY_zakladu_Z = 1;
+                    order.SyZlec.Zlecenie_Z = name;
+                    order.DzZam = name == "Z1" ? new DateTime(2031, 11, 30) : KMPRuntime.Lang.Dates.InitialDate;
+                    order.Insert();
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyZlec.Zlecenie_Z = name;
+                    card.FenviVo.SY_asortymentu_Z = "A1";
+                    card.IBORRK.ilosc = 5;
+                    card.IKoszt03.ilosc = 2;
+                    card.WPrzych12.wartosc = 19.99m;
+                    card.INorma.ilosc = 7;
+                    card.Insert();
+                    station.ResetIdentity();
+                    station.SyZak.SY_zakladu_Z = 1;
+                    station.SyZlec.Zlecenie_Z = name;
+                    station.KosztBO.wartosc = 10;
+                    station.Przych12.wartosc = 4.5m;
+                    station.MPK1.Konto_synt_ = 501;
+                    station.Insert();
+                }
+
+                Operator.Batch("mainMenuEntryEMAT_Administrator_INFRA_Tools_Zerowanie_zlecen_onl");
+
+                Assert.Equal(new[] { "Z2" }, Operator.Listed("EMATSQL", "SELECT SyZlec FROM " + DataEngine.MakeSafeName(orders)));
+                Assert.Equal(new[] { "Z2,0,0,0,0" }, Operator.Listed("EMATSQL", "SELECT SyZlec, IBORRK, IKoszt03, WPrzych12, INorma FROM " + DataEngine.MakeSafeName(cards)));
+                // The cost centre itself stays; its amounts are cleared.
+                Assert.Equal(new[] { "Z2,0,0,501" }, Operator.Listed("EMATSQL", "SELECT SyZlec, KosztBO, Przych12, MPK1 FROM " + DataEngine.MakeSafeName(mpk)));
+            }
+            finally
+            {
+                Operator.DropTable("EMATSQL", parEmat);
+                Operator.DropTable("EMATSQL", orders);
+                Operator.DropTable("EMATSQL", cards);
+                Operator.DropTable("EMATSQL", mpk);
+                TableParEmat.ResetSource();
+                TableSZlec.ResetSource();
+                TableKaZlec.ResetSource();
+                TableZlecMPK.ResetSource();
+            }
+        }
+
+
+        /// <summary>Przejście na ceny średn.: in January with the price-distinguisher method no warning; left with a no, the valuation stays.</summary>
+        [Fact]
+        public void PrzejscieNaCenySrednOpensInJanuaryWithoutWarningAndKeepsTheValuationOnNo()
+        {
+            Operator.WorkingMonth(2031, 1);
+            Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 1, DFenviVo = 20");
+            int month = -1;
+
+            var seen = Operator.Job<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Tools_Przejscie_na_ceny_sredn_", question => false, null,
+                window => month = window.tableParEmatLink0.Miesiac, window => Operator.Later(window, window.Close));
+
+            // Leaving the window asks whether to change the valuation; no keeps it.
+            Assert.Equal(1, month);
+            Assert.Equal(new[] { "Zmienić sposób wyceny?" }, seen);
+            Assert.Equal("1", Operator.Listed("EMATSQL", "SELECT MetodyWyc FROM paremat").Single());
         }
     }
 }

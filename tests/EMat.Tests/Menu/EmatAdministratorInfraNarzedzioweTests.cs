@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Administrator INFRA > Programy narzędziowe: the catalogue's items that a warehouse lacks given their
+    /// cards (Przepisanie FENTEREN do FENRARIX), and the orders' events written where their account keeps events
+    /// (SyZlec->SyZdarz NEC).
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatAdministratorInfraNarzedzioweTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void PrzepisanieFenterenDoFenrarixAddsTheCatalogueItemsThatTheWarehouseLacksAfterAYes()
+        {
+            WorkingMonth(2026, 1);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "fenteren", "fenrarix" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (string code in new[] { "KLUCZ-1", "RURA-10" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = code;
+                item.NaMat.NZ_asortymentu = "NAZWA " + code;
+                item.Insert();
+            }
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = "RURA-10";
+            card.NaMat.NZ_asortymentu = "KARTA ISTNIEJACA";
+            card.Insert();
+
+            var seen = Job<EMat.Przepisz_FENTEREN_do_FENRARIX_PROG.Przepisz_FENTEREN_do_FENRARIX_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Przepisanie_FENTEREN_do_FENRARIX", question => question == "Przepisać indeksy?");
+
+            Assert.Contains("Przepisać indeksy?", seen);
+            // The card the warehouse had stays as it was.
+            Assert.Equal(new[] { "KLUCZ-1 NAZWA KLUCZ-1", "RURA-10 KARTA ISTNIEJACA" }, Rows("EMATSQL", "SELECT FenviVo, NaMat FROM fenrarix ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void SyZlecSyZdarzWritesTheEventWhereTheAccountKeepsEventsAndTheKeyIsInFk()
+        {
+            string zlecMpk = OwnTable("zlmpk_t"), events = OwnTable("slzd_t"), accounts = OwnTable("ktzd_t"), groups = OwnTable("grzd_t");
+            TableZlecMPK.SetSource(zlecMpk);
+            TableSL_zdarzen.SetSource(events);
+            TableKT_zdarzen.SetSource(accounts);
+            TableGR_zdarzen.SetSource(groups);
+            try
+            {
+                var group = new TableGR_zdarzen();
+                group.CreateTable();
+                group.Symb_GRZ.Symb_GRZ = "G1";
+                group.Insert();
+                var ev = new TableSL_zdarzen();
+                ev.CreateTable();
+                ev.Symb_GRZ.Symb_GRZ = "G1";
+                ev.Symb_ZD.SYMB_Zdarzenia = "AB";
+                ev.Insert();
+                var account = new TableKT_zdarzen();
+                account.CreateTable();
+                account.Synt_.Konto_synt_ = 500;
+                account.TP_Pola.TP_Pola_TPK = "1";
+                account.Symb_GRZ.Symb_GRZ = "G1";
+                account.Insert();
+                var order = new TableZlecMPK();
+                order.CreateTable();
+                // An order whose event is in FK, one whose event is not, one whose account keeps no events.
+                foreach (var row in new[] { new object[] { "AB123", 500 }, new object[] { "CD999", 500 }, new object[] { "AB777", 600 } })
+                {
+                    order.ResetIdentity();
+                    order.SyZak.SY_zakladu_Z = 1;
+                    order.SyZlec.Zlecenie_Z = (string)row[0];
+                    order.MPK1.Konto_synt_ = (int)row[1];
+                    order.GRZ_MPK.Symb_GRZ = "";
+                    order.Zdarz_MPK.SYMB_Zdarzenia = "";
+                    order.Insert();
+                }
+
+                // The events' group G1, the key's first two characters, the orders marked modified; the window left.
+                var seen = Job<EMat.SyZlec_SyZdarz_PROG.SyZlec_SyZdarz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_SyZlec_SyZdarz_NEC", null, null,
+                    window => { window.v_GRZD.Symb_GRZ = "G1"; window.v_ile_znakow = 2; window.v_MOD.Tak_Nie_P = true; }, window => Event(window, KMPRuntime.Lang.EventDefs.EventClose));
+                Assert.Equal("Przepisać?", seen.First());
+                Assert.StartsWith("Wykonane", seen.Last());
+
+                var read = new DataEngine("EMATSQL", "SELECT SyZlec, GRZ_MPK, Zdarz_MPK, Mod FROM " + DataEngine.MakeSafeName(zlecMpk) + " ORDER BY SyZlec");
+                read.InitSource();
+                Assert.Equal("AB123", read.ReadRow(0)["SyZlec"].ToString().Trim());
+                Assert.Equal("G1", read.ReadRow(0)["GRZ_MPK"].ToString().Trim());
+                Assert.Equal("AB", read.ReadRow(0)["Zdarz_MPK"].ToString().Trim());
+                Assert.True(Convert.ToBoolean(read.ReadRow(0)["Mod"]));
+                Assert.Equal("", read.ReadRow(1)["GRZ_MPK"].ToString().Trim());
+                Assert.Equal("", read.ReadRow(2)["Zdarz_MPK"].ToString().Trim());
+            }
+            finally
+            {
+                DropTable("EMATSQL", zlecMpk);
+                DropTable("INFRA", events);
+                DropTable("INFRA", accounts);
+                DropTable("INFRA", groups);
+                TableZlecMPK.ResetSource();
+                TableSL_zdarzen.ResetSource();
+                TableKT_zdarzen.ResetSource();
+                TableGR_zdarzen.ResetSource();
+            }
+        }
+    }
+}

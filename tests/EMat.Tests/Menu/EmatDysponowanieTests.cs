@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+using Dysp = EMat.Dysp_kompletacji_wersja_PR;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Dysponowanie: the cancelled orders' monitor, and the plants that the transfers to equipment and between
+    /// stores open on.
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatDysponowanieTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void MonitorAnulowanychZlecenListsTheChangesAndShowsTheDepartmentsOfTheCurrentOne()
+        {
+            SignIn("EM: Monitor CBZ");
+            new TableParEmat().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremat");
+            var year = new TableParEmat();
+            year.Rok.Rok = 2026;
+            year.Insert();
+            new TableZmiana_StKosztow().CreateTable();
+            Sql("INFRA", "DELETE FROM zmstko");
+            new TableZmiana_StKosztowWydz().CreateTable();
+            Sql("INFRA", "DELETE FROM zmstkow");
+            var day = new DateTime(2026, 3, 2);
+            foreach (var order in new[] { new object[] { "2026", 50 }, new object[] { "2026", 120 } })
+            {
+                var change = new TableZmiana_StKosztow();
+                change.Rok = (string)order[0];
+                change.Nr_zlecenia_produkcy = (int)order[1];
+                change.Wydzial = "W1";
+                change.Data_zlecenia_zmiany = day;
+                change.Symbol_12_old = "AB";
+                change.Symbol_12_new = "AB";
+                change.Insert();
+                var department = new TableZmiana_StKosztowWydz();
+                department.Rok = (string)order[0];
+                department.NrZleceniaProdukcyj_ = (int)order[1];
+                department.Data_zlecenia_zmiany = day;
+                department.WydzialWykonujacy = "D" + order[1];
+                department.Insert();
+            }
+            string shown = null;
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Monitor_anulowanych_zlecen", () =>
+            {
+                var list = MenuJob.Window<EMat.Monitor_anulowanych_zlecen_PR.Brows>();
+                if (list == null || list.TaskWydzialy == null || !Ready(list))
+                    return false;
+                shown = list.tableZmiana_StKosztow.Nr_zlecenia_produkcy + " " + list.TaskWydzialy.tableZmiana_StKosztowWydz.WydzialWykonujacy.Trim();
+                Click(list.ButtonKoniec);
+                return false;
+            }));
+
+            // The list opens on the first order and the panel shows its department.
+            Assert.Equal("50 D50", shown);
+        }
+
+        private static decimal Sum(string sql)
+        {
+            var row = Rows("EMATSQL", sql).Single();
+            return row[0] == null ? -1 : Convert.ToDecimal(row[0]);
+        }
+
+        [Fact]
+        public void DysponPrzesuniecDoWyposazOpensOnTheOnePlantForBothSidesInTheParametersMonth()
+        {
+            WorkingMonth(2031, 5);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            new TableSDok().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 4;
+            plant.Insert();
+            string shown = null;
+
+            var seen = JobWhen<EMat.Dyspon_przes_do_wyposazPROG.Dyspon_przes_do_wyposazPROG>("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", window => window.ve_Mc.Miesiac != 0, question => false, null,
+                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.ve_ZakP.SY_zakladu_Z + " " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
+
+            // The one plant is both the issuing and the receiving plant, in the parameters' month.
+            Assert.Equal("4 4 5", shown);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void DysponPrzesuniecMinMagazOpensOnTheOnePlantForBothSides()
+        {
+            WorkingMonth(2031, 5);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            new TableSDok().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 6;
+            plant.Insert();
+            string shown = null;
+
+            var seen = Job<EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG>("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", question => false, null,
+                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.ve_ZakP.SY_zakladu_Z + " " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
+
+            // The one plant is both the issuing and the receiving plant, in the parameters' month.
+            Assert.Equal("6 6", shown.Substring(0, 3));
+            Assert.Empty(seen);
+        }
+    }
+}

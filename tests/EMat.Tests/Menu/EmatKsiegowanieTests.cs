@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using System.Linq;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Księgowanie: the taxpayer and the period of the JPK file (JPK za okres), the confirmed documents listed
+    /// for their withdrawal (Odwoływanie dokumentów), and the plant, store and range that the write-off of rounding
+    /// differences and the transfer to the stock cards open on.
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatKsiegowanieTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void JpkTakesTheTaxpayerFromTheFormParametersOfSymbolJpkAndTheYearToDateAsItsPeriod()
+        {
+            new TableParFormularze().CreateTable();
+            Sql("EMATSQL", "DELETE FROM parform");
+            foreach (var row in new[] { new[] { "VAT7", "Inna Spolka", "1111111111" }, new[] { "JPK", "Huta Zielona", "5260001246" } })
+            {
+                var form = new TableParFormularze();
+                form.Symbol = row[0];
+                form.Nazwa_1 = row[1];
+                form.Nip_podatnika = row[2];
+                form.Kraj = "PL";
+                form.Rodzaj_podatnika = "2";
+                form.Insert();
+            }
+            DateTime signedInDate = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2026, 5, 14);
+            string shown = null;
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_JPK_za_okres", () =>
+                {
+                    var window = MenuJob.Window<EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR>();
+                    if (window != null && window.v_Okres_DO.Data.Year > 1)
+                        if (window != null && Settled(window))
+                            Steps(window, () => shown = string.Join(" ", window.v_Nazwa_1.Trim(), window.v_Nip.Trim(), window.v_Rodzaj_podatnika.Trim(),
+                        window.v_Okres_OD.Data.ToString("yyyy-MM-dd"), window.v_Okres_DO.Data.ToString("yyyy-MM-dd")), () => Click(window.ButtonAnuluj));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedInDate;
+            }
+
+            Assert.Equal("Huta Zielona 5260001246 2 2026-01-01 2026-05-31", shown);
+        }
+
+        [Fact]
+        public void OdwolywanieDokumentowListsTheConfirmedDocumentsOfTheOnePlantAndMonthAfterOk()
+        {
+            SignIn("EM: Odwołanie potwierdzenia");
+            WorkingMonth(2031, 3);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableDokoper().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            // A confirmed document of plant 7 in March, an unconfirmed one, and a confirmed one of plant 8.
+            foreach (var row in new[] { new object[] { 7, 5, true }, new object[] { 7, 6, false }, new object[] { 8, 9, true } })
+            {
+                var doc = new TableDokoper();
+                doc.Rok.Rok = 2031;
+                doc.Mies = 3;
+                doc.SyZak.SY_zakladu_Z = (int)row[0];
+                doc.SyMag.SY_magazynu_Z = 2;
+                doc.SyDok.SY_dokumentu_Z = "PZ";
+                doc.NrDok.NR_dokumentu = (int)row[1];
+                doc.DzWyst = new DateTime(2031, 3, 5);
+                doc.Potw.Tak_Nie_P = (bool)row[2];
+                doc.Insert();
+            }
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            string period = null, listed = null;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Odwolywanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG>();
+                    var list = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Obsluga>();
+                    if (Read(seen) | Decide(seen, false))
+                        return false;
+                    if (list == null)
+                        if (window != null && Settled(window))
+                            Steps(window, () => period = window.VE_DzWyst_od.Data.ToString("yyyy-MM-dd") + " " + window.VE_DzWyst_do.Data.ToString("yyyy-MM-dd"),
+                            () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    if (list != null && Settled(list))
+                        Steps(list, () => listed = list.DataSourcetableDokoper.RowCount() + " " + list.tableDokoper.NrDok.NR_dokumentu, () => Later(list, list.Close));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            // The one confirmed document of the plant and month.
+            Assert.Equal("1 5", listed);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void WyksiegRoznicKartotMagazOpensWithTheOnePlantAndEveryWarehouse()
+        {
+            SignIn("EM: Wyksięgowanie różnic zaokr");
+            WorkingMonth(2031, 2);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 4;
+            plant.Insert();
+            string shown = null;
+
+            var seen = Job<EMat.Wyksieg_roznic_kart_mag_PROG.Wyksieg_roznic_kart_mag_PROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksieg_roznic_kartot_magaz_", question => false, null,
+                window => shown = window.ve_SyZak_od.SY_zakladu_Z + "-" + window.ve_SyZak_do.SY_zakladu_Z + " " + window.ve_SyMag_od.SY_magazynu_Z + "-"
+                    + window.ve_SyMag_do.SY_magazynu_Z + " " + window.ve_SYNTANAL,
+                window => Later(window, window.Close));
+
+            Assert.Equal("4-4 0-99 A", shown);
+            Assert.Empty(seen);
+        }
+
+
+        [Fact]
+        public void PrzekazanieNaKartotMagazOffersTheOnePlantAndStoreAndEndsWithoutTransferWhenTheRangeIsLeft()
+        {
+            SignIn("EM: Przekazanie na kartoteki");
+            WorkingMonth(2031, 5);
+            new TableSDok().CreateTable();
+            new TableDokoper().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            Sql("EMATSQL", "DELETE FROM smag");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 1;
+            store.SyMag.SY_magazynu_Z = 2;
+            store.Insert();
+            string shown = null;
+
+            var seen = Job<EMat.Przekazanie_na_kart_mag_PROG.Zaklady>("mainMenuEntryEMAT_Ksiegowanie_Przekazanie_na_kartot_magaz_", question => false, null,
+                range => shown = range.RT_SyZak_od.SY_zakladu_Z + "-" + range.RT_SyZak_do.SY_zakladu_Z + " " + range.RT_SyMag_od.SY_magazynu_Z + "-" + range.RT_SyMag_do.SY_magazynu_Z,
+                range => Event(range, EventDefs.EventClose));
+
+            // The one plant and its one store are the range.
+            Assert.Equal("1-1 2-2", shown);
+            // Without OK the program ends: no question, no "nothing to transfer" message.
+            Assert.Empty(seen);
+        }
+    }
+}

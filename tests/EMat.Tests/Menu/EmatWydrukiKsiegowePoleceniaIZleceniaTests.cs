@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Wydruki księgowe: the period and the plant that Polecenia księgowania, Zlecenia > Kartoteka zleceń and
+    /// Zlecenia > Kartoteka zleceń - Narastaj. open on.
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatWydrukiKsiegowePoleceniaIZleceniaTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        /// <summary>The working period 2031, this month, and the one plant 7 (ZAKLAD POLNOC) with its one warehouse 3.</summary>
+        private static void OnePlant(int month)
+        {
+            WorkingMonth(2031, month);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            Sql("EMATSQL", "DELETE FROM smag");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD POLNOC";
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 7;
+            store.SyMag.SY_magazynu_Z = 3;
+            store.Insert();
+        }
+
+        [Fact]
+        public void PoleceniaKsiegowaniaOpensOnTheParameterPeriodAndTheOnePlantAndWarehouse()
+        {
+            OnePlant(4);
+            string shown = null;
+            var seen = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksiegowania", () =>
+            {
+                var window = MenuJob.Window<EMat.Polecenia_ksiegowania_PROG.Polecenia_ksiegowania_PROG>();
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                if (window != null && window.ve_miesiac_do.Miesiac != 0)
+                    Steps(window, () => shown = window.ve_Rok.Rok + " " + window.ve_miesiac_od.Miesiac + "-" + window.ve_miesiac_do.Miesiac + " Z" + window.ve_SyZak_od.SY_zakladu_Z
+                    + "-" + window.ve_SyZak_do.SY_zakladu_Z + " M" + window.ve_SyMag_od.SY_magazynu_Z + "-" + window.ve_SyMag_do.SY_magazynu_Z + " " + window.ve_Dokumenty
+                    + " " + window.ve_Synt + window.ve_Subs + window.ve_sum_zakl + window.ve_sum_przeds, () => Event(window, EventDefs.EventClose));
+                return false;
+            }));
+
+            // The period comes from the parameters; the one plant closes the plant range; with one warehouse its number is the
+            // upper bound and the lower one is 0; postings of documents "W", synthetic and sub-accounts, no plant or company totals.
+            Assert.Equal("2031 4-4 Z7-7 M0-3 W TrueTrueFalseFalse", shown);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void KartotekaZlecenNarastajacoOpensOnTheParameterPeriodAndTheOnePlantWithItsName()
+        {
+            OnePlant(6);
+            string shown = null;
+            var seen = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_", () =>
+            {
+                var window = MenuJob.Window<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>();
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                if (window != null && window.ve_Mc_do.Miesiac != 0)
+                    Steps(window, () => shown = window.ve_Rok.Rok + " " + window.ve_Mc_od.Miesiac + "-" + window.ve_Mc_do.Miesiac + " Z" + window.ve_Zak.SY_zakladu_Z + " "
+                    + window.tableSZaklLink77.NaZak.nazwa.Trim() + " " + window.ve_Zlec_od.Zlecenie_Z.Trim() + window.ve_Zlec_do.Zlecenie_Z.Trim() + " " + window.ve_Kartoteka
+                    + window.ve_Dokumenty + window.ve_Daty_zamkotw + " " + window.ve_Mat_od.Trim() + window.ve_Mat_do.Trim() + " " + window.ve_BezObrot + window.ve_Niezdef_Zlec,
+                    () => Event(window, EventDefs.EventClose));
+                return false;
+            }));
+
+            // The period is the parameters' month; the one plant with its name; all orders and materials, card kind A, documents
+            // W, all dates, with orders without turnover and undefined orders.
+            Assert.Equal("2031 6-6 Z7 ZAKLAD POLNOC ** AWA ** TrueTrue", shown);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void KartotekaZlecenOpensOnTheOnePlantWithItsNameAndTheWholeRanges()
+        {
+            OnePlant(6);
+            Sql("EMATSQL", "UPDATE szakl SET NaZak = 'ZAKLAD SIODMY'");
+            string shown = null;
+
+            var seen = Job<EMat.Kartoteka_zlecen_PROG.Kartoteka_zlecen_PROG>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen", question => false, null,
+                window => shown = window.EdittableSZaklLink78_NaZak_nazwa.Text.Trim() + " " + window.ve_Zlec_od.Zlecenie_Z.Trim() + window.ve_Zlec_do.Zlecenie_Z.Trim(),
+                window => Later(window, window.Close));
+
+            Assert.Equal("ZAKLAD SIODMY **", shown);
+            Assert.Empty(seen);
+        }
+    }
+}

@@ -1,0 +1,270 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KMPRuntime.Database;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// Wyposażenie > Inwentaryzacja: the sheet of a station and person removed (Usuwanie arkuszy spisowych), the day
+    /// and plant that the differences' posting opens on (Księgowanie różnic inwent.), and the sheets made and given the
+    /// book stock (Tworzenie arkuszy spisowych, Pobranie stanu księgowego).
+    /// </summary>
+    [Collection("Parts")]
+    public class WyposazenieInwentaryzacjaTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void UsuwanieArkuszySpisowychDeletesTheSheetOfTheChosenStationAndPersonAfterAYes()
+        {
+            WorkingMonth(2026, 5);
+            new TableSZakl().CreateTable();
+            new TableInWyp().CreateTable();
+            new TableNagInWyp().CreateTable();
+            foreach (string table in new[] { "szakl", "inwyp", "nginwyp" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.Insert();
+            // The sheet of plant 1, station 20, person 30 (two lines), and the sheet of station 21.
+            foreach (int station in new[] { 20, 21 })
+            {
+                var head = new TableNagInWyp();
+                head.SyZak.SY_zakladu_Z = 1;
+                head.SyStan.Konto_anal_ = station;
+                head.SyMOd.Konto_anal_ = 30;
+                head.Insert();
+                for (int position = 1; position <= (station == 20 ? 2 : 1); position++)
+                {
+                    var line = new TableInWyp();
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyStan.Konto_anal_ = station;
+                    line.SyMOd.Konto_anal_ = 30;
+                    line.NrArk.SY_zakladu_Z = 1;
+                    line.NrPoz.NR_dokumentu = position;
+                    line.FenviVo.SY_asortymentu_Z = "WIERTARKA-" + position;
+                    line.IloKs.ilosc = 2;
+                    line.IloIn.ilosc = 2;
+                    line.Insert();
+                }
+            }
+            var seen = new List<string>();
+
+            SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Usuwanie_arkuszy_spisowych", () =>
+                {
+                    var window = MenuJob.Window<EMat.Usuwanie_arkuszy_spis_PROG_1.Usuwanie_arkuszy_spis_PROG_1>();
+                    if (Decide(seen, true) | Read(seen))
+                        return false;
+                    Steps(window, () =>
+                    {
+                        window.ve_SyZak.SY_zakladu_Z = 1;
+                        window.ve_SyStan.Konto_anal_ = 20;
+                        window.ve_SyMOd.Konto_anal_ = 30;
+                    }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    return false;
+                }));
+
+            Assert.Equal("Kasować arkusz spisowy ?", seen.First());
+            Assert.Equal(new[] { "21" }, Rows("EMATSQL", "SELECT DISTINCT SyStan FROM inwyp").Select(r => Convert.ToString(r[0])));
+            Assert.Equal(new[] { "21" }, Rows("EMATSQL", "SELECT SyStan FROM nginwyp").Select(r => Convert.ToString(r[0])));
+        }
+
+        [Fact]
+        public void KsiegowanieRoznicInwentOpensOnTheLastDayOfTheParametersMonthAndTheOnePlant()
+        {
+            WorkingMonth(2031, 2);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            string shown = null;
+            var seen = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Ksiegowanie_roznic_inwent_", () =>
+            {
+                var window = MenuJob.Window<EMat.Ksiegowanie_roznic_inw_PROG.Ksiegowanie_roznic_inw_PROG>();
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                if (window != null && Settled(window))
+                    Steps(window, () => shown = window.ve_Data.Data.ToString("yyyy-MM-dd") + " " + window.ve_Rok.Rok + " " + window.ve_Mc.Miesiac + " "
+                    + window.v_Naz_mies_biez_.Nazwa_miesiaca.Trim() + " " + window.ve_Zak.SY_zakladu_Z, () => Later(window, window.Close));
+                return false;
+            }));
+
+            Assert.Equal("2031-02-28 2031 2 Luty 7", shown);
+        }
+
+        [Fact]
+        public void TworzenieArkuszySpisowychPutsTheStationsNonZeroCardOnTheFirstSheetWithItsBookQuantityAndValue()
+        {
+            // "Utworzyć arkusz spisowy ?" - yes; "Pobrać kolejny przedział ?" - no.
+            string parEmat = OwnTable("parem_t"), cards = OwnTable("kawyp_t"), sheet = OwnTable("inwyp_t"), header = OwnTable("naginw_t"), lines = OwnTable("tranw_t"),
+                kinds = OwnTable("sdokw_t"), plants = OwnTable("szak_t"), stations = OwnTable("stk_t"), persons = OwnTable("smod_t"), inw = OwnTable("inw_t");
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableInWyp.SetSource(sheet);
+            TableNagInWyp.SetSource(header);
+            TableTranWyp.SetSource(lines);
+            TableSDokW.SetSource(kinds);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(stations);
+            TableSMod.SetSource(persons);
+            TableInw.SetSource(inw);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                // K1: 2 at the year's opening, 1 more received in January; K2 stands at zero.
+                foreach (var symbol in new[] { "K1", "K2" })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyStan.Konto_anal_ = 10;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = symbol;
+                    card.NaMat.NZ_asortymentu = symbol == "K1" ? "KOMPUTER" : "MONITOR";
+                    card.IBORR.ilosc = symbol == "K1" ? 2 : 0;
+                    card.WBORR.wartosc = symbol == "K1" ? 3000 : 0;
+                    card.IPrz01.ilosc = symbol == "K1" ? 1 : 0;
+                    card.WPrz01.wartosc = symbol == "K1" ? 1500 : 0;
+                    card.Insert();
+                }
+                foreach (Action create in new Action[] { () => new TableInWyp().CreateTable(), () => new TableNagInWyp().CreateTable(),
+                    () => new TableTranWyp().CreateTable(), () => new TableSDokW().CreateTable(), () => new TableSZakl().CreateTable(),
+                    () => new TableStanKosz().CreateTable(), () => new TableSMod().CreateTable(), () => new TableInw().CreateTable() })
+                    create();
+
+                Job<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", question => question.StartsWith("Utworzyć"), null,
+                    window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyStan.Konto_anal_ = 10; window.ve_SyMOd.Konto_anal_ = 5; window.ve_Asort_0 = false; },
+                    window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+
+                Assert.Equal(new[] { "1,10,5,K1,1,1,3,4500" }, Listed("EMATSQL", "SELECT SyZak, SyStan, SyMOd, FenviVo, NrArk, NrPoz, IloKs, WarKs FROM " + DataEngine.MakeSafeName(sheet)));
+                Assert.Equal(new[] { "1,10,5" }, Listed("EMATSQL", "SELECT SyZak, SyStan, SyMOd FROM " + DataEngine.MakeSafeName(header)));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, sheet, header, lines, kinds, plants, stations, persons, inw })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableInw.ResetSource();
+            }
+        }
+
+        [Fact]
+        public void PobranieStanuKsiegowegoWritesTheBookStockOfTheCardIntoTheSheetLine()
+        {
+            string parEmat = OwnTable("parem_t"), plants = OwnTable("szakl_t"), posts = OwnTable("stank_t"), persons = OwnTable("smod_t"), cards = OwnTable("kawyp_t"),
+                heads = OwnTable("nagin_t"), lines = OwnTable("inwyp_t"), trans = OwnTable("trwyp_t"), kinds = OwnTable("sdokw_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableKaWyp.SetSource(cards);
+            TableNagInWyp.SetSource(heads);
+            TableInWyp.SetSource(lines);
+            TableTranWyp.SetSource(trans);
+            TableSDokW.SetSource(kinds);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.DFenviVo = 20;
+                par.MetodyWyc = 2;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 7;
+                post.SyStan.Konto_anal_ = 3;
+                post.Insert();
+                new TableSMod().CreateTable();
+                new TableTranWyp().CreateTable();
+                new TableSDokW().CreateTable();
+                // The sheet of post 3 was made for the whole post (person 0), on 10 March 2031.
+                var head = new TableNagInWyp();
+                head.CreateTable();
+                head.SyZak.SY_zakladu_Z = 7;
+                head.SyStan.Konto_anal_ = 3;
+                head.SyMOd.Konto_anal_ = 0;
+                head.DzInwR = new DateTime(2031, 3, 10);
+                head.Insert();
+                // Card: opening 10 pcs / 100.00, January receipt 5 / 50.00, February issue 3 / 30.00.
+                var card = new TableKaWyp();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyStan.Konto_anal_ = 3;
+                card.SyMOd.Konto_anal_ = 0;
+                card.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                card.IBORR.ilosc = 10m;
+                card.WBORR.wartosc = 100m;
+                card.IPrz01.ilosc = 5m;
+                card.WPrz01.wartosc = 50m;
+                card.IRoz02.ilosc = 3m;
+                card.WRoz02.wartosc = 30m;
+                card.Insert();
+                var line = new TableInWyp();
+                line.CreateTable();
+                line.SyZak.SY_zakladu_Z = 7;
+                line.SyStan.Konto_anal_ = 3;
+                line.SyMOd.Konto_anal_ = 0;
+                line.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                line.NrArk.SY_zakladu_Z = 1;
+                line.NrPoz.NR_dokumentu = 1;
+                line.Insert();
+                // The post is given on the form, then OK.
+                var seen = Job<EMat.Pobranie_stanu_ksieg_PROG_1.Pobranie_stanu_ksieg_PROG_1>("mainMenuEntryWyposazenie_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
+                    window => window.ve_SyStan.Konto_anal_ = 3, window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                Assert.Contains(seen, m => m.StartsWith("Stan księgowy został zmodyfikowany"));
+                var read = new DataEngine("EMATSQL", "SELECT IloKs, WarKs, CenaEw FROM " + DataEngine.MakeSafeName(lines));
+                read.InitSource();
+                // 10 + 5 - 3 = 12 pcs, 100 + 50 - 30 = 120.00, price 120 / 12 = 10.00.
+                Assert.Equal(12m, Convert.ToDecimal(read.ReadRow(0)["IloKs"]));
+                Assert.Equal(120m, Convert.ToDecimal(read.ReadRow(0)["WarKs"]));
+                Assert.Equal(10m, Convert.ToDecimal(read.ReadRow(0)["CenaEw"]));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, posts, persons, cards, heads, lines, trans, kinds })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableKaWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+            }
+        }
+    }
+}

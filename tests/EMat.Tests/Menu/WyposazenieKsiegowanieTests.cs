@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using System.Linq;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// Wyposażenie > Księgowanie: the plant and period that the documents' confirmation opens on (Potwierdzanie
+    /// dokumentów), the station's cards written off into one document (Wyksięgowanie stan. wyposaż.) and the transfer
+    /// to the cards left at its range (Przekazanie na kart. wyposaż.).
+    /// </summary>
+    [Collection("Parts")]
+    public class WyposazenieKsiegowanieTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void PotwierdzanieDokumentowOpensOnTheParametersMonthUpToTheSignInDayForTheOnePlant()
+        {
+            SignIn("EM: Potwierdzanie dokumentów");
+            WorkingMonth(2031, 2);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+            plant.Insert();
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 2, 14);
+            string shown = null;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Ksiegowanie_Potwierdzanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG>();
+                    if (Read(seen) | Decide(seen, false))
+                        return false;
+                    if (window != null && Settled(window))
+                        Steps(window, () => shown = window.ve_SyZak.SY_zakladu_Z + " " + window.tableSZaklLink72.NaZak.nazwa.Trim() + " " + window.ve_Rok.Rok + " "
+                        + window.ve_Mies.Miesiac + " " + window.ve_DzWyst_od.Data.ToString("yyyy-MM-dd") + " " + window.ve_DzWyst_do.Data.ToString("yyyy-MM-dd"),
+                        () => Later(window, window.Close));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            // From the first of the parameters' month to the sign-in day, which falls in it.
+            Assert.Equal("7 ZAKLAD SIEDEM 2031 2 2031-02-01 2031-02-14", shown);
+        }
+
+        [Fact]
+        public void WyksiegowanieStanWyposazWritesOffTheCardsOfTheStationIntoOneDocument()
+        {
+            SignIn("EM: Wyksieg.stan.wyposazenia");
+            string parEmat = OwnTable("parem_t"), cards = OwnTable("kawyp_t"), docs = OwnTable("dokw_t"), trans = OwnTable("tranw_t"), kinds = OwnTable("sdokw_t"),
+                kindsAt = OwnTable("sdwyp_t"), plants = OwnTable("szak_t"), posts = OwnTable("stank_t"), persons = OwnTable("smod_t"), items = OwnTable("fent_t");
+            // The operator's one plant is plant 1.
+            // The operator answers yes to "Wyksięgować stany wyposażenia?".
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableDokOperWyp.SetSource(docs);
+            TableTranWyp.SetSource(trans);
+            TableSDokW.SetSource(kinds);
+            TableSDokWyp.SetSource(kindsAt);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableFenteren.SetSource(items);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.DFenviVo = 5;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                foreach (var c in new[] { Tuple.Create(10, "W0001", 2m, 500m), Tuple.Create(11, "W0002", 1m, 90m) })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyStan.Konto_anal_ = c.Item1;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = c.Item2;
+                    card.IBZOO.ilosc = c.Item3;
+                    card.WBZOO.wartosc = c.Item4;
+                    card.Insert();
+                }
+                new TableDokOperWyp().CreateTable();
+                new TableTranWyp().CreateTable();
+                var kind = new TableSDokW();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "LT";
+                kind.NaDok.Nazwa_dokumentu = "LIKWIDACJA";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Insert();
+                var kindAt = new TableSDokWyp();
+                kindAt.CreateTable();
+                kindAt.SyZak.SY_zakladu_Z = 1;
+                kindAt.SyStan.Konto_anal_ = 10;
+                kindAt.SyDok.SY_dokumentu_Z = "LT";
+                kindAt.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 10;
+                post.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                post.Insert();
+                var person = new TableSMod();
+                person.CreateTable();
+                person.SyZak.SY_zakladu_Z = 1;
+                person.SyStan.Konto_anal_ = 10;
+                person.SyMOd.Konto_anal_ = 5;
+                person.NaMOd.nazwa = "JAN KOWALSKI";
+                person.Insert();
+                new TableFenteren().CreateTable();
+
+                int plantShown = 0;
+                // The operator takes station 10, person 5, every item, document LT number 1, and presses OK; then leaves the window.
+                Job<EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG>("mainMenuEntryWyposazenie_Ksiegowanie_Wyksiegowanie_stan_wyposaz_", null, null,
+                    window =>
+                    {
+                        plantShown = window.v_SyZak.SY_zakladu_Z;
+                        window.v_SyStan.Konto_anal_ = 10;
+                        window.v_MatOdp.Konto_anal_ = 5;
+                        window.v_wszyst_asort_.Tak_Nie_P = true;
+                        window.v_SyDok.SY_dokumentu_Z = "LT";
+                        window.v_NrDok.NR_dokumentu = 1;
+                    },
+                    window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });
+
+                Assert.Equal(1, plantShown);
+                // The disposal date is the last day of the period's month.
+                // One document LT 1 of the station and person, and one position for the station's card (not station 11's).
+                var header = new DataEngine("EMATSQL", "SELECT SyDok, NrDok FROM " + DataEngine.MakeSafeName(docs));
+                header.InitSource();
+                Assert.True(header.HasRow(0));
+                Assert.Equal("LT", header.ReadRow(0)["SyDok"].ToString().Trim());
+                Assert.False(header.HasRow(1));
+                var lines = new DataEngine("EMATSQL", "SELECT FenviVo, Ilo FROM " + DataEngine.MakeSafeName(trans));
+                lines.InitSource();
+                Assert.True(lines.HasRow(0));
+                Assert.Equal("W0001", Convert.ToString(lines.ReadRow(0)["FenviVo"]).Trim());
+                Assert.False(lines.HasRow(1));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, docs, trans, kinds, kindsAt, plants, posts, persons, items })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableDokOperWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSDokWyp.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableFenteren.ResetSource();
+            }
+        }
+
+
+        [Fact]
+        public void PrzekazanieNaKartWyposazShowsTheOnePlantAsTheRangeAndEndsWithoutTransferWhenTheRangeIsLeft()
+        {
+            SignIn("EM: Przekazanie na kartoteki");
+            WorkingMonth(2031, 5);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            new TableSDok().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            string shown = null;
+
+            var seen = Job<EMat.Przekazanie_na_kart_wyp_PROG.Zaklady>("mainMenuEntryWyposazenie_Ksiegowanie_Przekazanie_na_kart_wyposaz_", question => false, null,
+                range => shown = range.RT_SyZak_od.SY_zakladu_Z + "-" + range.RT_SyZak_do.SY_zakladu_Z, range => Event(range, EventDefs.EventClose));
+
+            Assert.Equal("7-7", shown);
+            // Without OK the program ends: no question, no "nothing to transfer" message.
+            Assert.Empty(seen);
+        }
+    }
+}
