@@ -12,11 +12,11 @@ using Xunit;
 
 namespace EMat.Tests.Part008
 {
-    /// <summary>The menu entry brought in by helper 008a in session 8, run as the main window starts it.</summary>
+    /// <summary>Dysponowanie_dokumentow_PROG: the settings' period, and OK on a document's header showing its lines.</summary>
     [Collection("Parts")]
-    public class S8008aTests
+    public class DysponowanieDokumentowTests
     {
-        public S8008aTests()
+        public DysponowanieDokumentowTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -60,8 +60,8 @@ namespace EMat.Tests.Part008
             head.SyDok.SY_dokumentu_Z = "RW";
             head.NrDok.NR_dokumentu = 7;
             head.Insert();
-            Line(1, "S8-A", 3, 2.50m);
-            Line(2, "S8-B", 1, 4.00m);
+            Line(1, "RURA", 3, 2.50m);
+            Line(2, "KLUCZ", 1, 4.00m);
 
             EMat.Const.EventMap.Initialize();
             Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
@@ -161,7 +161,7 @@ namespace EMat.Tests.Part008
             // The row's defaults are read for the settings' year.
             Assert.Contains("IWpiszDaj_domyslne_PROC.Run(EMAT, 2026, SMODMAG, False)", Fakes.Calls);
             // The lines screen shows the document's two lines, the first one current.
-            Assert.Equal("2 S8-A 7.50", lines);
+            Assert.Equal("2 RURA 7.50", lines);
             // Leaving writes the end of the menu position.
             Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
         }

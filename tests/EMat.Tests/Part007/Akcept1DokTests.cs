@@ -12,11 +12,11 @@ using Xunit;
 
 namespace EMat.Tests.Part007
 {
-    /// <summary>Akcept_1_dok_PROC (007_EMat), brought in by helper 007 in session 8: one document accepted through the program's own form.</summary>
+    /// <summary>Akcept_1_dok_PROC: one document accepted through the program's own form, its lines totalled and its URK accounts checked.</summary>
     [Collection("Parts")]
-    public class S8007Tests
+    public class Akcept1DokTests
     {
-        public S8007Tests()
+        public Akcept1DokTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
