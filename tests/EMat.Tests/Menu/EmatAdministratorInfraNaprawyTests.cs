@@ -871,20 +871,6 @@ namespace EMat.Tests.Menu
             return true;
         }
 
-        /// <summary>Answers the question of the Decyzja window on screen by the rule (Tak where it holds) and takes it into seen; true when there was one.</summary>
-        public static bool DecideBy(List<string> seen, Func<string, bool> yes)
-        {
-            var question = MenuJob.Window<EMat.iTN_decyzja.Okienko_v_2>();
-            if (question == null)
-                return false;
-            if (Ready(question))
-            {
-                seen.Add(question.LabelPytanie.Text.Trim());
-                Click(yes(question.LabelPytanie.Text.Trim()) ? question.ButtonOK : question.ButtonAnuluj);
-            }
-            return true;
-        }
-
         /// <summary>
         /// Clicks the entry with the print going to a file of the test's own folder (the settings' [DRUKARKA] wydruk, and
         /// the administrator's print parameters of a page of 60 lines): the operator runs operate on each tick, answers
