@@ -704,6 +704,19 @@ namespace EMat.Tests.Menu
             new Tabletran().CreateTable();
             Sql("EMATSQL", "DELETE FROM fenrarix");
             Sql("EMATSQL", "DELETE FROM tran");
+            // The plant and warehouse that the operator types stand in their dictionaries.
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 1");
+            Sql("EMATSQL", "DELETE FROM smag WHERE SyZak = 1 AND SyMag = 2");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD 1";
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 1;
+            store.SyMag.SY_magazynu_Z = 2;
+            store.Insert();
             foreach (string symbol in new[] { "ZGODNA-1", "ROZNA-2" })
             {
                 var card = new TableFenrarix();
