@@ -13,11 +13,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003c in session 7, each run through its program as the main window starts it.</summary>
+    /// <summary>Asortymenty_wg_rodz_obr_1_6 and Asortymenty_wg_rodz_obr_do_1_5: the item's receipts of both periods in the print file.</summary>
     [Collection("Parts")]
-    public class S7003cTests : IDisposable
+    public class AsortymentyWgRodzObrTests : IDisposable
     {
-        public S7003cTests()
+        public AsortymentyWgRodzObrTests()
         {
             Keyboard.KeyClear();
             Keyboard.SetLastKey("");
