@@ -11,11 +11,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003b in session 4, each run through its program as the main window starts it.</summary>
+    /// <summary>Wyliczenie_cen_sredniowaz_U (weighted average prices of the month's issues) and Zest_Obr_Syntet_z_DostOdb_W (synthetic turnover per supplier).</summary>
     [Collection("Parts")]
-    public class S4003bTests
+    public class CenySredniowazoneIObrotySyntetTests
     {
-        public S4003bTests()
+        public CenySredniowazoneIObrotySyntetTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -247,7 +247,7 @@ namespace EMat.Tests.Part003
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.
-        /// As Menu003bTests does it.
+        /// As AdministratorInfraNarzedziaTests does it.
         /// </summary>
         private sealed class OwnRegistrations : IDisposable
         {
