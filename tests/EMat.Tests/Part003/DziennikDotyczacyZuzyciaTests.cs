@@ -11,12 +11,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>Dziennik_dotyczacy_zuz_SQL, brought in by helper 003e in session 8, run as the main window's
-    /// "Dziennik dotyczący zużycia" starts it (through Dziennik_dotyczacy_zuz_PROG).</summary>
+    /// <summary>Dziennik_dotyczacy_zuz_SQL, run as Dziennik_dotyczacy_zuz_PROG starts it: the consumption journal by item, order, journal number and cost centre.</summary>
     [Collection("Parts")]
-    public class S8003eTests : IDisposable
+    public class DziennikDotyczacyZuzyciaTests : IDisposable
     {
-        public S8003eTests()
+        public DziennikDotyczacyZuzyciaTests()
         {
             Keyboard.KeyClear();
             Keyboard.SetLastKey("");
@@ -44,7 +43,7 @@ namespace EMat.Tests.Part003
             settings.Insert();
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 1;
-            plant.NaZak.nazwa = "ZAKLAD S8E";
+            plant.NaZak.nazwa = "ZAKLAD NR1";
             plant.Insert();
 
             EMat.Const.EventMap.Initialize();
@@ -122,7 +121,7 @@ namespace EMat.Tests.Part003
 
             Assert.Null(failure);
             Assert.False(leftOpen);
-            Assert.Equal("L Z 3/2026 01.03.2026-31.03.2026 1 ZAKLAD S8E True 0-9999999 * 999-99 999-99 True", shown);
+            Assert.Equal("L Z 3/2026 01.03.2026-31.03.2026 1 ZAKLAD NR1 True 0-9999999 * 999-99 999-99 True", shown);
             // The plant editor is closed when the only plant was taken (v_1_zak).
             Assert.Equal("True False False False", editable);
             // Leaving without OK prints nothing: the menu position is closed, no journal step ran.
@@ -130,8 +129,8 @@ namespace EMat.Tests.Part003
             Assert.False(launcher.ProgDziennik_dotyczacy_zuz_SQL is EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL form2 && form2.TaskDrukuj != null);
         }
             /// <summary>
-        /// Two documents of order ZL-S8E in March 2026: RW 7 (a consumption symbol, issues) with lines of
-        /// items S8E-1 (2.00, 3.00) and S8E-2 (4.00), PZ 7 (not a consumption symbol) with a line of S8E-1;
+        /// Two documents of order ZL-ZUZ in March 2026: RW 7 (a consumption symbol, issues) with lines of
+        /// items MAT-1 (2.00, 3.00) and MAT-2 (4.00), PZ 7 (not a consumption symbol) with a line of MAT-1;
         /// the journal opened as the main window starts it, all documents, the key given, OK; the printout.
         /// </summary>
         private static string PrintJournal(string key)
@@ -154,7 +153,7 @@ namespace EMat.Tests.Part003
             settings.Insert();
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 1;
-            plant.NaZak.nazwa = "ZAKLAD S8E";
+            plant.NaZak.nazwa = "ZAKLAD NR1";
             plant.Insert();
             var symbol = new TableSDok();
             symbol.SyDok.SY_dokumentu_Z = "RW";
@@ -177,11 +176,11 @@ namespace EMat.Tests.Part003
                 head.DzWyst = new DateTime(2026, 3, 10);
                 head.DzReal = new DateTime(2026, 3, 10);
                 head.Partner.Konto_anal_ = 1;
-                head.SyZlec.Zlecenie_Z = "ZL-S8E";
+                head.SyZlec.Zlecenie_Z = "ZL-ZUZ";
                 head.Insert();
             }
             int lp = 0;
-            foreach (var l in new[] { Tuple.Create("RW", "S8E-1", 2m), Tuple.Create("RW", "S8E-1", 3m), Tuple.Create("RW", "S8E-2", 4m), Tuple.Create("PZ", "S8E-1", 9m) })
+            foreach (var l in new[] { Tuple.Create("RW", "MAT-1", 2m), Tuple.Create("RW", "MAT-1", 3m), Tuple.Create("RW", "MAT-2", 4m), Tuple.Create("PZ", "MAT-1", 9m) })
             {
                 var line = new Tabletran();
                 line.Rok.Rok = 2026;
@@ -297,10 +296,10 @@ namespace EMat.Tests.Part003
             Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026"));
             // The three consumption lines (RW) of the two items; the receipt (PZ, no consumption) is left out.
             Assert.Equal(3, lines.Count(l => l.Contains("000007 10/03/2026")));
-            Assert.Contains(lines, l => l.Contains("Asortyment S8E-100"));
-            Assert.Contains(lines, l => l.Contains("Asortyment S8E-200"));
+            Assert.Contains(lines, l => l.Contains("Asortyment MAT-100"));
+            Assert.Contains(lines, l => l.Contains("Asortyment MAT-200"));
             // The item with two lines gets its total (issues 2 + 3); the printout's issues are 9.
-            Assert.Contains(lines, l => l.Contains("Razem asortyment S8E-100") && l.EndsWith("5,00"));
+            Assert.Contains(lines, l => l.Contains("Razem asortyment MAT-100") && l.EndsWith("5,00"));
             Assert.Contains(lines, l => l.Contains("Ogółem wydruk:") && l.EndsWith("9,00"));
         }
 
@@ -310,7 +309,7 @@ namespace EMat.Tests.Part003
             string printed = PrintJournal("Z");
             var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
             Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026"));
-            Assert.Contains(lines, l => l.Contains("Zlecenie ZL-S8E"));
+            Assert.Contains(lines, l => l.Contains("Zlecenie ZL-ZUZ"));
             // Only the consumption document (RW) of the order is taken into the working table and
             // printed, with its three lines (the values on the issue side).
             Assert.Equal(1, lines.Count(l => l.Contains("RW  001/02 10/03/2026")));
