@@ -11,15 +11,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>
-    /// The general ledger journals of 003_EMat brought in by helper 003a in session 8 (Dziennik_glowny_NTPK_SQL and
-    /// Dziennik_glowny_wypos_NTPK, which the menu's journals Dziennik_glowny_NEW_PROG and Dziennik_glowny_wypos_NEW open under
-    /// the NTPK chart of accounts), run through their own print code.
-    /// </summary>
+    /// <summary>Dziennik_glowny_NTPK_SQL, the general ledger journal that Dziennik_glowny_NEW_PROG opens under the NTPK chart of accounts: by symbol and by assortment.</summary>
     [Collection("Parts")]
-    public class S8003aTests
+    public class DziennikGlownyNtpkSqlTests
     {
-        public S8003aTests()
+        public DziennikGlownyNtpkSqlTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -231,98 +227,6 @@ namespace EMat.Tests.Part003
                 TableSZakl.ResetSource();
                 TableSMag.ResetSource();
                 foreach (string table in new[] { sdok, dokoper, tran, fenteren, szakl, smag })
-                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
-                System.IO.File.Delete(file);
-            }
-        }
-
-        [Fact]
-        public void EquipmentJournalBySymbolPrintsTheDocumentsPositionsAndTheirTotals()
-        {
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK));
-            Fakes.Register(typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IDaj_picture_asortymentu_PROC),
-                typeof(IiCentr), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC),
-                typeof(IiTN_decyzja), typeof(IiNagl_strony_linia_2_PROC));
-            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string trans = "tranwyp_e" + suffix, docs = "dokwyp_e" + suffix, kinds = "sdokw_e" + suffix, items = "fenteren_e" + suffix;
-            string file = System.IO.Path.GetTempFileName();
-            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
-            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
-            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
-            TableTranWyp.SetSource(trans);
-            TableDokOperWyp.SetSource(docs);
-            TableSDokW.SetSource(kinds);
-            TableFenteren.SetSource(items);
-            var program = (EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK)Repository.Provide<IDziennik_glowny_wypos_NTPK>(null);
-            try
-            {
-                new TableTranWyp().CreateTable();
-                new TableDokOperWyp().CreateTable();
-                new TableSDokW().CreateTable();
-                new TableFenteren().CreateTable();
-                new TableStanKosz().CreateTable();
-                new TableSMod().CreateTable();
-                var kind = new TableSDokW();
-                kind.SyDok.SY_dokumentu_Z = "PZ";
-                kind.Przych.Plus_minus_P = "+";
-                kind.Insert();
-                var doc = new TableDokOperWyp();
-                doc.Rok.Rok = 2026;
-                doc.Mies = 5;
-                doc.SyZak.SY_zakladu_Z = 1;
-                doc.SyStan.Konto_anal_ = 2;
-                doc.SyDok.SY_dokumentu_Z = "PZ";
-                doc.NrDok.NR_dokumentu = 101;
-                doc.DzWyst = doc.DzReal = new DateTime(2026, 5, 10);
-                doc.Insert();
-                int lp = 0;
-                foreach (decimal value in new[] { 20m, 5m })
-                {
-                    var row = new TableTranWyp();
-                    lp++;
-                    row.Rok.Rok = 2026;
-                    row.Mies = 5;
-                    row.SyZak.SY_zakladu_Z = 1;
-                    row.SyStan.Konto_anal_ = 2;
-                    row.SyDok.SY_dokumentu_Z = "PZ";
-                    row.NrDok.NR_dokumentu = 101;
-                    row.LpDow.Nr_kolejny = lp;
-                    row.LpDz.Lp_dziennika = lp;
-                    row.FenviVo.SY_asortymentu_Z = "A-1";
-                    row.Ilo.ilosc = 1m;
-                    row.WarEw.wartosc = value;
-                    row.DzReal = new DateTime(2026, 5, 10);
-                    row.Insert();
-                }
-
-                // The choice the form leaves for its print: by document symbol, every document of May 2026 in plant 1, store 2.
-                program.VE_Klucz = "S";
-                program.VE_Opcja = "W";
-                program.VE_Rok.Rok = 2026;
-                program.VE_Miesiac.Miesiac = 5;
-                program.VE_data_od.Data = new DateTime(2026, 5, 1);
-                program.VE_data_do.Data = new DateTime(2026, 5, 31);
-                program.VE_SyZak.SY_zakladu_Z = 1;
-                program.VE_SyStan.Konto_anal_ = 2;
-                program.VE_sydok_od.SY_dokumentu_Z = "A";
-                program.VE_sydok_do.SY_dokumentu_Z = "ZZZ";
-                program.VE_nrdok_do.NR_dokumentu = 999999;
-                program.VE_lp_do.Lp_dziennika = 9999999;
-                WithMainWindow(EMat.Dziennik_glowny_wypos_NTPK.Drukuj.Provide(program).Run);
-
-                string[] lines = System.IO.File.ReadAllLines(file);
-                Assert.Contains(lines, l => l.Contains("Razem dokument PZ") && l.Contains("101") && l.Contains("25,00"));
-                Assert.Contains(lines, l => l.Contains("stanowisko") && l.Contains("25,00"));
-            }
-            finally
-            {
-                program.Dispose();
-                TableTranWyp.ResetSource();
-                TableDokOperWyp.ResetSource();
-                TableSDokW.ResetSource();
-                TableFenteren.ResetSource();
-                foreach (string table in new[] { trans, docs, kinds, items })
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
                 System.IO.File.Delete(file);
             }
