@@ -9,11 +9,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003b in session 3, each run through its program as the main window starts it.</summary>
+    /// <summary>Ibzoo0_lub_Wbzoo0_U (cards with quantity or value zero), Uruchomienie_ZIS (the timed export) and Materialnie_odpowiedz_SL (the dictionary's F4 edit form).</summary>
     [Collection("Parts")]
-    public class S3bMenuTests
+    public class Ibzoo0ZisMaterialnieOdpowiedzTests
     {
-        public S3bMenuTests()
+        public Ibzoo0ZisMaterialnieOdpowiedzTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
         }
@@ -265,7 +265,7 @@ namespace EMat.Tests.Part003
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.
-        /// As Menu003bTests does it.
+        /// As AdministratorInfraNarzedziaTests does it.
         /// </summary>
         private sealed class OwnRegistrations : IDisposable
         {
