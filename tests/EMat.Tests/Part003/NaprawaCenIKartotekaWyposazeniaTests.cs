@@ -11,11 +11,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003a in session 4, each run through its program as the main window starts it.</summary>
+    /// <summary>Naprawa_cen_w_FENRARIX_NARZ (card prices from the last receipt or the stock) and Wydruk_kartoteki_wyposazenia (the equipment card print).</summary>
     [Collection("Parts")]
-    public class S4003aTests
+    public class NaprawaCenIKartotekaWyposazeniaTests
     {
-        public S4003aTests()
+        public NaprawaCenIKartotekaWyposazeniaTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -96,16 +96,16 @@ namespace EMat.Tests.Part003
                 sdok.Przych.Plus_minus_P = type.Receipt;
                 sdok.Insert();
             }
-            // S4A-A: two receipts, the later one sets the price; an issue after them counts for nothing.
-            Line("PZ", 1, 1, new DateTime(2026, 3, 2), "S4A-A", 10m, 50m);
-            Line("PZ", 2, 1, new DateTime(2026, 3, 9), "S4A-A", 4m, 30m);
-            Line("RW", 3, 1, new DateTime(2026, 3, 10), "S4A-A", 1m, 99m);
-            // S4A-B: its only receipt has a quantity without a value: skipped, the stock's price (100 / 20) is taken.
-            Line("PZ", 4, 1, new DateTime(2026, 3, 5), "S4A-B", 3m, 0m);
-            Card("S4A-A", 1m, 0m, 0m);
-            Card("S4A-B", 2m, 20m, 100m);
-            // S4A-C: no document and no stock: the price 0 leaves the card as it is.
-            Card("S4A-C", 3m, 0m, 0m);
+            // IDX-A: two receipts, the later one sets the price; an issue after them counts for nothing.
+            Line("PZ", 1, 1, new DateTime(2026, 3, 2), "IDX-A", 10m, 50m);
+            Line("PZ", 2, 1, new DateTime(2026, 3, 9), "IDX-A", 4m, 30m);
+            Line("RW", 3, 1, new DateTime(2026, 3, 10), "IDX-A", 1m, 99m);
+            // IDX-B: its only receipt has a quantity without a value: skipped, the stock's price (100 / 20) is taken.
+            Line("PZ", 4, 1, new DateTime(2026, 3, 5), "IDX-B", 3m, 0m);
+            Card("IDX-A", 1m, 0m, 0m);
+            Card("IDX-B", 2m, 20m, 100m);
+            // IDX-C: no document and no stock: the price 0 leaves the card as it is.
+            Card("IDX-C", 3m, 0m, 0m);
 
             Repository.Register(typeof(EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ));
             Repository.Register(typeof(EMat.Daj_na_stos_Sug_PROC.Daj_na_stos_Sug_PROC));
@@ -180,21 +180,21 @@ namespace EMat.Tests.Part003
             settings.Insert();
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 1;
-            plant.NaZak.nazwa = "ZAKLAD S4A";
+            plant.NaZak.nazwa = "ZAKLAD NR1";
             plant.Insert();
             var sdok = new TableSDok();
             sdok.SyDok.SY_dokumentu_Z = "PW";
             sdok.Przych.Plus_minus_P = "+";
             sdok.Insert();
             var item = new TableFenteren();
-            item.FenviVo.SY_asortymentu_Z = "S4A-W";
-            item.NaMat.NZ_asortymentu = "WIERTARKA S4A";
+            item.FenviVo.SY_asortymentu_Z = "IDX-W";
+            item.NaMat.NZ_asortymentu = "WIERTARKA NR1";
             item.Insert();
             var card = new TableKaWyp();
             card.SyZak.SY_zakladu_Z = 1;
             card.SyStan.Konto_anal_ = 5;
             card.SyMOd.Konto_anal_ = 7;
-            card.FenviVo.SY_asortymentu_Z = "S4A-W";
+            card.FenviVo.SY_asortymentu_Z = "IDX-W";
             card.IBORR.ilosc = 2m;
             card.WBORR.wartosc = 100m;
             card.IPrz03.ilosc = 1m;
@@ -208,7 +208,7 @@ namespace EMat.Tests.Part003
             header.SyMOd.Konto_anal_ = 7;
             header.SyDok.SY_dokumentu_Z = "PW";
             header.NrDok.NR_dokumentu = 41;
-            header.Tresc.Tresc = "PRZYJECIE S4A";
+            header.Tresc.Tresc = "PRZYJECIE NR1";
             header.PrzeTran.Tak_Nie_P = true;
             header.Insert();
             var line = new TableTranWyp();
@@ -219,7 +219,7 @@ namespace EMat.Tests.Part003
             line.SyMOd.Konto_anal_ = 7;
             line.SyDok.SY_dokumentu_Z = "PW";
             line.NrDok.NR_dokumentu = 41;
-            line.FenviVo.SY_asortymentu_Z = "S4A-W";
+            line.FenviVo.SY_asortymentu_Z = "IDX-W";
             line.Ilo.ilosc = 1m;
             line.WarEw.wartosc = 50m;
             line.CenaEw.Cena = 50m;
@@ -246,9 +246,9 @@ namespace EMat.Tests.Part003
 
             Assert.True(program.v_bylo_ok);
             string printed = System.IO.File.ReadAllText(report);
-            Assert.Contains("WIERTARKA S4A", printed);
+            Assert.Contains("WIERTARKA NR1", printed);
             // The month's line of the document, and the stock carried to the next month: BO 2 / 100 plus the receipt 1 / 50.
-            Assert.Contains("PRZYJECIE S4A", printed);
+            Assert.Contains("PRZYJECIE NR1", printed);
             Assert.Contains("Obroty za miesiąc", printed);
             Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
         }
