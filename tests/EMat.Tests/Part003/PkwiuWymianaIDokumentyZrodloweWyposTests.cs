@@ -11,11 +11,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003b in session 6, each run through its program as the main window starts it.</summary>
+    /// <summary>PKWIU_Wymiana (the new code written into transactions and cards) and Dokumenty_zrodlowe_wypos_SL (deleting a document type on F3).</summary>
     [Collection("Parts")]
-    public class S6003bTests
+    public class PkwiuWymianaIDokumentyZrodloweWyposTests
     {
-        public S6003bTests()
+        public PkwiuWymianaIDokumentyZrodloweWyposTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
