@@ -10,11 +10,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>Programs of 003_EMat brought in by helper 003b in session 8 (none is a menu job): the rules of their prints.</summary>
+    /// <summary>Rozlicz_zuzycia_material_NTPK, Specyfikacja_dok_dot_zuzNTPK and Rozdzielnik_kosztow_zuz_NTPK: the NTPK consumption settlement, specification and cost distribution and the rules of their prints.</summary>
     [Collection("Parts")]
-    public class S8003bTests
+    public class RozliczenieKosztowNtpkTests
     {
-        public S8003bTests()
+        public RozliczenieKosztowNtpkTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -52,10 +52,10 @@ namespace EMat.Tests.Part003
             {
                 new TableSZlec().CreateTable();
                 new TableFenteren().CreateTable();
-                TableROB_Rozl_zuzyc_mat_.SetSource("rob_s8003b");
-                saved = "rob_s8003b";
+                TableROB_Rozl_zuzyc_mat_.SetSource("rob_rozlicz_ntpk");
+                saved = "rob_rozlicz_ntpk";
                 new TableROB_Rozl_zuzyc_mat_().CreateTable();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_s8003b").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_rozlicz_ntpk").Execute();
                 // URK 401 holds two cost centres: 501-01 with one order of two rows, 501-02 with one row.
                 Row("401", "501-01", 10, "Z1", 10m).Insert();
                 Row("401", "501-01", 10, "Z1", 20m).Insert();
@@ -64,7 +64,7 @@ namespace EMat.Tests.Part003
                 saved = null;
 
                 var program = new EMat.Rozlicz_zuzycia_material_NTPK.Rozlicz_zuzycia_material_NTPK();
-                program.vs_Plik_ster_ROB.Pelny_plik = "rob_s8003b";
+                program.vs_Plik_ster_ROB.Pelny_plik = "rob_rozlicz_ntpk";
                 program.ve_SyZak_od.SY_zakladu_Z = 0;
                 program.ve_SyZak_do.SY_zakladu_Z = 999;
                 var druk = EMat.Rozlicz_zuzycia_material_NTPK.Drukuj.Provide(program);
@@ -104,10 +104,10 @@ namespace EMat.Tests.Part003
             {
                 new TableSZlec().CreateTable();
                 new TableFenteren().CreateTable();
-                TableROB_Rozl_zuzyc_mat_.SetSource("rob_s8003b");
-                saved = "rob_s8003b";
+                TableROB_Rozl_zuzyc_mat_.SetSource("rob_rozlicz_ntpk");
+                saved = "rob_rozlicz_ntpk";
                 new TableROB_Rozl_zuzyc_mat_().CreateTable();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_s8003b").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_rozlicz_ntpk").Execute();
                 // URK 401: cost centre 501-01 with two orders on one cost position (Z1 of two rows), 501-02 with one order.
                 Row("401", "501-01", 10, "Z1", 10m).Insert();
                 Row("401", "501-01", 10, "Z1", 20m).Insert();
@@ -117,7 +117,7 @@ namespace EMat.Tests.Part003
                 saved = null;
 
                 var program = new EMat.Rozlicz_zuzycia_material_NTPK.Rozlicz_zuzycia_material_NTPK();
-                program.vs_Plik_ster_ROB.Pelny_plik = "rob_s8003b";
+                program.vs_Plik_ster_ROB.Pelny_plik = "rob_rozlicz_ntpk";
                 program.ve_SyZak_od.SY_zakladu_Z = 0;
                 program.ve_SyZak_do.SY_zakladu_Z = 999;
                 var druk = EMat.Rozlicz_zuzycia_material_NTPK.Drukuj.Provide(program);
@@ -163,10 +163,10 @@ namespace EMat.Tests.Part003
                 new TableSZakl().CreateTable();
                 new TableSZlec().CreateTable();
                 new TableFenteren().CreateTable();
-                TableROB_Rozl_zuzyc_mat_.SetSource("rob_s8003b");
-                saved = "rob_s8003b";
+                TableROB_Rozl_zuzyc_mat_.SetSource("rob_rozlicz_ntpk");
+                saved = "rob_rozlicz_ntpk";
                 new TableROB_Rozl_zuzyc_mat_().CreateTable();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_s8003b").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_rozlicz_ntpk").Execute();
                 // Cost centre 501-01 holds partner 1 (order Z1: material M-1 twice) and partner 2 (order Z2: one row).
                 foreach (var r in new[] { Row("", "", 10, "Z1", 10m), Row("", "", 10, "Z1", 20m), Row("", "", 10, "Z2", 5m) })
                 {
@@ -179,7 +179,7 @@ namespace EMat.Tests.Part003
                 saved = null;
 
                 var program = new EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK();
-                program.vs_Plik_ster_ROB.Pelny_plik = "rob_s8003b";
+                program.vs_Plik_ster_ROB.Pelny_plik = "rob_rozlicz_ntpk";
                 program.ve_SyZak_od.SY_zakladu_Z = 0;
                 program.ve_SyZak_do.SY_zakladu_Z = 999;
                 program.ve_KLUCZ = "K";
@@ -223,7 +223,7 @@ namespace EMat.Tests.Part003
             Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = (int)a[1]);
             Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = (int)a[0]);
             Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "999");
-            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_s8003b_ok");
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_rozlicz_ntpk_ok");
             Fakes.On<IiNazwa_operatora_w_nagl_PROC>("Run", (p, a) => p.RET_Linia.Linia_wydruku = "Operator TEST");
             Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
             Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
@@ -241,7 +241,7 @@ namespace EMat.Tests.Part003
                 new TableFenteren().CreateTable();
                 foreach (string t in new[] { "paremat", "dokoper", "sdok", "ntpkkon", "tran" })
                     new KMPRuntime.Database.DataEngine("EMATSQL", "DELETE FROM " + t).Execute();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_s8003b_ok").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_rozlicz_ntpk_ok").Execute();
                 var par = new TableParEmat();
                 par.Rok.Rok = 2026;
                 par.Miesiac = 5;
@@ -350,7 +350,7 @@ namespace EMat.Tests.Part003
             Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = (int)a[0]);
             Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZZZZZ"; p.RET_PicFenvivoEkranPlusWyrCen = "XXXXXXXXXX"; });
             Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "999");
-            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_s8003b_spec");
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_rozlicz_ntpk_spec");
             Fakes.On<IiNazwa_operatora_w_nagl_PROC>("Run", (p, a) => p.RET_Linia.Linia_wydruku = "Operator TEST");
             Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
             Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
@@ -369,7 +369,7 @@ namespace EMat.Tests.Part003
                 new TableFenteren().CreateTable();
                 foreach (string t in new[] { "paremat", "dokoper", "sdok", "ntpkkon", "tran" })
                     new KMPRuntime.Database.DataEngine("EMATSQL", "DELETE FROM " + t).Execute();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_s8003b_spec").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_rozlicz_ntpk_spec").Execute();
                 var par = new TableParEmat();
                 par.Rok.Rok = 2026;
                 par.Miesiac = 5;
@@ -471,7 +471,7 @@ namespace EMat.Tests.Part003
             Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = (int)a[1]);
             Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = (int)a[0]);
             Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "999");
-            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_s8003b_rk");
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_rozlicz_ntpk_rk");
             Fakes.On<IiNazwa_operatora_w_nagl_PROC>("Run", (p, a) => p.RET_Linia.Linia_wydruku = "Operator TEST");
             Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
             Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
@@ -491,7 +491,7 @@ namespace EMat.Tests.Part003
                 new TableXTPKOpis().CreateTable();
                 foreach (string t in new[] { "paremat", "dokoper", "sdok", "ntpkkon", "tran", "rozkosz" })
                     new KMPRuntime.Database.DataEngine("EMATSQL", "DELETE FROM " + t).Execute();
-                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_s8003b_rk").Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_rozlicz_ntpk_rk").Execute();
                 var par = new TableParEmat();
                 par.Rok.Rok = 2026;
                 par.Miesiac = 5;
