@@ -13,11 +13,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003a in session 6, each run through its program as the main window starts it.</summary>
+    /// <summary>Skrocone_zest_stanow_Graficzn, Skrocone_zest_stanow_Mag2_SQL, Zuzycie_materialow_do_1_5 and Zuzycie_materialow_1_6: what their prints hold.</summary>
     [Collection("Parts")]
-    public class S6003aTests : IDisposable
+    public class SkroconeZestawieniaIZuzycieMaterialowTests : IDisposable
     {
-        public S6003aTests()
+        public SkroconeZestawieniaIZuzycieMaterialowTests()
         {
             Keyboard.KeyClear();
             Keyboard.SetLastKey("");
