@@ -12,11 +12,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat brought in by helper 003a in session 3, each run through its program as the main window starts it.</summary>
+    /// <summary>Teatr_Zmiana_1_go_indeksu: the old index is renumbered to the new one in the EMAT tables, other indexes stay.</summary>
     [Collection("Parts")]
-    public class S3aMenuTests
+    public class TeatrZmiana1GoIndeksuTests
     {
-        public S3aMenuTests()
+        public TeatrZmiana1GoIndeksuTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -85,7 +85,7 @@ namespace EMat.Tests.Part003
         {
             new Tabletran().CreateTable();
             Empty("EMATSQL", "tran");
-            foreach (string fenvivo in new[] { "S3A-OLD", "S3A-OTHER" })
+            foreach (string fenvivo in new[] { "IDX-OLD", "IDX-OTHER" })
             {
                 var tran = new Tabletran();
                 tran.Rok.Rok = 2026;
@@ -93,7 +93,7 @@ namespace EMat.Tests.Part003
                 tran.SyZak.SY_zakladu_Z = 1;
                 tran.SyMag.SY_magazynu_Z = 2;
                 tran.SyDok.SY_dokumentu_Z = "RW";
-                tran.NrDok.NR_dokumentu = fenvivo == "S3A-OLD" ? 1 : 2;
+                tran.NrDok.NR_dokumentu = fenvivo == "IDX-OLD" ? 1 : 2;
                 tran.FenviVo.SY_asortymentu_Z = fenvivo;
                 tran.Insert();
             }
@@ -102,8 +102,8 @@ namespace EMat.Tests.Part003
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
 
             var program = (EMat.Teatr_Zmiana_1_go_indeksu.Teatr_Zmiana_1_go_indeksu)Repository.Provide<ITeatr_Zmiana_1_go_indeksu>(null);
-            program.vFenviVoOld.SY_asortymentu_Z = "S3A-OLD";
-            program.vFenviVoNew.SY_asortymentu_Z = "S3A-NEW";
+            program.vFenviVoOld.SY_asortymentu_Z = "IDX-OLD";
+            program.vFenviVoNew.SY_asortymentu_Z = "IDX-NEW";
             program.vJestOld.Tak_Nie_P = true;    // the form's lookups: the old index exists,
             program.vJestNew.Tak_Nie_P = false;   // the new one does not
             var change = EMat.Teatr_Zmiana_1_go_indeksu.Wykonaj.Provide(program);
@@ -112,8 +112,8 @@ namespace EMat.Tests.Part003
             Assert.True(program.vKoniec);
             var read = new DataEngine("EMATSQL", "SELECT FenviVo FROM tran ORDER BY NrDok");
             read.InitSource();
-            Assert.Equal("S3A-NEW", Convert.ToString(read.ReadRow(0)["FenviVo"]).Trim());
-            Assert.Equal("S3A-OTHER", Convert.ToString(read.ReadRow(1)["FenviVo"]).Trim());
+            Assert.Equal("IDX-NEW", Convert.ToString(read.ReadRow(0)["FenviVo"]).Trim());
+            Assert.Equal("IDX-OTHER", Convert.ToString(read.ReadRow(1)["FenviVo"]).Trim());
         }
 
     }
