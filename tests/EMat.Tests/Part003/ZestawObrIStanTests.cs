@@ -12,11 +12,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>Menu entries of 003_EMat brought in by helper 003c in session 8, each run through its program as the main window starts it.</summary>
+    /// <summary>Zestaw_obr_i_stan_N and Zestaw_jalbetow_OLD: an item's opening stock, turnover and closing stock in the statement.</summary>
     [Collection("Parts")]
-    public class S8003cTests
+    public class ZestawObrIStanTests
     {
-        public S8003cTests()
+        public ZestawObrIStanTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
@@ -60,32 +60,32 @@ namespace EMat.Tests.Part003
             var card = new TableFenrarix();
             card.SyZak.SY_zakladu_Z = 1;
             card.SyMag.SY_magazynu_Z = 2;
-            card.FenviVo.SY_asortymentu_Z = "S8C001";
+            card.FenviVo.SY_asortymentu_Z = "MAT001";
             card.NaMat.NZ_asortymentu = "Sruba osiem";
             card.CenaEw.Cena = 10m;
             card.IBORR.ilosc = 10m;
             card.WBORR.wartosc = 100m;
             card.Insert();
             // A second card that the symbol mask leaves out.
-            card.FenviVo.SY_asortymentu_Z = "S8C002";
+            card.FenviVo.SY_asortymentu_Z = "MAT002";
             card.NaMat.NZ_asortymentu = "Podkladka";
             card.Insert();
-            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8003c_statement.txt");
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zestaw_obr_statement.txt");
             System.IO.File.Delete(output);
-            TableROB_ZestawObrIStanowSQL.SetSource("s8003c_rob");
+            TableROB_ZestawObrIStanowSQL.SetSource("zestaw_obr_rob");
             try
             {
                 var summary = new TableROB_ZestawObrIStanowSQL();
                 summary.CreateTable();
-                new DataEngine("INFRA_ROB", "DELETE FROM s8003c_rob").Execute();
+                new DataEngine("INFRA_ROB", "DELETE FROM zestaw_obr_rob").Execute();
                 summary.SyZak.SY_zakladu_Z = 1;
                 summary.SyMag.SY_magazynu_Z = 2;
-                summary.FenviVo.SY_asortymentu_Z = "S8C001";
+                summary.FenviVo.SY_asortymentu_Z = "MAT001";
                 summary.PrIL.ilosc = 5m;
                 summary.PrWA.wartosc = 50m;
                 summary.CzySaRekTran = true;
                 summary.Insert();
-                summary.FenviVo.SY_asortymentu_Z = "S8C002";
+                summary.FenviVo.SY_asortymentu_Z = "MAT002";
                 summary.Insert();
 
                 Repository.Register(typeof(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR));
@@ -102,7 +102,7 @@ namespace EMat.Tests.Part003
                     p.RET_dlugosc_strony.DL_strony_wydruku = 60;
                     p.R_szerokosc_wydruku = (int)a[5];
                 });
-                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "s8003c_rob");
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "zestaw_obr_rob");
                 // The summary the procedure builds: here the one filled above, its bounds handed back as given.
                 Fakes.On<IZestaw_obr_i_st_SQL_PROC>("Run", (p, a) =>
                 {
@@ -130,9 +130,9 @@ namespace EMat.Tests.Part003
                         timer.Stop();
                         form.BeginInvoke((MethodInvoker)delegate
                         {
-                            // Items by symbol mask: "S8", then a "1" anywhere after it.
+                            // Items by symbol mask: "MA", then a "1" anywhere after it.
                             form.VE_Klucz = "S";
-                            form.ve_MatMaska = "S8*1";
+                            form.ve_MatMaska = "MA*1";
                             form.EventCustomActivationUser_Action_1();   // OK
                         });
                     }
@@ -183,14 +183,14 @@ namespace EMat.Tests.Part003
             var card = new TableFenrarix();
             card.SyZak.SY_zakladu_Z = 1;
             card.SyMag.SY_magazynu_Z = 2;
-            card.FenviVo.SY_asortymentu_Z = "S8C002";
+            card.FenviVo.SY_asortymentu_Z = "MAT002";
             card.NaMat.NZ_asortymentu = "Nakretka";
             card.CenaEw.Cena = 10m;
             card.IBORR.ilosc = 10m;
             card.WBORR.wartosc = 100m;
             card.Insert();
             var item = new TableFenteren();
-            item.FenviVo.SY_asortymentu_Z = "S8C002";
+            item.FenviVo.SY_asortymentu_Z = "MAT002";
             item.Jemi1.Jednostka_miary = "szt";
             item.Insert();
             var receipt = new TableSDok();
@@ -208,11 +208,11 @@ namespace EMat.Tests.Part003
             line.LpDz.Lp_dziennika = 1;
             line.DzWyst = new DateTime(2026, 7, 3);
             line.DzReal = new DateTime(2026, 7, 3);
-            line.FenviVo.SY_asortymentu_Z = "S8C002";
+            line.FenviVo.SY_asortymentu_Z = "MAT002";
             line.Ilo.ilosc = 5m;
             line.WarEw.wartosc = 50m;
             line.Insert();
-            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8003c_old.txt");
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zestaw_obr_old.txt");
             System.IO.File.Delete(output);
             try
             {
