@@ -42,11 +42,8 @@ namespace EMat.Tests.Part003
         {
             using var registry = new OwnRegistrations();
             string saved = null;
-            Fakes.Register(typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
-                typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
-            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
-            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
-            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            // The programs that the print calls (header, centring, footer), as Program.cs registers them.
+            EMat.Tests.Menu.MenuJob.RegisterPrograms();
             string file = Path.GetTempFileName();
             try
             {
@@ -94,11 +91,8 @@ namespace EMat.Tests.Part003
         {
             using var registry = new OwnRegistrations();
             string saved = null;
-            Fakes.Register(typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
-                typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
-            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
-            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
-            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            // The programs that the print calls (header, centring, footer), as Program.cs registers them.
+            EMat.Tests.Menu.MenuJob.RegisterPrograms();
             string file = Path.GetTempFileName();
             try
             {
@@ -152,11 +146,8 @@ namespace EMat.Tests.Part003
         {
             using var registry = new OwnRegistrations();
             string saved = null;
-            Fakes.Register(typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
-                typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
-            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
-            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
-            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            // The programs that the print calls (header, centring, footer), as Program.cs registers them.
+            EMat.Tests.Menu.MenuJob.RegisterPrograms();
             string file = Path.GetTempFileName();
             try
             {
