@@ -51,10 +51,8 @@ namespace EMat.Tests.Part003
         [Fact]
         public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
         {
-            Fakes.Reset();
             using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
-            Fakes.Register(typeof(IiTN_decyzja));
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
             string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix, fenteren = "fenteren_t" + suffix;
             TableFenteren.SetSource(fenteren);
