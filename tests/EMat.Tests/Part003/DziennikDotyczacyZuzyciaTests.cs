@@ -199,7 +199,7 @@ namespace EMat.Tests.Part003
                 line.Insert();
             }
 
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dziennik_zuz_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
             string printed = null;
             EMat.Const.EventMap.Initialize();
             Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
@@ -217,7 +217,7 @@ namespace EMat.Tests.Part003
             Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => { p.P_plik_los.Pelny_plik = (string)a[0]; printed = System.IO.File.ReadAllText(((string)a[0]).Trim()); });
             // Each working table gets its own name, dropped at the end (as iKasuj_ROB does).
             var working = new System.Collections.Generic.List<string>();
-            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { string n = "rob_s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8); working.Add(n); p.RET_Plik_roboczy.Pelny_plik = n; });
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { string n = "rob_dziennik_zuz_" + Guid.NewGuid().ToString("N").Substring(0, 8); working.Add(n); p.RET_Plik_roboczy.Pelny_plik = n; });
             Repository.Register(typeof(EMat.Tran_ROB_KontaPrzeciw_NTPK.Tran_ROB_KontaPrzeciw_NTPK));
             Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "ZZZ");
             Repository.Register(typeof(EMat.Tran_ROB_LpDz_SQL2.Tran_ROB_LpDz_SQL2));
