@@ -148,6 +148,13 @@ namespace EMat.Tests.Menu
         /// </summary>
         private static List<string> DocumentOpenedWithF4<TBrowse>(string entry, Action<TBrowse> leave) where TBrowse : Form
         {
+            // The program takes the one plant of the dictionary, then the parameters' period.
+            new TableSZakl().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM szakl").Execute();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD 1";
+            plant.Insert();
             var shown = new List<string>();
             int browses = 0;
             bool guarded = false;

@@ -99,7 +99,7 @@ namespace EMat.Tests.Menu
 
                 // Generate ticked, the defaults (11/2021, document 1) kept, the window closed.
                 WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Generuj_z_TestFENRARIX",
-                    w => ((EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX)w).GenerateFlag = true);
+                    w => { if (w is EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX generate) generate.GenerateFlag = true; });
 
                 // Store 2 takes account 320; store 5 is none of the six; a stock row with a quantity is skipped.
                 Assert.Equal(new[] { "2021 11 1 2 ZZ- 1 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));

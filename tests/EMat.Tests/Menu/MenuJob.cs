@@ -29,7 +29,8 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Clicks the main window's entry (its field's name, the handler's without "_Click") with the programs
         /// registered as Program.Main registers them; drive runs on each tick until it returns true. A guard closes
-        /// every window but the main one after guardSeconds. Returns whether the guard had to act.
+        /// every window but the main one after guardSeconds (at once when drive throws, and the click then throws that).
+        /// Returns whether the guard had to act.
         /// </summary>
         public static bool Click(string entryName, Func<bool> drive = null, int guardSeconds = 30)
         {
@@ -39,7 +40,13 @@ namespace EMat.Tests.Menu
             bool guarded = false;
             var timer = new Timer { Interval = 150 };
             var guard = new Timer { Interval = guardSeconds * 1000 };
-            timer.Tick += (s, e) => { if (drive == null || drive()) timer.Stop(); };
+            Exception failed = null;
+            timer.Tick += (s, e) =>
+            {
+                // A drive that throws ends the job as the guard does (its windows closed), and the click throws it.
+                try { if (drive == null || drive()) timer.Stop(); }
+                catch (Exception x) { failed = failed ?? x; timer.Stop(); guard.Interval = 1; }
+            };
             guard.Tick += (s, e) =>
             {
                 guard.Stop();
@@ -67,6 +74,8 @@ namespace EMat.Tests.Menu
                 main.Dispose();
                 Keyboard.KeyClear();
             }
+            if (failed != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             return guarded;
         }
 
