@@ -1,34 +1,20 @@
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
-using KMPRuntime.Database;
 using KMPRuntime.Flow.ClassRepository;
-using LannoDex;
 using Xunit;
 
-namespace EMat.Tests.Written
+namespace EMat.Tests.Part001
 {
-    /// <summary>The menu entries whose programs written-a wrote from their callers, each run as the main window starts it.</summary>
+    /// <summary>NFK_NKonto_NEW_F5: outside C# the account is picked with the older picker and given back.</summary>
     [Collection("Parts")]
-    public class WrittenAProgramsTests
+    public class NfkNKontoNewF5Tests
     {
-        public WrittenAProgramsTests()
+        public NfkNKontoNewF5Tests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
             Fakes.Reset();
             // Repository keeps the first class registered for an interface: the start tests' double answers "new chart of accounts on".
             Repository.Register(typeof(EMat.Tests.Start.StartTests.NewChartOfAccounts));
-        }
-
-        private static void Drop(string table)
-        {
-            new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
-        }
-
-        private static int Count(string sql)
-        {
-            var engine = new DataEngine("EMATSQL", sql);
-            engine.InitSource();
-            return engine.RowCount();
         }
 
         [Fact]

@@ -1,16 +1,17 @@
 using EMat.AllPrograms;
+using EMat.Tests.Parts;
 using KMPRuntime.Flow.ClassRepository;
 using Xunit;
 
-namespace EMat.Tests.Parts
+namespace EMat.Tests.Part004
 {
-    /// <summary>The menu entries of 004_EMat, each run through its program as the main window starts it.</summary>
+    /// <summary>Licencja_MENU: outside C# the old licence screen is opened once.</summary>
     [Collection("Parts")]
-    public class Menu004Tests : System.IDisposable
+    public class LicencjaMenuTests : System.IDisposable
     {
         private readonly string lastKey = KMPRuntime.Lang.Keyboard.GetLastKey();
 
-        public Menu004Tests()
+        public LicencjaMenuTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
         }

@@ -8,11 +8,11 @@ using Xunit;
 
 namespace EMat.Tests.Part004
 {
-    /// <summary>EMAT > Administrator INFRA > Programy naprawcze > Kartoteka Zleceń (X_an_KaZlec_MENU).</summary>
+    /// <summary>X_an_KaZlec_MENU (EMAT > Administrator INFRA > Programy naprawcze > Kartoteka Zleceń): the repair of the order file confirmed or refused.</summary>
     [Collection("Parts")]
-    public class KaZlecNaprawa47Tests
+    public class XAnKaZlecMenuTests
     {
-        public KaZlecNaprawa47Tests()
+        public XAnKaZlecMenuTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();

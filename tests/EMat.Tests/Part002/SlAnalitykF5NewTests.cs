@@ -7,11 +7,11 @@ using Xunit;
 
 namespace EMat.Tests.Part002
 {
-    /// <summary>Menu entries of 002_EMat brought in by helper misc (session 4), each run through its program as the main window starts it.</summary>
+    /// <summary>SL_Analityk_F5_NEW: in C# with the new chart of accounts the partners list is the external SQL helper, asked for group A, and its account is kept.</summary>
     [Collection("Parts")]
-    public class S4MiscTests
+    public class SlAnalitykF5NewTests
     {
-        public S4MiscTests()
+        public SlAnalitykF5NewTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();

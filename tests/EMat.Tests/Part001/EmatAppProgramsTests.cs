@@ -8,13 +8,13 @@ using KMPRuntime.Flow.ClassRepository;
 using LannoDex;
 using Xunit;
 
-namespace EMat.Tests.Written
+namespace EMat.Tests.Part001
 {
-    /// <summary>The menu jobs whose programs written-b wrote from their callers, each run as the main window starts it.</summary>
+    /// <summary>Zmiana_RW_Konto1400_U, iLOGIN_zmiana_operatora and Wczytanie_parametrow of 001_EMatApp, each run as the main window starts it.</summary>
     [Collection("Parts")]
-    public class WrittenBProgramsTests
+    public class EmatAppProgramsTests
     {
-        public WrittenBProgramsTests()
+        public EmatAppProgramsTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
         }

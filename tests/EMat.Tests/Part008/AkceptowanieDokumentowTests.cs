@@ -10,7 +10,7 @@ using KMPRuntime.Flow.ClassRepository;
 using LannoDex;
 using Xunit;
 
-namespace EMat.Tests.UI
+namespace EMat.Tests.Part008
 {
     /// <summary>
     /// An edit on a program's own form as the menu opens it (EMAT > Księgowanie > Akceptowanie
@@ -18,11 +18,11 @@ namespace EMat.Tests.UI
     /// and the form's rule on leaving it runs on that value.
     /// </summary>
     [Collection("Parts")]
-    public class EditTests : IDisposable
+    public class AkceptowanieDokumentowTests : IDisposable
     {
         private readonly Form main = new Form();
 
-        public EditTests()
+        public AkceptowanieDokumentowTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
             Fakes.Reset();

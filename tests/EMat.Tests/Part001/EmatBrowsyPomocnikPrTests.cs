@@ -1,32 +1,19 @@
-using System;
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
-using KMPRuntime.Database;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
-using LannoDex;
 using Xunit;
 
-namespace EMat.Tests.Written
+namespace EMat.Tests.Part001
 {
-    /// <summary>The menu jobs whose programs written-b wrote in session 3, each run as the main window starts it.</summary>
+    /// <summary>EmatBrowsy_Pomocnik_PR: in C# it opens the SQL browse on the EMATSQL databases.</summary>
     [Collection("Parts")]
-    public class S3WrittenBTests
+    public class EmatBrowsyPomocnikPrTests
     {
-        public S3WrittenBTests()
+        public EmatBrowsyPomocnikPrTests()
         {
             Keyboard.KeyClear();
             Fakes.Reset();
-        }
-
-        private static string NewName(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        private static void Drop(string database, string name)
-        {
-            new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(name)).Execute();
         }
 
         [Fact]
