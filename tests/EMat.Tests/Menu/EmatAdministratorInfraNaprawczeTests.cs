@@ -15,7 +15,7 @@ namespace EMat.Tests.Menu
     /// empty fields filled from the catalogue, the posting definitions and the order groups (Pole RoAS w Tran,
     /// Uzupełnienie Tran<DefPK, Domyślna grupa zleceń, Grupy asortymentowe w FENRARIX, Naprawa FENRARIX DzOtw,DzRozch),
     /// the year's receipts added to the warehouses (Pola wartośc. w SMag OLD) and the month's documents withdrawn
-    /// (Wycofanie dokumentów); and Nowa NTPK dla AK > Startowy dla SMPK2 (the cost centres' records under the joined
+    /// (Wycofanie dokumentów), the orders' card repaired for the year (Kartoteka Zleceń); and Nowa NTPK dla AK > Startowy dla SMPK2 (the cost centres' records under the joined
     /// code).
     /// </summary>
     [Collection("Parts")]
@@ -449,6 +449,42 @@ namespace EMat.Tests.Menu
                 TableParEmat.ResetSource();
                 if (before183 != null) Databases.Define(183, "EMATSQL", before183);
             }
+        }
+
+        /// <summary>The parameters' period July 2025, and one order's card with its opening balance and its monthly amounts.</summary>
+        private static void OrderCard()
+        {
+            WorkingMonth(2025, 7);
+            var order = new TableKaZlec();
+            order.CreateTable();
+            Sql("EMATSQL", "DELETE FROM kazlec");
+            order.SyZak.SY_zakladu_Z = 12;
+            order.SyZlec.Zlecenie_Z = "Z-100";
+            order.FenviVo.SY_asortymentu_Z = "A1";
+            order.IBORRK.ilosc = 5;
+            order.IKoszt01.ilosc = 3;
+            order.WKoszt07.wartosc = 40.5m;
+            order.IPrzych12.ilosc = 2;
+            order.WPrzych12.wartosc = 19.99m;
+            order.Insert();
+        }
+
+        /// <summary>Kartoteka Zleceń shows the parameters' period; leaving it with a yes zeroes the orders' monthly amounts and counts them again, with a no leaves the card as it was.</summary>
+        [Theory]
+        [InlineData(true, "5,0,0,0,0")]
+        [InlineData(false, "5,3,40.5,2,19.99")]
+        public void KartotekaZlecenRepairsTheOrderFileForTheYearOfTheParametersOnceConfirmed(bool yes, string left)
+        {
+            OrderCard();
+            string shown = null;
+
+            var seen = Job<EMat.X_an_KaZlec_MENU.X_an_KaZlec_MENU>("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Kartoteka_Zlecen", question => yes, null,
+                window => shown = window.v_nazwa.Nazwa_miesiaca.Trim() + " " + window.v_rok.Rok,
+                window => Event(window, KMPRuntime.Lang.EventDefs.EventExit));
+
+            Assert.Equal("Lipiec 2025", shown);
+            Assert.Equal("Wykonać naliczenie?", seen.First());
+            Assert.Equal(new[] { left }, Listed("EMATSQL", "SELECT IBORRK, IKoszt01, WKoszt07, IPrzych12, WPrzych12 FROM kazlec"));
         }
     }
 }
