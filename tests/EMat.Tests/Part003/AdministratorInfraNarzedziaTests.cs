@@ -9,11 +9,11 @@ using Xunit;
 
 namespace EMat.Tests.Part003
 {
-    /// <summary>The menu entries of 003_EMat's second half (helper 003b), each run through its program as the main window starts it.</summary>
+    /// <summary>Zest_Obr_Asort_z_DostOdb_W (receipts per supplier and item), Usuwanie_KarOdDo_i_Hiob_NARZ and Usuwanie_magazynu_HF (the administrator's deleting tools).</summary>
     [Collection("Parts")]
-    public class Menu003bTests
+    public class AdministratorInfraNarzedziaTests
     {
-        public Menu003bTests()
+        public AdministratorInfraNarzedziaTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
         }
@@ -51,10 +51,8 @@ namespace EMat.Tests.Part003
         [Fact]
         public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
         {
-            Fakes.Reset();
             using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
-            Fakes.Register(typeof(IiTN_decyzja));
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
             string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix, fenteren = "fenteren_t" + suffix;
             TableFenteren.SetSource(fenteren);
@@ -290,180 +288,6 @@ namespace EMat.Tests.Part003
             for (int i = 0; i < engine.RowCount(); i++)
                 list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
             return list.ToArray();
-        }
-            private static void Unposted(string fenviVo, decimal ilo)
-        {
-            var row = new Tabletran();
-            row.Rok.Rok = 2026;
-            row.Mies = 5;
-            row.SyZak.SY_zakladu_Z = 1;
-            row.SyMag.SY_magazynu_Z = 7;
-            row.SyDok.SY_dokumentu_Z = "PZ";
-            row.NrDok.NR_dokumentu = 1;
-            row.LpDow.Nr_kolejny = fenviVo.Length;
-            row.FenviVo.SY_asortymentu_Z = fenviVo;
-            row.Ilo.ilosc = ilo;
-            row.WarEw.wartosc = ilo * 2m;
-            row.PrzeTran.Tak_Nie_P = false;
-            row.Insert();
-        }
-
-        private static void Card(string fenviVo, decimal unpostedReceipts)
-        {
-            var card = new TableFenrarix();
-            card.FenviVo.SY_asortymentu_Z = fenviVo;
-            card.SyZak.SY_zakladu_Z = 1;
-            card.SyMag.SY_magazynu_Z = 7;
-            card.IxvaRaP.ilosc = unpostedReceipts;
-            card.CenaEw.Cena = 2m;
-            card.Insert();
-        }
-
-        [Fact]
-        public void SprawdzenieTranFenrarixCountsAndReportsTheItemsWhoseUnpostedReceiptsDifferFromTheirCard()
-        {
-            Fakes.Reset();
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U));
-            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja));
-            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string tran = "tran_t" + suffix, sdok = "sdok_t" + suffix, fenrarix = "fenrarix_t" + suffix;
-            const string report = @"c:\temp\raport.txt";
-            Tabletran.SetSource(tran);
-            TableSDok.SetSource(sdok);
-            TableFenrarix.SetSource(fenrarix);
-            var program = (EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U)Repository.Provide<ISprawdzenie_TRAN_FENRARIX_U>(null);
-            var main = new System.Windows.Forms.Form();
-            try
-            {
-                new Tabletran().CreateTable();
-                new TableSDok().CreateTable();
-                new TableFenrarix().CreateTable();
-                var kind = new TableSDok();
-                kind.SyDok.SY_dokumentu_Z = "PZ";
-                kind.Przych.Plus_minus_P = "+";
-                kind.Insert();
-                Unposted("ZGODNY", 5m);
-                Unposted("ROZNY", 4m);
-                Card("ZGODNY", 5m);
-                Card("ROZNY", 3m);
-
-                // The main window's status line, which the editors' Enter handlers clear (as UI/FormTests sets it).
-                EMat.Const.EventMap.Initialize();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
-                // The warehouse as entered, then OK and the end of the form.
-                program.v_Magazyn.SY_magazynu_Z = 7;
-                program.v_bylo_ok = true;
-                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false) { IsActive = true };
-                KMPRuntime.Lang.Keyboard.KeyClear();
-                program.TaskFinalize();
-
-                Assert.Equal(1, program.v_Licz_B);
-                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Ilość błędów: 1)", Fakes.Calls);
-                string lines = File.ReadAllText(report);
-                Assert.Contains("ROZNY", lines);
-                Assert.DoesNotContain("ZGODNY", lines);
-            }
-            finally
-            {
-                program.Dispose();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                Tabletran.ResetSource();
-                TableSDok.ResetSource();
-                TableFenrarix.ResetSource();
-                foreach (string table in new[] { tran, sdok, fenrarix })
-                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
-                File.Delete(report);
-            }
-        }
-
-        private static void StockCard(string fenviVo, decimal ilosc, decimal wartosc)
-        {
-            var card = new TableFenrarix();
-            card.FenviVo.SY_asortymentu_Z = fenviVo;
-            card.SyZak.SY_zakladu_Z = 1;
-            card.SyMag.SY_magazynu_Z = 2;
-            card.IBZOO.ilosc = ilosc;
-            card.WBZOO.wartosc = wartosc;
-            card.Insert();
-        }
-
-        private static void Receipt(string fenviVo, int nrDok, decimal cena)
-        {
-            var line = new Tabletran();
-            line.Rok.Rok = 2026;
-            line.Mies = 3;
-            line.SyZak.SY_zakladu_Z = 1;
-            line.SyMag.SY_magazynu_Z = 2;
-            line.SyDok.SY_dokumentu_Z = "PZ";
-            line.NrDok.NR_dokumentu = nrDok;
-            line.LpDow.Nr_kolejny = 1;
-            line.FenviVo.SY_asortymentu_Z = fenviVo;
-            line.DzReal = new DateTime(2026, 3, 10);
-            line.Ilo.ilosc = 10m;
-            line.CenaEw.Cena = cena;
-            line.Insert();
-        }
-
-        [Fact]
-        public void TestFenrarixValtanexRecordsTheCardsWhoseBalanceOrPriceDoesNotAgreeWithTheirLastReceipt()
-        {
-            Fakes.Reset();
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex));
-            Fakes.Register(typeof(IiTN_decyzja), typeof(IKartoteka_asortymentowa_F5_NEW));
-            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
-            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string fenrarix = "fenrarix_t" + suffix, tran = "tran_t" + suffix, test = "trantest_t" + suffix, rob = "testfen_t" + suffix;
-            TableFenrarix.SetSource(fenrarix);
-            Tabletran.SetSource(tran);
-            TableTranTestFenraRix.SetSource(test);
-            TableROB_FENRARIX_do_testow.SetSource(rob);
-            var program = (EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex)Repository.Provide<ITest_FENRARIX_Valtanex>(null);
-            var main = new System.Windows.Forms.Form();
-            try
-            {
-                new TableFenrarix().CreateTable();
-                new Tabletran().CreateTable();
-                StockCard("A-ZERO", 0m, 10m);
-                StockCard("B-UJEMNA", 5m, -1m);
-                StockCard("C-DROGA", 10m, 1210m);
-                StockCard("D-DOBRA", 10m, 1000m);
-                Receipt("C-DROGA", 41, 100m);
-                Receipt("D-DOBRA", 42, 100m);
-                EMat.Const.EventMap.Initialize();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
-                KMPRuntime.Lang.Keyboard.KeyClear();
-
-                program.Run();
-
-                var found = new DataEngine("EMATSQL", "SELECT FenviVo, Opis, Ostatni_przych, CenaPZ FROM " + DataEngine.MakeSafeName(rob) + " ORDER BY FenviVo");
-                found.InitSource();
-                Assert.Equal(3, found.RowCount());
-                Assert.Equal("A-ZERO", Convert.ToString(found.ReadRow(0)["FenviVo"]).Trim());
-                Assert.Equal("Ilość=0, Wartość<>0", Convert.ToString(found.ReadRow(0)["Opis"]).Trim());
-                Assert.Equal("Ilość>0, Wartość<0", Convert.ToString(found.ReadRow(1)["Opis"]).Trim());
-                Assert.Equal("C-DROGA", Convert.ToString(found.ReadRow(2)["FenviVo"]).Trim());
-                Assert.StartsWith("PZ", Convert.ToString(found.ReadRow(2)["Ostatni_przych"]).Trim());
-                Assert.Equal(100m, Convert.ToDecimal(found.ReadRow(2)["CenaPZ"]));
-            }
-            finally
-            {
-                program.Dispose();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                TableFenrarix.ResetSource();
-                Tabletran.ResetSource();
-                TableTranTestFenraRix.ResetSource();
-                TableROB_FENRARIX_do_testow.ResetSource();
-                foreach (string table in new[] { fenrarix, tran, test, rob })
-                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
-            }
         }
 
         /// <summary>
