@@ -254,31 +254,6 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void RemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
-        {
-            StockCardsToRemove();
-            var seen = new List<string>();
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kart_z_bazy_FENRARIX_WER2", () =>
-            {
-                var window = MenuJob.Window<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2>();
-                if (Ready(window))
-                {
-                    window.v_Zaklad_OD.SY_zakladu_Z = 1;
-                    window.v_Zaklad_DO.SY_zakladu_Z = 5;
-                    window.v_Asortym_OD.SY_asortymentu_Z = "";
-                    window.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
-                    Click(window.ButtonOK);
-                }
-                Dump(); Decide(seen, true);
-                Read(seen);
-                PrintToFile("T138.TXT");
-                return false;
-            }));
-
-            OnlyTheEmptyCardWithoutDocumentsWasRemoved(seen, "T138.TXT");
-        }
-
-        [Fact]
         public void TestRemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
         {
             StockCardsToRemove();

@@ -42,14 +42,14 @@ namespace EMat.Tests.Menu
             var seen = new System.Collections.Generic.List<string>();
             int ticks = 0;
 
-            // Once the import has ended (no other window above the clock), the operator reads the time left and leaves with its button Przerwij.
+            // Once the import has ended (no other window above the clock) and the clock counts, the operator reads the time left and leaves with its button Przerwij.
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL", () =>
             {
                 if (Decide(seen, true) | Read(seen))
                     return false;
                 var clock = MenuJob.Window<EMat.Uruchomienie_BELMEVEL.Uruchomienie_BELMEVEL>();
                 bool alone = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Count(f => f.Visible) == 1;
-                if (clock != null && alone && ++ticks % 5 == 2)
+                if (clock != null && alone && clock.v_pozostalo > TimeSpan.Zero && ++ticks % 5 == 2)
                 {
                     left = left ?? clock.v_pozostalo;
                     Click(clock.ButtonEmpty_Name);
