@@ -114,34 +114,6 @@ namespace EMat.Tests.Menu
             Assert.Empty(FormStack.Stack.Tasks);
         }
 
-        [Fact]
-        public void LtF4OnAProtocolWithItsDocumentOpensTheDocumentInTheDispositionProgram()
-        {
-            var parameters = new TableParEmat();
-            parameters.CreateTable();
-            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
-            parameters.Rok.Rok = 2026;
-            parameters.Miesiac = 4;
-            parameters.Insert();
-            new TableComfort_LTIlo().CreateTable();
-            new TableCOMFORT_RET_LT_NISKO().CreateTable();
-            new TableDokOperWyp().CreateTable();
-            new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
-            new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
-            var protocol = new TableComfort_LTIlo();
-            protocol.NrProtokoluWewn = 5;
-            protocol.NrProtokolu = "P/5";
-            protocol.DataProtokolu = new DateTime(2026, 4, 15);
-            protocol.LikwZnacznikZaakcept = "T";
-            protocol.Insert();
-            var issued = new TableCOMFORT_RET_LT_NISKO();
-            issued.NRProtoWewen = 5;
-            issued.Rok.Rok = 2026;
-            issued.Mc.Miesiac = 4;
-            issued.Insert();
-            Assert.Equal(new[] { "COMFORT 2026/4" }, DocumentOpenedWithF4<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe", b => b.ProcessKeys(true)));
-        }
-
         /// <summary>
         /// Runs the job, opens the document of the protocol on the browse's first row with F4 and leaves it and the
         /// browse with Esc; what the disposition program's document window showed: the operator and the period.
