@@ -23,6 +23,7 @@ namespace EMat.Ibzoo0_lub_Wbzoo0_U
 
         public Fenrarix TaskFenrarix;
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
         public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
         public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 
@@ -123,6 +124,9 @@ namespace EMat.Ibzoo0_lub_Wbzoo0_U
             {
                 return;
             }
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy.Run(v_Plik.Pelny_plik);
+            v_Plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
             ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_Plik.Pelny_plik);
             v_Plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
