@@ -486,5 +486,70 @@ namespace EMat.Tests.Menu
             Assert.Equal("Wykonać naliczenie?", seen.First());
             Assert.Equal(new[] { left }, Listed("EMATSQL", "SELECT IBORRK, IKoszt01, WKoszt07, IPrzych12, WPrzych12 FROM kazlec"));
         }
+
+        /// <summary>The stock method of the parameters (2026), the only row they hold.</summary>
+        internal static void PricingMethod(int method)
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = @m", "m", method);
+        }
+
+        [Fact]
+        public void NaprawaCenWFenrarixSetsTheLastReceiptsPriceOrTheStocksOnTheCards()
+        {
+            PricingMethod(2);
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableSugeracja().CreateTable();
+            foreach (string table in new[] { "sdok", "tran", "fenrarix", "sug" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (var type in new[] { new[] { "PZ", "+" }, new[] { "RW", " " } })
+            {
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = type[0];
+                sdok.Przych.Plus_minus_P = type[1];
+                sdok.Insert();
+            }
+            Action<string, int, int, string, decimal, decimal> line = (document, number, day, item, quantity, value) =>
+            {
+                var tran = new Tabletran();
+                tran.Rok.Rok = 2026;
+                tran.Mies = 3;
+                tran.SyZak.SY_zakladu_Z = 1;
+                tran.SyMag.SY_magazynu_Z = 2;
+                tran.SyDok.SY_dokumentu_Z = document;
+                tran.NrDok.NR_dokumentu = number;
+                tran.LpDz.Lp_dziennika = 1;
+                tran.DzWyst = new DateTime(2026, 3, day);
+                tran.FenviVo.SY_asortymentu_Z = item;
+                tran.Ilo.ilosc = quantity;
+                tran.WarEw.wartosc = value;
+                tran.Insert();
+            };
+            // IDX-A: the later of two receipts sets the price, the issue after them counts for nothing; IDX-B: its receipt
+            // has no value, the stock's price (100 / 20) is taken; IDX-C: no document and no stock, the card stays.
+            line("PZ", 1, 2, "IDX-A", 10m, 50m);
+            line("PZ", 2, 9, "IDX-A", 4m, 30m);
+            line("RW", 3, 10, "IDX-A", 1m, 99m);
+            line("PZ", 4, 5, "IDX-B", 3m, 0m);
+            foreach (var c in new[] { new object[] { "IDX-A", 1m, 0m, 0m }, new object[] { "IDX-B", 2m, 20m, 100m }, new object[] { "IDX-C", 3m, 0m, 0m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = (string)c[0];
+                card.CenaEw.Cena = (decimal)c[1];
+                card.IBZOO.ilosc = (decimal)c[2];
+                card.WBZOO.wartosc = (decimal)c[3];
+                card.Insert();
+            }
+
+            var seen = Job<EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ>("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Naprawa_cen_w_FENRARIX",
+                question => question.StartsWith("Uruchomi"));
+
+            Assert.Equal(new[] { "Uruchomić funkcję", "Czy można otworzyć zbiory na wyłączność?", "Koniec" }, seen.Select(s => s.Split('&', '\n')[0].Trim()));
+            Assert.Equal(new[] { "IDX-A 7.5", "IDX-B 5", "IDX-C 3" }, Rows("EMATSQL", "SELECT FenviVo, CenaEw FROM fenrarix ORDER BY FenviVo").Select(Shown));
+        }
     }
 }

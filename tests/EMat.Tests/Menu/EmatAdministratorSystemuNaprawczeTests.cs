@@ -67,5 +67,82 @@ namespace EMat.Tests.Menu
             // The May document is no longer in editing and, being transferred, is accepted and confirmed; July's is out of the range.
             Assert.Equal(new[] { "1 False True True", "2 True False False" }, Rows("EMATSQL", "SELECT NrDok, Wedycji, Akcept, Potw FROM dokoper ORDER BY NrDok").Select(Shown));
         }
+
+        [Fact]
+        public void NaprawaCenWFenrarixCenaSugerRefusesToRunUnlessTheStockMethodIs2()
+        {
+            EmatAdministratorInfraNaprawczeTests.PricingMethod(0);
+
+            var seen = Job<EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ>("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Naprawa_cen_w_FENRARIX_cena_suger");
+
+            Assert.Equal(new[] { "Metoda wyceny<>2!" }, seen.Select(s => s.Split('&', '\n')[0].Trim()));
+        }
+
+        /// <summary>
+        /// The administrator's print parameters (a table of the test's own), and the settings' viewer ([DRUKARKA] przegla, given
+        /// "-n" and the file) one that copies the file into the folder's shown.txt, while the job runs.
+        /// </summary>
+        internal static void WithViewer(string folder, Action job)
+        {
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(folder + "view.sh", "cp \"${1#-n}\" \"" + folder + "shown.txt\"\n");
+            string table = OwnTable("magicadmparam_t");
+            ViewMagicAdmParam.SetSource(table);
+            var printing = new ViewMagicAdmParam();
+            printing.CreateTable();
+            printing.KWydruki = folder;
+            printing.DlStrony = 60;
+            printing.Insert();
+            try
+            {
+                using (Settings("[DRUKARKA]", "przegla=sh " + folder + "view.sh"))
+                    job();
+            }
+            finally
+            {
+                ViewMagicAdmParam.ResetSource();
+                DropTable("FKDIR", table);
+            }
+        }
+
+        [Fact]
+        public void WyksiegowanieRoznicMagazynowychShowsTheCardsWithQuantityOrValueZeroButNotBoth()
+        {
+            string table = OwnTable("fenrarix_t");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), table) + "/", shown;
+            TableFenrarix.SetSource(table);
+            try
+            {
+                new TableFenrarix().CreateTable();
+                foreach (var c in new[] { new object[] { "A-ILO-ZERO", 0m, 12.5m }, new object[] { "B-WAR-ZERO", 3m, 0m }, new object[] { "C-OBA-ZERO", 0m, 0m }, new object[] { "D-ZWYKLA", 10m, 100m } })
+                {
+                    var card = new TableFenrarix();
+                    card.FenviVo.SY_asortymentu_Z = (string)c[0];
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.IBZOO.ilosc = (decimal)c[1];
+                    card.WBZOO.wartosc = (decimal)c[2];
+                    card.Insert();
+                }
+
+                List<string> seen = null;
+                WithViewer(folder, () => seen = Batch("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Wyksiegowanie_roznic_magazynowych"));
+                shown = System.IO.File.ReadAllText(folder + "shown.txt");
+
+                Assert.Equal(new[] { "Czy mam uruchomić ?", "Koniec" }, seen);
+                Assert.Contains("A-ILO-ZERO", shown);
+                Assert.Contains("B-WAR-ZERO", shown);
+                Assert.DoesNotContain("C-OBA-ZERO", shown);
+                Assert.DoesNotContain("D-ZWYKLA", shown);
+                Assert.EndsWith("12,50", shown.TrimEnd());
+            }
+            finally
+            {
+                TableFenrarix.ResetSource();
+                DropTable("EMATSQL", table);
+                if (System.IO.Directory.Exists(folder))
+                    System.IO.Directory.Delete(folder, true);
+            }
+        }
     }
 }
