@@ -93,5 +93,70 @@ namespace EMat.Tests.Menu
             card.WPrz03.wartosc = value;
             card.Insert();
         }
+
+        /// <summary>
+        /// The report goes to c:\temp\raport03.txt (the working folder's c:\temp\ under Mono's path mapping); the file, and
+        /// the folder where the test made it, are removed after.
+        /// </summary>
+        [Fact]
+        public void SprawdzenieTranFenrarixMiesReportsTheItemsWhoseMonthsReceiptsDifferFromTheCard()
+        {
+            string tran = TempTable("tran"), sdok = TempTable("sdok"), fenrarix = TempTable("fenr"), parEmat = TempTable("par");
+            string report = Path.GetFullPath(@"c:\temp\raport03.txt"), folder = Path.GetDirectoryName(report);
+            bool folderThere = Directory.Exists(folder);
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableFenrarix.SetSource(fenrarix);
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                new Tabletran().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenrarix().CreateTable();
+                new TableParEmat().CreateTable();
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Insert();
+                var receipt = new TableSDok();
+                receipt.SyDok.SY_dokumentu_Z = "PZ";
+                receipt.Przych.Plus_minus_P = "+";
+                receipt.Insert();
+                // ZGODNY: 2 + 3 received, the card holds 5 / 50,00; ROZNY: 4 received, the card holds 1.
+                Receipt("ZGODNY", 1, 2, 20);
+                Receipt("ZGODNY", 2, 3, 30);
+                Receipt("ROZNY", 3, 4, 40);
+                Receipt("NIEPRZENIESIONY", 4, 9, 90, false);
+                Card("ZGODNY", 5, 50);
+                Card("ROZNY", 1, 40);
+                var seen = new List<string>();
+
+                // OK in the program's own window only: the pass's window (Tran) is of the same namespace and takes no OK.
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sprawdzenie_TRAN_FENRARIX_Mies_U", () =>
+                {
+                    var window = MenuJob.Window<EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U>();
+                    if (!(Decide(seen, false) | Read(seen)) && Ready(window))
+                        RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
+                    return false;
+                }));
+
+                Assert.Equal(new[] { "Ilość błędów: 1" }, seen);
+                string[] lines = File.ReadAllLines(report);
+                Assert.Contains(lines, l => l.Contains("ROZNY"));
+                Assert.DoesNotContain(lines, l => l.Contains("ZGODNY") || l.Contains("NIEPRZENIESIONY"));
+            }
+            finally
+            {
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableFenrarix.ResetSource();
+                TableParEmat.ResetSource();
+                foreach (string table in new[] { tran, sdok, fenrarix, parEmat })
+                    Sql("EMATSQL", "DROP TABLE IF EXISTS " + table);
+                File.Delete(report);
+                if (!folderThere && Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
     }
 }

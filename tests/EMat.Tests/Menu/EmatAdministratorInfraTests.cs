@@ -254,6 +254,107 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void RemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
+        {
+            RemovesOnlyTheEmptyCardWithoutDocuments<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2>(
+                "mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kart_z_bazy_FENRARIX_WER2", "T138.TXT", form =>
+                {
+                    form.v_Zaklad_OD.SY_zakladu_Z = 81;
+                    form.v_Zaklad_DO.SY_zakladu_Z = 85;
+                    form.v_Asortym_OD.SY_asortymentu_Z = "";
+                    form.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                    Click(form.ButtonOK);
+                });
+        }
+
+        [Fact]
+        public void TestRemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
+        {
+            RemovesOnlyTheEmptyCardWithoutDocuments<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR>(
+                "mainMenuEntryEMAT_Administrator_INFRA_Test_Usuwanie_kart_z_bazy_FENRARIX_PR", "T193.TXT", form =>
+                {
+                    form.v_Zaklad_OD.SY_zakladu_Z = 81;
+                    form.v_Zaklad_DO.SY_zakladu_Z = 85;
+                    form.v_Asortym_OD.SY_asortymentu_Z = "";
+                    form.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                    Click(form.ButtonOK);
+                });
+        }
+
+        /// <summary>
+        /// Cards of plants 81 and 87 on tables of the test's own (the archive of removed cards is the program's): USUN-A (empty), USUN-B (5 at the year's start), USUN-C
+        /// (empty, with a document of 2026), USUN-D (empty, plant 87). The operator removes plants 81-85: only USUN-A goes,
+        /// out of the cards, archived under the year's first removal number, and printed.
+        /// </summary>
+        private static void RemovesOnlyTheEmptyCardWithoutDocuments<T>(string entry, string printed, Action<T> rangesAndOk) where T : Form
+        {
+            string par = OwnTable("paremat"), cards = OwnTable("fenrarix"), tran = OwnTable("tran"), printing = OwnTable("magicadmparam");
+            ViewMagicAdmParam.SetSource(printing);
+            TableParEmat.SetSource(par);
+            TableFenrarix.SetSource(cards);
+            Tabletran.SetSource(tran);
+            try
+            {
+                new TableParEmat().CreateTable();
+                new TableFenrarix().CreateTable();
+                new TableFenrarixDEL().CreateTable();
+                new Tabletran().CreateTable();
+                // The administrator's print parameters, without which the print settings window does not open.
+                var parameters = new ViewMagicAdmParam();
+                parameters.CreateTable();
+                parameters.DlStrony = 60;
+                parameters.Insert();
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.Insert();
+                foreach (var data in new[] { Tuple.Create(81, "USUN-A", 0m), Tuple.Create(81, "USUN-B", 5m), Tuple.Create(81, "USUN-C", 0m), Tuple.Create(87, "USUN-D", 0m) })
+                {
+                    var card = new TableFenrarix();
+                    card.SyZak.SY_zakladu_Z = data.Item1;
+                    card.SyMag.SY_magazynu_Z = 1;
+                    card.FenviVo.SY_asortymentu_Z = data.Item2;
+                    card.IBORRUB.ilosc = data.Item3;
+                    card.Insert();
+                }
+                var document = new Tabletran();
+                document.SyZak.SY_zakladu_Z = 81;
+                document.SyMag.SY_magazynu_Z = 1;
+                document.FenviVo.SY_asortymentu_Z = "USUN-C";
+                document.Rok.Rok = 2026;
+                document.Mies = 3;
+                document.SyDok.SY_dokumentu_Z = "PZ";
+                document.Insert();
+                // The removal's number: one more than the year's last in the archive of removed cards.
+                long number = 1 + Rows("EMATSQL", "SELECT COALESCE(MAX(NrKolejny), 0) FROM kamadel WHERE Rok = 2026").Select(r => Convert.ToInt64(r[0])).Single();
+                var seen = new List<string>();
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    var form = MenuJob.Window<T>();
+                    if (Ready(form))
+                        rangesAndOk(form);
+                    return Decide(seen, true) | Read(seen) | PrintToFile(printed) && false;
+                }));
+
+                Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
+                Assert.Equal(new[] { "USUN-B", "USUN-C", "USUN-D" }, Rows("EMATSQL", "SELECT FenviVo FROM " + cards + " ORDER BY FenviVo").Select(r => r[0]));
+                Assert.Equal(new[] { "USUN-A 2026 " + number }, Rows("EMATSQL", "SELECT FenviVo, Rok, NrKolejny FROM kamadel WHERE FenviVo LIKE 'USUN-%'").Select(r => r[0] + " " + r[1] + " " + r[2]));
+                Assert.Contains(" USUN-A ", System.IO.File.ReadAllText(printed));
+            }
+            finally
+            {
+                ViewMagicAdmParam.ResetSource();
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                Tabletran.ResetSource();
+                Sql("EMATSQL", "DELETE FROM kamadel WHERE FenviVo LIKE 'USUN-%'");
+                foreach (string table in new[] { par, cards, tran })
+                    DropTable("EMATSQL", table);
+                DropTable("FKDIR", printing);
+                System.IO.File.Delete(printed);
+            }
+        }
+
+        [Fact]
         public void UsersF5ChangesTheDescriptionOfTheUserUnderTheCursor()
         {
             new TableUzytkownicy().CreateTable();
