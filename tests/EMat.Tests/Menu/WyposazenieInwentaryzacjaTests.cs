@@ -80,6 +80,76 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void WydrukArkuszySpisowychPrintsTheLinesOfTheChosenStationsSheet()
+        {
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            new TableInWyp().CreateTable();
+            new TableNagInWyp().CreateTable();
+            try
+            {
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 61;
+                plant.Insert();
+                // The sheets of plant 61, person 30: station 20 (two lines) and station 21 (one line).
+                foreach (int station in new[] { 20, 21 })
+                {
+                    var place = new TableStanKosz();
+                    place.SyZak.SY_zakladu_Z = 61;
+                    place.SyStan.Konto_anal_ = station;
+                    place.Insert();
+                    var person = new TableSMod();
+                    person.SyZak.SY_zakladu_Z = 61;
+                    person.SyStan.Konto_anal_ = station;
+                    person.SyMOd.Konto_anal_ = 30;
+                    person.Insert();
+                    var head = new TableNagInWyp();
+                    head.SyZak.SY_zakladu_Z = 61;
+                    head.SyStan.Konto_anal_ = station;
+                    head.SyMOd.Konto_anal_ = 30;
+                    head.Insert();
+                    foreach (string item in station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO" } : new[] { "SPIS-BIURKO" })
+                    {
+                        var line = new TableInWyp();
+                        line.SyZak.SY_zakladu_Z = 61;
+                        line.SyStan.Konto_anal_ = station;
+                        line.SyMOd.Konto_anal_ = 30;
+                        line.NrArk.SY_zakladu_Z = 1;
+                        line.NrPoz.NR_dokumentu = item == "SPIS-KRZESLO" ? 2 : 1;
+                        line.FenviVo.SY_asortymentu_Z = item;
+                        line.NaMat.NZ_asortymentu = item.Substring(5);
+                        line.IloKs.ilosc = 2;
+                        line.Insert();
+                    }
+                }
+                SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych", () =>
+                {
+                    var window = MenuJob.Window<CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1>();
+                    return Loaded(window) && Settled(window) && Steps(window, () =>
+                    {
+                        window.ve_SyZak.SY_zakladu_Z = 61;
+                        window.ve_SyStan.Konto_anal_ = 20;
+                        window.ve_SyMOd.Konto_anal_ = 30;
+                        window.ve_NrArk_od.SY_zakladu_Z = 1;
+                        window.ve_NrArk_do.SY_zakladu_Z = 1;
+                    }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
+                });
+
+                Assert.Contains("WIERTARKA", printed);
+                Assert.Contains("KRZESLO", printed);
+                Assert.DoesNotContain("BIURKO", printed);
+            }
+            finally
+            {
+                foreach (string table in new[] { "szakl", "stankosz", "smod", "inwyp", "nginwyp" })
+                    Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 61");
+            }
+        }
+
+        [Fact]
         public void KsiegowanieRoznicInwentOpensOnTheLastDayOfTheParametersMonthAndTheOnePlant()
         {
             WorkingMonth(2031, 2);
