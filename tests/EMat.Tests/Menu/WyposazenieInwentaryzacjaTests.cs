@@ -82,48 +82,9 @@ namespace EMat.Tests.Menu
         [Fact]
         public void WydrukArkuszySpisowychPrintsTheLinesOfTheChosenStationsSheet()
         {
-            new TableSZakl().CreateTable();
-            new TableStanKosz().CreateTable();
-            new TableSMod().CreateTable();
-            new TableInWyp().CreateTable();
-            new TableNagInWyp().CreateTable();
             try
             {
-                var plant = new TableSZakl();
-                plant.SyZak.SY_zakladu_Z = 61;
-                plant.Insert();
-                // The sheets of plant 61, person 30: station 20 (two lines) and station 21 (one line).
-                foreach (int station in new[] { 20, 21 })
-                {
-                    var place = new TableStanKosz();
-                    place.SyZak.SY_zakladu_Z = 61;
-                    place.SyStan.Konto_anal_ = station;
-                    place.Insert();
-                    var person = new TableSMod();
-                    person.SyZak.SY_zakladu_Z = 61;
-                    person.SyStan.Konto_anal_ = station;
-                    person.SyMOd.Konto_anal_ = 30;
-                    person.Insert();
-                    var head = new TableNagInWyp();
-                    head.SyZak.SY_zakladu_Z = 61;
-                    head.SyStan.Konto_anal_ = station;
-                    head.SyMOd.Konto_anal_ = 30;
-                    head.Insert();
-                    foreach (string item in station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO" } : new[] { "SPIS-BIURKO" })
-                    {
-                        var line = new TableInWyp();
-                        line.SyZak.SY_zakladu_Z = 61;
-                        line.SyStan.Konto_anal_ = station;
-                        line.SyMOd.Konto_anal_ = 30;
-                        line.NrArk.SY_zakladu_Z = 1;
-                        line.NrPoz.NR_dokumentu = item == "SPIS-KRZESLO" ? 2 : 1;
-                        line.FenviVo.SY_asortymentu_Z = item;
-                        line.NaMat.NZ_asortymentu = item.Substring(5);
-                        line.IloKs.ilosc = 2;
-                        line.Insert();
-                    }
-                }
-                SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
+                InventorySheets();
 
                 string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych", () =>
                 {
@@ -144,9 +105,96 @@ namespace EMat.Tests.Menu
             }
             finally
             {
-                foreach (string table in new[] { "szakl", "stankosz", "smod", "inwyp", "nginwyp" })
-                    Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 61");
+                RemoveInventorySheets();
             }
+        }
+
+        [Fact]
+        public void ZestawienieSpisuZNaturyPrintsOnlyTheLinesWhoseCountDiffersFromTheBooks()
+        {
+            try
+            {
+                InventorySheets();
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Zestawienie_spisu_z_natury", () =>
+                {
+                    var window = MenuJob.Window<EMat.Zestaw_spisu_z_natury_PROG_1.Zestaw_spisu_z_natury_PROG_1>();
+                    return Loaded(window) && Settled(window) && Steps(window, () =>
+                    {
+                        window.ve_Zak_od.SY_zakladu_Z = 61;
+                        window.ve_Zak_do.SY_zakladu_Z = 61;
+                        window.ve_Stn_od.Konto_anal_ = 20;
+                        window.ve_Stn_do.Konto_anal_ = 21;
+                        window.ve_MOd_od.Konto_anal_ = 30;
+                        window.ve_MOd_do.Konto_anal_ = 30;
+                        window.ve_Ark_od.SY_zakladu_Z = 1;
+                        window.ve_Ark_do.SY_zakladu_Z = 1;
+                        window.ve_Pozycje = "P";
+                    }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
+                });
+
+                Assert.Contains("KRZESLO", printed);
+                Assert.DoesNotContain("WIERTARKA", printed);
+                Assert.DoesNotContain("BIURKO", printed);
+            }
+            finally
+            {
+                RemoveInventorySheets();
+            }
+        }
+
+        /// <summary>
+        /// The sheets no. 1 of plant 61, person 30: station 20 with WIERTARKA (2 in the books, 2 counted) and KRZESLO (2 in
+        /// the books, 1 counted), station 21 with BIURKO (2 and 2); the operator signed in with the inventory's rights.
+        /// </summary>
+        private static void InventorySheets()
+        {
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            new TableInWyp().CreateTable();
+            new TableNagInWyp().CreateTable();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 61;
+            plant.Insert();
+            foreach (int station in new[] { 20, 21 })
+            {
+                var place = new TableStanKosz();
+                place.SyZak.SY_zakladu_Z = 61;
+                place.SyStan.Konto_anal_ = station;
+                place.Insert();
+                var person = new TableSMod();
+                person.SyZak.SY_zakladu_Z = 61;
+                person.SyStan.Konto_anal_ = station;
+                person.SyMOd.Konto_anal_ = 30;
+                person.Insert();
+                var head = new TableNagInWyp();
+                head.SyZak.SY_zakladu_Z = 61;
+                head.SyStan.Konto_anal_ = station;
+                head.SyMOd.Konto_anal_ = 30;
+                head.Insert();
+                foreach (string item in station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO" } : new[] { "SPIS-BIURKO" })
+                {
+                    var line = new TableInWyp();
+                    line.SyZak.SY_zakladu_Z = 61;
+                    line.SyStan.Konto_anal_ = station;
+                    line.SyMOd.Konto_anal_ = 30;
+                    line.NrArk.SY_zakladu_Z = 1;
+                    line.NrPoz.NR_dokumentu = item == "SPIS-KRZESLO" ? 2 : 1;
+                    line.FenviVo.SY_asortymentu_Z = item;
+                    line.NaMat.NZ_asortymentu = item.Substring(5);
+                    line.IloKs.ilosc = 2;
+                    line.IloIn.ilosc = item == "SPIS-KRZESLO" ? 1 : 2;
+                    line.Insert();
+                }
+            }
+            SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
+        }
+
+        private static void RemoveInventorySheets()
+        {
+            foreach (string table in new[] { "szakl", "stankosz", "smod", "inwyp", "nginwyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 61");
         }
 
         [Fact]
