@@ -157,7 +157,8 @@ namespace EMat.iTN_decyzja
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			if (TaskOkienko_v_2 != null) TaskOkienko_v_2.ProcessKeys(sendKeyBack);
+			// Only while the question runs: its closed window would clear the keys meant for the caller.
+			if (TaskOkienko_v_2 != null && FormStack.Stack.Contains(executionControl)) TaskOkienko_v_2.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}
