@@ -76,5 +76,31 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
             Assert.Equal("K1 2", shown);
         }
+
+        [Fact]
+        public void WydrukKompletowPrintsTheKitsWithTheirComponents()
+        {
+            new TableEMKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emkpl");
+            new TableEMSKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emskpl");
+            Row("EMATSQL", "emkpl", "SyKpl", "UK1", "NaKpl", "U KOMPLET 1");
+            Row("EMATSQL", "emkpl", "SyKpl", "UK2", "NaKpl", "U KOMPLET 2");
+            Row("EMATSQL", "emskpl", "SyKpl", "UK1", "SyPelmevel", "U-A", "NaPelmevel", "U SRUBA", "IloPelmevel", 2m);
+            Row("EMATSQL", "emskpl", "SyKpl", "UK2", "SyPelmevel", "U-B", "NaPelmevel", "U NAKRETKA", "IloPelmevel", 5m);
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow", () =>
+            {
+                var options = MenuJob.Window<EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC>();
+                if (Ready(options))
+                    Click(options.ButtonOK);
+                return false;
+            });
+
+            Assert.Contains("Wykaz kompletów", printed);
+            Assert.Contains("U KOMPLET 1", printed);
+            Assert.Contains("U SRUBA", printed);
+            Assert.Contains("U NAKRETKA", printed);
+        }
     }
 }
