@@ -335,6 +335,215 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T BRANZYSTA 1"));
             Assert.Contains(shown, s => s.Contains("T BRANZYSTA 2"));
         }
+
+        /// <summary>
+        /// Clicks the entry: the operator answers each question yes (taken into seen), confirms each message, leaves a
+        /// print dialog with Anuluj, and in the job's window of that type name takes the steps, one a tick.
+        /// </summary>
+        private static void Operate(string entry, string window, List<string> seen, params Action<Form>[] steps)
+        {
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    if (Decide(seen, true) | Read(seen))
+                        return false;
+                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+                    if (print != null)
+                    {
+                        if (Ready(print))
+                            Click(print.ButtonAnuluj);
+                        return false;
+                    }
+                    var w = Window(window);
+                    return Steps(w, steps.Select(s => (Action)(() => s(w))).ToArray()) && false;
+                }));
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
+
+        /// <summary>The list's first row is deleted with F3 and a yes; Esc ends the list.</summary>
+        private static readonly Action<Form>[] DeleteFirst = { w => Key(w, Keys.F3), w => Key(w, Keys.Escape) };
+
+        [Fact]
+        public void KontaMpkDoZlecenF3DeletesTheOrdersCostAccountUnderTheCursor()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLZLMPK);
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL1", "MPK1", 509, "MPK2", 977, "MPK3", 1);
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL2", "MPK1", 509, "MPK2", 977, "MPK3", 2);
+            var seen = new List<string>();
+
+            Operate(Entry + "Slowniki_Konta_MPK_do_zlecen", "Obsluga_wykazu", seen, DeleteFirst);
+
+            Assert.Equal(new[] { "Skasować ?" }, seen);
+            Assert.Equal(new[] { "TZL2 2" }, Rows("EMATSQL", "SELECT SyZlec, MPK3 FROM zlecmpk").Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void KontaDoStanowiskKosztowF3DeletesTheCostCentresAccountUnderTheCursor()
+        {
+            Empty("EMATSQL", "stksmpk", () => new TableStanKoszMPK().CreateTable());
+            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 501, "MPK1", 509, "MPK2", 977, "MPK3", 1);
+            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 502, "MPK1", 509, "MPK2", 977, "MPK3", 2);
+            var seen = new List<string>();
+
+            Operate(Entry + "Slowniki_Partnerzy_Konta_do_stanowisk_kosztow", "Obsluga_wykazu", seen, DeleteFirst);
+
+            Assert.Equal(new[] { "Skasować konto stanowiska kosztów ?" }, seen);
+            Assert.Equal(new[] { "502 2" }, Rows("EMATSQL", "SELECT SyStan, MPK3 FROM stksmpk").Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void UsuwanieKartMagazynowychRemovesAndArchivesTheEmptyCardsOfThePlantAndItems()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DELKAMA);
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "kamadel", () => new TableFenrarixDEL().CreateTable());
+            new Tabletran().CreateTable();
+            new TableInw().CreateTable();
+            new TableFIFOLIFO().CreateTable();
+            foreach (string table in new[] { "tran", "inw", "fifolifo" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 977");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U311-1", "NaMat", "U SRUBA");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U311-2", "NaMat", "U NAKRETKA", "IBORRUB", 5m);
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U311-3", "NaMat", "U PODKLADKA");
+            var seen = new List<string>();
+
+            Operate(Entry + "Porzadkowanie_zbiorow_Usuwanie_kart_magazynowych", "Usuwanie_kart_z_bazy_FENRARIX_PR", seen, w =>
+            {
+                var job = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR)w;
+                job.v_Zaklad_OD.SY_zakladu_Z = 977;
+                job.v_Zaklad_DO.SY_zakladu_Z = 977;
+                job.v_Asortym_OD.SY_asortymentu_Z = "U311";
+                job.v_Asortym_DO.SY_asortymentu_Z = "U311-Z";
+                Click(job.ButtonOK);
+            });
+
+            Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
+            Assert.Equal(new[] { "U311-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix").Select(r => r[0]));
+            Assert.Equal(new[] { "U311-1 2026", "U311-3 2026" }, Rows("EMATSQL", "SELECT FenviVo, Rok FROM kamadel ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void UsuwanieIndeksowRemovesAndArchivesTheItemsWithoutStockCards()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DELKAIM);
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "kaimdel", () => new TableFenterenDEL().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "U312-1", "NaMat", "U SRUBA");
+            Row("EMATSQL", "fenteren", "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
+            var seen = new List<string>();
+
+            Operate(Entry + "Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_", "Usuwanie_kart_z_bazy_FENTEREN_PR", seen,
+                w => Click((Button)Find(w, "ButtonOK")));
+
+            Assert.Contains("Usunąć INDEKSY ASORTYMENTOWE spełniające w/w warunki ?", seen);
+            Assert.Equal(new[] { "U312-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => r[0]));
+            Assert.Equal(new[] { "U312-1" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
+        }
+
+        [Fact]
+        public void PkwiuListsTheItemsWithTheirSymbols()
+        {
+            SignIn(EMat.Const.AccessRights.EM_PKWIU);
+            Items();
+            Empty("EMATSQL", "pkwiu", () => new TablePKWiU().CreateTable());
+            Row("EMATSQL", "pkwiu", "FenviVo", "T-1", "PKWiU", "25.11.1");
+            Row("EMATSQL", "pkwiu", "FenviVo", "T-2", "PKWiU", "25.11.2");
+
+            var shown = List(Entry + "Slowniki_PKWiU", "Browse");
+
+            Assert.Contains("25.11.1", shown);
+            Assert.Contains("25.11.2", shown);
+            Assert.Contains("T NAKRETKA", shown);
+        }
+
+        [Fact]
+        public void DefinicjaSymboluZleceniaListsTheOrderSymbolsDefinitions()
+        {
+            new TableDefinicja_skladni().CreateTable();
+            Sql("INFRA", "DELETE FROM def_pelmevel WHERE BazaPole IN ('FK-SLZL', 'T-INNE')");
+            Row("INFRA", "def_pelmevel", "BazaPole", "FK-SLZL", "Kluczobszaru", "TOBSZAR1", "Maxdlpola", 15, "Iloscczlonow", 2);
+            Row("INFRA", "def_pelmevel", "BazaPole", "T-INNE", "Kluczobszaru", "TOBSZAR2", "Maxdlpola", 9, "Iloscczlonow", 1);
+            try
+            {
+                var shown = List(Entry + "Tabele_Definicje_Definicja_symbolu_Zlecenia", "Brows_STRUK");
+
+                Assert.Contains("TOBSZAR1", shown);
+                Assert.DoesNotContain("TOBSZAR2", shown);
+            }
+            finally
+            {
+                Sql("INFRA", "DELETE FROM def_pelmevel WHERE BazaPole IN ('FK-SLZL', 'T-INNE')");
+            }
+        }
+
+        [Fact]
+        public void GrupowanieIndeksowPutsTheItemsOfTheRangeAndTheirCardsIntoTheGroup()
+        {
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "sgrup", "SyGrup", "UH", "NaGrup", "U GRUPA");
+            foreach (string item in new[] { "U266-1", "U266-2", "U266-9" })
+                Row("EMATSQL", "fenteren", "FenviVo", item, "NaMat", "U " + item, "SyGrup", "UA");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U266-1", "SyGrup", "UA");
+            var seen = new List<string>();
+
+            Operate(Entry + "Grupowanie_indeksow", "Grupowanie_indeksow_PR", seen, w =>
+            {
+                var job = (EMat.Grupowanie_indeksow_PR.Grupowanie_indeksow_PR)w;
+                job.v_OD_Fenvivo.SY_asortymentu_Z = "U266-1";
+                job.v_DO_Fenvivo.SY_asortymentu_Z = "U266-2";
+                job.v_Grupa.SY_GR_asortymentu_Z = "UH";
+                Click(job.ButtonOK);
+            });
+
+            Assert.StartsWith("Program wymieni grupę", seen[0]);
+            Assert.Equal(new[] { "U266-1 UH", "U266-2 UH", "U266-9 UA" }, Rows("EMATSQL", "SELECT FenviVo, SyGrup FROM fenteren ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
+            Assert.Equal("UH", Rows("EMATSQL", "SELECT SyGrup FROM fenrarix")[0][0]);
+        }
+
+        [Fact]
+        public void PlanKontListsTheAccountsOfThePlan()
+        {
+            string plan = "magictpk_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ViewMagicTPK.SetSource(plan);
+            try
+            {
+                new ViewMagicTPK().CreateTable();
+                Row("FKDIR", plan, "SlSynt", 310, "NzKonta", "U MATERIALY", "Czynne", true);
+                Row("FKDIR", plan, "SlSynt", 401, "NzKonta", "U ZUZYCIE", "Czynne", true);
+
+                var shown = List(Entry + "Slowniki_Plan_kont", "PlusPlan");
+
+                Assert.Contains(shown, s => s.Contains("U MATERIALY"));
+                Assert.Contains(shown, s => s.Contains("U ZUZYCIE"));
+            }
+            finally
+            {
+                ViewMagicTPK.ResetSource();
+                Sql("FKDIR", "DROP TABLE IF EXISTS " + plan);
+            }
+        }
+
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaListsTheDefinitions()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DEFPK);
+            Empty("EMATSQL", "defpk", () => new TableDefPk().CreateTable());
+            Row("EMATSQL", "defpk", "SyZak", 977, "SyMag", 1, "SyDok", "TP", "RoAs", "TMA", "Rejestr", "TR1", "Konto1", 310, "Konto2", 1);
+            Row("EMATSQL", "defpk", "SyZak", 977, "SyMag", 1, "SyDok", "TR", "RoAs", "TMA", "Rejestr", "TR2", "Konto1", 401, "Konto2", 2);
+
+            var shown = List(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania", "obsluga_wykazu");
+
+            Assert.Contains("TR1", shown);
+            Assert.Contains("TR2", shown);
+            Assert.Contains("401/0002/0000000", shown);
+        }
     }
 
     /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>
