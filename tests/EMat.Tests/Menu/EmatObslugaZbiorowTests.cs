@@ -531,6 +531,32 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void WykazOsobUpowaznionychListsThePersonsOfTheOnlyWarehouse()
+        {
+            WorkingMonth(2026, 3);
+            PlantAndDocumentTypes();
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'OSOBAUPOW'");
+            Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2026, "Parametr", "OSOBAUPOW", "Typ", "L", "Logiczny", true);
+            Empty("EMATSQL", "osupodas", () => new TableOsobyUpowDoAsortym().CreateTable());
+            Row("EMATSQL", "osupodas", "SyZak", 977, "SyMag", 1, "FenviVo", "U-1", "OsobaUpowazniona", 501);
+            Row("EMATSQL", "osupodas", "SyZak", 977, "SyMag", 1, "FenviVo", "U-2", "OsobaUpowazniona", 502);
+            Row("EMATSQL", "osupodas", "SyZak", 977, "SyMag", 2, "FenviVo", "U-3", "OsobaUpowazniona", 503);
+            try
+            {
+                var shown = List(Entry + "Slowniki_Wykaz_osob_upowaznionych", "Brows");
+
+                Assert.Contains("U-1|501", shown);
+                Assert.Contains("U-2|502", shown);
+                Assert.DoesNotContain(shown, s => s.StartsWith("U-3"));
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'OSOBAUPOW'");
+            }
+        }
+
+        [Fact]
         public void DefinicjaPolecenKsiegowaniaListsTheDefinitions()
         {
             SignIn(EMat.Const.AccessRights.EM_DEFPK);
