@@ -34,6 +34,19 @@ namespace EMat.Tests.Menu
         /// </summary>
         public static bool Click(string entryName, Func<bool> drive = null, int guardSeconds = 30)
         {
+            return Run(main => ((ToolStripItem)typeof(EMat.App.MainForm)
+                .GetField(entryName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick(), drive, guardSeconds);
+        }
+
+        /// <summary>As Click, for a key that the main window takes (its KeyDown), e.g. Ctrl+F1 of its help menu.</summary>
+        public static bool Press(Keys key, Func<bool> drive = null, int guardSeconds = 30)
+        {
+            return Run(main => typeof(EMat.App.MainForm).GetMethod("MainForm_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(main, new object[] { main, new KeyEventArgs(key) }), drive, guardSeconds);
+        }
+
+        private static bool Run(Action<EMat.App.MainForm> start, Func<bool> drive, int guardSeconds)
+        {
             RegisterPrograms();
             Keyboard.KeyClear();
             var main = new EMat.App.MainForm();
@@ -59,11 +72,9 @@ namespace EMat.Tests.Menu
             };
             try
             {
-                var entry = (ToolStripItem)typeof(EMat.App.MainForm)
-                    .GetField(entryName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
                 timer.Start();
                 guard.Start();
-                entry.PerformClick();
+                start(main);
             }
             finally
             {
