@@ -1,12 +1,11 @@
 // Written from its callers (no file held it): the chart of accounts list of Plan_kont_PR (the main runs it again while
 // v_MODYFIKACJA, on the account POCZ_synt/subs/anal), the parent of F5_ENTER, Indeks_I, Urzadzenia, Wydruk and Szukanie,
-// which read the account under the cursor from viewMagicTPK and the v_Urza_SYNT/SUBS/ANAL flags. On the model of 001
-// Plan_kont_ze_SL_ANAL_PR (a DataGridView over MagicTPK). Keys (my reading; no file shows them): Enter or a double click
-// takes the account (F5_ENTER) when the main was started as a chooser (P_F5), F6 prints (Wydruk), F7 searches (Szukanie),
-// F8 the account's additional analytics (Urzadzenia), F9 switches the list's analytic dictionary (Indeks_I), Esc closes.
-// v_Urza_SYNT/SUBS/ANAL are held false: no file shows where the 4GL took them from.
+// which read the account under the cursor from viewMagicTPK and the v_Urza_SYNT/SUBS/ANAL flags. Its rows are the generated
+// PlanTableRow, in the table control PlanTable (which, as the twin program PlusPlan_kont_PR's table, works the v_Urza_ flags
+// out of KT_zdarzen). Keys (my reading; no file shows them): Enter takes the account (F5_ENTER) when the main was started as
+// a chooser (P_F5), F6 prints (Wydruk), F7 searches (Szukanie), F9 the account's devices (Urzadzenia), I switches the
+// list's analytic dictionary (Indeks_I), Esc closes.
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,8 +33,7 @@ namespace EMat.Plan_kont_PR
         public Urzadzenia TaskUrzadzenia;
         public Wydruk TaskWydruk;
         public Szukanie TaskSzukanie;
-        public DataGridView TableBrows;
-        private readonly List<int> sourceRows = new List<int>();
+        public PlanTable TableBrows;
 
         public Plan() : this(null)
         {
@@ -46,21 +44,13 @@ namespace EMat.Plan_kont_PR
             parent = parentControl;
             reflect = new FieldStack(this, false);
             Text = "Plan kont   F6-Wydruk  F7-Szukaj  F9-Urządzenia  I-Słownik analityk  Esc-Koniec";
-            ClientSize = new Size(640, 400);
+            ClientSize = new Size(790, 396);
             StartPosition = FormStartPosition.CenterParent;
             KeyPreview = true;
-            TableBrows = new DataGridView
-            {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrows.Columns.Add("SlSynt", "Synt.");
-            TableBrows.Columns.Add("SlSubs", "Subs.");
-            TableBrows.Columns.Add("SlAnal", "Anal.");
-            TableBrows.Columns.Add("NzKonta", "Nazwa konta");
-            TableBrows.Columns.Add("TypKontaTPK", "Typ");
-            TableBrows.Columns["NzKonta"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            TableBrows.CellDoubleClick += delegate { Keyboard.KeyPut(EventDefs.KeyEnter); ProcessKeys(true); };
+            TableBrows = new PlanTable();
+            TableBrows.Name = "TableBrows";
+            TableBrows.Location = new Point(2, 2);
+            TableBrows.parentTask = this;
             Controls.Add(TableBrows);
             Shown += delegate { ProcessKeys(true); };
         }
@@ -72,7 +62,7 @@ namespace EMat.Plan_kont_PR
 
         private void InitDatabase()
         {
-            viewMagicTPK.SetFields("SlSynt,SlSubs,SlAnal,TypKontaTPK,NzKonta,RodzAnal,Czynne");
+            viewMagicTPK.SetFields("SlSynt,SlSubs,SlAnal,TypKontaTPK,NzKonta,RdKonta,TpKonta,Rozrach,SlowAnal,RodzAnal,Czynne,RozwSald,CzyGrupaSald,SymbolGrupySald,Waluta");
             viewMagicTPK.CreateTable();
             viewMagicTPK.SetWhereFilter("");
             viewMagicTPK.SetOrder(viewMagicTPK.GetKey(1, true));
@@ -81,52 +71,42 @@ namespace EMat.Plan_kont_PR
                 DataSourceviewMagicTPK.InitSource();
         }
 
-        private void ReadAccount(int row)
-        {
-            DataRowView dataRow = DataSourceviewMagicTPK.ReadRow(row);
-            viewMagicTPK.ReadIdentity(dataRow);
-            viewMagicTPK.ReadSlSynt(dataRow);
-            viewMagicTPK.ReadSlSubs(dataRow);
-            viewMagicTPK.ReadSlAnal(dataRow);
-            viewMagicTPK.ReadTypKontaTPK(dataRow);
-            viewMagicTPK.ReadNzKonta(dataRow);
-            viewMagicTPK.ReadRodzAnal(dataRow);
-            viewMagicTPK.ReadCzynne(dataRow);
-        }
-
-        /// <summary>The accounts; the cursor on the main's POCZ_synt/subs/anal (the first account at or after it).</summary>
+        /// <summary>The accounts; the cursor on the main's POCZ_synt/subs/anal (PlanTable's Locate).</summary>
         private void InitializeForm()
         {
             InitDatabase();
-            TableBrows.Rows.Clear();
-            sourceRows.Clear();
-            int current = -1;
-            for (int row = 0; DataSourceviewMagicTPK != null && DataSourceviewMagicTPK.HasRow(row); row++)
-            {
-                ReadAccount(row);
-                if (current < 0 && (viewMagicTPK.SlSynt > parent.POCZ_synt.Konto_synt_
-                    || viewMagicTPK.SlSynt == parent.POCZ_synt.Konto_synt_ && (viewMagicTPK.SlSubs > parent.POCZ_subs.Konto_subs_
-                    || viewMagicTPK.SlSubs == parent.POCZ_subs.Konto_subs_ && viewMagicTPK.SlAnal >= parent.POCZ_anal.Konto_anal_)))
-                    current = TableBrows.Rows.Count;
-                sourceRows.Add(row);
-                TableBrows.Rows.Add(viewMagicTPK.SlSynt, viewMagicTPK.SlSubs, viewMagicTPK.SlAnal, Strings.STrim(viewMagicTPK.NzKonta), viewMagicTPK.TypKontaTPK);
-            }
-            if (TableBrows.Rows.Count > 0)
-            {
-                if (current < 0)
-                    current = TableBrows.Rows.Count - 1;
-                TableBrows.CurrentCell = TableBrows.Rows[current].Cells[0];
-            }
+            executionControl.CurrentDataRow = -1;
+            TableBrows.ResetData();
+            TableBrows.InitializeTable(true);
+            TableBrows.FetchData();
             parent.v_MODYFIKACJA = false;
         }
 
-        /// <summary>The account under the cursor into viewMagicTPK; false when the list is empty.</summary>
+        /// <summary>Account RowNumber of the list (the one under the cursor) into viewMagicTPK and the v_Urza_ flags; false when there is none.</summary>
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            bool result = TableBrows.DataInitialize(RowNumber);
+            viewMagicTPK.ResetIdentity();
+            if (result)
+                viewMagicTPK.ReadIdentity(DataSourceviewMagicTPK.ReadRow(RowNumber));
+            viewMagicTPK.SlSynt = TableBrows.viewMagicTPK.SlSynt;
+            viewMagicTPK.SlSubs = TableBrows.viewMagicTPK.SlSubs;
+            viewMagicTPK.SlAnal = TableBrows.viewMagicTPK.SlAnal;
+            viewMagicTPK.TypKontaTPK = TableBrows.viewMagicTPK.TypKontaTPK;
+            viewMagicTPK.NzKonta = TableBrows.viewMagicTPK.NzKonta;
+            viewMagicTPK.RodzAnal = TableBrows.viewMagicTPK.RodzAnal;
+            viewMagicTPK.Czynne = TableBrows.viewMagicTPK.Czynne;
+            v_Urza_SYNT = result && TableBrows.v_Urza_SYNT;
+            v_Urza_SUBS = result && TableBrows.v_Urza_SUBS;
+            v_Urza_ANAL = result && TableBrows.v_Urza_ANAL;
+            executionControl.CurrentDataRow = RowNumber;
+            return result;
+        }
+
+        /// <summary>Whether an account stands under the cursor (viewMagicTPK holds it).</summary>
         private bool Current()
         {
-            if (TableBrows.CurrentRow == null || TableBrows.CurrentRow.Index >= sourceRows.Count)
-                return false;
-            ReadAccount(sourceRows[TableBrows.CurrentRow.Index]);
-            return true;
+            return executionControl.CurrentDataRow >= 0;
         }
 
         public virtual void Run()
@@ -179,6 +159,12 @@ namespace EMat.Plan_kont_PR
                     TaskUrzadzenia.Run();
                     return true;
                 }
+                if (Keyboard.IsEventKey(key, EventDefs.EventNextRow)) { TableBrows.NextRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventPreviousRow)) { TableBrows.PreviousRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventNextScreen)) { TableBrows.NextScreen(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventPreviousScreen)) { TableBrows.PreviousScreen(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventEndTable)) { TableBrows.LastRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventBeginTable)) { TableBrows.FirstRow(); return true; }
                 if (Strings.StrEquals(key.ToUpper(), "I") && Current())
                 {
                     TaskIndeks_I = Indeks_I.Provide(this);

@@ -9,7 +9,6 @@ namespace EMat.Plan_kont_PR {
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	
-	using LannoDex_EMat;
 	
 	/// <summary>
 	/// One row of the chart-of-accounts list. The row is filled by InitializeData from the table's

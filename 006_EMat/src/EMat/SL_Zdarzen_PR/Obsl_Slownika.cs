@@ -1,4 +1,4 @@
-// Written from its callers (SL_Zdarzen_PR opens it per pass; Usun reads tableSL_zdarzen as the line under the cursor and puts F2 after a delete; F5_Prog reads and sets POM_Symbol; DodajMod adds and changes events) and the list form of 001 Rejestry_F5: no file held it. The generated grid row (Obsl_SlownikaTableRow.cs) is not used by this list.
+// Written from its callers (SL_Zdarzen_PR opens it per pass; Usun reads tableSL_zdarzen as the line under the cursor and puts F2 after a delete; F5_Prog reads and sets POM_Symbol; DodajMod adds and changes events) and the list form of 001 Rejestry_F5: no file held it. Its rows are the generated Obsl_SlownikaTableRow, in the table control Obsl_SlownikaTable.
 namespace EMat.SL_Zdarzen_PR {
 using System;
 using System.Data;
@@ -43,7 +43,10 @@ using LannoDex;
         public Usun TaskUsun;
         public F5_Prog TaskF5_Prog;
 
-        public DataGridView TableBrows;
+        /// <summary>The event that the list stands on when it is read (Obsl_SlownikaTable's Locate).</summary>
+        public string v_Szukany = "";
+
+        public Obsl_SlownikaTable TableBrows;
 
         public Obsl_Slownika() : this(null) {
         }
@@ -52,18 +55,13 @@ using LannoDex;
             parent = parentControl;
             reflect = new FieldStack(this, true);
             Text = "Słownik zdarzeń";
-            ClientSize = new Size(480, 340);
+            ClientSize = new Size(576, 318);
             StartPosition = FormStartPosition.CenterParent;
             KeyPreview = true;
-            TableBrows = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrows.Columns.Add("SymbZD", "Zdarzenie");
-            TableBrows.Columns.Add("NZZdarzenia", "Nazwa");
-            TableBrows.Columns["NZZdarzenia"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            TableBrows.CellDoubleClick += delegate { Wybierz(); };
-            TableBrows.CurrentCellChanged += delegate { Biezacy(); };
+            TableBrows = new Obsl_SlownikaTable();
+            TableBrows.Name = "TableBrows";
+            TableBrows.Location = new Point(2, 2);
+            TableBrows.parentTask = this;
             Controls.Add(TableBrows);
             Shown += delegate { ProcessKeys(true); };
         }
@@ -91,43 +89,45 @@ using LannoDex;
         /// <summary>Reads the group's events again, the cursor on the event given (else on the first).</summary>
         public virtual void Wczytaj(string symbol) {
             InitDatabase();
-            TableBrows.Rows.Clear();
-            int current = 0;
-            for (int row = 0; DataSourcetableSL_zdarzen != null && DataSourcetableSL_zdarzen.HasRow(row); row++) {
-                DataRowView dataRow = DataSourcetableSL_zdarzen.ReadRow(row);
-                tableSL_zdarzen.ReadSymb_ZD(dataRow);
-                tableSL_zdarzen.ReadNZ_Zdarzenia(dataRow);
-                string zd = Strings.STrim(tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia);
-                if (zd == Strings.STrim(symbol)) current = row;
-                TableBrows.Rows.Add(zd, Strings.STrim(tableSL_zdarzen.NZ_Zdarzenia.Nazwa_1));
-            }
-            v_Czy_sa_rekordy = TableBrows.Rows.Count > 0;
-            if (v_Czy_sa_rekordy)
-                TableBrows.CurrentCell = TableBrows.Rows[current].Cells[0];
-            Biezacy();
+            v_Szukany = symbol;
+            v_Czy_sa_rekordy = DataSourcetableSL_zdarzen != null && DataSourcetableSL_zdarzen.HasRow(0);
+            executionControl.CurrentDataRow = -1;
+            TableBrows.ResetData();
+            TableBrows.InitializeTable(true);
+            TableBrows.FetchData();
+            if (!v_Czy_sa_rekordy)
+                RowLoadData(-1);
         }
 
-        /// <summary>tableSL_zdarzen and POM_Symbol hold the line under the cursor.</summary>
-        void Biezacy() {
-            DataGridViewRow row = TableBrows.CurrentRow;
-            tableSL_zdarzen.Symb_GRZ.Symb_GRZ = parent.P_RD_Grz.Symb_GRZ;
-            tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia = row == null ? "" : (string)row.Cells[0].Value;
-            tableSL_zdarzen.NZ_Zdarzenia.Nazwa_1 = row == null ? "" : (string)row.Cells[1].Value;
+        /// <summary>Event RowNumber of the list into tableSL_zdarzen and POM_Symbol (the line under the cursor); false when there is none.</summary>
+        public virtual bool RowLoadData(int RowNumber) {
+            tableSL_zdarzen.ResetIdentity();
+            bool result = DataSourcetableSL_zdarzen != null && RowNumber >= 0 && DataSourcetableSL_zdarzen.HasRow(RowNumber);
+            if (result) {
+                DataRowView dataRow = DataSourcetableSL_zdarzen.ReadRow(RowNumber);
+                tableSL_zdarzen.ReadIdentity(dataRow);
+                tableSL_zdarzen.ReadSymb_GRZ(dataRow);
+                tableSL_zdarzen.ReadSymb_ZD(dataRow);
+                tableSL_zdarzen.ReadNZ_Zdarzenia(dataRow);
+            } else {
+                tableSL_zdarzen.Symb_GRZ.Symb_GRZ = parent.P_RD_Grz.Symb_GRZ;
+                tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia = "";
+                tableSL_zdarzen.NZ_Zdarzenia.Nazwa_1 = "";
+            }
             POM_Symbol.SYMB_Zdarzenia = tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia;
+            executionControl.CurrentDataRow = RowNumber;
+            return result;
         }
 
         public virtual void Wybierz() {
-            if (TableBrows.CurrentRow != null) {
-                Biezacy();
+            if (v_Czy_sa_rekordy)
                 parent.RET_SL_Zdarzenia.SYMB_Zdarzenia = tableSL_zdarzen.Symb_ZD.SYMB_Zdarzenia;
-            }
             CloseForm();
         }
 
         /// <summary>F4 (nowe = true) or F3: the event panel; once it wrote an event (parent.v_Modyfikacja) the list is closed to be opened anew on it.</summary>
         public virtual void DodajPopraw(bool nowe) {
-            if (!nowe && TableBrows.CurrentRow == null) return;
-            Biezacy();
+            if (!nowe && !v_Czy_sa_rekordy) return;
             if (TaskDodajMod != null)
                 TaskDodajMod.Terminate();
             TaskDodajMod = DodajMod.Provide(this);
@@ -137,8 +137,7 @@ using LannoDex;
         }
 
         public virtual void UsunBiezacy() {
-            if (TableBrows.CurrentRow == null) return;
-            Biezacy();
+            if (!v_Czy_sa_rekordy) return;
             if (TaskUsun != null)
                 TaskUsun.Terminate();
             TaskUsun = Usun.Provide(this);
@@ -148,7 +147,6 @@ using LannoDex;
 
         /// <summary>F5: the dictionary again (F5_Prog); when it set v_Modyfikacja this list is closed to be opened anew.</summary>
         public virtual void Narzedzia() {
-            Biezacy();
             if (TaskF5_Prog != null)
                 TaskF5_Prog.Terminate();
             TaskF5_Prog = F5_Prog.Provide(this);
@@ -192,6 +190,12 @@ using LannoDex;
                     UsunBiezacy();
                     return true;
                 }
+                if (Keyboard.IsEventKey(key, EventDefs.EventNextRow)) { TableBrows.NextRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventPreviousRow)) { TableBrows.PreviousRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventNextScreen)) { TableBrows.NextScreen(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventPreviousScreen)) { TableBrows.PreviousScreen(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventEndTable)) { TableBrows.LastRow(); return true; }
+                if (Keyboard.IsEventKey(key, EventDefs.EventBeginTable)) { TableBrows.FirstRow(); return true; }
                 if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;
