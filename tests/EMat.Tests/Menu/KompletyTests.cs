@@ -76,5 +76,45 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
             Assert.Equal("K1 2", shown);
         }
+
+        [Fact]
+        public void KompletyWydrukPrintsTheKitsWithTheirComponents()
+        {
+            new TableEMKpl().CreateTable();
+            new TableEMSKpl().CreateTable();
+            try
+            {
+                var kpl = new TableEMKpl();
+                kpl.SyKpl.SY_asortymentu_Z = "DRUK-K1";
+                kpl.NaKpl.NZ_asortymentu = "Komplet drukowany";
+                kpl.Insert();
+                foreach (var part in new[] { "DRUK-SRUBA", "DRUK-NAKRETKA" })
+                {
+                    var skl = new TableEMSKpl();
+                    skl.SyKpl.SY_asortymentu_Z = "DRUK-K1";
+                    skl.SyPelmevel.SY_asortymentu_Z = part;
+                    skl.IloPelmevel = 4;
+                    skl.Insert();
+                }
+
+                string printed = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Komplety_wydruk_PRPROC", () =>
+                {
+                    var window = MenuJob.Window<EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC>();
+                    if (Ready(window))
+                        Click(window.ButtonOK);
+                    return false;
+                });
+
+                Assert.Contains("Wykaz kompletów", printed);
+                Assert.Contains("DRUK-K1", printed);
+                Assert.Contains("DRUK-SRUBA", printed);
+                Assert.Contains("DRUK-NAKRETKA", printed);
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM emkpl WHERE SyKpl = 'DRUK-K1'");
+                Sql("EMATSQL", "DELETE FROM emskpl WHERE SyKpl = 'DRUK-K1'");
+            }
+        }
     }
 }
