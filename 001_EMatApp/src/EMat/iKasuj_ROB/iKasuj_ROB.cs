@@ -34,7 +34,9 @@ using KMPRuntime.Lang;
             executionControl = new ExecutionControl('M', false, false, true, false);
             FormStack.Stack.Add(executionControl);
             string plik = Strings.STrim(P_Plik_roboczy);
-            if (plik.Length > 0 && Files.Exists(plik))
+            // Only a work file (iNazwa_ROB_losowy names them in the temporary folder) is deleted: the programs hand in their
+            // print's file too, which stays where the operator printed to a file of his own (target "P").
+            if (plik.Length > 0 && Files.Exists(plik) && System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(plik)) == System.IO.Path.GetFullPath(System.IO.Path.GetTempPath()).TrimEnd(System.IO.Path.DirectorySeparatorChar))
                 Files.Delete(plik);
             Terminate();
             FormStack.Stack.Remove(executionControl);
