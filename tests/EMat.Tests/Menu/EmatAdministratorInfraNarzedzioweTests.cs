@@ -12,7 +12,8 @@ namespace EMat.Tests.Menu
     /// <summary>
     /// EMAT > Administrator INFRA > Programy narzędziowe: the catalogue's items that a warehouse lacks given their
     /// cards (Przepisanie FENTEREN do FENRARIX), and the orders' events written where their account keeps events
-    /// (SyZlec->SyZdarz NEC).
+    /// (SyZlec->SyZdarz NEC), a warehouse removed with its documents (Usuwanie magazynu HF), and the cards of indexes that
+    /// the catalogue no longer holds removed (Usuwanie KarOdDo Dalriza).
     /// </summary>
     [Collection("Parts")]
     public class EmatAdministratorInfraNarzedzioweTests : IDisposable
@@ -117,6 +118,126 @@ namespace EMat.Tests.Menu
                 TableSL_zdarzen.ResetSource();
                 TableKT_zdarzen.ResetSource();
                 TableGR_zdarzen.ResetSource();
+            }
+        }
+
+        /// <summary>Usuwanie magazynu HF: the operator enters plant 97, store 96 (its name shows), OK, yes: the store and its documents go, store 95 stays.</summary>
+        [Fact]
+        public void UsuwanieMagazynuHfRemovesTheChosenStoreWithItsDocuments()
+        {
+            string suffix = "_u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableSMag.SetSource("smag" + suffix);
+            TableDokoper.SetSource("dokoper" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            try
+            {
+                new TableSMag().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                foreach (int store in new[] { 96, 95 })
+                {
+                    var row = new TableSMag();
+                    row.SyZak.SY_zakladu_Z = 97;
+                    row.SyMag.SY_magazynu_Z = store;
+                    row.NaMag.nazwa = store == 96 ? "DO USUNIECIA" : "ZOSTAJE";
+                    row.Insert();
+                    var document = new TableDokoper();
+                    document.Rok.Rok = 2026;
+                    document.Mies = 4;
+                    document.SyZak.SY_zakladu_Z = 97;
+                    document.SyMag.SY_magazynu_Z = store;
+                    document.SyDok.SY_dokumentu_Z = "WZ";
+                    document.NrDok.NR_dokumentu = 1;
+                    document.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 4;
+                    line.SyZak.SY_zakladu_Z = 97;
+                    line.SyMag.SY_magazynu_Z = store;
+                    line.SyDok.SY_dokumentu_Z = "WZ";
+                    line.NrDok.NR_dokumentu = 1;
+                    line.LpDow.Nr_kolejny = 1;
+                    line.Insert();
+                }
+                string name = null;
+                var seen = Job<EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_magazynu_HF", null, null,
+                    window => Type(window.Controls.Find("EditvSyZak_SY_zakladu_Z", true)[0], "97"),
+                    window => TabOut(window.Controls.Find("EditvSyZak_SY_zakladu_Z", true)[0]),
+                    window => Type(window.Controls.Find("EditvSyMag_SY_magazynu_Z", true)[0], "96"),
+                    window => TabOut(window.Controls.Find("EditvSyMag_SY_magazynu_Z", true)[0]),
+                    window => name = window.vNazwaMag.nazwa.Trim(),
+                    window => Event(window, EventDefs.EventUserAction1));
+
+                Assert.Equal("DO USUNIECIA", name);
+                Assert.Contains("Wykonać?", seen);
+                foreach (string table in new[] { "smag", "dokoper", "tran" })
+                    Assert.Equal(new[] { "95" }, Listed("EMATSQL", "SELECT SyMag FROM " + table + suffix));
+            }
+            finally
+            {
+                foreach (string table in new[] { "smag", "dokoper", "tran" })
+                    DropTable("EMATSQL", table + suffix);
+                TableSMag.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+            }
+        }
+
+        /// <summary>Usuwanie KarOdDo Dalriza: the operator leaves the window and answers yes; the cards of indexes that the catalogue lacks go, and the counts are shown.</summary>
+        [Fact]
+        public void UsuwanieKarOdDoDalrizaRemovesTheCardsOfIndexesNotInTheCatalogueAndShowsTheCounts()
+        {
+            string suffix = "_k" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableFenteren.SetSource("fenteren" + suffix);
+            TableKarOd.SetSource("karod" + suffix);
+            TableKarDo.SetSource("kardo" + suffix);
+            TableDalriZa.SetSource("dalriza" + suffix);
+            try
+            {
+                new TableFenteren().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableDalriZa().CreateTable();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "JEST";
+                item.Insert();
+                foreach (string index in new[] { "JEST", "NIE-MA", "TEZ-NIE" })
+                {
+                    var card = new TableKarOd();
+                    card.SyKth.Konto_anal_ = 7;
+                    card.FenviVo.SY_asortymentu_Z = index;
+                    card.Insert();
+                }
+                foreach (string index in new[] { "JEST", "NIE-MA" })
+                {
+                    var card = new TableKarDo();
+                    card.SyKth.Konto_anal_ = 8;
+                    card.FenviVo.SY_asortymentu_Z = index;
+                    card.Insert();
+                }
+                var history = new TableDalriZa();
+                history.SyZak.SY_zakladu_Z = 1;
+                history.SyMag.SY_magazynu_Z = 1;
+                history.Mies = 3;
+                history.FenviVo.SY_asortymentu_Z = "JEST";
+                history.Insert();
+
+                var seen = Job<EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_KarOdDo_Dalriza");
+
+                Assert.Equal("Wykonać usuwanie?", seen.First());
+                Assert.Contains(seen, s => s.Replace(" ", "").Contains("Karod=2") && s.Replace(" ", "").Contains("KarDo=1") && s.Replace(" ", "").Contains("DalriZa=0"));
+                Assert.Equal(new[] { "JEST" }, Listed("EMATSQL", "SELECT FenviVo FROM karod" + suffix));
+                Assert.Equal(new[] { "JEST" }, Listed("EMATSQL", "SELECT FenviVo FROM kardo" + suffix));
+                Assert.Single(Listed("EMATSQL", "SELECT FenviVo FROM dalriza" + suffix));
+            }
+            finally
+            {
+                foreach (string table in new[] { "fenteren", "karod", "kardo", "dalriza" })
+                    DropTable("EMATSQL", table + suffix);
+                TableFenteren.ResetSource();
+                TableKarOd.ResetSource();
+                TableKarDo.ResetSource();
+                TableDalriZa.ResetSource();
             }
         }
     }

@@ -212,5 +212,67 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Zmienić sposób wyceny?" }, seen);
             Assert.Equal("1", Operator.Listed("EMATSQL", "SELECT MetodyWyc FROM paremat").Single());
         }
+
+        /// <summary>
+        /// PKWIU Wymiana: its checks find no error, the print of the checks goes to a
+        /// file, and the item with a PKWiU code takes it in the lines and the cards; the conversion is logged.
+        /// </summary>
+        [Fact]
+        public void PkwiuWymianaWritesTheNewCodeIntoTheLinesAndCardsAndLogsTheConversion()
+        {
+            const string entry = "mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wymiana";
+            using (Operator.ProgramStart())
+            {
+                Operator.WorkingMonth(2026, 5);
+                Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 2");
+                new TablePKWiU().CreateTable();
+                new Tabletran().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableFenrarix().CreateTable();
+                new TableKaWyp().CreateTable();
+                new TableKonwFenviVoPKWIU().CreateTable();
+                string[] tables = { "pkwiu", "tran", "karod", "kardo", "fenteren", "fenrarix", "kawyp", "konwpkwi" };
+                foreach (string t in tables)
+                    Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                try
+                {
+                    var code = new TablePKWiU();
+                    code.FenviVo.SY_asortymentu_Z = "A-1";
+                    code.PKWiU.SY_asortymentu_Z = "PK-11";
+                    code.Insert();
+                    foreach (var item in new[] { "A-1", "B-2" })
+                    {
+                        var line = new Tabletran();
+                        line.Rok.Rok = 2026;
+                        line.Mies = 5;
+                        line.SyZak.SY_zakladu_Z = 1;
+                        line.SyMag.SY_magazynu_Z = 2;
+                        line.SyDok.SY_dokumentu_Z = "PZ";
+                        line.NrDok.NR_dokumentu = 7;
+                        line.LpDow.Nr_kolejny = item == "A-1" ? 1 : 2;
+                        line.FenviVo.SY_asortymentu_Z = item;
+                        line.Insert();
+                    }
+                    var card = new TableKarOd();
+                    card.SyKth.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = "A-1";
+                    card.Insert();
+
+                    var seen = new List<string>();
+                    string printed = Operator.PrintedBy(entry, () => false, seen);
+
+                    Assert.Equal(new[] { "1,PK-11", "2,B-2" }, Operator.Listed("EMATSQL", "SELECT LpDow, FenviVo FROM tran ORDER BY LpDow"));
+                    Assert.Equal(new[] { "PK-11" }, Operator.Listed("EMATSQL", "SELECT FenviVo FROM karod WHERE SyKth = 5"));
+                    Assert.Equal(new[] { "PK-11,1" }, Operator.Listed("EMATSQL", "SELECT PKWIU, IloKonw FROM konwpkwi WHERE Rok = 2026 AND FenviVo = 'A-1'"));
+                }
+                finally
+                {
+                    foreach (string t in tables)
+                        Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                }
+            }
+        }
     }
 }

@@ -102,6 +102,127 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "A-JEDEN" }, Browsers("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladanie_TYLKO_ZLECAMENU"));
         }
 
+        /// <summary>
+        /// Asortymenty wg.rodz.obr. of versions 1.5 and 1.6: the operator ticks domestic purchases in the window that the
+        /// one plant and store fill, and prints to a file: the item's receipts of the year to date (January to the working
+        /// day) and of the working month, the issue left out.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_5_Asortymenty_wg_rodz_obr_do_1_5", "Asortymenty_wg_rodz_obr_do_1_5")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Asortymenty_wg_rodz_obr_1_6", "Asortymenty_wg_rodz_obr_1_6")]
+        public void AsortymentyWgRodzObrPrintsTheItemsReceiptsOfTheYearAndOfTheMonth(string entry, string program)
+        {
+            string suffix = "_w" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime userDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 15);
+            TableParEmat.SetSource("paremat" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableSMag.SetSource("smag" + suffix);
+            TableFenrarix.SetSource("fenrarix" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            TableSGrup.SetSource("sgrup" + suffix);
+            TableSRoAs.SetSource("sroas" + suffix);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Dl1Czl = 3;
+                settings.Dl2Czl = 5;
+                settings.DFenviVo = 8;
+                settings.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.Insert();
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 1;
+                store.Insert();
+                new TableSGrup().CreateTable();
+                new TableSRoAs().CreateTable();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = "QQA00001";
+                card.SyGrup.SY_GR_asortymentu_Z = "G1";
+                card.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                card.CenaEw.Cena = 10m;
+                card.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "QQA00001";
+                item.SyGrup.SY_GR_asortymentu_Z = "G1";
+                item.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                item.Insert();
+                // A domestic purchase receipt and an issue, which the receipts' print leaves out.
+                var kind = new TableSDok();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.ZakupKr.Tak_Nie_P = true;
+                kind.Insert();
+                kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "RW";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Zuz.Tak_Nie_P = true;
+                kind.Insert();
+                new Tabletran().CreateTable();
+                foreach (var m in new[] { new { Dok = "PZ", Nr = 1, Day = new DateTime(2026, 2, 10), Ilo = 5m, War = 50m },
+                                          new { Dok = "PZ", Nr = 2, Day = new DateTime(2026, 3, 10), Ilo = 2m, War = 20m },
+                                          new { Dok = "RW", Nr = 3, Day = new DateTime(2026, 3, 11), Ilo = 4m, War = 444m } })
+                {
+                    var move = new Tabletran();
+                    move.Rok.Rok = 2026; move.Mies = m.Day.Month; move.SyZak.SY_zakladu_Z = 1; move.SyMag.SY_magazynu_Z = 1;
+                    move.SyDok.SY_dokumentu_Z = m.Dok; move.NrDok.NR_dokumentu = m.Nr; move.FenviVo.SY_asortymentu_Z = "QQA00001";
+                    move.DzReal = m.Day; move.Ilo.ilosc = m.Ilo; move.WarEw.wartosc = m.War; move.CenaEw.Cena = 10m;
+                    move.Insert();
+                }
+
+                string printed = PrintedBy(entry, () => ConfirmSettled(program, window =>
+                {
+                    // domestic purchases, plant 1 and store 1, by item symbol: every item (the other ranges "*", as the key's choice leaves them)
+                    Set(window, "ve_ZakKr", true);
+                    Set(window, "ve_SyZak_od.SY_zakladu_Z", 1);
+                    Set(window, "ve_SyZak_do.SY_zakladu_Z", 1);
+                    Set(window, "ve_SyMag_od.SY_magazynu_Z", 1);
+                    Set(window, "ve_SyMag_do.SY_magazynu_Z", 1);
+                    Set(window, "ve_Klucz", "A");
+                    Set(window, "ve_fenvivo_od", "");
+                    Set(window, "ve_fenvivo_do", "ZZZZZZZZ");
+                    foreach (string range in new[] { "ve_SyGrup_od.SY_GR_asortymentu_Z", "ve_SyGrup_do.SY_GR_asortymentu_Z", "ve_NaMat_od.NZ_asortymentu", "ve_NaMat_do.NZ_asortymentu", "ve_Rodz_od.SY_RD_asortymentu_Z", "ve_Rodz_do.SY_RD_asortymentu_Z" })
+                        if (window.GetType().GetProperty(range.Split('.')[0]) != null)   // version 1.5 has no item kind range
+                            Set(window, range, "*");
+                }));
+
+                string line = printed.Split('\n').Single(l => l.Contains("QQA00001"));
+                // Both receipts from 01/01 to 15/03, only the March one from 01/03.
+                Assert.Contains("70,00", line);
+                Assert.Contains("20,00", line);
+                Assert.DoesNotContain("444,00", printed);
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = userDate;
+                foreach (string table in new[] { "paremat", "szakl", "smag", "fenrarix", "fenteren", "tran", "sdok", "sgrup", "sroas" })
+                    DropTable("EMATSQL", table + suffix);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableSGrup.ResetSource();
+                TableSRoAs.ResetSource();
+            }
+        }
+
         /// <summary>The symbols that the browsers' list of the entry shows; the operator then leaves it with Esc.</summary>
         private static IEnumerable<string> Browsers(string entry)
         {

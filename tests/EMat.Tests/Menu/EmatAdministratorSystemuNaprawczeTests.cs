@@ -67,5 +67,66 @@ namespace EMat.Tests.Menu
             // The May document is no longer in editing and, being transferred, is accepted and confirmed; July's is out of the range.
             Assert.Equal(new[] { "1 False True True", "2 True False False" }, Rows("EMATSQL", "SELECT NrDok, Wedycji, Akcept, Potw FROM dokoper ORDER BY NrDok").Select(Shown));
         }
+
+        /// <summary>
+        /// Wyliczenie cen średnioważonych: OK, yes to the question, and each issue of the working month takes the weighted
+        /// average price of the stock before it (the opening stock and the receipts of the year less the earlier issues).
+        /// </summary>
+        [Fact]
+        public void WyliczenieCenSredniowazonychPricesTheMonthsIssuesAtTheWeightedAverageOfTheStock()
+        {
+            WorkingMonth(2026, 3);
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenrarix().CreateTable();
+            foreach (string t in new[] { "tran", "sdok", "fenrarix" })
+                Sql("EMATSQL", "DELETE FROM " + t);
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "RW";
+            type.Rozch.Plus_minus_P = "+";
+            type.Insert();
+            // opening 10 for 100, March receipts 10 for 140, February issues 2 for 20: 18 for 220 at the start of March
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "A-1";
+            card.IBZOO.ilosc = 10m;
+            card.WBZOO.wartosc = 100m;
+            card.IRoz02.ilosc = 2m;
+            card.WRoz02.wartosc = 20m;
+            card.IPrz03.ilosc = 10m;
+            card.WPrz03.wartosc = 140m;
+            card.Insert();
+            int lp = 0;
+            foreach (var day in new[] { new DateTime(2026, 3, 5), new DateTime(2026, 3, 20) })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.DzWyst = day;
+                line.FenviVo.SY_asortymentu_Z = "A-1";
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 1;
+                line.LpDow.Nr_kolejny = ++lp;
+                line.Ilo.ilosc = 3m;
+                line.Insert();
+            }
+            try
+            {
+                var seen = Job<EMat.Wyliczenie_cen_sredniowaz_U.Wyliczenie_cen_sredniowaz_U>("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Wyliczenie_cen_sredniowazonych", null, null,
+                    window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+
+                Assert.Contains("Czy mam naprawiać?", seen);
+                // 220 / 18 = 12.2222: 12.22, 3 x 12.22; then 15 for 183.34: 12.22 again
+                Assert.Equal(new[] { "1 12.22 36.66", "2 12.22 36.66" }, Rows("EMATSQL", "SELECT LpDow, CenaEw, WarEw FROM tran ORDER BY LpDow").Select(Shown));
+            }
+            finally
+            {
+                foreach (string t in new[] { "tran", "sdok", "fenrarix" })
+                    Sql("EMATSQL", "DELETE FROM " + t);
+            }
+        }
     }
 }

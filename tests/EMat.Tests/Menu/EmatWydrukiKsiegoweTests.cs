@@ -12,7 +12,10 @@ using Xunit;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>EMAT > Wydruki księgowe > Obroty i stany: the turnover and stock statement of the stock cards.</summary>
+    /// <summary>
+    /// EMAT > Wydruki księgowe > Obroty i stany: the turnover and stock statement of the stock cards; Dziennik główny: the
+    /// journal of the month's documents under the new chart of accounts.
+    /// </summary>
     [Collection("Parts")]
     public class EmatWydrukiKsiegoweTests
     {
@@ -286,6 +289,103 @@ namespace EMat.Tests.Menu
             string line = lines.Single(l => l.Contains(text));
             string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Where(w => w.Contains(",")).ToArray();
             return string.Join(" ", words.Skip(text.StartsWith("T33") ? 2 : 0));
+        }
+
+        /// <summary>
+        /// Dziennik główny under the new chart of accounts: the operator chooses the journal by document symbol of May 2026,
+        /// plant 1, store 2, with the positions, and prints it to a file: each document's total and the symbol's.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyPrintsTheMonthsDocumentsWithTheirTotalsBySymbol()
+        {
+            string suffix = "_j" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string[] tables = { "sdok", "dokoper", "tran", "fenteren", "szakl", "smag" };
+            TableSDok.SetSource("sdok" + suffix);
+            TableDokoper.SetSource("dokoper" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableSMag.SetSource("smag" + suffix);
+            using (Operator.ProgramStart())
+                try
+                {
+                    Operator.NewChartOfAccounts();
+                    new ViewMagicTPK().CreateTable();
+                    Operator.WorkingMonth(2026, 5);
+                    new TableSDok().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableSZakl().CreateTable();
+                    new TableSMag().CreateTable();
+                    var kind = new TableSDok();
+                    kind.SyDok.SY_dokumentu_Z = "PZ";
+                    kind.Przych.Plus_minus_P = "+";
+                    kind.Insert();
+                    int lp = 0;
+                    foreach (var d in new[] { new { Nr = 101, Day = 10, Lines = new[] { "A-1 20", "A-2 5" } }, new { Nr = 102, Day = 20, Lines = new[] { "A-1 70" } } })
+                    {
+                        var document = new TableDokoper();
+                        document.Rok.Rok = 2026;
+                        document.Mies = 5;
+                        document.SyZak.SY_zakladu_Z = 1;
+                        document.SyMag.SY_magazynu_Z = 2;
+                        document.SyDok.SY_dokumentu_Z = "PZ";
+                        document.NrDok.NR_dokumentu = d.Nr;
+                        document.DzWyst = document.DzReal = new DateTime(2026, 5, d.Day);
+                        document.Insert();
+                        foreach (string l in d.Lines)
+                        {
+                            var line = new Tabletran();
+                            line.Rok.Rok = 2026;
+                            line.Mies = 5;
+                            line.SyZak.SY_zakladu_Z = 1;
+                            line.SyMag.SY_magazynu_Z = 2;
+                            line.SyDok.SY_dokumentu_Z = "PZ";
+                            line.NrDok.NR_dokumentu = d.Nr;
+                            line.LpDz.Lp_dziennika = ++lp;
+                            line.LpDow.Nr_kolejny = lp;
+                            line.FenviVo.SY_asortymentu_Z = l.Split(' ')[0];
+                            line.Ilo.ilosc = 1m;
+                            line.WarEw.wartosc = decimal.Parse(l.Split(' ')[1]);
+                            line.Insert();
+                        }
+                    }
+
+                    string[] lines = Operator.PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () => Operator.ConfirmSettled("Dziennik_glowny_NTPK_SQL", form =>
+                    {
+                        var window = (EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL)form;
+                        window.VE_Klucz = "S";
+                        window.VE_Opcja = "W";
+                        window.VE_data_od.Data = new DateTime(2026, 5, 1);
+                        window.VE_data_do.Data = new DateTime(2026, 5, 31);
+                        window.VE_SyZak.SY_zakladu_Z = 1;
+                        window.VE_SyMag.SY_magazynu_Z = 2;
+                        window.VE_sydok_od.SY_dokumentu_Z = "A";
+                        window.VE_sydok_do.SY_dokumentu_Z = "ZZZ";
+                        window.VE_nrdok_od.NR_dokumentu = 0;
+                        window.VE_nrdok_do.NR_dokumentu = 999999;
+                        window.VE_lp_od.Lp_dziennika = 0;
+                        window.VE_lp_do.Lp_dziennika = 9999999;
+                        window.ve_Drukowac_pozycje.Tak_Nie_P = true;
+                    })).Split('\n');
+
+                    // The symbol's total holds both documents' receipts, 95,00; document 101's total (two positions) is 25,00.
+                    Assert.Contains(lines, l => l.Contains("PZ") && l.Contains("95,00"));
+                    Assert.Contains(lines, l => l.Contains("101") && l.Contains("25,00"));
+                }
+                finally
+                {
+                    Operator.Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    foreach (string table in tables)
+                        Operator.DropTable("EMATSQL", table + suffix);
+                    TableSDok.ResetSource();
+                    TableDokoper.ResetSource();
+                    Tabletran.ResetSource();
+                    TableFenteren.ResetSource();
+                    TableSZakl.ResetSource();
+                    TableSMag.ResetSource();
+                }
         }
     }
 }
