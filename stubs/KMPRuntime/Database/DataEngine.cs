@@ -562,6 +562,10 @@ namespace KMPRuntime.Database
                     // SQL Server compares a table's name without its trailing blanks (a padded 4GL field).
                     if (Regex.IsMatch(code.ToString(), @"\bTABLE_NAME\s*=\s*$", Options))
                         literal = Regex.Replace(literal, @" +'$", "'");
+                    // SQL Server's empty date written as text, as the filters compare a date column with it: the tables keep
+                    // the empty date as '00000000' (Storage.DateToDbString).
+                    if (literal == "'01.01.1753'")
+                        literal = "'00000000'";
                     result.Append(AdaptCode(code.ToString(), definition, quoted));
                     code.Clear();
                     result.Append(literal.Replace("\\", "\\\\"));
