@@ -53,6 +53,146 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "KLUCZ-1 NAZWA KLUCZ-1", "RURA-10 KARTA ISTNIEJACA" }, Rows("EMATSQL", "SELECT FenviVo, NaMat FROM fenrarix ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
         }
 
+        /// <summary>
+        /// Usuwanie kartotek magazyn.: after the yes, the cards of no stock and no movement are deleted and listed; a card
+        /// with a movement and one with stock stay.
+        /// </summary>
+        [Fact]
+        public void UsuwanieKartotekMagazynDeletesTheCardsOfNoStockAndNoMovement()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
+            new TableFenrarix().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "fenrarix", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (var c in new[] { new object[] { "Z-0", 0m }, new object[] { "Z-T", 0m }, new object[] { "Z-S", 5m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = (string)c[0];
+                card.NaMat.NZ_asortymentu = "KARTA " + c[0];
+                card.IBZOO.ilosc = (decimal)c[1];
+                card.Insert();
+            }
+            var line = new Tabletran();
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.FenviVo.SY_asortymentu_Z = "Z-T";
+            line.Insert();
+            SignIn("EM: Usuwanie w FENRARIX");
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_magazyn_", seen,
+                new Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>[] { window => { window.ve_SyZak_od.SY_zakladu_Z = 1; window.ve_SyZak_do.SY_zakladu_Z = 1; } }
+                    .Concat(Enumerable.Repeat<Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 8)).ToArray());
+
+            Assert.Equal(new[] { "Z-S", "Z-T" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Contains("KARTA Z-0", printed);
+        }
+
+        /// <summary>Usuwanie indeksów asortyment.: after the yes, the catalogue's items that no stock card carries are deleted and listed.</summary>
+        [Fact]
+        public void UsuwanieIndeksowAsortymentDeletesTheItemsThatNoCardCarries()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            foreach (string table in new[] { "fenteren", "fenrarix" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (string code in new[] { "I-1", "I-2" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = code;
+                item.NaMat.NZ_asortymentu = "INDEKS " + code;
+                item.Insert();
+            }
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "I-2";
+            card.Insert();
+            SignIn("EM: Usuwanie w FENTEREN");
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_indeksow_asortyment_", seen,
+                Enumerable.Repeat<Action<EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 4).ToArray());
+
+            Assert.Equal(new[] { "I-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => r[0]));
+            Assert.Contains("INDEKS I-1", printed);
+        }
+
+        /// <summary>Usuwanie kartotek wyposażenia: after the yes, the equipment cards of no stock and no movement are deleted and listed.</summary>
+        [Fact]
+        public void UsuwanieKartotekWyposazeniaDeletesTheCardsOfNoStockAndNoMovement()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            foreach (string table in new[] { "kawyp", "tranwyp" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (var c in new[] { new object[] { "W-0", 0m }, new object[] { "W-T", 0m }, new object[] { "W-S", 2m } })
+            {
+                var card = new TableKaWyp();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyStan.Konto_anal_ = 10;
+                card.SyMOd.Konto_anal_ = 100;
+                card.FenviVo.SY_asortymentu_Z = (string)c[0];
+                card.NaMat.NZ_asortymentu = "WYPOSAZENIE " + c[0];
+                card.IBZOO.ilosc = (decimal)c[1];
+                card.Insert();
+            }
+            var line = new TableTranWyp();
+            line.SyZak.SY_zakladu_Z = 1;
+            line.FenviVo.SY_asortymentu_Z = "W-T";
+            line.Insert();
+            SignIn("EM: Usuwanie w FENRARIX");
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_wyposazenia", seen,
+                Enumerable.Repeat<Action<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 10).ToArray());
+
+            Assert.Equal(new[] { "W-S", "W-T" }, Rows("EMATSQL", "SELECT FenviVo FROM kawyp ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Contains("WYPOSAZENIE W-0", printed);
+        }
+
+        /// <summary>
+        /// Usuw. kartot. magaz. o wart>0: after the yes, the card of no quantity but a value left (and no movement) is
+        /// deleted and listed; a card of no value and one of stock stay.
+        /// </summary>
+        [Fact]
+        public void UsuwKartotMagazOWartDeletesTheCardsOfAValueWithoutQuantity()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
+            new TableFenrarix().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "fenrarix", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (var c in new[] { new object[] { "V-W", 0m, 5m }, new object[] { "V-0", 0m, 0m }, new object[] { "V-S", 3m, 6m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = (string)c[0];
+                card.NaMat.NZ_asortymentu = "KARTA " + c[0];
+                card.IBZOO.ilosc = (decimal)c[1];
+                card.WBZOO.wartosc = (decimal)c[2];
+                card.Insert();
+            }
+            SignIn("EM: Usuwanie w FENRARIX");
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Usuw_kartot_mag_o_wart0PROG.Usuw_kartot_mag_o_wart0PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuw_kartot_magaz_o_wart0", seen,
+                Enumerable.Repeat<Action<EMat.Usuw_kartot_mag_o_wart0PROG.Usuw_kartot_mag_o_wart0PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 8).ToArray());
+
+            Assert.Equal(new[] { "V-0", "V-S" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Contains("KARTA V-W", printed);
+        }
+
         [Fact]
         public void SyZlecSyZdarzWritesTheEventWhereTheAccountKeepsEventsAndTheKeyIsInFk()
         {
@@ -118,6 +258,26 @@ namespace EMat.Tests.Menu
                 TableKT_zdarzen.ResetSource();
                 TableGR_zdarzen.ResetSource();
             }
+        }
+    }
+
+    public static partial class Operator
+    {
+        /// <summary>
+        /// Runs the job from its entry with its printout sent to a file (as PrintedBy: each question answered yes, each
+        /// message read into seen), the steps done in its window of type T, one a tick, once it has stood for a second.
+        /// Returns the printout.
+        /// </summary>
+        public static string PrintedFrom<T>(string entry, List<string> seen, params Action<T>[] steps) where T : System.Windows.Forms.Form
+        {
+            ticksSeen.Clear();
+            return PrintedBy(entry, () =>
+            {
+                var window = MenuJob.Window<T>();
+                if (window != null && Settled(window))
+                    Steps(window, steps.Select(step => (Action)(() => step(window))).ToArray());
+                return false;
+            }, seen);
         }
     }
 }

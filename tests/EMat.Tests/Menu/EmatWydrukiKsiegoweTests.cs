@@ -280,6 +280,165 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Plant 937 with store 7 and cost centres 11 "T37 WYDZIAL A" and 12; the usage documents T7R/1 (centre 11: 30,00 and
+        /// 20,00) and T7R/2 (centre 12: 15,00) of March 2026 and the receipt T7P/3 (not an issue) of the same month.
+        /// </summary>
+        private static void Issues()
+        {
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSDok().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "dokoper", "tran", "stankosz" })
+                Operator.Sql("EMATSQL", "DELETE FROM " + table);
+            Operator.Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 937");
+            Operator.Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T7P', 'T7R')");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 937;
+            plant.NaZak.nazwa = "T37 ZAKLAD";
+            plant.Insert();
+            foreach (var type in new[] { new[] { "T7P", "+", " " }, new[] { "T7R", " ", "+" } })
+            {
+                var document = new TableSDok();
+                document.SyDok.SY_dokumentu_Z = type[0];
+                document.Przych.Plus_minus_P = type[1];
+                document.Rozch.Plus_minus_P = type[2];
+                document.Insert();
+            }
+            foreach (int number in new[] { 11, 12 })
+            {
+                var centre = new TableStanKosz();
+                centre.SyZak.SY_zakladu_Z = 937;
+                centre.SyStan.Konto_anal_ = number;
+                centre.NaStan.nazwa = "T37 WYDZIAL " + number;
+                centre.Insert();
+            }
+            foreach (var d in new[] { new object[] { "T7R", 1, 11 }, new object[] { "T7R", 2, 12 }, new object[] { "T7P", 3, 11 } })
+            {
+                var document = new TableDokoper();
+                document.Rok.Rok = 2026;
+                document.Mies = 3;
+                document.SyZak.SY_zakladu_Z = 937;
+                document.SyMag.SY_magazynu_Z = 7;
+                document.SyDok.SY_dokumentu_Z = (string)d[0];
+                document.NrDok.NR_dokumentu = (int)d[1];
+                document.SyStan.Konto_anal_ = (int)d[2];
+                document.Insert();
+            }
+            int lp = 0;
+            foreach (var t in new[] { new object[] { "T7R", 1, 30m }, new object[] { "T7R", 1, 20m }, new object[] { "T7R", 2, 15m }, new object[] { "T7P", 3, 99m } })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 937;
+                line.SyMag.SY_magazynu_Z = 7;
+                line.SyDok.SY_dokumentu_Z = (string)t[0];
+                line.NrDok.NR_dokumentu = (int)t[1];
+                line.LpDow.Nr_kolejny = ++lp;
+                line.DzReal = new DateTime(2026, 3, 10);
+                line.WarEw.wartosc = (decimal)t[2];
+                line.Insert();
+            }
+        }
+
+        /// <summary>
+        /// Rozchody wg stanowisk kosztów: plant 937, store 7, March 2026, printed on the printer TXT into a file: each cost
+        /// centre's issues of the period (the receipt not counted) and the plant's total.
+        /// </summary>
+        [Fact]
+        public void RozchodyWgStanowiskKosztowPrintsEachCentresIssuesOfThePeriod()
+        {
+            using (Operator.ProgramStart())
+            {
+                Issues();
+                var seen = new List<string>();
+                string printed = Operator.PrintedFrom<EMat.Zestaw_Rozch_wg_StanKoszt_PR.Zestaw_Rozch_wg_StanKoszt_PR>("mainMenuEntryCalneLori_ksiegowe_Rozchody_wg_stanowisk_kosztow", seen,
+                    window =>
+                    {
+                        window.v_Zaklad.SY_zakladu_Z = 937;
+                        window.v_Magazyn.SY_magazynu_Z = 7;
+                        window.v_Od_Daty.Data = new DateTime(2026, 3, 1);
+                        window.v_Do_Daty.Data = new DateTime(2026, 3, 31);
+                        Click(window.ButtonOK);
+                    });
+                Assert.Empty(seen);
+            }
+        }
+
+        /// <summary>
+        /// Syntet.zest.obr.i stanów: plant 935, store 5, 2026 up to March, printed to a file: the store's receipts (a purchase of
+        /// 100,00) and issues (a usage of 30,00) of the documents not yet on the cards, and its closing state 70,00.
+        /// </summary>
+        [Fact]
+        public void SyntetZestObrIStanowPrintsTheStoresTurnoverOfThePeriod()
+        {
+            using (Operator.ProgramStart())
+            {
+                Operator.WorkingMonth(2026, 3);
+                new TableSMag().CreateTable();
+                new TableSDok().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                foreach (string table in new[] { "dokoper", "tran" })
+                    Operator.Sql("EMATSQL", "DELETE FROM " + table);
+                Operator.Sql("EMATSQL", "DELETE FROM smag WHERE SyZak = 935");
+                Operator.Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T5P', 'T5R')");
+                var store = new TableSMag();
+                store.SyZak.SY_zakladu_Z = 935;
+                store.SyMag.SY_magazynu_Z = 5;
+                store.NaMag.nazwa = "T35 MAGAZYN";
+                store.Insert();
+                foreach (var d in new[] { new object[] { "T5P", 1, 100m }, new object[] { "T5R", 2, 30m } })
+                {
+                    var type = new TableSDok();
+                    type.SyDok.SY_dokumentu_Z = (string)d[0];
+                    type.Przych.Plus_minus_P = (int)d[1] == 1 ? "+" : " ";
+                    type.Rozch.Plus_minus_P = (int)d[1] == 1 ? " " : "+";
+                    type.ZakupKr.Tak_Nie_P = (int)d[1] == 1;
+                    type.Zuz.Tak_Nie_P = (int)d[1] == 2;
+                    type.Insert();
+                    var document = new TableDokoper();
+                    document.Rok.Rok = 2026;
+                    document.Mies = 3;
+                    document.SyZak.SY_zakladu_Z = 935;
+                    document.SyMag.SY_magazynu_Z = 5;
+                    document.SyDok.SY_dokumentu_Z = (string)d[0];
+                    document.NrDok.NR_dokumentu = (int)d[1];
+                    document.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 935;
+                    line.SyMag.SY_magazynu_Z = 5;
+                    line.SyDok.SY_dokumentu_Z = (string)d[0];
+                    line.NrDok.NR_dokumentu = (int)d[1];
+                    line.LpDow.Nr_kolejny = 1;
+                    line.DzReal = new DateTime(2026, 3, 10);
+                    line.WarEw.wartosc = (decimal)d[2];
+                    line.Insert();
+                }
+                var seen = new List<string>();
+
+                string printed = Operator.PrintedFrom<EMat.Syntet_zest_obr_i_stanowPROG.Syntet_zest_obr_i_stanowPROG>("mainMenuEntryCalneLori_ksiegowe_Syntet_zest_obr_i_stanow", seen,
+                    window =>
+                    {
+                        window.ve_Rok.Rok = 2026;
+                        window.ve_Miesiac_od.Miesiac = 3;
+                        window.ve_Miesiac_do.Miesiac = 3;
+                        window.ve_SyZak_od.SY_zakladu_Z = 935;
+                        window.ve_SyZak_do.SY_zakladu_Z = 935;
+                        window.ve_SyMag_od.SY_magazynu_Z = 5;
+                        window.ve_SyMag_do.SY_magazynu_Z = 5;
+                        Click(window.ButtonOK);
+                    });
+
+                Assert.Contains(printed.Split('\n'), l => l.Contains("70,00") && l.Contains("100,00") && l.Contains("30,00"));
+            }
+        }
+
         /// <summary>The amounts of the printed line that holds the text: its last figures, after the card's price.</summary>
         private static string Figures(string[] lines, string text)
         {

@@ -23,6 +23,76 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
+        /// <summary>
+        /// Zamykanie zleceń for all orders of plant 1, after the yes: the order opened before the closing day with no
+        /// document gets the closing day (the parameters' month end) and is listed; the order that has a document stays open.
+        /// </summary>
+        [Fact]
+        public void ZamykanieZlecenClosesTheOrdersWithoutDocumentsOnTheParametersMonthEnd()
+        {
+            WorkingMonth(2026, 3);
+            new TableSZlec().CreateTable();
+            new TableZlecMPK().CreateTable();
+            new TableDokoper().CreateTable();
+            foreach (string table in new[] { "szlec", new TableZlecMPK().GetName(), "dokoper" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (string code in new[] { "Z80A", "Z80B" })
+            {
+                var order = new TableSZlec();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = code;
+                order.DzOtw = new DateTime(2026, 1, 10);
+                order.Insert();
+            }
+            var document = new TableDokoper();
+            document.Rok.Rok = 2026;
+            document.Mies = 2;
+            document.SyZak.SY_zakladu_Z = 1;
+            document.SyMag.SY_magazynu_Z = 1;
+            document.SyDok.SY_dokumentu_Z = "RW";
+            document.NrDok.NR_dokumentu = 1;
+            document.SyZlec.Zlecenie_Z = "Z80B";
+            document.Insert();
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Zamykanie_zlecen_PROG.Zamykanie_zlecen_PROG>("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zlecenia_Zamykanie_zlecen", seen,
+                window => { window.v_zaklad_od.SY_zakladu_Z = 1; window.v_zaklad_do.SY_zakladu_Z = 1; Event(window, EventDefs.EventUserAction1); });
+
+            Assert.Equal(new[] { "Zamykać zlecenia?" }, seen);
+            Assert.Equal(new[] { "Z80A 20260331", "Z80B 00000000" }, Rows("EMATSQL", "SELECT SyZlec, DzZam FROM szlec ORDER BY SyZlec").Select(r => r[0] + " " + r[1]));
+            Assert.Contains("Z80A", printed);
+        }
+
+        /// <summary>Usuwanie zleceń with the whole ranges, after the yes: the closed order with no document is deleted and listed; the open one stays.</summary>
+        [Fact]
+        public void UsuwanieZlecenDeletesTheClosedOrdersWithoutDocuments()
+        {
+            WorkingMonth(2026, 3);
+            new TableSZlec().CreateTable();
+            new TableZlecMPK().CreateTable();
+            new TableDokoper().CreateTable();
+            foreach (string table in new[] { "szlec", new TableZlecMPK().GetName(), "dokoper" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            foreach (var code in new[] { "Z81A", "Z81B" })
+            {
+                var order = new TableSZlec();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = code;
+                order.DzOtw = new DateTime(2026, 1, 10);
+                if (code == "Z81A")
+                    order.DzZam = new DateTime(2026, 2, 15);
+                order.Insert();
+            }
+            var seen = new List<string>();
+
+            string printed = PrintedFrom<EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG>("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zlecenia_Usuwanie_zlecen", seen,
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Equal(new[] { "Z81B" }, Rows("EMATSQL", "SELECT SyZlec FROM szlec").Select(r => r[0]));
+            Assert.Contains("Z81A", printed);
+            Assert.DoesNotContain("Z81B", printed);
+        }
+
         [Fact]
         public void WaitingForMglockDeletesTheLockFilesOfThePathsTableAndTellsHowMany()
         {
