@@ -12,7 +12,7 @@ using Xunit;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Administrator INFRA: the iBrows entries list the numbered tables of their range; in Tools > Konwersja kont
+    /// EMAT > Administrator INFRA: the iBrows entries (and Pomocnik BROWS EMATSQL) list the numbered tables of their range; in Tools > Konwersja kont
     /// na NTPK U a table number opens that table's browse (iBrows, then the collection's program), which shows the
     /// table's rows, moves over them, writes a changed row and closes on Esc.
     /// </summary>
@@ -35,12 +35,14 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
+        /// <summary>Pomocnik BROWS EMATSQL opens the browse of the EMATSQL tables as iBrows EMAT - SQL does.</summary>
         [Fact]
         public void TheIBrowsEntriesListTheTablesOfTheirRangeAndCloseOnEsc()
         {
-            Assert.Equal(new[] { "181-309 124", "1-178 101", "42-315 0" }, new[]
+            Assert.Equal(new[] { "181-309 124", "181-309 124", "1-178 101", "42-315 0" }, new[]
             {
                 Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_EMAT_SQL"),
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_Pomocnik_BROWS_EMATSQL"),
                 Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_Infra_SQL"),
                 Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_ROBOCZE"),
             });

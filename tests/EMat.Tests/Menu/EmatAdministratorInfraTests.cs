@@ -19,6 +19,91 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
+        /// <summary>Licencja (and Wyposażenie > Administrator systemu > Licencja, the same program): in C# the licence refuses, with no window and no end of the program.</summary>
+        [Fact]
+        public void LicencjaRefusesWithoutAWindowAndLeavesTheProgramOpen()
+        {
+            var opened = new List<string>();
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Licencja", () =>
+            {
+                opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).Select(f => f.GetType().Name));
+                return false;
+            }, 3);
+
+            Assert.False(guarded);
+            Assert.Empty(opened);
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
+
+        /// <summary>
+        /// Test > Przegladarka dok.dot.zuz.: the order dictionary, empty, asks whether to add an order (no); then, after its
+        /// note, the documents of the working month in all plants.
+        /// </summary>
+        [Fact]
+        public void PrzegladarkaDokDotZuzListsTheDocumentsOfTheWorkingMonthInAllPlants()
+        {
+            NewChartOfAccounts(false);
+            WorkingMonth(2031, 7);
+            new TableSZlec().CreateTable();
+            new TableDokoper().CreateTable();
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE Rok = 2031");
+            foreach (var d in new[] { new { Mies = 7, Zak = 1, Nr = 9411 }, new { Mies = 7, Zak = 2, Nr = 9412 }, new { Mies = 6, Zak = 1, Nr = 9410 } })
+            {
+                var document = new TableDokoper();
+                document.Rok.Rok = 2031;
+                document.Mies = d.Mies;
+                document.SyZak.SY_zakladu_Z = d.Zak;
+                document.SyMag.SY_magazynu_Z = 1;
+                document.SyDok.SY_dokumentu_Z = "PZ";
+                document.NrDok.NR_dokumentu = d.Nr;
+                document.Insert();
+            }
+            try
+            {
+                var seen = new List<string>();
+                string shown = null;
+                int rows = -1;
+                Run("mainMenuEntryEMAT_Administrator_INFRA_Test_Przegladarka_dok_dot_zuz_PRG",
+                    () =>
+                    {
+                        if (Decide(seen, false) || Read(seen))
+                            return false;
+                        var orders = MenuJob.Window<EMat.Slownik_zlecen_SL.Obsluga_wykazu>();
+                        if (orders != null && Ready(orders))
+                            Key(orders, Keys.Escape);
+                        return orders == null && MenuJob.Window<EMat.Przegladarka_dok_dot_zuz_PRG.Dokoper_lub_Arch>() != null;
+                    },
+                    In<EMat.Przegladarka_dok_dot_zuz_PRG.Dokoper_lub_Arch>(w =>
+                    {
+                        shown = Shown(w);
+                        rows = w.DataSourcetableDokoper.RowCount();
+                        Key(w, Keys.Escape);
+                    }));
+
+                Assert.Equal(new[] { "Dopisać zlecenie ?", "Potem wykasuj" }, seen);
+                Assert.Equal(2, rows);
+                Assert.Contains("2031 | 7 | 1 | 1 | PZ | 9411", shown);
+                Assert.Contains("2031 | 7 | 2 | 1 | PZ | 9412", shown);
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM dokoper WHERE Rok = 2031");
+                WorkingMonth(2026, 3);
+            }
+        }
+
+        /// <summary>Nowa NTPK dla AK > NFK NKonto NEW F5: in C# the account is chosen in the ledger program; with none chosen the job ends without a window or message.</summary>
+        [Fact]
+        public void NfkNKontoNewF5EndsWithoutAWindowWhenTheLedgerChoosesNoAccount()
+        {
+            var seen = new List<string>();
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_NFK_NKonto_NEW_F5", () => Read(seen) && false, 3);
+
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
+
         [Fact]
         public void PrefixesAddsAPrefixForAPlantAndWarehouse()
         {

@@ -27,6 +27,66 @@ namespace EMat.Tests.Menu
             return shown;
         }
 
+        /// <summary>
+        /// Partnerzy > Dostawcy (and Odbiorcy, Słownik analityk, Kartoteka odbiorców / dostawców and Wyposażenie's Partnerzy entries,
+        /// which start SL_Analityk_F5_NEW the same way) with the older chart of accounts: the kind is chosen in the groups list,
+        /// its contractors are listed, F4 writes a new one and the list is opened again on it.
+        /// </summary>
+        [Fact]
+        public void PartnerzyListTheContractorsOfTheKindChosenAndF4WritesANewOne()
+        {
+            NewChartOfAccounts(false);
+            string kinds = "melan_t" + Guid.NewGuid().ToString("N").Substring(0, 8), entries = "slkth_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ViewMagicMelletecAnal.SetSource(kinds);
+            ViewMagicSlowKth.SetSource(entries);
+            try
+            {
+                new ViewMagicMelletecAnal().CreateTable();
+                new ViewMagicSlowKth().CreateTable();
+                Row("FKDIR2", kinds, "RdAnalityk", "P", "NzGrupy", "Pracownicy", "TpGrupy", "I", "KgDl2Ks4J5", " ");
+                Row("FKDIR2", kinds, "RdAnalityk", "Q", "NzGrupy", "Kontrahenci testowi", "TpGrupy", "K", "KgDl2Ks4J5", " ");
+                Row("FKDIR2", entries, "RdAnalityk", "Q", "Anal", 1, "NzSkr", "ALFA", "Miasto", "RADOM");
+                Row("FKDIR2", entries, "RdAnalityk", "P", "Anal", 2, "NzSkr", "NOWAK", "Miasto", "RADOM");
+                List<string> groups = null, first = null, after = null;
+                EMat.Slownik_analityk_PR.Ob_alityk list = null;
+                EMat.Slownik_analityk_PR.Typ_K card = null;
+                Run(Entry + "Slowniki_Partnerzy_Dostawcy",
+                    In<EMat.Grupy_analityk_PR.Grupy_analityk_obs>(w =>
+                    {
+                        groups = Texts(w);
+                        w.TableBrows.CurrentCell = w.TableBrows.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Q").Cells[0];
+                        Key(w, Keys.Enter);
+                    }),
+                    In<EMat.Slownik_analityk_PR.Ob_alityk>(w => { list = w; first = Texts(w); Key(w, Keys.F4); }),
+                    () => (card = list.TaskTyp_K) != null && card.Visible && Ready(list) && Type(list, card.Editv_Anal_Konto_anal_, "7"),
+                    () => Type(list, card.Editv_NZ_Skr_Nazwa_1, "DELTA"),
+                    () => Type(list, card.Editv_Miasto_Miasto, "KIELCE"),
+                    () => Press(list, card.ButtonOK),
+                    () =>
+                    {
+                        var again = MenuJob.Window<EMat.Slownik_analityk_PR.Ob_alityk>();
+                        if (again == null || again == list || !Ready(again))
+                            return false;
+                        after = Texts(again);
+                        Key(again, Keys.Escape);
+                        return true;
+                    });
+
+                Assert.Equal(new[] { "P|Pracownicy|I", "Q|Kontrahenci testowi|K" }, groups);
+                Assert.Contains(first, l => l.Contains("ALFA"));
+                Assert.DoesNotContain(first, l => l.Contains("NOWAK"));
+                Assert.Contains(after, l => l.Contains("DELTA"));
+                Assert.Equal(new[] { "7|DELTA|KIELCE" }, Lines("FKDIR2", "SELECT Anal, NzSkr, Miasto FROM " + entries + " WHERE RdAnalityk = 'Q' AND Anal = 7"));
+            }
+            finally
+            {
+                ViewMagicMelletecAnal.ResetSource();
+                ViewMagicSlowKth.ResetSource();
+                Sql("FKDIR2", "DROP TABLE IF EXISTS " + kinds);
+                Sql("FKDIR2", "DROP TABLE IF EXISTS " + entries);
+            }
+        }
+
         [Fact]
         public void MagazynyListTheWarehousesOfThePlants()
         {

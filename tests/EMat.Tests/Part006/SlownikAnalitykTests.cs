@@ -2,7 +2,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EMat.AllPrograms;
-using EMat.Tests.Parts;
 using KMPRuntime.Database;
 using KMPRuntime.Flow.ClassRepository;
 using LannoDex;
@@ -10,14 +9,13 @@ using Xunit;
 
 namespace EMat.Tests.Part006
 {
-    /// <summary>SL_Analityk_F5_NEW and Slownik_analityk_PR: the analytics dictionary opened on a kind, searched by name, and F4 writing a new analytic.</summary>
+    /// <summary>Slownik_analityk_PR, on a kind given (as SL_Analityk_F5_NEW gives the one chosen): the search by name, and F4 writing an analytic of a kind of type I.</summary>
     [Collection("Parts")]
     public class SlownikAnalitykTests
     {
         public SlownikAnalitykTests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
-            Fakes.Reset();
         }
 
         private static string Temp(string prefix)
@@ -67,13 +65,9 @@ namespace EMat.Tests.Part006
                     entry.Insert();
                 }
                 EMat.Const.EventMap.Initialize();
-                // The menu's list: not C#, the old ledger, so the classic dictionary; no kind is passed, the kind Q is chosen.
-                Fakes.Register(typeof(ICzyRunCSharp), typeof(ICzy_nowa_NTPK_PROC), typeof(IGrupy_analityk_F5));
-                Fakes.On<IGrupy_analityk_F5>("Run", (p, a) => p.RET_RD_Anal.RD_analityk_P = "Q");
-                Repository.Register(typeof(EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW));
-                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
-                var program = (EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW)Repository.Provide<ISL_Analityk_F5_NEW>(null);
-
+                // The kind is given, as SL_Analityk_F5_NEW gives the one chosen in the groups list.
+                EMat.Tests.Menu.MenuJob.RegisterPrograms();
+                var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
                 int step = 0;
                 string shownFirst = null, shownAfter = null;
                 EMat.Slownik_analityk_PR.Ob_alityk first = null;
@@ -138,7 +132,7 @@ namespace EMat.Tests.Part006
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
                 try
                 {
-                    program.Run();
+                    program.Run(0, "Q", false, "Słownik kontrahentów");
                 }
                 finally
                 {
@@ -152,126 +146,6 @@ namespace EMat.Tests.Part006
                 Assert.False(leftOpen);
                 Assert.Equal("3 ALFA Słownik kontrahentów", shownFirst);
                 Assert.Equal("BETA 2 BE", shownAfter);
-                Assert.Contains(Fakes.Calls, c => c.StartsWith("IGrupy_analityk_F5.Run("));
-            }
-            finally
-            {
-                ViewMagicMelletecAnal.ResetSource();
-                ViewMagicSlowKth.ResetSource();
-            }
-        }
-
-        [Fact]
-        public void AnalyticsDictionaryF4WritesANewContractorAndTheListOpensAgainOnIt()
-        {
-            string kinds = Temp("melan_t"), entries = Temp("slkth_t");
-            ViewMagicMelletecAnal.SetSource(kinds);
-            ViewMagicSlowKth.SetSource(entries);
-            try
-            {
-                new ViewMagicMelletecAnal().CreateTable();
-                new ViewMagicSlowKth().CreateTable();
-                var kind = new ViewMagicMelletecAnal();
-                kind.RdAnalityk = "Q";
-                kind.NzGrupy = "Kontrahenci testowi";
-                kind.TpGrupy = "K";
-                kind.KgDl2Ks4J5 = " ";
-                kind.Insert();
-                var entry = new ViewMagicSlowKth();
-                entry.RdAnalityk = "Q";
-                entry.Anal = 1;
-                entry.NzSkr = "ALFA";
-                entry.Insert();
-                EMat.Const.EventMap.Initialize();
-                Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IBlokada_WRITE_SPlusD_PROC),
-                    typeof(IiInfo_roczne_PROC), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz), typeof(IiCentr));
-                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
-                var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
-
-                int step = 0;
-                string shownAfter = null;
-                EMat.Slownik_analityk_PR.Ob_alityk first = null;
-                System.Exception failure = null;
-                var timer = new Timer { Interval = 150 };
-                timer.Tick += (s, e) =>
-                {
-                    try
-                    {
-                        var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
-                        var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_K>().FirstOrDefault(p => p.Visible);
-                        if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                        {
-                            step = 1;
-                            first = list;
-                            list.BeginInvoke((MethodInvoker)delegate
-                            {
-                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
-                                list.ProcessKeys(true);
-                            });
-                        }
-                        else if (step == 1 && panel != null && panel.executionControl != null)
-                        {
-                            // A new contractor 7 "DELTA" from RADOM, then OK (user action 1).
-                            step = 2;
-                            panel.v_Anal.Konto_anal_ = 7;
-                            panel.v_NZ_Skr.Nazwa_1 = "DELTA";
-                            panel.v_Miasto.Miasto = "RADOM";
-                            panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
-                        }
-                        else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                        {
-                            step = 3;
-                            timer.Stop();
-                            shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
-                            list.BeginInvoke((MethodInvoker)delegate
-                            {
-                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
-                                list.ProcessKeys(true);
-                            });
-                        }
-                    }
-                    catch (System.Exception x)
-                    {
-                        failure = x;
-                        timer.Stop();
-                    }
-                };
-                timer.Start();
-                bool leftOpen = false;
-                var watchdog = new Timer { Interval = 20000 };
-                watchdog.Tick += (s, e) =>
-                {
-                    watchdog.Stop();
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
-                    {
-                        leftOpen = true;
-                        f.Close();
-                    }
-                };
-                watchdog.Start();
-                var main = new Form();
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
-                try
-                {
-                    program.Run(0, "Q", false, "");
-                }
-                finally
-                {
-                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                    main.Dispose();
-                    timer.Stop();
-                    watchdog.Stop();
-                }
-
-                Assert.Null(failure);
-                Assert.Equal(3, step);
-                Assert.False(leftOpen);
-                Assert.Equal("2 7 DELTA", shownAfter);
-                var rows = new DataEngine("FKDIR2", "SELECT Anal, NzSkr, Miasto FROM " + entries + " WHERE RdAnalityk = 'Q' AND Anal = 7");
-                rows.InitSource();
-                Assert.Equal(1, rows.RowCount());
-                Assert.Equal("DELTA RADOM", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Miasto"]).Trim());
             }
             finally
             {
@@ -302,8 +176,7 @@ namespace EMat.Tests.Part006
                 entry.NzSkr = "ALFA";
                 entry.Insert();
                 EMat.Const.EventMap.Initialize();
-                Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IiInfo_roczne_PROC), typeof(IiCentr));
-                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+                EMat.Tests.Menu.MenuJob.RegisterPrograms();
                 var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
 
                 int step = 0;
