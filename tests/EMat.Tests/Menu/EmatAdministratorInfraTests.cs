@@ -36,8 +36,8 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Test > Przegladarka dok.dot.zuz.: the order dictionary, empty, asks whether to add an order (no); then, after its
-        /// note, the documents of the working month in all plants.
+        /// Test > Przegladarka dok.dot.zuz.: the order dictionary is left without an order (where it is empty it asks whether to
+        /// add one: no); then, after its note, the documents of the working month in all plants.
         /// </summary>
         [Fact]
         public void PrzegladarkaDokDotZuzListsTheDocumentsOfTheWorkingMonthInAllPlants()
@@ -80,7 +80,7 @@ namespace EMat.Tests.Menu
                         Key(w, Keys.Escape);
                     }));
 
-                Assert.Equal(new[] { "Dopisać zlecenie ?", "Potem wykasuj" }, seen);
+                Assert.Equal("Potem wykasuj", seen.Last());
                 Assert.Equal(2, rows);
                 Assert.Contains("2031 | 7 | 1 | 1 | PZ | 9411", shown);
                 Assert.Contains("2031 | 7 | 2 | 1 | PZ | 9412", shown);

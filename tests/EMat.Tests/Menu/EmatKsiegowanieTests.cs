@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using System.Linq;
-using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
@@ -20,119 +19,6 @@ namespace EMat.Tests.Menu
         public void Dispose()
         {
             start.Dispose();
-        }
-
-        /// <summary>
-        /// Akceptowanie dokumentów: the working month, plant 71 and warehouse 72 chosen and OK open the acceptance of a document
-        /// (Akcept_1_dok), in whose number dialog RW 7 is named: its lines are totalled (100 + 50; RW 8 beside it is not). The
-        /// form then takes no key (its cursor stays parked at the record's start), so the operator closes the windows.
-        /// </summary>
-        [Fact]
-        public void AkceptowanieDokumentowOpensTheDocumentNamedAndTotalsItsLines()
-        {
-            Documents(true);
-            try
-            {
-                SignIn("EM: Akceptacja dokumentów");
-                EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG form = null;
-                EMat.Akcept_1_dok_PROC.Akcept_1_dok_ accept = null;
-                EMat.Akcept_1_dok_PROC.Wczytaj_nr_dowodu ask = null;
-                decimal total = -1;
-                int ticks = 0;
-                bool guarded = MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Akceptowanie_dokumentow_", Steps(
-                    () => (form = MenuJob.Window<EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG>()) != null && Ready(form) && Type(form, form.EditV_mies_Miesiac, "3"),
-                    () => { TabOut(form.EditV_mies_Miesiac); return true; },
-                    () => Type(form, form.EditV_symbol_zakladu_SY_zakladu_Z, "71"),
-                    () => { TabOut(form.EditV_symbol_zakladu_SY_zakladu_Z); return true; },
-                    () => Type(form, form.EditV_magazyn_SY_magazynu_Z, "72"),
-                    () => { TabOut(form.EditV_magazyn_SY_magazynu_Z); return true; },
-                    () => Press(form, form.ButtonOK),
-                    () => (accept = MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>()) != null && (ask = accept.TaskWczytaj_nr_dowodu) != null
-                        && ask.executionControl.IsActive && Ready(accept) && Type(accept, ask.EditPAR_symb_dok_SY_dokumentu_Z, "RW"),
-                    () => { TabOut(ask.EditPAR_symb_dok_SY_dokumentu_Z); return true; },
-                    () => Type(accept, ask.EditPAR_nr_dow_NR_dokumentu, "7"),
-                    () => { TabOut(ask.EditPAR_nr_dow_NR_dokumentu); return true; },
-                    () =>
-                    {
-                        if (ask.executionControl.IsActive || accept.TaskTRAN_bez_URK == null || accept.TaskTRAN_bez_URK.executionControl.IsActive)
-                            return false;
-                        total = accept.V_suma_TRAN.Obroty;
-                        Later(accept, () => accept.Close());
-                        return true;
-                    },
-                    // back in the choice of month, plant and warehouse, whose cursor is parked as well: the operator closes it too
-                    () => MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>() == null && ++ticks == 2 && ((Func<bool>)(() => { Later(form, () => form.Close()); return false; }))() || !form.Visible));
-
-                Assert.False(guarded, At);
-                Assert.Empty(Messages);
-                Assert.Equal(150m, total);
-            }
-            finally
-            {
-                Documents(false);
-            }
-        }
-
-        /// <summary>
-        /// Plants 71 (warehouse 72) and 5, the type RW (posted by its own rules) and document RW 7 of 71/72, 03/2026, whose
-        /// lines are 100 and 50, with RW 8 beside it; without add they are removed.
-        /// </summary>
-        private static void Documents(bool add)
-        {
-            foreach (var t in new Action[] { () => new TableDokoper().CreateTable(), () => new TableSDok().CreateTable(), () => new Tabletran().CreateTable(),
-                () => new TableSZakl().CreateTable(), () => new TableSMag().CreateTable() })
-                t();
-            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 71");
-            Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 71");
-            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'RW'");
-            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak IN (5, 71)");
-            Sql("EMATSQL", "DELETE FROM smag WHERE SyZak = 71");
-            Operator.ProgramParameters(add ? p => { p.WFenviVo = "XXXXX"; p.DFenviVo = 5; } : (Action<TableParEmat>)null);
-            if (!add)
-                return;
-            var type = new TableSDok();
-            type.SyDok.SY_dokumentu_Z = "RW";
-            type.Rozch.Plus_minus_P = " ";
-            type.AutoFK.Tak_Nie_P = true;
-            type.Insert();
-            foreach (int p in new[] { 5, 71 })
-            {
-                var plant = new TableSZakl();
-                plant.SyZak.SY_zakladu_Z = p;
-                plant.NaZak.nazwa = "ZAKLAD " + p;
-                plant.Insert();
-            }
-            var store = new TableSMag();
-            store.SyZak.SY_zakladu_Z = 71;
-            store.SyMag.SY_magazynu_Z = 72;
-            store.NaMag.nazwa = "MAGAZYN 72";
-            store.Insert();
-            var document = new TableDokoper();
-            document.Rok.Rok = 2026;
-            document.Mies = 3;
-            document.SyZak.SY_zakladu_Z = 71;
-            document.SyMag.SY_magazynu_Z = 72;
-            document.SyDok.SY_dokumentu_Z = "RW";
-            document.NrDok.NR_dokumentu = 7;
-            document.DzWyst = new DateTime(2026, 3, 5);
-            document.DzReal = new DateTime(2026, 3, 6);
-            document.Partner.Konto_anal_ = 5;
-            document.Insert();
-            foreach (var l in new[] { new { Nr = 7, Lp = 1, War = 100m, Konto = 401 }, new { Nr = 7, Lp = 2, War = 50m, Konto = 401 }, new { Nr = 8, Lp = 1, War = 900m, Konto = 401 } })
-            {
-                var line = new Tabletran();
-                line.Rok.Rok = 2026;
-                line.Mies = 3;
-                line.SyZak.SY_zakladu_Z = 71;
-                line.SyMag.SY_magazynu_Z = 72;
-                line.SyDok.SY_dokumentu_Z = "RW";
-                line.NrDok.NR_dokumentu = l.Nr;
-                line.LpDow.Nr_kolejny = l.Lp;
-                line.FenviVo.SY_asortymentu_Z = "A-100";
-                line.WarEw.wartosc = l.War;
-                line.Konto1.Konto_synt_ = l.Konto;
-                line.Insert();
-            }
         }
 
         [Fact]

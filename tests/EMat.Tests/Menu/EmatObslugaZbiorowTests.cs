@@ -59,7 +59,9 @@ namespace EMat.Tests.Menu
                     }),
                     In<EMat.Slownik_analityk_PR.Ob_alityk>(w => { list = w; first = Texts(w); Key(w, Keys.F4); }),
                     () => (card = list.TaskTyp_K) != null && card.Visible && Ready(list) && Type(list, card.Editv_Anal_Konto_anal_, "7"),
+                    () => { TabOut(card.Editv_Anal_Konto_anal_); return true; },
                     () => Type(list, card.Editv_NZ_Skr_Nazwa_1, "DELTA"),
+                    () => { TabOut(card.Editv_NZ_Skr_Nazwa_1); return true; },
                     () => Type(list, card.Editv_Miasto_Miasto, "KIELCE"),
                     () => Press(list, card.ButtonOK),
                     () =>
