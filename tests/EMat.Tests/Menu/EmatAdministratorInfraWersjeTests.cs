@@ -102,6 +102,98 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "A-JEDEN" }, Browsers("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladanie_TYLKO_ZLECAMENU"));
         }
 
+        /// <summary>
+        /// The consumption of March 2026 (tables of the test's own): two issues of QQA00001 for consumption (RW, 3 and 2 at
+        /// 10,00) and a receipt (PZ, 50) that is not consumption; plant 1 the only one. The operator takes the items up to
+        /// ZZZZZZZZ in the job's window, confirms it and prints to a file. Returns the print.
+        /// </summary>
+        internal static string Consumption(string entry, string program)
+        {
+            string suffix = "_zuz" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TableParEmat.SetSource("paremat" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            TableDokoper.SetSource("dokoper" + suffix);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 3;
+                par.Dl1Czl = 3;
+                par.DFenviVo = 8;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD ZUZYCIA";
+                plant.Insert();
+                var material = new TableFenteren();
+                material.CreateTable();
+                material.FenviVo.SY_asortymentu_Z = "QQA00001";
+                material.SyGrup.SY_GR_asortymentu_Z = "G1";
+                material.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                material.Insert();
+                new TableSDok().CreateTable();
+                foreach (var k in new[] { new { Symbol = "RW", Usage = true }, new { Symbol = "PZ", Usage = false } })
+                {
+                    var kind = new TableSDok();
+                    kind.SyDok.SY_dokumentu_Z = k.Symbol;
+                    kind.Rozch.Plus_minus_P = k.Usage ? "+" : " ";
+                    kind.Zuz.Tak_Nie_P = k.Usage;
+                    kind.Insert();
+                }
+                new Tabletran().CreateTable();
+                new TableDokoper().CreateTable();
+                foreach (var m in new[] { new { Dok = "RW", Nr = 1, Ilo = 3m, War = 30m }, new { Dok = "RW", Nr = 2, Ilo = 2m, War = 20m }, new { Dok = "PZ", Nr = 3, Ilo = 50m, War = 500m } })
+                {
+                    var doc = new TableDokoper();
+                    doc.Rok.Rok = 2026; doc.Mies = 3; doc.SyZak.SY_zakladu_Z = 1; doc.SyMag.SY_magazynu_Z = 1;
+                    doc.SyDok.SY_dokumentu_Z = m.Dok; doc.NrDok.NR_dokumentu = m.Nr; doc.Partner.Konto_anal_ = 5;
+                    doc.Insert();
+                    var move = new Tabletran();
+                    move.Rok.Rok = 2026; move.Mies = 3; move.SyZak.SY_zakladu_Z = 1; move.SyMag.SY_magazynu_Z = 1;
+                    move.SyDok.SY_dokumentu_Z = m.Dok; move.NrDok.NR_dokumentu = m.Nr; move.FenviVo.SY_asortymentu_Z = "QQA00001";
+                    move.Ilo.ilosc = m.Ilo; move.WarEw.wartosc = m.War; move.CenaEw.Cena = 10m;
+                    move.Insert();
+                }
+
+                return PrintedBy(entry, () => Loaded(Window(program)) && Settled(Window(program))
+                    && ConfirmWindowOf(program, window => window.GetType().GetProperty("ve_fenvivo_do").SetValue(window, "ZZZZZZZZ")));
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                foreach (string table in new[] { "paremat", "szakl", "fenteren", "tran", "sdok", "dokoper" })
+                    DropTable("EMATSQL", table + suffix);
+            }
+        }
+
+        [Fact]
+        public void ZuzycieMaterialowDo15PrintsTheMonthsConsumptionPerMaterial()
+        {
+            string report = Consumption("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_5_Zuzycie_materialow_do_1_5", "Zuzycie_materialow_do_1_5");
+
+            Assert.Matches(@"SRUBA SZESCIOKATNA .* 5,000 +50,00", report);
+            Assert.DoesNotContain("500,00", report);
+        }
+
+        [Fact]
+        public void ZuzycieMaterialow16PrintsTheMonthsConsumptionInTheChosenRanges()
+        {
+            string report = Consumption("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zuzycie_materialow_1_6", "Zuzycie_materialow_1_6");
+
+            Assert.Matches(@"SRUBA SZESCIOKATNA .* 5,000 +50,00", report);
+            Assert.DoesNotContain("500,00", report);
+        }
+
         /// <summary>The symbols that the browsers' list of the entry shows; the operator then leaves it with Esc.</summary>
         private static IEnumerable<string> Browsers(string entry)
         {

@@ -9,6 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
+using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
@@ -280,8 +281,106 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Runs the statement of the entry on the cards of Cards: the operator fills its window (T) and confirms it, answers
+        /// its questions yes, prints to the file T33.TXT, or reads the graphic print's preview (then leaves it with Esc).
+        /// Returns the printed or previewed lines.
+        /// </summary>
+        internal static string[] Statement<T>(string entry, Action<T> fill) where T : Form
+        {
+            EMat.Const.EventMap.Initialize();
+            string suffix = "_t33" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string folder = Path.Combine(Path.GetTempPath(), "wydruki" + suffix) + "/";
+            Directory.CreateDirectory(folder);
+            string settingsBefore = InitData.FileName;
+            InitData.FileName = folder + "MAGIC.INI";
+            File.WriteAllLines(InitData.FileName, new[] { "[DRUKARKA]", "wydruk=" + folder });
+            var windows = new HashSet<Form>();
+            string previewed = null;
+            try
+            {
+                Cards(suffix);
+                // The turnover procedure of the statements reads the tables tran and sdok by their own names.
+                foreach (string table in new[] { "tran", "sdok" })
+                    Sql("EMATSQL", "CREATE TABLE IF NOT EXISTS " + table + " LIKE " + table + suffix);
+                Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 933");
+                Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T3P', 'T3R')");
+                Sql("EMATSQL", "INSERT INTO tran SELECT * FROM tran" + suffix);
+                Sql("EMATSQL", "INSERT INTO sdok SELECT * FROM sdok" + suffix);
+                bool guarded = MenuJob.Click(entry, () =>
+                {
+                    windows.UnionWith(Application.OpenForms.Cast<Form>());
+                    var statement = MenuJob.Window<T>();
+                    if (Operator.Loaded(statement) && Operator.Settled(statement) && Ready(statement))
+                    {
+                        fill(statement);
+                        Operator.Event(statement, EventDefs.EventUserAction1);
+                    }
+                    if (Operator.Decide(new List<string>(), true))
+                        return false;
+                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+                    if (Ready(print))
+                    {
+                        print.v_PrnPlikView = "P";
+                        print.Krotki_plik_wydruku.Krotki_plik = "T33.TXT";
+                        Click(print.ButtonOK);
+                    }
+                    var preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Podgląd wydruku");
+                    if (Ready(preview))
+                    {
+                        previewed = preview.Controls.OfType<TextBox>().Single().Text;
+                        Operator.Key(preview, Keys.Escape);
+                    }
+                    var box = Message();
+                    if (Ready(box))
+                        Confirm(box, new List<string>());
+                    return false;
+                });
+
+                Assert.False(guarded);
+                Assert.Empty(FormStack.Stack.Tasks);
+                return (previewed ?? File.ReadAllText(folder + "T33.TXT")).Split('\n');
+            }
+            finally
+            {
+                Close(windows);
+                InitData.FileName = settingsBefore;
+                Directory.Delete(folder, true);
+                Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 933");
+                Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T3P', 'T3R')");
+                DropCards(suffix);
+            }
+        }
+
+        /// <summary>
+        /// Skrócone zest.stanów magazynowych: each card's stock on the day, the March receipt not yet transferred to the
+        /// card counted once.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestawienieStanowPrintsEachCardsStockOnTheDay()
+        {
+            string[] lines = Statement<EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_magazynowych",
+                w => { w.ve_Dzien.Data = new DateTime(2026, 3, 31); w.VE_fenvivo_do = "ZZZZZZZZZZ"; w.ve_Dokumenty = "W"; });
+
+            Assert.Contains(lines, l => l.Contains("Na dzień 31/03/2026"));
+            Assert.Matches(@"15,000\s.*150,00", lines.Single(l => l.Contains("T33-A")));
+            Assert.Matches(@"4,000\s.*80,00", lines.Single(l => l.Contains("T33-B")));
+        }
+
+        /// <summary>Skrócone zest.stanów mag. (graficzne): the same stocks in the print's preview.</summary>
+        [Fact]
+        public void SkroconeZestawienieGraficznePreviewsEachCardsStockOnTheDay()
+        {
+            string[] lines = Statement<EMat.Skrocone_zest_stanow_Graficzn.Skrocone_zest_stanow_Graficzn>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_mag_",
+                w => { w.ve_Dzien.Data = new DateTime(2026, 3, 31); w.VE_fenvivo_do = "ZZZZZZZZZZ"; w.ve_Dokumenty = "W"; });
+
+            Assert.Contains(lines, l => l.Contains("Na dzień 31/03/2026"));
+            Assert.Matches(@"15,000\s.*150,00", lines.Single(l => l.Contains("T33 SRUBA")));
+            Assert.Matches(@"4,000\s.*80,00", lines.Single(l => l.Contains("T33 NAKRETKA")));
+        }
+
         /// <summary>The amounts of the printed line that holds the text: its last figures, after the card's price.</summary>
-        private static string Figures(string[] lines, string text)
+        internal static string Figures(string[] lines, string text)
         {
             string line = lines.Single(l => l.Contains(text));
             string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Where(w => w.Contains(",")).ToArray();

@@ -156,5 +156,76 @@ namespace EMat.Tests.Menu
             Assert.Contains(seen, s => s.StartsWith("Skasować dokument ze stanowiska?"));
             Assert.Equal(new[] { "1 10 PZ", "2 10 WZ" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyDok FROM sdokwyp ORDER BY SyZak, SyStan, SyDok").Select(r => string.Join(" ", r)).ToArray());
         }
+
+        /// <summary>
+        /// Materialnie odpowiedzialni (one program under three entries, the last in EMAT > Obsługa zbiorów > Słowniki >
+        /// Partnerzy): F4 on the list opens the new person's form, OK writes him into the dictionary.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Materialnie_odpowiedzialni", 7)]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Materialnie_odpowiedzialni", 8)]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_", 9)]
+        public void MaterialnieOdpowiedzialniF4WritesTheNewPerson(string entry, int symbol)
+        {
+            string persons = OwnTable("smod_t"), posts = OwnTable("stank_t"), plants = OwnTable("szakl_t"), parEmat = OwnTable("parem_t");
+            TableParEmat.SetSource(parEmat);
+            TableSMod.SetSource(persons);
+            TableStanKosz.SetSource(posts);
+            TableSZakl.SetSource(plants);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Insert();
+                new TableStanKosz().CreateTable();
+                new TableSZakl().CreateTable();
+                new TableSMod().CreateTable();
+                var known = new TableSMod();
+                known.SyZak.SY_zakladu_Z = 1;
+                known.SyStan.Konto_anal_ = 5;
+                known.SyMOd.Konto_anal_ = 3;
+                known.NaMOd.nazwa = "Nowak Anna";
+                known.Insert();
+
+                // F4 on the first list, the form filled and confirmed; then Esc, now and then, on the list (shown again after the save).
+                int step = 0, ticks = 0;
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    var list = MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>();
+                    var edit = MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>();
+                    if (step == 0 && Ready(list))
+                    {
+                        Event(list, EventDefs.KeyF4);
+                        step = 1;
+                    }
+                    else if (step == 1 && Ready(edit))
+                    {
+                        Type(edit.Editve_Zak_SY_zakladu_Z, "1");
+                        Type(edit.Editve_Stn_Konto_anal_, "5");
+                        Type(edit.Editve_MOd_Konto_anal_, symbol.ToString());
+                        Type(edit.Editve_NaMOd_nazwa, "Kowalski Jan");
+                        Click(edit.ButtonOK);
+                        step = 2;
+                    }
+                    else if (step == 2 && edit == null && list != null && ++ticks % 10 == 0)
+                        Event(list, EventDefs.KeyEsc);
+                    return false;
+                }));
+                Assert.Equal(2, step);
+                Assert.Empty(FormStack.Stack.Tasks);
+
+                Assert.Equal(new[] { "1 5 3 Nowak Anna", "1 5 " + symbol + " Kowalski Jan" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd, NaMOd FROM " + persons + " ORDER BY SyMOd").Select(Shown));
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableSMod.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSZakl.ResetSource();
+                foreach (string table in new[] { persons, posts, plants, parEmat })
+                    DropTable("EMATSQL", table);
+            }
+        }
     }
 }

@@ -74,5 +74,98 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { typeof(EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK) },
                 WindowsOpened("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia"));
         }
+
+        /// <summary>
+        /// Kartoteka wyposażenia: plant 1 (the only one), the card of IDX-W at post 5, person 7 (opening 2 / 100,00) and its
+        /// March receipt PW 41 (1 / 50,00, posted); the operator takes plant 1, post 5 and person 7, confirms and prints to a file: the card, the
+        /// document's line and the stock carried to the next month.
+        /// </summary>
+        [Fact]
+        public void KartotekaWyposazeniaPrintsTheCardWithItsMonthsDocumentAndStock()
+        {
+            new TableParEmat().CreateTable();
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableSMod().CreateTable();
+            foreach (string table in new[] { "paremat", "kawyp", "tranwyp", "dokoperw", "sdok", "fenteren", "szakl", "smod" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.DFenviVo = 20;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD NR1";
+            plant.Insert();
+            var sdok = new TableSDok();
+            sdok.SyDok.SY_dokumentu_Z = "PW";
+            sdok.Przych.Plus_minus_P = "+";
+            sdok.Insert();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "IDX-W";
+            item.NaMat.NZ_asortymentu = "WIERTARKA NR1";
+            item.Insert();
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyStan.Konto_anal_ = 5;
+            card.SyMOd.Konto_anal_ = 7;
+            card.FenviVo.SY_asortymentu_Z = "IDX-W";
+            card.IBORR.ilosc = 2m;
+            card.WBORR.wartosc = 100m;
+            card.IPrz03.ilosc = 1m;
+            card.WPrz03.wartosc = 50m;
+            card.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2026;
+            header.Mies = 3;
+            header.SyZak.SY_zakladu_Z = 1;
+            header.SyStan.Konto_anal_ = 5;
+            header.SyMOd.Konto_anal_ = 7;
+            header.SyDok.SY_dokumentu_Z = "PW";
+            header.NrDok.NR_dokumentu = 41;
+            header.Tresc.Tresc = "PRZYJECIE NR1";
+            header.PrzeTran.Tak_Nie_P = true;
+            header.Insert();
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = 5;
+            line.SyMOd.Konto_anal_ = 7;
+            line.SyDok.SY_dokumentu_Z = "PW";
+            line.NrDok.NR_dokumentu = 41;
+            line.FenviVo.SY_asortymentu_Z = "IDX-W";
+            line.Ilo.ilosc = 1m;
+            line.WarEw.wartosc = 50m;
+            line.CenaEw.Cena = 50m;
+            line.PrzeTran.Tak_Nie_P = true;
+            line.Insert();
+
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Kartoteka_wyposazenia", () =>
+            {
+                var window = MenuJob.Window<CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia>();
+                if (Loaded(window) && Settled(window) && Ready(window))
+                {
+                    window.v_zaklad.SY_zakladu_Z = 1;
+                    window.v_st_koszt_OD.Konto_anal_ = 5;
+                    window.v_st_koszt_DO.Konto_anal_ = 5;
+                    window.v_mat_odp_OD.Konto_anal_ = 7;
+                    window.v_mat_odp_DO.Konto_anal_ = 7;
+                    RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
+                }
+                return false;
+            });
+
+            Assert.Contains("WIERTARKA NR1", printed);
+            Assert.Contains("PRZYJECIE NR1", printed);
+            Assert.Contains("Obroty za miesiąc", printed);
+            Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
+        }
     }
 }

@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>EMAT > Rozliczenie kosztów: the consumption journal (Dziennik dotyczący zużycia) and the consumption of materials.</summary>
+    [Collection("Parts")]
+    public class EmatRozliczenieKosztowTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        /// <summary>Zużycie materiałów: the program of the version in use (1.6) prints the month's consumption.</summary>
+        [Fact]
+        public void ZuzycieMaterialowPrintsTheMonthsConsumptionPerMaterial()
+        {
+            string report = EmatAdministratorInfraWersjeTests.Consumption("mainMenuEntryEMAT_Rozliczenie_kosztow_Zuzycie_materialow", "Zuzycie_materialow_1_6");
+
+            Assert.Matches(@"SRUBA SZESCIOKATNA .* 5,000 +50,00", report);
+            Assert.DoesNotContain("500,00", report);
+        }
+
+        /// <summary>
+        /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): two documents of
+        /// order ZL-ZUZ in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00) and PZ 7 (no consumption);
+        /// the operator takes all documents and the key, confirms and prints to a file: the three consumption lines, 9,00 in all.
+        /// </summary>
+        [Theory]
+        [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("Z", "WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("L", "WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("M", "WYDRUK DZIENNIKA WG MPK ZA MIESIĄC 03 ROK 2026")]
+        public void DziennikDotyczacyZuzyciaPrintsTheMonthsConsumptionLines(string key, string title)
+        {
+            NewChartOfAccounts();
+            new TableSZakl().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSRoAsM().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Dl1Czl = 3;
+            settings.Dl2Czl = 2;
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD NR1";
+            plant.Insert();
+            foreach (var d in new[] { "RW", "PZ" })
+            {
+                var symbol = new TableSDok();
+                symbol.SyDok.SY_dokumentu_Z = d;
+                (d == "RW" ? symbol.Rozch : symbol.Przych).Plus_minus_P = "+";
+                symbol.Zuz.Tak_Nie_P = d == "RW";
+                symbol.Insert();
+                var head = new TableDokoper();
+                head.Rok.Rok = 2026;
+                head.Mies = 3;
+                head.SyZak.SY_zakladu_Z = 1;
+                head.SyMag.SY_magazynu_Z = 2;
+                head.SyDok.SY_dokumentu_Z = d;
+                head.NrDok.NR_dokumentu = 7;
+                head.DzWyst = new DateTime(2026, 3, 10);
+                head.DzReal = new DateTime(2026, 3, 10);
+                head.Partner.Konto_anal_ = 1;
+                head.SyZlec.Zlecenie_Z = "ZL-ZUZ";
+                head.Insert();
+            }
+            int lp = 0;
+            foreach (var l in new[] { Tuple.Create("RW", "MAT-1", 2m), Tuple.Create("RW", "MAT-1", 3m), Tuple.Create("RW", "MAT-2", 4m), Tuple.Create("PZ", "MAT-1", 9m) })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = l.Item1;
+                line.NrDok.NR_dokumentu = 7;
+                line.LpDow.Nr_kolejny = ++lp;
+                line.LpDz.Lp_dziennika = lp;
+                line.FenviVo.SY_asortymentu_Z = l.Item2;
+                line.Ilo.ilosc = 1;
+                line.CenaEw.Cena = l.Item3;
+                line.WarEw.wartosc = l.Item3;
+                line.DzWyst = new DateTime(2026, 3, 10);
+                line.Insert();
+            }
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Dziennik_dotyczacy_zuzycia", () =>
+            {
+                var journal = MenuJob.Window<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>();
+                if (Loaded(journal) && Settled(journal) && Ready(journal))
+                {
+                    journal.VE_Opcja = "W";
+                    journal.VE_Klucz = key;
+                    RunEvent(journal, EventDefs.EventUserAction1);
+                }
+                return false;
+            });
+
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains(title));
+            Assert.Equal(3, lines.Count(l => l.Contains("10/03/2026") && !l.Contains("RW  001/02")));
+            Assert.Contains(lines, l => l.Contains("wydruk") && l.EndsWith("9,00"));
+        }
+    }
+}
