@@ -8,7 +8,10 @@ using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>EMAT > Inwentaryzacja > Aktualizacja ark. spisowych: the store's count sheet, F5 writing a counted quantity and its difference.</summary>
+    /// <summary>
+    /// EMAT > Inwentaryzacja: the store's sheet made from its cards, the count written with F5 (Aktualizacja ark. spisowych),
+    /// and the comparison of the count with the books printed.
+    /// </summary>
     [Collection("Parts")]
     public class EmatInwentaryzacjaTests : IDisposable
     {
@@ -117,6 +120,60 @@ namespace EMat.Tests.Menu
             Assert.Equal(10m, shownBook);
             // 12 counted against 10 in the books at 2.50: a difference of 5.00; the other lines stay.
             Assert.Equal(new[] { "2,1,12,5", "2,2,4,0", "3,1,0,0" }, Listed("INFRA_ROB", "SELECT SyMag, NrPoz, IloIn, WarRoz FROM e_rob42 ORDER BY SyMag, NrPoz"));
+        }
+
+        /// <summary>The plant 1 with its stores 2 and 3, and the sheet heads of both stores.</summary>
+        private static void PlantAndSheets()
+        {
+            WorkingMonth(2026, 2);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "inw", () => new TableInw().CreateTable());
+            Empty("EMATSQL", "nginw", () => new TableNagInw().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD");
+            foreach (int store in new[] { 2, 3 })
+            {
+                Row("EMATSQL", "smag", "SyZak", 1, "SyMag", store, "NaMag", "T MAGAZYN " + store);
+                Row("EMATSQL", "nginw", "SyZak", 1, "SyMag", store, "Rok", 2026, "Mies", 2);
+            }
+        }
+
+        [Fact]
+        public void TworzenieArkuszySpisowychPutsTheStoresNonZeroCardOnTheFirstSheetWithItsBookQuantityAndValue()
+        {
+            PlantAndSheets();
+            Sql("EMATSQL", "DELETE FROM nginw");
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            // In February: A-1 2 at the year's opening at 10.00, 1 more received in January for 10.00; A-2 stands at zero; A-3 is of store 3.
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-2", "NaMat", "T KLUCZ");
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 3, "FenviVo", "A-3", "NaMat", "T ZAWOR", "IBORR", 5, "WBORR", 5);
+
+            var seen = Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
+                question => question.StartsWith("Utworzyć"), null,
+                window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Contains("Utworzyć arkusz spisowy ?", seen);
+            Assert.Equal(new[] { "1,2,A-1,1,1,3,30" }, Listed("EMATSQL", "SELECT SyZak, SyMag, FenviVo, NrArk, NrPoz, IloKs, WarKs FROM inw"));
+            Assert.Equal(new[] { "1,2" }, Listed("EMATSQL", "SELECT SyZak, SyMag FROM nginw"));
+        }
+
+        [Fact]
+        public void ZestawPorownSpisuZNaturyPrintsTheLinesWhoseCountDiffersFromTheBooks()
+        {
+            PlantAndSheets();
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "NaMat", "T RURA", "IloKs", 10, "IloIn", 8, "CenaEw", 2.5m, "WarKs", 25);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "IloKs", 4, "IloIn", 4, "CenaEw", 1, "WarKs", 4);
+
+            string printed = PrintOf<EMat.Zestaw_spisu_z_natury_PROG.Zestaw_spisu_z_natury_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Zestaw_porown_spisu_z_natury",
+                window => window.ve_Pozycje = "P");
+
+            Assert.Contains("Pozycje wykazujące różnice", printed);
+            Assert.Contains("T RURA", printed);
+            Assert.DoesNotContain("T KLUCZ", printed);
         }
     }
 }
