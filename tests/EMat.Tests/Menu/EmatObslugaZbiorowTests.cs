@@ -368,6 +368,9 @@ namespace EMat.Tests.Menu
         {
             SignIn(EMat.Const.AccessRights.EM_SLZLMPK);
             Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            // No document of the plant names the orders (an order's accounts with documents stay).
+            new TableDokoper().CreateTable();
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 977");
             Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL1", "MPK1", 509, "MPK2", 977, "MPK3", 1);
             Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL2", "MPK1", 509, "MPK2", 977, "MPK3", 2);
             var seen = new List<string>();
