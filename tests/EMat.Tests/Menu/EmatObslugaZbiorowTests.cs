@@ -360,8 +360,15 @@ namespace EMat.Tests.Menu
             Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
         }
 
-        /// <summary>The list's first row is deleted with F3 and a yes; Esc ends the list.</summary>
-        private static readonly Action<Form>[] DeleteFirst = { w => Key(w, Keys.F3), w => Key(w, Keys.Escape) };
+        /// <summary>The list's first row is deleted with F3 (its handler) and a yes; Esc ends the list.</summary>
+        private static readonly Action<Form>[] DeleteFirst = { w => Later(w, () => w.GetType().GetMethod("EventCustomKeyF3").Invoke(w, null)), w => Key(w, Keys.Escape) };
+
+        /// <summary>The cards and items in their own tables, whatever name an earlier run left them under.</summary>
+        private static void OwnCardTables()
+        {
+            foreach (var table in new[] { typeof(TableFenrarix), typeof(TableFenteren) })
+                ((System.Collections.IList)table.GetField("tempSourceName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
+        }
 
         [Fact]
         public void KontaMpkDoZlecenF3DeletesTheOrdersCostAccountUnderTheCursor()
@@ -399,6 +406,7 @@ namespace EMat.Tests.Menu
         public void UsuwanieKartMagazynowychRemovesAndArchivesTheEmptyCardsOfThePlantAndItems()
         {
             SignIn(EMat.Const.AccessRights.EM_DELKAMA);
+            OwnCardTables();
             WorkingMonth(2026, 3);
             Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
             Empty("EMATSQL", "kamadel", () => new TableFenrarixDEL().CreateTable());
@@ -431,6 +439,7 @@ namespace EMat.Tests.Menu
         public void UsuwanieIndeksowRemovesAndArchivesTheItemsWithoutStockCards()
         {
             SignIn(EMat.Const.AccessRights.EM_DELKAIM);
+            OwnCardTables();
             WorkingMonth(2026, 3);
             Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
             Empty("EMATSQL", "kaimdel", () => new TableFenterenDEL().CreateTable());
