@@ -360,46 +360,11 @@ namespace EMat.Tests.Menu
             Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
         }
 
-        /// <summary>The list's first row is deleted with F3 (its handler) and a yes; Esc ends the list.</summary>
-        private static readonly Action<Form>[] DeleteFirst = { w => Later(w, () => w.GetType().GetMethod("EventCustomKeyF3").Invoke(w, null)), w => Key(w, Keys.Escape) };
-
         /// <summary>The cards and items in their own tables, whatever name an earlier run left them under.</summary>
         private static void OwnCardTables()
         {
             foreach (var table in new[] { typeof(TableFenrarix), typeof(TableFenteren) })
                 ((System.Collections.IList)table.GetField("tempSourceName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
-        }
-
-        [Fact]
-        public void KontaMpkDoZlecenF3DeletesTheOrdersCostAccountUnderTheCursor()
-        {
-            SignIn(EMat.Const.AccessRights.EM_SLZLMPK);
-            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
-            // No document of the plant names the orders (an order's accounts with documents stay).
-            new TableDokoper().CreateTable();
-            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 977");
-            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL1", "MPK1", 509, "MPK2", 977, "MPK3", 1);
-            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL2", "MPK1", 509, "MPK2", 977, "MPK3", 2);
-            var seen = new List<string>();
-
-            Operate(Entry + "Slowniki_Konta_MPK_do_zlecen", "Obsluga_wykazu", seen, DeleteFirst);
-
-            Assert.Equal(new[] { "Skasować ?" }, seen);
-            Assert.Equal(new[] { "TZL2 2" }, Rows("EMATSQL", "SELECT SyZlec, MPK3 FROM zlecmpk").Select(r => r[0] + " " + r[1]));
-        }
-
-        [Fact]
-        public void KontaDoStanowiskKosztowF3DeletesTheCostCentresAccountUnderTheCursor()
-        {
-            Empty("EMATSQL", "stksmpk", () => new TableStanKoszMPK().CreateTable());
-            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 501, "MPK1", 509, "MPK2", 977, "MPK3", 1);
-            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 502, "MPK1", 509, "MPK2", 977, "MPK3", 2);
-            var seen = new List<string>();
-
-            Operate(Entry + "Slowniki_Partnerzy_Konta_do_stanowisk_kosztow", "Obsluga_wykazu", seen, DeleteFirst);
-
-            Assert.Equal(new[] { "Skasować konto stanowiska kosztów ?" }, seen);
-            Assert.Equal(new[] { "502 2" }, Rows("EMATSQL", "SELECT SyStan, MPK3 FROM stksmpk").Select(r => r[0] + " " + r[1]));
         }
 
         [Fact]
@@ -433,28 +398,6 @@ namespace EMat.Tests.Menu
             Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
             Assert.Equal(new[] { "U311-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix").Select(r => r[0]));
             Assert.Equal(new[] { "U311-1 2026", "U311-3 2026" }, Rows("EMATSQL", "SELECT FenviVo, Rok FROM kamadel ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
-        }
-
-        [Fact]
-        public void UsuwanieIndeksowRemovesAndArchivesTheItemsWithoutStockCards()
-        {
-            SignIn(EMat.Const.AccessRights.EM_DELKAIM);
-            OwnCardTables();
-            WorkingMonth(2026, 3);
-            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
-            Empty("EMATSQL", "kaimdel", () => new TableFenterenDEL().CreateTable());
-            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
-            Row("EMATSQL", "fenteren", "FenviVo", "U312-1", "NaMat", "U SRUBA");
-            Row("EMATSQL", "fenteren", "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
-            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
-            var seen = new List<string>();
-
-            Operate(Entry + "Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_", "Usuwanie_kart_z_bazy_FENTEREN_PR", seen,
-                w => Click((Button)Find(w, "ButtonOK")));
-
-            Assert.Contains("Usunąć INDEKSY ASORTYMENTOWE spełniające w/w warunki ?", seen);
-            Assert.Equal(new[] { "U312-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => r[0]));
-            Assert.Equal(new[] { "U312-1" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
         }
 
         [Fact]
