@@ -16,6 +16,8 @@ namespace EMat.Tests.Part003
         public RozliczenieKosztowNtpkTests()
         {
             Keyboard.KeyClear();
+            // An Esc that an earlier job took stays the last key, and the print would then ask whether to stop.
+            Keyboard.SetLastKey("");
         }
 
         private static TableROB_Rozl_zuzyc_mat_ Row(string urk, string mpk, int stan, string zlec, decimal war)
