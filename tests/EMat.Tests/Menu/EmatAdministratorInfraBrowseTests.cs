@@ -157,6 +157,8 @@ namespace EMat.Tests.Menu
                 row.NaMat.NZ_asortymentu = "MATERIAL " + material;
                 row.Insert();
             }
+            // The conversion window first counts the rows of the table that the data repository names under the number.
+            new TableADokOper().CreateTable();
             ShowsMovesAndCloses<EMat.iBrows_251_294.Browse_KontrCen>(276, "EdittableKontrCen_FenviVo_SY_asortymentu_Z",
                 b => b.tableKontrCen.FenviVo.SY_asortymentu_Z, "M1", "M2", "M3");
         }
@@ -174,6 +176,7 @@ namespace EMat.Tests.Menu
                 row.Opis = "OKRES " + period;
                 row.Insert();
             }
+            new TableXTPKOpis().CreateTable();
             ShowsMovesAndCloses<EMat.iBrows_295_315.Browse_XOkresy>(301, "EdittableXOkresy_Opis", b => b.tableXOkresy.Opis,
                 "OKRES 1", "OKRES 2", "OKRES 3");
         }
