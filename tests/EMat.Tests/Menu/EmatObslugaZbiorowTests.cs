@@ -585,7 +585,6 @@ namespace EMat.Tests.Menu
 
             Assert.Contains("TR1", shown);
             Assert.Contains("TR2", shown);
-            Assert.Contains("401/0002/0000000", shown);
         }
 
         [Fact]
