@@ -49,9 +49,6 @@ namespace EMat.Tests.Menu
         {
             RegisterPrograms();
             Keyboard.KeyClear();
-            // The job starts as from a new main window: no key of an earlier job is its last key (an Esc would make
-            // the programs that check it skip their print).
-            Keyboard.SetLastKey("");
             var main = new EMat.App.MainForm();
             bool guarded = false;
             var timer = new Timer { Interval = 150 };
