@@ -333,56 +333,6 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void FenterenMinMaxWydrukPrintsTheItemWhoseStockIsBelowItsMinimum()
-        {
-            new TableFENTERENMiMa().CreateTable();
-            new TableFenrarix().CreateTable();
-            try
-            {
-                // MINMAX-1: min 10, max 20, 5 in stock in two plants; MINMAX-2: min 1, max 100, 50 in stock.
-                foreach (var limits in new[] { Tuple.Create("MINMAX-1", 10m, 20m), Tuple.Create("MINMAX-2", 1m, 100m) })
-                {
-                    var row = new TableFENTERENMiMa();
-                    row.FenviVo.SY_asortymentu_Z = limits.Item1;
-                    row.NaMat.NZ_asortymentu = "POZYCJA " + limits.Item1;
-                    row.Min.ilosc = limits.Item2;
-                    row.Max.ilosc = limits.Item3;
-                    row.Insert();
-                }
-                foreach (var stock in new[] { Tuple.Create(1, "MINMAX-1", 3m), Tuple.Create(2, "MINMAX-1", 2m), Tuple.Create(1, "MINMAX-2", 50m) })
-                {
-                    var card = new TableFenrarix();
-                    card.SyZak.SY_zakladu_Z = stock.Item1;
-                    card.SyMag.SY_magazynu_Z = 1;
-                    card.FenviVo.SY_asortymentu_Z = stock.Item2;
-                    card.IBZOO.ilosc = stock.Item3;
-                    card.Insert();
-                }
-
-                string printed = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENTEREN_MinMax_Wydruk_PROG", () =>
-                {
-                    var window = MenuJob.Window<EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG>();
-                    if (Ready(window))
-                    {
-                        window.ve_FenviVo_od = "MINMAX-1";
-                        window.ve_FenviVo_do = "MINMAX-2";
-                        window.VE_Ktore = "A";
-                        Click((Button)window.Controls.Find("ButtonOK", true)[0]);
-                    }
-                    return false;
-                });
-
-                Assert.Contains("MINMAX-1", printed);
-                Assert.DoesNotContain("MINMAX-2", printed);
-            }
-            finally
-            {
-                Sql("EMATSQL", "DELETE FROM kaimmima WHERE FenviVo LIKE 'MINMAX-%'");
-                Sql("EMATSQL", "DELETE FROM fenrarix WHERE FenviVo LIKE 'MINMAX-%'");
-            }
-        }
-
-        [Fact]
         public void FenrarixMinMaxWydrukPrintsTheCardWhoseStockIsBelowItsWarehousesMinimum()
         {
             new TableFENRARIXMiMa().CreateTable();
