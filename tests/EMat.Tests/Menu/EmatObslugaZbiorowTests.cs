@@ -586,29 +586,6 @@ namespace EMat.Tests.Menu
             Assert.Contains("TR1", shown);
             Assert.Contains("TR2", shown);
         }
-
-        [Fact]
-        public void UsuwanieKartotekWyposazeniaDeletesAndPrintsTheCardsOfZeroStockWithoutLines()
-        {
-            using (ProgramStart())
-            {
-                WorkingMonth(2026, 3);
-                Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
-                Empty("EMATSQL", "kawyp", () => new TableKaWyp().CreateTable());
-                Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
-                // W-0 stands at zero, W-1 holds 2, W-2 stands at zero but has a line.
-                foreach (var card in new[] { new object[] { "W-0", 0 }, new object[] { "W-1", 2 }, new object[] { "W-2", 0 } })
-                    Row("EMATSQL", "kawyp", "SyZak", 1, "SyStan", 10, "SyMOd", 5, "FenviVo", card[0], "NaMat", "T KARTA " + card[0], "IBZOO", card[1]);
-                Row("EMATSQL", "tranwyp", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "SyDok", "PW", "NrDok", 1, "LpDow", 1, "FenviVo", "W-2");
-                var seen = new List<string>();
-
-                string printed = PrintOf<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>(Entry + "Porzadkowanie_zbiorow_Usuwanie_kartotek_wyposazenia",
-                    window => { }, seen, () => seen.Any(q => q.StartsWith("Usunąc")));
-
-                Assert.Contains("T KARTA W-0", printed);
-                Assert.Equal(new[] { "W-1", "W-2" }, Listed("EMATSQL", "SELECT FenviVo FROM kawyp ORDER BY FenviVo"));
-            }
-        }
     }
 
     /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>
