@@ -1,5 +1,5 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Lang;using MT = Master.Variables;using IT = Master.Internal;using LF = Master.Functions;using RF = Master.GenerationFunctions;using GO = Master.GlobalOperations;using SK = Master.SharedKernel;using F = Master.Field;using R = Master.Record;using DB = Master.DataBlock;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Poczatek_str_
+using KMPRuntime.Lang;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Poczatek_str_
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;

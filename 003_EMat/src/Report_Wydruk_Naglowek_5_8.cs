@@ -1,5 +1,5 @@
 using KMPRuntime.Report;
-using KMPRuntime.Lang;using MT = Master.Variables;using IT = Master.Internal;using LF = Master.Functions;using RF = Master.GenerationFunctions;using GO = Master.GlobalOperations;using SK = Master.SharedKernel;using F = Master.Field;using R = Master.Record;using DB = Master.DataBlock;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Report_Wydruk_Naglowek_5_8 : TextOutputForm
+using KMPRuntime.Lang;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Report_Wydruk_Naglowek_5_8 : TextOutputForm
     {
         /// <summary>
         /// Parent report; Read writes into its V_Nagl_5, so it needs the constructor that takes a

@@ -1,5 +1,5 @@
 using KMPRuntime.Report;
-using KMPRuntime.Lang;using MT = Master.Variables;using IT = Master.Internal;using LF = Master.Functions;using RF = Master.GenerationFunctions;using GO = Master.GlobalOperations;using SK = Master.SharedKernel;using F = Master.Field;using R = Master.Record;using DB = Master.DataBlock;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Report_Wydruk_Pocz_str_1_7 : TextOutputForm
+using KMPRuntime.Lang;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Report_Wydruk_Pocz_str_1_7 : TextOutputForm
     {
         private Wydruk parent;
 
