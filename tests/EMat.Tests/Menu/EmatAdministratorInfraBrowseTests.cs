@@ -181,6 +181,31 @@ namespace EMat.Tests.Menu
                 "OKRES 1", "OKRES 2", "OKRES 3");
         }
 
+        [Fact]
+        public void TheFormsParametersBrowseShowsItsRowsInItsOwnTableControlMovesAndClosesOnEsc()
+        {
+            // The conversion window counts the rows of the table that the data repository names under the number.
+            new TableNTpkEmatUPR().CreateTable();
+            var table = new TableParFormularze();
+            table.CreateTable();
+            Operator.Sql(table.GetDatabase(), "DELETE FROM " + table.GetName());
+            try
+            {
+                foreach (string symbol in new[] { "F1", "F2", "F3" })
+                {
+                    var row = new TableParFormularze();
+                    row.Symbol = symbol;
+                    row.Insert();
+                }
+                ShowsMovesAndCloses<EMat.iBrows_295_315.Browse_ParFormularze>(310, "EdittableParFormularze_Symbol", b => b.tableParFormularze.Symbol,
+                    "F1", "F2", "F3");
+            }
+            finally
+            {
+                Operator.Sql(table.GetDatabase(), "DELETE FROM " + table.GetName());
+            }
+        }
+
         /// <summary>
         /// Opens the browse of table number (a message tells a row count first): its column shows the rows written, Down moves
         /// the form's row to the second, Esc closes it.

@@ -1,4 +1,5 @@
-// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection.
+// Written from its callers (iBrows_295_315, which runs it, its table control and rows) on the model of the complete forms of the collection
+// (its first-commit table control 003_EMat/src/EMat/Browse_ParFormularzeTable.cs called as Browse_FKRejestry calls its own).
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -18,6 +19,7 @@ namespace EMat.iBrows_295_315
         public LannoDex.TableParFormularze tableParFormularze = new LannoDex.TableParFormularze();
         public DataEngine DataSourcetableParFormularze;
         private Browse_ParFormularzeTable TableBrowse_ParFormularze;
+        private IBrowseTable tableCalls;
 
         public Browse_ParFormularze(iBrows_295_315 parentControl)
         {
@@ -92,6 +94,8 @@ namespace EMat.iBrows_295_315
             tableParFormularze.RegisterSubs(reflect);
             tableParFormularze.RegisterAnal(reflect);
             TableBrowse_ParFormularze.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ParFormularze.LoadData, TableBrowse_ParFormularze.InitializeTable, TableBrowse_ParFormularze.FetchData, TableBrowse_ParFormularze.ViewRefresh, TableBrowse_ParFormularze.NextRow, TableBrowse_ParFormularze.PreviousRow,
+                TableBrowse_ParFormularze.NextScreen, TableBrowse_ParFormularze.PreviousScreen, TableBrowse_ParFormularze.FirstRow, TableBrowse_ParFormularze.LastRow, TableBrowse_ParFormularze.UnregisterUpdateHandlers);
         }
 
         public static Browse_ParFormularze Provide(iBrows_295_315 parentControl)
@@ -101,7 +105,7 @@ namespace EMat.iBrows_295_315
 
         protected override IBrowseTable TableControl
         {
-            get { return TableBrowse_ParFormularze; }
+            get { return tableCalls; }
         }
 
         public override DataEngine Source
@@ -128,12 +132,145 @@ namespace EMat.iBrows_295_315
 
         protected override void ReadRecord(DataRowView cr)
         {
-            Browse_ParFormularzeTable.Read(tableParFormularze, cr);
+            tableParFormularze.ReadIdentity(cr);
+            tableParFormularze.ReadSymbol(cr);
+            tableParFormularze.ReadNazwa_1(cr);
+            tableParFormularze.ReadNazwa_2(cr);
+            tableParFormularze.ReadNazwa_3(cr);
+            tableParFormularze.ReadRegon(cr);
+            tableParFormularze.ReadKraj(cr);
+            tableParFormularze.ReadWojewodztwo(cr);
+            tableParFormularze.ReadPowiat(cr);
+            tableParFormularze.ReadGmina(cr);
+            tableParFormularze.ReadKod_pocztowy(cr);
+            tableParFormularze.ReadPoczta(cr);
+            tableParFormularze.ReadMiejscowosc(cr);
+            tableParFormularze.ReadUlica(cr);
+            tableParFormularze.ReadNr_domu(cr);
+            tableParFormularze.ReadNrLokalu(cr);
+            tableParFormularze.ReadNip_podatnika(cr);
+            tableParFormularze.ReadDeklaracja_MK(cr);
+            tableParFormularze.ReadUrzadSkarbowy(cr);
+            tableParFormularze.ReadRodzaj_podatnika(cr);
+            tableParFormularze.ReadSciezka(cr);
+            tableParFormularze.ReadStandard_PL_w_bazach(cr);
+            tableParFormularze.ReadZaokraglenie(cr);
+            tableParFormularze.ReadSekcja_C(cr);
+            tableParFormularze.ReadSekcja_D(cr);
+            tableParFormularze.ReadSekcja_E(cr);
+            tableParFormularze.ReadVat7ZopiN100(cr);
+            tableParFormularze.ReadL1(cr);
+            tableParFormularze.ReadL2(cr);
+            tableParFormularze.ReadL3(cr);
+            tableParFormularze.ReadL4(cr);
+            tableParFormularze.ReadL5(cr);
+            tableParFormularze.ReadL6(cr);
+            tableParFormularze.ReadA1(cr);
+            tableParFormularze.ReadA2(cr);
+            tableParFormularze.ReadA3(cr);
+            tableParFormularze.ReadA4(cr);
+            tableParFormularze.ReadA5(cr);
+            tableParFormularze.ReadA6(cr);
+            tableParFormularze.ReadA7(cr);
+            tableParFormularze.ReadA5_1(cr);
+            tableParFormularze.ReadA5_2(cr);
+            tableParFormularze.ReadA5_3(cr);
+            tableParFormularze.ReadA5_4(cr);
+            tableParFormularze.ReadA5_5(cr);
+            tableParFormularze.ReadA20_1(cr);
+            tableParFormularze.ReadA20_2(cr);
+            tableParFormularze.ReadA30_1(cr);
+            tableParFormularze.ReadA30_2(cr);
+            tableParFormularze.ReadA30_3(cr);
+            tableParFormularze.ReadA30_4(cr);
+            tableParFormularze.ReadA30_5(cr);
+            tableParFormularze.ReadA30_6(cr);
+            tableParFormularze.ReadA30_7(cr);
+            tableParFormularze.ReadA30_8(cr);
+            tableParFormularze.ReadA50(cr);
+            tableParFormularze.ReadA100(cr);
+            tableParFormularze.ReadN1(cr);
+            tableParFormularze.ReadN2(cr);
+            tableParFormularze.ReadN3(cr);
+            tableParFormularze.ReadN4(cr);
+            tableParFormularze.ReadD1(cr);
+            tableParFormularze.ReadD2(cr);
+            tableParFormularze.ReadD3(cr);
+            tableParFormularze.ReadD4(cr);
+            tableParFormularze.ReadSynt(cr);
+            tableParFormularze.ReadSubs(cr);
+            tableParFormularze.ReadAnal(cr);
         }
 
         protected override void BlankRecord()
         {
-            Browse_ParFormularzeTable.Blank(tableParFormularze);
+            tableParFormularze.Symbol = "";
+            tableParFormularze.Nazwa_1 = "";
+            tableParFormularze.Nazwa_2 = "";
+            tableParFormularze.Nazwa_3 = "";
+            tableParFormularze.Regon = "";
+            tableParFormularze.Kraj = "";
+            tableParFormularze.Wojewodztwo = "";
+            tableParFormularze.Powiat = "";
+            tableParFormularze.Gmina = "";
+            tableParFormularze.Kod_pocztowy = "";
+            tableParFormularze.Poczta = "";
+            tableParFormularze.Miejscowosc = "";
+            tableParFormularze.Ulica = "";
+            tableParFormularze.Nr_domu = "";
+            tableParFormularze.NrLokalu = "";
+            tableParFormularze.Nip_podatnika = "";
+            tableParFormularze.Deklaracja_MK = "";
+            tableParFormularze.UrzadSkarbowy = "";
+            tableParFormularze.Rodzaj_podatnika = "";
+            tableParFormularze.Sciezka.Pelny_plik = "";
+            tableParFormularze.Standard_PL_w_bazach = 0;
+            tableParFormularze.Zaokraglenie = 0;
+            tableParFormularze.Sekcja_C = false;
+            tableParFormularze.Sekcja_D = false;
+            tableParFormularze.Sekcja_E = false;
+            tableParFormularze.Vat7ZopiN100 = false;
+            tableParFormularze.L1 = false;
+            tableParFormularze.L2 = false;
+            tableParFormularze.L3 = false;
+            tableParFormularze.L4 = false;
+            tableParFormularze.L5 = false;
+            tableParFormularze.L6 = false;
+            tableParFormularze.A1 = "";
+            tableParFormularze.A2 = "";
+            tableParFormularze.A3 = "";
+            tableParFormularze.A4 = "";
+            tableParFormularze.A5 = "";
+            tableParFormularze.A6 = "";
+            tableParFormularze.A7 = "";
+            tableParFormularze.A5_1 = "";
+            tableParFormularze.A5_2 = "";
+            tableParFormularze.A5_3 = "";
+            tableParFormularze.A5_4 = "";
+            tableParFormularze.A5_5 = "";
+            tableParFormularze.A20_1 = "";
+            tableParFormularze.A20_2 = "";
+            tableParFormularze.A30_1 = "";
+            tableParFormularze.A30_2 = "";
+            tableParFormularze.A30_3 = "";
+            tableParFormularze.A30_4 = "";
+            tableParFormularze.A30_5 = "";
+            tableParFormularze.A30_6 = "";
+            tableParFormularze.A30_7 = "";
+            tableParFormularze.A30_8 = "";
+            tableParFormularze.A50 = "";
+            tableParFormularze.A100 = "";
+            tableParFormularze.N1 = 0;
+            tableParFormularze.N2 = 0;
+            tableParFormularze.N3 = 0;
+            tableParFormularze.N4 = 0;
+            tableParFormularze.D1.Data = Dates.InitialDate;
+            tableParFormularze.D2.Data = Dates.InitialDate;
+            tableParFormularze.D3.Data = Dates.InitialDate;
+            tableParFormularze.D4.Data = Dates.InitialDate;
+            tableParFormularze.Synt.Konto_synt_ = 0;
+            tableParFormularze.Subs.Konto_subs_ = 0;
+            tableParFormularze.Anal.Konto_anal_ = 0;
         }
 
         protected override bool IsDirty()
