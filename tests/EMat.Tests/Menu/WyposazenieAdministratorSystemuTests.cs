@@ -30,35 +30,15 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        /// <summary>The tables redirected to tables of the test's own (made empty) while the value lives; dropped after.</summary>
         private readonly Dictionary<Type, string> own = new Dictionary<Type, string>();
 
         private IDisposable OwnTables(params Type[] tables)
         {
-            var names = tables.Select(t => OwnTable("w_t")).ToArray();
+            string[] names;
+            var redirected = Redirected(out names, tables);
             for (int i = 0; i < tables.Length; i++)
-            {
                 own[tables[i]] = names[i];
-                tables[i].GetMethod("SetSource").Invoke(null, new object[] { names[i] });
-                tables[i].GetMethod("CreateTable").Invoke(Activator.CreateInstance(tables[i]), null);
-            }
-            return new Undo(() =>
-            {
-                for (int i = 0; i < tables.Length; i++)
-                {
-                    object table = Activator.CreateInstance(tables[i]);
-                    string database = (string)tables[i].GetMethod("GetDatabase").Invoke(table, null);
-                    tables[i].GetMethod("ResetSource").Invoke(null, null);
-                    DropTable(database, names[i]);
-                }
-            });
-        }
-
-        private sealed class Undo : IDisposable
-        {
-            private readonly Action undo;
-            public Undo(Action undo) { this.undo = undo; }
-            public void Dispose() { undo(); }
+            return redirected;
         }
 
         private static void Period()
@@ -206,6 +186,40 @@ namespace EMat.Tests.Menu
                 Assert.Equal(new[] { "Czy mam usunąć tego operatora ?" }, seen);
                 Assert.Equal(new[] { "BARBARA" }, Rows("INFRA", "SELECT Nazwa FROM " + own[typeof(TableOperator)]).Select(Shown));
             }
+        }
+    }
+
+    public static partial class Operator
+    {
+        /// <summary>
+        /// The tables (types of LannoDex) redirected to empty tables of the test's own while the value lives (their names
+        /// given back); then redirected back and dropped.
+        /// </summary>
+        public static IDisposable Redirected(out string[] names, params Type[] tables)
+        {
+            var own = tables.Select(t => OwnTable("w_t")).ToArray();
+            names = own;
+            for (int i = 0; i < tables.Length; i++)
+            {
+                tables[i].GetMethod("SetSource").Invoke(null, new object[] { own[i] });
+                tables[i].GetMethod("CreateTable").Invoke(Activator.CreateInstance(tables[i]), null);
+            }
+            return new Undo(() =>
+            {
+                for (int i = 0; i < tables.Length; i++)
+                {
+                    string database = (string)tables[i].GetMethod("GetDatabase").Invoke(Activator.CreateInstance(tables[i]), null);
+                    tables[i].GetMethod("ResetSource").Invoke(null, null);
+                    DropTable(database, own[i]);
+                }
+            });
+        }
+
+        private sealed class Undo : IDisposable
+        {
+            private readonly Action undo;
+            public Undo(Action undo) { this.undo = undo; }
+            public void Dispose() { undo(); }
         }
     }
 }

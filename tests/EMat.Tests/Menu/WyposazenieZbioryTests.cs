@@ -31,19 +31,12 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>The table redirected to an empty table of the test's own until the test ends; returns its name.</summary>
-        private string Own<T>() where T : new()
+        private string Own<T>()
         {
-            string name = OwnTable("z_t");
-            typeof(T).GetMethod("SetSource").Invoke(null, new object[] { name });
-            object table = new T();
-            typeof(T).GetMethod("CreateTable").Invoke(table, null);
-            string database = (string)typeof(T).GetMethod("GetDatabase").Invoke(table, null);
-            undo.Add(() =>
-            {
-                typeof(T).GetMethod("ResetSource").Invoke(null, null);
-                DropTable(database, name);
-            });
-            return name;
+            string[] names;
+            var redirected = Redirected(out names, typeof(T));
+            undo.Add(redirected.Dispose);
+            return names[0];
         }
 
         [Fact]

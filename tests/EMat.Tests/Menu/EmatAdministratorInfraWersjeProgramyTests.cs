@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>EMAT > Administrator INFRA > Wersje: the versions' programs (1.6, 3.1), each run from its entry in the main window.</summary>
+    [Collection("Parts")]
+    public class EmatAdministratorInfraWersjeProgramyTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+        private readonly List<IDisposable> undo = new List<IDisposable>();
+
+        public EmatAdministratorInfraWersjeProgramyTests()
+        {
+            Keyboard.SetLastKey("");
+        }
+
+        public void Dispose()
+        {
+            undo.Reverse();
+            undo.ForEach(u => u.Dispose());
+            Keyboard.SetLastKey("");
+            start.Dispose();
+        }
+
+        /// <summary>The tables redirected to empty tables of the test's own until the test ends; returns their names.</summary>
+        private string[] Own(params Type[] tables)
+        {
+            string[] names;
+            undo.Add(Redirected(out names, tables));
+            return names;
+        }
+
+        /// <summary>
+        /// Przegladarka-wyszukiwarka FENTEREN: the operator looks for the items whose name holds a word; the items found are
+        /// listed in the browse of the search's items.
+        /// </summary>
+        [Fact]
+        public void PrzegladarkaWyszukiwarkaListsTheItemsWhoseNameHoldsTheWord()
+        {
+            SignIn(EMat.Const.AccessRights.EM_PRZKAIM);
+            string found = Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableW_Slowa), typeof(TableW_Asortymenty))[3];
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            foreach (string[] i in new[] { new[] { "W-1", "WIERTARKA UDAROWA" }, new[] { "K-1", "KRZESLO" }, new[] { "W-2", "MINI WIERTARKA" } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = i[0];
+                item.NaMat.NZ_asortymentu = i[1];
+                item.Insert();
+            }
+            var seen = new List<string>();
+            string[] listed = null;
+            int asked = 0;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladarka_wyszukiwarka_FENTEREN", () =>
+            {
+                if (Read(seen))
+                    return false;
+                var word = MenuJob.Window<EMat.Wyszukaj_PROG.Wczytaj_Slowo>();
+                var browse = MenuJob.Window<EMat.FENTEREN_ROB_PRZEG.Bowse>();
+                if (Ready(word))
+                {
+                    // The word, then (the second time it is asked) Esc.
+                    if (asked++ == 0)
+                    {
+                        Type(word.Editv_slowo_NZ_asortymentu, "WIERTARKA");
+                        Click(word.ButtonOK);
+                    }
+                    else
+                        Key(word, Keys.Escape);
+                }
+                if (Ready(browse))
+                {
+                    listed = Rows("EMATSQL", "SELECT SyAsort, NaSort FROM " + found + " ORDER BY SyAsort").Select(r => r[0] + " " + r[1]).ToArray();
+                    Key(browse, Keys.Escape);
+                }
+                return false;
+            }));
+
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "W-1 WIERTARKA UDAROWA", "W-2 MINI WIERTARKA" }, listed);
+        }
+    }
+}
