@@ -72,5 +72,124 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Skasować dokument ?" }, seen);
             Assert.Equal(new[] { "D1", "D3" }, Rows("EMATSQL", "SELECT SyDok FROM " + kinds + " ORDER BY SyDok").Select(r => (string)r[0]));
         }
+            /// <summary>Kartoteka wyposażenia: the operator takes plant 7 and post 10; the list shows the cards of that post alone (their symbols).</summary>
+        [Fact]
+        public void KartotekaWyposazeniaListsTheCardsOfThePlantAndPost()
+        {
+            foreach (var t in new[] { typeof(TableSGrup), typeof(TableFenteren), typeof(TableSRoAs), typeof(TableSMod) })
+                undo.Add(Redirected(out _, t).Dispose);
+            Own<TableParEmat>();
+            Own<TableSZakl>();
+            Own<TableStanKosz>();
+            Own<TableKaWyp>();
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.DFenviVo = 10;
+            par.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+            plant.Insert();
+            foreach (int p in new[] { 10, 20 })
+            {
+                var post = new TableStanKosz();
+                post.SyZak.SY_zakladu_Z = 7;
+                post.SyStan.Konto_anal_ = p;
+                post.NaStan.nazwa = "STANOWISKO " + p;
+                post.Insert();
+            }
+            foreach (var c in new[] { Tuple.Create(10, "W-1", "WIERTARKA"), Tuple.Create(10, "W-2", "KRZESLO"), Tuple.Create(20, "W-3", "SZAFA") })
+            {
+                var card = new TableKaWyp();
+                card.ResetIdentity();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyStan.Konto_anal_ = c.Item1;
+                card.SyMOd.Konto_anal_ = 5;
+                card.FenviVo.SY_asortymentu_Z = c.Item2;
+                card.NaMat.NZ_asortymentu = c.Item3;
+                card.Insert();
+            }
+            var seen = new List<string>();
+            List<string> shown = null;
+            int asked = 0;
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Kartoteka_wyposazenia", () =>
+            {
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                var choice = MenuJob.Window<EMat.Kartoteka_wyposazenia_PROG.Czyt_ZakMag>();
+                var list = MenuJob.Window<EMat.Kartoteka_wyposazenia_PROG.Obsluga_wykazu>();
+                if (list != null && Loaded(list) && Settled(list) && Ready(list))
+                {
+                    shown = Texts(list);
+                    Key(list, Keys.Escape);
+                }
+                else if (list == null && Ready(choice))
+                {
+                    if (asked++ > 0)
+                        Key(choice, Keys.Escape);
+                    else
+                    {
+                        Type(choice.Editve_SyZak_SY_zakladu_Z, "7");
+                        Type(choice.Editve_SyStan_Konto_anal_, "10");
+                        Click(choice.ButtonOK);
+                    }
+                }
+                return false;
+            }));
+
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.Contains("W-1", shown);
+            Assert.Contains("W-2", shown);
+            Assert.DoesNotContain("W-3", shown);
+        }
+
+        /// <summary>Konta do stanowisk kosztów: the list shows the cost posts' MPK accounts, with the plant's and post's names.</summary>
+        [Fact]
+        public void KontaDoStanowiskKosztowListsThePostsAccounts()
+        {
+            foreach (var t in new[] { typeof(TableParametry), typeof(TableParEmat), typeof(TableSMPK2), typeof(TableGR_zdarzen), typeof(TableSL_zdarzen) })
+                undo.Add(Redirected(out _, t).Dispose);
+            Own<TableSZakl>();
+            Own<TableStanKosz>();
+            Own<TableStanKoszMPK>();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+            plant.Insert();
+            var post = new TableStanKosz();
+            post.SyZak.SY_zakladu_Z = 7;
+            post.SyStan.Konto_anal_ = 10;
+            post.NaStan.nazwa = "NARZEDZIOWNIA";
+            post.Insert();
+            var account = new TableStanKoszMPK();
+            account.SyZak.SY_zakladu_Z = 7;
+            account.SyStan.Konto_anal_ = 10;
+            account.MPK1.Konto_synt_ = 594;
+            account.MPK2.Konto_subs_ = 1;
+            account.MPK3.Konto_anal_ = 22;
+            account.Insert();
+            var seen = new List<string>();
+            List<string> shown = null;
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Konta_do_stanowisk_kosztow", () =>
+            {
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                var list = MenuJob.Window<EMat.Stanowiska_k_konta_SL.Obsluga_wykazu>();
+                if (Loaded(list) && Settled(list) && Ready(list))
+                {
+                    shown = Texts(list);
+                    Key(list, Keys.Escape);
+                }
+                return false;
+            }));
+
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.Empty(seen);
+            Assert.Contains("ZAKLAD SIEDEM", shown);
+            Assert.Contains("NARZEDZIOWNIA", shown);
+            Assert.Contains("594", shown);
+            Assert.Contains("22", shown);
+        }
     }
 }
