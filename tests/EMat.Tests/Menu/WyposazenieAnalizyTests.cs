@@ -60,6 +60,9 @@ namespace EMat.Tests.Menu
                 plant.SyZak.SY_zakladu_Z = 7;
                 plant.NaZak.nazwa = "ZAKLAD SIEDEM";
                 plant.Insert();
+                plant.SyZak.SY_zakladu_Z = 8;
+                plant.NaZak.nazwa = "ZAKLAD OSIEM";
+                plant.Insert();
                 foreach (string k in new[] { "ZW+ ", "LT +" })
                 {
                     var kind = new TableSDokW();
