@@ -90,5 +90,36 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
             Assert.Equal(new[] { "W-1 WIERTARKA UDAROWA", "W-2 MINI WIERTARKA" }, listed);
         }
+            /// <summary>Tools > Kartoteka asort.(WYDR): the catalogue of items printed, each with its name and unit.</summary>
+        [Fact]
+        public void KartotekaAsortWydrPrintsTheItemsOfTheCatalogue()
+        {
+            Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableSGrup), typeof(TableFenrarix), typeof(TableSRoAs));
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            // The symbol printed is cut to the parts' lengths.
+            par.Dl1Czl = 3;
+            par.Insert();
+            foreach (string[] i in new[] { new[] { "W-1", "WIERTARKA UDAROWA", "SZT" }, new[] { "K-1", "KRZESLO BIUROWE", "KPL" } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = i[0];
+                item.NaMat.NZ_asortymentu = i[1];
+                item.Jemi1.Jednostka_miary = i[2];
+                item.Insert();
+            }
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Tools_Kartoteka_asort_WYDR", () =>
+            {
+                var window = MenuJob.Window<EMat.Kartoteka_asort_WYDR_PROG_1.Kartoteka_asort_WYDR_PROG_1>();
+                if (Loaded(window) && Settled(window))
+                    Steps(window, () => RunEvent(window, EventDefs.EventUserAction1));
+                return false;
+            });
+
+            Assert.Matches(@"1\s+K-1\s+KRZESLO BIUROWE\s+KPL", printed);
+            Assert.Matches(@"2\s+W-1\s+WIERTARKA UDAROWA\s+SZT", printed);
+        }
     }
 }
