@@ -191,5 +191,92 @@ namespace EMat.Tests.Menu
             Assert.Contains("594", shown);
             Assert.Contains("22", shown);
         }
+            /// <summary>
+        /// Inwentaryzacja > Aktualizacja ark. spisowych: the operator takes plant 61, post 20, person 30 and confirms; the
+        /// sheet's lines of that post are listed for the count (WIERTARKA, KRZESLO), not those of post 21 (BIURKO).
+        /// </summary>
+        [Fact]
+        public void AktualizacjaArkSpisowychListsTheLinesOfTheChosenPostsSheet()
+        {
+            SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
+            foreach (var t in new[] { typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableInWyp), typeof(TableNagInWyp),
+                typeof(TableROB_InWyp), typeof(TableROB_InWyp1), typeof(TableFenteren), typeof(TableSGrup) })
+                undo.Add(Redirected(out _, t).Dispose);
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.DFenviVo = 20;
+            par.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 61;
+            plant.Insert();
+            foreach (int station in new[] { 20, 21 })
+            {
+                var place = new TableStanKosz();
+                place.SyZak.SY_zakladu_Z = 61;
+                place.SyStan.Konto_anal_ = station;
+                place.Insert();
+                var person = new TableSMod();
+                person.SyZak.SY_zakladu_Z = 61;
+                person.SyStan.Konto_anal_ = station;
+                person.SyMOd.Konto_anal_ = 30;
+                person.Insert();
+                var head = new TableNagInWyp();
+                head.SyZak.SY_zakladu_Z = 61;
+                head.SyStan.Konto_anal_ = station;
+                head.SyMOd.Konto_anal_ = 30;
+                head.Insert();
+                foreach (string item in station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO" } : new[] { "SPIS-BIURKO" })
+                {
+                    var line = new TableInWyp();
+                    line.SyZak.SY_zakladu_Z = 61;
+                    line.SyStan.Konto_anal_ = station;
+                    line.SyMOd.Konto_anal_ = 30;
+                    line.NrArk.SY_zakladu_Z = 1;
+                    line.NrPoz.NR_dokumentu = item == "SPIS-KRZESLO" ? 2 : 1;
+                    line.FenviVo.SY_asortymentu_Z = item;
+                    line.NaMat.NZ_asortymentu = item.Substring(5);
+                    line.IloKs.ilosc = 2;
+                    line.Insert();
+                }
+            }
+            var seen = new List<string>();
+            var opened = new List<string>();
+            List<string> shown = null;
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Aktualizacja_ark_spisowych", () =>
+            {
+                if (Decide(seen, false) | Read(seen))
+                    return false;
+                var choice = MenuJob.Window<EMat.TalreLioOG.TalreLioOG_1>();
+                var list = MenuJob.Window<EMat.TalreLioOG.Obsluga_wykazu>();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !opened.Contains(f.GetType().Name)))
+                    opened.Add(f.GetType().Name);
+                if (list != null && Loaded(list) && Settled(list) && Ready(list))
+                {
+                    shown = Texts(list);
+                    Key(list, Keys.Escape);
+                }
+                else if (list == null && Ready(choice))
+                {
+                    if (shown != null)
+                        Key(choice, Keys.Escape);
+                    else
+                    {
+                        Type(choice.Editve_SyZak_SY_zakladu_Z, "61");
+                        Type(choice.Editve_SyStan_Konto_anal_, "20");
+                        Type(choice.Editve_SyMOd_Konto_anal_, "30");
+                        Click(choice.ButtonOK);
+                    }
+                }
+                return false;
+            }), string.Join(", ", opened) + " / " + string.Join(" / ", seen));
+
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.True(shown != null, string.Join(", ", opened) + " / " + string.Join(" / ", seen));
+            // Each line with its book quantity 2, counted 0 so far, and the shortage.
+            Assert.Equal(new[] { "SPIS-WIERTARKA", "1", "1", "2,000", "0,000", "-2,000" }, shown.SkipWhile(t => t != "SPIS-WIERTARKA").Take(6));
+            Assert.Contains("SPIS-KRZESLO", shown);
+            Assert.DoesNotContain("SPIS-BIURKO", shown);
+        }
     }
 }
