@@ -8,7 +8,7 @@ using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>Wyposażenie > Analizy: the synthetic specification of the equipment documents' turnover.</summary>
+    /// <summary>Wyposażenie > Analizy and > Wydruki księgowe: the equipment documents' turnover and the cards' stocks, printed.</summary>
     [Collection("Parts")]
     public class WyposazenieAnalizyTests : IDisposable
     {
@@ -88,6 +88,64 @@ namespace EMat.Tests.Menu
                 Assert.Matches(@"ZW.*330,00", printed);
                 Assert.Matches(@"LT.*40,00", printed);
                 Assert.DoesNotContain("999", printed);
+            }
+        }
+            /// <summary>
+        /// Wydruki księgowe > Skrócone zest. stanów wyposaż: the cards of plant 7 with their stock on the report day (the
+        /// item range cut to the parameters' parts), a card without stock left out.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestStanowWyposazPrintsTheCardsStock()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableKaWyp), typeof(TableTranWyp),
+                typeof(TableFenteren), typeof(TableSGrup), typeof(TableSDokW), typeof(TableFenrarix), typeof(TableSDok), typeof(Tabletran)))
+            {
+                var par = new TableParEmat();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Dl1Czl = 5;
+                par.DFenviVo = 5;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+                plant.Insert();
+                foreach (var c in new[] { Tuple.Create("W-001", "WIERTARKA", 2m, 500m), Tuple.Create("K-001", "KRZESLO", 3m, 240m), Tuple.Create("S-001", "SZAFA", 0m, 0m) })
+                {
+                    var item = new TableFenteren();
+                    item.FenviVo.SY_asortymentu_Z = c.Item1;
+                    item.NaMat.NZ_asortymentu = c.Item2;
+                    item.Jemi1.Jednostka_miary = "SZT";
+                    item.Insert();
+                    var card = new TableKaWyp();
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 7;
+                    card.SyStan.Konto_anal_ = 10;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = c.Item1;
+                    card.NaMat.NZ_asortymentu = c.Item2;
+                    card.IBORR.ilosc = c.Item3;
+                    card.WBORR.wartosc = c.Item4;
+                    card.Insert();
+                }
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Skrocone_zest_stanow_wyposaz", () =>
+                {
+                    var window = MenuJob.Window<EMat.Skrocone_zest_stanow_wypPROG.Skrocone_zest_stanow_wypPROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () =>
+                        {
+                            window.VE_fenvivo_od = "";
+                            window.VE_fenvivo_do = "ZZZZZ";
+                        }, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                Assert.Matches(@"1 007 0000010 0000005 K-0\s+KRZESLO\s+SZT.*3,000\s+240,00", printed);
+                Assert.Matches(@"2 007 0000010 0000005 W-0\s+WIERTARKA\s+SZT.*2,000\s+500,00", printed);
+                Assert.Matches(@"O g ó ł e m   w y d r u k\s+740,00", printed);
+                Assert.DoesNotContain("SZAFA", printed);
             }
         }
     }
