@@ -40,6 +40,45 @@ namespace EMat.Tests.Menu
             line.WarEw.wartosc = value;
             line.PrzeTran.Tak_Nie_P = true;
             line.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2031;
+            header.Mies = month;
+            header.SyZak.SY_zakladu_Z = 7;
+            header.SyStan.Konto_anal_ = 10;
+            header.SyMOd.Konto_anal_ = 5;
+            header.SyDok.SY_dokumentu_Z = document;
+            header.NrDok.NR_dokumentu = number;
+            header.PrzeTran.Tak_Nie_P = true;
+            header.Insert();
+        }
+
+        /// <summary>The period March 2031, plants 7 and 8, the document kinds ZW (receipt) and LT (issue) and their posted lines of plant 7.</summary>
+        private static void Documents()
+        {
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+            plant.Insert();
+            plant.SyZak.SY_zakladu_Z = 8;
+            plant.NaZak.nazwa = "ZAKLAD OSIEM";
+            plant.Insert();
+            foreach (string k in new[] { "ZW+ ", "LT +" })
+            {
+                var kind = new TableSDokW();
+                kind.SyDok.SY_dokumentu_Z = k.Substring(0, 2);
+                kind.NaDok.Nazwa_dokumentu = k.StartsWith("ZW") ? "ZWROT WYPOSAZENIA" : "LIKWIDACJA";
+                kind.Przych.Plus_minus_P = k.Substring(2, 1);
+                kind.Rozch.Plus_minus_P = k.Substring(3, 1);
+                kind.Insert();
+            }
+            Line("ZW", 1, 250m);
+            Line("ZW", 2, 80m);
+            Line("LT", 3, 40m);
+            Line("LT", 4, 999m, 2);
         }
 
         /// <summary>
@@ -50,32 +89,9 @@ namespace EMat.Tests.Menu
         public void SyntetSpecyfObrotDokumWypPrintsTheTurnoverOfEachDocumentKind()
         {
             string[] names;
-            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp)))
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
             {
-                var par = new TableParEmat();
-                par.Rok.Rok = 2031;
-                par.Miesiac = 3;
-                par.Insert();
-                var plant = new TableSZakl();
-                plant.SyZak.SY_zakladu_Z = 7;
-                plant.NaZak.nazwa = "ZAKLAD SIEDEM";
-                plant.Insert();
-                plant.SyZak.SY_zakladu_Z = 8;
-                plant.NaZak.nazwa = "ZAKLAD OSIEM";
-                plant.Insert();
-                foreach (string k in new[] { "ZW+ ", "LT +" })
-                {
-                    var kind = new TableSDokW();
-                    kind.SyDok.SY_dokumentu_Z = k.Substring(0, 2);
-                    kind.NaDok.Nazwa_dokumentu = k.StartsWith("ZW") ? "ZWROT WYPOSAZENIA" : "LIKWIDACJA";
-                    kind.Przych.Plus_minus_P = k.Substring(2, 1);
-                    kind.Rozch.Plus_minus_P = k.Substring(3, 1);
-                    kind.Insert();
-                }
-                Line("ZW", 1, 250m);
-                Line("ZW", 2, 80m);
-                Line("LT", 3, 40m);
-                Line("LT", 4, 999m, 2);
+                Documents();
 
                 string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
                 {
