@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>Wyposażenie > Analizy and > Wydruki księgowe: the equipment documents' turnover and the cards' stocks, printed.</summary>
+    [Collection("Parts")]
+    public class WyposazenieAnalizyTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public WyposazenieAnalizyTests()
+        {
+            Keyboard.SetLastKey("");
+        }
+
+        public void Dispose()
+        {
+            Keyboard.SetLastKey("");
+            start.Dispose();
+        }
+
+        private static void Line(string document, int number, decimal value, int month = 3)
+        {
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2031;
+            line.Mies = month;
+            line.SyZak.SY_zakladu_Z = 7;
+            line.SyStan.Konto_anal_ = 10;
+            line.SyMOd.Konto_anal_ = 5;
+            line.SyDok.SY_dokumentu_Z = document;
+            line.NrDok.NR_dokumentu = number;
+            line.FenviVo.SY_asortymentu_Z = "W-" + number;
+            line.Ilo.ilosc = 1;
+            line.WarEw.wartosc = value;
+            line.PrzeTran.Tak_Nie_P = true;
+            line.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2031;
+            header.Mies = month;
+            header.SyZak.SY_zakladu_Z = 7;
+            header.SyStan.Konto_anal_ = 10;
+            header.SyMOd.Konto_anal_ = 5;
+            header.SyDok.SY_dokumentu_Z = document;
+            header.NrDok.NR_dokumentu = number;
+            header.PrzeTran.Tak_Nie_P = true;
+            header.Insert();
+        }
+
+        /// <summary>The period March 2031, plants 7 and 8, the document kinds ZW (receipt) and LT (issue) and their posted lines of plant 7.</summary>
+        private static void Documents()
+        {
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+            plant.Insert();
+            plant.SyZak.SY_zakladu_Z = 8;
+            plant.NaZak.nazwa = "ZAKLAD OSIEM";
+            plant.Insert();
+            foreach (string k in new[] { "ZW+ ", "LT +" })
+            {
+                var kind = new TableSDokW();
+                kind.SyDok.SY_dokumentu_Z = k.Substring(0, 2);
+                kind.NaDok.Nazwa_dokumentu = k.StartsWith("ZW") ? "ZWROT WYPOSAZENIA" : "LIKWIDACJA";
+                kind.Przych.Plus_minus_P = k.Substring(2, 1);
+                kind.Rozch.Plus_minus_P = k.Substring(3, 1);
+                kind.Insert();
+            }
+            Line("ZW", 1, 250m);
+            Line("ZW", 2, 80m);
+            Line("LT", 3, 40m);
+            Line("LT", 4, 999m, 2);
+        }
+
+        /// <summary>
+        /// The turnover of March 2031 by document kind: receipts ZW (250,00 + 80,00) and issues LT (40,00); the February
+        /// line is outside the months asked for.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotDokumWypPrintsTheTurnoverOfEachDocumentKind()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
+            {
+                Documents();
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
+                {
+                    var window = MenuJob.Window<EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                Assert.Matches(@"ZW.*330,00", printed);
+                Assert.Matches(@"LT.*40,00", printed);
+                Assert.DoesNotContain("999", printed);
+            }
+        }
+            /// <summary>
+        /// Wydruki księgowe > Skrócone zest. stanów wyposaż: the cards of plant 7 with their stock on the report day (the
+        /// item range cut to the parameters' parts), a card without stock left out.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestStanowWyposazPrintsTheCardsStock()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableKaWyp), typeof(TableTranWyp),
+                typeof(TableFenteren), typeof(TableSGrup), typeof(TableSDokW), typeof(TableFenrarix), typeof(TableSDok), typeof(Tabletran)))
+            {
+                var par = new TableParEmat();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Dl1Czl = 5;
+                par.DFenviVo = 5;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+                plant.Insert();
+                foreach (var c in new[] { Tuple.Create("W-001", "WIERTARKA", 2m, 500m), Tuple.Create("K-001", "KRZESLO", 3m, 240m), Tuple.Create("S-001", "SZAFA", 0m, 0m) })
+                {
+                    var item = new TableFenteren();
+                    item.FenviVo.SY_asortymentu_Z = c.Item1;
+                    item.NaMat.NZ_asortymentu = c.Item2;
+                    item.Jemi1.Jednostka_miary = "SZT";
+                    item.Insert();
+                    var card = new TableKaWyp();
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 7;
+                    card.SyStan.Konto_anal_ = 10;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = c.Item1;
+                    card.NaMat.NZ_asortymentu = c.Item2;
+                    card.IBORR.ilosc = c.Item3;
+                    card.WBORR.wartosc = c.Item4;
+                    card.Insert();
+                }
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Skrocone_zest_stanow_wyposaz", () =>
+                {
+                    var window = MenuJob.Window<EMat.Skrocone_zest_stanow_wypPROG.Skrocone_zest_stanow_wypPROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () =>
+                        {
+                            window.VE_fenvivo_od = "";
+                            window.VE_fenvivo_do = "ZZZZZ";
+                        }, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                Assert.Matches(@"1 007 0000010 0000005 K-0\s+KRZESLO\s+SZT.*3,000\s+240,00", printed);
+                Assert.Matches(@"2 007 0000010 0000005 W-0\s+WIERTARKA\s+SZT.*2,000\s+500,00", printed);
+                Assert.Matches(@"O g ó ł e m   w y d r u k\s+740,00", printed);
+                Assert.DoesNotContain("SZAFA", printed);
+            }
+        }
+    }
+}
