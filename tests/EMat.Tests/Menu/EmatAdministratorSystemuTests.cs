@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using LannoDex;
 using Xunit;
@@ -345,6 +346,44 @@ namespace EMat.Tests.Menu
             new TableSMag().CreateTable();
             foreach (string table in new[] { "dokoper", "tran", "smag" })
                 Operator.Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 91");
+        }
+            [Fact]
+        public void ObslugaOperatorowListsTheOperatorsAndF3DeletesTheOneTheCursorStandsOn()
+        {
+            string table = Operator.OwnTable("operator_t");
+            TableOperator.SetSource(table);
+            try
+            {
+                new TableOperator().CreateTable();
+                foreach (string name in new[] { "AOPER1", "AOPER2" })
+                {
+                    var row = new TableOperator();
+                    row.Program = "EMAT";
+                    row.Nazwa.Operator = name;
+                    row.Insert();
+                }
+                var seen = new System.Collections.Generic.List<string>();
+                string listed = null;
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Obsluga_operatorow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Obsluga_OPERATOROW_PR.OPERATOR>();
+                    if (Operator.Decide(seen, true) | Operator.Read(seen))
+                        return false;
+                    if (window != null && Operator.Settled(window))
+                        Operator.Steps(window, () => listed = window.DataSourcetableOperator.RowCount() + " " + window.tableOperator.Nazwa.Operator.Trim(),
+                            () => Operator.Key(window, Keys.F3), () => { }, () => Operator.Later(window, window.Close));
+                    return false;
+                }));
+
+                Assert.Equal("2 AOPER1", listed);
+                Assert.Equal(new[] { "Czy mam usunąć tego operatora ?" }, seen);
+                Assert.Equal(new[] { "AOPER2" }, Operator.Rows("INFRA", "SELECT Nazwa FROM " + table).Select(r => (string)r[0]));
+            }
+            finally
+            {
+                TableOperator.ResetSource();
+                Operator.DropTable("INFRA", table);
+            }
         }
     }
 }

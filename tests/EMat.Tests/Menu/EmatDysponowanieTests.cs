@@ -30,10 +30,11 @@ namespace EMat.Tests.Menu
             plant.Insert();
         }
 
-        /// <summary>Dysponowanie dokumentów and Dysp.Rozch.na podst.przychodu open the documents' disposal, the second with the issues generated from a receipt.</summary>
+        /// <summary>Dysponowanie dokumentów (and Administrator INFRA's Dysponowanie ZrywanieAkcji) and Dysp.Rozch.na podst.przychodu open the documents' disposal, the second with the issues generated from a receipt.</summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow", false)]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysp_Rozch_na_podst_przychodu", true)]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Dysponowanie_ZrywanieAkcji", false)]
         public void TheEntryOpensTheDisposal(string entry, bool fromReceipt)
         {
             bool? issuesFromReceipt = null;

@@ -92,5 +92,36 @@ namespace EMat.Tests.Menu
                 Drop(table);
             }
         }
+            [Fact]
+        public void ParametrySaveTheMergedGroupAndTakeInTheContractorsOfTheListedGroups()
+        {
+            string table = MergedGroupS();
+            using (ProgramStart())
+                try
+                {
+                    WorkingMonth(2026, 5);
+                    Contractor("K", 5, "DOSTAWCA K");
+                    Contractor("D", 6, "DOSTAWCA D");
+
+                    var seen = Job<EMat.Parametry_GR_DSLP_PR.EKRAN>("mainMenuEntryEMAT_Administrator_systemu_Polaczony_slownik_kontrahentow_Parametry", null, null, window =>
+                    {
+                        window.parent.v_OD_NUMERU.Konto_anal_ = 9000;
+                        window.parent.v_WYKAZ_GRUP = "K";
+                        Event(window, EventDefs.EventUserAction1);
+                    });
+
+                    Assert.Equal(new[] { "S" }, Rows("EMATSQL", "SELECT RDAKth FROM paremat").Select(Shown));
+                    Assert.Equal(new[] { "S 9000 K" }, Rows("EMATSQL", "SELECT Alfa, Numeryczny, Picture FROM paremdod WHERE Parametr = 'GRSLPLDOST'").Select(Shown));
+                    // K's contractor is taken into S; D is not listed.
+                    Assert.Equal(new[] { "D DOSTAWCA D", "K DOSTAWCA K", "S DOSTAWCA K" },
+                        Rows("FKDIR2", "SELECT RdAnalityk, Nz1 FROM " + table + " ORDER BY RdAnalityk").Select(Shown));
+                }
+                finally
+                {
+                    Drop(table);
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'GRSLPLDOST'");
+                    Sql("EMATSQL", "UPDATE paremat SET RDAKth = ''");
+                }
+        }
     }
 }
