@@ -117,6 +117,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.iROKROK_9_znakow_PROC.iROKROK_9_znakow_PROC));
             Repository.Register(typeof(EMat.iLicencja_SPRW_PROC.iLicencja_SPRW_PROC));
             Repository.Register(typeof(EMat.iLicencja_BUDOWA_KLUCZA_PROC.iLicencja_BUDOWA_KLUCZA_PROC));
+            Repository.Register(typeof(EMat.iLicencja_dla_PROCEDUR_PR.iLicencja_dla_PROCEDUR_PR));
             Repository.Register(typeof(EMat.iDaj_wersje_programu_proc.iDaj_wersje_programu_proc));
             Repository.Register(typeof(EMat.Dopisz_DRUKARKE_PROC.Dopisz_DRUKARKE_PROC));
             Repository.Register(typeof(EMat.Sciezki_programu_PR.Sciezki_programu_PR));

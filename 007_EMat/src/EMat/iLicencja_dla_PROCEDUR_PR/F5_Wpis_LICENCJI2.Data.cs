@@ -2,7 +2,7 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
     using System;
     using System.ComponentModel;
-    using KMPRuntime;
+    using Lang = KMPRuntime.Lang;
 
     public partial class F5_Wpis_LICENCJI : System.Windows.Forms.Form
     {

@@ -25,8 +25,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                     // so assigning the current value again leaves isDirty_K28 untouched and does
                     // not trigger a rebind. This check is what keeps a handler that writes K28
                     // back from re-entering endlessly.
-                    if (lbt != null) // lbt is eventUpdate_K28
-                        lbt(this, null);
+                    if (changedK28 != null) // changedK28 is eventUpdate_K28
+                        changedK28(this, null);
                 }
             }
         }
@@ -54,8 +54,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                 {
                     field_K29 = value;
                     isDirty_K29 = true;
-                    if (lbu != null) // lbu is eventUpdate_K29
-                        lbu(this, null);
+                    if (changedK29 != null) // changedK29 is eventUpdate_K29
+                        changedK29(this, null);
                 }
             }
         }
@@ -80,8 +80,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                 {
                     field_K30 = value;
                     isDirty_K30 = true;
-                    if (lbv != null) // lbv is eventUpdate_K30
-                        lbv(this, null);
+                    if (changedK30 != null) // changedK30 is eventUpdate_K30
+                        changedK30(this, null);
                 }
             }
         }
@@ -110,8 +110,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                 {
                     field_v_POM_Klucz = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_POM_Klucz = true;
-                    if (lbw != null) // lbw is eventUpdate_v_POM_Klucz
-                        lbw(this, null);
+                    if (changedv_POM_Klucz != null) // changedv_POM_Klucz is eventUpdate_v_POM_Klucz
+                        changedv_POM_Klucz(this, null);
                 }
             }
         }
@@ -130,8 +130,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                 {
                     field_v_Deszyfr = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_Deszyfr = true;
-                    if (lbx != null) // lbx is eventUpdate_v_Deszyfr
-                        lbx(this, null);
+                    if (changedv_Deszyfr != null) // changedv_Deszyfr is eventUpdate_v_Deszyfr
+                        changedv_Deszyfr(this, null);
                 }
             }
         }
@@ -150,8 +150,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                 {
                     field_v_TW_KLUCZ = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_TW_KLUCZ = true;
-                    if (lby != null) // lby is eventUpdate_v_TW_KLUCZ
-                        lby(this, null);
+                    if (changedv_TW_KLUCZ != null) // changedv_TW_KLUCZ is eventUpdate_v_TW_KLUCZ
+                        changedv_TW_KLUCZ(this, null);
                 }
             }
         }
@@ -169,8 +169,8 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
                     field_v_WAR_OK = value;
                     // The dirty flag is only ever set by this setter and is never cleared in it.
                     isDirty_v_WAR_OK = true;
-                    if (lbz != null) // lbz is eventUpdate_v_WAR_OK
-                        lbz(this, null);
+                    if (changedv_WAR_OK != null) // changedv_WAR_OK is eventUpdate_v_WAR_OK
+                        changedv_WAR_OK(this, null);
                 }
             }
         }
@@ -186,40 +186,40 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
         }
 
         // Update handlers for K1-K30, v_POM_Klucz, v_Deszyfr, v_TW_KLUCZ, v_WAR_OK
-        public event EventHandler eventUpdate_K1 { [MethodImpl(MethodImplOptions.Synchronized)] add { las += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { las -= value; } }
-        public event EventHandler eventUpdate_K2 { [MethodImpl(MethodImplOptions.Synchronized)] add { lat += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lat -= value; } }
-        public event EventHandler eventUpdate_K3 { [MethodImpl(MethodImplOptions.Synchronized)] add { lau += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lau -= value; } }
-        public event EventHandler eventUpdate_K4 { [MethodImpl(MethodImplOptions.Synchronized)] add { lav += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lav -= value; } }
-        public event EventHandler eventUpdate_K5 { [MethodImpl(MethodImplOptions.Synchronized)] add { law += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { law -= value; } }
-        public event EventHandler eventUpdate_K6 { [MethodImpl(MethodImplOptions.Synchronized)] add { lax += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lax -= value; } }
-        public event EventHandler eventUpdate_K7 { [MethodImpl(MethodImplOptions.Synchronized)] add { lay += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lay -= value; } }
-        public event EventHandler eventUpdate_K8 { [MethodImpl(MethodImplOptions.Synchronized)] add { laz += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { laz -= value; } }
-        public event EventHandler eventUpdate_K9 { [MethodImpl(MethodImplOptions.Synchronized)] add { lba += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lba -= value; } }
-        public event EventHandler eventUpdate_K10 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbb += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbb -= value; } }
-        public event EventHandler eventUpdate_K11 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbc += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbc -= value; } }
-        public event EventHandler eventUpdate_K12 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbd += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbd -= value; } }
-        public event EventHandler eventUpdate_K13 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbe += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbe -= value; } }
-        public event EventHandler eventUpdate_K14 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbf += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbf -= value; } }
-        public event EventHandler eventUpdate_K15 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbg += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbg -= value; } }
-        public event EventHandler eventUpdate_K16 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbh += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbh -= value; } }
-        public event EventHandler eventUpdate_K17 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbi += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbi -= value; } }
-        public event EventHandler eventUpdate_K18 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbj += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbj -= value; } }
-        public event EventHandler eventUpdate_K19 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbk += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbk -= value; } }
-        public event EventHandler eventUpdate_K20 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbl += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbl -= value; } }
-        public event EventHandler eventUpdate_K21 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbm += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbm -= value; } }
-        public event EventHandler eventUpdate_K22 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbn += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbn -= value; } }
-        public event EventHandler eventUpdate_K23 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbo += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbo -= value; } }
-        public event EventHandler eventUpdate_K24 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbp += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbp -= value; } }
-        public event EventHandler eventUpdate_K25 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbq += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbq -= value; } }
-        public event EventHandler eventUpdate_K26 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbr += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbr -= value; } }
-        public event EventHandler eventUpdate_K27 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbs += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbs -= value; } }
-        public event EventHandler eventUpdate_K28 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbt += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbt -= value; } }
-        public event EventHandler eventUpdate_K29 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbu += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbu -= value; } }
-        public event EventHandler eventUpdate_K30 { [MethodImpl(MethodImplOptions.Synchronized)] add { lbv += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbv -= value; } }
-        public event EventHandler eventUpdate_v_POM_Klucz { [MethodImpl(MethodImplOptions.Synchronized)] add { lbw += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbw -= value; } }
-        public event EventHandler eventUpdate_v_Deszyfr { [MethodImpl(MethodImplOptions.Synchronized)] add { lbx += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbx -= value; } }
-        public event EventHandler eventUpdate_v_TW_KLUCZ { [MethodImpl(MethodImplOptions.Synchronized)] add { lby += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lby -= value; } }
-        public event EventHandler eventUpdate_v_WAR_OK { [MethodImpl(MethodImplOptions.Synchronized)] add { lbz += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { lbz -= value; } }
+        public event EventHandler eventUpdate_K1 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK1 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK1 -= value; } }
+        public event EventHandler eventUpdate_K2 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK2 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK2 -= value; } }
+        public event EventHandler eventUpdate_K3 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK3 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK3 -= value; } }
+        public event EventHandler eventUpdate_K4 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK4 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK4 -= value; } }
+        public event EventHandler eventUpdate_K5 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK5 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK5 -= value; } }
+        public event EventHandler eventUpdate_K6 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK6 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK6 -= value; } }
+        public event EventHandler eventUpdate_K7 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK7 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK7 -= value; } }
+        public event EventHandler eventUpdate_K8 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK8 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK8 -= value; } }
+        public event EventHandler eventUpdate_K9 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK9 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK9 -= value; } }
+        public event EventHandler eventUpdate_K10 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK10 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK10 -= value; } }
+        public event EventHandler eventUpdate_K11 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK11 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK11 -= value; } }
+        public event EventHandler eventUpdate_K12 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK12 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK12 -= value; } }
+        public event EventHandler eventUpdate_K13 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK13 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK13 -= value; } }
+        public event EventHandler eventUpdate_K14 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK14 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK14 -= value; } }
+        public event EventHandler eventUpdate_K15 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK15 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK15 -= value; } }
+        public event EventHandler eventUpdate_K16 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK16 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK16 -= value; } }
+        public event EventHandler eventUpdate_K17 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK17 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK17 -= value; } }
+        public event EventHandler eventUpdate_K18 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK18 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK18 -= value; } }
+        public event EventHandler eventUpdate_K19 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK19 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK19 -= value; } }
+        public event EventHandler eventUpdate_K20 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK20 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK20 -= value; } }
+        public event EventHandler eventUpdate_K21 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK21 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK21 -= value; } }
+        public event EventHandler eventUpdate_K22 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK22 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK22 -= value; } }
+        public event EventHandler eventUpdate_K23 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK23 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK23 -= value; } }
+        public event EventHandler eventUpdate_K24 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK24 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK24 -= value; } }
+        public event EventHandler eventUpdate_K25 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK25 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK25 -= value; } }
+        public event EventHandler eventUpdate_K26 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK26 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK26 -= value; } }
+        public event EventHandler eventUpdate_K27 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK27 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK27 -= value; } }
+        public event EventHandler eventUpdate_K28 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK28 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK28 -= value; } }
+        public event EventHandler eventUpdate_K29 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK29 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK29 -= value; } }
+        public event EventHandler eventUpdate_K30 { [MethodImpl(MethodImplOptions.Synchronized)] add { changedK30 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedK30 -= value; } }
+        public event EventHandler eventUpdate_v_POM_Klucz { [MethodImpl(MethodImplOptions.Synchronized)] add { changedv_POM_Klucz += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedv_POM_Klucz -= value; } }
+        public event EventHandler eventUpdate_v_Deszyfr { [MethodImpl(MethodImplOptions.Synchronized)] add { changedv_Deszyfr += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedv_Deszyfr -= value; } }
+        public event EventHandler eventUpdate_v_TW_KLUCZ { [MethodImpl(MethodImplOptions.Synchronized)] add { changedv_TW_KLUCZ += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedv_TW_KLUCZ -= value; } }
+        public event EventHandler eventUpdate_v_WAR_OK { [MethodImpl(MethodImplOptions.Synchronized)] add { changedv_WAR_OK += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { changedv_WAR_OK -= value; } }
 
         /// <summary>
         /// Every backing delegate gets BindControls, so a change to any one property rebinds all
@@ -228,40 +228,40 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            las += new EventHandler(BindControls);
-            lat += new EventHandler(BindControls);
-            lau += new EventHandler(BindControls);
-            lav += new EventHandler(BindControls);
-            law += new EventHandler(BindControls);
-            lax += new EventHandler(BindControls);
-            lay += new EventHandler(BindControls);
-            laz += new EventHandler(BindControls);
-            lba += new EventHandler(BindControls);
-            lbb += new EventHandler(BindControls);
-            lbc += new EventHandler(BindControls);
-            lbd += new EventHandler(BindControls);
-            lbe += new EventHandler(BindControls);
-            lbf += new EventHandler(BindControls);
-            lbg += new EventHandler(BindControls);
-            lbh += new EventHandler(BindControls);
-            lbi += new EventHandler(BindControls);
-            lbj += new EventHandler(BindControls);
-            lbk += new EventHandler(BindControls);
-            lbl += new EventHandler(BindControls);
-            lbm += new EventHandler(BindControls);
-            lbn += new EventHandler(BindControls);
-            lbo += new EventHandler(BindControls);
-            lbp += new EventHandler(BindControls);
-            lbq += new EventHandler(BindControls);
-            lbr += new EventHandler(BindControls);
-            lbs += new EventHandler(BindControls);
-            lbt += new EventHandler(BindControls);
-            lbu += new EventHandler(BindControls);
-            lbv += new EventHandler(BindControls);
-            lbw += new EventHandler(BindControls);
-            lbx += new EventHandler(BindControls);
-            lby += new EventHandler(BindControls);
-            lbz += new EventHandler(BindControls);
+            changedK1 += new EventHandler(BindControls);
+            changedK2 += new EventHandler(BindControls);
+            changedK3 += new EventHandler(BindControls);
+            changedK4 += new EventHandler(BindControls);
+            changedK5 += new EventHandler(BindControls);
+            changedK6 += new EventHandler(BindControls);
+            changedK7 += new EventHandler(BindControls);
+            changedK8 += new EventHandler(BindControls);
+            changedK9 += new EventHandler(BindControls);
+            changedK10 += new EventHandler(BindControls);
+            changedK11 += new EventHandler(BindControls);
+            changedK12 += new EventHandler(BindControls);
+            changedK13 += new EventHandler(BindControls);
+            changedK14 += new EventHandler(BindControls);
+            changedK15 += new EventHandler(BindControls);
+            changedK16 += new EventHandler(BindControls);
+            changedK17 += new EventHandler(BindControls);
+            changedK18 += new EventHandler(BindControls);
+            changedK19 += new EventHandler(BindControls);
+            changedK20 += new EventHandler(BindControls);
+            changedK21 += new EventHandler(BindControls);
+            changedK22 += new EventHandler(BindControls);
+            changedK23 += new EventHandler(BindControls);
+            changedK24 += new EventHandler(BindControls);
+            changedK25 += new EventHandler(BindControls);
+            changedK26 += new EventHandler(BindControls);
+            changedK27 += new EventHandler(BindControls);
+            changedK28 += new EventHandler(BindControls);
+            changedK29 += new EventHandler(BindControls);
+            changedK30 += new EventHandler(BindControls);
+            changedv_POM_Klucz += new EventHandler(BindControls);
+            changedv_Deszyfr += new EventHandler(BindControls);
+            changedv_TW_KLUCZ += new EventHandler(BindControls);
+            changedv_WAR_OK += new EventHandler(BindControls);
         }
 
         /// <summary>
@@ -271,40 +271,40 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
         /// </summary>
         private void UnregisterUpdateHandlers()
         {
-            las -= new EventHandler(BindControls);
-            lat -= new EventHandler(BindControls);
-            lau -= new EventHandler(BindControls);
-            lav -= new EventHandler(BindControls);
-            law -= new EventHandler(BindControls);
-            lax -= new EventHandler(BindControls);
-            lay -= new EventHandler(BindControls);
-            laz -= new EventHandler(BindControls);
-            lba -= new EventHandler(BindControls);
-            lbb -= new EventHandler(BindControls);
-            lbc -= new EventHandler(BindControls);
-            lbd -= new EventHandler(BindControls);
-            lbe -= new EventHandler(BindControls);
-            lbf -= new EventHandler(BindControls);
-            lbg -= new EventHandler(BindControls);
-            lbh -= new EventHandler(BindControls);
-            lbi -= new EventHandler(BindControls);
-            lbj -= new EventHandler(BindControls);
-            lbk -= new EventHandler(BindControls);
-            lbl -= new EventHandler(BindControls);
-            lbm -= new EventHandler(BindControls);
-            lbn -= new EventHandler(BindControls);
-            lbo -= new EventHandler(BindControls);
-            lbp -= new EventHandler(BindControls);
-            lbq -= new EventHandler(BindControls);
-            lbr -= new EventHandler(BindControls);
-            lbs -= new EventHandler(BindControls);
-            lbt -= new EventHandler(BindControls);
-            lbu -= new EventHandler(BindControls);
-            lbv -= new EventHandler(BindControls);
-            lbw -= new EventHandler(BindControls);
-            lbx -= new EventHandler(BindControls);
-            lby -= new EventHandler(BindControls);
-            lbz -= new EventHandler(BindControls);
+            changedK1 -= new EventHandler(BindControls);
+            changedK2 -= new EventHandler(BindControls);
+            changedK3 -= new EventHandler(BindControls);
+            changedK4 -= new EventHandler(BindControls);
+            changedK5 -= new EventHandler(BindControls);
+            changedK6 -= new EventHandler(BindControls);
+            changedK7 -= new EventHandler(BindControls);
+            changedK8 -= new EventHandler(BindControls);
+            changedK9 -= new EventHandler(BindControls);
+            changedK10 -= new EventHandler(BindControls);
+            changedK11 -= new EventHandler(BindControls);
+            changedK12 -= new EventHandler(BindControls);
+            changedK13 -= new EventHandler(BindControls);
+            changedK14 -= new EventHandler(BindControls);
+            changedK15 -= new EventHandler(BindControls);
+            changedK16 -= new EventHandler(BindControls);
+            changedK17 -= new EventHandler(BindControls);
+            changedK18 -= new EventHandler(BindControls);
+            changedK19 -= new EventHandler(BindControls);
+            changedK20 -= new EventHandler(BindControls);
+            changedK21 -= new EventHandler(BindControls);
+            changedK22 -= new EventHandler(BindControls);
+            changedK23 -= new EventHandler(BindControls);
+            changedK24 -= new EventHandler(BindControls);
+            changedK25 -= new EventHandler(BindControls);
+            changedK26 -= new EventHandler(BindControls);
+            changedK27 -= new EventHandler(BindControls);
+            changedK28 -= new EventHandler(BindControls);
+            changedK29 -= new EventHandler(BindControls);
+            changedK30 -= new EventHandler(BindControls);
+            changedv_POM_Klucz -= new EventHandler(BindControls);
+            changedv_Deszyfr -= new EventHandler(BindControls);
+            changedv_TW_KLUCZ -= new EventHandler(BindControls);
+            changedv_WAR_OK -= new EventHandler(BindControls);
         }
     }
 }

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia_iLicencja_dla_PROCEDUR;
-using MelvoNia_iLicencja_dla_PROCEDUR_PR;
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	public partial class F5_Wpis_LICENCJI : Form
 	{

@@ -1,4 +1,4 @@
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
