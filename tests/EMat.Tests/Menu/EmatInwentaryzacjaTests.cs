@@ -175,5 +175,21 @@ namespace EMat.Tests.Menu
             Assert.Contains("T RURA", printed);
             Assert.DoesNotContain("T KLUCZ", printed);
         }
+
+        [Fact]
+        public void UsuwanieArkuszySpisowychRemovesTheStoresSheetsAndHeadAfterTheQuestion()
+        {
+            PlantAndSheets();
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "IloKs", 4, "IloIn", 4);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "IloKs", 2, "IloIn", 2);
+
+            var seen = Job<EMat.Usuwanie_arkuszy_spis_PROG.Usuwanie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Usuwanie_arkuszy_spisowych", null, null,
+                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; },
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Contains("Kasować arkusz spisowy ?", seen);
+            Assert.Equal(new[] { "3,ZAWOR" }, Listed("EMATSQL", "SELECT SyMag, FenviVo FROM inw"));
+            Assert.Equal(new[] { "1,3" }, Listed("EMATSQL", "SELECT SyZak, SyMag FROM nginw"));
+        }
     }
 }

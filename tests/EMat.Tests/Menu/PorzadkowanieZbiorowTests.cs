@@ -155,5 +155,27 @@ namespace EMat.Tests.Menu
             // An item without the old symbol keeps its units (the unit picture is upper case).
             Assert.Equal(new[] { "A-1 SZT KG", "A-2 KG SZT", "A-3 KG M" }, Rows("EMATSQL", "SELECT FenviVo, Jemi1, Jemi2 FROM fenteren ORDER BY FenviVo").Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
+
+        /// <summary>Usuw.dok.z ub.roku z Wyposaż.: after the yes the equipment documents of the year before the working one go with their transactions.</summary>
+        [Fact]
+        public void UsuwDokZUbRokuRemovesTheEquipmentDocumentsAndTransactionsOfThePreviousYear()
+        {
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+            Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+            foreach (int year in new[] { 2025, 2026 })
+            {
+                Row("EMATSQL", "dokoperw", "Rok", year, "SyZak", 1, "SyStan", 5, "SyDok", "WP", "NrDok", 7);
+                foreach (int line in new[] { 1, 2 })
+                    Row("EMATSQL", "tranwyp", "Rok", year, "SyZak", 1, "SyStan", 5, "SyDok", "WP", "NrDok", 7, "LpDow", line);
+            }
+
+            var seen = Batch("mainMenuEntryEMAT_Obsluga_zbiorow_Porzadkowanie_zbiorow_Usuw_dok_z_ub_roku_z_Wyposaz_");
+
+            Assert.StartsWith("Procedura usunie z Wyposażenia dokumenty (DOKOPERW) i transakcje (TRANWYP) roku 2025", seen[0].Replace("\n", "&"));
+            Assert.Equal("Procedura zakończona&Usunięto dokumentów: 1&Usunięto transakcji: 2", seen[1].Replace("\n", "&"));
+            Assert.Equal(new[] { "2026" }, Listed("EMATSQL", "SELECT Rok FROM dokoperw"));
+            Assert.Equal(new[] { "2026", "2026" }, Listed("EMATSQL", "SELECT Rok FROM tranwyp"));
+        }
     }
 }
