@@ -191,5 +191,36 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "3,ZAWOR" }, Listed("EMATSQL", "SELECT SyMag, FenviVo FROM inw"));
             Assert.Equal(new[] { "1,3" }, Listed("EMATSQL", "SELECT SyZak, SyMag FROM nginw"));
         }
+
+        [Fact]
+        public void PobranieStanuKsiegowegoPutsTheCardsBookQuantityOnTheSheetLine()
+        {
+            PlantAndSheets();
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "A-1", "NaMat", "T RURA");
+
+            var seen = Job<EMat.Pobranie_stanu_ksieg_PROG.Pobranie_stanu_ksieg_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
+                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Contains("Modyfikować stan księgowy arkuszy?", seen);
+            Assert.Equal(new[] { "A-1,3,30" }, Listed("EMATSQL", "SELECT FenviVo, IloKs, WarKs FROM inw"));
+        }
+
+        [Fact]
+        public void WydrukArkuszySpisowychPrintsTheStoresSheetLines()
+        {
+            PlantAndSheets();
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "NaMat", "T RURA", "IloKs", 10, "CenaEw", 2.5m, "WarKs", 25);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2);
+
+            string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
+                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; });
+
+            Assert.Contains("T RURA", printed);
+            Assert.DoesNotContain("T ZAWOR", printed);
+        }
     }
 }
