@@ -214,15 +214,18 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// PKWIU Wymiana: its checks find no error, the print of the checks goes to a
-        /// file, and the item with a PKWiU code takes it in the lines and the cards; the conversion is logged.
+        /// PKWIU Wymiana (from Administrator INFRA > Tools and from Obsługa zbiorów > Słowniki, with the entry's right): its checks
+        /// find no error, the print of the checks goes to a file, and the item with a PKWiU code takes it in the lines and the
+        /// cards; the conversion is logged.
         /// </summary>
-        [Fact]
-        public void PkwiuWymianaWritesTheNewCodeIntoTheLinesAndCardsAndLogsTheConversion()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wymiana", "EM: Monitor P")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_PKWIU_Wymiana", "EM: PKWIU")]
+        public void PkwiuWymianaWritesTheNewCodeIntoTheLinesAndCardsAndLogsTheConversion(string entry, string right)
         {
-            const string entry = "mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wymiana";
             using (Operator.ProgramStart())
             {
+                Operator.SignIn(right);
                 Operator.WorkingMonth(2026, 5);
                 Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 2");
                 new TablePKWiU().CreateTable();

@@ -429,6 +429,53 @@ namespace EMat.Tests.Menu
                 ((System.Collections.IList)table.GetField("tempSourceName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
         }
 
+        /// <summary>
+        /// The list's first row is deleted with F3 (its handler) and a yes; once the table holds the other row alone (the
+        /// deletion polls the keys for Esc, so Esc waits for it), Esc ends the list. Returns the question.
+        /// </summary>
+        private static List<string> DeleteFirst(string entry, string table)
+        {
+            var seen = new List<string>();
+            Run(Entry + entry, In("Obsluga_wykazu", w => Later(w, () => w.GetType().GetMethod("EventCustomKeyF3").Invoke(w, null))),
+                () => Decide(seen, true) && seen.Count > 0, () => Rows("EMATSQL", "SELECT 1 FROM " + table).Count == 1,
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+            return seen;
+        }
+
+        /// <summary>Konta MPK do zleceń with the older chart of accounts (no NOWETPK setting): F3 and a yes delete the order's account under the cursor.</summary>
+        [Fact]
+        public void KontaMpkDoZlecenF3DeletesTheOrdersCostAccountUnderTheCursor()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLZLMPK);
+            NewChartOfAccounts(false);
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            // No document of the plant names the orders (an order's accounts with documents stay).
+            new TableDokoper().CreateTable();
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 977");
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL1", "MPK1", 509, "MPK2", 977, "MPK3", 1);
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL2", "MPK1", 509, "MPK2", 977, "MPK3", 2);
+
+            var seen = DeleteFirst("Slowniki_Konta_MPK_do_zlecen", "zlecmpk");
+
+            Assert.Equal(new[] { "Skasować ?" }, seen);
+            Assert.Equal(new[] { "TZL2 2" }, Rows("EMATSQL", "SELECT SyZlec, MPK3 FROM zlecmpk").Select(r => r[0] + " " + r[1]));
+        }
+
+        /// <summary>Konta do stanowisk kosztów with the older chart of accounts: F3 and a yes delete the cost centre's account under the cursor.</summary>
+        [Fact]
+        public void KontaDoStanowiskKosztowF3DeletesTheCostCentresAccountUnderTheCursor()
+        {
+            NewChartOfAccounts(false);
+            Empty("EMATSQL", "stksmpk", () => new TableStanKoszMPK().CreateTable());
+            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 501, "MPK1", 509, "MPK2", 977, "MPK3", 1);
+            Row("EMATSQL", "stksmpk", "SyZak", 977, "SyStan", 502, "MPK1", 509, "MPK2", 977, "MPK3", 2);
+
+            var seen = DeleteFirst("Slowniki_Partnerzy_Konta_do_stanowisk_kosztow", "stksmpk");
+
+            Assert.Equal(new[] { "Skasować konto stanowiska kosztów ?" }, seen);
+            Assert.Equal(new[] { "502 2" }, Rows("EMATSQL", "SELECT SyStan, MPK3 FROM stksmpk").Select(r => r[0] + " " + r[1]));
+        }
+
         [Fact]
         public void UsuwanieKartMagazynowychRemovesAndArchivesTheEmptyCardsOfThePlantAndItems()
         {

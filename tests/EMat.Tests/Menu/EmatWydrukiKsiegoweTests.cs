@@ -219,10 +219,12 @@ namespace EMat.Tests.Menu
         /// The operator INFRA is asked whether to run the C# statement and answers no; in the older statement he takes
         /// plant 933, store 3 and the months 1 to 3 of 2026, prints to a file and finds each card's opening balance,
         /// receipts, issues and closing state, quantities and values: the receipt not yet transferred to the card is
-        /// counted once, the transferred one only from the card.
+        /// counted once, the transferred one only from the card. (EMAT > Analizy > Wybrane obroty i stany opens the same statement.)
         /// </summary>
-        [Fact]
-        public void TurnoversAndStocksPrintTheCardsStatesOfThePeriod()
+        [Theory]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Obroty_i_stany")]
+        [InlineData("mainMenuEntryEMAT_Analizy_Wybrane_obroty_i_stany")]
+        public void TurnoversAndStocksPrintTheCardsStatesOfThePeriod(string entry)
         {
             EMat.Const.EventMap.Initialize();
             string suffix = "_t33" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -237,7 +239,7 @@ namespace EMat.Tests.Menu
             try
             {
                 Cards(suffix);
-                bool guarded = MenuJob.Click("mainMenuEntryCalneLori_ksiegowe_Obroty_i_stany", () =>
+                bool guarded = MenuJob.Click(entry, () =>
                 {
                     windows.UnionWith(Application.OpenForms.Cast<Form>());
                     var question = MenuJob.Window<EMat.iTN_decyzja.Okienko_v_2>();
