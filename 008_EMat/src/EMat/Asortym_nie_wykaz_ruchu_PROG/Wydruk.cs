@@ -2536,12 +2536,13 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
                     TaskDokumenty = Dokumenty.Provide(this);
                     TaskDokumenty.Run();
                     ProcessKeys(true);
-                    // The share of v_IloPrz in v_IL_OB_POZ, in percent, must reach v_PrzychNWR.
+                    // The share of v_IloPrz (received since the last issue) in v_IL_OB_POZ, in
+                    // percent, must not exceed v_PrzychNWR (the receipts that leave the item idle).
                     // Example: v_IloPrz 5 and v_IL_OB_POZ 20 give 25, so the item is kept for any
-                    // threshold up to 25. v_IL_OB_POZ can be zero here when another figure made
+                    // threshold from 25 up. v_IL_OB_POZ can be zero here when another figure made
                     // the test above true. The outcome then rests on what Numbers.div returns for
                     // a zero divisor.
-                    if (100 * Numbers.div(this.v_IloPrz.ilosc, this.v_IL_OB_POZ.ilosc) >= parent.parent.parent.v_PrzychNWR)
+                    if (100 * Numbers.div(this.v_IloPrz.ilosc, this.v_IL_OB_POZ.ilosc) <= parent.parent.parent.v_PrzychNWR)
                     {
                         // vs_Poziom holds the highest level closed since the last printed item: 1
                         // asortyment, 2 FenviVo, 3 człon 2, 4 człon 1, 5 group. The suffix handlers
