@@ -92,6 +92,43 @@ namespace EMat.Tests.Menu
                 Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = '%PRZYCHNWR'");
             }
         }
+
+        [Fact]
+        public void StrukturaWiekowaZapasowPrintsTheStocksAge()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 2, "NaMag", "T MAGAZYN");
+            Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+");
+            // A-1: 5 for 50,00 received in November 2025 (the year's opening stock), A-2: 2 for 20,00 received in March 2026.
+            foreach (var item in new[] { new object[] { "A-1", 5, 50, new DateTime(2025, 11, 15) }, new object[] { "A-2", 2, 20, new DateTime(2026, 3, 1) } })
+            {
+                Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", item[0], "NaMat", "T " + item[0], "IBZOO", item[1], "WBZOO", item[2],
+                    "IBORR", (string)item[0] == "A-1" ? item[1] : 0, "WBORR", (string)item[0] == "A-1" ? item[2] : 0, "DzOtw", new DateTime(2025, 1, 2), "DzPrz", item[3]);
+                Row("EMATSQL", "fenteren", "FenviVo", item[0], "NaMat", "T " + item[0], "Jemi1", "SZT");
+                Row("EMATSQL", "tran", "Rok", ((DateTime)item[3]).Year, "Mies", ((DateTime)item[3]).Month, "SyZak", 1, "SyMag", 2, "SyDok", "TP", "NrDok", item[1],
+                    "LpDow", 1, "FenviVo", item[0], "Ilo", item[1], "WarEw", item[2], "DzWyst", item[3], "DzReal", item[3]);
+            }
+
+            string printed = PrintOf<EMat.Strukt_wiekowa_zapasow_PROG.Strukt_wiekowa_zapasow_PROG>("mainMenuEntryEMAT_Analizy_Struktura_wiekowa_zapasow", w =>
+            {
+                w.ve_SyZak.SY_zakladu_Z = 1;
+                w.ve_SyMag.SY_magazynu_Z = 2;
+                w.ve_Data.Data = new DateTime(2026, 3, 31);
+            });
+            string[] lines = printed.Split('\n');
+
+            // The values by age: up to 3 months, 3 to 6, 6 to 12, 1 to 2 years, over 2 years; the quantity and the value.
+            Assert.Matches(@"T A-1 .* 0,00 +50,00 +0,00 +0,00 +0,00 +5,000 +50,00", lines.Single(l => l.Contains("T A-1")));
+            Assert.Matches(@"T A-2 .* 20,00 +0,00 +0,00 +0,00 +0,00 +2,000 +20,00", lines.Single(l => l.Contains("T A-2")));
+        }
     }
 
     public static partial class Operator

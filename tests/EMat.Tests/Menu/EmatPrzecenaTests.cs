@@ -10,12 +10,17 @@ namespace EMat.Tests.Menu
 {
     /// <summary>EMAT > Przecena: the new prices of the one plant's one store defined and listed, on rows that the test writes.</summary>
     [Collection("Parts")]
-    public class EmatPrzecenaTests
+    public class EmatPrzecenaTests : IDisposable
     {
+        /// <summary>The Esc that ends the list is not left as the last key for the next job.</summary>
+        public void Dispose()
+        {
+            Keyboard.SetLastKey("");
+        }
+
         /// <summary>Plant 1 with its one store 2, priced at actual prices, and the price changes of stores 2 and 3.</summary>
         private static void PlantAndPrices()
         {
-            Keyboard.SetLastKey("");
             WorkingMonth(2026, 3);
             Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20");
             Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
