@@ -48,7 +48,9 @@ namespace EMat.Tests.Menu
         private static bool Run(Action<EMat.App.MainForm> start, Func<bool> drive, int guardSeconds)
         {
             RegisterPrograms();
+            // The job starts from a click in the main window: no key waits and none was the last (an earlier job's Esc is gone).
             Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
             var main = new EMat.App.MainForm();
             bool guarded = false;
             var timer = new Timer { Interval = 150 };
