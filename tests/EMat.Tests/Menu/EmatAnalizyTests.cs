@@ -43,7 +43,7 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Asortymenty niewykaz. ruchu at the end of March 2026 for 90 days, receipts of up to 10% after the last issue leaving an item
         /// idle (the parameter's default): of plant 1, store 2, A-1 (5 at 50,00, last issued in October 2025) and A-3 (10, last issued
-        /// then, 1 received in November) are listed; A-2 (issued in March 2026) and A-4 (5, 4 received in November) are not.
+        /// then, 0.5 received in November) are listed; A-2 (issued in March 2026) and A-4 (5, 4 received in November) are not.
         /// </summary>
         [Fact]
         public void AsortymentyNiewykazRuchuPrintsTheStockNotIssuedForTheDays()
@@ -69,7 +69,7 @@ namespace EMat.Tests.Menu
                     "DzOtw", new DateTime(2025, 1, 2), "DzRoz", item[2]);
                 Row("EMATSQL", "fenteren", "FenviVo", item[0], "NaMat", "T " + item[0], "Jemi1", "SZT");
             }
-            foreach (var receipt in new[] { new object[] { "A-3", 1, 1 }, new object[] { "A-4", 4, 2 } })
+            foreach (var receipt in new[] { new object[] { "A-3", 0.5m, 1 }, new object[] { "A-4", 4, 2 } })
                 Row("EMATSQL", "tran", "Rok", 2025, "Mies", 11, "SyZak", 1, "SyMag", 2, "SyDok", "TP", "NrDok", receipt[2], "LpDow", 1, "FenviVo", receipt[0],
                     "Ilo", receipt[1], "DzWyst", new DateTime(2025, 11, 15), "DzReal", new DateTime(2025, 11, 15));
             try

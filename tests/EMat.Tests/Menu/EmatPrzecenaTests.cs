@@ -10,14 +10,8 @@ namespace EMat.Tests.Menu
 {
     /// <summary>EMAT > Przecena: the new prices of the one plant's one store defined and listed, on rows that the test writes.</summary>
     [Collection("Parts")]
-    public class EmatPrzecenaTests : IDisposable
+    public class EmatPrzecenaTests
     {
-        /// <summary>The Esc that ends the list is not left as the last key for the next job.</summary>
-        public void Dispose()
-        {
-            Keyboard.SetLastKey("");
-        }
-
         /// <summary>Plant 1 with its one store 2, priced at actual prices, and the price changes of stores 2 and 3.</summary>
         private static void PlantAndPrices()
         {

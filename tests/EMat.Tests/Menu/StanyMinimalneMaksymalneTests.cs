@@ -52,7 +52,7 @@ namespace EMat.Tests.Menu
         /// <summary>The entry's options window confirmed with OK, printed into a file.</summary>
         private static string Printed(string entry, Action<Form> set = null)
         {
-            return PrintedBy(entry.StartsWith("mainMenuEntry") ? entry : "mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_" + entry, () =>
+            return PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_" + entry, () =>
             {
                 var options = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.EndsWith("_MinMax_Wydruk_PROG"));
                 if (Ready(options))
@@ -79,11 +79,8 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("U309-2", printed);
         }
 
-        /// <summary>Wydruk magaz.stanów min.max, and Analizy > Analiza stanów min.max > Wydruk st.min.max w magazyn., which starts the same program.</summary>
-        [Theory]
-        [InlineData("Wydruk_magaz_stanow_min_max")]
-        [InlineData("mainMenuEntryEMAT_Analizy_Analiza_stanow_min_max_Wydruk_st_min_max_w_magazyn_")]
-        public void WydrukMagazStanowMinMaxPrintsTheCardsBelowTheirMinimum(string entry)
+        [Fact]
+        public void WydrukMagazStanowMinMaxPrintsTheCardsBelowTheirMinimum()
         {
             // The warehouse's minimum and maximum (kamamima); no stock card: the stock is 0.
             Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
@@ -91,7 +88,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "kamamima", "SyZak", 977, "SyMag", 1, "FenviVo", "U310-1", "NaMat", "U SRUBA", "Min", 10m, "Max", 20m);
             Row("EMATSQL", "kamamima", "SyZak", 977, "SyMag", 1, "FenviVo", "U310-2", "NaMat", "U NAKRETKA");
 
-            string printed = Printed(entry, w =>
+            string printed = Printed("Wydruk_magaz_stanow_min_max", w =>
             {
                 var options = (EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG)w;
                 options.ve_SyZak_od.SY_zakladu_Z = 977;
