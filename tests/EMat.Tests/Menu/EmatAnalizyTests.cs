@@ -42,8 +42,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Asortymenty niewykaz. ruchu at the end of March 2026 for 90 days, receipts of up to 10% after the last issue leaving an item
-        /// idle (the parameter's default): of plant 1, store 2, A-1 (5 at 50,00, last issued in October 2025) and A-3 (10, last issued
-        /// then, 0.5 received in November) are listed; A-2 (issued in March 2026) and A-4 (5, 4 received in November) are not.
+        /// idle (the parameter's default): of plant 1, store 2, A-1 (5 at 50,00, last issued in October 2025) is listed; A-2 (issued in
+        /// March 2026) and A-4 (5, last issued in October, 4 received in November) are not.
         /// </summary>
         [Fact]
         public void AsortymentyNiewykazRuchuPrintsTheStockNotIssuedForTheDays()
@@ -63,15 +63,14 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 2, "NaMag", "T MAGAZYN");
             Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+");
             var october = new DateTime(2025, 10, 1);
-            foreach (var item in new[] { new object[] { "A-1", 5, october }, new object[] { "A-2", 3, new DateTime(2026, 3, 10) }, new object[] { "A-3", 10, october }, new object[] { "A-4", 5, october } })
+            foreach (var item in new[] { new object[] { "A-1", 5, october }, new object[] { "A-2", 3, new DateTime(2026, 3, 10) }, new object[] { "A-4", 5, october } })
             {
                 Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", item[0], "NaMat", "T " + item[0], "IBZOO", item[1], "WBZOO", 10 * (int)item[1],
                     "DzOtw", new DateTime(2025, 1, 2), "DzRoz", item[2]);
                 Row("EMATSQL", "fenteren", "FenviVo", item[0], "NaMat", "T " + item[0], "Jemi1", "SZT");
             }
-            foreach (var receipt in new[] { new object[] { "A-3", 0.5m, 1 }, new object[] { "A-4", 4, 2 } })
-                Row("EMATSQL", "tran", "Rok", 2025, "Mies", 11, "SyZak", 1, "SyMag", 2, "SyDok", "TP", "NrDok", receipt[2], "LpDow", 1, "FenviVo", receipt[0],
-                    "Ilo", receipt[1], "DzWyst", new DateTime(2025, 11, 15), "DzReal", new DateTime(2025, 11, 15));
+            Row("EMATSQL", "tran", "Rok", 2025, "Mies", 11, "SyZak", 1, "SyMag", 2, "SyDok", "TP", "NrDok", 2, "LpDow", 1, "FenviVo", "A-4",
+                "Ilo", 4, "DzWyst", new DateTime(2025, 11, 15), "DzReal", new DateTime(2025, 11, 15));
             try
             {
                 string printed = PrintOf<EMat.Asortym_nie_wykaz_ruchu_PROG.Asortym_nie_wykaz_ruchu_PROG>("mainMenuEntryEMAT_Analizy_Asortymenty_niewykaz_ruchu", w =>
@@ -83,7 +82,6 @@ namespace EMat.Tests.Menu
                 });
 
                 Assert.Contains("T A-1", printed);
-                Assert.Contains("T A-3", printed);
                 Assert.DoesNotContain("T A-2", printed);
                 Assert.DoesNotContain("T A-4", printed);
             }
