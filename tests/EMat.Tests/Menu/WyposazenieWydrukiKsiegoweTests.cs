@@ -76,6 +76,114 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dziennik główny wyposażenia under the new chart, key Z (by order): plant 1, warehouse 2, order ZL-7 and its March
+        /// issue RW 15 (one line of 2 × 30,00); the operator takes key Z and every document and prints to a file: the
+        /// plant and warehouse heading, the order's heading, the document, its line and the order's, warehouse's, plant's and
+        /// printout's totals.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyWyposazeniaPrintsByOrderUnderKeyZ()
+        {
+            string printed = JournalPrinted("Z");
+
+            Assert.Matches(@"ZAKLAD NR1, magazyn 0*2 MAGAZYN NR2", printed);
+            Assert.Matches(@"Zlecenie ZL-7\s+REMONT HALI", printed);
+            Assert.Contains("WYDANIE NA ZLEC", printed);
+            Assert.Matches(@"2,000\s+30,00\s+0,00\s+60,00", printed);
+            Assert.Matches(@"Razem zlecenie\s+0*1/ZL-7\s*:.*60,00", printed);
+            Assert.Matches(@"Razem magazyn\s+0*2:.*60,00", printed);
+            Assert.Matches(@"Razem zakład\s+0*1:.*60,00", printed);
+            Assert.Matches(@"O g ó ł e m\s+wydruk:.*60,00", printed);
+        }
+
+        /// <summary>
+        /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 with one line of IDX-Z (journal
+        /// number 5); printed from the journal's window with the key given, every document.
+        /// </summary>
+        private static string JournalPrinted(string key)
+        {
+            NewChartOfAccounts(true);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSZlec().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "szlec", "sdok", "fenteren", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            try
+            {
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD NR1";
+                plant.Insert();
+                var store = new TableSMag();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.NaMag.nazwa = "MAGAZYN NR2";
+                store.Insert();
+                var order = new TableSZlec();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "ZL-7";
+                order.NaZlec.nazwa = "REMONT HALI";
+                order.Insert();
+                var symbol = new TableSDok();
+                symbol.SyDok.SY_dokumentu_Z = "RW";
+                symbol.Rozch.Plus_minus_P = "+";
+                symbol.Insert();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "IDX-Z";
+                item.NaMat.NZ_asortymentu = "MLOTEK";
+                item.Insert();
+                var document = new TableDokoper();
+                document.Rok.Rok = 2026;
+                document.Mies = 3;
+                document.SyZak.SY_zakladu_Z = 1;
+                document.SyMag.SY_magazynu_Z = 2;
+                document.SyDok.SY_dokumentu_Z = "RW";
+                document.NrDok.NR_dokumentu = 15;
+                document.DzWyst = new DateTime(2026, 3, 10);
+                document.DzReal = new DateTime(2026, 3, 10);
+                document.SyZlec.Zlecenie_Z = "ZL-7";
+                document.Tresc.Tresc = "WYDANIE NA ZLEC";
+                document.Potw.Tak_Nie_P = true;
+                document.PrzeTran.Tak_Nie_P = true;
+                document.Insert();
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 15;
+                line.FenviVo.SY_asortymentu_Z = "IDX-Z";
+                line.LpDz.Lp_dziennika = 5;
+                line.Ilo.ilosc = 2m;
+                line.CenaEw.Cena = 30m;
+                line.WarEw.wartosc = 60m;
+                line.Insert();
+
+                return PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia", () =>
+                {
+                    var window = MenuJob.Window<EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK>();
+                    if (Loaded(window) && Settled(window) && Ready(window))
+                    {
+                        window.VE_Klucz = key;
+                        window.VE_Opcja = "W";
+                        RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
+                    }
+                    return false;
+                });
+            }
+            finally
+            {
+                foreach (string table in new[] { "szakl", "smag", "szlec", "sdok", "fenteren", "dokoper", "tran" })
+                    Sql("EMATSQL", "DELETE FROM " + table);
+            }
+        }
+
+        /// <summary>
         /// Kartoteka wyposażenia: plant 1 (the only one), the card of IDX-W at post 5, person 7 (opening 2 / 100,00) and its
         /// March receipt PW 41 (1 / 50,00, posted); the operator takes plant 1, post 5 and person 7, confirms and prints to a file: the card, the
         /// document's line and the stock carried to the next month.

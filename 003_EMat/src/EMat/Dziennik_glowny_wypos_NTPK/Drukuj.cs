@@ -1,6 +1,6 @@
 // Written from its callers (Dziennik_glowny_wypos_NTPK.RowFinalize: Drukuj.Provide(this), Run; the form's ProcessKeys;
 // the members its tasks Symbol_dokum_numerami and Konta_przeciw_ read as parent.X) after the twin 003
-// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; only the print tasks this program holds are started (keys S and K).
+// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; the print tasks of the keys S, K and Z are started.
 using System;
 using System.Windows.Forms;
 using System.Collections;
@@ -26,6 +26,8 @@ public class Drukuj {
 
 
 	public Konta_przeciw_ TaskKonta_przeciw_;
+
+	public Symbol_Zlec TaskSymbol_Zlec;
 
 
 
@@ -380,6 +382,13 @@ public class Drukuj {
 				TaskKonta_przeciw_ = Konta_przeciw_.Provide(this);
 				TaskKonta_przeciw_.Run();
 			}
+			if (Strings.StrEquals(parent.VE_Klucz, "Z")) {
+				if (TaskSymbol_Zlec != null) {
+					TaskSymbol_Zlec.Terminate();
+				}
+				TaskSymbol_Zlec = Symbol_Zlec.Provide(this);
+				TaskSymbol_Zlec.Run();
+			}
 			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(VS_Plik_ROB_wydr_.Pelny_plik, VS_Ekrdrukplik.EkrPrnPlikView, VS_Gest_wydruku.Gestosc_wydruku);
 			VS_Plik_ROB_wydr_.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
@@ -422,6 +431,10 @@ public class Drukuj {
 			TaskKonta_przeciw_.Terminate();
 		}
 
+		if (TaskSymbol_Zlec != null) {
+			TaskSymbol_Zlec.Terminate();
+		}
+
 
 
 
@@ -457,6 +470,10 @@ public class Drukuj {
 
 		if (TaskKonta_przeciw_ != null) {
 			TaskKonta_przeciw_.CloseForm();
+		}
+
+		if (TaskSymbol_Zlec != null) {
+			TaskSymbol_Zlec.CloseForm();
 		}
 
 
