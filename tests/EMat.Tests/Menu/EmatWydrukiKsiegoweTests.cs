@@ -34,7 +34,7 @@ namespace EMat.Tests.Menu
         /// <summary>Whether the window waits for the operator: once, on the tick after the one that first saw it.</summary>
         internal static bool Ready(Form window)
         {
-            if (window == null || window.Tag as string == "done")
+            if (window == null || window.Tag as string == "done" || !Operator.Opened(window))
                 return false;
             bool ready = window.Tag as string == "seen";
             window.Tag = ready ? "done" : "seen";
