@@ -40,6 +40,24 @@ namespace EMat.Tests.Menu
             }
         }
 
+        [Fact]
+        public void WydrukStanowMinMaxGlobalPrintsTheItemsBelowTheirMinimumOrAboveTheirMaximum()
+        {
+            using (ProgramStart())
+            {
+                WorkingMonth(2026, 3);
+                Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+                Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+                StocksAgainstMinMax("kaimmima");
+
+                string printed = PrintOf<EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG>("mainMenuEntryEMAT_Analizy_Analiza_stanow_min_max_Wydruk_stanow_min_max_global_", window => { });
+
+                Assert.Contains("T A-1", printed);
+                Assert.DoesNotContain("T A-2", printed);
+                Assert.Contains("T A-3", printed);
+            }
+        }
+
     }
 
     public static partial class Operator
