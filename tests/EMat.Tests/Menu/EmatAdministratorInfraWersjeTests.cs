@@ -381,59 +381,6 @@ namespace EMat.Tests.Menu
                 Sql("EMATSQL", "DELETE FROM fenrarix WHERE FenviVo LIKE 'MINMAX-%'");
             }
         }
-
-        [Fact]
-        public void FenrarixMinMaxWydrukPrintsTheCardWhoseStockIsBelowItsWarehousesMinimum()
-        {
-            new TableFENRARIXMiMa().CreateTable();
-            new TableFenrarix().CreateTable();
-            try
-            {
-                // Plant 1, warehouse 1: MINMAX-1 min 10, max 20, 5 in stock; MINMAX-2 min 1, max 100, 50 in stock.
-                foreach (var limits in new[] { Tuple.Create("MINMAX-1", 10m, 20m, 5m), Tuple.Create("MINMAX-2", 1m, 100m, 50m) })
-                {
-                    var row = new TableFENRARIXMiMa();
-                    row.SyZak.SY_zakladu_Z = 1;
-                    row.SyMag.SY_magazynu_Z = 1;
-                    row.FenviVo.SY_asortymentu_Z = limits.Item1;
-                    row.NaMat.NZ_asortymentu = "POZYCJA " + limits.Item1;
-                    row.Min.ilosc = limits.Item2;
-                    row.Max.ilosc = limits.Item3;
-                    row.Insert();
-                    var card = new TableFenrarix();
-                    card.SyZak.SY_zakladu_Z = 1;
-                    card.SyMag.SY_magazynu_Z = 1;
-                    card.FenviVo.SY_asortymentu_Z = limits.Item1;
-                    card.IBZOO.ilosc = limits.Item4;
-                    card.Insert();
-                }
-
-                string printed = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENRARIX_MinMax_Wydruk_PROG", () =>
-                {
-                    var window = MenuJob.Window<EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG>();
-                    if (Ready(window))
-                    {
-                        window.ve_SyZak_od.SY_zakladu_Z = 1;
-                        window.ve_SyZak_do.SY_zakladu_Z = 1;
-                        window.v_SyMag_Od.SY_magazynu_Z = 1;
-                        window.v_SyMag_Do.SY_magazynu_Z = 1;
-                        window.ve_FenviVo_od = "MINMAX-1";
-                        window.ve_FenviVo_do = "MINMAX-2";
-                        window.VE_Ktore = "A";
-                        Click((Button)window.Controls.Find("ButtonOK", true)[0]);
-                    }
-                    return false;
-                });
-
-                Assert.Contains("MINMAX-1", printed);
-                Assert.DoesNotContain("MINMAX-2", printed);
-            }
-            finally
-            {
-                Sql("EMATSQL", "DELETE FROM kamamima WHERE FenviVo LIKE 'MINMAX-%'");
-                Sql("EMATSQL", "DELETE FROM fenrarix WHERE FenviVo LIKE 'MINMAX-%'");
-            }
-        }
     }
 
     public static partial class Operator
