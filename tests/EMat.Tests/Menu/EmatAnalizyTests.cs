@@ -127,6 +127,25 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"T A-1 .* 0,00 +50,00 +0,00 +0,00 +0,00 +5,000 +50,00", lines.Single(l => l.Contains("T A-1")));
             Assert.Matches(@"T A-2 .* 20,00 +0,00 +0,00 +0,00 +0,00 +2,000 +20,00", lines.Single(l => l.Contains("T A-2")));
         }
+
+        [Fact]
+        public void WydrukStanowMinMaxGlobalPrintsTheItemsBelowTheirMinimumOrAboveTheirMaximum()
+        {
+            using (ProgramStart())
+            {
+                WorkingMonth(2026, 3);
+                Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+                Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+                StocksAgainstMinMax("kaimmima");
+
+                string printed = PrintOf<EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG>("mainMenuEntryEMAT_Analizy_Analiza_stanow_min_max_Wydruk_stanow_min_max_global_", window => { });
+
+                Assert.Contains("T A-1", printed);
+                Assert.DoesNotContain("T A-2", printed);
+                Assert.Contains("T A-3", printed);
+            }
+        }
+
     }
 
     public static partial class Operator
