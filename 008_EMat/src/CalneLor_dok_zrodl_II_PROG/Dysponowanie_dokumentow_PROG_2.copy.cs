@@ -163,6 +163,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
         TaskDysponowanie_dokumentow_PROG.Terminate();
       }
       TaskDysponowanie_dokumentow_PROG = Dysponowanie_dokumentow_PROG.Provide(this);
+      // The number the caller passed (a COMFORT protocol's) goes to the window's parameter.
+      TaskDysponowanie_dokumentow_PROG.P_NrProtWewn_COMFORT = PAM_StanKosz.Konto_anal_;
       TaskDysponowanie_dokumentow_PROG.Run();
     }
 

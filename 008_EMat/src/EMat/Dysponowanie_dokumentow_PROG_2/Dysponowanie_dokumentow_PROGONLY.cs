@@ -260,6 +260,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
             if (V0_miesiac_jalbetowy.Miesiac == 0) V0_miesiac_jalbetowy.Miesiac = tableParEmatLink128.Miesiac;
             recordInitControl.Visible = false;
             vs_LpDow.Nr_kolejny = 0;
+            // The protocol's document, when one was issued, is read into the header.
+            TaskWczytaj_COMFORT = Wczytaj_COMFORT.Provide(this);
+            TaskWczytaj_COMFORT.Run();
             ProcessKeys(true);
         }
 
