@@ -115,6 +115,86 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void LtF4OpensTheProtocolsIssuedDocumentInTheDispositionWindowAndAnulujEndsIt()
+        {
+            Operator.WorkingMonth(2026, 5);
+            new TableSZakl().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM szakl").Execute();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 3;
+            plant.NaZak.nazwa = "ZAKLAD 3";
+            plant.Insert();
+            new TableComfort_LTIlo().CreateTable();
+            new TableCOMFORT_RET_LT_NISKO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
+            var protocol = new TableComfort_LTIlo();
+            protocol.NrProtokoluWewn = 5;
+            protocol.NrProtokolu = "P/5";
+            protocol.DataProtokolu = new DateTime(2026, 4, 15);
+            protocol.LikwZnacznikZaakcept = "T";
+            protocol.Insert();
+            // The document issued for the protocol: April's LT 7 of plant 3, cost post 10, person 1001.
+            var issued = new TableCOMFORT_RET_LT_NISKO();
+            issued.NRProtoWewen = 5;
+            issued.Rok.Rok = 2026;
+            issued.Mc.Miesiac = 4;
+            issued.SyZak.SY_zakladu_Z = 3;
+            issued.SyStan.Konto_anal_ = 10;
+            issued.SyMod.Konto_anal_ = 1001;
+            issued.SyDok.SY_dokumentu_Z = "LT";
+            issued.NrDok.NR_dokumentu = 7;
+            issued.DzWyst.Data = new DateTime(2026, 4, 20);
+            issued.Insert();
+            var shown = new List<string>();
+            int browses = 0;
+            bool guarded = false;
+            try
+            {
+                SignedIn(() => guarded = MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe", () =>
+                {
+                    var document = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG>();
+                    if (document != null)
+                    {
+                        // The header is read once the window has loaded the protocol's document (the number shown).
+                        if (shown.Count == 0 && document.EditV0_nr_dok_NR_dokumentu.Text.Trim() != "0" && document.EditV0_nr_dok_NR_dokumentu.Text.Trim() != "" && Operator.Ready(document))
+                        {
+                            shown.Add(string.Join(" ", new Control[] { document.EditV0_rok_jalbetowy_Rok, document.EditV0_miesiac_jalbetowy_Miesiac,
+                                document.EditV0_zaklad_SY_zakladu_Z, document.EditV0_stan_kosztow_Konto_anal_, document.EditV0_mater_odpow_Konto_anal_,
+                                document.EditV0_dokument_SY_dokumentu_Z, document.EditV0_nr_dok_NR_dokumentu, document.EditV0_data_dok_Data }.Select(c => c.Text.Trim())));
+                            // Anuluj ends the disposition of the document and the program.
+                            Operator.Click((Button)Operator.Find(document, "ButtonAnuluj"));
+                        }
+                        return false;
+                    }
+                    var browse = MenuJob.Window<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>();
+                    if (!Operator.Ready(browse))
+                        return false;
+                    // F4 on the protocol; the browse that opens again after the document is left.
+                    if (++browses == 1)
+                    {
+                        Operator.Key(browse, Keys.F4);
+                        return false;
+                    }
+                    Keyboard.KeyPut(EventDefs.EventExit);
+                    browse.ProcessKeys(true);
+                    return true;
+                }));
+            }
+            finally
+            {
+                new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
+                new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
+            }
+
+            Assert.False(guarded);
+            Assert.Equal(new[] { "2026 4 3 10 1001 LT 7 20/04/2026" }, shown);
+            Assert.Equal(2, browses);
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
+
+        [Fact]
         public void MtListsTheAcceptedProtocolsWithTheOldAndNewCostPosts()
         {
             var parameters = new TableParEmat();
