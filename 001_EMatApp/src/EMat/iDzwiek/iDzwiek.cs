@@ -1,4 +1,4 @@
-// Written from its name (Dzwiek: sound): the system's beep; a plain stand-in where no sound device is.
+// Written from its name (Dzwiek: sound): the console's beep (Mono's SystemSounds with no sound device keeps a thread playing for good).
 namespace EMat.iDzwiek {
 using System;
 
@@ -27,7 +27,7 @@ using KMPRuntime.Lang;
         public virtual void Run() {
             executionControl = new ExecutionControl('M', false, false, true, false);
             FormStack.Stack.Add(executionControl);
-            System.Media.SystemSounds.Beep.Play();
+            Console.Beep();
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }

@@ -63,7 +63,7 @@ using KMPRuntime.Lang;
             RET = string.Join(Environment.NewLine, Array.ConvertAll(linie, l => Strings.STrim(l)));
             Keyboard.KeyClear();
             if (P_czy_dzwiek_)
-                System.Media.SystemSounds.Beep.Play();
+                Console.Beep();
             string ikonka = Strings.STrim(P_Ikonka);
             Language.MessageBox(RET, "", 'I', (char)0, ikonka.Length > 0 ? ikonka[0] : (char)0);
             Terminate();
