@@ -56,13 +56,13 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             int stage = 0;
 
-            // The operator moves to the second row, deletes it with F3, answers yes and leaves the list with Esc.
+            // The operator moves to the second row, deletes it with F3, answers yes and, once the row is gone, leaves the list with Esc.
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Dokumenty_zrodlowe_wyposaz_", () =>
             {
                 if (Decide(seen, true) | Read(seen))
                     return false;
                 var list = MenuJob.Window<EMat.Dokumenty_zrodlowe_wypos_SL.Obsluga_wykazu>();
-                if (list == null || stage == 0 && !Ready(list) || stage == 2 && seen.Count == 0 || stage == 3)
+                if (list == null || stage == 0 && !Ready(list) || stage == 2 && Rows("EMATSQL", "SELECT SyDok FROM " + kinds + " WHERE SyDok = 'D2'").Count > 0 || stage == 3)
                     return false;
                 Key(list, new[] { Keys.Down, Keys.F3, Keys.Escape }[stage++]);
                 return false;
