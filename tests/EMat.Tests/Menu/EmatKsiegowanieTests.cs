@@ -198,5 +198,66 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { typeof(EMat.Przekazanie_dok_obr_do_FK_PROG.Przekazanie_dok_obr_do_FK_PROG) },
                 WindowsOpened("mainMenuEntryEMAT_Ksiegowanie_Przekazanie_dok_obr_do_FK"));
         }
+            [Fact]
+        public void PotwierdzanieDokumentowConfirmsTheDocumentMarkedInTheListWithF9()
+        {
+            SignIn("EM: Potwierdzanie dokumentów");
+            WorkingMonth(2031, 3);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            // Two unconfirmed documents of plant 7 in March (no lines: nothing unpriced) and one of plant 8.
+            foreach (var row in new[] { new object[] { 7, 5 }, new object[] { 7, 6 }, new object[] { 8, 9 } })
+            {
+                var doc = new TableDokoper();
+                doc.Rok.Rok = 2031;
+                doc.Mies = 3;
+                doc.SyZak.SY_zakladu_Z = (int)row[0];
+                doc.SyMag.SY_magazynu_Z = 2;
+                doc.SyDok.SY_dokumentu_Z = "PZ";
+                doc.NrDok.NR_dokumentu = (int)row[1];
+                doc.DzWyst = new DateTime(2031, 3, 5);
+                doc.Insert();
+            }
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            string listed = null;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Potwierdzanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Potwierdzanie_dokumentowPROG.Potwierdzanie_dokumentowPROG>();
+                    var list = MenuJob.Window<EMat.Potwierdzanie_dokumentowPROG.Obsluga>();
+                    if (Decide(seen, true) | Read(seen))
+                        return false;
+                    if (list == null)
+                        if (window != null && Settled(window))
+                            Steps(window, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    if (list != null && Settled(list))
+                        Steps(list, () => listed = list.DataSourcetableDokoper.RowCount() + " " + list.tableDokoper.NrDok.NR_dokumentu,
+                            () => Key(list, System.Windows.Forms.Keys.Enter), () => Key(list, System.Windows.Forms.Keys.F9), () => Event(list, KMPRuntime.Lang.EventDefs.EventClose));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            Assert.Equal("2 5", listed);
+            Assert.Contains("Potwierdzić dokumenty ?", seen);
+            // The marked document 5 is confirmed; 6 (not marked) and plant 8's stay as they were.
+            Assert.Equal(new[] { "5 True", "6 False", "9 False" }, Rows("EMATSQL", "SELECT NrDok, Potw FROM dokoper ORDER BY NrDok").Select(Shown));
+            foreach (string table in new[] { "szakl", "dokoper" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+        }
     }
 }
