@@ -45,6 +45,41 @@ namespace EMat.Tests.Menu
             Assert.Equal(fromReceipt, issuesFromReceipt);
         }
 
+        /// <summary>
+        /// Dysponowanie dok. Kompletów (and Administrator INFRA's Dysp kompletacji wersja PR) open the kits' disposal on the
+        /// kits' plant and store (MAGKPL "00712": plant 7, store 12) and the receipt and issue symbols of the parameters.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dok_Kompletow")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Dysp_kompletacji_wersja_PR")]
+        public void DysponowanieDokKompletowOpensOnTheKitsStoreAndDocumentsOfTheParameters(string entry)
+        {
+            SignIn("EM: Komplety", "EM: Monitor P");
+            WorkingMonth(2031, 4);
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            foreach (var value in new[] { new[] { "MAGKPL", "00712" }, new[] { "DOKKPLPRZ", "KP+" }, new[] { "DOKKPLROZ", "KP-" } })
+            {
+                var setting = new TableParametry();
+                setting.Program = "EMAT";
+                setting.Rok_S.Rok = 2031;
+                setting.Parametr = value[0];
+                setting.Typ = "A";
+                setting.Alfa = value[1];
+                setting.Insert();
+            }
+            string shown = null;
+
+            var seen = Job<Dysp.Dysp_kompletacji_wersja_PR>(entry, question => false, null,
+                window => shown = window.v_P_SyZak.SY_zakladu_Z + "/" + window.v_P_SyMag.SY_magazynu_Z + " " + window.v_P_SyDok.SY_dokumentu_Z.Trim() + " "
+                    + window.v_R_SyDok.SY_dokumentu_Z.Trim() + " " + window.v_Rok.Rok + "/" + window.v_Mc.Miesiac,
+                window => Later(window, window.Close));
+
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            Assert.Equal("7/12 KP+ KP- 2031/4", shown);
+            Assert.Empty(seen);
+        }
+
         [Fact]
         public void AutomaticReturnsTakeThePlantOfTheBaseDocumentTypedAndLeftWithTab()
         {
