@@ -205,5 +205,57 @@ namespace EMat.Tests.Menu
                     Sql("EMATSQL", "DELETE FROM " + t);
             }
         }
+
+        /// <summary>
+        /// Dokumenty bez nagłówka (its twin entry under Administrator INFRA starts the same program): with "Odtwarzaj" ticked and the
+        /// window closed, the working month's line of RW 41, which has no header, is printed and gets its header; RW 42, which has one,
+        /// is left out of the print.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Dokumenty_bez_naglowka")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Dokum_bez_naglowka")]
+        public void DokumentyBezNaglowkaPrintsTheLinesWithoutAHeaderAndWritesTheirHeader(string entry)
+        {
+            string[] own;
+            using (Redirected(out own, typeof(TableParEmat), typeof(Tabletran), typeof(TableDokoper)))
+            {
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2031;
+                settings.Miesiac = 3;
+                settings.Insert();
+                foreach (int number in new[] { 41, 42 })
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2031;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 7;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = number;
+                    line.LpDow.Nr_kolejny = 1;
+                    line.Insert();
+                }
+                var header = new TableDokoper();
+                header.Rok.Rok = 2031;
+                header.Mies = 3;
+                header.SyZak.SY_zakladu_Z = 7;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "RW";
+                header.NrDok.NR_dokumentu = 42;
+                header.Insert();
+
+                string printed = PrintedBy(entry, () =>
+                {
+                    var window = MenuJob.Window<EMat.X_kum_bez_naglowka_PROG.X_kum_bez_naglowka_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => window.ve_Napraw = true, () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventClose));
+                    return false;
+                });
+
+                Assert.Matches(@"RW\s+000041", printed);
+                Assert.DoesNotContain("000042", printed);
+                Assert.Equal(new[] { "RW 41", "RW 42" }, Rows("EMATSQL", "SELECT SyDok, NrDok FROM " + own[2] + " ORDER BY NrDok").Select(Shown));
+            }
+        }
     }
 }
