@@ -15,7 +15,8 @@ namespace EMat.Tests.Menu
     /// empty fields filled from the catalogue, the posting definitions and the order groups (Pole RoAS w Tran,
     /// Uzupełnienie Tran<DefPK, Domyślna grupa zleceń, Grupy asortymentowe w FENRARIX, Naprawa FENRARIX DzOtw,DzRozch),
     /// the year's receipts added to the warehouses (Pola wartośc. w SMag OLD) and the month's documents withdrawn
-    /// (Wycofanie dokumentów), the orders' card repaired for the year (Kartoteka Zleceń); and Nowa NTPK dla AK > Startowy dla SMPK2 (the cost centres' records under the joined
+    /// (Wycofanie dokumentów), the orders' card repaired for the year (Kartoteka Zleceń), the warehouses' and plants' opening and
+    /// closing values summed from their stock cards (BO,BZ dla zakładów, magazynów); and Nowa NTPK dla AK > Startowy dla SMPK2 (the cost centres' records under the joined
     /// code).
     /// </summary>
     [Collection("Parts")]
@@ -550,6 +551,56 @@ namespace EMat.Tests.Menu
 
             Assert.Equal(new[] { "Uruchomić funkcję", "Czy można otworzyć zbiory na wyłączność?", "Koniec" }, seen.Select(s => s.Split('&', '\n')[0].Trim()));
             Assert.Equal(new[] { "IDX-A 7.5", "IDX-B 5", "IDX-C 3" }, Rows("EMATSQL", "SELECT FenviVo, CenaEw FROM fenrarix ORDER BY FenviVo").Select(Shown));
+        }
+
+        /// <summary>
+        /// BO,BZ dla zakładów, magazynów: the window closed and yes to the question, and each warehouse of plant 7 gets the sums of the
+        /// opening and closing values of its stock cards, the plant the sums of its warehouses.
+        /// </summary>
+        [Fact]
+        public void BoBzDlaZakladowMagazynowWritesTheCardsSumsIntoTheirWarehouseAndPlant()
+        {
+            string[] own;
+            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenrarix), typeof(TableSMag), typeof(TableSZakl)))
+            {
+                new TableParEmat().Insert();
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.WBZOO.wartosc = 5m;
+                plant.Insert();
+                foreach (int number in new[] { 1, 2 })
+                {
+                    var warehouse = new TableSMag();
+                    warehouse.SyZak.SY_zakladu_Z = 7;
+                    warehouse.SyMag.SY_magazynu_Z = number;
+                    warehouse.WBZOO.wartosc = 5m;
+                    warehouse.Insert();
+                }
+                foreach (var c in new[] { new object[] { 1, "A-1", 10m, 20m, 30m }, new object[] { 1, "A-2", 1m, 2m, 3m }, new object[] { 2, "A-1", 100m, 200m, 300m } })
+                {
+                    var card = new TableFenrarix();
+                    card.SyZak.SY_zakladu_Z = 7;
+                    card.SyMag.SY_magazynu_Z = (int)c[0];
+                    card.FenviVo.SY_asortymentu_Z = (string)c[1];
+                    card.WBORRUB.wartosc = (decimal)c[2];
+                    card.WBORR.wartosc = (decimal)c[3];
+                    card.WBZOO.wartosc = (decimal)c[4];
+                    card.Insert();
+                }
+                var seen = new List<string>();
+
+                PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_BO_BZ_dla_zakladow_magazynow", () =>
+                {
+                    var window = MenuJob.Window<EMat.X_BZ_dla_zakl_mag_PROG.X_BZ_dla_zakl_mag_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => RunEvent(window, EventDefs.EventClose));
+                    return false;
+                }, seen);
+
+                Assert.Contains("Funkcja zakończona poprawnie ...", seen);
+                Assert.Equal(new[] { "1 11 22 33", "2 100 200 300" }, Rows("EMATSQL", "SELECT SyMag, WBORRUB, WBORR, WBZOO FROM " + own[2] + " ORDER BY SyMag").Select(Shown));
+                Assert.Equal(new[] { "111 222 333" }, Rows("EMATSQL", "SELECT WBORRUB, WBORR, WBZOO FROM " + own[3]).Select(Shown));
+            }
         }
     }
 }

@@ -623,12 +623,21 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
             this.IOWydruk.Append( typeof( Report_X_zanczanie_BO_BZ_Rozdziel ),  new Object[] { Language.Str( Strings.Repeat("“", this.parent.parent.vs_Szer_Wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new Object[] { Language.Str( Strings.Repeat("“", this.parent.parent.vs_Szer_Wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new Object[0]);
             this.parent.parent.vs_Nr_linii = this.parent.parent.vs_Nr_linii + 2;
             // The plant totals are written back only when the plant lookup found a record.
-            // Otherwise the zeroed placeholder fields are left alone.
+            // Otherwise the zeroed placeholder fields are left alone. The plant's row is read again:
+            // the row that ended the group has already moved the lookup on to its own plant.
             if (this.v_jest_Zak.Tak_Nie_P)
             {
+                this.DataSource29tableSZakl.AddQuery("SyZakMin", this.tableSZaklLink29.PrepareSyZak((decimal) this.tableFenrarix.SyZak.SY_zakladu_Z));
+                this.DataSource29tableSZakl.ReinitSource();
+                DataRowView groupRow = this.DataSource29tableSZakl.ReadRow(0);
+                this.tableSZaklLink29.ReadIdentity(groupRow);
+                this.tableSZaklLink29.ReadWBORRUB(groupRow);
+                this.tableSZaklLink29.ReadWBORR(groupRow);
+                this.tableSZaklLink29.ReadWBZOO(groupRow);
                 this.tableSZaklLink29.WBORRUB.wartosc = this.v_sum_Zak_WBORRUB.wartosc;
                 this.tableSZaklLink29.WBORR.wartosc = this.v_sum_Zak_WBORR.wartosc;
                 this.tableSZaklLink29.WBZOO.wartosc = this.v_sum_Zak_WBZOO.wartosc;
+                this.tableSZaklLink29.Update();
             }
             this.ProcessKeys(true );
         }
@@ -656,12 +665,22 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
             }
             this.IOWydruk.Append( typeof( Report_X_zanczanie_BO_BZ_Linia ),  new Object[] { Language.Str( this.tableFenrarix.SyMag.SY_magazynu_Z,"##P0Z0"), Language.Str( this.tableSMagLink19.NaMag.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( this.tableSMagLink19.AdMag.Ulica,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( this.v_sum_Mag_WBORRUB.wartosc,"N############.##C"), Language.Str( this.v_sum_Mag_WBORR.wartosc,"N############.##C"), Language.Str( this.v_sum_Mag_WBZOO.wartosc,"N############.##C")}, new Object[] { Language.Str( Strings.Repeat("“", this.parent.parent.vs_Szer_Wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new Object[0]);
             this.parent.parent.vs_Nr_linii = this.parent.parent.vs_Nr_linii + 1;
-            // The warehouse totals are written back only when the warehouse lookup found a record.
+            // The warehouse totals are written back only when the warehouse lookup found a record,
+            // to the group's warehouse, looked up again as the plant above.
             if (this.v_jest_Mag.Tak_Nie_P)
             {
+                this.DataSource19tableSMag.AddQuery("SyZakMin", this.tableSMagLink19.PrepareSyZak((decimal) this.tableFenrarix.SyZak.SY_zakladu_Z));
+                this.DataSource19tableSMag.AddQuery("SyMagMin", this.tableSMagLink19.PrepareSyMag((decimal) this.tableFenrarix.SyMag.SY_magazynu_Z));
+                this.DataSource19tableSMag.ReinitSource();
+                DataRowView groupRow = this.DataSource19tableSMag.ReadRow(0);
+                this.tableSMagLink19.ReadIdentity(groupRow);
+                this.tableSMagLink19.ReadWBORRUB(groupRow);
+                this.tableSMagLink19.ReadWBORR(groupRow);
+                this.tableSMagLink19.ReadWBZOO(groupRow);
                 this.tableSMagLink19.WBORRUB.wartosc = this.v_sum_Mag_WBORRUB.wartosc;
                 this.tableSMagLink19.WBORR.wartosc = this.v_sum_Mag_WBORR.wartosc;
                 this.tableSMagLink19.WBZOO.wartosc = this.v_sum_Mag_WBZOO.wartosc;
+                this.tableSMagLink19.Update();
             }
             this.ProcessKeys(true );
         }
