@@ -66,6 +66,39 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Syntet.zest.obrotów i stanów from January to the open March 2026, all documents: plant 1, station 5, person 7 (D KOWALSKI)
+        /// whose card holds 100,00 at the year's start, receipts of 40,00 and 200,00 and issues of 10,00 and 30,00, and whose receipt
+        /// ZW 3 of March (25,00) is not yet on the card: opening 100,00, closing 325,00, receipts 265,00, issues 40,00.
+        /// </summary>
+        [Fact]
+        public void SyntetZestObrotowIStanowPrintsThePersonsOpeningClosingReceiptsAndIssues()
+        {
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "kawyp", () => new TableKaWyp().CreateTable());
+            Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+            Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smod", () => new TableSMod().CreateTable());
+            Empty("EMATSQL", "sdokw", () => new TableSDokW().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+            Row("EMATSQL", "smod", "SyZak", 1, "SyStan", 5, "SyMOd", 7, "NaMOd", "D KOWALSKI");
+            Row("EMATSQL", "kawyp", "SyZak", 1, "SyStan", 5, "SyMOd", 7, "FenviVo", "IDX-S", "WBORR", 100m, "WPrz01", 40m, "WRoz02", 10m, "WPrz03", 200m, "WRoz03", 30m);
+            Row("EMATSQL", "sdokw", "SyDok", "ZW", "NaDok", "ZWROT", "Przych", "+", "Rozch", " ");
+            Row("EMATSQL", "dokoperw", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 5, "SyMOd", 7, "SyDok", "ZW", "NrDok", 3);
+            Row("EMATSQL", "tranwyp", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 5, "SyMOd", 7, "SyDok", "ZW", "NrDok", 3, "LpDow", 1, "FenviVo", "IDX-S", "Ilo", 1m, "WarEw", 25m);
+
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Syntet_zest_jalbetow_i_stanow", () =>
+            {
+                var window = MenuJob.Window<EMat.Syntet_zest_obrot_i_stanPROG.Syntet_zest_obrot_i_stanPROG>();
+                if (window != null && Settled(window) && Ready(window))
+                    RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
+                return false;
+            });
+
+            Assert.Matches(@"D KOWALSKI\s+100,00\s+325,00\s+265,00\s+40,00", printed);
+        }
+
         [Fact]
         public void DziennikGlownyWyposazeniaOpensTheNtpkJournalUnderTheNewChart()
         {
