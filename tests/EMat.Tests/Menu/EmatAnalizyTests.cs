@@ -128,6 +128,47 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"T A-2 .* 20,00 +0,00 +0,00 +0,00 +0,00 +2,000 +20,00", lines.Single(l => l.Contains("T A-2")));
         }
 
+        /// <summary>
+        /// Syntet.specyf.obrotów dokum. (and Wydruki dokumentów > Zestawienie syntetyczne > Syntet.spec.obrotów dok.) for March
+        /// 2026, plant 1, store 2 (variant C), all documents: the receipts TP (100,00 + 20,00), the issues TR (30,00) and the stock
+        /// at the month's end (90,00); a February line is not read (the closed months come from the symbols' monthly totals).
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Analizy_Syntet_specyf_jalbetow_dokum_")]
+        [InlineData("mainMenuEntryCalneLori_dokumentow_Zestawienie_syntetyczne_Syntet_spec_jalbetow_dok_")]
+        public void SyntetSpecyfObrotowDokumPrintsTheTurnoverOfEachDocumentSymbol(string entry)
+        {
+            using (ProgramStart())
+            {
+                WorkingMonth(2026, 3);
+                Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+                Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+                Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+                Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD");
+                Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 2, "NaMag", "T MAGAZYN");
+                Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+");
+                Row("EMATSQL", "sdok", "SyDok", "TR", "NaDok", "T ROZCHOD", "Rozch", "+");
+                foreach (var line in new[] { new object[] { 3, "TP", 1, 100m }, new object[] { 3, "TP", 2, 20m }, new object[] { 3, "TR", 3, 30m }, new object[] { 2, "TP", 4, 999m } })
+                    Row("EMATSQL", "tran", "Rok", 2026, "Mies", line[0], "SyZak", 1, "SyMag", 2, "SyDok", line[1], "NrDok", line[2], "LpDow", 1, "FenviVo", "A-1", "WarEw", line[3]);
+
+                string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>(entry, w =>
+                {
+                    w.ve_Rodzaj_wydr = "C";
+                    w.ve_SyZak_od.SY_zakladu_Z = 1;
+                    w.ve_SyMag_od.SY_magazynu_Z = 2;
+                    w.ve_Miesiac_od.Miesiac = 3;
+                    w.ve_Miesiac_do.Miesiac = 3;
+                });
+
+                Assert.Matches(@"TP  T PRZYCHOD\s+120,00\s+120,00", printed);
+                Assert.Matches(@"TR  T ROZCHOD\s+30,00\s+30,00", printed);
+                Assert.Matches(@"Stan zapasów na koniec miesiąca  3 2026 r.\s+90,00\s+90,00", printed);
+                Assert.DoesNotContain("999", printed);
+            }
+        }
+
         [Fact]
         public void WydrukStanowMinMaxGlobalPrintsTheItemsBelowTheirMinimumOrAboveTheirMaximum()
         {
