@@ -169,6 +169,79 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Prints with the window of type T as it opens, on the receipts of March 2026 from the suppliers 501 (two documents: 50,00
+        /// and 30,00) and 502 (20,00), plant 1, store 2, whose short names the contractors' dictionary holds under the parameters'
+        /// kind of suppliers; the document kind TZ is a domestic purchase.
+        /// </summary>
+        private static string SuppliersReceiptsPrinted<T>(string entry) where T : Form
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20, RDAKth = 'D'");
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "TZ", "NaDok", "T ZAKUP", "Przych", "+", "ZakupKr", 1);
+            Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "T A-1", "Jemi1", "SZT");
+            foreach (var receipt in new[] { new object[] { 1, 501, 50m }, new object[] { 2, 501, 30m }, new object[] { 3, 502, 20m } })
+            {
+                Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "TZ", "NrDok", receipt[0], "Partner", receipt[1],
+                    "DzWyst", new DateTime(2026, 3, 10), "DzReal", new DateTime(2026, 3, 10));
+                Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "TZ", "NrDok", receipt[0], "LpDow", 1, "FenviVo", "A-1",
+                    "Ilo", 1m, "WarEw", receipt[2], "DzWyst", new DateTime(2026, 3, 10), "DzReal", new DateTime(2026, 3, 10));
+            }
+            string names = OwnTable("slkth_t");
+            ViewMagicSlowKth.SetSource(names);
+            try
+            {
+                new ViewMagicSlowKth().CreateTable();
+                Row("FKDIR2", names, "RdAnalityk", "D", "Anal", 501, "NzSkr", "T DOSTAWCA 501");
+                Row("FKDIR2", names, "RdAnalityk", "D", "Anal", 502, "NzSkr", "T DOSTAWCA 502");
+                return PrintOf<T>(entry, w => { });
+            }
+            finally
+            {
+                ViewMagicSlowKth.ResetSource();
+                DropTable("FKDIR2", names);
+            }
+        }
+
+        /// <summary>Zest.Obr.Syntet.z Dost/Odb (Analizy and Wersje 1.6): each supplier's receipts of the year to March, in both periods.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Analizy_Analiza_dostawcow_odbiorcow_Zest_Obr_Syntet_z_DostOdb")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zest_Obr_Syntet_z_DostOdb_W")]
+        public void ZestObrSyntetZDostOdbPrintsEachSuppliersReceipts(string entry)
+        {
+            using (ProgramStart())
+            {
+                string printed = SuppliersReceiptsPrinted<EMat.Zest_Obr_Syntet_z_DostOdb_W.Zest_Obr_Syntet_z_DostOdb_W>(entry);
+
+                Assert.Matches(@"0000501 T DOSTAWCA 501\s+2,000\s+80,00\s+2\s+2,000\s+80,00\s+2", printed);
+                Assert.Matches(@"0000502 T DOSTAWCA 502\s+1,000\s+20,00\s+1\s+1,000\s+20,00\s+1", printed);
+            }
+        }
+
+        /// <summary>
+        /// Zest.obrotów.asort.z dost/odb (Analizy, shown to the operator with the right to version 1.6, and Wersje 1.6): each
+        /// supplier's receipts of the item, its quantity, mean price and value.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Analizy_Analiza_dostawcow_odbiorcow_Zest_jalbetow_asort_z_dostodb")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zest_Obr_Asort_z_DostOdb_W")]
+        public void ZestObrotowAsortZDostOdbPrintsEachSuppliersReceiptsOfTheItem(string entry)
+        {
+            using (ProgramStart())
+            {
+                SignIn(EMat.Const.AccessRights.EM_1_6);
+
+                string printed = SuppliersReceiptsPrinted<EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W>(entry);
+
+                Assert.Matches(@"0000501 T DOSTAWCA 501\s+A-1\s+\.\.\s+T A-1\s+2,000\s+40,00\s+80,00", printed);
+                Assert.Matches(@"0000502 T DOSTAWCA 502\s+A-1\s+\.\.\s+T A-1\s+1,000\s+20,00\s+20,00", printed);
+            }
+        }
+
         [Fact]
         public void WydrukStanowMinMaxGlobalPrintsTheItemsBelowTheirMinimumOrAboveTheirMaximum()
         {
