@@ -49,17 +49,14 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Brak parametru MIN MAX" }, seen);
         }
 
-        /// <summary>The entry's options window confirmed with OK, printed into a file.</summary>
-        private static string Printed(string entry, Action<Form> set = null)
+        /// <summary>The entry's options window confirmed with OK once it has settled on its record, printed into a file.</summary>
+        private static string Printed(string entry)
         {
-            return PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_" + entry, () =>
+            return PrintedBy(entry.StartsWith("mainMenuEntry") ? entry : "mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_" + entry, () =>
             {
                 var options = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.EndsWith("_MinMax_Wydruk_PROG"));
-                if (Ready(options))
-                {
-                    set?.Invoke(options);
+                if (options != null && Loaded(options) && Settled(options) && Ready(options))
                     Click((Button)Find(options, "ButtonOK"));
-                }
                 return false;
             });
         }
@@ -79,23 +76,28 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("U309-2", printed);
         }
 
-        [Fact]
-        public void WydrukMagazStanowMinMaxPrintsTheCardsBelowTheirMinimum()
+        /// <summary>
+        /// Wydruk magaz.stanów min.max, and the entries that start the same program: Analizy > Analiza stanów min.max > Wydruk st.min.max
+        /// w magazyn. and Wersje 3.1 > FENRARIX MinMax Wydruk [PROG].
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Wydruk_magaz_stanow_min_max")]
+        [InlineData("mainMenuEntryEMAT_Analizy_Analiza_stanow_min_max_Wydruk_st_min_max_w_magazyn_")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENRARIX_MinMax_Wydruk_PROG")]
+        public void WydrukMagazStanowMinMaxPrintsTheCardsBelowTheirMinimum(string entry)
         {
             // The warehouse's minimum and maximum (kamamima); no stock card: the stock is 0.
             Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
             Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
             Row("EMATSQL", "kamamima", "SyZak", 977, "SyMag", 1, "FenviVo", "U310-1", "NaMat", "U SRUBA", "Min", 10m, "Max", 20m);
             Row("EMATSQL", "kamamima", "SyZak", 977, "SyMag", 1, "FenviVo", "U310-2", "NaMat", "U NAKRETKA");
+            // The plant and its store, the dictionaries' only ones: the range window opens on them.
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "U ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 1, "NaMag", "U MAGAZYN");
 
-            string printed = Printed("Wydruk_magaz_stanow_min_max", w =>
-            {
-                var options = (EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG)w;
-                options.ve_SyZak_od.SY_zakladu_Z = 977;
-                options.ve_SyZak_do.SY_zakladu_Z = 977;
-                options.v_SyMag_Od.SY_magazynu_Z = 1;
-                options.v_SyMag_Do.SY_magazynu_Z = 1;
-            });
+            string printed = Printed(entry);
 
             Assert.Contains("U310-1", printed);
             Assert.DoesNotContain("U310-2", printed);
