@@ -29,22 +29,28 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM paremdod");
         }
 
-        [Fact]
-        public void GlobalneStanyMinimMaksymSayTheParameterIsMissingAndOpenNoList()
+        /// <summary>Globalne stany minim.maksym., and Wersje 3.1 > FENTEREN MinMax [PROG], which starts the same program.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENTEREN_MinMax_PROG")]
+        public void GlobalneStanyMinimMaksymSayTheParameterIsMissingAndOpenNoList(string entry)
         {
             WithoutMinMax();
 
-            var seen = Batch("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_");
+            var seen = Batch(entry);
 
             Assert.Equal(new[] { "Brak parametru MIN MAX" }, seen);
         }
 
-        [Fact]
-        public void MagazynoweStanyMinimMaksSayTheParameterIsMissingAndOpenNoList()
+        /// <summary>Magazynowe stany minim.maks., and Wersje 3.1 > FENRARIX MinMax [PROG], which starts the same program.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENRARIX_MinMax_PROG")]
+        public void MagazynoweStanyMinimMaksSayTheParameterIsMissingAndOpenNoList(string entry)
         {
             WithoutMinMax();
 
-            var seen = Batch("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_");
+            var seen = Batch(entry);
 
             Assert.Equal(new[] { "Brak parametru MIN MAX" }, seen);
         }
