@@ -20,11 +20,13 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>Licencja (and Wyposażenie > Administrator systemu > Licencja, the same program): in C# the licence refuses, with no window and no end of the program.</summary>
-        [Fact]
-        public void LicencjaRefusesWithoutAWindowAndLeavesTheProgramOpen()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Licencja")]
+        [InlineData("mainMenuEntryWyposazenie_Administrator_systemu_Licencja")]
+        public void LicencjaRefusesWithoutAWindowAndLeavesTheProgramOpen(string entry)
         {
             var opened = new List<string>();
-            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Licencja", () =>
+            bool guarded = MenuJob.Click(entry, () =>
             {
                 opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).Select(f => f.GetType().Name));
                 return false;

@@ -8,7 +8,7 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Administrator systemu: the settings file's temporary folder and system (Parametry systemowe), and
+    /// EMAT > Administrator systemu: the settings file's temporary folder and system (Parametry systemowe, also Wyposażenie's), and
     /// Parametry programu > Parametry EMAT (the year's parameters confirmed with OK) and > Zdarzenia MPK (the way the
     /// cost centres' events are kept).
     /// </summary>
@@ -22,14 +22,16 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        [Fact]
-        public void ParametrySystemoweShowTheTempFolderAndSystemOfTheSettingsFileAndOkWritesThemBack()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Parametry_systemowe")]
+        [InlineData("mainMenuEntryWyposazenie_Administrator_systemu_Parametry_systemowe")]
+        public void ParametrySystemoweShowTheTempFolderAndSystemOfTheSettingsFileAndOkWritesThemBack(string entry)
         {
             string shown = null, written;
 
             using (Settings("[PARAMETRY]", "temp=C:\\TEMP", "system=W"))
             {
-                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Parametry_systemowe", () =>
+                Assert.False(MenuJob.Click(entry, () =>
                 {
                     var window = MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>();
                     if (window != null && Settled(window))

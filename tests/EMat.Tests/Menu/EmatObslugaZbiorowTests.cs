@@ -28,12 +28,20 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Partnerzy > Dostawcy (and Odbiorcy, Słownik analityk, Kartoteka odbiorców / dostawców and Wyposażenie's Partnerzy entries,
-        /// which start SL_Analityk_F5_NEW the same way) with the older chart of accounts: the kind is chosen in the groups list,
-        /// its contractors are listed, F4 writes a new one and the list is opened again on it.
+        /// Partnerzy > Dostawcy, Odbiorcy, Słownik analityk, Kartoteka odbiorców / dostawców and Wyposażenie's Partnerzy entries,
+        /// which all start SL_Analityk_F5_NEW with no group, with the older chart of accounts: the kind is chosen in the groups
+        /// list, its contractors are listed, F4 writes a new one and the list is opened again on it.
         /// </summary>
-        [Fact]
-        public void PartnerzyListTheContractorsOfTheKindChosenAndF4WritesANewOne()
+        [Theory]
+        [InlineData(Entry + "Slowniki_Partnerzy_Dostawcy")]
+        [InlineData(Entry + "Slowniki_Partnerzy_Odbiorcy")]
+        [InlineData(Entry + "Slowniki_Partnerzy_Slownik_analityk")]
+        [InlineData(Entry + "Kartoteki_Kartoteka_odbiorcow")]
+        [InlineData(Entry + "Kartoteki_Kartoteka_dostawcow")]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Dostawcy")]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Odbiorcy")]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Slownik_analityk_PR")]
+        public void PartnerzyListTheContractorsOfTheKindChosenAndF4WritesANewOne(string entry)
         {
             NewChartOfAccounts(false);
             string kinds = "melan_t" + Guid.NewGuid().ToString("N").Substring(0, 8), entries = "slkth_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -50,7 +58,7 @@ namespace EMat.Tests.Menu
                 List<string> groups = null, first = null, after = null;
                 EMat.Slownik_analityk_PR.Ob_alityk list = null;
                 EMat.Slownik_analityk_PR.Typ_K card = null;
-                Run(Entry + "Slowniki_Partnerzy_Dostawcy",
+                Run(entry,
                     In<EMat.Grupy_analityk_PR.Grupy_analityk_obs>(w =>
                     {
                         groups = Texts(w);
@@ -118,14 +126,16 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
         }
 
-        [Fact]
-        public void RodzajeAsortymentowListTheKinds()
+        [Theory]
+        [InlineData(Entry + "Slowniki_Rodzaje_asortymentow")]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Rodzaje_asortymentow")]
+        public void RodzajeAsortymentowListTheKinds(string entry)
         {
             Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
             Row("EMATSQL", "sroas", "RoAs", "TMA", "NaRoAs", "T MATERIALY", "Mat", true);
             Row("EMATSQL", "sroas", "RoAs", "TTO", "NaRoAs", "T TOWARY", "Tow", true);
 
-            var shown = List(Entry + "Slowniki_Rodzaje_asortymentow", "Obsluga_wykazu");
+            var shown = List(entry, "Obsluga_wykazu");
 
             Assert.Contains(shown, s => s.Contains("T MATERIALY"));
             Assert.Contains(shown, s => s.Contains("T TOWARY"));
@@ -157,8 +167,10 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T SZTUKA"));
         }
 
-        [Fact]
-        public void KontaMpkListTheCostAccounts()
+        [Theory]
+        [InlineData(Entry + "Slowniki_Konta_MPK")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konta_MPK2_TPKNTPK_SL")]
+        public void KontaMpkListTheCostAccounts(string entry)
         {
             Empty("EMATSQL", "smpk2", () => new TableSMPK2().CreateTable());
             new TableNTpkKonwersja().CreateTable();
@@ -171,7 +183,7 @@ namespace EMat.Tests.Menu
             List<string> shown;
             try
             {
-                shown = List(Entry + "Slowniki_Konta_MPK", "Obsluga_wykazu");
+                shown = List(entry, "Obsluga_wykazu");
             }
             finally
             {
@@ -268,15 +280,17 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ZLECENIE 2"));
         }
 
-        [Fact]
-        public void StanowiskaKosztowListTheCostCentres()
+        [Theory]
+        [InlineData(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow")]
+        [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Stanowiska_kosztow")]
+        public void StanowiskaKosztowListTheCostCentres(string entry)
         {
             PlantAndDocumentTypes();
             Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
             Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 501, "NaStan", "T WYDZIAL 1");
             Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 502, "NaStan", "T WYDZIAL 2");
 
-            var shown = List(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow", "Obsluga_wykazu");
+            var shown = List(entry, "Obsluga_wykazu");
 
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 1"));
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 2"));

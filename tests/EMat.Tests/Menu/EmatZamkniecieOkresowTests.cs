@@ -9,7 +9,7 @@ using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>EMAT > Zamknięcie okresów: the month's and the year's closing refused where the period does not allow it.</summary>
+    /// <summary>EMAT > Zamknięcie okresów and Wyposażenie > Zamknięcie okresów: the month's and the year's closing refused where the period does not allow it.</summary>
     [Collection("Parts")]
     public class EmatZamkniecieOkresowTests : IDisposable
     {
@@ -20,8 +20,10 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        [Fact]
-        public void ZamkniecieMiesiacaRefusesOnceDecemberIsClosed()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_miesiaca")]
+        [InlineData("mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_miesiaca")]
+        public void ZamkniecieMiesiacaRefusesOnceDecemberIsClosed(string entry)
         {
             SignIn("EM: Zamkniecie miesiąca");
             string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
@@ -39,7 +41,7 @@ namespace EMat.Tests.Menu
                 adm.KWydruki = folder;
                 adm.Insert();
 
-                var seen = Job<EMat.Zamkniecie_miesiaca_PROG.Zamkniecie>("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_miesiaca", question => false);
+                var seen = Job<EMat.Zamkniecie_miesiaca_PROG.Zamkniecie>(entry, question => false);
                 Assert.Contains("Miesiąc 12-sty został już zamknięty.\nNależy zamknąć ROK.", seen);
 
                 // The period does not move: the parameters still name month 13 of 2031.
@@ -56,8 +58,10 @@ namespace EMat.Tests.Menu
             }
         }
 
-        [Fact]
-        public void ZamkniecieRokuRefusesWhileDecemberIsNotClosed()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_ROKU")]
+        [InlineData("mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_roku")]
+        public void ZamkniecieRokuRefusesWhileDecemberIsNotClosed(string entry)
         {
             SignIn("EM: Zamknięcie roku");
             string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
@@ -75,7 +79,7 @@ namespace EMat.Tests.Menu
                 adm.KWydruki = folder;
                 adm.Insert();
 
-                var seen = Job<EMat.Zamkniecie_ROKU_PROG.Zamkniecie>("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_ROKU", question => false);
+                var seen = Job<EMat.Zamkniecie_ROKU_PROG.Zamkniecie>(entry, question => false);
                 Assert.Contains("Miesiąc 12-sty nie został zamknięty.\nNie można zamknąć ROKU.", seen);
 
                 // The year stays open: the parameters still name December 2031.

@@ -9,8 +9,8 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Administrator systemu > Obsługa drukarek (Definicja drukarek, Połączenia operator-drukarka) and Wyposażenie >
-    /// Obsługa wydruków: the printers, the operators' printers and the printouts kept.
+    /// EMAT > Administrator systemu > Obsługa drukarek (Definicja drukarek, Połączenia operator-drukarka), the same entries of
+    /// Wyposażenie > Administrator systemu, and Wyposażenie > Obsługa wydruków: the printers, the operators' printers and the printouts kept.
     /// </summary>
     [Collection("Parts")]
     public class ObslugaDrukarekTests : IDisposable
@@ -41,14 +41,16 @@ namespace EMat.Tests.Menu
             connection.Insert();
         }
 
-        [Fact]
-        public void DefinicjaDrukarekF4AddsAPrinterWithTheStandardCodesAndTheListShowsIt()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek")]
+        [InlineData("mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek")]
+        public void DefinicjaDrukarekF4AddsAPrinterWithTheStandardCodesAndTheListShowsIt(string entry)
         {
             Printers();
             string shownFirst = null, shownAfter = null;
             int step = 0;
 
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek", () =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
                 var list = MenuJob.Window<EMat.iDrukarki_PRF5.Brows>();
                 var form = MenuJob.Window<EMat.iDrukarki_PRF5.DodMod>();
@@ -78,14 +80,16 @@ namespace EMat.Tests.Menu
             Assert.Equal("\u001bG", Rows("INFRA", "SELECT ONBold FROM dodkodr WHERE Symboldrukarki = 'EPS1'").Single()[0]);
         }
 
-        [Fact]
-        public void PolaczeniaOperatorDrukarkaF4ConnectsAnOperatorToAPrinterAndTheListShowsIt()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Obsluga_drukarek_Polaczenia_operator_drukarka")]
+        [InlineData("mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek_Polaczenia_operator_drukarka")]
+        public void PolaczeniaOperatorDrukarkaF4ConnectsAnOperatorToAPrinterAndTheListShowsIt(string entry)
         {
             Printers();
             string shownFirst = null, shownAfter = null;
             int step = 0;
 
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Obsluga_drukarek_Polaczenia_operator_drukarka", () =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
                 var list = MenuJob.Window<EMat.iPolaczenia_DRUKARKA_OPER_PR.BROWS>();
                 var form = MenuJob.Window<EMat.iPolaczenia_DRUKARKA_OPER_PR.DoDMod>();
