@@ -10,8 +10,8 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// Wyposażenie > Administrator inFra > Programy narzędziowe > Aktualizacja SMOD: the module records built anew from
-    /// the equipment cards.
+    /// Wyposażenie > Administrator inFra: Programy narzędziowe > Aktualizacja SMOD (the module records built anew from
+    /// the equipment cards) and iBrows STER SQL (the list of the numbered databases).
     /// </summary>
     [Collection("Parts")]
     public class WyposazenieAdministratorInfraTests : IDisposable
@@ -51,6 +51,39 @@ namespace EMat.Tests.Menu
             // The stale record is gone; one record per card key.
             Assert.Equal(new[] { "1 10 100", "1 10 200", "2 20 100" },
                 Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd FROM " + new TableSMod().GetName() + " ORDER BY SyZak, SyStan, SyMOd").Select(Shown));
+        }
+
+        /// <summary>
+        /// iBrows STER SQL: the entry starts the list of the numbered databases with no range of numbers, so the list's work
+        /// table is emptied and no line is left to show: no window opens.
+        /// </summary>
+        [Fact]
+        public void IBrowsSterSqlGivenNoRangeEmptiesItsWorkTableAndOpensNoList()
+        {
+            var stale = new TableROB_Ed_AK();
+            TableROB_Ed_AK.SetSource("e_rob9_brows");
+            try
+            {
+                stale.CreateTable();
+                stale.Nr_lini = 180;
+                stale.LINIA.Linia_wydruku = "LINIA Z POPRZEDNIEJ LISTY";
+                stale.Insert();
+            }
+            finally
+            {
+                TableROB_Ed_AK.ResetSource();
+            }
+            var opened = new System.Collections.Generic.List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Administrator_inFra_iBrows_STER_SQL", () =>
+            {
+                opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).Select(f => f.GetType().Name));
+                return false;
+            }, 3));
+
+            Assert.Empty(opened);
+            Assert.Empty(Rows(stale.GetDatabase(), "SELECT Nrlini FROM e_rob9_brows"));
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
         }
     }
 }

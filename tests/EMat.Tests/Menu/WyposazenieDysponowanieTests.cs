@@ -9,8 +9,8 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// Wyposażenie > Dysponowanie: the plant, store and document that the equipment documents' disposing and the
-    /// transfers between persons open on.
+    /// Wyposażenie > Dysponowanie: the plant, store and document that the equipment documents' disposing, the
+    /// transfers between persons and the returns to the store open on.
     /// </summary>
     [Collection("Parts")]
     public class WyposazenieDysponowanieTests : IDisposable
@@ -70,6 +70,27 @@ namespace EMat.Tests.Menu
 
             // The one plant is both the issuing and the receiving plant, in the parameters' month.
             Assert.Equal("7 7", shown.Substring(0, 3));
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void DysponZwrotowDoMagazynuOpensOnTheOnePlantForBothSidesInTheParametersMonth()
+        {
+            WorkingMonth(2031, 5);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD ZWROTOW";
+            plant.Insert();
+            string shown = null;
+
+            var seen = Job<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", question => false, null,
+                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.tableSZaklLink320.NaZak.nazwa.Trim() + " / " + window.ve_ZakP.SY_zakladu_Z + " "
+                    + window.tableSZaklLink384.NaZak.nazwa.Trim() + " / " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
+
+            // The returning side (equipment) and the receiving store's side both stand on the one plant.
+            Assert.Equal("7 ZAKLAD ZWROTOW / 7 ZAKLAD ZWROTOW / 5", shown);
             Assert.Empty(seen);
         }
     }

@@ -12,7 +12,7 @@ namespace EMat.Tests.Menu
 {
     /// <summary>
     /// Wyposażenie > Księgowanie: the plant and period that the documents' confirmation opens on (Potwierdzanie
-    /// dokumentów), the station's cards written off into one document (Wyksięgowanie stan. wyposaż.) and the transfer
+    /// dokumentów), the confirmed documents offered for revocation (Odwoływanie dokumentów), the station's cards written off into one document (Wyksięgowanie stan. wyposaż.) and the transfer
     /// to the cards left at its range (Przekazanie na kart. wyposaż.).
     /// </summary>
     [Collection("Parts")]
@@ -61,6 +61,67 @@ namespace EMat.Tests.Menu
 
             // From the first of the parameters' month to the sign-in day, which falls in it.
             Assert.Equal("7 ZAKLAD SIEDEM 2031 2 2031-02-01 2031-02-14", shown);
+        }
+
+        [Fact]
+        public void OdwolywanieDokumentowListsTheConfirmedDocumentsNotTransferredOfTheOnePlantAndMonthAfterOk()
+        {
+            SignIn("EM: Odwołanie potwierdzenia");
+            WorkingMonth(2031, 3);
+            new TableSZakl().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            Sql("EMATSQL", "DELETE FROM dokoperw WHERE Rok = 2031");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            // Of plant 7 in March: confirmed (3), unconfirmed (4), confirmed and transferred (5); and a confirmed one of plant 8 (6).
+            foreach (var row in new[] { new object[] { 7, 3, true, false }, new object[] { 7, 4, false, false }, new object[] { 7, 5, true, true },
+                new object[] { 8, 6, true, false } })
+            {
+                var doc = new TableDokOperWyp();
+                doc.Rok.Rok = 2031;
+                doc.Mies = 3;
+                doc.SyZak.SY_zakladu_Z = (int)row[0];
+                doc.SyStan.Konto_anal_ = 20;
+                doc.SyMOd.Konto_anal_ = 2001;
+                doc.SyDok.SY_dokumentu_Z = "ZW";
+                doc.NrDok.NR_dokumentu = (int)row[1];
+                doc.DzWyst = new DateTime(2031, 3, 5);
+                doc.Potw.Tak_Nie_P = (bool)row[2];
+                doc.PrzeTran.Tak_Nie_P = (bool)row[3];
+                doc.Insert();
+            }
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            string period = null, listed = null;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Ksiegowanie_Odwolywanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG>();
+                    var list = MenuJob.Window<EMat.Odwolywanie_dokumentow_PROG.Obsluga>();
+                    if (Read(seen) | Decide(seen, false))
+                        return false;
+                    if (list == null)
+                        if (window != null && Settled(window))
+                            Steps(window, () => period = window.ve_SyZak.SY_zakladu_Z + " " + window.ve_DzWyst_od.Data.ToString("yyyy-MM-dd") + " "
+                                + window.ve_DzWyst_do.Data.ToString("yyyy-MM-dd"), () => Event(window, EventDefs.EventUserAction1));
+                    if (list != null && Settled(list))
+                        Steps(list, () => listed = list.DataSourcetableDokOperWyp.RowCount() + " " + list.tableDokOperWyp.NrDok.NR_dokumentu, () => Later(list, list.Close));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            Assert.Equal("7 2031-03-01 2031-03-20", period);
+            // The one document of the plant and month that is confirmed and not yet transferred.
+            Assert.Equal("1 3", listed);
+            Assert.Empty(seen);
         }
 
         [Fact]
