@@ -137,7 +137,8 @@ namespace EMat.Zmiany_kontroli_cen_MENU
         public virtual DataLinia_wydruku POM_Linia_nagl_2 { get { return data_POM_Linia_nagl_2; } }
         public virtual string v_AKCJA_DO_WYDRUKU { get; set; } = "";
         public virtual DataLinia_wydruku v_Linia_OPER { get { return data_v_Linia_OPER; } }
-        public virtual string v_SYMBOL { get; set; } = "EMATKONTROLA";
+        // The type as the info record's field (picture UUUUUUUUUU) holds what Kontroler_MENU writes under it.
+        public virtual string v_SYMBOL { get; set; } = Language.ZeroStr("EMATKONTROLA", "UUUUUUUUUU");
         public virtual string v_kl_ok { get; set; } = "&OK";
         public virtual bool v_bylo_ok { get; set; }
         public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, "X"); } set { v_bylo_ok = Language.ValBool(value, "X", null, false); } }
