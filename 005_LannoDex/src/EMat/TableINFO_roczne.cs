@@ -175,7 +175,9 @@ namespace LannoDex
       /// of the wrong type throws InvalidCastException.
       /// </summary>
       public virtual object PrepareTyp_operacji(object val) { if (val == null) { return null; } return this.PrepareTyp_operacji((string) val); }
-      public virtual object PrepareData(System.DateTime val) { return Storage.DateToDbInt(val); }
+      // The ranges on Data (Zmiany_kontroli_cen_MENU's Wydruk, Zaznacz_OPERATOROW_PROC's TW_Rob) compare the day number
+      // turned into a date by DateAdd, so the range's value is a date.
+      public virtual object PrepareData(System.DateTime val) { return Storage.DateToDbDate(val); }
       public virtual object PrepareData(object val) { if (val == null) { return null; } return this.PrepareData((System.DateTime) val); }
       public virtual object PrepareCzas(System.TimeSpan val) { return Storage.TimeToDbInt(val); }
       public virtual object PrepareCzas(object val) { if (val == null) { return null; } return this.PrepareCzas((System.TimeSpan) val); }
