@@ -125,9 +125,14 @@ namespace EMat.Tests.Menu
             Assert.Contains("INDEKS I-1", printed);
         }
 
-        /// <summary>Usuwanie kartotek wyposażenia: after the yes, the equipment cards of no stock and no movement are deleted and listed.</summary>
-        [Fact]
-        public void UsuwanieKartotekWyposazeniaDeletesTheCardsOfNoStockAndNoMovement()
+        /// <summary>
+        /// Usuwanie kartotek wyposażenia (here and in Obsługa zbiorów > Porządkowanie zbiorów): after the yes, the equipment
+        /// cards of no stock and no movement are deleted and listed.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_wyposazenia")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Porzadkowanie_zbiorow_Usuwanie_kartotek_wyposazenia")]
+        public void UsuwanieKartotekWyposazeniaDeletesTheCardsOfNoStockAndNoMovement(string entry)
         {
             WorkingMonth(2026, 3);
             Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
@@ -153,7 +158,7 @@ namespace EMat.Tests.Menu
             SignIn("EM: Usuwanie w FENRARIX");
             var seen = new List<string>();
 
-            string printed = PrintedFrom<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_wyposazenia", seen,
+            string printed = PrintedFrom<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>(entry, seen,
                 Enumerable.Repeat<Action<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 10).ToArray());
 
             Assert.Equal(new[] { "W-S", "W-T" }, Rows("EMATSQL", "SELECT FenviVo FROM kawyp ORDER BY FenviVo").Select(r => r[0]));

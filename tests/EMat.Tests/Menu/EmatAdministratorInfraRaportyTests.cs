@@ -19,9 +19,13 @@ namespace EMat.Tests.Menu
             return prefix + "_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
-        [Fact]
-        public void PkwiuWydrukPrintsTheConversionsOfTheSettingsYearWithTheItemUnderThePkwiuSymbol()
+        /// <summary>PKWIU Wydruk, from Tools and from Obsługa zbiorów > Słowniki (the same program).</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wydruk")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_PKWIU_Wydruk")]
+        public void PkwiuWydrukPrintsTheConversionsOfTheSettingsYearWithTheItemUnderThePkwiuSymbol(string entry)
         {
+            SignIn(EMat.Const.AccessRights.EM_PKWIU);
             string parEmat = TempTable("par"), conversions = TempTable("konw"), fenteren = TempTable("fen");
             TableParEmat.SetSource(parEmat);
             TableKonwFenviVoPKWIU.SetSource(conversions);
@@ -49,7 +53,7 @@ namespace EMat.Tests.Menu
                 item.Jemi1.Jednostka_miary = "mb";
                 item.Insert();
 
-                string[] lines = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wydruk", () => false).Split('\n');
+                string[] lines = PrintedBy(entry, () => false).Split('\n');
 
                 Assert.Contains(lines, l => l.Contains("Raport z zamiany symb.asort. na PKWiU"));
                 // Only the settings' year: its line numbered 1, with the item's name and unit under the PKWiU symbol.

@@ -122,8 +122,11 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Usunąć mglock.dat?", "Usunięto   1 blokad" }, seen);
         }
 
-        [Fact]
-        public void ZmianaJednostekMiaryReplacesTheOldSymbolInTheCatalogueItems()
+        /// <summary>Zmiana jednostek miary, from Administrator systemu and from Obsługa zbiorów (the same program).</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zmiana_jednostek_miary")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Porzadkowanie_zbiorow_Zmiana_jednostek_miary")]
+        public void ZmianaJednostekMiaryReplacesTheOldSymbolInTheCatalogueItems(string entry)
         {
             SignIn("EM: Zmiana JeMi");
             new TableSJemi().CreateTable();
@@ -147,7 +150,7 @@ namespace EMat.Tests.Menu
             }
 
             // The operator gives the old unit 01 and the new one SZT, and leaves the window.
-            var seen = Job<EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG>("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zmiana_jednostek_miary", null, null,
+            var seen = Job<EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG>(entry, null, null,
                 window => { window.v_jemi_old.Jednostka_miary = "01"; window.v_jemi_new.Jednostka_miary = "szt"; },
                 window => Event(window, KMPRuntime.Lang.EventDefs.EventClose));
 
