@@ -222,5 +222,23 @@ namespace EMat.Tests.Menu
             Assert.Contains("T RURA", printed);
             Assert.DoesNotContain("T ZAWOR", printed);
         }
+
+        /// <summary>
+        /// Księgowanie różnic inwent. for store 2, whose stocktaking is settled already: leaving the store's field tells the
+        /// operator so, and the window is left without a posting.
+        /// </summary>
+        [Fact]
+        public void KsiegowanieRoznicInwentRefusesTheStoreWhoseStocktakingIsSettled()
+        {
+            PlantAndSheets();
+            Sql("EMATSQL", "UPDATE nginw SET DzInwR = '20260227', DzInwZ = '20260228' WHERE SyMag = 2");
+
+            var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", question => false, null,
+                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
+                window => Later(window, () => window.PerformGUI(window.Editve_Mag_SY_magazynu_Z.TabIndex + 1, true, true)),
+                window => Event(window, EventDefs.EventClose));
+
+            Assert.Contains("Iwentaryzacja w tym magazynie została rozliczona ...", seen);
+        }
     }
 }

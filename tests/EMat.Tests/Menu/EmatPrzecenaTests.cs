@@ -39,5 +39,20 @@ namespace EMat.Tests.Menu
             Assert.Contains("3,00", shown);
             Assert.DoesNotContain(shown, s => s.StartsWith("T-2"));
         }
+
+        /// <summary>P r z e c e n a on the one plant's one store, for which no new price is defined: the operator is told so and no window opens.</summary>
+        [Fact]
+        public void PrzecenaTellsThatTheStoreHasNoNewPrices()
+        {
+            PlantAndPrices();
+            Sql("EMATSQL", "DELETE FROM przecena WHERE SyMag = 2");
+            List<string> seen;
+
+            using (ProgramStart())
+                seen = Batch("mainMenuEntryEMAT_Przecena_P_r_z_e_c_e_n_a");
+
+            Assert.Single(seen);
+            Assert.StartsWith("Brak danych do przeceny dla zakładu", seen[0]);
+        }
     }
 }

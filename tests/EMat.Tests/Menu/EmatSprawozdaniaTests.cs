@@ -41,5 +41,27 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM g01");
         }
 
+
+        /// <summary>Naliczanie G-01 while the settings do not say where the items' PKWiU stands (GDZIEPKWIU): the operator is told so and the window closes.</summary>
+        [Fact]
+        public void NaliczanieG01RefusesWhileTheSettingsDoNotSayWhereThePkwiuStands()
+        {
+            WorkingMonth(2026, 3);
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'GDZIEPKWIU'");
+            List<string> seen;
+            try
+            {
+                using (ProgramStart())
+                    seen = Batch(Entry + "Naliczanie_G_01");
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'GDZIEPKWIU'");
+            }
+
+            Assert.Single(seen);
+            Assert.StartsWith("Program wymaga wprowadzenia PKWIU dla każdego asortymentu.", seen[0]);
+        }
     }
 }

@@ -91,5 +91,15 @@ namespace EMat.Tests.Menu
                 System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkroku.bld"));
             }
         }
+
+        /// <summary>Tworzenie archiwum rocznego: its C# routine stands in no file, so the entry opens no window, asks nothing and leaves no task.</summary>
+        [Fact]
+        public void TworzenieArchiwumRocznegoOpensNoWindowAndAsksNothing()
+        {
+            var seen = Batch("mainMenuEntryEMAT_Zamkniecie_okresow_Tworzenie_archiwum_rocznego");
+
+            Assert.Empty(seen);
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
     }
 }
