@@ -476,8 +476,11 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "502 2" }, Rows("EMATSQL", "SELECT SyStan, MPK3 FROM stksmpk").Select(r => r[0] + " " + r[1]));
         }
 
-        [Fact]
-        public void UsuwanieKartMagazynowychRemovesAndArchivesTheEmptyCardsOfThePlantAndItems()
+        /// <summary>Usuwanie kart.magazynowych (and Administrator systemu's Usuwanie kartot.magazynowych, which starts the same program).</summary>
+        [Theory]
+        [InlineData(Entry + "Porzadkowanie_zbiorow_Usuwanie_kart_magazynowych")]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Usuwanie_kartot_magazynowych")]
+        public void UsuwanieKartMagazynowychRemovesAndArchivesTheEmptyCardsOfThePlantAndItems(string entry)
         {
             SignIn(EMat.Const.AccessRights.EM_DELKAMA);
             OwnCardTables();
@@ -494,7 +497,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U311-3", "NaMat", "U PODKLADKA");
             var seen = new List<string>();
 
-            Operate(Entry + "Porzadkowanie_zbiorow_Usuwanie_kart_magazynowych", "Usuwanie_kart_z_bazy_FENRARIX_PR", seen, w =>
+            Operate(entry, "Usuwanie_kart_z_bazy_FENRARIX_PR", seen, w =>
             {
                 var job = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR)w;
                 job.v_Zaklad_OD.SY_zakladu_Z = 977;
@@ -507,6 +510,30 @@ namespace EMat.Tests.Menu
             Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
             Assert.Equal(new[] { "U311-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix").Select(r => r[0]));
             Assert.Equal(new[] { "U311-1 2026", "U311-3 2026" }, Rows("EMATSQL", "SELECT FenviVo, Rok FROM kamadel ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
+        }
+
+        /// <summary>Usuwanie indeksów asortyment. (Obsługa zbiorów and Administrator systemu): the item that no card holds is archived and removed.</summary>
+        [Theory]
+        [InlineData(Entry + "Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_")]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_")]
+        public void UsuwanieIndeksowRemovesAndArchivesTheItemsWithoutStockCards(string entry)
+        {
+            SignIn(EMat.Const.AccessRights.EM_DELKAIM);
+            OwnCardTables();
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "kaimdel", () => new TableFenterenDEL().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "U312-1", "NaMat", "U SRUBA");
+            Row("EMATSQL", "fenteren", "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
+            var seen = new List<string>();
+
+            Operate(entry, "Usuwanie_kart_z_bazy_FENTEREN_PR", seen, w => Click((Button)Find(w, "ButtonOK")));
+
+            Assert.Contains("Usunąć INDEKSY ASORTYMENTOWE spełniające w/w warunki ?", seen);
+            Assert.Equal(new[] { "U312-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => r[0]));
+            Assert.Equal(new[] { "U312-1" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
         }
 
         [Fact]
@@ -543,6 +570,49 @@ namespace EMat.Tests.Menu
             {
                 Sql("INFRA", "DELETE FROM def_pelmevel WHERE BazaPole IN ('FK-SLZL', 'T-INNE')");
             }
+        }
+
+        /// <summary>
+        /// Kontroler cen > Raport zmian kontroli cen for March, all operators and actions: the item's change of its price
+        /// control is printed with the old and the new purchase price; a change of April is not.
+        /// </summary>
+        [Fact]
+        public void RaportZmianKontroliCenPrintsThePriceControlChangesOfThePeriod()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            new TableINFO_roczne().CreateTable();
+            Sql("INFRA", "DELETE FROM info WHERE Klucz1 LIKE 'K304-%'");
+            foreach (var c in new[] { Tuple.Create("K304-MARZEC", new DateTime(2026, 3, 10)), Tuple.Create("K304-KWIECIEN", new DateTime(2026, 4, 2)) })
+            {
+                var change = new TableINFO_roczne();
+                change.Typ_operacji = "EMATKONTROLA";
+                change.Data.Data = c.Item2;
+                change.Operator.Operator = "JAN";
+                change.Klucz_1 = c.Item1;
+                change.Stare_INFO = new string(' ', 22) + "       2.50";
+                change.Nowe_INFO = new string(' ', 20) + "       3.75";
+                change.Akcja = "M";
+                change.Insert();
+            }
+            int step = 0;
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Tabele_Definicje_Kontroler_cen_Raport_zmian_kontroli_cen", () =>
+            {
+                var window = MenuJob.Window<EMat.Zmiany_kontroli_cen_MENU.Zmiany_kontroli_cen_MENU>();
+                if (step == 0 && Ready(window))
+                {
+                    step = 1;
+                    window.Editv_OD_Data.Value = new DateTime(2026, 3, 1);
+                    window.Editv_DO_Data.Value = new DateTime(2026, 3, 31);
+                    Click(window.ButtonOK);
+                }
+                return false;
+            });
+
+            Assert.Contains(printed.Split('\n'), l => l.Contains("K304-MARZEC") && l.Contains("2,50") && l.Contains("JAN"));
+            Assert.Contains(printed.Split('\n'), l => l.Contains("3,75"));
+            Assert.DoesNotContain("K304-KWIECIEN", printed);
         }
 
         [Fact]
