@@ -9,8 +9,8 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Obsługa zbiorów > Komplety > Definiowanie kompletów: the kits' definitions with the whole kits that the
-    /// components' stocks make.
+    /// EMAT > Obsługa zbiorów > Komplety (and Administrator INFRA > Wersje > 3.1): the kits' definitions with the whole
+    /// kits that the components' stocks make, and the kits' printout.
     /// </summary>
     [Collection("Parts")]
     public class KompletyTests : IDisposable
@@ -22,8 +22,10 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        [Fact]
-        public void DefiniowanieKompletowShowsHowManyWholeKitsTheComponentsStocksInTheKitsWarehouseMake()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Definiowanie_kompletow")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Def_kompletow_SL_PRF5")]
+        public void DefiniowanieKompletowShowsHowManyWholeKitsTheComponentsStocksInTheKitsWarehouseMake(string entry)
         {
             new TableParametry().CreateTable();
             Sql("EMATSQL", "DELETE FROM paremdod");
@@ -63,7 +65,7 @@ namespace EMat.Tests.Menu
             string shown = null;
             var seen = new List<string>();
 
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Definiowanie_kompletow", () =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
                 var list = MenuJob.Window<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>();
                 if (Read(seen) | Decide(seen, true) || !Ready(list))
@@ -77,8 +79,10 @@ namespace EMat.Tests.Menu
             Assert.Equal("K1 2", shown);
         }
 
-        [Fact]
-        public void WydrukKompletowPrintsTheKitsWithTheirComponents()
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Komplety_wydruk_PRPROC")]
+        public void WydrukKompletowPrintsTheKitsWithTheirComponents(string entry)
         {
             new TableEMKpl().CreateTable();
             Sql("EMATSQL", "DELETE FROM emkpl");
@@ -89,7 +93,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "emskpl", "SyKpl", "UK1", "SyPelmevel", "U-A", "NaPelmevel", "U SRUBA", "IloPelmevel", 2m);
             Row("EMATSQL", "emskpl", "SyKpl", "UK2", "SyPelmevel", "U-B", "NaPelmevel", "U NAKRETKA", "IloPelmevel", 5m);
 
-            string printed = PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow", () =>
+            string printed = PrintedBy(entry, () =>
             {
                 var options = MenuJob.Window<EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC>();
                 if (Ready(options))
