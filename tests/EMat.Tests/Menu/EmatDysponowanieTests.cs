@@ -45,8 +45,11 @@ namespace EMat.Tests.Menu
             Assert.Equal(fromReceipt, issuesFromReceipt);
         }
 
-        [Fact]
-        public void AutomaticReturnsTakeThePlantOfTheBaseDocumentTypedAndLeftWithTab()
+        /// <summary>Dysponowanie automat. zwrotów and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU] start the same program.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Automatyczne_zwroty_MENU")]
+        public void AutomaticReturnsTakeThePlantOfTheBaseDocumentTypedAndLeftWithTab(string entry)
         {
             new TableSZakl().CreateTable();
             Sql("EMATSQL", "DELETE FROM szakl");
@@ -58,7 +61,7 @@ namespace EMat.Tests.Menu
             bool left = false, shown = false;
             Form watched = null;
             var seen = new List<string>();
-            MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow", () =>
+            MenuJob.Click(entry, () =>
             {
                 var header = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>();
                 if (Read(seen))
