@@ -26,8 +26,8 @@ namespace EMat.Tests.Menu
         {
             // The window skips its work when the last key taken was Esc, as a test before may leave it.
             Keyboard.SetLastKey("");
-            // The conversion window counts the rows of table 298 in its title.
-            new TableSMPK2().CreateTable();
+            // The conversion window counts the rows of the conversion table in its title.
+            new TablePOM_tpk_ntpk().CreateTable();
         }
 
         public void Dispose()

@@ -664,6 +664,57 @@ namespace EMat.Tests.Menu
             Assert.Equal("301 310-02", shown);
         }
 
+        /// <summary>
+        /// Konwersja kont na NTPK with "1 Czy uzupełnić plik POM ?" ticked and no table number: the conversion table is
+        /// emptied and filled anew with every account and cost centre of the transactions, each once; the new chart of
+        /// cost centres stays as it was.
+        /// </summary>
+        [Fact]
+        public void KonwersjaKontNaNtpkFillsTheConversionTableAnewWithTheTransactionsAccounts()
+        {
+            Keyboard.SetLastKey("");
+            new Tabletran().CreateTable();
+            Empty("tran");
+            new TablePOM_tpk_ntpk().CreateTable();
+            Empty("pomntpk");
+            new TableSMPK2().CreateTable();
+            Empty("smpk2");
+            var stale = new TablePOM_tpk_ntpk();
+            stale.Synt.Konto_synt_ = 999;
+            stale.Insert();
+            var centre = new TableSMPK2();
+            centre.MPK.NTPK_Konto = "501-01";
+            centre.Insert();
+            int number = 0;
+            foreach (var account in new[] { new[] { 0, 0, 0, 0 }, new[] { 300, 0, 0, 0 }, new[] { 0, 0, 0, 0 }, new[] { 400, 1, 2, 0 }, new[] { 400, 1, 2, 501 } })
+            {
+                var line = new Tabletran();
+                line.LpDow.Nr_kolejny = ++number;
+                line.Konto1.Konto_synt_ = account[0];
+                line.Konto2.Konto_subs_ = account[1];
+                line.Konto3.Konto_anal_ = account[2];
+                line.MPK_1.Konto_synt_ = account[3];
+                line.Insert();
+            }
+            var seen = new List<string>();
+            bool asked = false;
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_kont_na_NTPK_U", () =>
+            {
+                var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
+                if (Decide(seen, true) | Read(seen) || asked || window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1)
+                    return false;
+                asked = true;
+                Later(window, () => window.CheckBoxv_Czy_Uzupelniac_.Checked = true);
+                RunEvent(window, EventDefs.EventUserAction1);
+                return false;
+            }, 60));
+
+            Assert.Equal(new[] { "300 0 0", "400 1 2", "501 0 0" }, Column("SELECT Synt, Subs, Anal FROM pomntpk ORDER BY Synt"));
+            Assert.Equal(new[] { "501-01" }, Column("SELECT MPK FROM smpk2"));
+        }
+
         [Fact]
         public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoTheCard()
         {

@@ -20,7 +20,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                 return;
             }
             // All conversion steps run only when v_bylo_ok is set; otherwise the dialog just
-            // deactivates without touching table 298 or the new-scheme parameters.
+            // deactivates without touching the conversion table or the new-scheme parameters.
             if (this.v_bylo_ok) {
                 if (this.v_Czy_kasowac_POM_PLIK_) {
                     this.TaskSprw_DbDel = Sprw_DbDel.Provide(this);
@@ -36,14 +36,14 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     this.v_POM_Log = this.ProgiTN_decyzja.Odpowiedz;
                     this.ProcessKeys(true);
                     if (this.v_POM_Log) {
-                        Databases.TableDrop(298, "");
+                        Databases.TableDrop(297, "");
                     }
                 }
                 if (this.v_Czy_Uzupelniac_) {
-                    // A table number of zero means no existing table was chosen, so table 298 is
+                    // A table number of zero means no existing table was chosen, so the conversion table is
                     // dropped first and the fill step starts from an empty conversion table.
                     if ((this.v_NR_BAZY == 0)) {
-                        Databases.TableDrop(298, "");
+                        Databases.TableDrop(297, "");
                     }
                     this.TaskKonwersja_tylko_UZUP = Konwersja_tylko_UZUP.Provide(this);
                     this.TaskKonwersja_tylko_UZUP.Run(false, this.v_NR_BAZY);
@@ -669,9 +669,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
             if ((this.executionControl.BindControls == false)) {
                 return;
             }
-            // The title shows the current row count of table 298, so it updates after each step
+            // The title shows the current row count of the conversion table (297), so it updates after each step
             // that changes that table.
-            this.Text = ("Konwersja kont: " + Strings.STrim(Language.Str(Databases.TableRows(298, ""), "#######")));
+            this.Text = ("Konwersja kont: " + Strings.STrim(Language.Str(Databases.TableRows(297, ""), "#######")));
             this.Editv_plik_Import_Pelny_plik.Enabled = (this.v_Czy_Import_NTPK_ && this.v_Czy_Import_NTPK_);
             this.Editv_plik_Import_Pelny_plik.TabStop = (this.v_Czy_Import_NTPK_ && this.v_Czy_Import_NTPK_);
             this.Editv_plik_Import_Pelny_plik.EnabledLook = this.v_Czy_Import_NTPK_;
