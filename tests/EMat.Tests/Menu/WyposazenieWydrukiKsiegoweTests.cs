@@ -97,6 +97,24 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dziennik główny wyposażenia under the new chart, key L (by journal number): the same issue RW 15; the operator
+        /// takes key L and every document and prints to a file: the document, its line under journal number 5 and the
+        /// warehouse's, plant's and printout's totals.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyWyposazeniaPrintsByJournalNumberUnderKeyL()
+        {
+            string printed = JournalPrinted("L");
+
+            Assert.Contains("WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ", printed);
+            Assert.Matches(@"RW\s+0*1/0*2\s+10/03/2026\s+0?3\s+WYDANIE NA ZLEC", printed);
+            Assert.Matches(@"\s+5\s+0*15\s+10/03/2026.*IDX-Z.*2,000\s+30,00\s+60,00", printed);
+            Assert.Matches(@"Razem magazyn\s+0*2\s+przychody:\s+0,00\s+rozchody:\s+60,00", printed);
+            Assert.Matches(@"Razem zakład\s+0*1\s+przychody:\s+0,00\s+rozchody:\s+60,00", printed);
+            Assert.Matches(@"O g ó ł e m\s+wydruk przychody:\s+0,00\s+rozchody:\s+60,00", printed);
+        }
+
+        /// <summary>
         /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 with one line of IDX-Z (journal
         /// number 5); printed from the journal's window with the key given, every document.
         /// </summary>

@@ -1,6 +1,6 @@
 // Written from its callers (Dziennik_glowny_wypos_NTPK.RowFinalize: Drukuj.Provide(this), Run; the form's ProcessKeys;
 // the members its tasks Symbol_dokum_numerami and Konta_przeciw_ read as parent.X) after the twin 003
-// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; the print tasks of the keys S, K and Z are started.
+// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; the print tasks of the keys S, K, Z and L are started.
 using System;
 using System.Windows.Forms;
 using System.Collections;
@@ -28,6 +28,8 @@ public class Drukuj {
 	public Konta_przeciw_ TaskKonta_przeciw_;
 
 	public Symbol_Zlec TaskSymbol_Zlec;
+
+	public Lp_Dzienn_ TaskLp_Dzienn_;
 
 
 
@@ -389,6 +391,13 @@ public class Drukuj {
 				TaskSymbol_Zlec = Symbol_Zlec.Provide(this);
 				TaskSymbol_Zlec.Run();
 			}
+			if (Strings.StrEquals(parent.VE_Klucz, "L")) {
+				if (TaskLp_Dzienn_ != null) {
+					TaskLp_Dzienn_.Terminate();
+				}
+				TaskLp_Dzienn_ = Lp_Dzienn_.Provide(this);
+				TaskLp_Dzienn_.Run();
+			}
 			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(VS_Plik_ROB_wydr_.Pelny_plik, VS_Ekrdrukplik.EkrPrnPlikView, VS_Gest_wydruku.Gestosc_wydruku);
 			VS_Plik_ROB_wydr_.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
@@ -435,6 +444,10 @@ public class Drukuj {
 			TaskSymbol_Zlec.Terminate();
 		}
 
+		if (TaskLp_Dzienn_ != null) {
+			TaskLp_Dzienn_.Terminate();
+		}
+
 
 
 
@@ -474,6 +487,10 @@ public class Drukuj {
 
 		if (TaskSymbol_Zlec != null) {
 			TaskSymbol_Zlec.CloseForm();
+		}
+
+		if (TaskLp_Dzienn_ != null) {
+			TaskLp_Dzienn_.CloseForm();
 		}
 
 
