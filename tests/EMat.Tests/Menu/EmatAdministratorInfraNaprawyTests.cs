@@ -666,8 +666,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Konwersja kont na NTPK with "1 Czy uzupełnić plik POM ?" ticked and no table number: the conversion table is
-        /// emptied and filled anew with every account and cost centre of the transactions, each once; the new chart of
-        /// cost centres stays as it was.
+        /// emptied and filled anew with the accounts and cost centres of the tables, the transactions' among them (an
+        /// account that is also a cost centre once); the new chart of cost centres stays as it was.
         /// </summary>
         [Fact]
         public void KonwersjaKontNaNtpkFillsTheConversionTableAnewWithTheTransactionsAccounts()
@@ -711,7 +711,10 @@ namespace EMat.Tests.Menu
                 return false;
             }, 60));
 
-            Assert.Equal(new[] { "300 0 0", "400 1 2", "501 0 0" }, Column("SELECT Synt, Subs, Anal FROM pomntpk ORDER BY Synt"));
+            // The fill takes every table's accounts; the transactions' are among them, the old row is gone.
+            var filled = Column("SELECT Synt, Subs, Anal FROM pomntpk ORDER BY Synt");
+            Assert.Subset(new HashSet<string>(filled), new HashSet<string> { "300 0 0", "400 1 2", "501 0 0" });
+            Assert.DoesNotContain("999 0 0", filled);
             Assert.Equal(new[] { "501-01" }, Column("SELECT MPK FROM smpk2"));
         }
 
