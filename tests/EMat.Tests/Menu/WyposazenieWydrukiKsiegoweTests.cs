@@ -115,8 +115,27 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 with one line of IDX-Z (journal
-        /// number 5); printed from the journal's window with the key given, every document.
+        /// Dziennik główny wyposażenia under the new chart, key M (by cost-centre account): the same issue RW 15 on account
+        /// 501/1/3; the operator takes key M and every document and prints to a file: the account's headings, the document
+        /// and the totals of the account's levels, the warehouse, the plant and the printout.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyWyposazeniaPrintsByCostCentreAccountUnderKeyM()
+        {
+            string printed = JournalPrinted("M");
+
+            Assert.Contains("KONTO SYNTETYCZNE 501", printed);
+            Assert.Contains("KONTO ANALITYCZNE 501/0001/0000003", printed);
+            Assert.Matches(@"RW\s+001/02\s+10/03/2026\s+3 WYDANIE NA ZLEC", printed);
+            Assert.Matches(@"Razem 501/0001/0000003:\s+0,00\s+60,00", printed);
+            Assert.Matches(@"Razem 501:\s+0,00\s+60,00", printed);
+            Assert.Matches(@"Razem zakład 001:\s+0,00\s+60,00", printed);
+            Assert.Matches(@"O g ó ł e m\s+wydruk:\s+0,00\s+60,00", printed);
+        }
+
+        /// <summary>
+        /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 on cost-centre account 501/1/3
+        /// with one line of IDX-Z (journal number 5); printed from the journal's window with the key given, every document.
         /// </summary>
         private static string JournalPrinted(string key)
         {
@@ -164,6 +183,9 @@ namespace EMat.Tests.Menu
                 document.DzWyst = new DateTime(2026, 3, 10);
                 document.DzReal = new DateTime(2026, 3, 10);
                 document.SyZlec.Zlecenie_Z = "ZL-7";
+                document.MPK1.Konto_synt_ = 501;
+                document.MPK2.Konto_subs_ = 1;
+                document.MPK3.Konto_anal_ = 3;
                 document.Tresc.Tresc = "WYDANIE NA ZLEC";
                 document.Potw.Tak_Nie_P = true;
                 document.PrzeTran.Tak_Nie_P = true;

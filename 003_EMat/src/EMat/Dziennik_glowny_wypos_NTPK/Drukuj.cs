@@ -1,6 +1,6 @@
 // Written from its callers (Dziennik_glowny_wypos_NTPK.RowFinalize: Drukuj.Provide(this), Run; the form's ProcessKeys;
 // the members its tasks Symbol_dokum_numerami and Konta_przeciw_ read as parent.X) after the twin 003
-// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; the print tasks of the keys S, K, Z and L are started.
+// Dziennik_glowny_NTPK_SQL's Drukuj_NTPK; the print tasks of the keys S, K, Z, L and M are started.
 using System;
 using System.Windows.Forms;
 using System.Collections;
@@ -30,6 +30,8 @@ public class Drukuj {
 	public Symbol_Zlec TaskSymbol_Zlec;
 
 	public Lp_Dzienn_ TaskLp_Dzienn_;
+
+	public _Konta_MPK Task_Konta_MPK;
 
 
 
@@ -398,6 +400,13 @@ public class Drukuj {
 				TaskLp_Dzienn_ = Lp_Dzienn_.Provide(this);
 				TaskLp_Dzienn_.Run();
 			}
+			if (Strings.StrEquals(parent.VE_Klucz, "M")) {
+				if (Task_Konta_MPK != null) {
+					Task_Konta_MPK.Terminate();
+				}
+				Task_Konta_MPK = _Konta_MPK.Provide(this);
+				Task_Konta_MPK.Run();
+			}
 			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(VS_Plik_ROB_wydr_.Pelny_plik, VS_Ekrdrukplik.EkrPrnPlikView, VS_Gest_wydruku.Gestosc_wydruku);
 			VS_Plik_ROB_wydr_.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
@@ -448,6 +457,10 @@ public class Drukuj {
 			TaskLp_Dzienn_.Terminate();
 		}
 
+		if (Task_Konta_MPK != null) {
+			Task_Konta_MPK.Terminate();
+		}
+
 
 
 
@@ -491,6 +504,10 @@ public class Drukuj {
 
 		if (TaskLp_Dzienn_ != null) {
 			TaskLp_Dzienn_.CloseForm();
+		}
+
+		if (Task_Konta_MPK != null) {
+			Task_Konta_MPK.CloseForm();
 		}
 
 
