@@ -8,7 +8,7 @@ using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
-    /// <summary>The jobs of the menu Wyposażenie > Wydruki księgowe, each run from its entry in the main window.</summary>
+    /// <summary>The jobs of the menu Wyposażenie > Wydruki księgowe and Wyposażenie > Wydruk dokumentów źródłowych, each run from its entry in the main window.</summary>
     [Collection("Parts")]
     public class WyposazenieWydrukiKsiegoweTests : IDisposable
     {
@@ -274,6 +274,106 @@ namespace EMat.Tests.Menu
             Assert.Contains("PRZYJECIE NR1", printed);
             Assert.Contains("Obroty za miesiąc", printed);
             Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
+        }
+
+        /// <summary>
+        /// Wyposażenie > Wydruk dokumentów źródłowych: the return ZW 11 of post 20, person 2001 in plant 7 (two lines: 2 x 250,00 and
+        /// 3 x 80,00); the operator takes the plant, the post, the document type and its number and prints to a file: the
+        /// document's header, its lines and its sum, then leaves the range window that asks for the next one.
+        /// </summary>
+        [Fact]
+        public void WydrukDokumentowZrodlowychPrintsTheDocumentWithItsLinesAndSum()
+        {
+            SignIn("EM: Wydruki dokumentów");
+            new TableTranWyp().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            foreach (string table in new[] { "tranwyp", "dokoperw", "sdokw", "fenteren", "szakl", "stankosz", "smod" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            WorkingMonth(2026, 3);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD ZWROTOW";
+            plant.Insert();
+            var post = new TableStanKosz();
+            post.SyZak.SY_zakladu_Z = 7;
+            post.SyStan.Konto_anal_ = 20;
+            post.NaStan.nazwa = "WYDZIAL DWA";
+            post.Insert();
+            var person = new TableSMod();
+            person.SyZak.SY_zakladu_Z = 7;
+            person.SyStan.Konto_anal_ = 20;
+            person.SyMOd.Konto_anal_ = 2001;
+            person.NaMOd.nazwa = "JAN NOWAK";
+            person.Insert();
+            var type = new TableSDokW();
+            type.SyDok.SY_dokumentu_Z = "ZW";
+            type.NaDok.Nazwa_dokumentu = "ZWROT WYPOSAZENIA";
+            type.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2026;
+            header.Mies = 3;
+            header.SyZak.SY_zakladu_Z = 7;
+            header.SyStan.Konto_anal_ = 20;
+            header.SyMOd.Konto_anal_ = 2001;
+            header.SyDok.SY_dokumentu_Z = "ZW";
+            header.NrDok.NR_dokumentu = 11;
+            header.Tresc.Tresc = "ZWROT NR11";
+            header.Insert();
+            foreach (var l in new[] { new { Lp = 1, Item = "WIERTARKA-1", Name = "WIERTARKA UDAROWA", Qty = 2m, Price = 250m },
+                new { Lp = 2, Item = "KRZESLO-1", Name = "KRZESLO BIUROWE", Qty = 3m, Price = 80m } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = l.Item;
+                item.NaMat.NZ_asortymentu = l.Name;
+                item.Insert();
+                var line = new TableTranWyp();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 7;
+                line.SyStan.Konto_anal_ = 20;
+                line.SyMOd.Konto_anal_ = 2001;
+                line.SyDok.SY_dokumentu_Z = "ZW";
+                line.NrDok.NR_dokumentu = 11;
+                line.LpDow.Nr_kolejny = l.Lp;
+                line.FenviVo.SY_asortymentu_Z = l.Item;
+                line.Ilo.ilosc = l.Qty;
+                line.CenaEw.Cena = l.Price;
+                line.WarEw.wartosc = l.Qty * l.Price;
+                line.Insert();
+            }
+
+            CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum answered = null;
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruk_dokumentow_zrodlowych", () =>
+            {
+                var window = MenuJob.Window<CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum>();
+                if (window == null || window == answered || !Loaded(window) || !Settled(window) || !Ready(window))
+                    return false;
+                // After the print the window asks for the next range: the operator leaves it.
+                if (answered != null)
+                    Click(window.ButtonAnuluj);
+                else
+                {
+                    window.ve_SyStan.Konto_anal_ = 20;
+                    window.ve_SyDok.SY_dokumentu_Z = "ZW";
+                    window.ve_NrDok_od.NR_dokumentu = 11;
+                    window.ve_Nrdok_do.NR_dokumentu = 11;
+                    Click(window.ButtonOK);
+                }
+                answered = window;
+                return false;
+            });
+
+            Assert.Contains("ZAKLAD ZWROTOW", printed);
+            Assert.Contains("WIERTARKA UDAROWA", printed);
+            Assert.Contains("KRZESLO BIUROWE", printed);
+            Assert.Contains("500,00", printed);
+            Assert.Contains("240,00", printed);
+            Assert.Contains("740,00", printed);
         }
     }
 }
