@@ -352,11 +352,12 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Wyposażenie > Wydruk dokumentów źródłowych: the return ZW 11 of post 20, person 2001 in plant 7 (two lines: 2 x 250,00 and
         /// 3 x 80,00); the operator takes the plant, the post, the document type and its number and prints to a file: the
-        /// document's header, its lines and its sum.
+        /// document's header, its lines and its sum, then leaves the range window that asks for the next one.
         /// </summary>
         [Fact]
         public void WydrukDokumentowZrodlowychPrintsTheDocumentWithItsLinesAndSum()
         {
+            SignIn("EM: Wydruki dokumentów");
             new TableTranWyp().CreateTable();
             new TableDokOperWyp().CreateTable();
             new TableSDokW().CreateTable();
@@ -396,7 +397,8 @@ namespace EMat.Tests.Menu
             header.NrDok.NR_dokumentu = 11;
             header.Tresc.Tresc = "ZWROT NR11";
             header.Insert();
-            foreach (var l in new[] { new { Item = "WIERTARKA-1", Name = "WIERTARKA UDAROWA", Qty = 2m, Price = 250m }, new { Item = "KRZESLO-1", Name = "KRZESLO BIUROWE", Qty = 3m, Price = 80m } })
+            foreach (var l in new[] { new { Lp = 1, Item = "WIERTARKA-1", Name = "WIERTARKA UDAROWA", Qty = 2m, Price = 250m },
+                new { Lp = 2, Item = "KRZESLO-1", Name = "KRZESLO BIUROWE", Qty = 3m, Price = 80m } })
             {
                 var item = new TableFenteren();
                 item.FenviVo.SY_asortymentu_Z = l.Item;
@@ -410,6 +412,7 @@ namespace EMat.Tests.Menu
                 line.SyMOd.Konto_anal_ = 2001;
                 line.SyDok.SY_dokumentu_Z = "ZW";
                 line.NrDok.NR_dokumentu = 11;
+                line.LpDow.Nr_kolejny = l.Lp;
                 line.FenviVo.SY_asortymentu_Z = l.Item;
                 line.Ilo.ilosc = l.Qty;
                 line.CenaEw.Cena = l.Price;
@@ -417,18 +420,24 @@ namespace EMat.Tests.Menu
                 line.Insert();
             }
 
+            CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum answered = null;
             string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruk_dokumentow_zrodlowych", () =>
             {
                 var window = MenuJob.Window<CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum>();
-                if (Loaded(window) && Settled(window) && Ready(window))
+                if (window == null || window == answered || !Loaded(window) || !Settled(window) || !Ready(window))
+                    return false;
+                // After the print the window asks for the next range: the operator leaves it.
+                if (answered != null)
+                    Click(window.ButtonAnuluj);
+                else
                 {
-                    window.ve_SyZak.SY_zakladu_Z = 7;
                     window.ve_SyStan.Konto_anal_ = 20;
                     window.ve_SyDok.SY_dokumentu_Z = "ZW";
                     window.ve_NrDok_od.NR_dokumentu = 11;
                     window.ve_Nrdok_do.NR_dokumentu = 11;
-                    RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
+                    Click(window.ButtonOK);
                 }
+                answered = window;
                 return false;
             });
 
