@@ -20,17 +20,46 @@ namespace EMat.Tests.Menu
             return prefix + "_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
-        [Fact]
-        public void EksportDanychDoTekstuOpensTheExportOfTheOlderChartOfAccounts()
+        /// <summary>
+        /// Eksport danych do tekstu (and Administrator INFRA > Programy narzędziowe > Eksport danych do tekstu[PROG], the same
+        /// program): with the older chart of accounts the operator gives the folder and OK, and the catalogue goes into its FENTEREN.TXT.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Eksport_danych_do_tekstuPROG")]
+        public void EksportDanychDoTekstuWritesTheCatalogueIntoTheFolderGiven(string entry)
         {
             NewChartOfAccounts(false);
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), TempTable("eksport")) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            string[] own;
+            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren)))
+            {
+                new TableParEmat().Insert();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.NaMat.NZ_asortymentu = "RURA STALOWA";
+                item.Insert();
+                var seen = new System.Collections.Generic.List<string>();
 
-            Assert.Equal(typeof(EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2),
-                WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu")[0]);
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    var window = MenuJob.Window<EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2>();
+                    if (!Decide(seen, true) && !Read(seen))
+                        Steps(window, () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
+                    return false;
+                }));
+
+                Assert.Contains("RURA STALOWA", System.IO.File.ReadAllText(folder + "FENTEREN.TXT"));
+            }
+            System.IO.Directory.Delete(folder, true);
         }
 
-        [Fact]
-        public void PobranieDokumentowZBelmevelImportsAtOnceAndCountsFifteenMinutesToTheNext()
+        /// <summary>Administrator INFRA > Programy narzędziowe > Uruchomienie BELMEVEL starts the same import.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Uruchomienie_BELMEVEL")]
+        public void PobranieDokumentowZBelmevelImportsAtOnceAndCountsFifteenMinutesToTheNext(string entry)
         {
             new TableParEmat().CreateTable();
             Sql("EMATSQL", "DELETE FROM paremat");
@@ -43,7 +72,7 @@ namespace EMat.Tests.Menu
             int ticks = 0;
 
             // Once the import has ended (no other window above the clock) and the clock counts, the operator reads the time left and leaves with its button Przerwij.
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL", () =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
                 if (Decide(seen, true) | Read(seen))
                     return false;
