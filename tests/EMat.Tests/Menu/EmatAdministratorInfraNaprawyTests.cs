@@ -641,8 +641,11 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2025 1" }, Column("SELECT Rok, Mies FROM dokoper"));
         }
 
-        [Fact]
-        public void KonwersjaBrowsUzupNtpkShowsTheConversionTableFromItsFirstLine()
+        /// <summary>Administrator INFRA > Tools > Konwersja BROWS Uzup NTPK U starts the same list.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_BROWS_Uzup_NTPK_U")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Tools_Konwersja_BROWS_Uzup_NTPK_U")]
+        public void KonwersjaBrowsUzupNtpkShowsTheConversionTableFromItsFirstLine(string entry)
         {
             new TablePOM_tpk_ntpk().CreateTable();
             Empty("pomntpk");
@@ -654,7 +657,7 @@ namespace EMat.Tests.Menu
             line.Insert();
             string shown = null;
 
-            var opened = WindowsOpened("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_BROWS_Uzup_NTPK_U", w =>
+            var opened = WindowsOpened(entry, w =>
             {
                 var browse = (EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U)w;
                 shown = browse.tablePOM_tpk_ntpk.Synt.Konto_synt_ + " " + browse.tablePOM_tpk_ntpk.NTPK.NTPK_Konto.Trim();
