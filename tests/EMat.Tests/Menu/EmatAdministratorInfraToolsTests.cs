@@ -277,5 +277,24 @@ namespace EMat.Tests.Menu
                 }
             }
         }
+
+        /// <summary>
+        /// Ustaw WERSJE: the program's version is stamped only through its licence, whose check stays in force, so the entry
+        /// ends at once: no window, no task left.
+        /// </summary>
+        [Fact]
+        public void UstawWersjeEndsWithoutAWindowOrATask()
+        {
+            var opened = new List<string>();
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Ustaw_WERSJE", () =>
+            {
+                opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).Select(f => f.GetType().Name));
+                return false;
+            }, 3);
+
+            Assert.False(guarded);
+            Assert.Empty(opened);
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
     }
 }
