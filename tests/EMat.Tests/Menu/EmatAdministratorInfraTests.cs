@@ -792,8 +792,11 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("X-1", printed);
         }
 
-        [Fact]
-        public void StockCardsAgainstDocumentsPrintsTheCardsWhoseMonthDoesNotAgree()
+        /// <summary>The same check starts from Administrator systemu > Sprawdzające > Sprawdzenie FenraRix Tran.</summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Sprawdzenie_FENRARIX_TRAN")]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Sprawdzajace_Sprawdzenie_FenraRix_Tran")]
+        public void StockCardsAgainstDocumentsPrintsTheCardsWhoseMonthDoesNotAgree(string entry)
         {
             Settings2026(20);
             new TableFenrarix().CreateTable();
@@ -824,19 +827,23 @@ namespace EMat.Tests.Menu
                 card.Insert();
                 Line(symbol, 3, new DateTime(2026, 3, 5), symbol == "ZGODNA-1" ? 1 : 2, symbol == "ZGODNA-1" ? 5 : 4);
             }
-            var seen = new List<string>();
-            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Sprawdzenie_FENRARIX_TRAN", () =>
+            // PZ is a receipt: its lines count against the cards' receipts of the month.
+            new TableSDok().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'PZ'");
+            var receipt = new TableSDok();
+            receipt.SyDok.SY_dokumentu_Z = "PZ";
+            receipt.Przych.Plus_minus_P = "+";
+            receipt.Insert();
+            // The print settings of the test's own (their page and folder) and the print into a file of it.
+            string printed = PrintedBy(entry, () =>
             {
-                Dump();
                 var window = MenuJob.Window<EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG>();
-                if (!Decide(seen, true) && !Read(seen) && !PrintToFile("T149.TXT"))
-                    Steps(window, () => Type(window.Editve_Zaklad_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
-                        () => Type(window.Editve_Magazyn_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter),
-                        () => Type(window.EditAsort_Do_SY_asortymentu_Z, "ZZZZ"), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                Steps(window, () => Type(window.Editve_Zaklad_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                    () => Type(window.Editve_Magazyn_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter),
+                    () => Type(window.EditAsort_Do_SY_asortymentu_Z, "ZZZZ"), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
                 return false;
-            }));
+            });
 
-            string printed = System.IO.File.ReadAllText("T149.TXT");
             Assert.Contains("ROZNA-2", printed);
             Assert.DoesNotContain("ZGODNA-1", printed);
         }
