@@ -560,6 +560,8 @@ namespace EMat.Tests.Menu
         [Fact]
         public void BoBzDlaZakladowMagazynowWritesTheCardsSumsIntoTheirWarehouseAndPlant()
         {
+            // The program counts the rows of the installation's stock cards (table 183) for its progress.
+            new TableFenrarix().CreateTable();
             string[] own;
             using (Redirected(out own, typeof(TableParEmat), typeof(TableFenrarix), typeof(TableSMag), typeof(TableSZakl)))
             {
