@@ -217,7 +217,8 @@ namespace EMat.Tests.Menu
         public void DokumentyBezNaglowkaPrintsTheLinesWithoutAHeaderAndWritesTheirHeader(string entry)
         {
             string[] own;
-            using (Redirected(out own, typeof(TableParEmat), typeof(Tabletran), typeof(TableDokoper)))
+            // Plants and warehouses of the test's own, none: the window's ranges stay those of every plant and warehouse.
+            using (Redirected(out own, typeof(TableParEmat), typeof(Tabletran), typeof(TableDokoper), typeof(TableSZakl), typeof(TableSMag)))
             {
                 var settings = new TableParEmat();
                 settings.Rok.Rok = 2031;
