@@ -14,6 +14,14 @@ namespace EMat.Tests.Menu
     {
         private readonly IDisposable start = ProgramStart();
 
+        /// <summary>The print dialog ends at once where the administrator's print parameters have no row: one is written.</summary>
+        public EmatAdministratorInfraTests()
+        {
+            new ViewMagicAdmParam().CreateTable();
+            if (Rows("FKDIR", "SELECT DlStrony FROM MagicAdmParam").Count == 0)
+                PrintParameters();
+        }
+
         public void Dispose()
         {
             start.Dispose();
