@@ -11,7 +11,7 @@ namespace EMat.Tests.Menu
 {
     /// <summary>
     /// EMAT > Wydruki księgowe: the period and the plant that Polecenia księgowania, Zlecenia > Kartoteka zleceń and
-    /// Zlecenia > Kartoteka zleceń - Narastaj. open on.
+    /// Zlecenia > Kartoteka zleceń - Narastaj. open on, and what the last prints.
     /// </summary>
     [Collection("Parts")]
     public class EmatWydrukiKsiegowePoleceniaIZleceniaTests : IDisposable
@@ -90,6 +90,38 @@ namespace EMat.Tests.Menu
             // W, all dates, with orders without turnover and undefined orders.
             Assert.Equal("2031 6-6 Z7 ZAKLAD POLNOC ** AWA ** TrueTrue", shown);
             Assert.Empty(seen);
+        }
+
+        /// <summary>
+        /// Kartoteka zleceń - Narastaj., and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Kartoteka zleceń, which starts the same
+        /// program: the one plant 7's order ZL-7 and its June issue RW 15 of IDX-Z (2 × 30,00), not yet on the order's card, printed with
+        /// the window's ranges.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Kartoteki_Kartoteka_zlecen_Kartoteka_zlecen")]
+        public void KartotekaZlecenNarastajacoPrintsTheOrdersIssues(string entry)
+        {
+            OnePlant(6);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20");
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 7, "SyZlec", "ZL-7");
+            Row("EMATSQL", "sdok", "SyDok", "RW", "NaDok", "ROZCHOD", "Rozch", "+", "Zuz", 1, "Zlec", 1);
+            Row("EMATSQL", "fenteren", "FenviVo", "IDX-Z", "NaMat", "MLOTEK", "Jemi1", "SZT");
+            Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "SyZlec", "ZL-7", "Partner", 7,
+                "Potw", 1, "Akcept", 1, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "LpDow", 1, "FenviVo", "IDX-Z",
+                "Ilo", 2m, "CenaEw", 30m, "WarEw", 60m, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
+
+            string printed = PrintOf<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>(entry, w => { });
+
+            Assert.Contains("Zlecenie ZL-7", printed);
+            Assert.Matches(@"IDX-Z\s+MLOTEK\s+SZT\s+2,000\s+30,00\s+60,00", printed);
+            Assert.Matches(@"O g ó ł e m   w y d r u k\s+60,00", printed);
         }
 
         [Fact]
