@@ -93,14 +93,10 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Kartoteka zleceń - Narastaj., and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Kartoteka zleceń, which starts the same
-        /// program: the one plant 7's order ZL-7 and its June issue RW 15 of IDX-Z (2 × 30,00), not yet on the order's card, printed with
-        /// the window's ranges.
+        /// The one plant 7 (of June 2031, items of up to 20 characters), its order ZL-7 (REMONT HALI) and the June issue RW 15 of IDX-Z (MLOTEK,
+        /// 2 × 30,00) on it, confirmed and not yet on the order's card.
         /// </summary>
-        [Theory]
-        [InlineData("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_")]
-        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Kartoteki_Kartoteka_zlecen_Kartoteka_zlecen")]
-        public void KartotekaZlecenNarastajacoPrintsTheOrdersIssues(string entry)
+        private static void OrdersIssue()
         {
             OnePlant(6);
             Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20");
@@ -109,19 +105,53 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
             Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
             Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
-            Row("EMATSQL", "szlec", "SyZak", 7, "SyZlec", "ZL-7");
+            Row("EMATSQL", "szlec", "SyZak", 7, "SyZlec", "ZL-7", "NaZlec", "REMONT HALI");
             Row("EMATSQL", "sdok", "SyDok", "RW", "NaDok", "ROZCHOD", "Rozch", "+", "Zuz", 1, "Zlec", 1);
             Row("EMATSQL", "fenteren", "FenviVo", "IDX-Z", "NaMat", "MLOTEK", "Jemi1", "SZT");
             Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "SyZlec", "ZL-7", "Partner", 7,
                 "Potw", 1, "Akcept", 1, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
             Row("EMATSQL", "tran", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "LpDow", 1, "FenviVo", "IDX-Z",
                 "Ilo", 2m, "CenaEw", 30m, "WarEw", 60m, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
+        }
+
+        /// <summary>
+        /// Kartoteka zleceń - Narastaj., and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Kartoteka zleceń, which starts the same
+        /// program: the order's issue (OrdersIssue) printed with the window's ranges.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Kartoteki_Kartoteka_zlecen_Kartoteka_zlecen")]
+        public void KartotekaZlecenNarastajacoPrintsTheOrdersIssues(string entry)
+        {
+            OrdersIssue();
 
             string printed = PrintOf<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>(entry, w => { });
 
             Assert.Contains("Zlecenie ZL-7", printed);
             Assert.Matches(@"IDX-Z\s+MLOTEK\s+SZT\s+2,000\s+30,00\s+60,00", printed);
             Assert.Matches(@"O g ó ł e m   w y d r u k\s+60,00", printed);
+        }
+
+        /// <summary>
+        /// Zlecenia > Syntet. zestawienie zleceń, and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Syntet. zestawienie zleceń, which
+        /// starts the same program: under the older chart of accounts, the order's cost card (100,00 at the year's start) and its issue
+        /// (OrdersIssue), printed with the window's ranges.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Syntet_zestawienie_zlecen")]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Kartoteki_Kartoteka_zlecen_Syntet_zestawienie_zlecen")]
+        public void SyntetZestawienieZlecenPrintsTheOrdersIssue(string entry)
+        {
+            OrdersIssue();
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Row("EMATSQL", "zlecmpk", "SyZak", 7, "SyZlec", "ZL-7", "KosztBO", 100m);
+
+            string printed = PrintOf<EMat.Syntet_zestaw_zlecen_PROG_1.Syntet_zestaw_zlecen_PROG_1>(entry, w => { });
+
+            // The opening cost, from the order's opening, of the year to June and of June.
+            Assert.Matches(@"1\s+ZL-7\s+REMONT HALI\s+0000000 000/0000/0000000\s+100,00\s+160,00\s+60,00\s+60,00", printed);
         }
 
         [Fact]
