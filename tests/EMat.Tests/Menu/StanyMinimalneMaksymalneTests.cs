@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LannoDex;
@@ -8,8 +9,8 @@ using static EMat.Tests.Menu.Operator;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Obsługa zbiorów > Stany minimalne, maksymalne: the global and the warehouses' minimum and maximum stocks,
-    /// refused while the parameter is missing.
+    /// EMAT > Obsługa zbiorów > Stany minimalne, maksymalne: the items' limits written from their card, the warehouses'
+    /// refused while the parameter is missing, and their prints.
     /// </summary>
     [Collection("Parts")]
     public class StanyMinimalneMaksymalneTests : IDisposable
@@ -29,19 +30,6 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM paremdod");
         }
 
-        /// <summary>Globalne stany minim.maksym., and Wersje 3.1 > FENTEREN MinMax [PROG], which starts the same program.</summary>
-        [Theory]
-        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_")]
-        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENTEREN_MinMax_PROG")]
-        public void GlobalneStanyMinimMaksymSayTheParameterIsMissingAndOpenNoList(string entry)
-        {
-            WithoutMinMax();
-
-            var seen = Batch(entry);
-
-            Assert.Equal(new[] { "Brak parametru MIN MAX" }, seen);
-        }
-
         /// <summary>Magazynowe stany minim.maks., and Wersje 3.1 > FENRARIX MinMax [PROG], which starts the same program.</summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_")]
@@ -53,6 +41,64 @@ namespace EMat.Tests.Menu
             var seen = Batch(entry);
 
             Assert.Equal(new[] { "Brak parametru MIN MAX" }, seen);
+        }
+
+        /// <summary>
+        /// Globalne stany minim.maksym., and Wersje 3.1 > FENTEREN MinMax [PROG], which starts the same program, with the parameters'
+        /// min/max on: in the list of the items' limits (U186-0) F4 opens the card, which takes U186-1 (it says the item has no limits
+        /// in the stores yet), its minimum 5 and maximum 10; OK writes them, and the operator leaves each list that stays open.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENTEREN_MinMax_PROG")]
+        public void GlobalneStanyMinimMaksymWriteTheLimitsOfTheItemThatF4Adds(string entry)
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "U186-1", "NaMat", "U SRUBA", "Jemi1", "SZT");
+            Row("EMATSQL", "kaimmima", "FenviVo", "U186-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
+            var left = new List<Form>();
+            var seen = new List<string>();
+            int step = 0, ticks = 0;
+
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                if (Decide(seen, true) | Read(seen))
+                    return false;
+                var card = MenuJob.Window<EMat.FENTEREN_MinMax_PROG.F4F5>();
+                var list = MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Obsluga>();
+                if (card != null && Loaded(card) && Settled(card) && ++ticks > 2)
+                {
+                    ticks = 0;
+                    if (step == 0)
+                    {
+                        // The item, then on to its minimum (leaving the item sets both limits to 0 on a new card).
+                        card.V_FenviVo.SY_asortymentu_Z = "U186-1";
+                        Later(card, () => card.Editv_Min_ilosc.Focus());
+                    }
+                    else if (step == 1)
+                    {
+                        card.v_Min.ilosc = 5m;
+                        card.v_Max.ilosc = 10m;
+                        Click(card.ButtonOK);
+                    }
+                    step++;
+                }
+                else if (card == null && step == 0 && list != null && Loaded(list) && Settled(list) && Ready(list))
+                    Key(list, Keys.F4);
+                else if (card == null && step == 2 && list != null && Settled(list) && !left.Contains(list))
+                {
+                    left.Add(list);
+                    Key(list, Keys.Escape);
+                }
+                return false;
+            }));
+
+            Assert.Single(seen, m => m.StartsWith("Asortyment nie ma jeszcze zdefiniowanych stanów w min/max"));
+            Assert.Equal(new[] { "U186-0 1 2", "U186-1 5 10" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima ORDER BY FenviVo").Select(Shown));
         }
 
         /// <summary>The entry's options window confirmed with OK once it has settled on its record, printed into a file.</summary>
