@@ -865,6 +865,7 @@ namespace EMat.Tests.Menu
             new TableFenteren().CreateTable();
             Sql("EMATSQL", "DELETE FROM fenteren");
             Item("RURA-10", "RURA");
+            new TableStanKoszMPK().CreateTable();
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "eksport-koszt") + "/";
             System.IO.Directory.CreateDirectory(folder);
             System.IO.File.Delete(folder + "FENTEREN.TXT");
