@@ -120,7 +120,8 @@ namespace EMat.Tests.Menu
         [Fact]
         public void DokumBezNaglowkaWyposazPrintsTheLinesWithoutAHeaderAndWritesTheirHeader()
         {
-            using (OwnTables(typeof(TableParEmat), typeof(TableTranWyp), typeof(TableDokOperWyp)))
+            // Plants of the test's own, none: the window's range stays that of every plant.
+            using (OwnTables(typeof(TableParEmat), typeof(TableTranWyp), typeof(TableDokOperWyp), typeof(TableSZakl)))
             {
                 Period();
                 Line("ZW", 41, "W-1", 1, false, 6);
