@@ -543,6 +543,40 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"4,000\s.*80,00", lines.Single(l => l.Contains("T33 NAKRETKA")));
         }
 
+        /// <summary>
+        /// Kartoteka magazynowa: each card of plant 933, store 3 in March 2026 (the parameters' month) with the month's documents
+        /// T3P/1 (transferred to the card) and T3P/2 (not yet), the states carried over and carried forward.
+        /// </summary>
+        [Fact]
+        public void KartotekaMagazynowaPrintsEachCardsDocumentsOfTheMonth()
+        {
+            new TableDokoper().CreateTable();
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 933");
+            foreach (int number in new[] { 1, 2 })
+            {
+                var document = new TableDokoper();
+                document.Rok.Rok = 2026;
+                document.Mies = 3;
+                document.SyZak.SY_zakladu_Z = 933;
+                document.SyMag.SY_magazynu_Z = 3;
+                document.SyDok.SY_dokumentu_Z = "T3P";
+                document.NrDok.NR_dokumentu = number;
+                document.Tresc.Tresc = "T33 DOSTAWA " + number;
+                document.PrzeTran.Tak_Nie_P = number == 1;
+                document.Insert();
+            }
+            string[] lines = Statement<CalneLor_kartoteki_magaz_PROG.Wydruk_kartoteki_magaz_PROG>("mainMenuEntryCalneLori_ksiegowe_Kartoteka_magazynowa",
+                w => { w.v_zaklad.SY_zakladu_Z = 933; w.v_magazyn.SY_magazynu_Z = 3; });
+
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 933");
+
+            // The March receipt transferred to the card is printed with the card's state after it; the one not yet
+            // transferred is not.
+            Assert.Matches(@"T3P\s+1 04/03/2026.*1,000\s+10,00\s+13,000\s+130,00", lines.Single(l => l.Contains("T33 DOSTAWA 1")));
+            Assert.DoesNotContain(lines, l => l.Contains("T33 DOSTAWA 2"));
+            Assert.Equal("10,00 0,00 210,00", Figures(lines, "O g ó ł e m"));
+        }
+
         /// <summary>The amounts of the printed line that holds the text: its last figures, after the card's price.</summary>
         internal static string Figures(string[] lines, string text)
         {
