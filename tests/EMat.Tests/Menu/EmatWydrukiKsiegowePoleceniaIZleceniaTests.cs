@@ -106,5 +106,67 @@ namespace EMat.Tests.Menu
             Assert.Equal("ZAKLAD SIODMY **", shown);
             Assert.Empty(seen);
         }
+
+        /// <summary>
+        /// Polecenia księg.rozdz.kosztów: the usage documents RW/1 (cost centre 501-0001-1: 30,00 and 20,00) and RW/2 (501-0001-2:
+        /// 15,00) of March 2031 and RW/3 of February (501-0001-1: 99,00), printed for the parameters' month, March: each centre's
+        /// usage on the debit side, their total credited to 490.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegRozdzKosztowPrintsEachCostCentresUsageOfTheMonth()
+        {
+            SignIn("EM: PK Rozdzielnik kosztow");
+            WorkingMonth(2031, 3);
+            new TableSDok().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'RW'");
+            var kind = new TableSDok();
+            kind.SyDok.SY_dokumentu_Z = "RW";
+            kind.Rozch.Plus_minus_P = "+";
+            kind.Zuz.Tak_Nie_P = true;
+            kind.Insert();
+            int lp = 0;
+            foreach (var d in new[] { new object[] { "RW", 1, 1, new[] { 30m, 20m }, 3 }, new object[] { "RW", 2, 2, new[] { 15m }, 3 }, new object[] { "RW", 3, 1, new[] { 99m }, 2 } })
+            {
+                var document = new TableDokoper();
+                document.Rok.Rok = 2031;
+                document.Mies = (int)d[4];
+                document.SyZak.SY_zakladu_Z = 7;
+                document.SyMag.SY_magazynu_Z = 3;
+                document.SyDok.SY_dokumentu_Z = (string)d[0];
+                document.NrDok.NR_dokumentu = (int)d[1];
+                document.MPK1.Konto_synt_ = 501;
+                document.MPK2.Konto_subs_ = 1;
+                document.MPK3.Konto_anal_ = (int)d[2];
+                document.Insert();
+                foreach (decimal value in (decimal[])d[3])
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2031;
+                    line.Mies = (int)d[4];
+                    line.SyZak.SY_zakladu_Z = 7;
+                    line.SyMag.SY_magazynu_Z = 3;
+                    line.SyDok.SY_dokumentu_Z = (string)d[0];
+                    line.NrDok.NR_dokumentu = (int)d[1];
+                    line.LpDow.Nr_kolejny = ++lp;
+                    line.WarEw.wartosc = value;
+                    line.Insert();
+                }
+            }
+            var seen = new List<string>();
+
+            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () => ConfirmSettled("Polecenia_ksiegowaniaMPR_NTPK", window => { }), seen);
+            KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
+
+            string[] lines = printed.Split('\n');
+            Assert.Matches(@"501/0001/0000001\s+50,00\s*$", lines.Single(l => l.Contains("501/0001/0000001")));
+            Assert.Matches(@"501/0001/0000002\s+15,00\s*$", lines.Single(l => l.Contains("501/0001/0000002")));
+            Assert.Matches(@"490/0000/0000000 Rozliczenie kosztów\s+65,00\s*$", lines.Single(l => l.Contains("490/0000")));
+            Assert.Matches(@"Suma bilansowa\s+65,00\s+65,00", lines.Single(l => l.Contains("Suma bilansowa")));
+            Assert.Empty(seen);
+        }
     }
 }
