@@ -11,7 +11,7 @@ namespace EMat.Tests.Menu
 {
     /// <summary>
     /// EMAT > Wydruki księgowe: the period and the plant that Polecenia księgowania, Zlecenia > Kartoteka zleceń and
-    /// Zlecenia > Kartoteka zleceń - Narastaj. open on.
+    /// Zlecenia > Kartoteka zleceń - Narastaj. open on; what Polecenia księg. wg zleceń and Polecenia księg.rozdz.kosztów print.
     /// </summary>
     [Collection("Parts")]
     public class EmatWydrukiKsiegowePoleceniaIZleceniaTests : IDisposable
@@ -166,6 +166,44 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"501/0001/0000002\s+15,00\s*$", lines.Single(l => l.Contains("501/0001/0000002")));
             Assert.Matches(@"490/0000/0000000 Rozliczenie kosztów\s+65,00\s*$", lines.Single(l => l.Contains("490/0000")));
             Assert.Matches(@"Suma bilansowa\s+65,00\s+65,00", lines.Single(l => l.Contains("Suma bilansowa")));
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
+        /// Polecenia księg. wg zleceń: the order Z-1 of plant 7 with its costs on cost centre 501-0001-1 (February 11,00, March
+        /// 40,00, as zlecmpk holds them) printed for the parameters' March: from the year's start and for the month.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegWgZlecenPrintsTheOrdersCostsOfTheMonthOnTheirCostCentres()
+        {
+            OnePlant(3);
+            new TableSZlec().CreateTable();
+            new TableZlecMPK().CreateTable();
+            new TableDokoper().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szlec");
+            Sql("EMATSQL", "DELETE FROM zlecmpk");
+            Sql("EMATSQL", "DELETE FROM dokoper");
+            var order = new TableSZlec();
+            order.SyZak.SY_zakladu_Z = 7;
+            order.SyZlec.Zlecenie_Z = "Z-1";
+            order.NaZlec.nazwa = "ZLECENIE PIERWSZE";
+            order.Insert();
+            var costs = new TableZlecMPK();
+            costs.SyZak.SY_zakladu_Z = 7;
+            costs.SyZlec.Zlecenie_Z = "Z-1";
+            costs.MPK1.Konto_synt_ = 501;
+            costs.MPK2.Konto_subs_ = 1;
+            costs.MPK3.Konto_anal_ = 1;
+            costs.Koszt02.wartosc = 11m;
+            costs.Koszt03.wartosc = 40m;
+            costs.Insert();
+            var seen = new List<string>();
+
+            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_wg_zlecen", () => ConfirmSettled("Polecenia_ksieg_wg_zlec_PROG", window => { }), seen);
+
+            string[] lines = printed.Split('\n');
+            Assert.Matches(@"^501/0001/0000001\s+Z-1\s+ZLECENIE PIERWSZE\s+51,00\s+0,00\s+40,00\s+0,00\s*$", lines.Single(l => l.Contains("Z-1")));
+            Assert.Matches(@"Ogółem przedsiębiorstwo\s+51,00\s+0,00\s+40,00\s+0,00", lines.Single(l => l.Contains("Ogółem")));
             Assert.Empty(seen);
         }
     }
