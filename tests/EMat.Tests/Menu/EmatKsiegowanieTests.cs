@@ -118,6 +118,55 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Wyksięgowanie stanów magaz.: the operator chooses store 1 (its one card holds stock) and types the usage document RW
+        /// as the document of the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or
+        /// other issues) and keeps the cursor on the symbol.
+        /// </summary>
+        [Fact]
+        public void WyksiegowanieStanowMagazRefusesAUsageDocument()
+        {
+            SignIn("EM: Wyksieg.stan.magazynowych");
+            WorkingMonth(2031, 2);
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            Sql("EMATSQL", "DELETE FROM smag");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'RW'");
+            Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 4");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 4;
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 4;
+            store.SyMag.SY_magazynu_Z = 1;
+            store.Insert();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 4;
+            card.SyMag.SY_magazynu_Z = 1;
+            card.FenviVo.SY_asortymentu_Z = "A-1";
+            card.IBZOO.ilosc = 2m;
+            card.WBZOO.wartosc = 20m;
+            card.Insert();
+            var usage = new TableSDok();
+            usage.SyDok.SY_dokumentu_Z = "RW";
+            usage.Rozch.Plus_minus_P = "+";
+            usage.Zuz.Tak_Nie_P = true;
+            usage.Insert();
+            bool stays = false;
+
+            var seen = Job<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_", question => false, null,
+                window => Later(window, () => Type(window.Editv_SyMag_SY_magazynu_Z, "1")), window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "RW")),
+                window => TabOut(window.Editv_SyDok_SY_dokumentu_Z), window => { },
+                window => stays = window.Editv_SyDok_SY_dokumentu_Z.Focused, window => Later(window, window.Close));
+
+            Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 4");
+            Assert.Equal(new[] { "Dokument może dotyczyć tylko sprzedaży, prot.różnic lub pozostałych rozchodów" }, seen);
+            Assert.True(stays);
+        }
+
         [Fact]
         public void WyksiegRoznicKartotMagazOpensWithTheOnePlantAndEveryWarehouse()
         {
