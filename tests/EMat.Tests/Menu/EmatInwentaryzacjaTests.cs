@@ -224,6 +224,55 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Księgowanie różnic inwent. for store 2, counted on 27 February: RURA is short by 2 at 2.50 and KLUCZ has 2 over at 1.00.
+        /// The shortage type ND and the surplus type NW work in the store, the items' kind MAT has its accounts for both; OK and Tak
+        /// write both documents with their lines at the sheet's prices and settle the stocktaking.
+        /// </summary>
+        [Fact]
+        public void KsiegowanieRoznicInwentWritesTheShortageAndSurplusDocumentsOfTheStore()
+        {
+            PlantAndSheets();
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 1");
+            Sql("EMATSQL", "UPDATE nginw SET DzInwR = '20260227' WHERE SyMag = 2");
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", new TableDefPk().GetName(), () => new TableDefPk().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "ND", "NaDok", "T NIEDOBOR", "Rozch", "+", "Nied", true);
+            Row("EMATSQL", "sdok", "SyDok", "NW", "NaDok", "T NADWYZKA", "Przych", "+", "Nadw", true);
+            foreach (string kind in new[] { "ND", "NW" })
+            {
+                Row("EMATSQL", "sdokm", "SyZak", 1, "SyMag", 2, "SyDok", kind);
+                Row("EMATSQL", new TableDefPk().GetName(), "SyZak", 1, "SyMag", 2, "SyDok", kind, "RoAs", "MAT", "Konto1", kind == "ND" ? 760 : 750, "Konto2", 1, "Konto3", 1);
+            }
+            foreach (string item in new[] { "RURA", "KLUCZ" })
+            {
+                Row("EMATSQL", "fenteren", "FenviVo", item, "NaMat", "T " + item, "RoAs", "MAT");
+                Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", item, "NaMat", "T " + item);
+            }
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "NaMat", "T RURA", "IloKs", 10, "IloIn", 8, "CenaEw", 2.5m, "WarKs", 25);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "IloKs", 4, "IloIn", 6, "CenaEw", 1, "WarKs", 4);
+
+            var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", null, null,
+                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
+                window => Later(window, () => window.PerformGUI(window.Editve_Mag_SY_magazynu_Z.TabIndex + 1, true, true)),
+                window => { window.ve_SyDok_ND.SY_dokumentu_Z = "ND"; window.ve_NrDok_ND.NR_dokumentu = 7; window.ve_SyDok_NW.SY_dokumentu_Z = "NW"; window.ve_NrDok_NW.NR_dokumentu = 8; },
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Equal(new[] { "Wyksięgowywać rożnice inwentaryzacyjne ?", "Funkcja zakończona prawidłowo ..." }, seen);
+            Assert.Equal(new[] { "2026,2,1,2,ND,7,Niedobór inwent. na 27.02.2026,760", "2026,2,1,2,NW,8,Nadwyżka inwent. na 27.02.2026,750" },
+                Listed("EMATSQL", "SELECT Rok, Mies, SyZak, SyMag, SyDok, NrDok, `Treść`, Konto1 FROM dokoper ORDER BY SyDok"));
+            Assert.Equal(new[] { "ND,7,1,RURA,2,2.5,5,760", "NW,8,1,KLUCZ,2,1,2,750" },
+                Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw, Konto1 FROM tran ORDER BY SyDok"));
+            // The cards await the issue of 2 RURA and the receipt of 2 KLUCZ; the stocktaking is settled on the month's last day.
+            Assert.Equal(new[] { "KLUCZ,2,0", "RURA,0,2" }, Listed("EMATSQL", "SELECT FenviVo, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo"));
+            Assert.Equal(new[] { "2,20260228,ND,7,NW,8" }, Listed("EMATSQL", "SELECT SyMag, DzInwZ, SyDok_ND, NrDok_ND, SyDok_NW, NrDok_NW FROM nginw WHERE SyMag = 2"));
+        }
+
+        /// <summary>
         /// Księgowanie różnic inwent. for store 2, whose stocktaking is settled already: leaving the store's field tells the
         /// operator so, and the window is left without a posting.
         /// </summary>
