@@ -40,6 +40,52 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain(shown, s => s.StartsWith("T-2"));
         }
 
+        /// <summary>
+        /// P r z e c e n a of the one plant's one store: T-1, 4 in stock at 2.50, gets its new price 3.00 through the repricing
+        /// document PC 5 of 31 March on account 790-1-1, after the operator's Kontynuować? and Przeceniać?;
+        /// the document goes to the card at once, whose stock is then worth 12.00.
+        /// </summary>
+        [Fact]
+        public void PrzecenaPutsTheNewPriceOnTheCardAndWritesTheRepricingDocument()
+        {
+            PlantAndPrices();
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Sql("EMATSQL", "UPDATE fenteren SET RoAs = 'MAT' WHERE FenviVo = 'T-1'");
+            Row("EMATSQL", "sdok", "SyDok", "PC", "NaDok", "T PRZECENA", "Przych", "+", "Prz", true);
+            Row("EMATSQL", "sdokm", "SyZak", 1, "SyMag", 2, "SyDok", "PC");
+            Empty("EMATSQL", new TableSRoAs().GetName(), () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", new TableSRoAsM().GetName(), () => new TableSRoAsM().CreateTable());
+            Row("EMATSQL", new TableSRoAs().GetName(), "RoAs", "MAT");
+            Row("EMATSQL", new TableSRoAsM().GetName(), "SyZak", 1, "SyMag", 2, "RoAs", "MAT");
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "T-1", "NaMat", "T SRUBA", "CenaEw", 2.5m, "IBZOO", 4, "WBZOO", 10);
+
+            var seen = Job<EMat.Przecena_wlasciwa_PROG.Online>("mainMenuEntryEMAT_Przecena_P_r_z_e_c_e_n_a", null, null,
+                window =>
+                {
+                    window.v_DataPrzec_.Data = new DateTime(2026, 3, 31);
+                    window.v_Tresc_.Tresc = "T PRZECENA SRUB";
+                    window.v_SyDok_EMAT.SY_dokumentu_Z = "PC";
+                    window.v_NrDok_EMAT.NR_dokumentu = 5;
+                    window.v_konto_1_EMAT.Konto_synt_ = 790;
+                    window.v_konto_2_EMAT.Konto_subs_ = 1;
+                    window.v_konto_3_EMAT.Konto_anal_ = 1;
+                },
+                window => Event(window, EventDefs.EventUserAction1));
+
+            Assert.Equal(new[] { "Kontynuować?", "Przeceniać?", "Przecena została zakończona." }, seen);
+            // The document is written and at once transferred to the cards.
+            Assert.Equal(new[] { "2026,3,1,2,PC,5,T PRZECENA SRUB,790,1,1,1" }, Listed("EMATSQL", "SELECT Rok, Mies, SyZak, SyMag, SyDok, NrDok, `Treść`, Konto1, Konto2, Konto3, PrzeTran FROM dokoper"));
+            // The line carries the new and the old price and the stock's rise in value, 4 x 0.50.
+            Assert.Equal(new[] { "PC,5,1,T-1,3,2.5,2,10" }, Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, CenaEw, CenaPrz, WarEw, WarPrz FROM tran"));
+            Assert.Equal(new[] { "T-1,3,4,12" }, Listed("EMATSQL", "SELECT FenviVo, CenaEw, IBZOO, WBZOO FROM fenrarix"));
+            // The store's price change is used up; the other store's stays.
+            Assert.Equal(new[] { "3,T-2" }, Listed("EMATSQL", "SELECT SyMag, FenviVo FROM przecena"));
+        }
+
         /// <summary>P r z e c e n a on the one plant's one store, for which no new price is defined: the operator is told so and no window opens.</summary>
         [Fact]
         public void PrzecenaTellsThatTheStoreHasNoNewPrices()
