@@ -64,7 +64,7 @@ namespace EMat.Naliczanie_G_01_PKWIU_PROG
         private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableFenrarix.SetFields("FenviVo,IBZOO,WBZOO");
+            tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBZOO,WBZOO");
             tableFenrarix.SetWhereFilter("");
             tableFenrarix.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : "FenviVo");
             DataSourcetableFenrarix = tableFenrarix.GetSource();

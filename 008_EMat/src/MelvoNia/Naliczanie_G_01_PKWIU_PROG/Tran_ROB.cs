@@ -87,7 +87,7 @@ namespace EMat.Naliczanie_G_01_PKWIU_PROG
                 }
             }
 
-            tabletran.SetFields("Rok,SyDok,FenviVo,Ilo,WarEw");
+            tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,LpDow,FenviVo,Ilo,WarEw");
             tabletran.CreateTable();
             tabletran.SetWhereFilter("(Rok = @RokMin)");
             tabletran.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : "FenviVo");
