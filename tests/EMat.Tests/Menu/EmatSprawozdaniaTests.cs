@@ -42,6 +42,54 @@ namespace EMat.Tests.Menu
         }
 
 
+        /// <summary>
+        /// Naliczanie G-01 with the items' PKWiU in their SWW (GDZIEPKWIU 2): T-1 of PKWiU T-77.1 (row 7) used for 5 at 50.00 in
+        /// the year, T-2 of T-88.2 (row 8) only received; the print shows each row with its use and its stock.
+        /// </summary>
+        [Fact]
+        public void NaliczanieG01PrintsTheRowsOfTheYearsUseByPkwiu()
+        {
+            WorkingMonth(2026, 3);
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'GDZIEPKWIU'");
+            Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2026, "Parametr", "GDZIEPKWIU", "Typ", "N", "Numeryczny", 2);
+            Empty("EMATSQL", "g01", () => new TableSWW_G01().CreateTable());
+            Empty("EMATSQL", "sg01", () => new TableOpis_G01().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "g01", "NR_wiersz", 7, "SWW", "T-77.1");
+            Row("EMATSQL", "g01", "NR_wiersz", 8, "SWW", "T-88.2");
+            Row("EMATSQL", "sg01", "NR_wiersza", 7, "SWW", "T-77.1", "NZ_wiersza", "T WIERSZ SRUBY");
+            Row("EMATSQL", "sg01", "NR_wiersza", 8, "SWW", "T-88.2", "NZ_wiersza", "T WIERSZ NAKRETKI");
+            Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", true);
+            Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+            Row("EMATSQL", "fenteren", "FenviVo", "T-1", "NaMat", "T SRUBA", "SWW", "T-77.1", "Jemi1", "SZT");
+            Row("EMATSQL", "fenteren", "FenviVo", "T-2", "NaMat", "T NAKRETKA", "SWW", "T-88.2", "Jemi1", "SZT");
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 2, "SyZak", 1, "SyMag", 2, "SyDok", "RW", "NrDok", 1, "FenviVo", "T-1", "Ilo", 5, "WarEw", 50);
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 2, "SyZak", 1, "SyMag", 2, "SyDok", "PZ", "NrDok", 1, "FenviVo", "T-2", "Ilo", 3, "WarEw", 9);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "T-1", "IBZOO", 2, "WBZOO", 20);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "T-2", "IBZOO", 3, "WBZOO", 9);
+            string printed;
+            try
+            {
+                using (ProgramStart())
+                    printed = PrintOf<EMat.Naliczanie_G_01_PKWIU_PROG.Naliczanie_G_01_PKWIU_PROG>(Entry + "Naliczanie_G_01", window => { });
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'GDZIEPKWIU'");
+                Sql("EMATSQL", "DELETE FROM g01");
+                Sql("EMATSQL", "DELETE FROM sg01");
+            }
+
+            // Row 7: used 5 for 50.00 in the year, 2 in stock for 20.00; row 8: nothing used, 3 in stock for 9.00.
+            var rows = printed.Split('\n').Select(line => string.Join(" ", line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
+            Assert.Contains("T-77.1 T WIERSZ SRUBY 7 0 SZT 5,000 50,00 2,000 20,00", rows);
+            Assert.Contains("T-88.2 T WIERSZ NAKRETKI 8 0 SZT 0,000 0,00 3,000 9,00", rows);
+        }
+
         /// <summary>Naliczanie G-01 while the settings do not say where the items' PKWiU stands (GDZIEPKWIU): the operator is told so and the window closes.</summary>
         [Fact]
         public void NaliczanieG01RefusesWhileTheSettingsDoNotSayWhereThePkwiuStands()
