@@ -44,7 +44,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Naliczanie G-01 with the items' PKWiU in their SWW (GDZIEPKWIU 2): T-1 of PKWiU T-77.1 (row 7) used for 5 at 50.00 in
-        /// the year, T-2 of T-88.2 (row 8) only received; the print shows each row with its use and its stock.
+        /// the year, T-2 of T-88.2 (row 8) only received; the print shows each row with its use and its stock, and T-2 among the
+        /// others, as row 8 is not one of the summed rows.
         /// </summary>
         [Fact]
         public void NaliczanieG01PrintsTheRowsOfTheYearsUseByPkwiu()
@@ -61,7 +62,7 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
             Row("EMATSQL", "g01", "NR_wiersz", 7, "SWW", "T-77.1");
             Row("EMATSQL", "g01", "NR_wiersz", 8, "SWW", "T-88.2");
-            Row("EMATSQL", "sg01", "NR_wiersza", 7, "SWW", "T-77.1", "NZ_wiersza", "T WIERSZ SRUBY");
+            Row("EMATSQL", "sg01", "NR_wiersza", 7, "SWW", "T-77.1", "NZ_wiersza", "T WIERSZ SRUBY", "DoSumy", true);
             Row("EMATSQL", "sg01", "NR_wiersza", 8, "SWW", "T-88.2", "NZ_wiersza", "T WIERSZ NAKRETKI");
             Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", true);
             Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
@@ -88,6 +89,8 @@ namespace EMat.Tests.Menu
             var rows = printed.Split('\n').Select(line => string.Join(" ", line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
             Assert.Contains("T-77.1 T WIERSZ SRUBY 7 0 SZT 5,000 50,00 2,000 20,00", rows);
             Assert.Contains("T-88.2 T WIERSZ NAKRETKI 8 0 SZT 0,000 0,00 3,000 9,00", rows);
+            // Row 8 is not one of the summed rows (DoSumy): its items count among the others too.
+            Assert.Contains("Pozostałe asortymenty nieuwzględnione w sprawozdaniu 0,00 9,00", rows);
         }
 
         /// <summary>Naliczanie G-01 while the settings do not say where the items' PKWiU stands (GDZIEPKWIU): the operator is told so and the window closes.</summary>
