@@ -681,5 +681,97 @@ namespace EMat.Tests.Menu
                     TableSMag.ResetSource();
                 }
         }
+
+        /// <summary>
+        /// EMAT > Wydruki dokumentów > Wydruk dokumentów źródłowych: plant 7, store 2, the issue RW 11 printed to a file with its
+        /// two lines and their sum; the range window that comes back for the next document is left with Anuluj.
+        /// </summary>
+        [Fact]
+        public void WydrukDokumentowZrodlowychPrintsTheDocumentWithItsLinesAndSum()
+        {
+            using (Operator.ProgramStart())
+            {
+                Operator.SignIn("EM: Wydruki dokumentów");
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                foreach (string table in new[] { "szakl", "smag", "sdok", "fenteren", "dokoper", "tran" })
+                    Sql("EMATSQL", "DELETE FROM " + table);
+                WorkingMonth(2026, 3);
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD SIODMY";
+                plant.Insert();
+                var store = new TableSMag();
+                store.SyZak.SY_zakladu_Z = 7;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.NaMag.nazwa = "MAGAZYN DRUGI";
+                store.Insert();
+                var type = new TableSDok();
+                type.SyDok.SY_dokumentu_Z = "RW";
+                type.NaDok.Nazwa_dokumentu = "ROZCHOD WEWNETRZNY";
+                type.Insert();
+                var header = new TableDokoper();
+                header.Rok.Rok = 2026;
+                header.Mies = 3;
+                header.SyZak.SY_zakladu_Z = 7;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "RW";
+                header.NrDok.NR_dokumentu = 11;
+                header.DzWyst = new DateTime(2026, 3, 6);
+                header.Insert();
+                foreach (var l in new[] { new { Lp = 1, Item = "SRUBA-M8", Name = "SRUBA M8", Qty = 5m, Price = 10m },
+                    new { Lp = 2, Item = "NAKRETKA-M8", Name = "NAKRETKA M8", Qty = 2m, Price = 5m } })
+                {
+                    var item = new TableFenteren();
+                    item.FenviVo.SY_asortymentu_Z = l.Item;
+                    item.NaMat.NZ_asortymentu = l.Name;
+                    item.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 7;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = 11;
+                    line.LpDow.Nr_kolejny = l.Lp;
+                    line.FenviVo.SY_asortymentu_Z = l.Item;
+                    line.Ilo.ilosc = l.Qty;
+                    line.CenaEw.Cena = l.Price;
+                    line.WarEw.wartosc = l.Qty * l.Price;
+                    line.Insert();
+                }
+
+                CalneLor_dokumentow_zr_VELRORIX.Pobieranie_dokum answered = null;
+                string printed = PrintedBy("mainMenuEntryCalneLori_dokumentow_Wydruk_dokumentow_zrodlowych", () =>
+                {
+                    var window = MenuJob.Window<CalneLor_dokumentow_zr_VELRORIX.Pobieranie_dokum>();
+                    if (window == null || window == answered || !Loaded(window) || !Settled(window) || !Ready(window))
+                        return false;
+                    // After the print the window asks for the next document: the operator leaves it.
+                    if (answered != null)
+                        Click(window.ButtonAnuluj);
+                    else
+                    {
+                        window.ve_SyZak.SY_zakladu_Z = 7;
+                        window.ve_SyMag.SY_magazynu_Z = 2;
+                        window.ve_SyDok.SY_dokumentu_Z = "RW";
+                        window.ve_NrDok_od.NR_dokumentu = 11;
+                        window.ve_Nrdok_do.NR_dokumentu = 11;
+                        Click(window.ButtonOK);
+                    }
+                    answered = window;
+                    return false;
+                });
+
+                Assert.Contains("ZAKLAD SIODMY", printed);
+                Assert.Contains("SRUBA M8", printed);
+                Assert.Contains("NAKRETKA M8", printed);
+                Assert.Contains("60,00", printed);
+            }
+        }
     }
 }
