@@ -171,8 +171,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Polecenia księg.rozdz.kosztów: the usage documents RW/1 (cost centre 501-0001-1: 30,00 and 20,00) and RW/2 (501-0001-2:
-        /// 15,00) of March 2031 and RW/3 of February (501-0001-1: 99,00), printed for the parameters' month, March: each centre's
-        /// usage on the debit side, their total credited to 490.
+        /// 15,00) of March 2031, RW/3 of February (501-0001-1: 99,00) and the receipt PZ/4 of March (501-0001-1: 500,00, a kind
+        /// not of usage), printed for the parameters' month, March: each centre's usage on the debit side, their total credited to 490.
         /// </summary>
         [Fact]
         public void PoleceniaKsiegRozdzKosztowPrintsEachCostCentresUsageOfTheMonth()
@@ -184,14 +184,18 @@ namespace EMat.Tests.Menu
             new Tabletran().CreateTable();
             foreach (string table in new[] { "dokoper", "tran" })
                 Sql("EMATSQL", "DELETE FROM " + table);
-            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'RW'");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('RW', 'PZ')");
             var kind = new TableSDok();
             kind.SyDok.SY_dokumentu_Z = "RW";
             kind.Rozch.Plus_minus_P = "+";
             kind.Zuz.Tak_Nie_P = true;
             kind.Insert();
+            var receipt = new TableSDok();
+            receipt.SyDok.SY_dokumentu_Z = "PZ";
+            receipt.Przych.Plus_minus_P = "+";
+            receipt.Insert();
             int lp = 0;
-            foreach (var d in new[] { new object[] { "RW", 1, 1, new[] { 30m, 20m }, 3 }, new object[] { "RW", 2, 2, new[] { 15m }, 3 }, new object[] { "RW", 3, 1, new[] { 99m }, 2 } })
+            foreach (var d in new[] { new object[] { "RW", 1, 1, new[] { 30m, 20m }, 3 }, new object[] { "RW", 2, 2, new[] { 15m }, 3 }, new object[] { "RW", 3, 1, new[] { 99m }, 2 }, new object[] { "PZ", 4, 1, new[] { 500m }, 3 } })
             {
                 var document = new TableDokoper();
                 document.Rok.Rok = 2031;

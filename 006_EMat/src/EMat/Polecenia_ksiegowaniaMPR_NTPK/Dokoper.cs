@@ -1,7 +1,8 @@
 // Written from its callers (no file held it): the documents' pass of one month (RM_Dokoper runs it once per month from
 // ve_miesiac_od to ve_miesiac_do, with the month's first day in v_data). For every document (Dokoper) of that year and
-// month that the main's ve_Dokumenty chooses (W all, Z posted = Akcept, P confirmed and not posted, any other value:
-// disposed and not confirmed, as the print header names them), with the document kind (SDok) under tableSDokLink17:
+// month whose kind (SDok, under tableSDokLink17) is one of usage (Zuz, as Rozlicz_zuzycia_material_NTPK takes them) and
+// that the main's ve_Dokumenty chooses (W all, Z posted = Akcept, P confirmed and not posted, any other value: disposed
+// and not confirmed, as the print header names them):
 // v_SUMA_dok starts at 0, TRAN adds the document's lines (signed by the kind's Rozch) and LW adds the sum to the
 // WN side of its MPK account in ROB_PK and to Drukuj's v_SUMA_do_MA. The members are those TRAN and LW read.
 using System.Data;
@@ -57,6 +58,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			tableDokoper.RegisterZdarz_MPK(reflect);
 			tableSDokLink17.RegisterSyDok(reflect);
 			tableSDokLink17.RegisterRozch(reflect);
+			tableSDokLink17.RegisterZuz(reflect);
 			data_v_SUMA_dok.Register(reflect, "v-SUMA dok");
 		}
 
@@ -110,7 +112,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 				DataSourcetableDokoper.AddQuery("MiesMax", tableDokoper.PrepareMies(Dates.Month(parent.v_data.Data)));
 				DataSourcetableDokoper.InitSource();
 			}
-			tableSDokLink17.SetFields("SyDok,Rozch");
+			tableSDokLink17.SetFields("SyDok,Rozch,Zuz");
 			tableSDokLink17.CreateTable();
 			tableSDokLink17.SetWhereFilter("(SyDok = @SyDokMin)");
 			tableSDokLink17.SetOrder(tableSDokLink17.GetKey(1, true));
@@ -124,7 +126,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			InitDatabase();
 			for (int RowIndex = 0; RowLoadData(RowIndex); RowIndex++)
 			{
-				if (Wybrany())
+				if (tableSDokLink17.Zuz.Tak_Nie_P && Wybrany())
 				{
 					RowInitialize();
 				}
@@ -192,12 +194,14 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 					tableSDokLink17.ReadIdentity(sdok);
 					tableSDokLink17.ReadSyDok(sdok);
 					tableSDokLink17.ReadRozch(sdok);
+					tableSDokLink17.ReadZuz(sdok);
 				}
 				else
 				{
 					tableSDokLink17.ResetIdentity();
 					tableSDokLink17.SyDok.SY_dokumentu_Z = "";
 					tableSDokLink17.Rozch.Plus_minus_P = "";
+					tableSDokLink17.Zuz.Tak_Nie_P = false;
 				}
 			}
 			return true;
