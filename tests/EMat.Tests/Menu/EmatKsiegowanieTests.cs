@@ -119,12 +119,14 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Wyksięgowanie stanów magaz.: the operator chooses store 1 (its one card holds stock) and types the usage document RW
-        /// as the document of the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or
-        /// other issues) and keeps the cursor on the symbol.
+        /// Wyksięgowanie stanów magaz.: the operator chooses store 1 of plant 4 and types the usage document RW as the document of
+        /// the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or other issues) and keeps
+        /// the cursor on the symbol. Then the sale document SP number 9 with contra account 731-0001-0000002, OK, and yes to
+        /// "Wyksięgować stany magazynowe?": the document SP/9 of February's last day takes the store's cards that hold stock
+        /// 2 x 10,00 = 20,00; A-3: 0 and 0,05), not A-2 (nothing left) nor store 2's card, each card marked written off.
         /// </summary>
         [Fact]
-        public void WyksiegowanieStanowMagazRefusesAUsageDocument()
+        public void WyksiegowanieStanowMagazRefusesAUsageDocumentAndWritesOffTheStoreOnASale()
         {
             SignIn("EM: Wyksieg.stan.magazynowych");
             WorkingMonth(2031, 2);
@@ -132,10 +134,14 @@ namespace EMat.Tests.Menu
             new TableSMag().CreateTable();
             new TableSDok().CreateTable();
             new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
             Sql("EMATSQL", "DELETE FROM szakl");
             Sql("EMATSQL", "DELETE FROM smag");
-            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'RW'");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('RW', 'SP')");
             Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 4");
+            Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 4");
+            Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 4");
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 4;
             plant.Insert();
@@ -143,28 +149,53 @@ namespace EMat.Tests.Menu
             store.SyZak.SY_zakladu_Z = 4;
             store.SyMag.SY_magazynu_Z = 1;
             store.Insert();
-            var card = new TableFenrarix();
-            card.SyZak.SY_zakladu_Z = 4;
-            card.SyMag.SY_magazynu_Z = 1;
-            card.FenviVo.SY_asortymentu_Z = "A-1";
-            card.IBZOO.ilosc = 2m;
-            card.WBZOO.wartosc = 20m;
-            card.Insert();
+            foreach (var c in new[] { Tuple.Create(1, "A-1", 2m, 20m, 10m), Tuple.Create(1, "A-2", 0m, 0m, 4m), Tuple.Create(1, "A-3", 0m, 0.05m, 0m), Tuple.Create(2, "A-1", 5m, 50m, 10m) })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 4;
+                card.SyMag.SY_magazynu_Z = c.Item1;
+                card.FenviVo.SY_asortymentu_Z = c.Item2;
+                card.IBZOO.ilosc = c.Item3;
+                card.WBZOO.wartosc = c.Item4;
+                card.CenaEw.Cena = c.Item5;
+                card.Insert();
+            }
             var usage = new TableSDok();
             usage.SyDok.SY_dokumentu_Z = "RW";
             usage.Rozch.Plus_minus_P = "+";
             usage.Zuz.Tak_Nie_P = true;
             usage.Insert();
+            var sale = new TableSDok();
+            sale.SyDok.SY_dokumentu_Z = "SP";
+            sale.Rozch.Plus_minus_P = "+";
+            sale.SprzKr.Tak_Nie_P = true;
+            sale.Insert();
             bool stays = false;
 
-            var seen = Job<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_", question => false, null,
+            var seen = Job<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_", null, null,
                 window => Later(window, () => Type(window.Editv_SyMag_SY_magazynu_Z, "1")), window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "RW")),
                 window => TabOut(window.Editv_SyDok_SY_dokumentu_Z), window => { },
-                window => stays = window.Editv_SyDok_SY_dokumentu_Z.Focused, window => Later(window, window.Close));
+                window => stays = window.Editv_SyDok_SY_dokumentu_Z.Focused,
+                window =>
+                {
+                    window.v_SyDok.SY_dokumentu_Z = "SP";
+                    window.v_NrDok.NR_dokumentu = 9;
+                    window.v_KontoP_1.Konto_synt_ = 731;
+                    window.v_KontoP_2.Konto_subs_ = 1;
+                    window.v_KontoP_3.Konto_anal_ = 2;
+                },
+                window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });
 
-            Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 4");
-            Assert.Equal(new[] { "Dokument może dotyczyć tylko sprzedaży, prot.różnic lub pozostałych rozchodów" }, seen);
+            var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, DzWyst, Konto1, Konto2, Konto3 FROM dokoper WHERE SyZak = 4");
+            var lines = Listed("EMATSQL", "SELECT FenviVo, Ilo, CenaEw, WarEw, Konto1 FROM tran WHERE SyZak = 4 AND SyDok = 'SP' AND NrDok = 9 ORDER BY LpDow");
+            var cards = Listed("EMATSQL", "SELECT SyMag, FenviVo, IxvaRaR, Bylaoper FROM fenrarix WHERE SyZak = 4 ORDER BY SyMag, FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 4");
+            Assert.Equal(new[] { "Dokument może dotyczyć tylko sprzedaży, prot.różnic lub pozostałych rozchodów", "Wyksięgować stany magazynowe?" }, seen);
             Assert.True(stays);
+            Assert.Equal(new[] { "1,SP,9,20310228,731,1,2" }, written);
+            Assert.Equal(new[] { "A-1,2,10,20,731", "A-3,0,0,0.05,731" }, lines);
+            Assert.Equal(new[] { "1,A-1,2,1", "1,A-2,0,0", "1,A-3,0,1", "2,A-1,0,0" }, cards);
         }
 
         [Fact]

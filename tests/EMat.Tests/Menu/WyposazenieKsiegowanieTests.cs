@@ -12,7 +12,7 @@ namespace EMat.Tests.Menu
 {
     /// <summary>
     /// Wyposażenie > Księgowanie: the plant and period that the documents' confirmation opens on (Potwierdzanie
-    /// dokumentów), the confirmed documents offered for revocation (Odwoływanie dokumentów), the station's cards written off into one document (Wyksięgowanie stan. wyposaż.) and the transfer
+    /// dokumentów), the confirmed documents offered for revocation and one revoked (Odwoływanie dokumentów), the station's cards written off into one document (Wyksięgowanie stan. wyposaż.) and the transfer
     /// to the cards left at its range (Przekazanie na kart. wyposaż.).
     /// </summary>
     [Collection("Parts")]
@@ -64,7 +64,7 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void OdwolywanieDokumentowListsTheConfirmedDocumentsNotTransferredOfTheOnePlantAndMonthAfterOk()
+        public void OdwolywanieDokumentowListsTheConfirmedDocumentsNotTransferredOfTheOnePlantAndMonthAndRevokesTheMarkedOne()
         {
             SignIn("EM: Odwołanie potwierdzenia");
             WorkingMonth(2031, 3);
@@ -88,6 +88,7 @@ namespace EMat.Tests.Menu
                 doc.SyDok.SY_dokumentu_Z = "ZW";
                 doc.NrDok.NR_dokumentu = (int)row[1];
                 doc.DzWyst = new DateTime(2031, 3, 5);
+                doc.DzReal = new DateTime(2031, 3, 12);
                 doc.Potw.Tak_Nie_P = (bool)row[2];
                 doc.PrzeTran.Tak_Nie_P = (bool)row[3];
                 doc.Insert();
@@ -102,14 +103,16 @@ namespace EMat.Tests.Menu
                 {
                     var window = MenuJob.Window<EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG>();
                     var list = MenuJob.Window<EMat.Odwolywanie_dokumentow_PROG.Obsluga>();
-                    if (Read(seen) | Decide(seen, false))
+                    if (Read(seen) | Decide(seen, true))
                         return false;
                     if (list == null)
                         if (window != null && Settled(window))
                             Steps(window, () => period = window.ve_SyZak.SY_zakladu_Z + " " + window.ve_DzWyst_od.Data.ToString("yyyy-MM-dd") + " "
                                 + window.ve_DzWyst_do.Data.ToString("yyyy-MM-dd"), () => Event(window, EventDefs.EventUserAction1));
+                    // The operator marks the listed document with Enter and revokes with F9, answering yes.
                     if (list != null && Settled(list))
-                        Steps(list, () => listed = list.DataSourcetableDokOperWyp.RowCount() + " " + list.tableDokOperWyp.NrDok.NR_dokumentu, () => Later(list, list.Close));
+                        Steps(list, () => listed = list.DataSourcetableDokOperWyp.RowCount() + " " + list.tableDokOperWyp.NrDok.NR_dokumentu,
+                            () => Key(list, System.Windows.Forms.Keys.Enter), () => Key(list, System.Windows.Forms.Keys.F9));
                     return false;
                 }));
             }
@@ -121,7 +124,10 @@ namespace EMat.Tests.Menu
             Assert.Equal("7 2031-03-01 2031-03-20", period);
             // The one document of the plant and month that is confirmed and not yet transferred.
             Assert.Equal("1 3", listed);
-            Assert.Empty(seen);
+            Assert.Equal(new[] { "Odwołać potwierdzenia realizacji dyspozycji ?" }, seen);
+            // Its confirmation revoked and its realisation date back to its issue date; the others as they were.
+            Assert.Equal(new[] { "7,3,0,20310305", "7,4,0,20310312", "7,5,1,20310312", "8,6,1,20310312" },
+                Listed("EMATSQL", "SELECT SyZak, NrDok, Potw, DzReal FROM dokoperw WHERE Rok = 2031 ORDER BY NrDok"));
         }
 
         [Fact]
