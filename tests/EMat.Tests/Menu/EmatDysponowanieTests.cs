@@ -47,17 +47,35 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dysponowanie dok. Kompletów (and Administrator INFRA's Dysp kompletacji wersja PR) open the kits' disposal on the
-        /// kits' plant and store (MAGKPL "00712": plant 7, store 12) and the receipt and issue symbols of the parameters.
+        /// kits' plant and store (MAGKPL "00712": plant 7, store 12) and the receipt and issue symbols of the parameters. The
+        /// operator gives the receipt KP+ 1 and the issue KP- 1, OK, then 3 kits KPL1 (2 x A-1 at 10,00 and 1 x A-2 at 5,00
+        /// each), OK, and leaves the review: KP-/1 takes 6 x A-1 = 60,00 and 3 x A-2 = 15,00 from the store's cards, KP+/1
+        /// receives 3 x KPL1 at 25,00 = 75,00, each header naming the other, and the cards hold those dispositions.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dok_Kompletow")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Dysp_kompletacji_wersja_PR")]
-        public void DysponowanieDokKompletowOpensOnTheKitsStoreAndDocumentsOfTheParameters(string entry)
+        public void DysponowanieDokKompletowOpensOnTheKitsStoreAndGeneratesTheKitsDocuments(string entry)
         {
             SignIn("EM: Komplety", "EM: Monitor P");
             WorkingMonth(2031, 4);
             new TableParametry().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSDokM().CreateTable();
+            new TableEMKpl().CreateTable();
+            new TableEMSKpl().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
             Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('KP+', 'KP-')");
+            Sql("EMATSQL", "DELETE FROM sdokm WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM emkpl WHERE SyKpl = 'KPL1'");
+            Sql("EMATSQL", "DELETE FROM emskpl WHERE SyKpl = 'KPL1'");
+            Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('KPL1', 'A-1', 'A-2')");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             foreach (var value in new[] { new[] { "MAGKPL", "00712" }, new[] { "DOKKPLPRZ", "KP+" }, new[] { "DOKKPLROZ", "KP-" } })
             {
                 var setting = new TableParametry();
@@ -68,16 +86,76 @@ namespace EMat.Tests.Menu
                 setting.Alfa = value[1];
                 setting.Insert();
             }
+            foreach (string symbol in new[] { "KP+", "KP-" })
+            {
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = symbol;
+                (symbol == "KP+" ? kind.Przych : kind.Rozch).Plus_minus_P = "+";
+                kind.Insert();
+                var kindAt = new TableSDokM();
+                kindAt.SyZak.SY_zakladu_Z = 7;
+                kindAt.SyMag.SY_magazynu_Z = 12;
+                kindAt.SyDok.SY_dokumentu_Z = symbol;
+                kindAt.Insert();
+            }
+            var kit = new TableEMKpl();
+            kit.SyKpl.SY_asortymentu_Z = "KPL1";
+            kit.NaKpl.NZ_asortymentu = "KOMPLET PIERWSZY";
+            kit.Insert();
+            foreach (var part in new[] { Tuple.Create("A-1", 2m, 10m), Tuple.Create("A-2", 1m, 5m) })
+            {
+                var component = new TableEMSKpl();
+                component.SyKpl.SY_asortymentu_Z = "KPL1";
+                component.SyPelmevel.SY_asortymentu_Z = part.Item1;
+                component.IloPelmevel = part.Item2;
+                component.Insert();
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyMag.SY_magazynu_Z = 12;
+                card.FenviVo.SY_asortymentu_Z = part.Item1;
+                card.IBZOO.ilosc = 10m;
+                card.WBZOO.wartosc = 10m * part.Item3;
+                card.CenaEw.Cena = part.Item3;
+                card.Insert();
+            }
+            foreach (string symbol in new[] { "KPL1", "A-1", "A-2" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.Insert();
+            }
             string shown = null;
+            var seen = new List<string>();
 
-            var seen = Job<Dysp.Dysp_kompletacji_wersja_PR>(entry, question => false, null,
-                window => shown = window.v_P_SyZak.SY_zakladu_Z + "/" + window.v_P_SyMag.SY_magazynu_Z + " " + window.v_P_SyDok.SY_dokumentu_Z.Trim() + " "
-                    + window.v_R_SyDok.SY_dokumentu_Z.Trim() + " " + window.v_Rok.Rok + "/" + window.v_Mc.Miesiac,
-                window => Later(window, window.Close));
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                var window = MenuJob.Window<Dysp.Dysp_kompletacji_wersja_PR>();
+                var kits = MenuJob.Window<Dysp.Dokumenty_Gen>();
+                var review = MenuJob.Window<Dysp.Dokumenty_Ogladaj>();
+                if (Read(seen) | Decide(seen, true))
+                    return false;
+                if (review != null && Settled(review))
+                    Steps(review, () => Later(review, review.Close));
+                else if (kits != null && Settled(kits))
+                    Steps(kits, () => { kits.v_Symbol_kompletu.SY_asortymentu_Z = "KPL1"; kits.v_Ilosc.ilosc = 3m; }, () => Event(kits, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                else if (kits == null && review == null && window != null && Loaded(window) && Settled(window))
+                    Steps(window, () => shown = window.v_P_SyZak.SY_zakladu_Z + "/" + window.v_P_SyMag.SY_magazynu_Z + " " + window.v_P_SyDok.SY_dokumentu_Z.Trim() + " "
+                        + window.v_R_SyDok.SY_dokumentu_Z.Trim() + " " + window.v_Rok.Rok + "/" + window.v_Mc.Miesiac,
+                        () => { window.v_P_NrDok.NR_dokumentu = 1; window.v_R_NrDok.NR_dokumentu = 1; }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                return false;
+            }));
 
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
+            var lines = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 7 ORDER BY SyDok, FenviVo");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR, IxvaRaP FROM fenrarix WHERE SyZak = 7 ORDER BY FenviVo");
             Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Assert.Equal("7/12 KP+ KP- 2031/4", shown);
             Assert.Empty(seen);
+            Assert.Equal(new[] { "KP+,1,KP-,000001", "KP-,1,KP+,000001" }, headers);
+            Assert.Equal(new[] { "KP+,1,KPL1,3,25,75", "KP-,1,A-1,6,10,60", "KP-,1,A-2,3,5,15" }, lines);
+            Assert.Equal(new[] { "A-1,10,6,0", "A-2,10,3,0", "KPL1,0,0,3" }, cards);
         }
 
         /// <summary>Dysponowanie automat. zwrotów and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU] start the same program.</summary>
