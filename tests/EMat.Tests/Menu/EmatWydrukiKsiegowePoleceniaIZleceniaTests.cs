@@ -171,8 +171,9 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Polecenia księg.rozdz.kosztów: the usage documents RW/1 (cost centre 501-0001-1: 30,00 and 20,00) and RW/2 (501-0001-2:
-        /// 15,00) of March 2031, RW/3 of February (501-0001-1: 99,00) and the receipt PZ/4 of March (501-0001-1: 500,00, a kind
-        /// not of usage), printed for the parameters' month, March: each centre's usage on the debit side, their total credited to 490.
+        /// 15,00) of March 2031, RW/3 of February (501-0001-1: 99,00), the receipt PZ/4 of March (501-0001-1: 500,00, a kind not
+        /// of usage), all posted to the cards, and RW/5 of March (501-0001-2: 7,00) only confirmed, printed for the parameters'
+        /// month, March, and the documents posted to the cards (Z): each centre's usage on the debit side, their total credited to 490.
         /// </summary>
         [Fact]
         public void PoleceniaKsiegRozdzKosztowPrintsEachCostCentresUsageOfTheMonth()
@@ -195,7 +196,7 @@ namespace EMat.Tests.Menu
             receipt.Przych.Plus_minus_P = "+";
             receipt.Insert();
             int lp = 0;
-            foreach (var d in new[] { new object[] { "RW", 1, 1, new[] { 30m, 20m }, 3 }, new object[] { "RW", 2, 2, new[] { 15m }, 3 }, new object[] { "RW", 3, 1, new[] { 99m }, 2 }, new object[] { "PZ", 4, 1, new[] { 500m }, 3 } })
+            foreach (var d in new[] { new object[] { "RW", 1, 1, new[] { 30m, 20m }, 3 }, new object[] { "RW", 2, 2, new[] { 15m }, 3 }, new object[] { "RW", 3, 1, new[] { 99m }, 2 }, new object[] { "PZ", 4, 1, new[] { 500m }, 3 }, new object[] { "RW", 5, 2, new[] { 7m }, 3 } })
             {
                 var document = new TableDokoper();
                 document.Rok.Rok = 2031;
@@ -207,6 +208,8 @@ namespace EMat.Tests.Menu
                 document.MPK1.Konto_synt_ = 501;
                 document.MPK2.Konto_subs_ = 1;
                 document.MPK3.Konto_anal_ = (int)d[2];
+                document.Potw.Tak_Nie_P = true;
+                document.PrzeTran.Tak_Nie_P = (int)d[1] != 5;
                 document.Insert();
                 foreach (decimal value in (decimal[])d[3])
                 {
@@ -224,10 +227,11 @@ namespace EMat.Tests.Menu
             }
             var seen = new List<string>();
 
-            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () => ConfirmSettled("Polecenia_ksiegowaniaMPR_NTPK", window => { }), seen);
+            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () => ConfirmSettled("Polecenia_ksiegowaniaMPR_NTPK", window => Set(window, "ve_Dokumenty", "Z")), seen);
             KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
 
             string[] lines = printed.Split('\n');
+            Assert.Contains(lines, l => l.Contains("Dokumenty zaksięgowane na kartoteki"));
             Assert.Matches(@"501/0001/0000001\s+50,00\s*$", lines.Single(l => l.Contains("501/0001/0000001")));
             Assert.Matches(@"501/0001/0000002\s+15,00\s*$", lines.Single(l => l.Contains("501/0001/0000002")));
             Assert.Matches(@"490/0000/0000000 Rozliczenie kosztów\s+65,00\s*$", lines.Single(l => l.Contains("490/0000")));
