@@ -172,7 +172,9 @@ namespace EMat.Tests.Menu
             sale.Insert();
             bool stays = false;
 
-            var seen = Job<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_", null, null,
+            // Each step waits until the window's own checks (the store's unposted documents) have ended.
+            var seen = JobWhen<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_",
+                window => KMPRuntime.Flow.FormStack.Stack.Tasks.LastOrDefault() == window.executionControl, null, null,
                 window => Later(window, () => Type(window.Editv_SyMag_SY_magazynu_Z, "1")), window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "RW")),
                 window => TabOut(window.Editv_SyDok_SY_dokumentu_Z), window => { },
                 window => stays = window.Editv_SyDok_SY_dokumentu_Z.Focused,
