@@ -36,6 +36,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 
     public Dysponowanie_dokumentow_PROG TaskDysponowanie_dokumentow_PROG;
 
+    private int P_NrProtWewn_COMFORT;
+
     public Dysponowanie_dokumentow_PROG_2()
     {
       RegisterFields();
@@ -163,8 +165,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
         TaskDysponowanie_dokumentow_PROG.Terminate();
       }
       TaskDysponowanie_dokumentow_PROG = Dysponowanie_dokumentow_PROG.Provide(this);
-      // The number the caller passed (a COMFORT protocol's) goes to the window's parameter.
-      TaskDysponowanie_dokumentow_PROG.P_NrProtWewn_COMFORT = PAM_StanKosz.Konto_anal_;
+      // The number the caller passed (a COMFORT protocol's) goes to the window's parameter on each pass.
+      TaskDysponowanie_dokumentow_PROG.P_NrProtWewn_COMFORT = P_NrProtWewn_COMFORT;
       TaskDysponowanie_dokumentow_PROG.Run();
     }
 
@@ -191,6 +193,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
       if (ParamPAM_StanKosz != null)
       {
         PAM_StanKosz.field_Konto_anal_ = ParamPAM_StanKosz.Value;
+        // The window writes its cost post back to PAM_StanKosz: the protocol's number is kept apart.
+        P_NrProtWewn_COMFORT = ParamPAM_StanKosz.Value;
       }
       Run();
     }
