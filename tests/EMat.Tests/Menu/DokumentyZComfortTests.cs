@@ -115,7 +115,7 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void LtF4OpensTheProtocolsIssuedDocumentInTheDispositionWindowAndAnulujEndsIt()
+        public void LtF4OpensTheProtocolsIssuedDocumentOnEachPassOfTheDispositionAndAnulujEndsIt()
         {
             Operator.WorkingMonth(2026, 5);
             new TableSZakl().CreateTable();
@@ -157,29 +157,25 @@ namespace EMat.Tests.Menu
                     var document = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG>();
                     if (document != null)
                     {
-                        // The header is read once the window has loaded the protocol's document (the number shown).
-                        if (shown.Count == 0 && document.EditV0_nr_dok_NR_dokumentu.Text.Trim() != "0" && document.EditV0_nr_dok_NR_dokumentu.Text.Trim() != "" && Operator.Ready(document))
+                        if (Operator.Ready(document))
                         {
                             shown.Add(string.Join(" ", new Control[] { document.EditV0_rok_jalbetowy_Rok, document.EditV0_miesiac_jalbetowy_Miesiac,
                                 document.EditV0_zaklad_SY_zakladu_Z, document.EditV0_stan_kosztow_Konto_anal_, document.EditV0_mater_odpow_Konto_anal_,
                                 document.EditV0_dokument_SY_dokumentu_Z, document.EditV0_nr_dok_NR_dokumentu, document.EditV0_data_dok_Data }.Select(c => c.Text.Trim())));
-                            // Anuluj ends the disposition of the document and the program.
-                            Operator.Click((Button)Operator.Find(document, "ButtonAnuluj"));
+                            // Ctrl+F4 closes the document and the disposition opens the next one; Anuluj ends the disposition.
+                            if (shown.Count == 1)
+                                Operator.Key(document, Keys.Control | Keys.F4);
+                            else
+                                Operator.Click((Button)Operator.Find(document, "ButtonAnuluj"));
                         }
                         return false;
                     }
                     var browse = MenuJob.Window<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>();
                     if (!Operator.Ready(browse))
                         return false;
-                    // F4 on the protocol; the browse that opens again after the document is left.
-                    if (++browses == 1)
-                    {
-                        Operator.Key(browse, Keys.F4);
-                        return false;
-                    }
-                    Keyboard.KeyPut(EventDefs.EventExit);
-                    browse.ProcessKeys(true);
-                    return true;
+                    // F4 on the protocol; Esc on the browse that opens again after the disposition.
+                    Operator.Key(browse, ++browses == 1 ? Keys.F4 : Keys.Escape);
+                    return browses == 2;
                 }));
             }
             finally
@@ -189,7 +185,8 @@ namespace EMat.Tests.Menu
             }
 
             Assert.False(guarded);
-            Assert.Equal(new[] { "2026 4 3 10 1001 LT 7 20/04/2026" }, shown);
+            // The second pass reads the document of the same protocol (5), not of the number of its cost post (10).
+            Assert.Equal(new[] { "2026 4 3 10 1001 LT 7 20/04/2026", "2026 4 3 10 1001 LT 7 20/04/2026" }, shown);
             Assert.Equal(2, browses);
             Assert.Empty(FormStack.Stack.Tasks);
         }
