@@ -369,9 +369,13 @@ namespace KMPRuntime.Flow
                     task.BringToFront();
                 }
                 task.Visible = true;
+                // A window closed while it loads (the task runs in its Load) is only hidden until its Load returns.
+                Form window = task.FindForm();
+                bool shown = window != null && window.Visible;
                 if (FormInitMethod != null)
                     FormInitMethod();
-                while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0)
+                while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0
+                    && !(shown && (window.IsDisposed || !window.Visible)))
                 {
                     DoEvents();
                     System.Threading.Thread.Sleep(10);
@@ -381,6 +385,13 @@ namespace KMPRuntime.Flow
             {
                 IsActive = false;
                 FormStack.Stack.Remove(this);
+                // A task that ends with the cursor leaves its host's window, and the cursor goes on to the host's next field.
+                Form host = task.IsDisposed ? null : task.FindForm();
+                if (host != null && ReferenceEquals(host.ActiveControl, task))
+                {
+                    task.Visible = false;
+                    host.SelectNextControl(task, true, true, true, true);
+                }
             }
         }
 
