@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
@@ -19,6 +20,95 @@ namespace EMat.Tests.Menu
         public void Dispose()
         {
             start.Dispose();
+        }
+
+        /// <summary>
+        /// Akceptowanie dokumentów: March, store 72 (accepted in stages) and OK open the acceptance, whose number panel takes RW 7:
+        /// its lines are totalled (100 + 50), "Zaakceptowano" ticked and the document left with Enter writes its acceptance.
+        /// </summary>
+        [Fact]
+        public void AkceptowanieDokumentowAcceptsTheDocumentNamedInItsNumberPanel()
+        {
+            SignIn("EM: Akceptacja dokumentów");
+            ProgramParameters(p => { p.WFenviVo = "XXXXX"; p.DFenviVo = 5; });
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            // An internal issue posted by its own rules, in store 72 of plant 71 (accepted in stages), and its document RW 7 of March.
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "RW";
+            type.Rozch.Plus_minus_P = " ";
+            type.AutoFK.Tak_Nie_P = true;
+            type.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 71;
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 71;
+            store.SyMag.SY_magazynu_Z = 72;
+            store.NaMag.nazwa = "MAGAZYN 72";
+            store.Etapy.Tak_Nie_P = true;
+            store.Insert();
+            var document = new TableDokoper();
+            document.Rok.Rok = 2026;
+            document.Mies = 3;
+            document.SyZak.SY_zakladu_Z = 71;
+            document.SyMag.SY_magazynu_Z = 72;
+            document.SyDok.SY_dokumentu_Z = "RW";
+            document.NrDok.NR_dokumentu = 7;
+            document.DzWyst = new DateTime(2026, 3, 5);
+            document.DzReal = new DateTime(2026, 3, 6);
+            document.Insert();
+            foreach (decimal value in new[] { 100m, 50m })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 71;
+                line.SyMag.SY_magazynu_Z = 72;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 7;
+                line.LpDow.Nr_kolejny = value == 100m ? 1 : 2;
+                line.FenviVo.SY_asortymentu_Z = "A-100";
+                line.WarEw.wartosc = value;
+                line.Konto1.Konto_synt_ = 401;
+                line.Insert();
+            }
+            EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG form = null;
+            EMat.Akcept_1_dok_PROC.Akcept_1_dok_ accept = null;
+            Func<EMat.Akcept_1_dok_PROC.Wczytaj_nr_dowodu> panel = () => accept == null ? null : accept.TaskWczytaj_nr_dowodu;
+            Func<bool> asks = () => (accept = MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>()) != null && panel() != null
+                && panel().executionControl.IsActive && panel().executionControl.CurrentDataRow != -1;
+            Func<bool> waits = () => (accept = MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>()) != null && !panel().executionControl.IsActive
+                && accept.TaskTRAN_bez_URK != null && !accept.TaskTRAN_bez_URK.executionControl.IsActive;
+            decimal total = -1;
+            int ticks = 0;
+            var drive = Steps(
+                () => (form = MenuJob.Window<EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG>()) != null && Ready(form) && Type(form, form.EditV_mies_Miesiac, "3"),
+                () => { TabOut(form.EditV_mies_Miesiac); return true; },
+                () => Type(form, form.EditV_magazyn_SY_magazynu_Z, "72"),
+                () => { TabOut(form.EditV_magazyn_SY_magazynu_Z); return true; },
+                () => Press(form, form.ButtonOK),
+                () => asks() && Type(accept, panel().EditPAR_symb_dok_SY_dokumentu_Z, "RW"),
+                () => Send(accept, Keys.Enter),
+                () => Type(accept, panel().EditPAR_nr_dow_NR_dokumentu, "7"),
+                () => Send(accept, Keys.Enter),
+                // the lines totalled, the document waits for its acceptance
+                () => waits() && ++ticks > 3 && (total = accept.V_suma_TRAN.Obroty) > -1 && Tick(accept, "CheckBoxtableDokoperLink24_Akcept_Tak_Nie_P", true),
+                // Enter through the fields ends the document; the number panel asks for the next one, Esc there ends the acceptance
+                () => asks() || !Send(accept, Keys.Enter),
+                () => asks() && Send(accept, Keys.Escape),
+                // the document shown again is left as it is, and the window closes
+                () => MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>() == null || waits() && !Send(accept, Keys.Enter),
+                () => Press(form, form.ButtonAnuluj),
+                () => !form.Visible);
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Akceptowanie_dokumentow_", drive), At);
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+            Assert.Empty(Messages);
+            Assert.Equal(150m, total);
+            Assert.Equal("True", Shown(Rows("EMATSQL", "SELECT Akcept FROM dokoper WHERE SyZak = 71 AND SyDok = 'RW' AND NrDok = 7").Single()));
         }
 
         [Fact]
