@@ -126,19 +126,57 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
         }
 
+        /// <summary>
+        /// The kinds are listed; a new kind (F4) whose account 0-0-0 is in no chart of accounts is refused by OK, with the
+        /// message that leaving the account field gives, and is not written.
+        /// </summary>
         [Theory]
         [InlineData(Entry + "Slowniki_Rodzaje_asortymentow")]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Rodzaje_asortymentow")]
-        public void RodzajeAsortymentowListTheKinds(string entry)
+        public void RodzajeAsortymentowListTheKindsAndOkRefusesANewKindWhoseAccountIsInNoChart(string entry)
         {
+            SignIn(EMat.Const.AccessRights.EM_SLRDAS);
+            NewChartOfAccounts(false);
             Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
             Row("EMATSQL", "sroas", "RoAs", "TMA", "NaRoAs", "T MATERIALY", "Mat", true);
             Row("EMATSQL", "sroas", "RoAs", "TTO", "NaRoAs", "T TOWARY", "Tow", true);
+            List<string> shown = null, seen = new List<string>();
+            bool opened = false, left = false;
 
-            var shown = List(entry, "Obsluga_wykazu");
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    if (Read(seen))
+                        return false;
+                    Form list = Window("Obsluga_wykazu"), edit = Window("Edycja");
+                    if (edit != null)
+                    {
+                        opened = true;
+                        Steps(edit,
+                            () => Type(Find(edit, "EditVE_RoAs_SY_RD_asortymentu_Z"), "TNK"),
+                            () => Type(Find(edit, "EditVE_NaRoAs_Nazwa_1"), "T NOWY"),
+                            () => Type(Find(edit, "EditVE_Mat_Tak_Nie_P"), "T"),
+                            () => Press(edit, "ButtonOK"),
+                            () => { },
+                            () => Key(edit, Keys.Escape));
+                    }
+                    else if (opened && !left && list != null)
+                    {
+                        Key(list, Keys.Escape);
+                        left = true;
+                    }
+                    else if (shown == null && Ready(list))
+                    {
+                        shown = Texts(list);
+                        Key(list, Keys.F4);
+                    }
+                    return false;
+                }));
 
             Assert.Contains(shown, s => s.Contains("T MATERIALY"));
             Assert.Contains(shown, s => s.Contains("T TOWARY"));
+            Assert.Contains("Podane konto nie wystepuje w planie kont ...", seen);
+            Assert.Empty(Rows("EMATSQL", "SELECT RoAs FROM sroas WHERE RoAs = 'TNK'"));
         }
 
         [Fact]
