@@ -669,8 +669,9 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Konwersja kont na NTPK with "1 Czy uzupełnić plik POM ?" ticked and no table number: the conversion table is
-        /// emptied and filled anew with the accounts and cost centres of the tables, the transactions' among them (an
-        /// account that is also a cost centre once); the new chart of cost centres stays as it was.
+        /// emptied and filled anew with the accounts and cost centres of the tables, the transactions', account
+        /// assignments' and cost balances' among them (an account that is also a cost centre once); the new chart of cost
+        /// centres stays as it was.
         /// </summary>
         [Fact]
         public void KonwersjaKontNaNtpkFillsTheConversionTableAnewWithTheTransactionsAccounts()
@@ -699,6 +700,13 @@ namespace EMat.Tests.Menu
                 line.MPK_1.Konto_synt_ = account[3];
                 line.Insert();
             }
+            // An account assignment and a cost balance whose account is also their cost centre.
+            new TableKontoBELMEVEL().CreateTable();
+            Empty("kontotpp");
+            Row("EMATSQL", "kontotpp", "WN_1", 402, "WN_2", 1, "WN_3", 1, "MPK1", 402, "MPK2", 1, "MPK3", 1);
+            new TableStanKosz().CreateTable();
+            Empty("stankosz");
+            Row("EMATSQL", "stankosz", "Umorz1", 403, "Umorz2", 1, "Umorz3", 1, "Wyp1", 403, "Wyp2", 1, "Wyp3", 1);
             var seen = new List<string>();
             bool asked = false;
 
@@ -718,6 +726,8 @@ namespace EMat.Tests.Menu
             var filled = Column("SELECT Synt, Subs, Anal FROM pomntpk ORDER BY Synt");
             Assert.Subset(new HashSet<string>(filled), new HashSet<string> { "300 0 0", "400 1 2", "501 0 0" });
             Assert.DoesNotContain("999 0 0", filled);
+            Assert.Single(filled, "402 1 1");
+            Assert.Single(filled, "403 1 1");
             Assert.Equal(new[] { "501-01" }, Column("SELECT MPK FROM smpk2"));
         }
 

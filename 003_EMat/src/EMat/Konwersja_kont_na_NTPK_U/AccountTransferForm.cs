@@ -971,6 +971,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				{
 					tableATran.Update();
 					tablePOM_tpk_ntpkLink5.Write();
+					// The cost centre's row may be the one just written for the account: it is looked up again.
+					LoadTableRow18tablePOM_tpk_ntpk();
 					tablePOM_tpk_ntpkLink18.Write();
 				}
 				if(executionControl.IsSelectMode)

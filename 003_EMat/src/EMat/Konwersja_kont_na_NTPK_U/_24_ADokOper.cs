@@ -1068,6 +1068,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				{
 					this.tableADokOper.Update();
 					this.tablePOM_tpk_ntpkLink5.Write();
+					// The cost centre's row may be the one just written for the account: it is looked up again.
+					this.LoadTableRow20tablePOM_tpk_ntpk();
 					this.tablePOM_tpk_ntpkLink20.Write();
 				}
 				if (this.executionControl.IsSelectMode)

@@ -686,6 +686,8 @@ FormStack.Stack.Add(executionControl);
  if (executionControl.IsUpdateMode) {
  tableStanKosz.Update();
  tablePOM_tpk_ntpkLink5.Write();
+ // The cost centre's row may be the one just written for the account: it is looked up again.
+ LoadTableRow18tablePOM_tpk_ntpk();
  tablePOM_tpk_ntpkLink18.Write();
  }
  if (executionControl.IsSelectMode) {

@@ -1217,6 +1217,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 {
                     tableKontoBELMEVEL.Update();
                     tablePOM_tpk_ntpkLink5.Write();
+                    // The cost centre's row may be the one just written for the account: it is looked up again.
+                    LoadTableRow20tablePOM_tpk_ntpk();
                     tablePOM_tpk_ntpkLink20.Write();
                 }
                 if (executionControl.IsSelectMode)
