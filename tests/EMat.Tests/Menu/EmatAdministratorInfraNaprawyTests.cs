@@ -670,8 +670,8 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Konwersja kont na NTPK with "1 Czy uzupełnić plik POM ?" ticked and no table number: the conversion table is
         /// emptied and filled anew with the accounts and cost centres of the tables, the transactions', account
-        /// assignments' and cost balances' among them (an account that is also a cost centre once); the new chart of cost
-        /// centres stays as it was.
+        /// assignments' and equipment operations' among them (an account that is also a cost centre once); the new chart
+        /// of cost centres stays as it was.
         /// </summary>
         [Fact]
         public void KonwersjaKontNaNtpkFillsTheConversionTableAnewWithTheTransactionsAccounts()
@@ -700,13 +700,13 @@ namespace EMat.Tests.Menu
                 line.MPK_1.Konto_synt_ = account[3];
                 line.Insert();
             }
-            // An account assignment and a cost balance whose account is also their cost centre.
+            // An account assignment and an equipment operation whose account is also their cost centre.
             new TableKontoBELMEVEL().CreateTable();
             Empty("kontotpp");
             Row("EMATSQL", "kontotpp", "WN_1", 402, "WN_2", 1, "WN_3", 1, "MPK1", 402, "MPK2", 1, "MPK3", 1);
-            new TableStanKosz().CreateTable();
-            Empty("stankosz");
-            Row("EMATSQL", "stankosz", "Umorz1", 403, "Umorz2", 1, "Umorz3", 1, "Wyp1", 403, "Wyp2", 1, "Wyp3", 1);
+            new TableDokOperWyp().CreateTable();
+            Empty("dokoperw");
+            Row("EMATSQL", "dokoperw", "Konto1", 403, "Konto2", 1, "Konto3", 1, "MPK1", 403, "MPK2", 1, "MPK3", 1);
             var seen = new List<string>();
             bool asked = false;
 

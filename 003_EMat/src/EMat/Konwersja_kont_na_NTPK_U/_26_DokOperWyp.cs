@@ -217,15 +217,15 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				}
 				else
 				{
-					// With no match, every link field is reset to zero or empty and v_Jest_KONTO
-					// goes false. Later steps therefore see an empty new-style account rather than
-					// the previous row's.
+					// With no match, the link takes the row's account, group and event codes with an
+					// empty new-style account, and v_Jest_KONTO goes false: the write inserts the
+					// account's row, as the other conversion steps do.
 					tablePOM_tpk_ntpkLink5.ResetIdentity();
-					tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = 0;
-					tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = 0;
-					tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = 0;
-					tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = "";
-					tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = "";
+					tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = tableDokOperWyp.Konto1.Konto_synt_;
+					tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = tableDokOperWyp.Konto2.Konto_subs_;
+					tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = tableDokOperWyp.Konto3.Konto_anal_;
+					tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = tableDokOperWyp.GRZ.Symb_GRZ;
+					tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD.SYMB_Zdarzenia;
 					tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = "";
 					tablePOM_tpk_ntpkLink5.Info = "DokOperWyp";
 					v_Jest_KONTO = false;
@@ -266,11 +266,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				{
 					// Same reset for the cost-centre link, with v_Jest_MPK going false.
 					tablePOM_tpk_ntpkLink20.ResetIdentity();
-					tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = 0;
-					tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = 0;
-					tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = 0;
-					tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = "";
-					tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = "";
+					tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = tableDokOperWyp.MPK1.Konto_synt_;
+					tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = tableDokOperWyp.MPK2.Konto_subs_;
+					tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = tableDokOperWyp.MPK3.Konto_anal_;
+					tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = tableDokOperWyp.GRZ_MPK.Symb_GRZ;
+					tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia;
 					tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = "";
 					tablePOM_tpk_ntpkLink20.Info = "DokOperWyp";
 					v_Jest_MPK = false;
@@ -634,11 +634,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink5.ResetIdentity();
-						tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = 0;
-						tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = "";
-						tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = "";
+						tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = tableDokOperWyp.Konto1.Konto_synt_;
+						tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = tableDokOperWyp.Konto2.Konto_subs_;
+						tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = tableDokOperWyp.Konto3.Konto_anal_;
+						tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = tableDokOperWyp.GRZ.Symb_GRZ;
+						tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD.SYMB_Zdarzenia;
 						tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink5.Info = "DokOperWyp";
 						v_Jest_KONTO = false;
@@ -674,11 +674,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink20.ResetIdentity();
-						tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = 0;
-						tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = "";
-						tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = "";
+						tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = tableDokOperWyp.MPK1.Konto_synt_;
+						tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = tableDokOperWyp.MPK2.Konto_subs_;
+						tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = tableDokOperWyp.MPK3.Konto_anal_;
+						tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = tableDokOperWyp.GRZ_MPK.Symb_GRZ;
+						tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia;
 						tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink20.Info = "DokOperWyp";
 						v_Jest_MPK = false;
@@ -730,11 +730,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink5.ResetIdentity();
-						tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = 0;
-						tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = "";
-						tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = "";
+						tablePOM_tpk_ntpkLink5.Synt.Konto_synt_ = tableDokOperWyp.Konto1.Konto_synt_;
+						tablePOM_tpk_ntpkLink5.Subs.Konto_subs_ = tableDokOperWyp.Konto2.Konto_subs_;
+						tablePOM_tpk_ntpkLink5.Anal.Konto_anal_ = tableDokOperWyp.Konto3.Konto_anal_;
+						tablePOM_tpk_ntpkLink5.GRZ.Symb_GRZ = tableDokOperWyp.GRZ.Symb_GRZ;
+						tablePOM_tpk_ntpkLink5.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD.SYMB_Zdarzenia;
 						tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink5.Info = "DokOperWyp";
 						v_Jest_KONTO = false;
@@ -770,11 +770,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink20.ResetIdentity();
-						tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = 0;
-						tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = "";
-						tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = "";
+						tablePOM_tpk_ntpkLink20.Synt.Konto_synt_ = tableDokOperWyp.MPK1.Konto_synt_;
+						tablePOM_tpk_ntpkLink20.Subs.Konto_subs_ = tableDokOperWyp.MPK2.Konto_subs_;
+						tablePOM_tpk_ntpkLink20.Anal.Konto_anal_ = tableDokOperWyp.MPK3.Konto_anal_;
+						tablePOM_tpk_ntpkLink20.GRZ.Symb_GRZ = tableDokOperWyp.GRZ_MPK.Symb_GRZ;
+						tablePOM_tpk_ntpkLink20.Zdarzenie.SYMB_Zdarzenia = tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia;
 						tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink20.Info = "DokOperWyp";
 						v_Jest_MPK = false;
