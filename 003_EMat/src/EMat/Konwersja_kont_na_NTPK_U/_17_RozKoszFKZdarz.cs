@@ -138,12 +138,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			}
 			else
 			{
-				// With no mapping entry, every linked field is cleared to zero or empty so values
-				// from the previous record do not survive, and the account is flagged as missing.
+				// With no mapping entry, the link takes the row's cost centre with an empty new
+				// account, so values from the previous record do not survive, and the account is
+				// flagged as missing.
 				tablePOM_tpk_ntpkLink3.ResetIdentity();
-				tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-				tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-				tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+				tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableRozKoszFKZdarz.MPK1.Konto_synt_;
+				tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableRozKoszFKZdarz.MPK2.Konto_subs_;
+				tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableRozKoszFKZdarz.MPK3.Konto_anal_;
 				tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 				tablePOM_tpk_ntpkLink3.Info = "RozKoszFKZdarz";
 				
@@ -475,9 +476,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink3.ResetIdentity();
-						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableRozKoszFKZdarz.MPK1.Konto_synt_;
+						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableRozKoszFKZdarz.MPK2.Konto_subs_;
+						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableRozKoszFKZdarz.MPK3.Konto_anal_;
 						tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink3.Info = "RozKoszFKZdarz";
 						
@@ -521,9 +522,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink3.ResetIdentity();
-						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableRozKoszFKZdarz.MPK1.Konto_synt_;
+						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableRozKoszFKZdarz.MPK2.Konto_subs_;
+						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableRozKoszFKZdarz.MPK3.Konto_anal_;
 						tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 						tablePOM_tpk_ntpkLink3.Info = "RozKoszFKZdarz";
 						

@@ -150,7 +150,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			if (DataSource3tablePOM_tpk_ntpk != null)
 			{
 				// Only the first match is used. The lookup table is ordered by its key 1. With no
-				// match, every linked field is zeroed or emptied and v_Jest_KONTO becomes false.
+				// match, the link takes the row's account with an empty new account and
+				// v_Jest_KONTO becomes false.
 				if (DataSource3tablePOM_tpk_ntpk.HasRow(0))
 				{
 					DataRowView row = DataSource3tablePOM_tpk_ntpk.ReadRow(0);
@@ -168,9 +169,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				else
 				{
 					tablePOM_tpk_ntpkLink3.ResetIdentity();
-					tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-					tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-					tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+					tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableZestZdarzRoAs.Konto1.Konto_synt_;
+					tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableZestZdarzRoAs.Konto2.Konto_subs_;
+					tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableZestZdarzRoAs.Konto3.Konto_anal_;
 
 					tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 
@@ -513,9 +514,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 						else
 						{
 							tablePOM_tpk_ntpkLink3.ResetIdentity();
-							tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-							tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-							tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+							tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableZestZdarzRoAs.Konto1.Konto_synt_;
+							tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableZestZdarzRoAs.Konto2.Konto_subs_;
+							tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableZestZdarzRoAs.Konto3.Konto_anal_;
 
 							tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 
@@ -569,9 +570,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 					else
 					{
 						tablePOM_tpk_ntpkLink3.ResetIdentity();
-						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+						tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableZestZdarzRoAs.Konto1.Konto_synt_;
+						tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableZestZdarzRoAs.Konto2.Konto_subs_;
+						tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableZestZdarzRoAs.Konto3.Konto_anal_;
 
 						tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 

@@ -111,8 +111,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 			    this.DataSource3tablePOM_tpk_ntpk.ReinitSource();
 			}
 			if (this.DataSource3tablePOM_tpk_ntpk != null) {
-			    // Only the first matching row is read. With no match the link fields are zeroed
-			    // and v_Jest_KONTO becomes false.
+			    // Only the first matching row is read. With no match the link takes the row's
+			    // account with an empty new account, and v_Jest_KONTO becomes false.
 			    if (this.DataSource3tablePOM_tpk_ntpk.HasRow(0)) {
 			        DataRowView row = this.DataSource3tablePOM_tpk_ntpk.ReadRow(0);
 			        this.tablePOM_tpk_ntpkLink3.ReadIdentity(row);
@@ -124,9 +124,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 					v_Jest_KONTO = true;
 			    } else {
 			        this.tablePOM_tpk_ntpkLink3.ResetIdentity();
-			        this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-			        this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-			        this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+			        this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableSRoAsM.Konto1.Konto_synt_;
+			        this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableSRoAsM.Konto2.Konto_subs_;
+			        this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableSRoAsM.Konto3.Konto_anal_;
 			        this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 			        this.tablePOM_tpk_ntpkLink3.Info = "SRoAsM";
 					v_Jest_KONTO = false;
@@ -379,9 +379,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 						v_Jest_KONTO = true;
 			        } else {
 			            this.tablePOM_tpk_ntpkLink3.ResetIdentity();
-			            this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-			            this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-			            this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+			            this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableSRoAsM.Konto1.Konto_synt_;
+			            this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableSRoAsM.Konto2.Konto_subs_;
+			            this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableSRoAsM.Konto3.Konto_anal_;
 			            this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 			            this.tablePOM_tpk_ntpkLink3.Info = "SRoAsM";
 						v_Jest_KONTO = false;
@@ -414,9 +414,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 						v_Jest_KONTO = true;
 			        } else {
 			            this.tablePOM_tpk_ntpkLink3.ResetIdentity();
-			            this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = 0;
-			            this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = 0;
-			            this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = 0;
+			            this.tablePOM_tpk_ntpkLink3.Synt.Konto_synt_ = tableSRoAsM.Konto1.Konto_synt_;
+			            this.tablePOM_tpk_ntpkLink3.Subs.Konto_subs_ = tableSRoAsM.Konto2.Konto_subs_;
+			            this.tablePOM_tpk_ntpkLink3.Anal.Konto_anal_ = tableSRoAsM.Konto3.Konto_anal_;
 			            this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = "";
 			            this.tablePOM_tpk_ntpkLink3.Info = "SRoAsM";
 						v_Jest_KONTO = false;
