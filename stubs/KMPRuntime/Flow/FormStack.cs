@@ -48,6 +48,8 @@ namespace KMPRuntime.Flow
                 int at = tasks.LastIndexOf(task);
                 if (at >= 0)
                     tasks.RemoveAt(at);
+                if (!tasks.Contains(task))
+                    KMPRuntime.Lang.Keyboard.Release(task, tasks.Count > 0);
             }
 
             public bool Contains(ExecutionControl task)

@@ -16,6 +16,7 @@ namespace KMPRuntime.Lang
         private static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
         private static readonly List<Keys> ignored = new List<Keys>();
         private static string lastKey = "";
+        private static readonly List<KeyValuePair<KMPRuntime.Flow.ExecutionControl, string>> held = new List<KeyValuePair<KMPRuntime.Flow.ExecutionControl, string>>();
 
         /// <summary>Binds a key to an event; a key may stand for several events.</summary>
         public static void AddEventKey(string eventName, string key)
@@ -44,8 +45,23 @@ namespace KMPRuntime.Lang
         {
             if (string.IsNullOrEmpty(key))
                 return false;
-            buffer.AddLast(key);
+            // A key that a task queues while it ends (its RowFinalize in Terminate) is for the task beneath it: it
+            // waits, out of the ending task's KeyClear, until that task has left the stack.
+            KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+            if (top != null && (top.IsTerminating || !top.IsActive))
+                held.Add(new KeyValuePair<KMPRuntime.Flow.ExecutionControl, string>(top, key));
+            else
+                buffer.AddLast(key);
             return true;
+        }
+
+        /// <summary>The keys that the task queued while it ended go to the buffer, for the task it leaves running.</summary>
+        internal static void Release(KMPRuntime.Flow.ExecutionControl task, bool toBuffer)
+        {
+            foreach (KeyValuePair<KMPRuntime.Flow.ExecutionControl, string> pair in held.FindAll(p => p.Key == task))
+                if (toBuffer)
+                    buffer.AddLast(pair.Value);
+            held.RemoveAll(p => p.Key == task);
         }
 
         public static void KeyPut(Keys keyData)
