@@ -46,7 +46,8 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Globalne stany minim.maksym., and Wersje 3.1 > FENTEREN MinMax [PROG], which starts the same program, with the parameters'
         /// min/max on: in the list of the items' limits (U186-0) F4 opens the card, which takes U186-1 (it says the item has no limits
-        /// in the stores yet), its minimum 5 and maximum 10; OK writes them, and the operator leaves each list that stays open.
+        /// in the stores yet), its minimum 5 and maximum 10; OK writes them and closes the list, and the program shows it again
+        /// standing on U186-1, which the operator leaves.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_")]
@@ -60,7 +61,8 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
             Row("EMATSQL", "fenteren", "FenviVo", "U186-1", "NaMat", "U SRUBA", "Jemi1", "SZT");
             Row("EMATSQL", "kaimmima", "FenviVo", "U186-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
-            var left = new List<Form>();
+            Form first = null;
+            string shown = null;
             var seen = new List<string>();
             int step = 0, ticks = 0;
 
@@ -88,16 +90,18 @@ namespace EMat.Tests.Menu
                     step++;
                 }
                 else if (card == null && step == 0 && list != null && Loaded(list) && Settled(list) && Ready(list))
-                    Key(list, Keys.F4);
-                else if (card == null && step == 2 && list != null && Settled(list) && !left.Contains(list))
+                    Key(first = list, Keys.F4);
+                else if (card == null && step == 2 && list != null && list != first && Loaded(list) && Settled(list))
                 {
-                    left.Add(list);
+                    step++;
+                    shown = list.tableFENTERENMiMa.FenviVo.SY_asortymentu_Z.Trim();
                     Key(list, Keys.Escape);
                 }
                 return false;
             }));
 
             Assert.Single(seen, m => m.StartsWith("Asortyment nie ma jeszcze zdefiniowanych stanów w min/max"));
+            Assert.Equal("U186-1", shown);
             Assert.Equal(new[] { "U186-0 1 2", "U186-1 5 10" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima ORDER BY FenviVo").Select(Shown));
         }
 
