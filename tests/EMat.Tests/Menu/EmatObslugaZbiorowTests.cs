@@ -205,12 +205,20 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T SZTUKA"));
         }
 
+        /// <summary>
+        /// Konta MPK (and Administrator INFRA's Konta MPK2 TPK/NTPK, which starts the same program) with the older chart of
+        /// accounts: the cost accounts are listed; a new account (F4) 0-0-0, which is not in the chart, is refused by OK, with
+        /// the message that leaving the account gives, and is written neither to smpk nor to smpk2.
+        /// </summary>
         [Theory]
         [InlineData(Entry + "Slowniki_Konta_MPK")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konta_MPK2_TPKNTPK_SL")]
-        public void KontaMpkListTheCostAccounts(string entry)
+        public void KontaMpkListTheCostAccountsAndOkRefusesANewAccountNotInTheChart(string entry)
         {
+            SignIn(EMat.Const.AccessRights.EM_SLMPK);
+            NewChartOfAccounts(false);
             Empty("EMATSQL", "smpk2", () => new TableSMPK2().CreateTable());
+            Empty("EMATSQL", "smpk", () => new TableSMPK().CreateTable());
             new TableNTpkKonwersja().CreateTable();
             Row("EMATSQL", "smpk2", "MPK", "400-10-1", "Link1", 400, "Link2", 10, "Link3", 1, "OpisKonta", "T BIURO");
             Row("EMATSQL", "smpk2", "MPK", "400-20-2", "Link1", 400, "Link2", 20, "Link3", 2, "OpisKonta", "T WARSZTAT");
@@ -218,10 +226,39 @@ namespace EMat.Tests.Menu
             // The dictionary opens in the accounting period of the day, from the FK's periods.
             new TableXOkresy().CreateTable();
             Row("FKSQL", "XOkresy", "OkresO", 99, "DataOd", DateTime.Today.AddDays(-1), "DataDo", DateTime.Today.AddDays(1), "Opis", "T OKRES");
-            List<string> shown;
+            List<string> shown = null, seen = new List<string>();
+            bool opened = false, left = false;
             try
             {
-                shown = List(entry, "Obsluga_wykazu");
+                using (ProgramStart())
+                    Assert.False(MenuJob.Click(entry, () =>
+                    {
+                        if (Read(seen))
+                            return false;
+                        Form list = Window("Obsluga_wykazu"), edit = Window("Edycja");
+                        if (edit != null)
+                        {
+                            opened = true;
+                            Steps(edit,
+                                () => Type(Find(edit, "EditVE_MPK1_Konto_synt_"), "0"),
+                                () => Type(Find(edit, "EditVE_MPK2_Konto_subs_"), "0"),
+                                () => Type(Find(edit, "EditVE_MPK3_Konto_anal_"), "0"),
+                                () => Press(edit, "ButtonOK"),
+                                () => { },
+                                () => Key(edit, Keys.Escape));
+                        }
+                        else if (opened && !left && list != null)
+                        {
+                            Key(list, Keys.Escape);
+                            left = true;
+                        }
+                        else if (shown == null && Ready(list))
+                        {
+                            shown = Texts(list);
+                            Key(list, Keys.F4);
+                        }
+                        return false;
+                    }));
             }
             finally
             {
@@ -230,6 +267,9 @@ namespace EMat.Tests.Menu
 
             Assert.Contains(shown, s => s.Contains("400-10-1"));
             Assert.Contains(shown, s => s.Contains("400-20-2"));
+            Assert.Contains("Brak takiego konta w TPK", seen);
+            Assert.Empty(Rows("EMATSQL", "SELECT MPK1 FROM smpk"));
+            Assert.Equal(2, Rows("EMATSQL", "SELECT MPK FROM smpk2").Count);
         }
 
         [Fact]
