@@ -763,7 +763,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK {
             }
             parent.v_Nagl1.Linia_wydruku = "POLECENIE KSIĘGOWANIA ROZDZIELNIKA KOSZTÓW ZUŻYCIA MATERIAŁÓW";
             parent.v_Nagl3.Linia_wydruku = "za okres od miesiąca " + Strings.STrim(Language.Str(parent.parent.ve_miesiac_od.Miesiac, "#2")) + "(" + Strings.STrim(parent.parent.v_Nazwa_miesiaca_od.Nazwa_miesiaca) + ") do miesiąca " + Strings.STrim(Language.Str(parent.parent.ve_miesiac_do.Miesiac, "#2")) + " (" + Strings.STrim(parent.parent.v_Nazwa_miesiaca_do.Nazwa_miesiaca) + ") " + Language.Str(parent.parent.ve_Rok.Rok, "#4") + " r.";
-            parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty zadysponowane niepotwierdzone" : "????";
+            parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.ve_Dokumenty, "N") ? "Dokumenty zadysponowane niepotwierdzone" : "????";
             ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.ICentruj_tekst_PROC>(this);
             ProgCentruj_tekst_PROC.Run(parent.v_Nagl1.Linia_wydruku, (int)Numbers.div(parent.vs_Szer_wydr, 2));
             parent.v_Nagl1.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
