@@ -1078,7 +1078,7 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Zestaw.obr. i stan. N on the stock cards of EmatWydrukiKsiegoweTests: plant 933, store 3, months 1 to 3 of 2026;
-        /// each card's opening balance, receipts, issues and closing state (the receipt not yet transferred counted once).
+        /// each card's opening balance, receipts, issues and closing state (the transferred receipt only from the card, the other once).
         /// </summary>
         [Fact]
         public void ZestawObrIStanNPrintsTheCardsStatesOfThePeriod()
@@ -1086,10 +1086,7 @@ namespace EMat.Tests.Menu
             string[] lines = EmatWydrukiKsiegoweTests.Statement<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>("mainMenuEntryEMAT_Administrator_INFRA_Zestaw_obr_i_stan_N",
                 w => { w.ve_Rok.Rok = 2026; w.ve_Zak.SY_zakladu_Z = 933; w.ve_Mag.SY_magazynu_Z = 3; w.ve_McOd.Miesiac = 1; w.ve_McDo.Miesiac = 3; w.ve_Dokum = "W"; });
 
-            // T33-A's receipts come out 9 / 90,00: March's transferred receipt is counted from the card and again from
-            // its line (the turnover procedure sums every line of the month); its opening and issues are right.
-            Assert.StartsWith("10,000 100,00 ", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
-            Assert.Contains(" 3,000 30,00 ", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
+            Assert.Equal("10,000 100,00 8,000 80,00 3,000 30,00 15,000 150,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
             Assert.Equal("0,000 0,00 4,000 80,00 0,000 0,00 4,000 80,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-B"));
         }
 

@@ -14,8 +14,11 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
     /// of TRAN realised from P_DataOD to P_DataDO: receipts and issues in value and quantity (PrWA, PrIL,
     /// RoWA, RoIL), signed as the document's definition SDOK gives them (Przych, Rozch: "+" adds, "-"
     /// takes off), the card's group of items (RoAs) and its last realisation date (MaxDzReal;
-    /// CzySaRekTran: it had lines). What the callers' print reads of it, as far as the first commit shows:
-    /// P_DataStart, P_ObrOD/P_ObrDO, P_VeDokum, P_CzyLiczycTran and P_NrWydruku are taken and given back
+    /// CzySaRekTran: it had lines). For print "1" (Zestaw_obr_i_stan_SQL_PR, whose print takes the cards' months)
+    /// a line already transferred to the card (PrzeTran) is left out, as its OLD_Tran leaves it out; print "2"
+    /// (the Skrocone statements, the cards' months before the period only) takes every line.
+    /// What the callers' print reads of it, as far as the first commit shows:
+    /// P_DataStart, P_ObrOD/P_ObrDO, P_VeDokum and P_CzyLiczycTran are taken and given back
     /// unchanged (nothing shows their part; the original asks a server function, v_ParametryUDF holds
     /// the parameters passed on, v_Wynik the count of cards written). The catalogue columns of the
     /// working table (names, units, index) stay empty.
@@ -165,11 +168,13 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
                 + " MAX(t.DzReal) AS MaxDzReal"
                 + " FROM tran t LEFT JOIN sdok s ON s.SyDok = t.SyDok"
                 + " WHERE t.SyZak = @SyZak AND (@SyMag = 0 OR t.SyMag = @SyMag) AND t.DzReal >= @DataOD AND t.DzReal <= @DataDO"
+                + " AND (@NrWydruku <> '1' OR t.PrzeTran = 0)"
                 + " GROUP BY t.SyZak, t.SyMag, t.FenviVo, t.WyrCen ORDER BY t.SyZak, t.SyMag, t.FenviVo, t.WyrCen");
             DataSourceObroty.Add("SyZak", P_Zaklad.SY_zakladu_Z);
             DataSourceObroty.Add("SyMag", P_Magazyn.SY_magazynu_Z);
             DataSourceObroty.Add("DataOD", tran.PrepareDzReal(P_DataOD.Data));
             DataSourceObroty.Add("DataDO", tran.PrepareDzReal(P_DataDO.Data));
+            DataSourceObroty.Add("NrWydruku", P_NrWydruku);
             DataSourceObroty.InitSource();
         }
 
