@@ -789,21 +789,42 @@ namespace EMat.Tests.Menu
 
             Assert.NotEmpty(seen);
         }
+        /// <summary>
+        /// A materials' sheet line (book 4 / 50,00, counted 6, price 9,99) and an equipment's one (book 3 / 10,00, counted
+        /// 1): under method 2 OK gives each the price book value / book quantity and the difference at it.
+        /// </summary>
         [Theory]
-        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!")]
-        [InlineData(3, null)]
-        public void NaprawaBazyInwRunsOnlyForValuationMethodsTwoAndThree(int method, string refused)
+        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!", "9.99 0.00", "9.99 0.00")]
+        [InlineData(2, null, "12.50 25.00", "3.33 -6.66")]
+        public void NaprawaBazyInwRepricesTheSheetsOnlyForValuationMethodsTwoAndThree(int method, string refused, string inw, string inwyp)
         {
             new TableParEmat().CreateTable();
-            Empty("paremat");
+            new TableInw().CreateTable();
+            new TableInWyp().CreateTable();
+            foreach (string table in new[] { "paremat", "inw", "inwyp" })
+                Empty(table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
             settings.MetodyWyc = method;
             settings.Insert();
+            var material = new TableInw();
+            material.IloKs.ilosc = 4m;
+            material.WarKs.wartosc = 50m;
+            material.IloIn.ilosc = 6m;
+            material.CenaEw.Cena = 9.99m;
+            material.Insert();
+            var equipment = new TableInWyp();
+            equipment.IloKs.ilosc = 3m;
+            equipment.WarKs.wartosc = 10m;
+            equipment.IloIn.ilosc = 1m;
+            equipment.CenaEw.Cena = 9.99m;
+            equipment.Insert();
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Naprawa_bazy_INW_lub_INWYP", "Naprawa_bazy_INW_i_INWYP_U");
 
             Assert.Equal(refused == null ? new string[0] : new[] { refused }, seen.ToArray());
+            Assert.Equal(new[] { inw }, Column("SELECT CenaEw, WarRoz FROM inw"));
+            Assert.Equal(new[] { inwyp }, Column("SELECT CenaEw, WarRoz FROM inwyp"));
         }
 
         [Fact]

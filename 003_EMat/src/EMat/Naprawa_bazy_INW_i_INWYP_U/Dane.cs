@@ -1,17 +1,22 @@
 // Written from its callers (Naprawa_bazy_INW_i_INWYP_U provides and runs it when the valuation method is 2 or 3, and
-// terminates and closes it; its OK task sets v_bylo_ok and closes the form); no file held it, and no file shows the
-// repair that follows the OK. Modelled on Materialnie_odpowiedz_SL's Szukaj.
+// terminates and closes it; its OK task sets v_bylo_ok and closes the form); no file held it. The repair that follows
+// the OK is Naprawa Cen Inw's (X_prawa_Cen_Inw_NAPR, under the same check: "uruchamiać tylko dla cen średnioważonych",
+// new price = book value / book quantity, shortage or surplus = quantity difference times it), on the sheets of
+// materials (inw) and of equipment (inwyp), whose lines have the same columns. Modelled on Materialnie_odpowiedz_SL's Szukaj.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using LannoDex;
 
 namespace EMat.Naprawa_bazy_INW_i_INWYP_U
 {
 	/// <summary>
-	/// The start form of the repair: OK (the OK task) sets v_bylo_ok and closes it; Esc closes it without.
+	/// The start form of the repair: OK (the OK task) sets v_bylo_ok and closes it, and each sheet line then gets its
+	/// price and difference anew (a line with no book quantity keeps its price); Esc closes it without.
 	/// </summary>
 	public class Dane : Form
 	{
@@ -62,6 +67,14 @@ namespace EMat.Naprawa_bazy_INW_i_INWYP_U
 			executionControl = new ExecutionControl('M', false, false, true, false);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			executionControl.ShowDialog(this);
+			if (!v_bylo_ok) return;
+			new TableInw().CreateTable();
+			new TableInWyp().CreateTable();
+			foreach (string sheet in new[] { "inw", "inwyp" })
+			{
+				new DataEngine("EMATSQL", "UPDATE " + sheet + " SET CenaEw = ROUND(WarKs / IloKs, 2) WHERE IloKs <> 0").Execute();
+				new DataEngine("EMATSQL", "UPDATE " + sheet + " SET WarRoz = ROUND((IloIn - IloKs) * CenaEw, 2)").Execute();
+			}
 		}
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
