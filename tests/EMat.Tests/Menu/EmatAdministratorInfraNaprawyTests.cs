@@ -175,16 +175,28 @@ namespace EMat.Tests.Menu
             line.Insert();
         }
 
+        /// <summary>Besides, line 4 of document 7 and line 5 of a document 9 without symbols carry their own: they stay.</summary>
         [Fact]
         public void NaprawaDokOperTranSymbolGivesTheLinesOfTheMonthsDocumentsTheirDocumentsEventSymbols()
         {
             Period();
             DocumentsAndLines();
+            var bare = new TableDokoper();
+            bare.Rok.Rok = 2026;
+            bare.Mies = 3;
+            bare.SyZak.SY_zakladu_Z = 1;
+            bare.SyMag.SY_magazynu_Z = 2;
+            bare.SyDok.SY_dokumentu_Z = "RW";
+            bare.NrDok.NR_dokumentu = 9;
+            bare.Insert();
+            Line(7, 4, 2026, 300, 0, 0);
+            Line(9, 5, 2026, 300, 0, 0);
+            Sql("EMATSQL", "UPDATE tran SET GRZ = 'G4', ZD = 'ZD-4' WHERE LpDow >= 4");
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Naprawa_DokOperTran_SYMBOL_U");
 
             Assert.Contains(seen, s => s.Contains("Naprawiono pozycji TRAN: 2"));
-            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  " }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
+            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  ", "7 G4 ZD-4", "9 G4 ZD-4" }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
         }
 
         [Fact]

@@ -143,7 +143,7 @@ namespace EMat.Naprawa_DokOperTran_SYMBOL_U
         /// <summary>The document's symbols into its TRAN lines of the year that lack them.</summary>
         private void RowInitialize(System.Data.DataRowView dokument)
         {
-            DataEngine naprawa = new DataEngine("EMATSQL", "UPDATE tran SET GRZ = @GRZ, ZD = @ZD WHERE SyZak = @SyZak AND SyMag = @SyMag AND SyDok = @SyDok AND NrDok = @NrDok AND Rok = @Rok AND (GRZ <> @GRZ OR ZD <> @ZD)");
+            DataEngine naprawa = new DataEngine("EMATSQL", "UPDATE tran SET GRZ = @GRZ, ZD = @ZD WHERE SyZak = @SyZak AND SyMag = @SyMag AND SyDok = @SyDok AND NrDok = @NrDok AND Rok = @Rok AND GRZ = '' AND ZD = '' AND (@GRZ <> '' OR @ZD <> '')");
             naprawa.Add("GRZ", Storage.DbStringToString(dokument["Symb._GRZ"]));
             naprawa.Add("ZD", Storage.DbStringToString(dokument["SYMB._Zdarzenia"]));
             naprawa.Add("SyZak", dokument["SyZak"]);
