@@ -744,7 +744,7 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoTheCard()
+        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoACardWithoutOne()
         {
             new TableParEmat().CreateTable();
             new TableSciezki().CreateTable();
@@ -766,7 +766,7 @@ namespace EMat.Tests.Menu
             {
                 new TableROB_FENRARIX().CreateTable();
                 Sql("INFRA_ROB", "DELETE FROM arch2025_fenrarix");
-                foreach (var price in new[] { new { Item = "P", Today = 10m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 7m } })
+                foreach (var price in new[] { new { Item = "P", Today = 0m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 9m } })
                 {
                     var card = new TableFenrarix();
                     card.SyZak.SY_zakladu_Z = 1;

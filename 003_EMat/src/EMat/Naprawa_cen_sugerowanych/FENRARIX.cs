@@ -11,7 +11,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 	/// <summary>
 	/// Copies the suggested (registered) prices of the archive year into today's cards: for each
 	/// card of the archive's FENRARIX (plant, warehouse, item, price marker) the card of today's
-	/// FENRARIX with the same key gets the archive's CenaEw where it differs; each card changed is
+	/// FENRARIX with the same key, where its CenaEw is zero, gets the archive's where it differs; each card changed is
 	/// a line of the report (plant, warehouse, item, new price). The program runs it only with
 	/// valuation method 2 and after "Przepisać?".
 	/// </summary>
@@ -78,7 +78,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 			FormStack.Stack.Remove(executionControl);
 		}
 
-		/// <summary>Today's card of the archive card's key gets the archive's price where it differs.</summary>
+		/// <summary>Today's card of the archive card's key gets the archive's price where its own is zero (the window's "tylko zerowe") and that differs.</summary>
 		private void RowInitialize()
 		{
 			tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,CenaEw");
@@ -103,7 +103,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 			tableFenrarix.ReadWyrCen(row);
 			tableFenrarix.ReadCenaEw(row);
 			tableFenrarix.ResetDirty();
-			if (tableFenrarix.CenaEw.Cena == tableROB_FENRARIX.CenaEw.Cena)
+			if (tableFenrarix.CenaEw.Cena != 0 || tableFenrarix.CenaEw.Cena == tableROB_FENRARIX.CenaEw.Cena)
 				return;
 			tableFenrarix.CenaEw.Cena = tableROB_FENRARIX.CenaEw.Cena;
 			tableFenrarix.Update();
