@@ -183,14 +183,15 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void ItemsMoveTakesTheItems0To16000IntoTheEquipmentFileAndPrintsThem()
+        public void ItemsMoveTakesTheItems0To16000WithoutACardIntoTheEquipmentFileAndPrintsThem()
         {
             new TableParEmat().CreateTable();
             new TableParametry().CreateTable();
             new TableFenteren().CreateTable();
             new TableFenterenWYP().CreateTable();
             new TableFenterenDEL().CreateTable();
-            foreach (string table in new[] { "paremat", "paremdod", "fenteren", "kaimwyp", "kaimdel" })
+            new TableFenrarix().CreateTable();
+            foreach (string table in new[] { "paremat", "paremdod", "fenteren", "kaimwyp", "kaimdel", "fenrarix" })
                 Sql("EMATSQL", "DELETE FROM " + table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
@@ -208,19 +209,25 @@ namespace EMat.Tests.Menu
             earlier.NrKolejny = 3;
             earlier.FenviVo.SY_asortymentu_Z = "99999";
             earlier.Insert();
-            foreach (string symbol in new[] { "00012", "15999", "16001", "ABCDE" })
+            foreach (string symbol in new[] { "00012", "00013", "15999", "16001", "ABCDE" })
             {
                 var item = new TableFenteren();
                 item.FenviVo.SY_asortymentu_Z = symbol;
                 item.NaMat.NZ_asortymentu = "ITEM " + symbol;
                 item.Insert();
             }
+            // 00013 has a stock card: it stays (the window's condition 2).
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "00013";
+            card.Insert();
             var seen = new List<string>();
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Przenies_KAIMdoFENTERENWyp0_16000",
                 () => Dump() | Decide(seen, true) | Read(seen) | PrintToFile("T132.TXT") && false));
 
             Assert.Equal(new[] { "Czy mam uruchomić ?" }, seen);
-            Assert.Equal(new[] { "16001", "ABCDE" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "00013", "16001", "ABCDE" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
             Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimwyp ORDER BY FenviVo").Select(r => r[0]));
             Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel WHERE Rok = 2026 AND NrKolejny = 4 ORDER BY FenviVo").Select(r => r[0]));
             string printed = System.IO.File.ReadAllText("T132.TXT");

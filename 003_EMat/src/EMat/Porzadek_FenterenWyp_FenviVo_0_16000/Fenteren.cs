@@ -16,7 +16,7 @@ namespace EMat.Porzadek_FenterenWyp_FenviVo_0_16000
     /// The move over the items' catalogue (Fenteren) whose symbols lie in 0 .. 16000 (written in the numeric picture of
     /// v_Dl_Num_FenviVo digits, as the report after it takes them): each item is written into the equipment items' file
     /// (FenterenWYP), logged in FenterenDEL under the year and the number v_NR_KOLEJNY_KAIMDEL, and removed from
-    /// Fenteren. Esc asks "Czy mam przerwać ?"; the answer is parent.v_ESC, which stops the pass.
+    /// Fenteren, unless a stock card of FENRARIX holds it (as 006 Usuwanie_kart_z_bazy_FENTEREN_PR's Sprw looks it up). Esc asks "Czy mam przerwać ?"; the answer is parent.v_ESC, which stops the pass.
     /// </summary>
     public class Fenteren
     {
@@ -27,6 +27,7 @@ namespace EMat.Porzadek_FenterenWyp_FenviVo_0_16000
         public TableFenteren tableFenteren = new TableFenteren();
         public TableFenterenWYP tableFenterenWYP = new TableFenterenWYP();
         public TableFenterenDEL tableFenterenDEL = new TableFenterenDEL();
+        public TableFenrarix tableFenrarix = new TableFenrarix();
         public DataEngine DataSourcetableFenteren;
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
@@ -67,6 +68,9 @@ namespace EMat.Porzadek_FenterenWyp_FenviVo_0_16000
             }
             tableFenterenWYP.CreateTable();
             tableFenterenDEL.CreateTable();
+            tableFenrarix.SetFields("FenviVo,WyrCen");
+            tableFenrarix.CreateTable();
+            tableFenrarix.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
         }
 
         private bool RowLoadData(int RowNumber)
@@ -126,9 +130,15 @@ namespace EMat.Porzadek_FenterenWyp_FenviVo_0_16000
             return false;
         }
 
-        /// <summary>One item: into FenterenWYP, into the log FenterenDEL, out of Fenteren.</summary>
+        /// <summary>One item without a stock card (the window's condition 2): into FenterenWYP, into the log FenterenDEL, out of Fenteren.</summary>
         private void RowInitialize()
         {
+            DataEngine card = tableFenrarix.GetSource();
+            card.AddQuery("FenviVoMin", tableFenrarix.PrepareFenviVo(tableFenteren.FenviVo.SY_asortymentu_Z));
+            card.AddQuery("WyrCenMin", tableFenrarix.PrepareWyrCen(tableFenteren.WyrCen.wyroznik_ceny_Z));
+            card.InitSource();
+            if (card.HasRow(0))
+                return;
             tableFenterenWYP.ResetIdentity();
             tableFenterenWYP.FenviVo.SY_asortymentu_Z = tableFenteren.FenviVo.SY_asortymentu_Z;
             tableFenterenWYP.WyrCen.wyroznik_ceny_Z = tableFenteren.WyrCen.wyroznik_ceny_Z;
