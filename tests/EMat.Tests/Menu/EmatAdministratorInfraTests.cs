@@ -971,6 +971,36 @@ namespace EMat.Tests.Menu
                 Rows("INFRA", "SELECT NazwaLogiczna, SCbiezacy, RokB FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
 
+        /// <summary>F4 with a record of an empty logical name present: that record is the one named, no other empty one is left.</summary>
+        [Fact]
+        public void ProgramPathsF4NamesTheEmptyRecordOfTheProgram()
+        {
+            new TableSciezki().CreateTable();
+            Sql("INFRA", "DELETE FROM sciezki");
+            foreach (string name in new[] { "", "EMDIR" })
+            {
+                var row = new TableSciezki();
+                row.Nazaw_programu = "EMAT";
+                row.Nazwa_Logiczna = name;
+                row.Insert();
+            }
+            Form edited = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sciezki_programu", () =>
+            {
+                var list = MenuJob.Window<EMat.Sciezki_programu_PR.BROWS>();
+                var edit = MenuJob.Window<EMat.Sciezki_programu_PR.Br_Sciezki>();
+                if (edit != null && Steps(edit, () => Type(edit.EdittableSciezki_Nazwa_Logiczna, "FKDIR"), () => Key(edit, Keys.Enter), () => Click(edit.Button_9)))
+                    edited = edit;
+                else if (edit == null && list != null && edited == null)
+                    Steps(list, () => Key(list, Keys.F4));
+                else if (edit == null && edited != null && Ready(list))
+                    Key(list, Keys.Escape);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "EMDIR", "FKDIR" }, Rows("INFRA", "SELECT NazwaLogiczna FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0]));
+        }
+
         [Fact]
         public void ArchiveOrganisationTellsThatTheArchiveIsClosed()
         {

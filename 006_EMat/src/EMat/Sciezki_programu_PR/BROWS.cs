@@ -2,6 +2,7 @@
 namespace EMat.Sciezki_programu_PR {
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -125,14 +126,16 @@ using LannoDex;
                 Strings.STrim(TaskBr_Sciezki.tableSciezki.Nazaw_programu) == "" ? nazwa : Strings.STrim(TaskBr_Sciezki.tableSciezki.Nazwa_Logiczna));
         }
 
-        /// <summary>F4: a new empty record of the program under the cursor (or parent.PAM_Program), opened for entry.</summary>
+        /// <summary>F4: a new empty record of the program under the cursor (or parent.PAM_Program), opened for entry; where the
+        /// program has one already, that one is opened (the form opens the record by its key).</summary>
         public virtual void Dopisz() {
             string program = TableBROWS.CurrentRow == null ? Strings.STrim(parent.PAM_Program) : (string)TableBROWS.CurrentRow.Cells[0].Value;
             TableSciezki nowy = new TableSciezki();
             nowy.CreateTable();
             nowy.Nazaw_programu = program;
             nowy.Nazwa_Logiczna = "";
-            nowy.Insert();
+            if (!TableBROWS.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[0].Value == program && (string)r.Cells[1].Value == ""))
+                nowy.Insert();
             tableSciezki.Nazaw_programu = program;
             tableSciezki.Nazwa_Logiczna = "";
             if (TaskBr_Sciezki != null)
