@@ -22,35 +22,58 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Eksport danych do tekstu (and Administrator INFRA > Programy narzędziowe > Eksport danych do tekstu[PROG], the same
-        /// program): with the older chart of accounts the operator gives the folder and OK, and the catalogue goes into its FENTEREN.TXT.
+        /// program): with the older chart of accounts the operator gives plant 1 to 1 and the folder and OK (the month is the
+        /// settings' 3/2026): the catalogue goes into its FENTEREN.TXT, and of the consumption lines RW 7 (plant 1, March),
+        /// RW 8 (plant 2) and RW 9 (April) the first into ZUZ0326.001.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Eksport_danych_do_tekstuPROG")]
-        public void EksportDanychDoTekstuWritesTheCatalogueIntoTheFolderGiven(string entry)
+        public void EksportDanychDoTekstuWritesTheCatalogueAndTheMonthsLinesOfThePlantsIntoTheFolderGiven(string entry)
         {
             NewChartOfAccounts(false);
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), TempTable("eksport")) + "/";
             System.IO.Directory.CreateDirectory(folder);
             string[] own;
-            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren)))
+            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren), typeof(TableSDok), typeof(Tabletran), typeof(TableDokoper)))
             {
-                new TableParEmat().Insert();
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Insert();
                 var item = new TableFenteren();
                 item.FenviVo.SY_asortymentu_Z = "RURA-10";
                 item.NaMat.NZ_asortymentu = "RURA STALOWA";
                 item.Insert();
+                var consumption = new TableSDok();
+                consumption.SyDok.SY_dokumentu_Z = "RW";
+                consumption.Zuz.Tak_Nie_P = true;
+                consumption.Insert();
+                foreach (var l in new[] { new[] { 1, 3, 7 }, new[] { 2, 3, 8 }, new[] { 1, 4, 9 } })
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = l[1];
+                    line.SyZak.SY_zakladu_Z = l[0];
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = l[2];
+                    line.FenviVo.SY_asortymentu_Z = "RURA-10";
+                    line.Insert();
+                }
                 var seen = new System.Collections.Generic.List<string>();
 
                 Assert.False(MenuJob.Click(entry, () =>
                 {
                     var window = MenuJob.Window<EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2>();
                     if (!Decide(seen, true) && !Read(seen))
-                        Steps(window, () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
+                        Steps(window, () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"), () => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1"),
+                            () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
                     return false;
                 }));
 
                 Assert.Contains("RURA STALOWA", System.IO.File.ReadAllText(folder + "FENTEREN.TXT"));
+                Assert.Matches(@"^001 02 RW\s+7 .*RURA STALOWA", Assert.Single(System.IO.File.ReadAllLines(folder + "ZUZ0326.001"), l => l.Trim().Length > 0));
             }
             System.IO.Directory.Delete(folder, true);
         }

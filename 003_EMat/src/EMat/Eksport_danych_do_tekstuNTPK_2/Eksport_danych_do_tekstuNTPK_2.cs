@@ -1,4 +1,4 @@
-// Written from its callers (Eksport_danych_do_tekstuNTPK runs it when Czy_nowa_NTPK_PROC answers no; OK and Export_Fenteren name it as parent and use ve_Sciezka_tekstu, v_IlRec with its update event and v_bylo_ok; IEksport_danych_do_tekstuNTPK_2 lists its fields, the same as IEksport_danych_do_tekstuNTPK_1's); no file held it. Taken from the written sibling Eksport_danych_do_tekstuNTPK_1 (003a); this folder holds only the items export's layout, so only Export_Fenteren runs: which other exports the original ran is shown by no file.
+// Written from its callers (Eksport_danych_do_tekstuNTPK runs it when Czy_nowa_NTPK_PROC answers no; OK and Export_Fenteren name it as parent and use ve_Sciezka_tekstu, v_IlRec with its update event and v_bylo_ok; IEksport_danych_do_tekstuNTPK_2 lists its fields, the same as IEksport_danych_do_tekstuNTPK_1's); no file held it. Taken from the written sibling Eksport_danych_do_tekstuNTPK_1 (003a); the exports run as its twins run them: the items (Export_Fenteren), then the month's document lines (Export_Tran, taken from the twin Eksport_danych_do_tekstuSELBEVEX_2); the twin's Export_SZlec stands in no file.
 namespace EMat.Eksport_danych_do_tekstuNTPK_2 {
     using System;
     using System.ComponentModel;
@@ -16,8 +16,8 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_2 {
     /// <summary>
     /// Export of the data to text files: asks for the month (the settings' month by default; the
     /// year is the settings' year), the range of plants and the folder of the files. After OK,
-    /// Export_Fenteren writes the items (FENTEREN.TXT) into that folder (the only export whose
-    /// layout this program's folder holds). v_IlRec starts at
+    /// Export_Fenteren writes the items (FENTEREN.TXT) and Export_Tran the month's document lines of
+    /// the plants (ZUZmmrr.zzz: only the lines of consumption documents) into that folder. v_IlRec starts at
     /// 0 (the export forms show it; no file of the program counts into it).
     /// v_MPK_ROB, vk_Wybor_MPK, v_plik_ROB, v_jest_sc, v_Odp, v_Esc and the month names are kept as
     /// the contract names them; no file of this program reads them.
@@ -50,6 +50,7 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_2 {
         public TableParEmat tableParEmatLink25 = new TableParEmat();
         public OK TaskOK;
         public Export_Fenteren TaskExport_Fenteren;
+        public Export_Tran TaskExport_Tran;
         public WideLabel LabelMiesiac;
         public WideLabel LabelZaklady;
         public WideLabel LabelSciezka;
@@ -182,6 +183,8 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_2 {
             v_IlRec = 0;
             TaskExport_Fenteren = Export_Fenteren.Provide(this);
             TaskExport_Fenteren.Run();
+            TaskExport_Tran = Export_Tran.Provide(this);
+            TaskExport_Tran.Run();
         }
 
         public virtual void EventCustomActivationUser_Action_1() {
@@ -205,6 +208,7 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_2 {
             TaskFinalize();
             if (TaskOK != null) TaskOK.Terminate();
             if (TaskExport_Fenteren != null) TaskExport_Fenteren.Terminate();
+            if (TaskExport_Tran != null) TaskExport_Tran.Terminate();
             executionControl.IsActive = false;
             CloseForm();
         }
