@@ -348,7 +348,7 @@ namespace EMat.Tests.Menu
                 Operator.Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 91");
         }
             [Fact]
-        public void ObslugaOperatorowListsTheOperatorsAndF3DeletesTheOneTheCursorStandsOn()
+        public void ObslugaOperatorowListsTheOperatorsAndUsunDeletesTheOneTheCursorStandsOn()
         {
             string table = Operator.OwnTable("operator_t");
             TableOperator.SetSource(table);
@@ -371,7 +371,7 @@ namespace EMat.Tests.Menu
                         return false;
                     if (window != null && Operator.Settled(window))
                         Operator.Steps(window, () => listed = window.DataSourcetableOperator.RowCount() + " " + window.tableOperator.Nazwa.Operator.Trim(),
-                            () => Operator.Key(window, Keys.F3), () => { }, () => Operator.Later(window, window.Close));
+                            () => Operator.Click(window.Button_7), () => { }, () => Operator.Later(window, window.Close));
                     return false;
                 }));
 

@@ -576,6 +576,18 @@ namespace EMat.Obsluga_OPERATOROW_PR
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 
+        /// <summary>Usuń: the form's F3 event, as F3 pressed on the list.</summary>
+        private void Button_7_Click(object sender, System.EventArgs e)
+        {
+            if (this.executionControl.PreviousControl != null)
+            {
+                KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+            }
+            this.executionControl.SetReentryToPreviousControl();
+            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF3);
+            ProcessKeys(true);
+        }
+
         private void Button_7_Enter(object sender, System.EventArgs e)
         {            
 			this.executionControl.CurrentControl = sender as System.Windows.Forms.Control;

@@ -99,6 +99,7 @@ namespace EMat.Obsluga_OPERATOROW_PR
             this.Button_7.TabIndex = 0;
             this.Button_7.TabStop = false;
             this.Button_7.Text = "";
+            this.Button_7.Click += new System.EventHandler(this.Button_7_Click);
             // 
             // recordFinalizeControl
             // 
