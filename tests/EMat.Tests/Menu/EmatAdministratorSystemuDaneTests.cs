@@ -149,13 +149,13 @@ namespace EMat.Tests.Menu
                 Stock(2, "ILOSC", 4, 8m);
                 Stock(5, "MAG5", 0, 7m);
 
-                // Generate ticked, the defaults (11/2021, document 1) kept, the window closed.
+                // Generate ticked, document 7, the default period (11/2021) kept, the window closed.
                 WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Generuj_z_TestFENRARIX",
-                    w => { if (w is EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX generate) generate.GenerateFlag = true; });
+                    w => { if (w is EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX generate) { generate.GenerateFlag = true; generate.DocumentNumber = 7; } });
 
                 // Store 2 takes account 320; store 5 is none of the six; a stock row with a quantity is skipped.
-                Assert.Equal(new[] { "2021 11 1 2 ZZ- 1 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
-                Assert.Equal(new[] { "2 ZZ- 1 A 0 12.5 320", "2 ZZ- 1 B 0 -3 320" }, Listed(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
+                Assert.Equal(new[] { "2021 11 1 2 ZZ- 7 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
+                Assert.Equal(new[] { "2 ZZ- 7 A 0 12.5 320", "2 ZZ- 7 B 0 -3 320" }, Listed(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
             }
             finally
             {

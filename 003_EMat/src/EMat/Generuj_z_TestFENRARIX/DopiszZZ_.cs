@@ -1231,8 +1231,8 @@ namespace EMat.Generuj_z_TestFENRARIX
       this.DataSourcetableROB_FENRARIX_do_testow = tableROB_FENRARIX_do_testow.GetSource();
       if (this.DataSourcetableROB_FENRARIX_do_testow != null)
       {
-        this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyZakMin", tableROB_FENRARIX_do_testow.PrepareSyZak(parent.DocumentNumber));
-        this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyZakMax", tableROB_FENRARIX_do_testow.PrepareSyZak(parent.DocumentNumber));
+        this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyZakMin", tableROB_FENRARIX_do_testow.PrepareSyZak(1));
+        this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyZakMax", tableROB_FENRARIX_do_testow.PrepareSyZak(1));
         this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyMagMin", tableROB_FENRARIX_do_testow.PrepareSyMag(PARSyMag));
         this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("SyMagMax", tableROB_FENRARIX_do_testow.PrepareSyMag(PARSyMag));
         this.DataSourcetableROB_FENRARIX_do_testow.AddQuery("IBZOOMin", tableROB_FENRARIX_do_testow.PrepareIBZOO(0m));
