@@ -175,16 +175,28 @@ namespace EMat.Tests.Menu
             line.Insert();
         }
 
+        /// <summary>Besides, line 4 of document 7 and line 5 of a document 9 without symbols carry their own: they stay.</summary>
         [Fact]
         public void NaprawaDokOperTranSymbolGivesTheLinesOfTheMonthsDocumentsTheirDocumentsEventSymbols()
         {
             Period();
             DocumentsAndLines();
+            var bare = new TableDokoper();
+            bare.Rok.Rok = 2026;
+            bare.Mies = 3;
+            bare.SyZak.SY_zakladu_Z = 1;
+            bare.SyMag.SY_magazynu_Z = 2;
+            bare.SyDok.SY_dokumentu_Z = "RW";
+            bare.NrDok.NR_dokumentu = 9;
+            bare.Insert();
+            Line(7, 4, 2026, 300, 0, 0);
+            Line(9, 5, 2026, 300, 0, 0);
+            Sql("EMATSQL", "UPDATE tran SET GRZ = 'G4', ZD = 'ZD-4' WHERE LpDow >= 4");
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Naprawa_DokOperTran_SYMBOL_U");
 
             Assert.Contains(seen, s => s.Contains("Naprawiono pozycji TRAN: 2"));
-            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  " }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
+            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  ", "7 G4 ZD-4", "9 G4 ZD-4" }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
         }
 
         [Fact]
@@ -732,7 +744,7 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoTheCard()
+        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoACardWithoutOne()
         {
             new TableParEmat().CreateTable();
             new TableSciezki().CreateTable();
@@ -754,7 +766,7 @@ namespace EMat.Tests.Menu
             {
                 new TableROB_FENRARIX().CreateTable();
                 Sql("INFRA_ROB", "DELETE FROM arch2025_fenrarix");
-                foreach (var price in new[] { new { Item = "P", Today = 10m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 7m } })
+                foreach (var price in new[] { new { Item = "P", Today = 0m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 9m } })
                 {
                     var card = new TableFenrarix();
                     card.SyZak.SY_zakladu_Z = 1;
@@ -789,21 +801,42 @@ namespace EMat.Tests.Menu
 
             Assert.NotEmpty(seen);
         }
+        /// <summary>
+        /// A materials' sheet line (book 4 / 50,00, counted 6, price 9,99) and an equipment's one (book 3 / 10,00, counted
+        /// 1): under method 2 OK gives each the price book value / book quantity and the difference at it.
+        /// </summary>
         [Theory]
-        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!")]
-        [InlineData(3, null)]
-        public void NaprawaBazyInwRunsOnlyForValuationMethodsTwoAndThree(int method, string refused)
+        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!", "9.99 0.00", "9.99 0.00")]
+        [InlineData(2, null, "12.50 25.00", "3.33 -6.66")]
+        public void NaprawaBazyInwRepricesTheSheetsOnlyForValuationMethodsTwoAndThree(int method, string refused, string inw, string inwyp)
         {
             new TableParEmat().CreateTable();
-            Empty("paremat");
+            new TableInw().CreateTable();
+            new TableInWyp().CreateTable();
+            foreach (string table in new[] { "paremat", "inw", "inwyp" })
+                Empty(table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
             settings.MetodyWyc = method;
             settings.Insert();
+            var material = new TableInw();
+            material.IloKs.ilosc = 4m;
+            material.WarKs.wartosc = 50m;
+            material.IloIn.ilosc = 6m;
+            material.CenaEw.Cena = 9.99m;
+            material.Insert();
+            var equipment = new TableInWyp();
+            equipment.IloKs.ilosc = 3m;
+            equipment.WarKs.wartosc = 10m;
+            equipment.IloIn.ilosc = 1m;
+            equipment.CenaEw.Cena = 9.99m;
+            equipment.Insert();
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Naprawa_bazy_INW_lub_INWYP", "Naprawa_bazy_INW_i_INWYP_U");
 
             Assert.Equal(refused == null ? new string[0] : new[] { refused }, seen.ToArray());
+            Assert.Equal(new[] { inw }, Column("SELECT CenaEw, WarRoz FROM inw"));
+            Assert.Equal(new[] { inwyp }, Column("SELECT CenaEw, WarRoz FROM inwyp"));
         }
 
         [Fact]

@@ -183,14 +183,15 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void ItemsMoveTakesTheItems0To16000IntoTheEquipmentFileAndPrintsThem()
+        public void ItemsMoveTakesTheItems0To16000WithoutACardIntoTheEquipmentFileAndPrintsThem()
         {
             new TableParEmat().CreateTable();
             new TableParametry().CreateTable();
             new TableFenteren().CreateTable();
             new TableFenterenWYP().CreateTable();
             new TableFenterenDEL().CreateTable();
-            foreach (string table in new[] { "paremat", "paremdod", "fenteren", "kaimwyp", "kaimdel" })
+            new TableFenrarix().CreateTable();
+            foreach (string table in new[] { "paremat", "paremdod", "fenteren", "kaimwyp", "kaimdel", "fenrarix" })
                 Sql("EMATSQL", "DELETE FROM " + table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
@@ -208,19 +209,25 @@ namespace EMat.Tests.Menu
             earlier.NrKolejny = 3;
             earlier.FenviVo.SY_asortymentu_Z = "99999";
             earlier.Insert();
-            foreach (string symbol in new[] { "00012", "15999", "16001", "ABCDE" })
+            foreach (string symbol in new[] { "00012", "00013", "15999", "16001", "ABCDE" })
             {
                 var item = new TableFenteren();
                 item.FenviVo.SY_asortymentu_Z = symbol;
                 item.NaMat.NZ_asortymentu = "ITEM " + symbol;
                 item.Insert();
             }
+            // 00013 has a stock card: it stays (the window's condition 2).
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "00013";
+            card.Insert();
             var seen = new List<string>();
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Przenies_KAIMdoFENTERENWyp0_16000",
                 () => Dump() | Decide(seen, true) | Read(seen) | PrintToFile("T132.TXT") && false));
 
             Assert.Equal(new[] { "Czy mam uruchomić ?" }, seen);
-            Assert.Equal(new[] { "16001", "ABCDE" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "00013", "16001", "ABCDE" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
             Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimwyp ORDER BY FenviVo").Select(r => r[0]));
             Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel WHERE Rok = 2026 AND NrKolejny = 4 ORDER BY FenviVo").Select(r => r[0]));
             string printed = System.IO.File.ReadAllText("T132.TXT");
@@ -964,6 +971,36 @@ namespace EMat.Tests.Menu
                 Rows("INFRA", "SELECT NazwaLogiczna, SCbiezacy, RokB FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
 
+        /// <summary>F4 with a record of an empty logical name present: that record is the one named, no other empty one is left.</summary>
+        [Fact]
+        public void ProgramPathsF4NamesTheEmptyRecordOfTheProgram()
+        {
+            new TableSciezki().CreateTable();
+            Sql("INFRA", "DELETE FROM sciezki");
+            foreach (string name in new[] { "", "EMDIR" })
+            {
+                var row = new TableSciezki();
+                row.Nazaw_programu = "EMAT";
+                row.Nazwa_Logiczna = name;
+                row.Insert();
+            }
+            Form edited = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sciezki_programu", () =>
+            {
+                var list = MenuJob.Window<EMat.Sciezki_programu_PR.BROWS>();
+                var edit = MenuJob.Window<EMat.Sciezki_programu_PR.Br_Sciezki>();
+                if (edit != null && Steps(edit, () => Type(edit.EdittableSciezki_Nazwa_Logiczna, "FKDIR"), () => Key(edit, Keys.Enter), () => Click(edit.Button_9)))
+                    edited = edit;
+                else if (edit == null && list != null && edited == null)
+                    Steps(list, () => Key(list, Keys.F4));
+                else if (edit == null && edited != null && Ready(list))
+                    Key(list, Keys.Escape);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "EMDIR", "FKDIR" }, Rows("INFRA", "SELECT NazwaLogiczna FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0]));
+        }
+
         [Fact]
         public void ArchiveOrganisationTellsThatTheArchiveIsClosed()
         {
@@ -1078,7 +1115,7 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Zestaw.obr. i stan. N on the stock cards of EmatWydrukiKsiegoweTests: plant 933, store 3, months 1 to 3 of 2026;
-        /// each card's opening balance, receipts, issues and closing state (the receipt not yet transferred counted once).
+        /// each card's opening balance, receipts, issues and closing state (the transferred receipt only from the card, the other once).
         /// </summary>
         [Fact]
         public void ZestawObrIStanNPrintsTheCardsStatesOfThePeriod()
@@ -1086,10 +1123,7 @@ namespace EMat.Tests.Menu
             string[] lines = EmatWydrukiKsiegoweTests.Statement<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>("mainMenuEntryEMAT_Administrator_INFRA_Zestaw_obr_i_stan_N",
                 w => { w.ve_Rok.Rok = 2026; w.ve_Zak.SY_zakladu_Z = 933; w.ve_Mag.SY_magazynu_Z = 3; w.ve_McOd.Miesiac = 1; w.ve_McDo.Miesiac = 3; w.ve_Dokum = "W"; });
 
-            // T33-A's receipts come out 9 / 90,00: March's transferred receipt is counted from the card and again from
-            // its line (the turnover procedure sums every line of the month); its opening and issues are right.
-            Assert.StartsWith("10,000 100,00 ", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
-            Assert.Contains(" 3,000 30,00 ", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
+            Assert.Equal("10,000 100,00 8,000 80,00 3,000 30,00 15,000 150,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
             Assert.Equal("0,000 0,00 4,000 80,00 0,000 0,00 4,000 80,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-B"));
         }
 

@@ -22,35 +22,58 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Eksport danych do tekstu (and Administrator INFRA > Programy narzędziowe > Eksport danych do tekstu[PROG], the same
-        /// program): with the older chart of accounts the operator gives the folder and OK, and the catalogue goes into its FENTEREN.TXT.
+        /// program): with the older chart of accounts the operator gives plant 1 to 1 and the folder and OK (the month is the
+        /// settings' 3/2026): the catalogue goes into its FENTEREN.TXT, and of the consumption lines RW 7 (plant 1, March),
+        /// RW 8 (plant 2) and RW 9 (April) the first into ZUZ0326.001.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Eksport_danych_do_tekstuPROG")]
-        public void EksportDanychDoTekstuWritesTheCatalogueIntoTheFolderGiven(string entry)
+        public void EksportDanychDoTekstuWritesTheCatalogueAndTheMonthsLinesOfThePlantsIntoTheFolderGiven(string entry)
         {
             NewChartOfAccounts(false);
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), TempTable("eksport")) + "/";
             System.IO.Directory.CreateDirectory(folder);
             string[] own;
-            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren)))
+            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren), typeof(TableSDok), typeof(Tabletran), typeof(TableDokoper)))
             {
-                new TableParEmat().Insert();
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Insert();
                 var item = new TableFenteren();
                 item.FenviVo.SY_asortymentu_Z = "RURA-10";
                 item.NaMat.NZ_asortymentu = "RURA STALOWA";
                 item.Insert();
+                var consumption = new TableSDok();
+                consumption.SyDok.SY_dokumentu_Z = "RW";
+                consumption.Zuz.Tak_Nie_P = true;
+                consumption.Insert();
+                foreach (var l in new[] { new[] { 1, 3, 7 }, new[] { 2, 3, 8 }, new[] { 1, 4, 9 } })
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = l[1];
+                    line.SyZak.SY_zakladu_Z = l[0];
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = l[2];
+                    line.FenviVo.SY_asortymentu_Z = "RURA-10";
+                    line.Insert();
+                }
                 var seen = new System.Collections.Generic.List<string>();
 
                 Assert.False(MenuJob.Click(entry, () =>
                 {
                     var window = MenuJob.Window<EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2>();
                     if (!Decide(seen, true) && !Read(seen))
-                        Steps(window, () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
+                        Steps(window, () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"), () => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1"),
+                            () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
                     return false;
                 }));
 
                 Assert.Contains("RURA STALOWA", System.IO.File.ReadAllText(folder + "FENTEREN.TXT"));
+                Assert.Matches(@"^001 02 RW\s+7 .*RURA STALOWA", Assert.Single(System.IO.File.ReadAllLines(folder + "ZUZ0326.001"), l => l.Trim().Length > 0));
             }
             System.IO.Directory.Delete(folder, true);
         }
@@ -126,13 +149,13 @@ namespace EMat.Tests.Menu
                 Stock(2, "ILOSC", 4, 8m);
                 Stock(5, "MAG5", 0, 7m);
 
-                // Generate ticked, the defaults (11/2021, document 1) kept, the window closed.
+                // Generate ticked, document 7, the default period (11/2021) kept, the window closed.
                 WindowsOpened("mainMenuEntryEMAT_Administrator_systemu_Generuj_z_TestFENRARIX",
-                    w => { if (w is EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX generate) generate.GenerateFlag = true; });
+                    w => { if (w is EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX generate) { generate.GenerateFlag = true; generate.DocumentNumber = 7; } });
 
                 // Store 2 takes account 320; store 5 is none of the six; a stock row with a quantity is skipped.
-                Assert.Equal(new[] { "2021 11 1 2 ZZ- 1 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
-                Assert.Equal(new[] { "2 ZZ- 1 A 0 12.5 320", "2 ZZ- 1 B 0 -3 320" }, Listed(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
+                Assert.Equal(new[] { "2021 11 1 2 ZZ- 7 320" }, Listed(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
+                Assert.Equal(new[] { "2 ZZ- 7 A 0 12.5 320", "2 ZZ- 7 B 0 -3 320" }, Listed(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
             }
             finally
             {
