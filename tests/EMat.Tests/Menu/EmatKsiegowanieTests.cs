@@ -209,6 +209,74 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Odwoływanie dokumentów where a work table of another layout stands under the name that the job's work file of the
+        /// marked documents would draw: the job takes a name no work table holds, lists the confirmed document, and its work
+        /// tables go with its work files, the other table staying as it was.
+        /// </summary>
+        [Fact]
+        public void OdwolywanieDokumentowTakesAFreeWorkTableAndDropsItsWorkTablesAfter()
+        {
+            SignIn("EM: Odwołanie potwierdzenia");
+            WorkingMonth(2031, 3);
+            foreach (var create in new Action[] { new TableSZakl().CreateTable, new TableSMag().CreateTable, new TableSDok().CreateTable, new TableDokoper().CreateTable })
+                create();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            var doc = new TableDokoper();
+            doc.Rok.Rok = 2031;
+            doc.Mies = 3;
+            doc.SyZak.SY_zakladu_Z = 7;
+            doc.SyMag.SY_magazynu_Z = 2;
+            doc.SyDok.SY_dokumentu_Z = "PZ";
+            doc.NrDok.NR_dokumentu = 5;
+            doc.DzWyst = new DateTime(2031, 3, 5);
+            doc.Potw.Tak_Nie_P = true;
+            doc.Insert();
+            // The names are drawn from a known sequence: the second (the marked documents' file) is held by a table of another layout.
+            typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy).GetField("random", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, new Random(41));
+            var drawn = new Random(41);
+            drawn.Next(100000);
+            string other = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ROB" + drawn.Next(100000).ToString("00000") + ".TMP");
+            Sql("INFRA_ROB", "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @Nazwa) CREATE TABLE " + DataEngine.MakeSafeName(other) + " (id_num int, Inne int)", "Nazwa", other);
+            Func<string[]> workTables = () => Rows("INFRA_ROB", "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME LIKE '%.TMP'").Select(r => (string)r[0]).OrderBy(n => n).ToArray();
+            string[] before = workTables();
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            string listed = null;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Odwolywanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG>();
+                    var list = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Obsluga>();
+                    if (Read(seen) | Decide(seen, false))
+                        return false;
+                    if (list == null && window != null && Settled(window))
+                        Steps(window, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    if (list != null && Settled(list))
+                        Steps(list, () => listed = list.DataSourcetableDokoper.RowCount() + " " + list.tableDokoper.NrDok.NR_dokumentu, () => Later(list, list.Close));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+            string[] after = workTables();
+            string[] layout = Rows("INFRA_ROB", "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @Nazwa ORDER BY ORDINAL_POSITION", "Nazwa", other).Select(r => (string)r[0]).ToArray();
+            Sql("INFRA_ROB", "DROP TABLE " + DataEngine.MakeSafeName(other));
+
+            Assert.Equal("1 5", listed);
+            Assert.Empty(seen);
+            Assert.Equal(before, after);
+            Assert.Equal(new[] { "id_num", "Inne" }, layout);
+        }
+
+        /// <summary>
         /// Wyksięgowanie stanów magaz.: the operator chooses store 1 of plant 4 and types the usage document RW as the document of
         /// the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or other issues) and keeps
         /// the cursor on the symbol. Then the sale document SP number 9 with contra account 731-0001-0000002, OK, and yes to
