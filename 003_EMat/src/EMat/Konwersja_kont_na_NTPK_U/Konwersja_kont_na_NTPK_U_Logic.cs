@@ -470,6 +470,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         private void TaskInitialize()
         {
             executionControl.BindControls = false;
+            // The conversion table, whose rows the title counts, is made where the database does not hold it yet.
+            new TablePOM_tpk_ntpk().CreateTable();
             // Default import file path, set before the tasks run so they already see it.
             v_plik_Import.Pelny_plik = "c:\\temp\\ntpk.txt";
             // SET runs first, and its key processing is flushed before the defaults are read.
