@@ -731,6 +731,34 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "501-01" }, Column("SELECT MPK FROM smpk2"));
         }
 
+        /// <summary>
+        /// Konwersja kont na NTPK on a database that holds no conversion table: the window opens, its title counting the rows
+        /// of the (empty) conversion table that the program made.
+        /// </summary>
+        [Fact]
+        public void KonwersjaKontNaNtpkOpensWithoutAConversionTableAndMakesIt()
+        {
+            Keyboard.SetLastKey("");
+            Sql("EMATSQL", "DROP TABLE IF EXISTS pomntpk");
+            string title = null;
+            var seen = new List<string>();
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_kont_na_NTPK_U", () =>
+            {
+                var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
+                if (Read(seen) || title != null || window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1)
+                    return false;
+                title = window.Text;
+                Key(window, Keys.Escape);
+                return true;
+            }));
+
+            Assert.Equal("Konwersja kont: 0", title);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "0" }, Column("SELECT COUNT(*) FROM pomntpk"));
+        }
+
         [Fact]
         public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoTheCard()
         {
