@@ -5,7 +5,8 @@
 // and v_Cena (Generuj and Szukaj_FENRARIX_P), v_bylo_ok (OK_1). OK (user action 1) runs OK_1, "Składniki" (user
 // action 2) Chemia, which lists the components the kits take; Esc leaves without generating. After the screen,
 // an accepted kit is handed to the program (v_PAM_Symbol_kompletu, v_bylo_ok, which the program tests before its
-// review) and Generuj writes the documents; a component short in stock is reported (v_BLAD_ILOSCI, v_BLAD_KOMUNIKAT).
+// review) and Generuj writes the documents; a component short in stock is reported (v_BLAD_ILOSCI, v_BLAD_KOMUNIKAT)
+// and the documents stay without lines: the program then skips its review and removes them as empty.
 // After BrivaVel of Dysponowanie_dokumentow_PROG.
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
@@ -103,6 +104,7 @@ public class Dokumenty_Gen : System.Windows.Forms.Form
 		TaskGeneruj.Run();
 		if (TaskGeneruj.v_BLAD_ILOSCI)
 		{
+			parent.v_bylo_ok = false;
 			ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 			ProgiKomunikatVerify_PROC.Run("Brak ilości składników: " + Strings.STrim(TaskGeneruj.v_BLAD_KOMUNIKAT));
 		}

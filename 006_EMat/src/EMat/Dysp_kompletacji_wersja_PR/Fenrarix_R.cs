@@ -276,14 +276,17 @@ namespace EMat.Dysp_kompletacji_wersja_PR
         }
 
         /// <summary>
-        /// Any quantity still needed after all records are walked counts as a shortfall, and the
-        /// component's code is appended to the error message, comma-separated after any earlier
-        /// codes.
+        /// Any quantity still needed after all records are walked counts as a shortfall (an earlier
+        /// component's shortfall stays), and the short component's code is appended to the error
+        /// message, comma-separated after any earlier codes.
         /// </summary>
         private void TaskFinalize()
         {
-            this.parent.v_BLAD_ILOSCI = v_Ile_potrzeba.ilosc > 0;
-            this.parent.v_BLAD_KOMUNIKAT = Strings.STrim(this.parent.v_BLAD_KOMUNIKAT) + (!Strings.StrEquals(Strings.STrim(this.parent.v_BLAD_KOMUNIKAT), "") ? "," : "") + Strings.STrim(this.parent.tableEMSKpl.SyPelmevel.SY_asortymentu_Z);
+            if (v_Ile_potrzeba.ilosc > 0)
+            {
+                this.parent.v_BLAD_ILOSCI = true;
+                this.parent.v_BLAD_KOMUNIKAT = Strings.STrim(this.parent.v_BLAD_KOMUNIKAT) + (!Strings.StrEquals(Strings.STrim(this.parent.v_BLAD_KOMUNIKAT), "") ? "," : "") + Strings.STrim(this.parent.tableEMSKpl.SyPelmevel.SY_asortymentu_Z);
+            }
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
 // Written where no file held it: the generation of the two documents of a kit, run by Dokumenty_Gen for
 // v_Ilosc kits of v_Symbol_kompletu. For each component of the kit (EMSKpl) Fenrarix_R takes IloPelmevel per kit
 // from the store's stock cards into the issue document (its lines through Link_R_TRAN, the value into v_Wartosc,
-// a shortage into v_BLAD_ILOSCI / v_BLAD_KOMUNIKAT). Then Szukaj_FENRARIX_P finds the kit's stock card at the
+// a shortage into v_BLAD_ILOSCI / v_BLAD_KOMUNIKAT). The components are first held against their free stock on the
+// store's cards (Sprawdz_zapas): on a shortage the short ones go into v_BLAD_ILOSCI / v_BLAD_KOMUNIKAT and neither
+// document gets a line. Then Szukaj_FENRARIX_P finds the kit's stock card at the
 // price v_Wartosc / v_Ilosc (or makes one, Szukaj_wolnego_wyroznika and Generuj_KAMAP), whose price mark it leaves
 // in v_WyrCen_FENRARIX_P, and the kit's line of the receipt document is written on that card (its receipt
 // dispositions IxvaRaP raised by the quantity, as Fenrarix_R lowers the components' IxvaRaR). Written from the
@@ -103,11 +105,26 @@ namespace EMat.Dysp_kompletacji_wersja_PR
 		}
 		private void TaskFinalize()
 		{
-			if (parent.v_Ilosc.ilosc == 0)
+			if (parent.v_Ilosc.ilosc == 0 || v_BLAD_ILOSCI)
 				return;
 			TaskSzukaj_FENRARIX_P = Szukaj_FENRARIX_P.Provide(this);
 			TaskSzukaj_FENRARIX_P.Run();
 			Zapisz_przychod();
+		}
+		// The free stock of the component on the store's cards (what Fenrarix_R can take from them) against what the kits
+		// take of it; a short component joins the message as Fenrarix_R adds it.
+		private void Sprawdz_zapas()
+		{
+			DataEngine zapas = new DataEngine("EMATSQL", "SELECT SUM(IBZOO + IxvaRaP - IxvaRaR) FROM fenrarix WHERE SyZak = @SyZak AND SyMag = @SyMag AND FenviVo = @FenviVo");
+			zapas.Add("SyZak", tableFenrarixLink2.PrepareSyZak(Naglowek.v_P_SyZak.SY_zakladu_Z));
+			zapas.Add("SyMag", tableFenrarixLink2.PrepareSyMag(Naglowek.v_P_SyMag.SY_magazynu_Z));
+			zapas.Add("FenviVo", tableFenrarixLink2.PrepareFenviVo(tableEMSKpl.SyPelmevel.SY_asortymentu_Z));
+			zapas.InitSource();
+			object jest = zapas.HasRow(0) ? zapas.ReadRow(0)[0] : null;
+			if (parent.v_Ilosc.ilosc * tableEMSKpl.IloPelmevel <= (jest == null || jest is System.DBNull ? 0m : System.Convert.ToDecimal(jest)))
+				return;
+			v_BLAD_ILOSCI = true;
+			v_BLAD_KOMUNIKAT = Strings.STrim(v_BLAD_KOMUNIKAT) + (!Strings.StrEquals(Strings.STrim(v_BLAD_KOMUNIKAT), "") ? "," : "") + Strings.STrim(tableEMSKpl.SyPelmevel.SY_asortymentu_Z);
 		}
 		// The kit's line of the receipt document, on the card Szukaj_FENRARIX_P found or made.
 		private void Zapisz_przychod()
@@ -199,6 +216,8 @@ namespace EMat.Dysp_kompletacji_wersja_PR
 			TaskInitialize();
 			InitDatabase();
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+				Sprawdz_zapas();
+			for (int RowNumber = 0; !v_BLAD_ILOSCI && RowLoadData(RowNumber); RowNumber++)
 			{
 				RowInitialize();
 				executionControl.ApplicationEvents();
