@@ -57,6 +57,50 @@ namespace EMat.Tests.Menu
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Dysp_kompletacji_wersja_PR")]
         public void DysponowanieDokKompletowOpensOnTheKitsStoreAndGeneratesTheKitsDocuments(string entry)
         {
+            KitStore(10m);
+            var seen = new List<string>();
+
+            string shown = GenerateKits(entry, seen);
+
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
+            var lines = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 7 ORDER BY SyDok, FenviVo");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR, IxvaRaP FROM fenrarix WHERE SyZak = 7 ORDER BY FenviVo");
+            ClearKitStore();
+            Assert.Equal("7/12 KP+ KP- 2031/4", shown);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "KP+,1,KP-,000001", "KP-,1,KP+,000001" }, headers);
+            Assert.Equal(new[] { "KP+,1,KPL1,3,25,75", "KP-,1,A-1,6,10,60", "KP-,1,A-2,3,5,15" }, lines);
+            Assert.Equal(new[] { "A-1,10,6,0", "A-2,10,3,0", "KPL1,0,0,3" }, cards);
+        }
+
+        /// <summary>
+        /// Dysp kompletacji wersja PR: 3 kits KPL1 asked where the store's cards hold 5 of A-1 (2 a kit: enough for 2) and 10 of
+        /// A-2 (1 a kit): "Brak ilości składników: A-1" shows, and neither document is written nor a card disposed of.
+        /// </summary>
+        [Fact]
+        public void DyspKompletacjiWersjaPrWritesNoDocumentsWhenAComponentIsShort()
+        {
+            KitStore(5m);
+            var seen = new List<string>();
+
+            GenerateKits("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Dysp_kompletacji_wersja_PR", seen);
+
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok FROM dokoper WHERE SyZak = 7");
+            var lines = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo FROM tran WHERE SyZak = 7");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR, IxvaRaP FROM fenrarix WHERE SyZak = 7 ORDER BY FenviVo");
+            ClearKitStore();
+            Assert.Equal(new[] { "Brak ilości składników: A-1" }, seen);
+            Assert.Empty(headers);
+            Assert.Empty(lines);
+            Assert.Equal(new[] { "A-1,5,0,0", "A-2,10,0,0" }, cards);
+        }
+
+        /// <summary>
+        /// The kits' store of the parameters (MAGKPL "00712", receipt KP+, issue KP-, April 2031) and kit KPL1 of 2 x A-1 at
+        /// 10,00 and 1 x A-2 at 5,00, whose cards in the store hold the given stock of A-1 and 10 of A-2.
+        /// </summary>
+        private static void KitStore(decimal stockA1)
+        {
             SignIn("EM: Komplety", "EM: Monitor P");
             WorkingMonth(2031, 4);
             new TableParametry().CreateTable();
@@ -68,14 +112,11 @@ namespace EMat.Tests.Menu
             new TableFenrarix().CreateTable();
             new TableDokoper().CreateTable();
             new Tabletran().CreateTable();
-            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            ClearKitStore();
             Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('KP+', 'KP-')");
-            Sql("EMATSQL", "DELETE FROM sdokm WHERE SyZak = 7");
             Sql("EMATSQL", "DELETE FROM emkpl WHERE SyKpl = 'KPL1'");
             Sql("EMATSQL", "DELETE FROM emskpl WHERE SyKpl = 'KPL1'");
             Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('KPL1', 'A-1', 'A-2')");
-            foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
-                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             foreach (var value in new[] { new[] { "MAGKPL", "00712" }, new[] { "DOKKPLPRZ", "KP+" }, new[] { "DOKKPLROZ", "KP-" } })
             {
                 var setting = new TableParametry();
@@ -102,7 +143,7 @@ namespace EMat.Tests.Menu
             kit.SyKpl.SY_asortymentu_Z = "KPL1";
             kit.NaKpl.NZ_asortymentu = "KOMPLET PIERWSZY";
             kit.Insert();
-            foreach (var part in new[] { Tuple.Create("A-1", 2m, 10m), Tuple.Create("A-2", 1m, 5m) })
+            foreach (var part in new[] { Tuple.Create("A-1", 2m, 10m, stockA1), Tuple.Create("A-2", 1m, 5m, 10m) })
             {
                 var component = new TableEMSKpl();
                 component.SyKpl.SY_asortymentu_Z = "KPL1";
@@ -113,8 +154,8 @@ namespace EMat.Tests.Menu
                 card.SyZak.SY_zakladu_Z = 7;
                 card.SyMag.SY_magazynu_Z = 12;
                 card.FenviVo.SY_asortymentu_Z = part.Item1;
-                card.IBZOO.ilosc = 10m;
-                card.WBZOO.wartosc = 10m * part.Item3;
+                card.IBZOO.ilosc = part.Item4;
+                card.WBZOO.wartosc = part.Item4 * part.Item3;
                 card.CenaEw.Cena = part.Item3;
                 card.Insert();
             }
@@ -124,9 +165,22 @@ namespace EMat.Tests.Menu
                 item.FenviVo.SY_asortymentu_Z = symbol;
                 item.Insert();
             }
-            string shown = null;
-            var seen = new List<string>();
+        }
 
+        private static void ClearKitStore()
+        {
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+        }
+
+        /// <summary>
+        /// The operator gives the receipt KP+ 1 and the issue KP- 1, OK, then 3 kits KPL1, OK, and leaves the review; the
+        /// messages shown are taken into seen. Returns the plant/store, symbols and period that the window showed.
+        /// </summary>
+        private static string GenerateKits(string entry, List<string> seen)
+        {
+            string shown = null;
             Assert.False(MenuJob.Click(entry, () =>
             {
                 var window = MenuJob.Window<Dysp.Dysp_kompletacji_wersja_PR>();
@@ -144,18 +198,7 @@ namespace EMat.Tests.Menu
                         () => { window.v_P_NrDok.NR_dokumentu = 1; window.v_R_NrDok.NR_dokumentu = 1; }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                 return false;
             }));
-
-            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
-            var lines = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 7 ORDER BY SyDok, FenviVo");
-            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR, IxvaRaP FROM fenrarix WHERE SyZak = 7 ORDER BY FenviVo");
-            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('MAGKPL', 'DOKKPLPRZ', 'DOKKPLROZ')");
-            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm" })
-                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
-            Assert.Equal("7/12 KP+ KP- 2031/4", shown);
-            Assert.Empty(seen);
-            Assert.Equal(new[] { "KP+,1,KP-,000001", "KP-,1,KP+,000001" }, headers);
-            Assert.Equal(new[] { "KP+,1,KPL1,3,25,75", "KP-,1,A-1,6,10,60", "KP-,1,A-2,3,5,15" }, lines);
-            Assert.Equal(new[] { "A-1,10,6,0", "A-2,10,3,0", "KPL1,0,0,3" }, cards);
+            return shown;
         }
 
         /// <summary>Dysponowanie automat. zwrotów and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU] start the same program.</summary>
