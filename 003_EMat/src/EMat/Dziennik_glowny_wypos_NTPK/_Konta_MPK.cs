@@ -441,7 +441,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 			DataEngine[] sources = new DataEngine[3];
 			for (int i = 0; i < 3; i++)
 			{
-				links[i].SetFields("SlSynt,SlSubs,SlAnal,NzKonta,TypKontaTPK");
+				links[i].SetFields("SlSynt,SlSubs,SlAnal,NzKonta,TypKontaTPK,Waluta");
 				links[i].CreateTable();
 				links[i].SetWhereFilter("(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin) AND (SlAnal = @SlAnalMin) AND (TypKontaTPK = @TypKontaTPKMin)");
 				links[i].SetOrder(links[i].GetKey(1, true));
