@@ -130,6 +130,23 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain(lines, l => l.Contains("99,00"));
         }
 
+        /// <summary>
+        /// Rozdzielnik kosztów zużycia under the older chart of accounts (no NOWETPK parameter, no account converted to the new
+        /// chart): the allocation prints the same usage by the older accounts, March's and May's together, May's alone.
+        /// </summary>
+        [Fact]
+        public void RozdzielnikKosztowZuzyciaSumsTheUsageByTheOlderAccountsUnderTheOlderChart()
+        {
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            Sql("EMATSQL", "DELETE FROM ntpkkon");
+
+            string[] lines = Printed<EMat.Rozdzielnik_kosztow_zuz_NTPK.Rozdzielnik_kosztow_zuz_NTPK>("mainMenuEntryEMAT_Rozliczenie_kosztow_Rozdzielnik_kosztow_zuzycia",
+                window => { window.ve_miesiac_od.Miesiac = 5; window.ve_miesiac_do.Miesiac = 5; });
+
+            Assert.Contains(lines, l => l.StartsWith("000/0030/0000040") && l.Contains("000/0010/0000020") && l.Contains("20,00") && l.TrimEnd().EndsWith("12,50"));
+            Assert.Contains(lines, l => l.Contains("Ogółem zakład 001") && l.Contains("20,00") && l.Contains("12,50"));
+        }
+
         [Fact]
         public void SpecyfikacjaDokDotZuzyciaPrintsTheDocumentsRealisedInTheMonthByNtpkCostCentre()
         {

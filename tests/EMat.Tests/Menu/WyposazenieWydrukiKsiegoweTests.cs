@@ -99,13 +99,32 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"D KOWALSKI\s+100,00\s+325,00\s+265,00\s+40,00", printed);
         }
 
+        /// <summary>
+        /// Dziennik główny wyposażenia under the older chart of accounts, key M (by cost-centre account): the March issue RW 15 on
+        /// account 501/1/3, whose levels the chart names; the journal prints the account's headings with their names, the
+        /// document and the totals of the account's levels and of the printout.
+        /// </summary>
         [Fact]
-        public void DziennikGlownyWyposazeniaOpensTheNtpkJournalUnderTheNewChart()
+        public void DziennikGlownyWyposazeniaPrintsByTheChartsAccountsUnderTheOlderChart()
         {
-            NewChartOfAccounts(true);
+            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
+            foreach (var a in new[] { new object[] { 0, 0, "1", "KOSZTY WYDZIALOWE" }, new object[] { 1, 0, "2", "WYDZIAL PIERWSZY" }, new object[] { 1, 3, "3", "REMONTY" } })
+                Row("FKDIR", "MagicTPK", "SlSynt", 501, "SlSubs", a[0], "SlAnal", a[1], "TypKontaTPK", a[2], "NzKonta", a[3]);
+            try
+            {
+                string printed = JournalPrinted("M", false);
 
-            Assert.Equal(new[] { typeof(EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK) },
-                WindowsOpened("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia"));
+                Assert.Contains("KONTO SYNTETYCZNE 501 KOSZTY WYDZIALOWE", printed);
+                Assert.Contains("KONTO SUBSYNTETYCZNE 501/0001 WYDZIAL PIERWSZY", printed);
+                Assert.Contains("KONTO ANALITYCZNE 501/0001/0000003 REMONTY", printed);
+                Assert.Matches(@"RW\s+001/02\s+10/03/2026\s+3 WYDANIE NA ZLEC", printed);
+                Assert.Matches(@"Razem 501:\s+0,00\s+60,00", printed);
+                Assert.Matches(@"O g ó ł e m\s+wydruk:\s+0,00\s+60,00", printed);
+            }
+            finally
+            {
+                Sql("FKDIR", "DELETE FROM MagicTPK");
+            }
         }
 
         /// <summary>
@@ -168,11 +187,12 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 on cost-centre account 501/1/3
-        /// with one line of IDX-Z (journal number 5); printed from the journal's window with the key given, every document.
+        /// with one line of IDX-Z (journal number 5); printed from the journal's window with the key given, every document, under
+        /// the new chart of accounts or the older one.
         /// </summary>
-        private static string JournalPrinted(string key)
+        private static string JournalPrinted(string key, bool newChart = true)
         {
-            NewChartOfAccounts(true);
+            NewChartOfAccounts(newChart);
             new TableSZakl().CreateTable();
             new TableSMag().CreateTable();
             new TableSZlec().CreateTable();

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 namespace EMat.Dziennik_glowny_wypos_NEW
 {
 	/// <summary>
-	/// Wyposazenie > Wydruki ksiegowe > Dziennik glowny wyposazenia: asks Czy_nowa_NTPK_PROC whether the new chart of accounts is in use and then opens the equipment journal Dziennik_glowny_wypos_NTPK. No older equipment journal is registered (Program.cs names only the NTPK one), so outside the new chart nothing opens.
+	/// Wyposazenie > Wydruki ksiegowe > Dziennik glowny wyposazenia: asks Czy_nowa_NTPK_PROC whether the new chart of accounts is in use and opens the equipment journal Dziennik_glowny_wypos_NTPK under either chart: the older twin 003 Dziennik_glowny_wypos_SELBEVEX holds only this journal's form, layouts and steps, which Dziennik_glowny_wypos_NTPK holds joined with the task that runs them.
 	/// </summary>
 	public class Dziennik_glowny_wypos_NEW : EMat.AllPrograms.IDziennik_glowny_wypos_NEW
 	{
@@ -99,12 +99,9 @@ namespace EMat.Dziennik_glowny_wypos_NEW
 		private void RowInitialize()
 		{
 			#region Event
-			if (v_Nowa_NTPK==true)
-			{
-				if (ProgDziennik_glowny_wypos_NTPK!=null) ProgDziennik_glowny_wypos_NTPK.Terminate();
-				ProgDziennik_glowny_wypos_NTPK=ClassRepository.Repository.Provide<AllPrograms.IDziennik_glowny_wypos_NTPK>(this);
-				ProgDziennik_glowny_wypos_NTPK.Run();
-			}
+			if (ProgDziennik_glowny_wypos_NTPK!=null) ProgDziennik_glowny_wypos_NTPK.Terminate();
+			ProgDziennik_glowny_wypos_NTPK=ClassRepository.Repository.Provide<AllPrograms.IDziennik_glowny_wypos_NTPK>(this);
+			ProgDziennik_glowny_wypos_NTPK.Run();
 			#endregion
 		}
 

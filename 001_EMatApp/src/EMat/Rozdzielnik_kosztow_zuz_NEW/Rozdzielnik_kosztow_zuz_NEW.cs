@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 namespace EMat.Rozdzielnik_kosztow_zuz_NEW
 {
 	/// <summary>
-	/// EMAT > Rozliczenie kosztow > Rozdzielnik kosztow zuzycia: asks Czy_nowa_NTPK_PROC whether the new chart of accounts is in use and then opens Rozdzielnik_kosztow_zuz_NTPK. No older allocation program is registered (Program.cs names only the NTPK one), so outside the new chart nothing opens.
+	/// EMAT > Rozliczenie kosztow > Rozdzielnik kosztow zuzycia: asks Czy_nowa_NTPK_PROC whether the new chart of accounts is in use and opens Rozdzielnik_kosztow_zuz_NTPK under either chart: the older twin's file 003 Rozdzielnik_kosztow_zuz_SELBEVEX holds that program's own form and steps (namespace Rozdzielnik_kosztow_zuz_NTPK), no other allocation program.
 	/// </summary>
 	public class Rozdzielnik_kosztow_zuz_NEW : EMat.AllPrograms.IRozdzielnik_kosztow_zuz_NEW
 	{
@@ -99,12 +99,9 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NEW
 		private void RowInitialize()
 		{
 			#region Event
-			if (v_Nowa_NTPK==true)
-			{
-				if (ProgRozdzielnik_kosztow_zuz_NTPK!=null) ProgRozdzielnik_kosztow_zuz_NTPK.Terminate();
-				ProgRozdzielnik_kosztow_zuz_NTPK=ClassRepository.Repository.Provide<AllPrograms.IRozdzielnik_kosztow_zuz_NTPK>(this);
-				ProgRozdzielnik_kosztow_zuz_NTPK.Run();
-			}
+			if (ProgRozdzielnik_kosztow_zuz_NTPK!=null) ProgRozdzielnik_kosztow_zuz_NTPK.Terminate();
+			ProgRozdzielnik_kosztow_zuz_NTPK=ClassRepository.Repository.Provide<AllPrograms.IRozdzielnik_kosztow_zuz_NTPK>(this);
+			ProgRozdzielnik_kosztow_zuz_NTPK.Run();
 			#endregion
 		}
 
