@@ -641,30 +641,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2025 1" }, Column("SELECT Rok, Mies FROM dokoper"));
         }
 
-        /// <summary>Administrator INFRA > Tools > Konwersja BROWS Uzup NTPK U starts the same list.</summary>
+        /// <summary>
+        /// Konwersja BROWS Uzup NTPK U (Tools, and Nowa NTPK dla AK): the conversion table's lines of the old accounts 301/2/7 and
+        /// 401/1/1, neither with its new account yet; the operator types 310-05 into the first line's new account and goes down a
+        /// line: the first line is written with it, the second stays without one.
+        /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_BROWS_Uzup_NTPK_U")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Tools_Konwersja_BROWS_Uzup_NTPK_U")]
-        public void KonwersjaBrowsUzupNtpkShowsTheConversionTableFromItsFirstLine(string entry)
+        public void KonwersjaBrowsUzupNtpkWritesTheNewAccountTypedOnALine(string entry)
         {
             new TablePOM_tpk_ntpk().CreateTable();
             Empty("pomntpk");
-            var line = new TablePOM_tpk_ntpk();
-            line.Synt.Konto_synt_ = 301;
-            line.Subs.Konto_subs_ = 2;
-            line.Anal.Konto_anal_ = 7;
-            line.NTPK.NTPK_Konto = "310-02";
-            line.Insert();
-            string shown = null;
+            Row("EMATSQL", "pomntpk", "Synt", 301, "Subs", 2, "Anal", 7);
+            Row("EMATSQL", "pomntpk", "Synt", 401, "Subs", 1, "Anal", 1);
 
-            var opened = WindowsOpened(entry, w =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
-                var browse = (EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U)w;
-                shown = browse.tablePOM_tpk_ntpk.Synt.Konto_synt_ + " " + browse.tablePOM_tpk_ntpk.NTPK.NTPK_Konto.Trim();
-            });
+                var browse = MenuJob.Window<EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U>();
+                if (Loaded(browse) && Settled(browse))
+                    Steps(browse, () => Type(browse.TableKonwersja_BROWS_Uzup_NTPK_U.SelectedRow.EdittablePOM_tpk_ntpk_NTPK_NTPK_Konto, "310-05"),
+                        () => RunEvent(browse, EventDefs.EventNextRow), () => RunEvent(browse, EventDefs.EventClose));
+                return false;
+            }));
 
-            Assert.Single(opened);
-            Assert.Equal("301 310-02", shown);
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.Equal(new[] { "301 2 7 310-05", "401 1 1 " }, Column("SELECT Synt, Subs, Anal, NTPK FROM pomntpk ORDER BY Synt"));
         }
 
         /// <summary>

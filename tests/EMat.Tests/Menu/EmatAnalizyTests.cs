@@ -19,12 +19,56 @@ namespace EMat.Tests.Menu
     [Collection("Parts")]
     public class EmatAnalizyTests
     {
+        /// <summary>
+        /// Asortymenty wg rodz. obrotów on 15.03.2026: the item QQA00001 of plant 1, store 1, issued for usage (RW) 5 for 50,00 in
+        /// February and 2 for 20,00 in March, and received (PZ) 4 for 444,00 in March; the operator takes the issues for usage
+        /// instead of the receipts, every item, and prints to a file: the item's usage of the year to date (7, 70,00) and of the
+        /// month (2, 20,00), the receipt left out.
+        /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Analizy_Asortymenty_wg_rodz_jalbetow")]
         [InlineData("mainMenuEntryCalneLori_dokumentow_Zestawienie_analityczne_Asortymenty_wg_rodz_obr_")]
-        public void AsortymentyWgRodzObrotowOpensTheStatementOfVersionOnePointSix(string entry)
+        public void AsortymentyWgRodzObrotowPrintsTheItemsUsageOfTheYearAndOfTheMonth(string entry)
         {
-            Assert.Equal(typeof(EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6), WindowsOpened(entry)[0]);
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET Dl1Czl = 3, Dl2Czl = 5, DFenviVo = 8");
+            foreach (var table in new Dictionary<string, Action> { { "szakl", () => new TableSZakl().CreateTable() }, { "smag", () => new TableSMag().CreateTable() },
+                { "sdok", () => new TableSDok().CreateTable() }, { "sgrup", () => new TableSGrup().CreateTable() }, { "sroas", () => new TableSRoAs().CreateTable() },
+                { "fenrarix", () => new TableFenrarix().CreateTable() }, { "fenteren", () => new TableFenteren().CreateTable() }, { "tran", () => new Tabletran().CreateTable() } })
+                Empty("EMATSQL", table.Key, table.Value);
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 1, "NaMag", "T MAGAZYN");
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 1, "FenviVo", "QQA00001", "SyGrup", "G1", "NaMat", "SRUBA", "CenaEw", 10m);
+            Row("EMATSQL", "fenteren", "FenviVo", "QQA00001", "SyGrup", "G1", "NaMat", "SRUBA");
+            Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+", "ZakupKr", 1);
+            Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+            foreach (var m in new[] { new object[] { "RW", 1, new DateTime(2026, 2, 10), 5m, 50m }, new object[] { "RW", 2, new DateTime(2026, 3, 10), 2m, 20m },
+                new object[] { "PZ", 3, new DateTime(2026, 3, 11), 4m, 444m } })
+                Row("EMATSQL", "tran", "Rok", 2026, "Mies", ((DateTime)m[2]).Month, "SyZak", 1, "SyMag", 1, "SyDok", m[0], "NrDok", m[1], "FenviVo", "QQA00001",
+                    "DzReal", m[2], "Ilo", m[3], "WarEw", m[4], "CenaEw", 10m);
+            DateTime userDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 15);
+            try
+            {
+                string printed = PrintedBy(entry, () => ConfirmSettled("Asortymenty_wg_rodz_obr_1_6", window =>
+                {
+                    Set(window, "ve_Przych", false);
+                    Set(window, "ve_Zuz", true);
+                    Set(window, "ve_fenvivo_od", "");
+                    Set(window, "ve_fenvivo_do", "ZZZZZZZZ");
+                    foreach (string range in new[] { "ve_SyGrup_od.SY_GR_asortymentu_Z", "ve_SyGrup_do.SY_GR_asortymentu_Z", "ve_NaMat_od.NZ_asortymentu",
+                        "ve_NaMat_do.NZ_asortymentu", "ve_Rodz_od.SY_RD_asortymentu_Z", "ve_Rodz_do.SY_RD_asortymentu_Z" })
+                        Set(window, range, "*");
+                }));
+
+                Assert.Contains("Obroty:zużycie", printed);
+                Assert.Matches(@"QQA00001.*SRUBA.*\s7,000\s+70,00\s+2,000\s+20,00\s*$", printed.Split('\n').Single(l => l.Contains("QQA00001")));
+                Assert.DoesNotContain("444,00", printed);
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = userDate;
+            }
         }
 
         /// <summary>The items A-1 (stock 2, below its minimum 5), A-2 (3, within 1 to 4) and A-3 (9, above its maximum 6) of plant 1, store 2.</summary>

@@ -342,34 +342,141 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>The plant 1 of March 2026, whose EMAT parameters let its costs go to the ledger, and the ledger's period March 2026.</summary>
+        private static void CostsToTheLedger()
+        {
+            Sql("EMATSQL", "UPDATE paremat SET RozKoszDoFK = 1");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+            Empty("INFRA", "parsys", () => new TableParametry_FK().CreateTable());
+            Row("INFRA", "parsys", "Miesiacobrachunkowy", 3, "Rokobrachunkowy", 2026);
+        }
+
+        /// <summary>
+        /// Przekaz.do FK rozdz.kosztów under the older chart: March's cost line of plant 1, post 5, on cost account 501/1/3 (120,50,
+        /// none of it posted), the accounts 501/1/3 and 490/1/1 in the chart; the operator gives the ledger's document RK/1 of
+        /// register RK and the contra account 490/1/1, OK and yes: the ledger's document holds the debit of 501/1/3 and the credit
+        /// of 490/1/1, 120,50 each, and the cost line is marked posted on RK/1.
+        /// </summary>
         [Fact]
-        public void PrzekazDoFkRozdzKosztowOpensTheThirdTransferUnderTheOlderChart()
+        public void PrzekazDoFkRozdzKosztowPostsTheCostLinesToTheLedgerUnderTheOlderChart()
         {
             NewChartOfAccounts(false);
             SignIn("EM: Przekaz.do FK dekretow MPK");
+            CostsToTheLedger();
+            Empty("INFRA", "kdek", () => new Table_5_Kdek().CreateTable());
+            Empty("INFRA", "dekrety", () => new Table_5_Dekrety().CreateTable());
+            Empty("INFRA", "rejestr", () => new Table_5_Rejestry().CreateTable());
+            Row("INFRA", "rejestr", "Rejestr", "RK", "NZrejestru", "ROZDZIELNIK");
+            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
+            foreach (var a in new[] { new object[] { 490, 1, 0, "2" }, new object[] { 490, 1, 1, "3" }, new object[] { 501, 1, 0, "2" }, new object[] { 501, 1, 3, "3" } })
+                Row("FKDIR", "MagicTPK", "SlSynt", a[0], "SlSubs", a[1], "SlAnal", a[2], "TypKontaTPK", a[3], "NzKonta", "KONTO " + a[0]);
+            Empty("EMATSQL", "rozkoszd", () => new TableRozKoszFKZdarz().CreateTable());
+            Row("EMATSQL", "rozkoszd", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 5, "MPK1", 501, "MPK2", 1, "MPK3", 3, "WarWN", 120.5m);
 
-            Assert.Equal(new[] { typeof(EMat.Przekazanie_do_FK_III_PROG.Przekazanie_do_FK_III_PROG) },
-                WindowsOpened("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_kosztow"));
+            try
+            {
+                var seen = Job<EMat.Przekazanie_do_FK_III_PROG.Przekazanie_do_FK_III_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_kosztow", null, null, window =>
+                {
+                    window.VE_Numer_dowodu.Dowod = "RK/1";
+                    window.VE_SyRejestru.Rejestr = "RK";
+                    window.VE_Subs.Konto_subs_ = 1;
+                    window.VE_Anal.Konto_anal_ = 1;
+                    Event(window, EventDefs.EventUserAction1);
+                });
+
+                Assert.Equal(new[] { "Przekazywać?", "Funkcja przebiegła pomyślnie" }, seen);
+                Assert.Equal(new[] { "RK,RK/1,501,1,3,120.5,0", "RK,RK/1,490,1,1,0,120.5" },
+                    Listed("INFRA", "SELECT Rejestr, Nrdowodu, Synt, Subs, Anal, ObrotyWN, ObrotyMA FROM kdek ORDER BY Nrkolejny"));
+                Assert.Equal(new[] { "120.5,1,RK/1" }, Listed("EMATSQL", "SELECT FKWarWN, LiczFK, NrDowFK FROM rozkoszd"));
+            }
+            finally
+            {
+                Sql("FKDIR", "DELETE FROM MagicTPK");
+            }
         }
 
+        /// <summary>
+        /// Przekaz.do FK rozdz.koszt.+UD under the new chart: March's cost line of plant 1, post 5, on cost centre 501/1/3 (80,00
+        /// not yet posted), which the conversion table gives as 501-01, the ledger's period 26 and its register RK; the operator gives the
+        /// document RK/1 and the contra account 490-01, OK and yes: the ledger gets the document's debit of 501-01 and credit of
+        /// 490-01, 80,00 each, and the cost line is marked as passed once, on RK/1.
+        /// </summary>
         [Fact]
-        public void PrzekazDoFkRozdzKosztowPlusUdOpensTheNtpkTransferUnderTheNewChart()
+        public void PrzekazDoFkRozdzKosztowPlusUdHandsTheCostLinesToTheLedgerUnderTheNewChart()
         {
             NewChartOfAccounts(true);
             SignIn("EM: Przekaz.do FK dek.i zd.MPK");
+            CostsToTheLedger();
+            Empty("FKSQL", "MagicDekrety", () => new TableFKDekretyPom().CreateTable());
+            Empty("FKSQL", "MagicDowNag", () => new TableFKDowNagPom().CreateTable());
+            Empty("FKSQL", "FKDekrety", () => new TableFKDekrety().CreateTable());
+            Empty("FKSQL", "FKRejestry", () => new TableFKRejestry().CreateTable());
+            Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+            Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+            Row("FKSQL", "FKRejestry", "OkresO", 26, "SyRejestru", "RK", "NzRejestru", "ROZDZIELNIK");
+            Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+            Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 3, "Konto", "501-01");
+            Empty("EMATSQL", "rozkoszf", () => new TableRozKoszFK().CreateTable());
+            Row("EMATSQL", "rozkoszf", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 5, "MPK1", 501, "MPK2", 1, "MPK3", 3, "WarWN", 80m);
 
-            Assert.Equal(new[] { typeof(EMat.Przekazanie_do_FK_II_NTPK_PROG.Przekazanie_do_FK_II_NTPK_PROG) },
-                WindowsOpened("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_koszt_PlusUD"));
+            var seen = Job<EMat.Przekazanie_do_FK_II_NTPK_PROG.Przekazanie_do_FK_II_NTPK_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_koszt_PlusUD", null, null, window =>
+            {
+                window.VE_Numer_dowodu.Dowod = "RK/1";
+                window.VE_SyRejestru.Rejestr = "RK";
+                window.v_Konto_NTPK_1.NTPK_Konto = "490-01";
+                Event(window, EventDefs.EventUserAction1);
+            });
+
+            Assert.Equal(new[] { "Przekazywać?" }, seen);
+            Assert.Equal(new[] { "26,RK/1,501-01,80,,0", "26,RK/1,,0,490-01,80" },
+                Listed("FKSQL", "SELECT OkresO, DowodNr, KontoWN, DekretKwotaWN, KontoMA, DekretKwotaMA FROM FKDekrety ORDER BY NrDekretu"));
+            Assert.Equal(new[] { "1,RK/1" }, Listed("EMATSQL", "SELECT LiczFK, NrDowFK FROM rozkoszf"));
         }
 
+        /// <summary>
+        /// Przekazanie dok.obr.do FK under the older chart: the positions are filled by the first way (parameter IPOZDOKIND 01);
+        /// the issue RW 7 of 05.03.2026 (plant 1, store 2, cost centre 501/1/3) with one line of 20,00 on account 311/1/2; the
+        /// operator takes the window's ranges, OK and yes to "Wykonać?": the document goes to the ledger's documents to post,
+        /// gross 20,00 with its cost centre, its line of 20,00 on 311/1/2 to their positions, and one document is reported.
+        /// </summary>
         [Fact]
-        public void PrzekazanieDokObrDoFkOpensTheOlderTransferUnderTheOlderChart()
+        public void PrzekazanieDokObrDoFkHandsTheMonthsDocumentsAndTheirLinesToTheLedgerUnderTheOlderChart()
         {
             NewChartOfAccounts(false);
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'IPOZDOKIND'");
+            Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2026, "Parametr", "IPOZDOKIND", "Typ", "A", "Alfa", "01");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("INFRA", "i_dokdod", () => new TableI_Dok_do_dekretacji().CreateTable());
+            Empty("INFRA", "i_pozdod", () => new TableI_Pozycje_dok_dekret().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+            Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 2, "NaMag", "MAGAZYN NR2");
+            Row("EMATSQL", "sdok", "SyDok", "RW", "NaDok", "ROZCHOD WEWNETRZNY", "Rozch", "+", "Zuz", 1);
+            Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "RW", "NrDok", 7, "DzWyst", new DateTime(2026, 3, 5),
+                "DzReal", new DateTime(2026, 3, 5), "PrzeTran", 1, "MPK1", 501, "MPK2", 1, "MPK3", 3);
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "RW", "NrDok", 7, "LpDow", 1, "FenviVo", "A-1", "Ilo", 2m,
+                "CenaEw", 10m, "WarEw", 20m, "Konto1", 311, "Konto2", 1, "Konto3", 2);
+            try
+            {
+                var seen = Job<EMat.Przekazanie_dok_obr_do_FK_PROG.Przekazanie_dok_obr_do_FK_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekazanie_dok_obr_do_FK", null, null,
+                    window => Event(window, EventDefs.EventUserAction1));
 
-            Assert.Equal(new[] { typeof(EMat.Przekazanie_dok_obr_do_FK_PROG.Przekazanie_dok_obr_do_FK_PROG) },
-                WindowsOpened("mainMenuEntryEMAT_Ksiegowanie_Przekazanie_dok_obr_do_FK"));
+                Assert.Equal("Wykonać?", seen.First());
+                Assert.Matches(@"^Program zakończony\.\s+Przekazano 1$", seen.Last());
+                Assert.Equal(new[] { "E,001,02,RW,0300000702RW,50100010000003,20" },
+                    Listed("INFRA", "SELECT Rodzajdokumentow, Info1, Info2, Info3, Nrdokumentu, Info5, Kwotabrutto FROM i_dokdod"));
+                Assert.Equal(new[] { "0300000702RW,20,311,1,2" }, Listed("INFRA", "SELECT Nrdokumentu, Kwota1, Kwota9, Kwota10, Kwota11 FROM i_pozdod"));
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'IPOZDOKIND'");
+            }
         }
+
             [Fact]
         public void PotwierdzanieDokumentowConfirmsTheDocumentMarkedInTheListWithF9()
         {
