@@ -422,6 +422,9 @@ namespace EMat.Tests.Menu
                 card.IBZOO.ilosc = 17m;
                 card.WBZOO.wartosc = 170m;
                 card.Insert();
+                // A cost centre's January and February cost and income.
+                Empty("EMATSQL", "stksmpk", () => new TableStanKoszMPK().CreateTable());
+                Row("EMATSQL", "stksmpk", "SyZak", 1, "MPK1", 501, "Koszt01", 4, "Koszt02", 25, "Przych02", 7);
 
                 // Once the withdrawal has told its end, the operator leaves its progress window (if it still stands), then the program's.
                 var seen = new List<string>();
@@ -441,6 +444,8 @@ namespace EMat.Tests.Menu
                 // February's movements are gone from the card; the balance is January's: 10 + 5, 100 + 50.
                 Assert.Equal(new[] { "RURA-10,5,3,0,0,15,150" },
                     Listed("EMATSQL", "SELECT FenviVo, IPrz01, IPrz02 + 3, IRoz02, WPrz02, IBZOO, WBZOO FROM " + cards));
+                // The cost centre's February is zeroed, its January stays.
+                Assert.Equal(new[] { "4,0,0" }, Listed("EMATSQL", "SELECT Koszt01, Koszt02, Przych02 FROM stksmpk"));
             }
             finally
             {

@@ -254,7 +254,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
 			executionControl.RestoreCurrentMode();
 			// The field list covers more columns than the twenty-four Koszt and Przych values, but DataInitialize
 			// reads only the Koszt and Przych values and the identity.
-			tableStanKoszMPK.SetFields("Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12,SyZak,SyStan,MPK1,MPK2,MPK3");
+			tableStanKoszMPK.SetFields("Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12,SyZak,SyStan,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK");
 			tableStanKoszMPK.CreateTable();
 			tableStanKoszMPK.SetWhereFilter("");
 			// A custom sort takes precedence; otherwise rows are ordered by key 1.
