@@ -14,7 +14,7 @@ namespace EMat.Tests.Menu
     /// (Aktualizacja NAGINW), the month's costs zeroed and counted again (Stanowiska kosztów, Rozdzielnik kosztów),
     /// empty fields filled from the catalogue, the posting definitions and the order groups (Pole RoAS w Tran,
     /// Uzupełnienie Tran<DefPK, Domyślna grupa zleceń, Grupy asortymentowe w FENRARIX, Naprawa FENRARIX DzOtw,DzRozch),
-    /// the year's receipts added to the warehouses (Pola wartośc. w SMag OLD) and the month's documents withdrawn
+    /// the warehouses' months worked out afresh from the year's receipts (Pola wartośc. w SMag OLD) and the month's documents withdrawn
     /// (Wycofanie dokumentów), the orders' card repaired for the year (Kartoteka Zleceń), the warehouses' and plants' opening and
     /// closing values summed from their stock cards (BO,BZ dla zakładów, magazynów); and Nowa NTPK dla AK > Startowy dla SMPK2 (the cost centres' records under the joined
     /// code).
@@ -268,7 +268,7 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
-        public void PolaWartoscWSMagOldAddsTheReceiptsOfTheYearsPostedMovementsToTheirMonthOfTheWarehouse()
+        public void PolaWartoscWSMagOldWorksOutTheWarehousesMonthsAfreshFromTheYearsPostedMovements()
         {
             WorkingMonth(2031, 2);
             new TableSDok().CreateTable();
@@ -283,6 +283,9 @@ namespace EMat.Tests.Menu
             var warehouse = new TableSMag();
             warehouse.SyZak.SY_zakladu_Z = 1;
             warehouse.SyMag.SY_magazynu_Z = 2;
+            // February's value from an earlier count is worked out afresh; March lies past the parameters' month.
+            warehouse.WPrz02.wartosc = 999;
+            warehouse.WPrz03.wartosc = 5;
             warehouse.Insert();
             // Posted receipts of February and (not posted) one more; a March one lies past the parameters' month.
             int number = 0;
@@ -302,7 +305,7 @@ namespace EMat.Tests.Menu
 
             Batch("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Pola_wartosc_w_SMag_OLD");
 
-            Assert.Equal("100 0", Shown(Rows("EMATSQL", "SELECT WPrz02, WPrz03 FROM smag").Single()));
+            Assert.Equal("100 5", Shown(Rows("EMATSQL", "SELECT WPrz02, WPrz03 FROM smag").Single()));
         }
 
         [Fact]

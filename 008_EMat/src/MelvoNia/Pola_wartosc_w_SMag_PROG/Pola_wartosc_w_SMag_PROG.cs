@@ -72,6 +72,14 @@ namespace EMat.Pola_wartosc_w_SMag_PROG
 			// One pass, on the first parameter row.
 			if (RowLoadData(0))
 			{
+				// X_prawa adds the movements onto the warehouses' months, so the months it reads (1 to the parameters') start from zero.
+				string zero = "";
+				for (int month = 1; month <= tableParMelvoniaLink0.Miesiac; month++)
+					foreach (string field in new[] { "WPrz", "WRoz", "WZak", "WSprz", "WZuz" })
+						zero += (zero.Length > 0 ? ", " : "") + field + month.ToString("00") + " = 0";
+				TableSMag warehouses = new TableSMag();
+				warehouses.CreateTable();
+				if (zero.Length > 0) new DataEngine(warehouses.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(warehouses.GetName()) + " SET " + zero).Execute();
 				if (TaskX_prawa != null) TaskX_prawa.Terminate();
 				TaskX_prawa = X_prawa.Provide(this);
 				TaskX_prawa.Run();
