@@ -507,9 +507,10 @@ namespace EMat.Tests.Menu
             return seen;
         }
 
-        private static void Item(string symbol, string name)
+        private static void Item(string symbol, string name, string group = "")
         {
             var item = new TableFenteren();
+            item.SyGrup.SY_GR_asortymentu_Z = group;
             item.FenviVo.SY_asortymentu_Z = symbol;
             item.NaMat.NZ_asortymentu = name;
             item.Insert();
@@ -543,15 +544,17 @@ namespace EMat.Tests.Menu
             new TableFenteren().CreateTable();
             Sql("EMATSQL", "DELETE FROM fenteren");
             Item("KLUCZ-1", "KLUCZ PIERWSZY");
+            Item("KLUCZ-1", "KLUCZ PIERWSZY", "G2");
             Item("KLUCZ-2", "KLUCZ DRUGI");
             Item("RURA-10", "RURA");
             RunRangesToFile<EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_indeksy_asortym_", "T139.TXT");
 
             string printed = System.IO.File.ReadAllText("T139.TXT");
-            Assert.Contains("KLUCZ PIERWSZY", printed);
+            // KLUCZ-1 stands in two groups: its two rows are printed once.
+            Assert.Equal(2, printed.Split('\n').Count(line => line.Contains("KLUCZ PIERWSZY")));
             Assert.Contains("KLUCZ DRUGI", printed);
             Assert.DoesNotContain("RURA", printed);
-            Assert.Equal(3, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Count);
+            Assert.Equal(4, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Count);
         }
 
         [Fact]

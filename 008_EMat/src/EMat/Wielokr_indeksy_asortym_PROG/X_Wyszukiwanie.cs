@@ -17,7 +17,7 @@ namespace EMat.Wielokr_indeksy_asortym_PROG
 	/// <summary>
 	/// Walks the item indexes of the chosen code range in key order. Rows whose index (the symbol's first DFenviVo characters
 	/// and the price marker, as the equipment twin Wielokr_kartot_wyposaz_PROG groups its cards) stands on more than one row
-	/// are each printed by Druk_wielokrotne.
+	/// are printed by Druk_wielokrotne, once per symbol and price marker (it prints every row of them).
 	/// </summary>
 	public class X_Wyszukiwanie
 	{
@@ -39,10 +39,12 @@ namespace EMat.Wielokr_indeksy_asortym_PROG
 		public int field_v_Lp;
 		public bool field_v_wydrukowano;
 		public string field_v_Asort = "";
-		/// <summary>True while the current row's index stands on more than one row.</summary>
+		/// <summary>True on the first row of a symbol and price marker whose index stands on more than one row.</summary>
 		public bool vs_wielokrotny;
 		/// <summary>Rows per index over the whole range, counted once the range is read.</summary>
 		private System.Collections.Generic.Dictionary<string, int> vs_ile_wierszy = new System.Collections.Generic.Dictionary<string, int>();
+		/// <summary>The symbols and price markers printed so far: Druk_wielokrotne prints all rows of one at once.</summary>
+		private System.Collections.Generic.HashSet<string> vs_wydrukowane = new System.Collections.Generic.HashSet<string>();
 
 		public X_Wyszukiwanie()
 		{
@@ -348,7 +350,7 @@ namespace EMat.Wielokr_indeksy_asortym_PROG
 			tableFenteren.ReadStoVAT(row);
 			// The index as printed: the significant part of the symbol, with the price marker where prices are kept per marker.
 			v_Asort = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink8.DFenviVo) + (parent.parent.tableParEmatLink8.MetodyWyc == 1 ? Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
-			vs_wielokrotny = vs_ile_wierszy.ContainsKey(Index(tableFenteren)) && vs_ile_wierszy[Index(tableFenteren)] > 1;
+			vs_wielokrotny = vs_ile_wierszy.ContainsKey(Index(tableFenteren)) && vs_ile_wierszy[Index(tableFenteren)] > 1 && vs_wydrukowane.Add(tableFenteren.FenviVo.SY_asortymentu_Z + Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2"));
 			return true;
 		}
 
