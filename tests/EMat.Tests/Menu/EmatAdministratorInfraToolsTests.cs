@@ -80,7 +80,7 @@ namespace EMat.Tests.Menu
             }
         }
 
-        /// <summary>Zerowanie zleceń: after a yes the cards and cost centres of the orders are zeroed; a card of an order not held stays.</summary>
+        /// <summary>Zerowanie zleceń: after a yes the cards and cost centres of the orders are zeroed (a card of an order not held stays) and the orders' dates set anew.</summary>
         [Fact]
         public void ZerowanieZlecenZeroesTheCardsAndCostCentresOfTheOrdersOnYes()
         {
@@ -98,6 +98,8 @@ namespace EMat.Tests.Menu
             var order = new TableSZlec();
             order.SyZak.SY_zakladu_Z = 1;
             order.SyZlec.Zlecenie_Z = "ZL-1";
+            order.DzOtw = new DateTime(2024, 5, 3);
+            order.DzZam = new DateTime(2025, 1, 31);
             order.Insert();
             foreach (string zlec in new[] { "ZL-1", "ZL-2" })
             {
@@ -126,6 +128,8 @@ namespace EMat.Tests.Menu
                 .Select(r => r[0] + " " + string.Join(" ", r.Skip(1).Select(v => Convert.ToDecimal(v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)))));
             Assert.Equal("0 0 0", string.Join(" ", Operator.Rows("EMATSQL", "SELECT KosztBO, Koszt01, Przych12 FROM zlecmpk").Single()
                 .Select(v => Convert.ToDecimal(v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))));
+            // The order opens on 1 January of the parameters' year and is no longer closed.
+            Assert.Equal("20260101 00000000", string.Join(" ", Operator.Rows("EMATSQL", "SELECT DzOtw, DzZam FROM szlec").Single()));
         }
 
         [Fact]

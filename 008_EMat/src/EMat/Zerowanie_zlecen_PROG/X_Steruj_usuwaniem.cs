@@ -1,5 +1,6 @@
 // Written from its callers (Zerowanie_zlecen_PROG.RowFinalize runs it after "Zerować zlecenia?"; Zeruj_Kartoteke and Zeruj_MPK read
-// parent.tableSZlec): walks the orders and zeroes, for each, its order cards (Zeruj_Kartoteke) and its cost-centre rows (Zeruj_MPK).
+// parent.tableSZlec): walks the orders and zeroes, for each, its order cards (Zeruj_Kartoteke) and its cost-centre rows (Zeruj_MPK);
+// as the window says, the order's opening date becomes 1 January of the parameters' year and its closing date is cleared.
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -43,6 +44,8 @@ namespace EMat.Zerowanie_zlecen_PROG
 		}
 		private void RowInitialize()
 		{
+			tableSZlec.DzOtw = Language.DVal("01.01." + Language.Str(parent.tableParEmatLink0.Rok.Rok, "####"), "DD.MM.YYYY");
+			tableSZlec.DzZam = Dates.InitialDate;
 			if (TaskZeruj_Kartoteke != null) TaskZeruj_Kartoteke.Terminate();
 			TaskZeruj_Kartoteke = Zeruj_Kartoteke.Provide(this);
 			TaskZeruj_Kartoteke.Run();
@@ -52,7 +55,7 @@ namespace EMat.Zerowanie_zlecen_PROG
 		}
 		private void InitDatabase()
 		{
-			tableSZlec.SetFields("SyZak,SyZlec");
+			tableSZlec.SetFields("SyZak,SyZlec,DzOtw,DzZam");
 			tableSZlec.CreateTable();
 			tableSZlec.SetWhereFilter("");
 			tableSZlec.SetOrder(tableSZlec.GetKey(1, true));
@@ -62,13 +65,15 @@ namespace EMat.Zerowanie_zlecen_PROG
 		}
 		public virtual void Run()
 		{
-			// The orders are only read ('Q'); the zeroing tasks write the cards.
-			executionControl = new ExecutionControl('Q', true, true, true, true);
+			// The orders' dates are written here; the zeroing tasks write the cards.
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 			{
 				RowInitialize();
+				if (executionControl.IsUpdateMode)
+					tableSZlec.Update();
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
@@ -96,6 +101,8 @@ namespace EMat.Zerowanie_zlecen_PROG
 				tableSZlec.ReadIdentity(row);
 				tableSZlec.ReadSyZak(row);
 				tableSZlec.ReadSyZlec(row);
+				tableSZlec.ReadDzOtw(row);
+				tableSZlec.ReadDzZam(row);
 				loaded = true;
 			}
 			executionControl.CurrentDataRow = RowNumber;
