@@ -22,46 +22,25 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        private static void Line(int store, int sheet, int position, string item, decimal book, decimal counted, decimal price)
-        {
-            var row = new TableROB_Inw();
-            row.SyZak.SY_zakladu_Z = 1;
-            row.SyMag.SY_magazynu_Z = store;
-            row.NrArk.SY_zakladu_Z = sheet;
-            row.NrPoz.NR_dokumentu = position;
-            row.FenviVo.SY_asortymentu_Z = item;
-            row.NaMat.NZ_asortymentu = "NAZWA " + item;
-            row.IloKs.ilosc = book;
-            row.IloIn.ilosc = counted;
-            row.CenaEw.Cena = price;
-            row.WarKs.wartosc = book * price;
-            row.Insert();
-        }
-
+        /// <summary>
+        /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, 3 in the books for 30,00) is listed by Aktualizacja ark.
+        /// spisowych, F5 counts 7 there at 10,00, and Wydruk arkuszy spisowych prints the count; the sheet of store 3 stays as it was.
+        /// </summary>
         [Fact]
-        public void AktualizacjaArkSpisowychListsTheStoresCountSheetAndF5WritesTheCountedQuantityAndDifference()
+        public void AktualizacjaArkSpisowychListsTheSheetMadeByTworzenieArkuszyAndWritesTheCountThatWydrukArkuszyPrints()
         {
-            WorkingMonth(2026, 1);
-            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
-            new TableSZakl().CreateTable();
-            new TableSMag().CreateTable();
-            new TableFenteren().CreateTable();
-            new TableROB_Inw().CreateTable();
-            foreach (string table in new[] { "szakl", "smag", "fenteren" })
-                Sql("EMATSQL", "DELETE FROM " + table);
-            Sql("INFRA_ROB", "DELETE FROM e_rob42");
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 1;
-            plant.NaZak.nazwa = "ZAKLAD GLOWNY";
-            plant.Insert();
-            var store = new TableSMag();
-            store.SyZak.SY_zakladu_Z = 1;
-            store.SyMag.SY_magazynu_Z = 2;
-            store.NaMag.nazwa = "MAGAZYN GLOWNY";
-            store.Insert();
-            Line(2, 1, 1, "RURA", 10, 0, 2.50m);
-            Line(2, 1, 2, "KLUCZ", 4, 4, 1.00m);
-            Line(3, 1, 1, "ZAWOR", 7, 0, 3.00m);
+            PlantAndSheets();
+            Sql("EMATSQL", "DELETE FROM nginw WHERE SyMag = 2");
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("INFRA_ROB", "e_rob42", () => new TableROB_Inw().CreateTable());
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2, "IloIn", 1);
+            Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
+                question => question.StartsWith("Utworzyć"), null,
+                window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
+                window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
             string listed = null;
             decimal shownBook = -1;
@@ -74,10 +53,14 @@ namespace EMat.Tests.Menu
                 var change = MenuJob.Window<EMat.TalreLio.F4_F5>();
                 if (Read(seen) | Decide(seen, false))
                     return false;
+                if (step < 5 && seen.Any(message => message.StartsWith("Brak arkuszy")))
+                    step = 5; // no sheet to list: the operator leaves the window
                 if (step == 0 && list == null && Ready(window))
                 {
-                    // The one plant and store came in by themselves: the operator goes past the last field.
+                    // The operator names plant 1 and store 2 and goes past the last field.
                     step = 1;
+                    window.ve_SyZak.SY_zakladu_Z = 1;
+                    window.ve_SyMag.SY_magazynu_Z = 2;
                     Later(window, () => window.PerformGUI(window.recordFinalizeControl.TabIndex, true, true));
                 }
                 else if (step == 1 && change == null && Ready(list))
@@ -95,10 +78,11 @@ namespace EMat.Tests.Menu
                 }
                 else if (step == 3 && Ready(change))
                 {
-                    // 12 counted at 2.50, then OK.
+                    // 7 counted at 10,00, then OK.
                     step = 4;
                     shownBook = change.ve_IloKs.ilosc;
-                    change.ve_IloIn.ilosc = 12;
+                    change.ve_IloIn.ilosc = 7;
+                    change.ve_CenaEw.Cena = 10;
                     Event(change, EventDefs.EventUserAction1);
                 }
                 else if (step == 4 && change == null && list != null)
@@ -116,10 +100,13 @@ namespace EMat.Tests.Menu
             }));
 
             Assert.Equal(6, step);
-            Assert.Equal("RURA", listed);
-            Assert.Equal(10m, shownBook);
-            // 12 counted against 10 in the books at 2.50: a difference of 5.00; the other lines stay.
-            Assert.Equal(new[] { "2,1,12,5", "2,2,4,0", "3,1,0,0" }, Listed("INFRA_ROB", "SELECT SyMag, NrPoz, IloIn, WarRoz FROM e_rob42 ORDER BY SyMag, NrPoz"));
+            Assert.Equal("A-1", listed);
+            Assert.Equal(3m, shownBook);
+            // 7 counted against 3 in the books at 10,00: a difference of 40,00; store 3's line stays.
+            Assert.Equal(new[] { "2,A-1,3,7,40", "3,ZAWOR,2,1,0" }, Listed("EMATSQL", "SELECT SyMag, FenviVo, IloKs, IloIn, WarRoz FROM inw ORDER BY SyMag"));
+            string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
+                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; window.ve_Druk_il_po_spisie = true; });
+            Assert.Matches(@"T RURA.* 7,000", printed);
         }
 
         /// <summary>The plant 1 with its stores 2 and 3, and the sheet heads of both stores.</summary>
