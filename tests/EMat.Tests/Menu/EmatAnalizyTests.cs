@@ -170,6 +170,44 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Syntet.specyf.obrotów dokum. for March 2026, all stores of all plants (variant A) with the plants' totals: plant 1 receives
+        /// 100,00 in its store 2 and 20,00 in its store 3, plant 4 receives 7,00 and 1,00 in its stores of the same numbers; each
+        /// plant's receipts total its own stores', and the enterprise's all four.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotowDokumTotalsEachPlantOverItsOwnStores()
+        {
+            using (ProgramStart())
+            {
+                WorkingMonth(2026, 3);
+                Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+                Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+                Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+                Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+");
+                Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD 1");
+                Row("EMATSQL", "szakl", "SyZak", 4, "NaZak", "T ZAKLAD 4");
+                foreach (var line in new[] { new object[] { 1, 2, 100m }, new object[] { 1, 3, 20m }, new object[] { 4, 2, 7m }, new object[] { 4, 3, 1m } })
+                {
+                    Row("EMATSQL", "smag", "SyZak", line[0], "SyMag", line[1], "NaMag", "T MAGAZYN " + line[1]);
+                    Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", line[0], "SyMag", line[1], "SyDok", "TP", "NrDok", line[1], "LpDow", 1, "FenviVo", "A-1", "WarEw", line[2]);
+                }
+
+                string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>("mainMenuEntryEMAT_Analizy_Syntet_specyf_jalbetow_dokum_", w =>
+                {
+                    w.ve_Rodzaj_wydr = "A";
+                    w.ve_sum_zakl = true;
+                    w.ve_Miesiac_od.Miesiac = 3;
+                    w.ve_Miesiac_do.Miesiac = 3;
+                });
+
+                Assert.Equal(new[] { "120,00", "8,00", "128,00" }, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
+        /// <summary>
         /// Prints with the window of type T as it opens, on the receipts of March 2026 from the suppliers 501 (two documents: 50,00
         /// and 30,00) and 502 (20,00), plant 1, store 2, whose short names the contractors' dictionary holds under the parameters'
         /// kind of suppliers; the document kind TZ is a domestic purchase.

@@ -1216,6 +1216,13 @@ public class Wydruk : Form
 				v_il_mag = 0;
 				v_il_zak = Numbers.Add(v_il_zak, 1);
 			}
+			// The plant's opening, receipt and issue totals restart for each plant, as the warehouse's do for each warehouse.
+			v_BO_OPR_ZAK.wartosc = 0;
+			v_BO_BIE_ZAK.wartosc = 0;
+			v_PRZ_OPR_ZAK.wartosc = 0;
+			v_PRZ_BIE_ZAK.wartosc = 0;
+			v_ROZ_OPR_ZAK.wartosc = 0;
+			v_ROZ_BIE_ZAK.wartosc = 0;
 		}
 		ProcessKeys(true);
 	}
