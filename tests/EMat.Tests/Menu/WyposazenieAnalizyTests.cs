@@ -25,13 +25,13 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        private static void Line(string document, int number, decimal value, int month = 3)
+        private static void Line(string document, int number, decimal value, int month = 3, int plant = 7, int post = 10)
         {
             var line = new TableTranWyp();
             line.Rok.Rok = 2031;
             line.Mies = month;
-            line.SyZak.SY_zakladu_Z = 7;
-            line.SyStan.Konto_anal_ = 10;
+            line.SyZak.SY_zakladu_Z = plant;
+            line.SyStan.Konto_anal_ = post;
             line.SyMOd.Konto_anal_ = 5;
             line.SyDok.SY_dokumentu_Z = document;
             line.NrDok.NR_dokumentu = number;
@@ -43,8 +43,8 @@ namespace EMat.Tests.Menu
             var header = new TableDokOperWyp();
             header.Rok.Rok = 2031;
             header.Mies = month;
-            header.SyZak.SY_zakladu_Z = 7;
-            header.SyStan.Konto_anal_ = 10;
+            header.SyZak.SY_zakladu_Z = plant;
+            header.SyStan.Konto_anal_ = post;
             header.SyMOd.Konto_anal_ = 5;
             header.SyDok.SY_dokumentu_Z = document;
             header.NrDok.NR_dokumentu = number;
@@ -104,6 +104,34 @@ namespace EMat.Tests.Menu
                 Assert.Matches(@"ZW.*330,00", printed);
                 Assert.Matches(@"LT.*40,00", printed);
                 Assert.DoesNotContain("999", printed);
+            }
+        }
+
+        /// <summary>
+        /// All cost posts of all plants (kind A): plant 7 receives 330,00 at its post 10 and 20,00 at its post 11, plant 8 receives
+        /// 7,00 and 1,00 at posts of the same numbers; each plant's receipts total its own posts', and the enterprise's all four.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotDokumWypTotalsEachPlantOverItsOwnPosts()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
+            {
+                Documents();
+                Line("ZW", 5, 20m, 3, 7, 11);
+                Line("ZW", 6, 7m, 3, 8, 10);
+                Line("ZW", 7, 1m, 3, 8, 11);
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
+                {
+                    var window = MenuJob.Window<EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                Assert.Equal(new[] { "350,00", "8,00", "358,00" }, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
             }
         }
             /// <summary>

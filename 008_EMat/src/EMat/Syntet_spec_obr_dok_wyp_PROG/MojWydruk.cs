@@ -1171,7 +1171,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
         }
 
         /// <summary>
-        /// Opens a plant group. Nothing happens in "E" mode. It needs four free lines. Starting a
+        /// Opens a plant group. Nothing is printed in "E" mode. It needs four free lines. Starting a
         /// plant resets the cost-centre count and counts plants for the test in TaskFinalize.
         /// </summary>
         public virtual void ChangeInitialize_field_SyZakPREFIX()
@@ -1199,6 +1199,11 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
                 this.v_il_zak = this.v_il_zak + 1;
             }
 
+            // The plant's receipt and issue totals restart for each plant, as the cost centre's do for each cost centre.
+            this.v_PRZ_OPR_ZAK.wartosc = new decimal(0);
+            this.v_PRZ_BIE_ZAK.wartosc = new decimal(0);
+            this.v_ROZ_OPR_ZAK.wartosc = new decimal(0);
+            this.v_ROZ_BIE_ZAK.wartosc = new decimal(0);
             this.ProcessKeys(true);
         }
 
