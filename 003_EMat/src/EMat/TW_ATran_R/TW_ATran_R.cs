@@ -9,9 +9,9 @@ using LannoDex;
 namespace EMat.TW_ATran_R
 {
 	/// <summary>
-	/// Carries the document lines (tran) of the years before PAR_Rok_Do_Przepisa over into the
-	/// archive: for each such line LW writes the ATran record and the line is deleted from tran,
-	/// as TW_AFifo_RM does with the FIFO/LIFO lots before its month.
+	/// Copies the document lines (tran) of the year PAR_Rok_Do_Przepisa into the archive, as
+	/// TW_ADokOper_R copies the year's documents: for each line LW writes the ATran record; tran
+	/// itself is not changed (the year's close deletes the earlier years' lines in X_TRAN).
 	/// SET_49 copies by field NUMBER over the chain (this program, LW, SET_49): pass n copies field
 	/// 9+n-1 into field 65+n-1. So this program registers exactly PAR_Rok_Do_Przepisa (field 1) and
 	/// tran's first 56 fields in LW's order (fields 2-57: the keys Rok..LpDow, then DzWyst at 9 ..
@@ -28,7 +28,7 @@ namespace EMat.TW_ATran_R
 		public Tabletran tabletran = new Tabletran();
 		public DataEngine DataSourcetabletran;
 		public LW TaskLW;
-		/// <summary>Lines carried over by the last run.</summary>
+		/// <summary>Lines copied by the last run.</summary>
 		public int Przeniesiono;
 
 		public TW_ATran_R()
@@ -111,12 +111,12 @@ namespace EMat.TW_ATran_R
 			tabletran.RegisterRozlKurs(reflect);
 		}
 
-		/// <summary>The lines of the years before PAR_Rok_Do_Przepisa, in key order.</summary>
+		/// <summary>The lines of the year PAR_Rok_Do_Przepisa, in key order.</summary>
 		private void InitDatabase()
 		{
 			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,LpDow,DzWyst,DzReal,FenviVo,WyrCen,Ilo,CenaEw,CenaSp,CenaPrz,WarEw,WarSprz,WarPrz,WarRab,WarVAT,WMarD,WKoZak,ProRab,ProVat,ProMarH,ProMarD,StoVat,RoAs,PrzeTran,LpDz,Konto1,Konto2,Konto3,GRZ,ZD,data1,BELMEVEL,FifoLifoPrzepisz,MPK_1,MPK_2,MPK_3,SyBranz,CenaPrzedUp,LpDowBHP,IloRzeczywPETROL,Opis,Log3,KRST,DSP,DzPartii,NrKolPartii,RoznKurs,SyWal,KursNab,OdchKurs,RozlKurs");
 			tabletran.CreateTable();
-			tabletran.SetWhereFilter("(Rok < @RokMin)");
+			tabletran.SetWhereFilter("(Rok = @RokMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));
 			DataSourcetabletran = tabletran.GetSource();
 			if (DataSourcetabletran != null)
@@ -128,7 +128,7 @@ namespace EMat.TW_ATran_R
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('D', true, true, true, true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			Przeniesiono = 0;
 			InitDatabase();
@@ -136,8 +136,6 @@ namespace EMat.TW_ATran_R
 			{
 				TaskLW = LW.Provide(this);
 				TaskLW.Run();
-				if (executionControl.IsDeleteMode)
-					tabletran.Delete();
 				Przeniesiono++;
 				executionControl.ApplicationEvents();
 			}
@@ -163,7 +161,7 @@ namespace EMat.TW_ATran_R
 			if (TaskLW != null) TaskLW.CloseForm();
 		}
 
-		/// <summary>Line RowNumber of the lines read; Esc stops (what is carried over stays).</summary>
+		/// <summary>Line RowNumber of the lines read; Esc stops (what is copied stays).</summary>
 		public virtual bool RowLoadData(int RowNumber)
 		{
 			executionControl.DisableKeys = true;
