@@ -96,13 +96,28 @@ namespace EMat.Tests.Menu
             }
         }
 
-        /// <summary>Tworzenie archiwum rocznego: its C# routine stands in no file, so the entry opens no window, asks nothing and leaves no task.</summary>
+        /// <summary>Tworzenie archiwum rocznego: the working year's documents and lines go into the archive, the other year's stay out, and the count is told.</summary>
         [Fact]
-        public void TworzenieArchiwumRocznegoOpensNoWindowAndAsksNothing()
+        public void TworzenieArchiwumRocznegoCopiesTheWorkingYearsDocumentsAndLinesIntoTheArchive()
         {
+            SignIn("EM: Tworzenie archiwum");
+            ProgramParameters(par => { });
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "adokoper", () => new TableADokOper().CreateTable());
+            Empty("EMATSQL", "atran", () => new TableATran().CreateTable());
+            foreach (int rok in new[] { 2025, 2026 })
+            {
+                Row("EMATSQL", "dokoper", "Rok", rok, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "RW", "NrDok", 7, "Koment", "dok " + rok);
+                Row("EMATSQL", "tran", "Rok", rok, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "RW", "NrDok", 7, "LpDow", 1, "FenviVo", "A-" + rok, "Ilo", 4);
+            }
+
             var seen = Batch("mainMenuEntryEMAT_Zamkniecie_okresow_Tworzenie_archiwum_rocznego");
 
-            Assert.Empty(seen);
+            Assert.Contains(seen, s => s.Contains("Utworzono archiwum roku 2026") && s.Contains("Dokumentów (ADokOper): 1") && s.Contains("Pozycji (ATran): 1"));
+            Assert.Equal(new[] { "2026,3,RW,7,dok 2026" }, Listed("EMATSQL", "SELECT Rok, Mies, SyDok, NrDok, Koment FROM adokoper"));
+            Assert.Equal(new[] { "2026,7,1,A-2026,4" }, Listed("EMATSQL", "SELECT Rok, NrDok, LpDow, FenviVo, Ilo FROM atran"));
+            Assert.Equal(2, Rows("EMATSQL", "SELECT * FROM tran").Count);
             Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
         }
     }
