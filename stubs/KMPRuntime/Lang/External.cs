@@ -29,14 +29,16 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// Runs a command line of the operating system's shell; its exit code (waiting), else 0. A
-        /// command that is only a program file (.exe) is started as it stands: outside Windows, Mono
-        /// runs it, where the shell could not.
+        /// command that starts with a program file (.exe, as Files.Local finds it) is that program, started
+        /// with the rest of the line as its arguments: outside Windows, Mono runs it, where the shell could not.
         /// </summary>
         public static int ExternalProgramCall(string command, bool wait)
         {
             bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            string program = (command ?? "").Trim().Trim('"');
-            var info = program.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(program) ? new ProcessStartInfo(program)
+            string line = (command ?? "").Trim();
+            int exe = line.IndexOf(".exe", StringComparison.OrdinalIgnoreCase) + 4;
+            string program = exe < 4 ? "" : Files.Local(line.Substring(0, exe).TrimStart('"'));
+            var info = exe >= 4 && File.Exists(program) ? new ProcessStartInfo(program, line.Substring(exe).TrimStart('"').Trim())
                 : new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh",
                 windows ? "/c " + command : "-c \"" + (command ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
             info.UseShellExecute = false;

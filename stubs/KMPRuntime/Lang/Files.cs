@@ -11,8 +11,23 @@ namespace KMPRuntime.Lang
         /// <summary>Whether the file or the folder exists.</summary>
         public static bool Exists(string path)
         {
-            path = InitData.Translate(path);
+            path = Local(path);
             return !string.IsNullOrEmpty(path) && (File.Exists(path) || Directory.Exists(path));
+        }
+
+        /// <summary>
+        /// The path with its logical names replaced; a Windows path (c:\infra_cs\jpk\magicjpk.exe) that names nothing on
+        /// this machine is the file of that path without its drive in the program's folder (infra_cs/jpk/magicjpk.exe),
+        /// where one stands there: the outside programs that the project brings are built there.
+        /// </summary>
+        public static string Local(string path)
+        {
+            path = InitData.Translate(path);
+            if (string.IsNullOrEmpty(path) || File.Exists(path) || Directory.Exists(path)
+                || !System.Text.RegularExpressions.Regex.IsMatch(path, @"^[A-Za-z]:[\\/]"))
+                return path;
+            string local = Path.Combine(Path.GetDirectoryName(typeof(Files).Assembly.Location), path.Substring(3).Replace('\\', '/'));
+            return File.Exists(local) || Directory.Exists(local) ? local : path;
         }
 
         private static bool FileExists(ref string path)
