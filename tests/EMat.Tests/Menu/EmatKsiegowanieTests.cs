@@ -111,8 +111,12 @@ namespace EMat.Tests.Menu
             Assert.Equal("True", Shown(Rows("EMATSQL", "SELECT Akcept FROM dokoper WHERE SyZak = 71 AND SyDok = 'RW' AND NrDok = 7").Single()));
         }
 
+        /// <summary>
+        /// JPK za okres: the taxpayer of the form parameters of symbol JPK and the year to date; OK and the export's question
+        /// answered yes write the work file, which magicjpk turns into the JPK_MAG file beside it, with the period's transfer.
+        /// </summary>
         [Fact]
-        public void JpkTakesTheTaxpayerFromTheFormParametersOfSymbolJpkAndTheYearToDateAsItsPeriod()
+        public void JpkTakesTheTaxpayerAndTheYearToDateAndWritesThePeriodsDocumentsIntoTheJpkFile()
         {
             new TableParFormularze().CreateTable();
             Sql("EMATSQL", "DELETE FROM parform");
@@ -126,18 +130,29 @@ namespace EMat.Tests.Menu
                 form.Rodzaj_podatnika = "2";
                 form.Insert();
             }
-            DateTime signedInDate = Users.LoggedUserDate;
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "MM", "MM", true);
+            Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "MM", "NrDok", 7, "DzWyst", new DateTime(2026, 3, 5));
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "MM", "NrDok", 7, "LpDow", 1, "FenviVo", "A-1", "Ilo", 4, "CenaEw", 12.5, "WarEw", 50);
+            Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "Blacha", "Jemi1", "kg");
+            DateTime signedInDate = Users.LoggedUserDate, started = DateTime.Now.AddSeconds(-1);
             Users.LoggedUserDate = new DateTime(2026, 5, 14);
             string shown = null;
+            var seen = new List<string>();
             try
             {
                 Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_JPK_za_okres", () =>
                 {
                     var window = MenuJob.Window<EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR>();
+                    if (DecideBy(seen, question => true) | Read(seen))
+                        return false;
                     if (window != null && window.v_Okres_DO.Data.Year > 1)
                         if (window != null && Settled(window))
                             Steps(window, () => shown = string.Join(" ", window.v_Nazwa_1.Trim(), window.v_Nip.Trim(), window.v_Rodzaj_podatnika.Trim(),
-                        window.v_Okres_OD.Data.ToString("yyyy-MM-dd"), window.v_Okres_DO.Data.ToString("yyyy-MM-dd")), () => Click(window.ButtonAnuluj));
+                        window.v_Okres_OD.Data.ToString("yyyy-MM-dd"), window.v_Okres_DO.Data.ToString("yyyy-MM-dd")), () => Click(window.ButtonOK));
                     return false;
                 }));
             }
@@ -147,6 +162,22 @@ namespace EMat.Tests.Menu
             }
 
             Assert.Equal("Huta Zielona 5260001246 2 2026-01-01 2026-05-31", shown);
+            Assert.Contains("Wykonać export danych ?", seen);
+            Assert.DoesNotContain(seen, s => s.StartsWith("Brak"));
+            var jpk = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("ROB*.xml").Where(f => f.LastWriteTime >= started).Single();
+            try
+            {
+                var xml = System.Xml.Linq.XDocument.Load(jpk.FullName);
+                Func<string, string> value = name => xml.Descendants().Single(e => e.Name.LocalName == name).Value;
+                Assert.Equal("5260001246 Huta Zielona 2026-01-01 2026-05-31", string.Join(" ", value("NIP"), value("PelnaNazwa"), value("DataOd"), value("DataDo")));
+                Assert.Equal("MM 7 2026-03-05 A-1 BLACHA 4.000 KG 12.50 50.00 1 50.00", string.Join(" ", value("NumerMM"), value("DataMM"), value("KodTowaruMM"),
+                    value("NazwaTowaruMM"), value("IloscWydanaMM"), value("JednostkaMiaryMM"), value("CenaJednMM"), value("WartoscPozycjiMM"), value("LiczbaMM"), value("SumaMM")));
+            }
+            finally
+            {
+                System.IO.File.Delete(jpk.FullName);
+                System.IO.File.Delete(System.IO.Path.ChangeExtension(jpk.FullName, ".TMP"));
+            }
         }
 
         [Fact]
