@@ -1,7 +1,8 @@
 // Written from its callers (Selekcja runs it for each of 24 months of a card: Run(year, month); Nowa_strona__1 and the
 // layouts Report_Jeden_miesiac_Pozycja_* name it and its tableTranWyp / tableDokOperWypLink22); no file held it. Ported
 // from _Jeden_miesiac of the stock card print (008 CalneLor_kartoteki_magaz_PROG): TranWyp/DokOperWyp of the card's
-// cost centre and responsible person in place of TRAN/DOKOPER of the warehouse; the month net columns, which that
+// cost centre and responsible person in place of TRAN/DOKOPER of the warehouse, the equipment's document kinds (SDokW) in place
+// of the stock's (SDok); the month net columns, which that
 // print shows by its WYSUMKAST setting, stay empty (this program reads no such setting).
 using System;
 using KMPRuntime;
@@ -42,7 +43,7 @@ namespace CalneLor_kartoteki_wyposazenia
 		
 		public TableTranWyp tableTranWyp = new TableTranWyp();
 		public TableDokOperWyp tableDokOperWypLink22 = new TableDokOperWyp();
-		public TableSDok tableSDokLink34 = new TableSDok();
+		public TableSDokW tableSDokLink34 = new TableSDokW();
 		
 		public virtual DataRok PAR_wydr_za_rok
 			{
@@ -450,11 +451,6 @@ namespace CalneLor_kartoteki_wyposazenia
 					TaskNowa_strona__1 = Nowa_strona__1.Provide(this);
 					TaskNowa_strona__1.Run();
 					}
-				// The printout totals collect only the months that were actually printed.
-				parent.POM_wydr_przych_ILO.ilosc = parent.POM_wydr_przych_ILO.ilosc + parent.parent.Za_m_c_przych_ilosc.ilosc;
-				parent.POM_wydr_przych_WAR.wartosc = parent.POM_wydr_przych_WAR.wartosc + parent.parent.Za_m_c_przych_wart_.wartosc;
-				parent.POM_wydr_rozch_ILO.ilosc = parent.POM_wydr_rozch_ILO.ilosc + parent.parent.Za_m_c_rozch_ilosc.ilosc;
-				parent.POM_wydr_rozch_WAR.wartosc = parent.POM_wydr_rozch_WAR.wartosc + parent.parent.Za_m_c_rozch_wartosc.wartosc;
 				}
 			// These two sets of totals grow for every month, printed or not. This lets later
 			// months show the correct carried-over line and running balance. They must be added
