@@ -258,8 +258,9 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Kartoteka wyposażenia: plant 1 (the only one), the card of IDX-W at post 5, person 7 (opening 2 / 100,00) and its
-        /// March receipt PW 41 (1 / 50,00, posted); the operator takes plant 1, post 5 and person 7, confirms and prints to a file: the card, the
-        /// document's line and the stock carried to the next month.
+        /// March receipt PW 41 (1 / 50,00, posted; PW a receipt of the equipment's document kinds); the operator takes plant 1, post 5
+        /// and person 7, confirms and prints to a file: the card, the document's line with its receipt, the stock carried to the next
+        /// month and the print's total of the receipt once.
         /// </summary>
         [Fact]
         public void KartotekaWyposazeniaPrintsTheCardWithItsMonthsDocumentAndStock()
@@ -268,11 +269,11 @@ namespace EMat.Tests.Menu
             new TableKaWyp().CreateTable();
             new TableTranWyp().CreateTable();
             new TableDokOperWyp().CreateTable();
-            new TableSDok().CreateTable();
+            new TableSDokW().CreateTable();
             new TableFenteren().CreateTable();
             new TableSZakl().CreateTable();
             new TableSMod().CreateTable();
-            foreach (string table in new[] { "paremat", "kawyp", "tranwyp", "dokoperw", "sdok", "fenteren", "szakl", "smod" })
+            foreach (string table in new[] { "paremat", "kawyp", "tranwyp", "dokoperw", "sdokw", "fenteren", "szakl", "smod" })
                 Sql("EMATSQL", "DELETE FROM " + table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
@@ -284,7 +285,7 @@ namespace EMat.Tests.Menu
             plant.SyZak.SY_zakladu_Z = 1;
             plant.NaZak.nazwa = "ZAKLAD NR1";
             plant.Insert();
-            var sdok = new TableSDok();
+            var sdok = new TableSDokW();
             sdok.SyDok.SY_dokumentu_Z = "PW";
             sdok.Przych.Plus_minus_P = "+";
             sdok.Insert();
@@ -346,7 +347,9 @@ namespace EMat.Tests.Menu
             Assert.Contains("WIERTARKA NR1", printed);
             Assert.Contains("PRZYJECIE NR1", printed);
             Assert.Contains("Obroty za miesiąc", printed);
+            Assert.Matches(@"PRZYJECIE NR1\s+50,00\s+1,000\s+50,00\s+3,000\s+150,00", printed);
             Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
+            Assert.Matches(@"O g ó ł e m   n a   w y d r u k u\s+50,00\s+0,00\s+150,00", printed);
         }
 
         /// <summary>
