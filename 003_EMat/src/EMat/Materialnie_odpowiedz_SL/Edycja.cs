@@ -14,7 +14,10 @@ namespace EMat.Materialnie_odpowiedz_SL
 	/// person's number (ve_MOd) and name (ve_NaMOd). P_Modyfikacja selects change mode ("Zmiana",
 	/// the person under the list's cursor, only the name editable: Zapisz finds the row by the
 	/// three keys); otherwise "Nowy", starting from the list's plant and cost-centre filter. OK (OK
-	/// task) sets v_bylo_ok and closes; on closing with v_bylo_ok the person is saved (Zapisz).
+	/// task) sets v_bylo_ok and closes; on closing with v_bylo_ok the person is saved (Zapisz). A new
+	/// person is refused, as the siblings' edit forms refuse theirs, where the plant is not in the
+	/// plants' dictionary (SZakl), the cost centre not among the plant's (StanKosz) or the key is
+	/// one that a person holds (SMod).
 	/// </summary>
 	public class Edycja : Form
 	{
@@ -30,6 +33,7 @@ namespace EMat.Materialnie_odpowiedz_SL
 		private Datanazwa data_ve_NaMOd = new Datanazwa();
 		public OK TaskOK;
 		public Zapisz TaskZapisz;
+		public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
 		public TextBox Editve_Zak_SY_zakladu_Z, Editve_Stn_Konto_anal_, Editve_MOd_Konto_anal_, Editve_NaMOd_nazwa;
 		public Button ButtonOK;
 
@@ -146,9 +150,50 @@ namespace EMat.Materialnie_odpowiedz_SL
 		public virtual void EventCustomActivationUser_Action_1()
 		{
 			ReadControls();
+			if (!P_Modyfikacja && !Sprawdz())
+				return;
 			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
+		}
+
+		/// <summary>The new person's plant, cost centre and key checked in turn; the first refusal is shown and its field takes the cursor.</summary>
+		private bool Sprawdz()
+		{
+			TableSZakl zaklad = new TableSZakl();
+			zaklad.CreateTable();
+			zaklad.SetWhereFilter("(SyZak = @SyZakMin)");
+			if (!Jest(zaklad.GetSource(), "SyZakMin", zaklad.PrepareSyZak(ve_Zak.SY_zakladu_Z)))
+				return Odmowa("Taki zakład nie istnieje ...", Editve_Zak_SY_zakladu_Z);
+			TableStanKosz stanowisko = new TableStanKosz();
+			stanowisko.CreateTable();
+			stanowisko.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+			if (!Jest(stanowisko.GetSource(), "SyZakMin", stanowisko.PrepareSyZak(ve_Zak.SY_zakladu_Z), "SyStanMin", stanowisko.PrepareSyStan(ve_Stn.Konto_anal_)))
+				return Odmowa("Podane stanowisko kosztów nie występuje w wybranym zakładzie ...", Editve_Stn_Konto_anal_);
+			TableSMod osoba = new TableSMod();
+			osoba.CreateTable();
+			osoba.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin)");
+			if (Jest(osoba.GetSource(), "SyZakMin", osoba.PrepareSyZak(ve_Zak.SY_zakladu_Z), "SyStanMin", osoba.PrepareSyStan(ve_Stn.Konto_anal_), "SyMOdMin", osoba.PrepareSyMOd(ve_MOd.Konto_anal_)))
+				return Odmowa("Podany materialnie odpowiedzialny już istnieje ...", Editve_MOd_Konto_anal_);
+			return true;
+		}
+
+		/// <summary>Whether the source holds a row of the filter's values (name, value, ...).</summary>
+		private static bool Jest(KMPRuntime.Database.DataEngine zrodlo, params object[] wartosci)
+		{
+			for (int i = 0; i + 1 < wartosci.Length; i += 2)
+				zrodlo.AddQuery((string)wartosci[i], wartosci[i + 1]);
+			zrodlo.InitSource();
+			return zrodlo.HasRow(0);
+		}
+
+		private bool Odmowa(string komunikat, Control pole)
+		{
+			ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+			ProgiKomunikatVerify_PROC.Run(komunikat);
+			FormStack.Stack.MainHandlers.SetStatusMessage(komunikat);
+			pole.Focus();
+			return false;
 		}
 
 		public virtual void Run()
