@@ -159,13 +159,14 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Materialnie odpowiedzialni (one program under three entries, the last in EMAT > Obsługa zbiorów > Słowniki >
-        /// Partnerzy): F4 on the list opens the new person's form, OK writes him into the dictionary.
+        /// Partnerzy): F4 on the list opens the new person's form; OK refuses plant 2, not in the plants' dictionary, then the
+        /// key 1/5/3 that Nowak Anna holds, and writes the new person under a new key.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Materialnie_odpowiedzialni", 7)]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Materialnie_odpowiedzialni", 8)]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_", 9)]
-        public void MaterialnieOdpowiedzialniF4WritesTheNewPerson(string entry, int symbol)
+        public void MaterialnieOdpowiedzialniF4RefusesAPlantNotInItsDictionaryAndAKeyThatExistsAndWritesTheNewPerson(string entry, int symbol)
         {
             string persons = OwnTable("smod_t"), posts = OwnTable("stank_t"), plants = OwnTable("szakl_t"), parEmat = OwnTable("parem_t");
             TableParEmat.SetSource(parEmat);
@@ -178,9 +179,16 @@ namespace EMat.Tests.Menu
                 settings.CreateTable();
                 settings.Rok.Rok = 2026;
                 settings.Insert();
-                new TableStanKosz().CreateTable();
-                new TableSZakl().CreateTable();
                 new TableSMod().CreateTable();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 5;
+                post.Insert();
                 var known = new TableSMod();
                 known.SyZak.SY_zakladu_Z = 1;
                 known.SyStan.Konto_anal_ = 5;
@@ -188,32 +196,39 @@ namespace EMat.Tests.Menu
                 known.NaMOd.nazwa = "Nowak Anna";
                 known.Insert();
 
-                // F4 on the first list, the form filled and confirmed; then Esc, now and then, on the list (shown again after the save).
+                // F4 on the first list, the form filled and confirmed (refused twice, mended each time); then Esc, now and then,
+                // on the list (shown again after the save).
                 int step = 0, ticks = 0;
+                var seen = new List<string>();
                 Assert.False(MenuJob.Click(entry, () =>
                 {
                     var list = MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>();
                     var edit = MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>();
+                    if (Read(seen))
+                        return false;
                     if (step == 0 && Ready(list))
                     {
                         Event(list, EventDefs.KeyF4);
                         step = 1;
                     }
-                    else if (step == 1 && Ready(edit))
-                    {
-                        Type(edit.Editve_Zak_SY_zakladu_Z, "1");
-                        Type(edit.Editve_Stn_Konto_anal_, "5");
-                        Type(edit.Editve_MOd_Konto_anal_, symbol.ToString());
-                        Type(edit.Editve_NaMOd_nazwa, "Kowalski Jan");
-                        Click(edit.ButtonOK);
+                    else if (step == 1 && Steps(edit, () =>
+                        {
+                            Type(edit.Editve_Zak_SY_zakladu_Z, "2");
+                            Type(edit.Editve_Stn_Konto_anal_, "5");
+                            Type(edit.Editve_MOd_Konto_anal_, "3");
+                            Type(edit.Editve_NaMOd_nazwa, "Kowalski Jan");
+                            Click(edit.ButtonOK);
+                        },
+                        () => { Type(edit.Editve_Zak_SY_zakladu_Z, "1"); Click(edit.ButtonOK); },
+                        () => { Type(edit.Editve_MOd_Konto_anal_, symbol.ToString()); Click(edit.ButtonOK); }))
                         step = 2;
-                    }
                     else if (step == 2 && edit == null && list != null && ++ticks % 10 == 0)
                         Event(list, EventDefs.KeyEsc);
                     return false;
                 }));
                 Assert.Equal(2, step);
                 Assert.Empty(FormStack.Stack.Tasks);
+                Assert.Equal(new[] { "Taki zakład nie istnieje ...", "Podany materialnie odpowiedzialny już istnieje ..." }, seen);
 
                 Assert.Equal(new[] { "1 5 3 Nowak Anna", "1 5 " + symbol + " Kowalski Jan" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd, NaMOd FROM " + persons + " ORDER BY SyMOd").Select(Shown));
             }
