@@ -50,6 +50,8 @@ namespace SydaTia
             EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC folder = Repository.Provide<EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(null);
             folder.Run();
             string file = Path.Combine(Strings.STrim(folder.RET_Sciezka_do_temp_a.Pelny_plik), "ROZCHODY.csv");
+            // The folder is made where this machine lacks it (c:\temp\ ...), as the reports make theirs.
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             File.WriteAllLines(file, lines.ToArray(), System.Text.Encoding.UTF8);
             MessageBox.Show("Dokumenty rozchodu zapisano w pliku " + file, "ROZCHODY");
             return "OK";
