@@ -341,7 +341,9 @@ namespace KMPRuntime.Database
             if (string.IsNullOrEmpty(text)) { return 0; }
             DataTable result = null;
             int changed = 0;
-            using (OdbcConnection connection = Connect(database))
+            string on = database;
+            text = OnItsDatabase(text, ref on);
+            using (OdbcConnection connection = Connect(on))
             {
                 foreach (string statement in SplitStatements(text))
                 {
@@ -361,9 +363,15 @@ namespace KMPRuntime.Database
             string columns = string.IsNullOrWhiteSpace(fields) ? "*" : fields;
             // The tables read their id_num row key from column 0 (ReadIdentity), whatever fields
             // the program asked for.
-            if (columns != "*" && !Regex.IsMatch(columns, @"(^|[\s,\[`])id_num([\s,\]`]|$)", RegexOptions.IgnoreCase) && HasIdColumn())
+            bool named = Regex.IsMatch(columns, @"(^|[\s,\[`])id_num([\s,\]`]|$)", RegexOptions.IgnoreCase);
+            if (columns != "*" && !named && HasIdColumn())
             {
                 columns = "id_num, " + columns;
+            }
+            // A table that has no row key (a table of another database read as a work table) gives 0 for it.
+            else if (columns != "*" && named && !HasIdColumn())
+            {
+                columns = Regex.Replace(columns, @"(?<=^|[\s,])id_num(?=[\s,]|$)", "0 AS id_num", RegexOptions.IgnoreCase);
             }
             StringBuilder text = new StringBuilder("SELECT " + columns + " FROM " + source);
             if (!string.IsNullOrWhiteSpace(filter)) { text.Append(" WHERE " + filter); }
@@ -373,11 +381,12 @@ namespace KMPRuntime.Database
 
         private bool HasIdColumn()
         {
-            string name = source.Trim().Trim('[', ']', '`');
-            string key = database + "." + name;
+            string on = database;
+            string name = OnItsDatabase(source.Trim(), ref on).Trim('[', ']', '`');
+            string key = on + "." + name;
             bool known;
             if (hasIdColumn.TryGetValue(key, out known)) { return known; }
-            using (OdbcConnection connection = Connect(database))
+            using (OdbcConnection connection = Connect(on))
             using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*), SUM(COLUMN_NAME = 'id_num') FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ?", connection))
             {
                 command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name, Size = Math.Max(1, name.Length) });
@@ -390,6 +399,36 @@ namespace KMPRuntime.Database
                 }
             }
             return known;
+        }
+
+        /// <summary>
+        /// A table of another logical database, named with that database before its own name ([EMATSQL.kazlec], as a
+        /// logical name EmDir_2=EMATSQL. puts it before the table's name): the statement runs on that database and names
+        /// the table (and its name in quotes) without it.
+        /// </summary>
+        private static string OnItsDatabase(string text, ref string database)
+        {
+            foreach (Match named in Regex.Matches(text, @"\[(\w+)\.[^\]\.]+\]"))
+            {
+                string other = named.Groups[1].Value;
+                if (!IsDatabase(other)) { continue; }
+                database = other;
+                return text.Replace("[" + other + ".", "[").Replace("'" + other + ".", "'");
+            }
+            return text;
+        }
+
+        private static HashSet<string> databases;
+
+        /// <summary>Whether the settings file names a connection of that logical database.</summary>
+        private static bool IsDatabase(string name)
+        {
+            if (databases == null)
+            {
+                Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
+                databases = new HashSet<string>(config.ConnectionStrings.ConnectionStrings.Cast<ConnectionStringSettings>().Select(c => c.Name), StringComparer.OrdinalIgnoreCase);
+            }
+            return databases.Contains(name);
         }
 
         private static OdbcConnection Connect(string database)
