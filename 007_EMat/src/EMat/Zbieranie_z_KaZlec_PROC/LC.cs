@@ -275,7 +275,8 @@ namespace EMat.Zbieranie_z_KaZlec_PROC
 			
 			this.executionControl.CurrentDataRow = RowNumber;
 			
-			bool quit = true;
+			// The first record is always taken (the pass's one row); the pass ends after it, as its sibling steps' do.
+			bool quit = RowNumber != 0;
 			quit = quit || (Keyboard.PoolEscKey());
 			if(success && !quit) {
 				// reset dirty flags after every fetch
