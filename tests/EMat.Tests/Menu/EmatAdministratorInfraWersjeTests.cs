@@ -103,6 +103,21 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Przegladanie TYLKO ZLECA[MENU] with "W/Z" (all documents, with price markers): the collection gathers the order
+        /// cards into its work table, and the browser shows March's.
+        /// </summary>
+        [Fact]
+        public void PrzegladanieTylkoZlecaWithAllDocumentsShowsTheCollectedOrderCards()
+        {
+            var seen = new List<string>();
+
+            string shown = EmatPrzegladarkiTests.OrderCards("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladanie_TYLKO_ZLECAMENU", "W", seen);
+
+            Assert.Contains("T42-ZLEC", shown);
+            Assert.DoesNotContain(seen, s => s.StartsWith("Brak rekordów"));
+        }
+
+        /// <summary>
         /// Asortymenty wg.rodz.obr. of versions 1.5 and 1.6: the operator ticks domestic purchases in the window that the
         /// one plant and store fill, and prints to a file: the item's receipts of the year to date (January to the working
         /// day) and of the working month, the issue left out.

@@ -191,39 +191,49 @@ namespace EMat.Tests.Menu
             return told;
         }
 
+        /// <summary>
+        /// Dokumenty rozchodu with the default temporary folder (no [PARAMETRY]temp, none among the administrator's parameters):
+        /// c:\temp\, which this machine lacks in the working folder until the job makes it, gets ROZCHODY.csv.
+        /// </summary>
         [Fact]
-        public void DokumentyRozchoduWriteTheIssueLinesOfThePeriodAndItemRangeToTheReportFolder()
+        public void DokumentyRozchoduWriteTheIssueLinesOfThePeriodAndItemRangeToTheDefaultFolderMadeWhereMissing()
         {
             Documents();
-            string folder = Path.Combine(Path.GetTempPath(), "rozchody-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(folder);
-            string settings = InitData.FileName;
-            InitData.FileName = Path.GetTempFileName();
+            string admParam = Operator.OwnTable("admpar_t");
+            ViewMagicAdmParam.SetSource(admParam);
+            // The working folder holds no c:\temp\ (this machine's folder of that name) before the job.
+            if (Directory.Exists("c:/temp"))
+                Directory.Delete("c:/temp", true);
+            string file = null;
             try
             {
-                InitData.ConfigPut("[PARAMETRY]temp=" + folder, true);
-                string file = folder + "ROZCHODY.csv";
+                new ViewMagicAdmParam().CreateTable();
                 const string header = "Zakład;Magazyn;Dokument;Numer;Data;Indeks;Wyr.;Nazwa;Ilość;Cena;Wartość";
 
-                string told = InPeriod(2026, 3, () => Export(1, 2, 2026, "T28-A", "T28-A"));
-
-                Assert.Equal("Dokumenty rozchodu zapisano w pliku " + file, told);
-                Assert.Equal(new[]
+                using (Operator.Settings("[PARAMETRY]"))
                 {
-                    header,
-                    "977;1;T8R;2;2026-01-20;T28-A;0;T28 SRUBA;2,000;10,00;20,00",
-                    "977;1;T8R;3;2026-02-05;T28-A;0;T28 SRUBA;3,000;10,00;30,00",
-                }, File.ReadAllLines(file));
+                    string told = InPeriod(2026, 3, () => Export(1, 2, 2026, "T28-A", "T28-A"));
 
-                // A year with no documents: the header alone.
-                InPeriod(2026, 3, () => Export(1, 12, 2025, "T28-A", "T28-B"));
-                Assert.Equal(new[] { header }, File.ReadAllLines(file));
+                    Assert.StartsWith("Dokumenty rozchodu zapisano w pliku c:\\temp\\", told);
+                    file = told.Substring("Dokumenty rozchodu zapisano w pliku ".Length);
+                    Assert.Equal(new[]
+                    {
+                        header,
+                        "977;1;T8R;2;2026-01-20;T28-A;0;T28 SRUBA;2,000;10,00;20,00",
+                        "977;1;T8R;3;2026-02-05;T28-A;0;T28 SRUBA;3,000;10,00;30,00",
+                    }, File.ReadAllLines(file));
+
+                    // A year with no documents: the header alone.
+                    InPeriod(2026, 3, () => Export(1, 12, 2025, "T28-A", "T28-B"));
+                    Assert.Equal(new[] { header }, File.ReadAllLines(file));
+                }
             }
             finally
             {
-                File.Delete(InitData.FileName);
-                InitData.FileName = settings;
-                Directory.Delete(folder, true);
+                ViewMagicAdmParam.ResetSource();
+                Operator.DropTable("FKDIR", admParam);
+                if (file != null)
+                    File.Delete(file);
             }
         }
 
@@ -255,6 +265,50 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain(synthetic, s => s.Contains("T ANALITYCZNA 1"));
             Assert.Contains(analytic, s => s.Contains("T ANALITYCZNA 1"));
             Assert.DoesNotContain(analytic, s => s.Contains("T SYNTETYCZNA 1"));
+        }
+
+        /// <summary>
+        /// Kartoteka zleceń under the settings file shipped beside the program: the collection window's default choice P/Z
+        /// (transferred documents, with price markers) shows the order cards that kazlec holds for March.
+        /// </summary>
+        [Fact]
+        public void KartotekaZlecenShowsTheOrderCardsOfKazlecUnderTheShippedSettings()
+        {
+            var seen = new List<string>();
+
+            string shown = OrderCards("mainMenuEntryEMAT_Przegladarki_Kartoteka_zlecen", "P", seen);
+
+            Assert.Contains("T42-ZLEC", shown);
+            Assert.DoesNotContain(seen, s => s.StartsWith("Brak rekordów"));
+        }
+
+        /// <summary>
+        /// Opens the ZLECA browser T ANALITYCZNA 1 from the entry (Enter on the list, then the collection window's OK with the
+        /// documents' choice typed), under the settings file shipped beside the program, in March 2026, with one order card
+        /// (plant 977, order T42-ZLEC, 5 / 50,00 in March): what the browser shows; the messages go into seen.
+        /// </summary>
+        internal static string OrderCards(string entry, string documents, List<string> seen)
+        {
+            Operator.SignIn("EM: Osługa zbiorów");
+            Browsers();
+            Operator.Empty("EMATSQL", "kazlec", () => new TableKaZlec().CreateTable());
+            Operator.Row("EMATSQL", "kazlec", "SyZak", 977, "SyZlec", "T42-ZLEC", "FenviVo", "T42-A", "IKoszt03", 5, "WKoszt03", 50);
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(EMat.App.Program).Assembly.Location), "MAGIC.INI"), shown = null;
+            Func<EMat.Przegladarki_MENU.Obsluga_wykazu> list = MenuJob.Window<EMat.Przegladarki_MENU.Obsluga_wykazu>;
+            Func<EMat.Zlecenia_pw_zb_PROC.Online> online = MenuJob.Window<EMat.Zlecenia_pw_zb_PROC.Online>;
+            Func<EMat.ZlecA_PRZEG.Bowse> browser = MenuJob.Window<EMat.ZlecA_PRZEG.Bowse>;
+            using (Operator.Settings(File.ReadAllLines(shipped)))
+                Assert.False(InPeriod(2026, 3, () => MenuJob.Click(entry, Operator.Steps(
+                    () => Operator.Ready(list()) && Operator.Send(list(), Keys.Enter),
+                    () => online() != null && Operator.Ready(online()) && Operator.Type(online(), "EditPAR_WszPrz", documents),
+                    () => Operator.Press(online(), "ButtonOK"),
+                    () => browser() != null && Operator.Settled(browser()) && (shown = Operator.Shown(browser())) != null,
+                    () => Operator.Send(browser(), Keys.Escape),
+                    () => browser() == null && list() != null && Operator.Send(list(), Keys.Escape),
+                    () => false))), Operator.At);
+            seen.AddRange(Operator.Messages);
+            Assert.Empty(FormStack.Stack.Tasks);
+            return shown;
         }
 
         [Fact]
