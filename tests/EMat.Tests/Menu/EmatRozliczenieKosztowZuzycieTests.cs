@@ -31,14 +31,15 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): two documents of
         /// order ZL-ZUZ in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00) and PZ 7 (no consumption);
-        /// the operator takes all documents and the key, confirms and prints to a file: the three consumption lines, 9,00 in all.
+        /// the operator takes all documents and the key, confirms and prints to a file: the three consumption lines, 9,00 in all,
+        /// under the document's line with its symbol (RW, plant / store 001/02) where the key groups by document.
         /// </summary>
         [Theory]
-        [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026")]
-        [InlineData("Z", "WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026")]
-        [InlineData("L", "WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ ZA MIESIĄC 03 ROK 2026")]
-        [InlineData("M", "WYDRUK DZIENNIKA WG MPK ZA MIESIĄC 03 ROK 2026")]
-        public void DziennikDotyczacyZuzyciaPrintsTheMonthsConsumptionLines(string key, string title)
+        [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026", false)]
+        [InlineData("Z", "WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026", true)]
+        [InlineData("L", "WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ ZA MIESIĄC 03 ROK 2026", true)]
+        [InlineData("M", "WYDRUK DZIENNIKA WG MPK ZA MIESIĄC 03 ROK 2026", true)]
+        public void DziennikDotyczacyZuzyciaPrintsTheMonthsConsumptionLines(string key, string title, bool groupsByDocument)
         {
             NewChartOfAccounts();
             new TableSZakl().CreateTable();
@@ -116,6 +117,8 @@ namespace EMat.Tests.Menu
             Assert.Contains(lines, l => l.Contains(title));
             Assert.Equal(3, lines.Count(l => l.Contains("10/03/2026") && !l.Contains("RW  001/02")));
             Assert.Contains(lines, l => l.Contains("wydruk") && l.EndsWith("9,00"));
+            if (groupsByDocument)
+                Assert.Contains(lines, l => l.Contains("RW  001/02 10/03/2026"));
         }
     }
 }
