@@ -68,14 +68,15 @@ using LannoDex;
         private void InitializeComponent() {
             SuspendLayout();
             Text = "PKWiU";
-            ClientSize = new Size(560, 480);
+            ClientSize = new Size(786, 480);
             StartPosition = FormStartPosition.CenterParent;
             KeyPreview = true;
-            LabelSymbol = new WideLabel { Text = "Symbol", Location = new Point(19, 4), Size = new Size(120, 14) };
-            LabelNazwa = new WideLabel { Text = "Nazwa", Location = new Point(145, 4), Size = new Size(160, 14) };
-            LabelJm = new WideLabel { Text = "J.m.", Location = new Point(310, 4), Size = new Size(40, 14) };
-            LabelPKWiU = new WideLabel { Text = "PKWiU", Location = new Point(355, 4), Size = new Size(160, 14) };
-            LabelKeys = new WideLabel { Text = "Enter Wybór   F7 Szukaj   F8 Zakres   F9 Klucz   Esc Koniec", Location = new Point(19, 448), Size = new Size(520, 14) };
+            // Each heading stands over its cell of the row (BrowseTableRow: 728 wide, cells at 4, 192, 434 and 491), the table at 19.
+            LabelSymbol = new WideLabel { Text = "Symbol", Location = new Point(23, 4), Size = new Size(181, 14) };
+            LabelNazwa = new WideLabel { Text = "Nazwa", Location = new Point(211, 4), Size = new Size(234, 14) };
+            LabelJm = new WideLabel { Text = "J.m.", Location = new Point(453, 4), Size = new Size(50, 14) };
+            LabelPKWiU = new WideLabel { Text = "PKWiU", Location = new Point(510, 4), Size = new Size(210, 14) };
+            LabelKeys = new WideLabel { Text = "Enter Wybór   F7 Szukaj   F8 Zakres   F9 Klucz   Esc Koniec", Location = new Point(19, 448), Size = new Size(748, 14) };
             TableBrowse = new BrowseTable();
             TableBrowse.Location = new Point(19, 20);
             TableBrowse.Name = "TableBrowse";

@@ -357,14 +357,14 @@ namespace EMat.PKWiU_SL {
       );
     }
 
-    // Component initialization. The column headers stand on the task's form.
+    // Component initialization. The column headers stand on the task's form; the rows (728 wide) and the scroll bar beside them fit.
     private void InitializeComponent() {
       this.DataPanel = new System.Windows.Forms.Panel();
       this.DataScroll = new System.Windows.Forms.VScrollBar();
       this.SuspendLayout();
       this.DataPanel.Name = "DataPanel";
       this.DataPanel.Location = new System.Drawing.Point(0, 0);
-      this.DataPanel.Size = new System.Drawing.Size(520, 416);
+      this.DataPanel.Size = new System.Drawing.Size(748, 416);
       this.DataScroll.Name = "DataScroll";
       this.DataScroll.Minimum = 0;
       this.DataScroll.Maximum = 1;
@@ -373,7 +373,7 @@ namespace EMat.PKWiU_SL {
       this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
       this.Controls.Add(this.DataPanel);
       this.DataPanel.Controls.Add(this.DataScroll);
-      this.Size = new System.Drawing.Size(520, 416);
+      this.Size = new System.Drawing.Size(748, 416);
       this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_Wheel);
       this.ResumeLayout(false);
