@@ -637,11 +637,43 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "pkwiu", "FenviVo", "T-1", "PKWiU", "25.11.1");
             Row("EMATSQL", "pkwiu", "FenviVo", "T-2", "PKWiU", "25.11.2");
 
-            var shown = List(Entry + "Slowniki_PKWiU", "Browse");
+            var shown = new List<string>();
+            var misplaced = new List<string>();
+            Run(Entry + "Slowniki_PKWiU", In("Browse", w =>
+            {
+                shown.AddRange(Texts(w));
+                misplaced.AddRange(NotOverTheirCells(w, "Symbol", "Editv_FenviVo_SY_asortymentu_Z", "Nazwa", "EdittableFenteren_NaMat_NZ_asortymentu",
+                    "J.m.", "EdittableFenteren_Jemi1_Jednostka_miary", "PKWiU", "EdittablePKWiULink7_PKWiU_SY_asortymentu_Z"));
+                Key(w, Keys.Escape);
+            }));
 
             Assert.Contains("25.11.1", shown);
             Assert.Contains("25.11.2", shown);
             Assert.Contains("T NAKRETKA", shown);
+            Assert.Empty(misplaced);
+        }
+
+        /// <summary>
+        /// The headings (heading, its column's cell, ...) that stand over no cell of the first row shown whole: a cell cut by
+        /// the window, its list or the list's scroll bar, or one whose left edge the heading does not stand over.
+        /// </summary>
+        private static IEnumerable<string> NotOverTheirCells(Form window, params string[] headingsAndCells)
+        {
+            for (int i = 0; i + 1 < headingsAndCells.Length; i += 2)
+            {
+                Control heading = window.Controls.Cast<Control>().First(c => c is Label && c.Text == headingsAndCells[i]);
+                Control cell = Find(window, headingsAndCells[i + 1]);
+                var whole = cell.Parent.RectangleToScreen(cell.Bounds);
+                var seen = whole;
+                for (Control p = cell.Parent; p != null; p = p.Parent)
+                    seen.Intersect(p.RectangleToScreen(p.ClientRectangle));
+                foreach (Control bar in cell.Parent.Parent.Controls.OfType<VScrollBar>().Where(b => b.Visible))
+                    if (bar.RectangleToScreen(bar.ClientRectangle).IntersectsWith(seen))
+                        seen = System.Drawing.Rectangle.Empty;
+                var over = heading.Parent.RectangleToScreen(heading.Bounds);
+                if (seen != whole || over.Left < whole.Left - 8 || over.Left >= whole.Right)
+                    yield return headingsAndCells[i];
+            }
         }
 
         [Fact]
