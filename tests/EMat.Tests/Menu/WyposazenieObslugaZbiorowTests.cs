@@ -197,8 +197,9 @@ namespace EMat.Tests.Menu
                 known.Insert();
 
                 // F4 on the first list, the form filled and confirmed (refused twice, mended each time); then Esc, now and then,
-                // on the list (shown again after the save).
+                // on the list (shown again after the save, or after a form that closed before its last step).
                 int step = 0, ticks = 0;
+                bool opened = false;
                 var seen = new List<string>();
                 Assert.False(MenuJob.Click(entry, () =>
                 {
@@ -206,12 +207,13 @@ namespace EMat.Tests.Menu
                     var edit = MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>();
                     if (Read(seen))
                         return false;
+                    opened |= edit != null;
                     if (step == 0 && Ready(list))
                     {
                         Event(list, EventDefs.KeyF4);
                         step = 1;
                     }
-                    else if (step == 1 && Steps(edit, () =>
+                    else if (step == 1 && (opened && edit == null || Steps(edit, () =>
                         {
                             Type(edit.Editve_Zak_SY_zakladu_Z, "2");
                             Type(edit.Editve_Stn_Konto_anal_, "5");
@@ -220,7 +222,7 @@ namespace EMat.Tests.Menu
                             Click(edit.ButtonOK);
                         },
                         () => { Type(edit.Editve_Zak_SY_zakladu_Z, "1"); Click(edit.ButtonOK); },
-                        () => { Type(edit.Editve_MOd_Konto_anal_, symbol.ToString()); Click(edit.ButtonOK); }))
+                        () => { Type(edit.Editve_MOd_Konto_anal_, symbol.ToString()); Click(edit.ButtonOK); })))
                         step = 2;
                     else if (step == 2 && edit == null && list != null && ++ticks % 10 == 0)
                         Event(list, EventDefs.KeyEsc);
