@@ -136,11 +136,17 @@ namespace KMPRuntime.Flow
             return true;
         }
 
+        /// <summary>
+        /// The control that has the cursor. While a move that the flow refused is under way, the button that it entered
+        /// does not become it (see Stay).
+        /// </summary>
         public Control CurrentControl
         {
             get { return currentControl; }
-            set { currentControl = value; }
+            set { if (value == null || !ReferenceEquals(value, refusedTarget)) currentControl = value; }
         }
+
+        private Control refusedTarget;
 
         public Control PreviousControl { get; set; }
 
@@ -205,19 +211,34 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// A forward move that the flow refused at a field leaves the cursor on that field: the control entered (a
-        /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere.
+        /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere. A
+        /// button that the move entered does not become the current control until the move is done, even from its own
+        /// Enter that follows (Mono raises it after the refusal), nor where the field cannot take the cursor back: its
+        /// click, which follows the mouse's focus, does not act.
         /// </summary>
         private void Stay(Control form, int tabIndex, Control to)
         {
-            if (form == null || !ReferenceEquals(currentControl, to))
+            if (form == null)
                 return;
-            Control field = Fields(form).FirstOrDefault(c => c.TabIndex == tabIndex && c.CanSelect && !(c is ButtonBase));
-            if (field == null)
+            Control field = !ReferenceEquals(currentControl, to) ? null
+                : Fields(form).Where(c => c.TabIndex == tabIndex && !(c is ButtonBase)).OrderBy(c => c.CanSelect ? 0 : 1).FirstOrDefault();
+            if (to is ButtonBase)
+                refusedTarget = to;
+            else if (field == null || !field.CanSelect)
                 return;
-            currentControl = field;
-            Runtime.Focus(field);
+            if (field != null)
+            {
+                currentControl = field;
+                if (field.CanSelect)
+                    Runtime.Focus(field);
+            }
             // the move under way enters its control after this: once it is done, the cursor counts as back here
-            form.BeginInvoke((MethodInvoker)delegate { if (field.Focused) currentControl = field; });
+            form.BeginInvoke((MethodInvoker)delegate
+            {
+                refusedTarget = null;
+                if (field != null && field.Focused)
+                    currentControl = field;
+            });
         }
 
         private static IEnumerable<Control> Fields(Control parent)
