@@ -343,9 +343,13 @@ namespace EMat.Sciezki_programu_PR
 			Runtime.UpdateActiveControl(this);
 		} //BindControls
 
-		/// <summary>OK (caption KL_OK): the record is written and the form closes.</summary>
+		/// <summary>OK (caption KL_OK), the current control (not where a field refused the cursor): the record is written and the form closes.</summary>
 		private void Button_9_Click(object sender, EventArgs e)
 		{
+			if (this.executionControl.CurrentControl != sender)
+			{
+				return;
+			}
 			if (this.executionControl.IsEditing && this.IsDirty())
 			{
 				this.RowFinalize();
