@@ -63,6 +63,53 @@ namespace EMat.Tests.Menu
             }
         }
 
+        [Fact]
+        public void WniosekODopisanieIndeksuClickOnOkWithTheSymbolEmptyWritesNoItem()
+        {
+            new TableZP_DopiszFENTEREN().CreateTable();
+            new TableFenteren().CreateTable();
+            Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+            Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo = ''");
+            var request = new TableZP_DopiszFENTEREN();
+            request.LpZapisu = 91;
+            request.OperWnioskuje.Operator = "ZJAN";
+            request.NazwaAsortymentu.NZ_asortymentu = "Z SRUBA M8";
+            request.JednostkaMiary.Jednostka_miary = "SZT";
+            request.Insert();
+            Dictionaries(true);
+            Operator.ProgramParameters(p => { p.Dl1Czl = 2; p.Dl2Czl = 2; p.Dl3Czl = 2; p.WFenviVo = "XXXXXX"; });
+            try
+            {
+                Operator.SignIn("EM:Zapotrzebowanie", "EM: Ka. asortymentowa");
+                Form list = null;
+                Form card = null;
+                bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
+                    () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Send(list, Keys.F4),
+                    // the mouse on OK with the symbol left empty: the button takes the focus, then its click
+                    () =>
+                    {
+                        if ((card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) == null || card.ActiveControl == null)
+                            return false;
+                        Operator.Click((Button)Operator.Find(card, "ButtonOK"));
+                        return true;
+                    },
+                    () => Operator.Messages.Count > 0 && card.Visible && Operator.Press(card, "ButtonAnuluj"),
+                    () => !card.Visible && Operator.Send(list, Keys.Escape)));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
+                Assert.Empty(Operator.Lines("EMATSQL", "SELECT FenviVo FROM fenteren WHERE FenviVo = ''"));
+                Assert.Equal(new[] { "91|False" }, Operator.Lines("ZAPOTRZEBOWANIE", "SELECT LpZapisu, Dopisany FROM zpkaim"));
+            }
+            finally
+            {
+                Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+                Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo = ''");
+                Dictionaries(false);
+                Operator.ProgramParameters(null);
+            }
+        }
+
         /// <summary>The item group ZG, kind ZMA, unit SZT and VAT rate 23 that an item card names.</summary>
         private static void Dictionaries(bool add)
         {
