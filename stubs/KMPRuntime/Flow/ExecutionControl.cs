@@ -374,7 +374,8 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// Shows a task that is a control inside its parent's window (or the main window) and runs it
-        /// until it leaves its parent or ends.
+        /// until it leaves its parent or ends, or the cursor, once in it, leaves it for another control of
+        /// the window: the caller then reads the values that the operator gave it.
         /// </summary>
         public void ShowControl(Control task, object parent)
         {
@@ -395,9 +396,15 @@ namespace KMPRuntime.Flow
                 bool shown = window != null && window.Visible;
                 if (FormInitMethod != null)
                     FormInitMethod();
+                bool entered = false;
                 while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0
                     && !(shown && (window.IsDisposed || !window.Visible)))
                 {
+                    Control cursor = window == null || window.IsDisposed ? null : window.ActiveControl;
+                    bool inTask = cursor != null && (ReferenceEquals(cursor, task) || task.Contains(cursor));
+                    if (entered && !inTask && cursor != null)
+                        break;
+                    entered |= inTask;
                     DoEvents();
                     System.Threading.Thread.Sleep(10);
                 }
@@ -416,12 +423,19 @@ namespace KMPRuntime.Flow
             }
         }
 
-        /// <summary>The window a control task is shown in: its parent task's window, else the main window.</summary>
+        /// <summary>
+        /// The window a control task is shown in: that of the nearest task above it that is a control (its parent, or
+        /// the parent's parent where the parent is a task without a form), else the main window.
+        /// </summary>
         private static Control HostOf(object parent)
         {
-            Control control = parent as Control;
-            if (control != null)
-                return control.FindForm() ?? control;
+            var seen = new HashSet<object>();
+            for (object task = parent; task != null && seen.Add(task); task = FieldStack.ParentOf(task))
+            {
+                Control control = task as Control;
+                if (control != null)
+                    return control.FindForm() ?? control;
+            }
             return FormStack.Stack.MainForm;
         }
 

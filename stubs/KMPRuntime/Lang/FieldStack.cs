@@ -118,7 +118,8 @@ namespace KMPRuntime.Lang
             return task != null && KMPRuntime.Flow.ClassRepository.Repository.IsRegistered(task.GetType());
         }
 
-        private static object ParentOf(object task)
+        /// <summary>The task above the task: the value of its [ParentProgram] field, null where it has none.</summary>
+        internal static object ParentOf(object task)
         {
             if (task == null) return null;
             for (Type type = task.GetType(); type != null; type = type.BaseType)
