@@ -1,7 +1,8 @@
 // Written from its callers: the main's F8 key and its F8 button (EventUserAction8) run it with
 // Pobranie.Provide(this).Run(Repeat("T", 15)); Terminate, CloseForm and ProcessKeys pass on to it. By its argument
 // (the fields the range selector offers) it is the range selection that the main's RowInitialize runs
-// (Zakres_na_wydruk_2_PROC on the main's ranges, each returned bound written back), asked for again.
+// (Zakres_na_wydruk_2_PROC on the main's ranges, each returned bound written back), asked for again: here not only
+// shown but open to the operator (PAR_Tylko_pokaz false, as Zest_Obr_Asort_z_DostOdb_W's Zakres runs its selector).
 namespace EMat.Zuzycie_materialow_1_6
 {
 	using KMPRuntime.Attribute;
@@ -42,7 +43,7 @@ namespace EMat.Zuzycie_materialow_1_6
 				ProgZakres_na_wydruk_2_PROC.Terminate();
 			}
 			ProgZakres_na_wydruk_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZakres_na_wydruk_2_PROC>(this);
-			ProgZakres_na_wydruk_2_PROC.Run(0, parent.tableParEmatLink45.Rok.Rok, parent.tableParEmatLink45.Miesiac, P_Pola, true, false, true, parent.ve_SyZak_od.SY_zakladu_Z, parent.ve_SyZak_do.SY_zakladu_Z, parent.ve_StanKosz_od.Konto_anal_, parent.ve_StanKosz_do.Konto_anal_, parent.ve_Miesiac_od.Miesiac, parent.ve_Miesiac_do.Miesiac, parent.ve_ROK.Rok, parent.ve_SyGrup_od.SY_GR_asortymentu_Z, parent.ve_SyGrup_do.SY_GR_asortymentu_Z, parent.ve_fenvivo_od, parent.ve_fenvivo_do, parent.ve_RoAs_od.SY_RD_asortymentu_Z, parent.ve_RoAs_do.SY_RD_asortymentu_Z, parent.ve_NaMat_od.NZ_asortymentu, parent.ve_NaMat_do.NZ_asortymentu);
+			ProgZakres_na_wydruk_2_PROC.Run(0, parent.tableParEmatLink45.Rok.Rok, parent.tableParEmatLink45.Miesiac, P_Pola, false, false, true, parent.ve_SyZak_od.SY_zakladu_Z, parent.ve_SyZak_do.SY_zakladu_Z, parent.ve_StanKosz_od.Konto_anal_, parent.ve_StanKosz_do.Konto_anal_, parent.ve_Miesiac_od.Miesiac, parent.ve_Miesiac_do.Miesiac, parent.ve_ROK.Rok, parent.ve_SyGrup_od.SY_GR_asortymentu_Z, parent.ve_SyGrup_do.SY_GR_asortymentu_Z, parent.ve_fenvivo_od, parent.ve_fenvivo_do, parent.ve_RoAs_od.SY_RD_asortymentu_Z, parent.ve_RoAs_do.SY_RD_asortymentu_Z, parent.ve_NaMat_od.NZ_asortymentu, parent.ve_NaMat_do.NZ_asortymentu);
 			parent.ve_SyZak_od.SY_zakladu_Z = ProgZakres_na_wydruk_2_PROC.PAR_Zakl_od.SY_zakladu_Z;
 			parent.ve_SyZak_do.SY_zakladu_Z = ProgZakres_na_wydruk_2_PROC.PAR_Zakl_do.SY_zakladu_Z;
 			parent.ve_StanKosz_od.Konto_anal_ = ProgZakres_na_wydruk_2_PROC.PAR_StanKosz_od.Konto_anal_;
