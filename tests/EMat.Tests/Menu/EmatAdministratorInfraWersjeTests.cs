@@ -315,6 +315,93 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("500,00", report);
         }
 
+        /// <summary>
+        /// Zużycie materiałów 1.6: the operator opens the range panel (F8), types the consuming plants 6 to 7 and the items
+        /// up to ZZZZZZZZ in it and clicks OK (the button down leaves the panel, the button up prints): of the issues to
+        /// plants 5 and 6 only plant 6's is printed, under the plants typed.
+        /// </summary>
+        [Fact]
+        public void ZuzycieMaterialow16PrintsThePlantsTypedInTheRangePanel()
+        {
+            string suffix = "_zuz" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TableParEmat.SetSource("paremat" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            TableDokoper.SetSource("dokoper" + suffix);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 3;
+                par.Dl1Czl = 3;
+                par.DFenviVo = 8;
+                par.Insert();
+                var material = new TableFenteren();
+                material.CreateTable();
+                material.FenviVo.SY_asortymentu_Z = "QQA00001";
+                material.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                material.Insert();
+                var kind = new TableSDok();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "RW";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Zuz.Tak_Nie_P = true;
+                kind.Insert();
+                new Tabletran().CreateTable();
+                new TableDokoper().CreateTable();
+                foreach (var m in new[] { new { Plant = 5, Nr = 1, Ilo = 3m }, new { Plant = 6, Nr = 2, Ilo = 7m } })
+                {
+                    var doc = new TableDokoper();
+                    doc.Rok.Rok = 2026; doc.Mies = 3; doc.SyZak.SY_zakladu_Z = 1; doc.SyMag.SY_magazynu_Z = 1;
+                    doc.SyDok.SY_dokumentu_Z = "RW"; doc.NrDok.NR_dokumentu = m.Nr; doc.Partner.Konto_anal_ = m.Plant;
+                    doc.Insert();
+                    var move = new Tabletran();
+                    move.Rok.Rok = 2026; move.Mies = 3; move.SyZak.SY_zakladu_Z = 1; move.SyMag.SY_magazynu_Z = 1;
+                    move.SyDok.SY_dokumentu_Z = "RW"; move.NrDok.NR_dokumentu = m.Nr; move.FenviVo.SY_asortymentu_Z = "QQA00001";
+                    move.Ilo.ilosc = m.Ilo; move.WarEw.wartosc = m.Ilo * 10; move.CenaEw.Cena = 10m;
+                    move.Insert();
+                }
+
+                EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6 window = null;
+                EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC panel = null;
+                int step = 0;
+                Action[] steps =
+                {
+                    () => Key(window, Keys.F8),
+                    () => Type(window, panel.EditPAR_Zakl_od_SY_zakladu_Z, "6"),
+                    () => Type(window, panel.EditPAR_Zakl_do_SY_zakladu_Z, "7"),
+                    () => Type(window, panel.EditPAR_Asort_Do, "ZZZZZZZZ"),
+                    () => Later(window, () => { window.Activate(); window.ButtonOK.Focus(); }),
+                    () => Later(window, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(window.ButtonOK, new object[] { EventArgs.Empty })),
+                };
+                string report = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zuzycie_materialow_1_6", () =>
+                {
+                    window = MenuJob.Window<EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6>();
+                    panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                    if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (step != 1 || panel != null))
+                        steps[step++]();
+                    return false;
+                });
+
+                Assert.Contains("Zakłady od 006 do 007", report);
+                Assert.Matches(@"SRUBA SZESCIOKATNA .* 7,000 +70,00", report);
+                Assert.DoesNotContain("30,00", report);
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                foreach (string table in new[] { "paremat", "fenteren", "tran", "sdok", "dokoper" })
+                    DropTable("EMATSQL", table + suffix);
+            }
+        }
+
         /// <summary>The symbols that the browsers' list of the entry shows; the operator then leaves it with Esc.</summary>
         private static IEnumerable<string> Browsers(string entry)
         {
