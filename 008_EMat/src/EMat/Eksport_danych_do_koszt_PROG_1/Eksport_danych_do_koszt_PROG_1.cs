@@ -654,6 +654,11 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 			this.unh = (EventHandler)Delegate.Remove(this.unh, new EventHandler(BindControls));
 		}
 
+		/// <summary>
+		/// The fields as the twin registers them, without the settings' TranURK, which nothing here reads:
+		/// Export_StanKoszMPK reads the month's cost by number (FieldNum(25) + month - 1), which reaches its
+		/// Koszt01 with these 19 fields above its own five.
+		/// </summary>
 		private void RegisterFields()
 		{
 			this.reflect = new FieldStack((object)this, true);
@@ -665,7 +670,6 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 			this.tableParEmatLink29.RegisterMiesiac(this.reflect);
 			this.tableParEmatLink29.RegisterMetodyWyc(this.reflect);
 			this.tableParEmatLink29.RegisterWyrCenFenteren(this.reflect);
-			this.tableParEmatLink29.RegisterTranURK(this.reflect);
 			this.data_v_MPK_ROB.Register(this.reflect, "v MPK ROB");
 			this.reflect.Register("vk Wybor MPK", null, typeof(string), new FieldStack.GetValue(() => this.vk_Wybor_MPK), new FieldStack.SetValue(val => this.vk_Wybor_MPK = (string)val), new FieldStack.SetValue(val => this.field_vk_Wybor_MPK = (string)val), new FieldStack.IsDirty(() => this.isDirty_vk_Wybor_MPK));
 			this.reflect.Register("v IlRec", null, typeof(int), new FieldStack.GetValue(() => this.v_IlRec), new FieldStack.SetValue(val => this.v_IlRec = (int)val), new FieldStack.SetValue(val => this.field_v_IlRec = (int)val), new FieldStack.IsDirty(() => this.isDirty_v_IlRec));
