@@ -146,10 +146,10 @@ namespace EMat.Eksport_danych_do_koszt_NTPK {
         public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, format_flag); } set { v_bylo_ok = Language.ValBool(value, format_flag); } }
 
         /// <summary>
-        /// The fields in the order the contract declares them, then the settings' year:
+        /// The fields in the order the contract declares them, then the settings' year and month:
         /// Export_StanKoszMPK reads the month's cost by number (FieldNum(25) + month - 1 over the
-        /// chain of tasks), which reaches its Koszt01 only with the caller's one field, these 17
-        /// and Rok above its own five.
+        /// chain of tasks up to this program), which reaches its Koszt01 only with these 17, Rok and
+        /// Miesiac above its own five.
         /// </summary>
         private void RegisterFields() {
             reflect = new FieldStack(this, true);
@@ -171,6 +171,7 @@ namespace EMat.Eksport_danych_do_koszt_NTPK {
             reflect.Register("v-bylo ok", null, typeof(bool), delegate { return v_bylo_ok; }, delegate(object val) { v_bylo_ok = (bool)val; }, delegate(object val) { field_v_bylo_ok = (bool)val; }, delegate { return false; });
             reflect.Register("v-Nowa NTPK", null, typeof(bool), delegate { return v_Nowa_NTPK; }, delegate(object val) { v_Nowa_NTPK = (bool)val; }, delegate(object val) { field_v_Nowa_NTPK = (bool)val; }, delegate { return false; });
             tableParEmatLink29.RegisterRok(reflect);
+            tableParEmatLink29.RegisterMiesiac(reflect);
         }
 
         /// <summary>The settings row; the month and the year of the export come from it.</summary>
