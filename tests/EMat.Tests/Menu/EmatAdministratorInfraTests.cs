@@ -887,6 +887,58 @@ namespace EMat.Tests.Menu
             Assert.True(System.IO.File.Exists(folder + "MPK0326.001"));
         }
 
+        /// <summary>Eksport danych do koszt.: the cost centre marked with Enter in the list of F8 gets March's cost (333,00) in the file of March.</summary>
+        [Fact]
+        public void CostsExportWritesTheMarkedCostCentresCostOfTheMonthAsked()
+        {
+            NewChartOfAccounts(false);
+            Settings2026(20);
+            new TableFenteren().CreateTable();
+            new TableStanKoszMPK().CreateTable();
+            new TableSMPK2().CreateTable();
+            foreach (string table in new[] { "fenteren", "stksmpk", "smpk2" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var account = new TableSMPK2();
+            account.MPK.NTPK_Konto = "501-74-9";
+            account.Link1.Konto_synt_ = 501;
+            account.Link2.Konto_subs_ = 74;
+            account.Link3.Konto_anal_ = 9;
+            account.Insert();
+            var costs = new TableStanKoszMPK();
+            costs.SyZak.SY_zakladu_Z = 1;
+            costs.SyStan.Konto_anal_ = 7;
+            costs.MPK1.Konto_synt_ = 501;
+            costs.MPK2.Konto_subs_ = 74;
+            costs.MPK3.Konto_anal_ = 9;
+            costs.Koszt02.wartosc = 222;
+            costs.Koszt03.wartosc = 333;
+            costs.Insert();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "eksport-koszt-mpk") + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.Delete(folder + "MPK0326.001");
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Eksport_danych_do_koszt_PROG", () =>
+            {
+                var window = MenuJob.Window<EMat.Eksport_danych_do_koszt_PROG_1.Eksport_danych_do_koszt_PROG_1>();
+                var centres = MenuJob.Window<EMat.Eksport_danych_do_koszt_PROG_1.Wybor_MPK>();
+                if (Decide(seen, true) || Read(seen))
+                    return false;
+                if (centres != null)
+                    Steps(centres, () => Key(centres, Keys.Enter), () => Key(centres, Keys.Escape));
+                else
+                    Steps(window, () => Type(window.Editve_Miesiac_Miesiac, "3"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Key(window, Keys.Enter),
+                        () => Key(window, Keys.F8), () => { }, () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            string written = System.IO.File.ReadAllText(folder + "MPK0326.001");
+            Assert.Contains("333", written);
+            Assert.DoesNotContain("222", written);
+        }
+
         [Fact]
         public void NameChangeRenamesTheSignedInOperatorInTheUsersStore()
         {
