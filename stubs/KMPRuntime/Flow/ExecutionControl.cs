@@ -551,7 +551,11 @@ namespace KMPRuntime.Flow
             return (T)item;
         }
 
-        /// <summary>The value of a task's field by its name (as the task registered it in its FieldStack 'reflect').</summary>
+        /// <summary>
+        /// A task's field by its name, as the task registered it in its FieldStack 'reflect': the field's model where the
+        /// task holds one under that name (spaces as '_', V_Koniec for "V Koniec"), as the callers cast it, else the
+        /// field's value; else the task's member of the name.
+        /// </summary>
         public object ApplicationDataGet(object task, string name)
         {
             if (task == null || name == null)
@@ -559,8 +563,16 @@ namespace KMPRuntime.Flow
             System.Reflection.FieldInfo reflect = task.GetType().GetField("reflect");
             FieldStack fields = reflect == null ? null : reflect.GetValue(task) as FieldStack;
             FieldStack.Field field = fields == null ? null : fields.Find(name);
+            object model = field == null ? null : MemberOf(task, field.Name.Replace(' ', '_'));
+            if (model != null)
+                return model;
             if (field != null && field.Get != null)
                 return field.Get();
+            return MemberOf(task, name);
+        }
+
+        private static object MemberOf(object task, string name)
+        {
             System.Reflection.FieldInfo member = task.GetType().GetField(name);
             if (member != null)
                 return member.GetValue(task);
