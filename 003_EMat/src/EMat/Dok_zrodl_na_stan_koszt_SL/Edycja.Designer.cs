@@ -85,7 +85,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             executionControl.BindControls = false;
             bool _localret = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool _isconditional1 = ((LannoDex.DataTak_Nie_P)(executionControl.ApplicationDataGet((object)this, "Koniec"))).Tak_Nie_P;
+            bool _isconditional1 = ((LannoDex.DataTak_Nie_P)(executionControl.ApplicationDataGet((object)this, "V Koniec"))).Tak_Nie_P;
             executionControl.BindControls = true;
             if ((_localret && (!(_isconditional1))))
             {
