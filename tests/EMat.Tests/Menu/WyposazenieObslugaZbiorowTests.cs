@@ -157,6 +157,49 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "1 10 PZ", "2 10 WZ" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyDok FROM sdokwyp ORDER BY SyZak, SyStan, SyDok").Select(r => string.Join(" ", r)).ToArray());
         }
 
+        /// <summary>Nowy (F4): the new document of a post opens in its window; typed and confirmed with OK, it is written for the post.</summary>
+        [Fact]
+        public void F4WritesTheNewDocumentOfThePost()
+        {
+            SignIn("EM: Wyposażenie", "EM: Osługa zbiorów", EMat.Const.AccessRights.EM_SLDOKMG);
+            new TableSDokWyp().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSDokW().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sdokwyp");
+            DocumentOnPost(1, 10, "PZ");
+            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 9");
+            Sql("EMATSQL", "DELETE FROM stankosz WHERE SyZak = 9");
+            Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok = 'Z9'");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 9;
+            plant.NaZak.nazwa = "ZAKLAD DZIEWIEC";
+            plant.Insert();
+            var post = new TableStanKosz();
+            post.SyZak.SY_zakladu_Z = 9;
+            post.SyStan.Konto_anal_ = 91;
+            post.NaStan.nazwa = "STANOWISKO 91";
+            post.Insert();
+            var kind = new TableSDokW();
+            kind.SyDok.SY_dokumentu_Z = "Z9";
+            kind.NaDok.Nazwa_dokumentu = "PRZYJECIE Z9";
+            kind.Przych.Plus_minus_P = "+";
+            kind.ZakupKr.Tak_Nie_P = true;
+            kind.Insert();
+            System.Windows.Forms.Form list = null, edit = null;
+
+            bool guarded = MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Dokum_zrodlowe_na_stan_koszt_", Steps(
+                () => Ready(list = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu>()) && Send(list, System.Windows.Forms.Keys.F4),
+                () => (edit = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Edycja>()) != null && Type(edit, "EditVE_SyZak_SY_zakladu_Z", "9"),
+                () => Type(edit, "EditVE_SyStan_Konto_anal_", "91"),
+                () => Type(edit, "EditVE_SyDok_SY_dokumentu_Z", "Z9"),
+                () => Press(edit, "ButtonOK"),
+                () => !edit.Visible && (list = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu>()) != null && list.IsHandleCreated && Send(list, System.Windows.Forms.Keys.Escape)));
+
+            Assert.False(guarded, At);
+            Assert.Equal(new[] { "1 10 PZ", "9 91 Z9" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyDok FROM sdokwyp ORDER BY SyZak").Select(r => string.Join(" ", r)).ToArray());
+        }
+
         /// <summary>
         /// Materialnie odpowiedzialni (one program under three entries, the last in EMAT > Obsługa zbiorów > Słowniki >
         /// Partnerzy): F4 on the list opens the new person's form, OK writes him into the dictionary.
