@@ -136,11 +136,17 @@ namespace KMPRuntime.Flow
             return true;
         }
 
+        /// <summary>
+        /// The control that has the cursor. While a move that the flow refused is under way, the button that it entered
+        /// does not become it (see Stay).
+        /// </summary>
         public Control CurrentControl
         {
             get { return currentControl; }
-            set { currentControl = value; }
+            set { if (value == null || !ReferenceEquals(value, refusedTarget)) currentControl = value; }
         }
+
+        private Control refusedTarget;
 
         public Control PreviousControl { get; set; }
 
@@ -205,19 +211,34 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// A forward move that the flow refused at a field leaves the cursor on that field: the control entered (a
-        /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere.
+        /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere. A
+        /// button that the move entered does not become the current control until the move is done, even from its own
+        /// Enter that follows (Mono raises it after the refusal), nor where the field cannot take the cursor back: its
+        /// click, which follows the mouse's focus, does not act.
         /// </summary>
         private void Stay(Control form, int tabIndex, Control to)
         {
-            if (form == null || !ReferenceEquals(currentControl, to))
+            if (form == null)
                 return;
-            Control field = Fields(form).FirstOrDefault(c => c.TabIndex == tabIndex && c.CanSelect && !(c is ButtonBase));
-            if (field == null)
+            Control field = !ReferenceEquals(currentControl, to) ? null
+                : Fields(form).Where(c => c.TabIndex == tabIndex && !(c is ButtonBase)).OrderBy(c => c.CanSelect ? 0 : 1).FirstOrDefault();
+            if (to is ButtonBase)
+                refusedTarget = to;
+            else if (field == null || !field.CanSelect)
                 return;
-            currentControl = field;
-            Runtime.Focus(field);
+            if (field != null)
+            {
+                currentControl = field;
+                if (field.CanSelect)
+                    Runtime.Focus(field);
+            }
             // the move under way enters its control after this: once it is done, the cursor counts as back here
-            form.BeginInvoke((MethodInvoker)delegate { if (field.Focused) currentControl = field; });
+            form.BeginInvoke((MethodInvoker)delegate
+            {
+                refusedTarget = null;
+                if (field != null && field.Focused)
+                    currentControl = field;
+            });
         }
 
         private static IEnumerable<Control> Fields(Control parent)
@@ -353,7 +374,8 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// Shows a task that is a control inside its parent's window (or the main window) and runs it
-        /// until it leaves its parent or ends.
+        /// until it leaves its parent or ends, or the cursor, once in it, leaves it for another control of
+        /// the window: the caller then reads the values that the operator gave it.
         /// </summary>
         public void ShowControl(Control task, object parent)
         {
@@ -374,9 +396,15 @@ namespace KMPRuntime.Flow
                 bool shown = window != null && window.Visible;
                 if (FormInitMethod != null)
                     FormInitMethod();
+                bool entered = false;
                 while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0
                     && !(shown && (window.IsDisposed || !window.Visible)))
                 {
+                    Control cursor = window == null || window.IsDisposed ? null : window.ActiveControl;
+                    bool inTask = cursor != null && (ReferenceEquals(cursor, task) || task.Contains(cursor));
+                    if (entered && !inTask && cursor != null)
+                        break;
+                    entered |= inTask;
                     DoEvents();
                     System.Threading.Thread.Sleep(10);
                 }
@@ -395,12 +423,19 @@ namespace KMPRuntime.Flow
             }
         }
 
-        /// <summary>The window a control task is shown in: its parent task's window, else the main window.</summary>
+        /// <summary>
+        /// The window a control task is shown in: that of the nearest task above it that is a control (its parent, or
+        /// the parent's parent where the parent is a task without a form), else the main window.
+        /// </summary>
         private static Control HostOf(object parent)
         {
-            Control control = parent as Control;
-            if (control != null)
-                return control.FindForm() ?? control;
+            var seen = new HashSet<object>();
+            for (object task = parent; task != null && seen.Add(task); task = FieldStack.ParentOf(task))
+            {
+                Control control = task as Control;
+                if (control != null)
+                    return control.FindForm() ?? control;
+            }
             return FormStack.Stack.MainForm;
         }
 
@@ -516,7 +551,11 @@ namespace KMPRuntime.Flow
             return (T)item;
         }
 
-        /// <summary>The value of a task's field by its name (as the task registered it in its FieldStack 'reflect').</summary>
+        /// <summary>
+        /// A task's field by its name, as the task registered it in its FieldStack 'reflect': the field's model where the
+        /// task holds one under that name (spaces as '_', V_Koniec for "V Koniec"), as the callers cast it, else the
+        /// field's value; else the task's member of the name.
+        /// </summary>
         public object ApplicationDataGet(object task, string name)
         {
             if (task == null || name == null)
@@ -524,8 +563,16 @@ namespace KMPRuntime.Flow
             System.Reflection.FieldInfo reflect = task.GetType().GetField("reflect");
             FieldStack fields = reflect == null ? null : reflect.GetValue(task) as FieldStack;
             FieldStack.Field field = fields == null ? null : fields.Find(name);
+            object model = field == null ? null : MemberOf(task, field.Name.Replace(' ', '_'));
+            if (model != null)
+                return model;
             if (field != null && field.Get != null)
                 return field.Get();
+            return MemberOf(task, name);
+        }
+
+        private static object MemberOf(object task, string name)
+        {
             System.Reflection.FieldInfo member = task.GetType().GetField(name);
             if (member != null)
                 return member.GetValue(task);
