@@ -1039,12 +1039,14 @@ namespace EMat.Tests.Menu
                 row.Nazwa_Logiczna = name;
                 row.Insert();
             }
+            string folder = System.IO.Path.GetTempPath();
             Form edited = null;
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sciezki_programu", () =>
             {
                 var list = MenuJob.Window<EMat.Sciezki_programu_PR.BROWS>();
                 var edit = MenuJob.Window<EMat.Sciezki_programu_PR.Br_Sciezki>();
-                if (edit != null && Steps(edit, () => Type(edit.EdittableSciezki_Nazwa_Logiczna, "FKDIR"), () => Key(edit, Keys.Enter), () => Click(edit.Button_9)))
+                if (edit != null && Steps(edit, () => Type(edit.EdittableSciezki_Nazwa_Logiczna, "FKDIR"), () => Key(edit, Keys.Enter),
+                    () => Type(edit.EdittableSciezki_SC_biezacy, folder), () => Key(edit, Keys.Enter), () => Click(edit.Button_9)))
                     edited = edit;
                 else if (edit == null && list != null && edited == null)
                     Steps(list, () => Key(list, Keys.F4));
