@@ -695,10 +695,11 @@ namespace EMat.Tests.Menu
                 new TableSZakl().CreateTable();
                 new TableSMag().CreateTable();
                 new TableSDok().CreateTable();
+                new TableSDokM().CreateTable();
                 new TableFenteren().CreateTable();
                 new TableDokoper().CreateTable();
                 new Tabletran().CreateTable();
-                foreach (string table in new[] { "szakl", "smag", "sdok", "fenteren", "dokoper", "tran" })
+                foreach (string table in new[] { "szakl", "smag", "sdok", "sdokm", "fenteren", "dokoper", "tran" })
                     Sql("EMATSQL", "DELETE FROM " + table);
                 WorkingMonth(2026, 3);
                 var plant = new TableSZakl();
@@ -714,6 +715,11 @@ namespace EMat.Tests.Menu
                 type.SyDok.SY_dokumentu_Z = "RW";
                 type.NaDok.Nazwa_dokumentu = "ROZCHOD WEWNETRZNY";
                 type.Insert();
+                var typeInStore = new TableSDokM();
+                typeInStore.SyZak.SY_zakladu_Z = 7;
+                typeInStore.SyMag.SY_magazynu_Z = 2;
+                typeInStore.SyDok.SY_dokumentu_Z = "RW";
+                typeInStore.Insert();
                 var header = new TableDokoper();
                 header.Rok.Rok = 2026;
                 header.Mies = 3;
@@ -749,21 +755,19 @@ namespace EMat.Tests.Menu
                 string printed = PrintedBy("mainMenuEntryCalneLori_dokumentow_Wydruk_dokumentow_zrodlowych", () =>
                 {
                     var window = MenuJob.Window<CalneLor_dokumentow_zr_VELRORIX.Pobieranie_dokum>();
-                    if (window == null || window == answered || !Loaded(window) || !Settled(window) || !Ready(window))
+                    if (window == null || window == answered || !Loaded(window) || !Settled(window))
                         return false;
                     // After the print the window asks for the next document: the operator leaves it.
-                    if (answered != null)
-                        Click(window.ButtonAnuluj);
-                    else
+                    if (answered != null && Ready(window))
                     {
-                        window.ve_SyZak.SY_zakladu_Z = 7;
-                        window.ve_SyMag.SY_magazynu_Z = 2;
-                        window.ve_SyDok.SY_dokumentu_Z = "RW";
-                        window.ve_NrDok_od.NR_dokumentu = 11;
-                        window.ve_Nrdok_do.NR_dokumentu = 11;
-                        Click(window.ButtonOK);
+                        Click(window.ButtonAnuluj);
+                        answered = window;
                     }
-                    answered = window;
+                    else if (answered == null && Steps(window, () => Later(window, () => Type(window.Editve_SyZak_SY_zakladu_Z, "7")),
+                        () => Later(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2")), () => Later(window, () => Type(window.Editve_SyDok_SY_dokumentu_Z, "RW")),
+                        () => Later(window, () => Type(window.Editve_NrDok_od_NR_dokumentu, "11")), () => Later(window, () => Type(window.Editve_Nrdok_do_NR_dokumentu, "11")),
+                        () => Later(window, () => Click(window.ButtonOK))))
+                        answered = window;
                     return false;
                 });
 
