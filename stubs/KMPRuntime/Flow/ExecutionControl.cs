@@ -316,6 +316,9 @@ namespace KMPRuntime.Flow
                 // A batch task that ran its rows and ended in FormInitMethod is not shown.
                 if (!IsActive && !form.IsDisposed)
                     form.Close();
+                // Keys that its start queued (a sub-task it ran there) are the task's once its window waits.
+                else if (Keyboard.PeekKeyBuffer() != null)
+                    form.BeginInvoke((MethodInvoker)Runtime.ProcessKeys);
             };
             form.Load += load;
             dialog = form;
