@@ -82,13 +82,13 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 
 		/// <summary>
 		/// DokOper opens this screen with PAR_zaczac_od_dopis_ set when the document has no lines
-		/// yet: the screen then starts with adding a line (F4).
+		/// yet: the lines are added (F4) before the screen reads them, as a screen without lines ends.
 		/// </summary>
 		private void TaskInitialize()
 		{
 			if (PAR_zaczac_od_dopis_.Tak_Nie_P)
 			{
-				Keyboard.KeyPut(EventDefs.KeyF4);
+				Pozycja(true, false);
 			}
 		}
 
@@ -118,7 +118,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		}
 
 		/// <summary>
-		/// Runs the line dialog (add, change or delete) and shows the lines again.
+		/// Runs the line dialog (add, change or delete); the dialog itself queues the lines' refresh
+		/// and, after a line added, F4 for the next one.
 		/// </summary>
 		private void Pozycja(bool dopisanie, bool usuwanie)
 		{
@@ -128,7 +129,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			}
 			TaskF3_F4_F5 = F3_F4_F5.Provide(this);
 			TaskF3_F4_F5.Run(dopisanie, usuwanie);
-			Keyboard.KeyPut(EventDefs.EventViewRefresh);
 		}
 
 		// F4: add a line.
