@@ -175,16 +175,28 @@ namespace EMat.Tests.Menu
             line.Insert();
         }
 
+        /// <summary>Besides, line 4 of document 7 and line 5 of a document 9 without symbols carry their own: they stay.</summary>
         [Fact]
         public void NaprawaDokOperTranSymbolGivesTheLinesOfTheMonthsDocumentsTheirDocumentsEventSymbols()
         {
             Period();
             DocumentsAndLines();
+            var bare = new TableDokoper();
+            bare.Rok.Rok = 2026;
+            bare.Mies = 3;
+            bare.SyZak.SY_zakladu_Z = 1;
+            bare.SyMag.SY_magazynu_Z = 2;
+            bare.SyDok.SY_dokumentu_Z = "RW";
+            bare.NrDok.NR_dokumentu = 9;
+            bare.Insert();
+            Line(7, 4, 2026, 300, 0, 0);
+            Line(9, 5, 2026, 300, 0, 0);
+            Sql("EMATSQL", "UPDATE tran SET GRZ = 'G4', ZD = 'ZD-4' WHERE LpDow >= 4");
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Naprawa_DokOperTran_SYMBOL_U");
 
             Assert.Contains(seen, s => s.Contains("Naprawiono pozycji TRAN: 2"));
-            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  " }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
+            Assert.Equal(new[] { "7 G1 ZD-7", "7 G1 ZD-7", "8  ", "7 G4 ZD-4", "9 G4 ZD-4" }, Column("SELECT NrDok, GRZ, ZD FROM tran ORDER BY LpDow"));
         }
 
         [Fact]
@@ -641,30 +653,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2025 1" }, Column("SELECT Rok, Mies FROM dokoper"));
         }
 
-        /// <summary>Administrator INFRA > Tools > Konwersja BROWS Uzup NTPK U starts the same list.</summary>
+        /// <summary>
+        /// Konwersja BROWS Uzup NTPK U (Tools, and Nowa NTPK dla AK): the conversion table's lines of the old accounts 301/2/7 and
+        /// 401/1/1, neither with its new account yet; the operator types 310-05 into the first line's new account and goes down a
+        /// line: the first line is written with it, the second stays without one.
+        /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_BROWS_Uzup_NTPK_U")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Tools_Konwersja_BROWS_Uzup_NTPK_U")]
-        public void KonwersjaBrowsUzupNtpkShowsTheConversionTableFromItsFirstLine(string entry)
+        public void KonwersjaBrowsUzupNtpkWritesTheNewAccountTypedOnALine(string entry)
         {
             new TablePOM_tpk_ntpk().CreateTable();
             Empty("pomntpk");
-            var line = new TablePOM_tpk_ntpk();
-            line.Synt.Konto_synt_ = 301;
-            line.Subs.Konto_subs_ = 2;
-            line.Anal.Konto_anal_ = 7;
-            line.NTPK.NTPK_Konto = "310-02";
-            line.Insert();
-            string shown = null;
+            Row("EMATSQL", "pomntpk", "Synt", 301, "Subs", 2, "Anal", 7);
+            Row("EMATSQL", "pomntpk", "Synt", 401, "Subs", 1, "Anal", 1);
 
-            var opened = WindowsOpened(entry, w =>
+            Assert.False(MenuJob.Click(entry, () =>
             {
-                var browse = (EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U)w;
-                shown = browse.tablePOM_tpk_ntpk.Synt.Konto_synt_ + " " + browse.tablePOM_tpk_ntpk.NTPK.NTPK_Konto.Trim();
-            });
+                var browse = MenuJob.Window<EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U>();
+                if (Loaded(browse) && Settled(browse))
+                    Steps(browse, () => Type(browse.TableKonwersja_BROWS_Uzup_NTPK_U.SelectedRow.EdittablePOM_tpk_ntpk_NTPK_NTPK_Konto, "310-05"),
+                        () => RunEvent(browse, EventDefs.EventNextRow), () => RunEvent(browse, EventDefs.EventClose));
+                return false;
+            }));
 
-            Assert.Single(opened);
-            Assert.Equal("301 310-02", shown);
+            Assert.Empty(FormStack.Stack.Tasks);
+            Assert.Equal(new[] { "301 2 7 310-05", "401 1 1 " }, Column("SELECT Synt, Subs, Anal, NTPK FROM pomntpk ORDER BY Synt"));
         }
 
         /// <summary>
@@ -731,8 +745,36 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "501-01" }, Column("SELECT MPK FROM smpk2"));
         }
 
+        /// <summary>
+        /// Konwersja kont na NTPK on a database that holds no conversion table: the window opens, its title counting the rows
+        /// of the (empty) conversion table that the program made.
+        /// </summary>
         [Fact]
-        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoTheCard()
+        public void KonwersjaKontNaNtpkOpensWithoutAConversionTableAndMakesIt()
+        {
+            Keyboard.SetLastKey("");
+            Sql("EMATSQL", "DROP TABLE IF EXISTS pomntpk");
+            string title = null;
+            var seen = new List<string>();
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_kont_na_NTPK_U", () =>
+            {
+                var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
+                if (Read(seen) || title != null || window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1)
+                    return false;
+                title = window.Text;
+                Key(window, Keys.Escape);
+                return true;
+            }));
+
+            Assert.Equal("Konwersja kont: 0", title);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "0" }, Column("SELECT COUNT(*) FROM pomntpk"));
+        }
+
+        [Fact]
+        public void NaprawaCenSugerowanychCopiesLastYearsPriceFromTheArchiveIntoACardWithoutOne()
         {
             new TableParEmat().CreateTable();
             new TableSciezki().CreateTable();
@@ -754,7 +796,7 @@ namespace EMat.Tests.Menu
             {
                 new TableROB_FENRARIX().CreateTable();
                 Sql("INFRA_ROB", "DELETE FROM arch2025_fenrarix");
-                foreach (var price in new[] { new { Item = "P", Today = 10m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 7m } })
+                foreach (var price in new[] { new { Item = "P", Today = 0m, Archive = 12.5m }, new { Item = "Q", Today = 7m, Archive = 9m } })
                 {
                     var card = new TableFenrarix();
                     card.SyZak.SY_zakladu_Z = 1;
@@ -789,21 +831,42 @@ namespace EMat.Tests.Menu
 
             Assert.NotEmpty(seen);
         }
+        /// <summary>
+        /// A materials' sheet line (book 4 / 50,00, counted 6, price 9,99) and an equipment's one (book 3 / 10,00, counted
+        /// 1): under method 2 OK gives each the price book value / book quantity and the difference at it.
+        /// </summary>
         [Theory]
-        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!")]
-        [InlineData(3, null)]
-        public void NaprawaBazyInwRunsOnlyForValuationMethodsTwoAndThree(int method, string refused)
+        [InlineData(1, "Metoda wyceny = 1 program nie można uruchamiać !!!", "9.99 0.00", "9.99 0.00")]
+        [InlineData(2, null, "12.50 25.00", "3.33 -6.66")]
+        public void NaprawaBazyInwRepricesTheSheetsOnlyForValuationMethodsTwoAndThree(int method, string refused, string inw, string inwyp)
         {
             new TableParEmat().CreateTable();
-            Empty("paremat");
+            new TableInw().CreateTable();
+            new TableInWyp().CreateTable();
+            foreach (string table in new[] { "paremat", "inw", "inwyp" })
+                Empty(table);
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
             settings.MetodyWyc = method;
             settings.Insert();
+            var material = new TableInw();
+            material.IloKs.ilosc = 4m;
+            material.WarKs.wartosc = 50m;
+            material.IloIn.ilosc = 6m;
+            material.CenaEw.Cena = 9.99m;
+            material.Insert();
+            var equipment = new TableInWyp();
+            equipment.IloKs.ilosc = 3m;
+            equipment.WarKs.wartosc = 10m;
+            equipment.IloIn.ilosc = 1m;
+            equipment.CenaEw.Cena = 9.99m;
+            equipment.Insert();
 
             var seen = RunAnsweringYes("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Naprawa_bazy_INW_lub_INWYP", "Naprawa_bazy_INW_i_INWYP_U");
 
             Assert.Equal(refused == null ? new string[0] : new[] { refused }, seen.ToArray());
+            Assert.Equal(new[] { inw }, Column("SELECT CenaEw, WarRoz FROM inw"));
+            Assert.Equal(new[] { inwyp }, Column("SELECT CenaEw, WarRoz FROM inwyp"));
         }
 
         [Fact]
