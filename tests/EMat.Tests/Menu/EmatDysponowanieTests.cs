@@ -30,19 +30,137 @@ namespace EMat.Tests.Menu
             plant.Insert();
         }
 
-        /// <summary>Dysponowanie dokumentów (and Administrator INFRA's Dysponowanie ZrywanieAkcji) and Dysp.Rozch.na podst.przychodu open the documents' disposal, the second with the issues generated from a receipt.</summary>
-        [Theory]
-        [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow", false)]
-        [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysp_Rozch_na_podst_przychodu", true)]
-        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Dysponowanie_ZrywanieAkcji", false)]
-        public void TheEntryOpensTheDisposal(string entry, bool fromReceipt)
+        /// <summary>Dysp.Rozch.na podst.przychodu opens the documents' disposal with the issues generated from a receipt.</summary>
+        [Fact]
+        public void DyspRozchNaPodstPrzychoduOpensTheDisposalOfIssuesFromAReceipt()
         {
             bool? issuesFromReceipt = null;
 
-            var opened = WindowsOpened(entry, w => issuesFromReceipt = issuesFromReceipt ?? (w as EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG)?.P_Roz_Z_Przych);
+            var opened = WindowsOpened("mainMenuEntryEMAT_Dysponowanie_Dysp_Rozch_na_podst_przychodu", w => issuesFromReceipt = issuesFromReceipt ?? (w as EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG)?.P_Roz_Z_Przych);
 
             Assert.Equal(typeof(EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG), opened[0]);
-            Assert.Equal(fromReceipt, issuesFromReceipt);
+            Assert.Equal(true, issuesFromReceipt);
+        }
+
+        /// <summary>
+        /// Dysponowanie dokumentów (and Administrator INFRA's Dysponowanie ZrywanieAkcji) on plant 7, store 1 (quantities only:
+        /// the parameters' MetodyWyc 0): the operator gives the issue RW and its text, OK, and the lines' window opens on adding
+        /// a line: A-1 5, OK, the next line A-2 2, OK, Anuluj on the third, Esc on the lines, and leaves the job; then runs it
+        /// again for the receipt PZ, A-1 3 and A-2 4. Each document takes number 1 of its numbering, its lines are written, the
+        /// store's cards hold them as dispositions, and the lines' window stands on the first line.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Dysponowanie_ZrywanieAkcji")]
+        public void DysponowanieDokumentowWritesAnIssueAndAReceiptWithTheirLines(string entry)
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
+            WorkingMonth(2031, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSDokM().CreateTable();
+            new TableSRoAs().CreateTable();
+            new TableSRoAsM().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableStosy().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "sdokm", "sroas", "sroasm", "fenteren", "fenrarix", "dokoper", "tran", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Plant(7, "ZAKLAD SIODMY");
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 7;
+            store.SyMag.SY_magazynu_Z = 1;
+            store.NaMag.nazwa = "MAGAZYN 1";
+            store.Insert();
+            foreach (string symbol in new[] { "PZ", "RW" })
+            {
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = symbol;
+                (symbol == "PZ" ? kind.Przych : kind.Rozch).Plus_minus_P = "+";
+                (symbol == "PZ" ? kind.ZakupKr : kind.Zuz).Tak_Nie_P = true;
+                kind.Insert();
+                var kindAt = new TableSDokM();
+                kindAt.SyZak.SY_zakladu_Z = 7;
+                kindAt.SyMag.SY_magazynu_Z = 1;
+                kindAt.SyDok.SY_dokumentu_Z = symbol;
+                kindAt.Numeruj.Tak_Nie_P = true;
+                kindAt.NrStart.NR_dokumentu = 1;
+                kindAt.Insert();
+            }
+            var kindOfItem = new TableSRoAs();
+            kindOfItem.RoAs.SY_RD_asortymentu_Z = "MAT";
+            kindOfItem.Insert();
+            var kindInStore = new TableSRoAsM();
+            kindInStore.SyZak.SY_zakladu_Z = 7;
+            kindInStore.SyMag.SY_magazynu_Z = 1;
+            kindInStore.RoAs.SY_RD_asortymentu_Z = "MAT";
+            kindInStore.Insert();
+            foreach (string symbol in new[] { "A-1", "A-2" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.RoAs.SY_RD_asortymentu_Z = "MAT";
+                item.NaMat.NZ_asortymentu = "TOWAR " + symbol;
+                item.Insert();
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.IBZOO.ilosc = 100m;
+                card.Insert();
+            }
+            // Each document in a run of the job of its own: its symbol, then its lines' items and quantities.
+            var shown = new List<string>();
+            var seen = new List<string>();
+            foreach (var document in new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } })
+            {
+                int line = 0;
+                bool given = false;
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    if (Read(seen) | Decide(seen, true))
+                        return false;
+                    var adding = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5>();
+                    var lines = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Asortymenty>();
+                    var header = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG>();
+                    if (adding != null && Settled(adding))
+                    {
+                        if (line * 2 + 1 >= document.Length)
+                            Steps(adding, () => Click(adding.ButtonAnuluj));
+                        else
+                            Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, document[line * 2 + 1])),
+                                () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
+                    }
+                    else if (adding == null && lines != null && Settled(lines))
+                        Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
+                            () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
+                    // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
+                    else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl.Name.StartsWith("Edit"))
+                    {
+                        if (given)
+                            Steps(header, () => Later(header, header.Close));
+                        else if (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])),
+                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK)))
+                            header.Tag = null;
+                    }
+                    return false;
+                }, 60));
+            }
+
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "PZ,1,2031,3", "RW,1,2031,3" }, headers);
+            Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
+            Assert.Equal(new[] { "A-1,100,3,5", "A-2,100,4,2" }, cards);
+            Assert.Equal(new[] { "RW A-1 5,000", "PZ A-1 3,000" }, shown);
         }
 
         /// <summary>
