@@ -139,12 +139,14 @@ namespace EMat.Tests.Menu
                         Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
                             () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
                     // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
-                    else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl.Name.StartsWith("Edit"))
+                    else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
                     {
                         if (given)
                             Steps(header, () => Later(header, header.Close));
-                        else if (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])),
-                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK)))
+                        // The symbol typed and left with Tab, the text follows once the number shows.
+                        else if (!(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
+                            && (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
+                                () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK))))
                             header.Tag = null;
                     }
                     return false;
