@@ -55,64 +55,7 @@ namespace EMat.Tests.Menu
         public void DysponowanieDokumentowWritesAnIssueAndAReceiptWithTheirLines(string entry)
         {
             SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
-            WorkingMonth(2031, 3);
-            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
-            new TableSZakl().CreateTable();
-            new TableSMag().CreateTable();
-            new TableSDok().CreateTable();
-            new TableSDokM().CreateTable();
-            new TableSRoAs().CreateTable();
-            new TableSRoAsM().CreateTable();
-            new TableFenteren().CreateTable();
-            new TableFenrarix().CreateTable();
-            new TableDokoper().CreateTable();
-            new Tabletran().CreateTable();
-            new TableStosy().CreateTable();
-            foreach (string table in new[] { "szakl", "smag", "sdok", "sdokm", "sroas", "sroasm", "fenteren", "fenrarix", "dokoper", "tran", "stosy" })
-                Sql("EMATSQL", "DELETE FROM " + table);
-            Plant(7, "ZAKLAD SIODMY");
-            var store = new TableSMag();
-            store.SyZak.SY_zakladu_Z = 7;
-            store.SyMag.SY_magazynu_Z = 1;
-            store.NaMag.nazwa = "MAGAZYN 1";
-            store.Insert();
-            foreach (string symbol in new[] { "PZ", "RW" })
-            {
-                var kind = new TableSDok();
-                kind.SyDok.SY_dokumentu_Z = symbol;
-                (symbol == "PZ" ? kind.Przych : kind.Rozch).Plus_minus_P = "+";
-                (symbol == "PZ" ? kind.ZakupKr : kind.Zuz).Tak_Nie_P = true;
-                kind.Insert();
-                var kindAt = new TableSDokM();
-                kindAt.SyZak.SY_zakladu_Z = 7;
-                kindAt.SyMag.SY_magazynu_Z = 1;
-                kindAt.SyDok.SY_dokumentu_Z = symbol;
-                kindAt.Numeruj.Tak_Nie_P = true;
-                kindAt.NrStart.NR_dokumentu = 1;
-                kindAt.Insert();
-            }
-            var kindOfItem = new TableSRoAs();
-            kindOfItem.RoAs.SY_RD_asortymentu_Z = "MAT";
-            kindOfItem.Insert();
-            var kindInStore = new TableSRoAsM();
-            kindInStore.SyZak.SY_zakladu_Z = 7;
-            kindInStore.SyMag.SY_magazynu_Z = 1;
-            kindInStore.RoAs.SY_RD_asortymentu_Z = "MAT";
-            kindInStore.Insert();
-            foreach (string symbol in new[] { "A-1", "A-2" })
-            {
-                var item = new TableFenteren();
-                item.FenviVo.SY_asortymentu_Z = symbol;
-                item.RoAs.SY_RD_asortymentu_Z = "MAT";
-                item.NaMat.NZ_asortymentu = "TOWAR " + symbol;
-                item.Insert();
-                var card = new TableFenrarix();
-                card.SyZak.SY_zakladu_Z = 7;
-                card.SyMag.SY_magazynu_Z = 1;
-                card.FenviVo.SY_asortymentu_Z = symbol;
-                card.IBZOO.ilosc = 100m;
-                card.Insert();
-            }
+            DisposalStore();
             // Each document in a run of the job of its own: its symbol, then its lines' items and quantities.
             var shown = new List<string>();
             var seen = new List<string>();
@@ -465,6 +408,78 @@ namespace EMat.Tests.Menu
             // The one plant is both the issuing and the receiving plant, in the parameters' month.
             Assert.Equal("6 6", shown.Substring(0, 3));
             Assert.Empty(seen);
+        }
+    }
+
+    public static partial class Operator
+    {
+        /// <summary>
+        /// March 2031; plant 7 with its store 1, the receipt PZ and the issue RW numbered there from 1, items of
+        /// kind MAT, each with 100 on the store's card; no documents.
+        /// </summary>
+        public static void DisposalStore()
+        {
+            WorkingMonth(2031, 3);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSDokM().CreateTable();
+            new TableSRoAs().CreateTable();
+            new TableSRoAsM().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableStosy().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "sdokm", "sroas", "sroasm", "fenteren", "fenrarix", "dokoper", "tran", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.NaZak.nazwa = "ZAKLAD SIODMY";
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 7;
+            store.SyMag.SY_magazynu_Z = 1;
+            store.NaMag.nazwa = "MAGAZYN 1";
+            store.Insert();
+            foreach (string symbol in new[] { "PZ", "RW" })
+            {
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = symbol;
+                (symbol == "PZ" ? kind.Przych : kind.Rozch).Plus_minus_P = "+";
+                (symbol == "PZ" ? kind.ZakupKr : kind.Zuz).Tak_Nie_P = true;
+                kind.Insert();
+                var kindAt = new TableSDokM();
+                kindAt.SyZak.SY_zakladu_Z = 7;
+                kindAt.SyMag.SY_magazynu_Z = 1;
+                kindAt.SyDok.SY_dokumentu_Z = symbol;
+                kindAt.Numeruj.Tak_Nie_P = true;
+                kindAt.NrStart.NR_dokumentu = 1;
+                kindAt.Insert();
+            }
+            var kindOfItem = new TableSRoAs();
+            kindOfItem.RoAs.SY_RD_asortymentu_Z = "MAT";
+            kindOfItem.Insert();
+            var kindInStore = new TableSRoAsM();
+            kindInStore.SyZak.SY_zakladu_Z = 7;
+            kindInStore.SyMag.SY_magazynu_Z = 1;
+            kindInStore.RoAs.SY_RD_asortymentu_Z = "MAT";
+            kindInStore.Insert();
+            foreach (string symbol in new[] { "A-1", "A-2" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.RoAs.SY_RD_asortymentu_Z = "MAT";
+                item.NaMat.NZ_asortymentu = "TOWAR " + symbol;
+                item.Insert();
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.IBZOO.ilosc = 100m;
+                card.Insert();
+            }
         }
     }
 }
