@@ -256,7 +256,7 @@ namespace EMat.Tests.Menu
         /// and 30,00) and 502 (20,00), plant 1, store 2, whose short names the contractors' dictionary holds under the parameters'
         /// kind of suppliers; the document kind TZ is a domestic purchase.
         /// </summary>
-        private static string SuppliersReceiptsPrinted<T>(string entry) where T : Form
+        private static string SuppliersReceiptsPrinted<T>(string entry, Func<string> print = null) where T : Form
         {
             WorkingMonth(2026, 3);
             Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU', Dl1Czl = 20, RDAKth = 'D'");
@@ -280,7 +280,7 @@ namespace EMat.Tests.Menu
                 new ViewMagicSlowKth().CreateTable();
                 Row("FKDIR2", names, "RdAnalityk", "D", "Anal", 501, "NzSkr", "T DOSTAWCA 501");
                 Row("FKDIR2", names, "RdAnalityk", "D", "Anal", 502, "NzSkr", "T DOSTAWCA 502");
-                return PrintOf<T>(entry, w => { });
+                return print != null ? print() : PrintOf<T>(entry, w => { });
             }
             finally
             {
@@ -321,6 +321,44 @@ namespace EMat.Tests.Menu
 
                 Assert.Matches(@"0000501 T DOSTAWCA 501\s+A-1\s+\.\.\s+T A-1\s+2,000\s+40,00\s+80,00", printed);
                 Assert.Matches(@"0000502 T DOSTAWCA 502\s+A-1\s+\.\.\s+T A-1\s+1,000\s+20,00\s+20,00", printed);
+            }
+        }
+
+        /// <summary>
+        /// Zest.Obr.Asort.z Dost/Odb [W] (Wersje 1.6): the operator opens the range panel (F8), types the contractors 502 to 502
+        /// in it and clicks OK (the button down leaves the panel, the button up prints): of the suppliers 501 and 502 only 502's receipts are printed.
+        /// </summary>
+        [Fact]
+        public void ZestObrAsortZDostOdbPrintsTheContractorsTypedInTheRangePanel()
+        {
+            using (ProgramStart())
+            {
+                SignIn(EMat.Const.AccessRights.EM_1_6);
+                EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W window = null;
+                EMat.Zakres_na_wydruk_3_PROC.Zakres_na_wydruk_3_PROC panel = null;
+                int step = 0;
+                Action[] steps =
+                {
+                    () => Key(window, Keys.F8),
+                    () => Type(window, panel.EditPAR_Kth_Od_Konto_anal_, "502"),
+                    () => Type(window, panel.EditPAR_Kth_Do_Konto_anal_, "502"),
+                    () => Later(window, () => { window.Activate(); window.ButtonOK.Focus(); }),
+                    () => Later(window, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(window.ButtonOK, new object[] { EventArgs.Empty })),
+                };
+                const string entry = "mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zest_Obr_Asort_z_DostOdb_W";
+
+                string printed = SuppliersReceiptsPrinted<EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W>(entry, () => PrintedBy(entry, () =>
+                {
+                    window = MenuJob.Window<EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W>();
+                    panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_3_PROC.Zakres_na_wydruk_3_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                    if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (step != 1 || panel != null))
+                        steps[step++]();
+                    return false;
+                }));
+
+                Assert.Matches(@"0000502 T DOSTAWCA 502\s+A-1", printed);
+                Assert.DoesNotContain("T DOSTAWCA 501", printed);
             }
         }
 
