@@ -157,6 +157,52 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Def.PrefiX Podmiotów do NrDok: F4, the operator types plant 1 and store 1, which already have a prefix, then the
+        /// prefix CC, and clicks OK: the message says so and no second prefix of plant 1 store 1 is written; Esc leaves.
+        /// </summary>
+        [Fact]
+        public void PrefixesWritesNoSecondPrefixForAPlantAndWarehouse()
+        {
+            new TablePrefixPodm().CreateTable();
+            Sql("EMATSQL", "DELETE FROM prefpodm");
+            Sql("EMATSQL", "INSERT INTO prefpodm (SyZak, SyMag, Prefix) VALUES (1, 1, 'AA')");
+            var seen = new List<string>();
+            int step = 0;
+            EMat.Obs_ParEMDod_PR.F4 add = null;
+            Action[] steps =
+            {
+                () => Type(add, add.Editv_Syzak_SY_zakladu_Z, "1"),
+                () => Type(add, add.Editv_SyMag_SY_magazynu_Z, "1"),
+                () => Type(add, add.Editv_Prefix, "CC"),
+                () => Later(add, () => { add.Activate(); add.ButtonOK.Focus(); }),
+                () => Later(add, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(add.ButtonOK, new object[] { EventArgs.Empty })),
+                () => Key(add, Keys.Escape),
+            };
+            MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Def_PrefiX_Podmiotow_do_NrDok", () =>
+            {
+                var list = MenuJob.Window<EMat.Obs_ParEMDod_PR.Brows>();
+                add = MenuJob.Window<EMat.Obs_ParEMDod_PR.F4>();
+                if (Read(seen))
+                    return false;
+                if (step == 0 && list != null && add == null)
+                {
+                    Key(list, Keys.F4);
+                    step = 1;
+                }
+                else if (step == 1 && add != null && Steps(add, steps))
+                    step = 2;
+                else if (step == 2 && add == null && list != null)
+                    Later(list, list.Close);
+                return step == 2 && list == null;
+            });
+
+            Assert.Contains("Tak zdefiniowany melmero już istnieje !!!", seen);
+            Assert.Equal(new[] { "1 1 AA" }, Rows("EMATSQL", "SELECT SyZak, SyMag, Prefix FROM prefpodm ORDER BY SyZak")
+                .Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
+
+        /// <summary>
         /// The print settings window: the report goes on the printer TXT (defined here) to the file of that short
         /// name in the working folder.
         /// </summary>
