@@ -116,7 +116,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Kartoteka zleceń - Narastaj., and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Kartoteka zleceń, which starts the same
-        /// program: the order's issue (OrdersIssue) printed with the window's ranges.
+        /// program: the order's issue (OrdersIssue) and a second line of it, IDX-Y (PILA, 1 × 30,00), printed with the window's
+        /// ranges, the order's total (the last order's) before the whole print's.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_")]
@@ -124,12 +125,15 @@ namespace EMat.Tests.Menu
         public void KartotekaZlecenNarastajacoPrintsTheOrdersIssues(string entry)
         {
             OrdersIssue();
+            Row("EMATSQL", "fenteren", "FenviVo", "IDX-Y", "NaMat", "PILA", "Jemi1", "SZT");
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "LpDow", 2, "FenviVo", "IDX-Y",
+                "Ilo", 1m, "CenaEw", 30m, "WarEw", 30m, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
 
             string printed = PrintOf<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>(entry, w => { });
 
             Assert.Contains("Zlecenie ZL-7", printed);
             Assert.Matches(@"IDX-Z\s+MLOTEK\s+SZT\s+2,000\s+30,00\s+60,00", printed);
-            Assert.Matches(@"O g ó ł e m   w y d r u k\s+60,00", printed);
+            Assert.Matches(@"(?s)Razem zlecenie ZL-7\s+90,00.*O g ó ł e m   w y d r u k\s+90,00", printed);
         }
 
         /// <summary>
