@@ -633,7 +633,9 @@ namespace EMat.Tests.Menu
         {
             Settings2026(4);
             new TableKaWyp().CreateTable();
+            new TableSZakl().CreateTable();
             Sql("EMATSQL", "DELETE FROM kawyp");
+            Sql("EMATSQL", "DELETE FROM szakl");
             EquipmentCard("S8W0A", "Samotny stol");
             EquipmentCard("S8W1A", "Pierwsze krzeslo");
             EquipmentCard("S8W1B", "Drugie krzeslo");
