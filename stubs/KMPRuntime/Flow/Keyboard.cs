@@ -170,6 +170,10 @@ namespace KMPRuntime.Lang
             Keys keys = KeyCode(key);
             if (keys == Keys.None || SendKeysText(keys).Length == 0)
                 return;
+            // Tab and Shift+Tab move the cursor in the innermost running task's window, as the keystroke does there
+            // (under Mono, SendKeys reaches no window where no window manager gives one the keyboard).
+            if ((keys & ~Keys.Shift) == Keys.Tab && TabInTaskWindow((keys & Keys.Shift) == 0))
+                return;
             ignored.Add(keys);
             try
             {
@@ -179,6 +183,22 @@ namespace KMPRuntime.Lang
             {
                 ignored.Remove(keys);
             }
+        }
+
+        private static bool TabInTaskWindow(bool forward)
+        {
+            KMPRuntime.Flow.ExecutionControl[] tasks = KMPRuntime.Flow.FormStack.Stack.Tasks;
+            for (int i = tasks.Length - 1; i >= 0; i--)
+            {
+                Form window = tasks[i].Owner == null || !tasks[i].IsActive ? null : tasks[i].Owner.FindForm();
+                if (window == null || !window.Visible)
+                    continue;
+                Control active = window.ActiveControl;
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                    active = ((ContainerControl)active).ActiveControl;
+                return active != null && window.SelectNextControl(active, forward, true, true, true);
+            }
+            return false;
         }
 
         public static void SendKeys(Keys keyData)
