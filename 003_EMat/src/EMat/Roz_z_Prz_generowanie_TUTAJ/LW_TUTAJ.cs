@@ -69,6 +69,9 @@ namespace EMat.Roz_z_Prz_generowanie_TUTAJ
 			tabletranLink0.Konto2.Konto_subs_ = program.P_K2.Konto_subs_;
 			tabletranLink0.Konto3.Konto_anal_ = program.P_K3.Konto_anal_;
 			tabletranLink0.Insert();
+			// The line's quantity goes to the store card's issue dispositions, as the lines' dialog puts it; TRAN_WZOR writes the card.
+			if (Strings.StrEquals(program.tableSDokLink22.Rozch.Plus_minus_P, "+") || Strings.StrEquals(program.tableSDokLink22.Rozch.Plus_minus_P, "-"))
+				parent.tableFenrarixLink19.IxvaRaR.ilosc = parent.tableFenrarixLink19.IxvaRaR.ilosc + (Strings.StrEquals(program.tableSDokLink22.Rozch.Plus_minus_P, "+") ? receipt.Ilo.ilosc : -receipt.Ilo.ilosc);
 			program.R_Razem.wartosc = program.R_Razem.wartosc + parent.ve_Wartosc.wartosc;
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
