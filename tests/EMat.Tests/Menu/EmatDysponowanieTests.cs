@@ -30,16 +30,34 @@ namespace EMat.Tests.Menu
             plant.Insert();
         }
 
-        /// <summary>Dysp.Rozch.na podst.przychodu opens the documents' disposal with the issues generated from a receipt.</summary>
+        /// <summary>
+        /// Dysp.Rozch.na podst.przychodu on plant 7, store 1 (quantities only: MetodyWyc 0): the operator enters the receipt
+        /// PZ with A-1 3 and A-2 4 (Anuluj where the job asks for a receipt to generate from), then the issue RW, OK, and
+        /// names the receipt PZ 1 to generate it from, OK, Anuluj on adding a line. RW 1 takes the receipt's lines, the
+        /// lines' window stands on its first, and the store's cards hold the receipt's and the issue's dispositions.
+        /// </summary>
         [Fact]
-        public void DyspRozchNaPodstPrzychoduOpensTheDisposalOfIssuesFromAReceipt()
+        public void DyspRozchNaPodstPrzychoduWritesTheIssueOfTheReceiptsLines()
         {
-            bool? issuesFromReceipt = null;
+            const string entry = "mainMenuEntryEMAT_Dysponowanie_Dysp_Rozch_na_podst_przychodu";
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
+            DisposalStore();
+            var shown = new List<string>();
+            var seen = new List<string>();
 
-            var opened = WindowsOpened("mainMenuEntryEMAT_Dysponowanie_Dysp_Rozch_na_podst_przychodu", w => issuesFromReceipt = issuesFromReceipt ?? (w as EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG)?.P_Roz_Z_Przych);
+            Document(entry, new[] { "PZ", "A-1", "3", "A-2", "4" }, seen, shown);
+            Document(entry, new[] { "RW" }, seen, shown, new[] { "PZ", "1" });
 
-            Assert.Equal(typeof(EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG), opened[0]);
-            Assert.Equal(true, issuesFromReceipt);
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "PZ,1,2031,3", "RW,1,2031,3" }, headers);
+            Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,3,1", "RW,1,A-2,4,2" }, written);
+            Assert.Equal(new[] { "A-1,100,3,3", "A-2,100,4,4" }, cards);
+            Assert.Equal(new[] { "PZ A-1 3,000", "RW A-1 3,000" }, shown);
         }
 
         /// <summary>
@@ -60,41 +78,7 @@ namespace EMat.Tests.Menu
             var shown = new List<string>();
             var seen = new List<string>();
             foreach (var document in new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } })
-            {
-                int line = 0;
-                bool given = false;
-                Assert.False(MenuJob.Click(entry, () =>
-                {
-                    if (Read(seen) | Decide(seen, true))
-                        return false;
-                    var adding = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5>();
-                    var lines = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Asortymenty>();
-                    var header = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG>();
-                    if (adding != null && Settled(adding))
-                    {
-                        if (line * 2 + 1 >= document.Length)
-                            Steps(adding, () => Click(adding.ButtonAnuluj));
-                        else
-                            Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, document[line * 2 + 1])),
-                                () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
-                    }
-                    else if (adding == null && lines != null && Settled(lines))
-                        Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
-                            () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
-                    // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
-                    else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
-                    {
-                        if (given)
-                            Steps(header, () => Later(header, header.Close));
-                        // The symbol typed and left with Tab, the text follows once the number shows.
-                        else if (!(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
-                            && (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
-                                () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK))))
-                            header.Tag = null;
-                    }
-                    return false;
-                }, 60));
-            }
+                Document(entry, document, seen, shown);
 
             var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
@@ -106,6 +90,54 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
             Assert.Equal(new[] { "A-1,100,3,5", "A-2,100,4,2" }, cards);
             Assert.Equal(new[] { "RW A-1 5,000", "PZ A-1 3,000" }, shown);
+        }
+
+        /// <summary>
+        /// Runs the documents' disposal from the entry for one document: the operator gives its symbol and text, OK, then
+        /// each line's item and quantity, OK, Anuluj on the next, Esc on the lines, and leaves the job; where the job asks
+        /// for the receipt to generate the issue from, gives the receipt's symbol and number, OK (Anuluj where none). The
+        /// first line that the lines' window shows goes into shown, the messages into seen.
+        /// </summary>
+        private static void Document(string entry, string[] document, List<string> seen, List<string> shown, string[] receipt = null)
+        {
+            int line = 0;
+            bool given = false;
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                if (Read(seen) | Decide(seen, true))
+                    return false;
+                var source = MenuJob.Window<EMat.Roz_z_Prz_generowanie_TUTAJ.Dokument>();
+                var adding = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5>();
+                var lines = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Asortymenty>();
+                var header = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG>();
+                // Where the job asks for the receipt to generate the issue from: the one given, or Anuluj.
+                if (source != null && Settled(source))
+                    Steps(source, receipt == null ? new Action[] { () => Click(source.ButtonAnuluj) } : new Action[] { () => Later(source, () => Type(source.Editv_SyDok, receipt[0])),
+                        () => Later(source, () => Type(source.Editv_NrDok_NR_dokumentu, receipt[1])), () => Click(source.ButtonOK) });
+                else if (adding != null && Settled(adding))
+                {
+                    if (line * 2 + 1 >= document.Length)
+                        Steps(adding, () => Click(adding.ButtonAnuluj));
+                    else
+                        Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, document[line * 2 + 1])),
+                            () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
+                }
+                else if (adding == null && lines != null && Settled(lines))
+                    Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
+                        () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
+                // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
+                else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
+                {
+                    if (given)
+                        Steps(header, () => Later(header, header.Close));
+                    // The symbol typed and left with Tab, the text follows once the number shows.
+                    else if (!(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
+                        && (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
+                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK))))
+                        header.Tag = null;
+                }
+                return false;
+            }, 60));
         }
 
         /// <summary>
