@@ -460,7 +460,7 @@ namespace EMat.Zwroty_glowka_AZW
 							ProcessKeys(true);
 						}
 					}
-					/*LNK886:VE_NrDok_Zwr.NR_dokumentu*/if (VE_NrDok_Zwr.NR_dokumentu==0 && tableSDokMLink378.Numeruj.Tak_Nie_P)
+					/*LNK886:VE_NrDok_Zwr.NR_dokumentu*/if (VE_NrDok_Zwr.NR_dokumentu!=0 && tableSDokMLink378.Numeruj.Tak_Nie_P)
 					{
 						if (direction)
 						{
