@@ -22,14 +22,6 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        private static void Plant(int number, string name)
-        {
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = number;
-            plant.NaZak.nazwa = name;
-            plant.Insert();
-        }
-
         /// <summary>Dysp.Rozch.na podst.przychodu opens the documents' disposal with the issues generated from a receipt.</summary>
         [Fact]
         public void DyspRozchNaPodstPrzychoduOpensTheDisposalOfIssuesFromAReceipt()
@@ -264,51 +256,147 @@ namespace EMat.Tests.Menu
             return shown;
         }
 
-        /// <summary>Dysponowanie automat. zwrotów and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU] start the same program.</summary>
+        /// <summary>
+        /// Dysponowanie automat. zwrotów (and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU]) on plant 7, store 1
+        /// (the only plant), the issue RW and the return ZW of the parameters: the operator gives the store 1 and the issue's
+        /// number 1, leaves each field with Tab (the return takes number 1 and the base issue's partner and accounts) up to OK.
+        /// The return ZW 1 of March 2031 is written on the base issue (RW, plant 7, store 1, number 1) with its link, and the
+        /// lines' window opens; left with Esc without a line taken, the return is deleted and its number goes back.
+        /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Automatyczne_zwroty_MENU")]
-        public void AutomaticReturnsTakeThePlantOfTheBaseDocumentTypedAndLeftWithTab(string entry)
+        public void AutomaticReturnsWriteTheReturnOfTheBaseIssue(string entry)
         {
-            new TableSZakl().CreateTable();
-            Sql("EMATSQL", "DELETE FROM szakl");
-            Plant(91, "A ZAKLAD");
-            Plant(22, "B ZAKLAD");
             SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu", "EM: Wersja 1.6");
-            int plant = -1;
-            string name = null;
-            bool left = false, shown = false;
-            Form watched = null;
+            ReturnStore();
             var seen = new List<string>();
-            MenuJob.Click(entry, () =>
+            List<string> returns = null, links = null;
+            string plant = null;
+            bool shown = false, ok = false;
+            int tick = 0;
+            Form watched = null;
+            Assert.False(MenuJob.Click(entry, () =>
             {
-                var header = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>();
-                if (Read(seen))
+                if (Read(seen) | Decide(seen, true))
                     return false;
-                // The operator types once the window is up (shown, its record made).
+                var header = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>();
+                var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
                 if (header != null && watched != header)
                 {
                     watched = header;
                     header.Shown += (sender, e) => shown = true;
                 }
-                if (!shown)
-                    return false;
-                return Steps(header,
-                    () => Type(header.EditVE_Zaklad_Roz_SY_zakladu_Z, "91"),
-                    () => Keystroke(header.EditVE_Zaklad_Roz_SY_zakladu_Z, Keys.Tab),
-                    () =>
+                // The cursor stands on the store; after the issue's number it moves field by field to OK.
+                if (header != null && shown && Settled(header)
+                    && Steps(header, () => plant = header.EditVE_Zaklad_Roz_SY_zakladu_Z.Text.Trim() + " " + header.EdittableSZaklLink235_NaZak_nazwa.Text.Trim(),
+                        () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
+                        () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
+                        () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
+                    && !ok && ++tick % 2 == 0)
+                {
+                    if (ok = header.ActiveControl == header.ButtonOK)
+                        Click(header.ButtonOK);
+                    else
+                        TabOut(header.ActiveControl);
+                }
+                if (lines != null && Settled(lines))
+                    Steps(lines, () =>
                     {
-                        plant = header.VE_Zaklad_Roz.SY_zakladu_Z;
-                        name = header.EdittableSZaklLink235_NaZak_nazwa.Text.Trim();
-                        left = !header.EditVE_Zaklad_Roz_SY_zakladu_Z.Focused;
-                        Later(header, header.Close);
-                    });
-            });
+                        returns = Listed("EMATSQL", "SELECT Rok, Mies, SyDok, NrDok, DowodKth, Treść, Partner, Konto1, Konto2, Konto3, MPK1, MPK2, MPK3, Auto_Zwrot FROM dokoper WHERE SyDok = 'ZW'");
+                        links = Listed("EMATSQL", "SELECT Rok_____Roz, Mies____Roz, Zak_____Roz, Mag_____Roz, SyDok___Roz, NrDok___Roz, Zak_____Zwr, Mag_____Zwr, SyDok___Zwr, NrDok___Zwr FROM zwrot");
+                    }, () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
+                return false;
+            }, 60));
 
+            var left = Listed("EMATSQL", "SELECT NrDok FROM dokoper WHERE SyDok = 'ZW'");
+            var linked = Listed("EMATSQL", "SELECT NrDok___Zwr FROM zwrot");
+            var stacked = Listed("EMATSQL", "SELECT SyZak, SyMag, SyDok, Rok, NrDok FROM stosy");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('SYDOKRWZW', 'SYDOKAUZW')");
+            Sql("FKDIR", "DELETE FROM MagicTPK");
             Assert.Empty(seen);
-            Assert.Equal(91, plant);
-            Assert.Equal("A ZAKLAD", name);
-            Assert.True(left);
+            Assert.Equal("7 ZAKLAD SIODMY", plant);
+            Assert.Equal(new[] { "2031,3,ZW,1,RW 00701000001,Aut.zwrot na podst.RW,7,401,1,5,500,1,2,1" }, returns);
+            Assert.Equal(new[] { "2031,3,7,1,RW,1,7,1,ZW,1" }, links);
+            Assert.Empty(left);
+            Assert.Empty(linked);
+            Assert.Equal(new[] { "7,1,ZW,2031,1" }, stacked);
+        }
+
+        /// <summary>
+        /// The disposal store (plant 7, store 1, A-1 and A-2) with the return ZW (lowering the issues, of use) numbered there
+        /// from 1, the parameters' issue RW and return ZW of the returns, and the issue RW 1 of March 2031, passed on, to
+        /// partner 7 on account 401-1-5 and cost account 500-1-2: A-1 5 at 2,00 and A-2 3 at 4,00.
+        /// </summary>
+        private static void ReturnStore()
+        {
+            DisposalStore();
+            var kind = new TableSDok();
+            kind.SyDok.SY_dokumentu_Z = "ZW";
+            kind.Rozch.Plus_minus_P = "-";
+            kind.Zuz.Tak_Nie_P = true;
+            kind.Insert();
+            var kindAt = new TableSDokM();
+            kindAt.SyZak.SY_zakladu_Z = 7;
+            kindAt.SyMag.SY_magazynu_Z = 1;
+            kindAt.SyDok.SY_dokumentu_Z = "ZW";
+            kindAt.Numeruj.Tak_Nie_P = true;
+            kindAt.NrStart.NR_dokumentu = 1;
+            kindAt.Insert();
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('SYDOKRWZW', 'SYDOKAUZW')");
+            foreach (var value in new[] { new[] { "SYDOKRWZW", "RW" }, new[] { "SYDOKAUZW", "ZW" } })
+            {
+                var setting = new TableParametry();
+                setting.Program = "EMAT";
+                setting.Rok_S.Rok = 2031;
+                setting.Parametr = value[0];
+                setting.Typ = "A";
+                setting.Alfa = value[1];
+                setting.Insert();
+            }
+            Empty("EMATSQL", "zwrot", () => new TableZwroty().CreateTable());
+            Empty("EMATSQL", "smpk2", () => new TableSMPK2().CreateTable());
+            Row("EMATSQL", "smpk2", "Link1", 500, "Link2", 1, "Link3", 2, "NazwaMPK", "KOSZTY");
+            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
+            Row("FKDIR", "MagicTPK", "SlSynt", 401, "SlSubs", 1, "SlAnal", 0, "TypKontaTPK", "2", "NzKonta", "ZUZYCIE");
+            Row("FKDIR", "MagicTPK", "SlSynt", 401, "SlSubs", 1, "SlAnal", 5, "TypKontaTPK", "3", "NzKonta", "ZUZYCIE MAT");
+            var issue = new TableDokoper();
+            issue.Rok.Rok = 2031;
+            issue.Mies = 3;
+            issue.SyZak.SY_zakladu_Z = 7;
+            issue.SyMag.SY_magazynu_Z = 1;
+            issue.SyDok.SY_dokumentu_Z = "RW";
+            issue.NrDok.NR_dokumentu = 1;
+            issue.DzWyst = new DateTime(2031, 3, 10);
+            issue.PrzeTran.Tak_Nie_P = true;
+            issue.Partner.Konto_anal_ = 7;
+            issue.Konto1.Konto_synt_ = 401;
+            issue.Konto2.Konto_subs_ = 1;
+            issue.Konto3.Konto_anal_ = 5;
+            issue.MPK1.Konto_synt_ = 500;
+            issue.MPK2.Konto_subs_ = 1;
+            issue.MPK3.Konto_anal_ = 2;
+            issue.Insert();
+            int number = 0;
+            foreach (var item in new[] { Tuple.Create("A-1", 5m, 2m), Tuple.Create("A-2", 3m, 4m) })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2031;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 7;
+                line.SyMag.SY_magazynu_Z = 1;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 1;
+                line.LpDow.Nr_kolejny = ++number;
+                line.FenviVo.SY_asortymentu_Z = item.Item1;
+                line.Ilo.ilosc = item.Item2;
+                line.CenaEw.Cena = item.Item3;
+                line.WarEw.wartosc = item.Item2 * item.Item3;
+                line.Insert();
+            }
         }
 
 
