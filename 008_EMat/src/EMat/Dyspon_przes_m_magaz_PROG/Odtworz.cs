@@ -14,7 +14,7 @@ using KMPRuntime.Lang;
 namespace EMat.Dyspon_przes_m_magaz_PROG
 {
   /// <summary>
-  /// Read-only screen for one transfer into equipment. InitializeForm drives a row loop: each
+  /// Read-only screen for one transfer between stores. InitializeForm drives a row loop: each
   /// loaded row starts the positions task (Wydajacy_poz_), then handles queued keys. Parent
   /// variables are shown through the editors, and every change to them re-binds the controls.
   /// </summary>
@@ -2075,7 +2075,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
       this.Name = "Odtworz";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-      this.Text = "PRZESUNIĘCIA DO WYPOSAŻENIA";
+      this.Text = "PRZESUNIĘCIA MIĘDZY MAGAZYNAMI";
       this.Click += new System.EventHandler(this.Odtworz_Click);
       this.Shown += new System.EventHandler(this.Odtworz_Shown);
       this.ResumeLayout(false);
