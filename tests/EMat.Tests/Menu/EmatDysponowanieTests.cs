@@ -6,6 +6,7 @@ using Xunit;
 using static EMat.Tests.Menu.Operator;
 using System.Linq;
 using Dysp = EMat.Dysp_kompletacji_wersja_PR;
+using Przes = EMat.Dyspon_przes_m_magaz_PROG;
 
 namespace EMat.Tests.Menu
 {
@@ -387,27 +388,150 @@ namespace EMat.Tests.Menu
             Assert.Equal("4 4 5", shown);
             Assert.Empty(seen);
         }
-
-        [Fact]
-        public void DysponPrzesuniecMinMagazOpensOnTheOnePlantForBothSides()
+        /// <summary>
+        /// Dyspon.przesunięć min.magaz. in April 2031 (prices typed: MetodyWyc 3) on plant 8, whose store 1 issues with MM- (account
+        /// 300/8/1) and store 2 receives with MM+ (both numbered), the cards of store 1 holding 10 of M-1 at 4,00 and 5 of M-2 at 3,00.
+        /// </summary>
+        private static void TransferStores()
         {
-            WorkingMonth(2031, 5);
-            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            WorkingMonth(2031, 4);
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 3, DFenviVo = 20");
+            new ViewMagicTPK().CreateTable();
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 300");
+            Row("FKDIR", "MagicTPK", "SlSynt", 300, "SlSubs", 0, "SlAnal", 0, "TypKontaTPK", "1", "NzKonta", "MATERIALY");
+            Row("FKDIR", "MagicTPK", "SlSynt", 300, "SlSubs", 8, "SlAnal", 0, "TypKontaTPK", "2", "NzKonta", "MATERIALY ZAKLADU 8");
+            Row("FKDIR", "MagicTPK", "SlSynt", 300, "SlSubs", 8, "SlAnal", 1, "TypKontaTPK", "3", "NzKonta", "MATERIALY MAGAZYNU 1");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Plant(8, "H ZAKLAD");
+            new TableSMag().CreateTable();
             new TableSDok().CreateTable();
-            new TableSDokW().CreateTable();
-            new TableSZakl().CreateTable();
-            Sql("EMATSQL", "DELETE FROM szakl");
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 6;
-            plant.Insert();
-            string shown = null;
+            new TableSDokM().CreateTable();
+            new TableDefPk().CreateTable();
+            new TableSRoAsM().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableStosy().CreateTable();
+            foreach (string table in new[] { "smag", "sdokm", "defpk", "sroasm", "fenrarix", "dokoper", "tran", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 8");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('MM-', 'MM+')");
+            Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('M-1', 'M-2')");
+            Row("EMATSQL", "smag", "SyZak", 8, "SyMag", 1, "NaMag", "H MAGAZYN WYDAJACY");
+            Row("EMATSQL", "smag", "SyZak", 8, "SyMag", 2, "NaMag", "H MAGAZYN PRZYJMUJACY");
+            Row("EMATSQL", "sdok", "SyDok", "MM-", "NaDok", "H MM ROZCHOD", "Rozch", "+", "MM", true, "AutoMM", true, "PartSyDok", "MM+");
+            Row("EMATSQL", "sdok", "SyDok", "MM+", "NaDok", "H MM PRZYCHOD", "Przych", "+", "MM", true, "AutoMM", true, "PartSyDok", "MM-");
+            Row("EMATSQL", "sdokm", "SyZak", 8, "SyMag", 1, "SyDok", "MM-", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "sdokm", "SyZak", 8, "SyMag", 2, "SyDok", "MM+", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "defpk", "SyZak", 8, "SyMag", 1, "SyDok", "MM-", "Konto1", 300, "Konto2", 8, "Konto3", 1);
+            Row("EMATSQL", "sroasm", "SyZak", 8, "SyMag", 2, "RoAs", "HMA");
+            foreach (var item in new[] { new object[] { "M-1", 10m, 4m }, new object[] { "M-2", 5m, 3m } })
+            {
+                Row("EMATSQL", "fenteren", "FenviVo", item[0], "NaMat", "H MATERIAL " + item[0], "RoAs", "HMA", "Jemi1", "SZT");
+                Row("EMATSQL", "fenrarix", "SyZak", 8, "SyMag", 1, "FenviVo", item[0], "IBZOO", item[1], "WBZOO", (decimal)item[1] * (decimal)item[2], "CenaEw", item[2]);
+            }
+        }
 
-            var seen = Job<EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG>("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", question => false, null,
-                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.ve_ZakP.SY_zakladu_Z + " " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
 
-            // The one plant is both the issuing and the receiving plant, in the parameters' month.
-            Assert.Equal("6 6", shown.Substring(0, 3));
+        /// <summary>
+        /// Dyspon.przesunięć min.magaz.: the operator gives store 1 as the issuing and store 2 as the receiving store (the plant,
+        /// the symbols MM- and MM+ and their numbers come by themselves), OK, then the line 4 of M-1 at 4,00, and leaves the lines
+        /// and the window: MM-/1 of store 1 and MM+/1 of store 2 are written, each naming the other, with the line 4 x 4,00 = 16,00
+        /// on both, and the lines' document bears the job's title. Each step runs after the tick; a window takes the next once
+        /// its step has ended (a field's check runs sub-tasks that let the windows handle their messages) and no task handles
+        /// messages, while a window that the step opened takes its own.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMagazCarriesATransferBetweenTwoStoresToItsDocuments()
+        {
+            TransferStores();
+            var seen = new List<string>();
+            var busy = new HashSet<Form>();
+            var given = new Dictionary<string, string> { { "Editve_Asort", "M-1" }, { "Editve_Ilo_ilosc", "4" },
+                { "Editve_Cena_Cena", "4" } };
+            Form firstLine = null;
+            bool listed = false;
+            string title = null;
+            Action<Form, Action> step = (window, action) =>
+            {
+                busy.Add(window);
+                Later(window, () => { try { action(); } finally { busy.Remove(window); } });
+            };
+            // The operator types the value (where one is given) and leaves the field with Tab, or clicks the button: what that
+            // starts has run when this returns.
+            Action<Control, string> give = (field, text) =>
+            {
+                if (text != null)
+                    Type(field, text);
+                var tab = System.Windows.Forms.Message.Create(field.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);
+                field.PreProcessMessage(ref tab);
+            };
+            Action<Button> press = button =>
+            {
+                button.FindForm().Activate();
+                button.Focus();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(button, new object[] { EventArgs.Empty });
+            };
+
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", () =>
+            {
+                var window = MenuJob.Window<Przes.Dyspon_przes_m_magaz_PROG>();
+                var list = MenuJob.Window<Przes.Wydajacy_poz_>();
+                var line = MenuJob.Window<Przes.DopiszModyf>();
+                var top = (Form)line ?? (Form)list ?? window;
+                if (Read(seen) | Decide(seen, true) || top == null || busy.Contains(top) || HandlingMessages() || !Opened(top)
+                    || !Settled(top))
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                string text;
+                if (line != null)
+                {
+                    firstLine = firstLine ?? line;
+                    if (given.TryGetValue(focused.Name, out text) && line == firstLine)
+                        step(line, () => { given.Remove(focused.Name); give(focused, text); });
+                    else if (line == firstLine)
+                        step(line, () => press(line.ButtonOK));
+                    else
+                        step(line, () => press(line.ButtonAnuluj));
+                }
+                else if (list != null && given.Count == 0)
+                    step(list, () =>
+                    {
+                        listed = true;
+                        title = MenuJob.Window<Przes.Odtworz>()?.Text;
+                        KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
+                        list.ProcessKeys(true);
+                    });
+                else if (list == null && listed)
+                    step(window, () => press(window.ButtonAnuluj));
+                else if (list == null && focused == window.Editve_MagW_SY_magazynu_Z && window.ve_MagW.SY_magazynu_Z == 0)
+                    step(window, () => give(focused, "1"));
+                else if (list == null && focused == window.Editve_MagP_SY_magazynu_Z && window.ve_MagP.SY_magazynu_Z == 0)
+                    step(window, () => give(focused, "2"));
+                else if (list == null && window.ve_MagP.SY_magazynu_Z != 0)
+                    step(window, () => press(window.ButtonOK));
+                else if (list == null)
+                    step(window, () => give(focused, null));
+                return false;
+            }, 60);
+
+            var headers = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 ORDER BY SyDok");
+            var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 ORDER BY SyDok, FenviVo");
+            Assert.False(guarded);
             Assert.Empty(seen);
+            Assert.Equal(new[] { "2,MM+,1,MM-,000001", "1,MM-,1,MM+,000001" }, headers);
+            Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "1,MM-,1,M-1,4,4,16" }, written);
+            Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
+        }
+
+        /// <summary>Whether a task lets the windows handle their messages (a check's sub-task between its rows): the operator waits.</summary>
+        private static bool HandlingMessages()
+        {
+            return (int)typeof(KMPRuntime.Flow.ExecutionControl).GetField("handlingEvents", System.Reflection.BindingFlags.NonPublic
+                | System.Reflection.BindingFlags.Static).GetValue(null) > 0;
         }
     }
 
