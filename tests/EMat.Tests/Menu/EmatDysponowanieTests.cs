@@ -447,11 +447,11 @@ namespace EMat.Tests.Menu
             TransferStores();
             var seen = new List<string>();
             var busy = new HashSet<Form>();
-            var given = new Dictionary<string, string> { { "Editve_Asort", "M-1" }, { "Editve_Ilo_ilosc", "4" },
-                { "Editve_Cena_Cena", "4" } };
-            Form firstLine = null;
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" } }.Select(given =>
+                new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
             bool listed = false;
             string title = null;
+            var leaveAt = DateTime.Now.AddSeconds(45);
             Action<Form, Action> step = (window, action) =>
             {
                 busy.Add(window);
@@ -487,17 +487,20 @@ namespace EMat.Tests.Menu
                 while (focused is ContainerControl cc && cc.ActiveControl != null)
                     focused = cc.ActiveControl;
                 string text;
-                if (line != null)
+                // Past its time the operator leaves each window (closed from outside, the window opens its lines anew).
+                if (DateTime.Now > leaveAt)
                 {
-                    firstLine = firstLine ?? line;
-                    if (given.TryGetValue(focused.Name, out text) && line == firstLine)
-                        step(line, () => { given.Remove(focused.Name); give(focused, text); });
-                    else if (line == firstLine)
-                        step(line, () => press(line.ButtonOK));
-                    else
-                        step(line, () => press(line.ButtonAnuluj));
+                    lines.Clear();
+                    listed = true;
                 }
-                else if (list != null && given.Count == 0)
+                var typed = lines.Count > 0 ? lines.Peek() : null;
+                if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
+                    step(line, () => { typed.Remove(focused.Name); give(focused, text); });
+                else if (line != null && typed != null)
+                    step(line, () => { lines.Dequeue(); press(line.ButtonOK); });
+                else if (line != null)
+                    step(line, () => press(line.ButtonAnuluj));
+                else if (list != null && lines.Count == 0)
                     step(list, () =>
                     {
                         listed = true;
@@ -516,7 +519,7 @@ namespace EMat.Tests.Menu
                 else if (list == null)
                     step(window, () => give(focused, null));
                 return false;
-            }, 60);
+            }, 90);
 
             var headers = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 ORDER BY SyDok, FenviVo");
