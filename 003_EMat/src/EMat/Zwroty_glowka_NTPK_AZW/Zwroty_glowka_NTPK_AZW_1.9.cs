@@ -420,9 +420,8 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                         }
                     }
                     // Records the number as drawn so that, on leaving the number field, it can
-                    // tell whether the user changed it. The condition matches the draw above;
-                    // after a successful draw the number is no longer 0.
-                    if (VE_NrDok_Zwr.NR_dokumentu == 0 && tableSDokMLink363.Numeruj.Tak_Nie_P) {
+                    // tell whether the user changed it.
+                    if (VE_NrDok_Zwr.NR_dokumentu != 0 && tableSDokMLink363.Numeruj.Tak_Nie_P) {
                         if (direction) {
                             v_rob_nr_dok_Zwr.NR_dokumentu = VE_NrDok_Zwr.NR_dokumentu;
                         }
