@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
@@ -152,6 +153,125 @@ namespace EMat.Tests.Menu
             // The returning side (equipment) and the receiving store's side both stand on the one plant.
             Assert.Equal("7 ZAKLAD ZWROTOW / 7 ZAKLAD ZWROTOW / 5", shown);
             Assert.Empty(seen);
+        }
+
+        /// <summary>
+        /// May 2031, plant 7: person 1 of cost centre 5 holds 3 of equipment E-1 on the cards (depreciation account 400/7/5); ZW-
+        /// issues returns from the equipment (numbered per cost centre) paired with ZW+ into store 1 of two (numbered there,
+        /// account 300/7/1). No documents.
+        /// </summary>
+        private static void ReturnToStore()
+        {
+            WorkingMonth(2031, 5);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, MetodyWyc = 3");
+            new ViewMagicTPK().CreateTable();
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt IN (300, 400)");
+            foreach (var account in new[] { new object[] { 300, 0, 0, "1" }, new object[] { 300, 7, 0, "2" }, new object[] { 300, 7, 1, "3" },
+                new object[] { 400, 0, 0, "1" }, new object[] { 400, 7, 0, "2" }, new object[] { 400, 7, 5, "3" } })
+                Row("FKDIR", "MagicTPK", "SlSynt", account[0], "SlSubs", account[1], "SlAnal", account[2], "TypKontaTPK", account[3], "NzKonta", "KONTO " + account[0]);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 7, "NaZak", "ZAKLAD ZWROTOW");
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableSDokWyp().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSDokM().CreateTable();
+            new TableDefPk().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableKaWyp().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableDokoper().CreateTable();
+            new TableTranWyp().CreateTable();
+            new Tabletran().CreateTable();
+            new TableStosy().CreateTable();
+            new TableStosyWyp().CreateTable();
+            foreach (string table in new[] { "stankosz", "smod", "sdokwyp", "smag", "sdokm", "defpk", "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok = 'ZW-'");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'ZW+'");
+            Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo = 'E-1'");
+            Row("EMATSQL", "stankosz", "SyZak", 7, "SyStan", 5, "NaStan", "STANOWISKO PIATE", "Umorz1", 400, "Umorz2", 7, "Umorz3", 5);
+            Row("EMATSQL", "smod", "SyZak", 7, "SyStan", 5, "SyMOd", 1, "NaMOd", "JAN KOWALSKI");
+            Row("EMATSQL", "sdokw", "SyDok", "ZW-", "NaDok", "ZWROT Z WYPOSAZENIA", "Rozch", "+", "ZWmag", true, "AutoWyp", true, "PartSyDok", "ZW+");
+            Row("EMATSQL", "sdokwyp", "SyZak", 7, "SyStan", 5, "SyDok", "ZW-", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "smag", "SyZak", 7, "SyMag", 1, "NaMag", "MAGAZYN ZWROTOW");
+            Row("EMATSQL", "smag", "SyZak", 7, "SyMag", 2, "NaMag", "MAGAZYN DRUGI");
+            Row("EMATSQL", "sdok", "SyDok", "ZW+", "NaDok", "ZWROT DO MAGAZYNU", "Przych", "+", "Rozch", "-", "AutoWyp", true, "PartSyDok", "ZW-");
+            Row("EMATSQL", "sdokm", "SyZak", 7, "SyMag", 1, "SyDok", "ZW+", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "defpk", "SyZak", 7, "SyMag", 1, "SyDok", "ZW+", "Konto1", 300, "Konto2", 7, "Konto3", 1);
+            Row("EMATSQL", "fenteren", "FenviVo", "E-1", "NaMat", "WIERTARKA", "RoAs", "WYP", "Jemi1", "SZT");
+            Row("EMATSQL", "kawyp", "SyZak", 7, "SyStan", 5, "SyMOd", 1, "FenviVo", "E-1", "NaMat", "WIERTARKA", "CenaEw", 50m, "IBZOO", 3m, "WBZOO", 150m);
+        }
+
+        /// <summary>
+        /// Dyspon. zwrotów do magazynu: the operator gives cost centre 5 (its person comes by itself), ZW- (its number, its
+        /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 at 50,00, OK, and
+        /// leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the other, with the
+        /// line 2 x 50,00 = 100,00 on both, and the person's card holds the 2 as disposed.
+        /// </summary>
+        [Fact]
+        public void DysponZwrotowDoMagazynuWritesTheReturnsIssueAndTheStoresReceiptWithTheirLine()
+        {
+            ReturnToStore();
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
+                { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
+            var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" }, { "Editve_Cena", "50" } };
+            bool written = false, left = false;
+            int tick = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
+                if (Read(seen) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                var given = adding != null ? line : header;
+                string value;
+                if (adding == null && written)
+                {
+                    left = true;
+                    Click(window.ButtonAnuluj);
+                }
+                else if (focused is Button)
+                {
+                    written |= adding != null;
+                    Click((Button)focused);
+                }
+                else
+                {
+                    if (given.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        given.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var issues = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, Rok, Mies, Partner, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoperw WHERE SyZak = 7");
+            var receipts = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, Rok, Mies, Partner, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoper WHERE SyZak = 7");
+            var issued = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7");
+            var received = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 7");
+            var card = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM kawyp WHERE SyZak = 7");
+            foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "5,1,ZW-,1,2031,5,701,ZW+,000001,400,7,5" }, issues);
+            Assert.Equal(new[] { "1,ZW+,1,2031,5,7,ZW-,000001,300,7,1" }, receipts);
+            Assert.Equal(new[] { "ZW-,1,1,E-1,2,50,100" }, issued);
+            Assert.Equal(new[] { "1,ZW+,1,1,E-1,2,50,100" }, received);
+            Assert.Equal(new[] { "E-1,3,2" }, card);
         }
     }
 }
