@@ -23,6 +23,14 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
+        private static void Plant(int number, string name)
+        {
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = number;
+            plant.NaZak.nazwa = name;
+            plant.Insert();
+        }
+
         /// <summary>
         /// Dysp.Rozch.na podst.przychodu on plant 7, store 1 (quantities only: MetodyWyc 0): the operator enters the receipt
         /// PZ with A-1 3 and A-2 4 (Anuluj where the job asks for a receipt to generate from), then the issue RW, OK, and
