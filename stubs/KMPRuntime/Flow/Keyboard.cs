@@ -45,6 +45,9 @@ namespace KMPRuntime.Lang
         {
             if (string.IsNullOrEmpty(key))
                 return false;
+            // A view refresh queued with the events that follow it ("{ViewRefresh}{EndTable}") queues each in turn.
+            if (key.StartsWith(EventDefs.EventViewRefresh) && key.Length > EventDefs.EventViewRefresh.Length)
+                return KeyPut(EventDefs.EventViewRefresh) & KeyPut(key.Substring(EventDefs.EventViewRefresh.Length));
             // A key that a task queues while it ends (its RowFinalize in Terminate) is for the task beneath it: it
             // waits, out of the ending task's KeyClear, until that task has left the stack.
             KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
