@@ -47,7 +47,7 @@ namespace EMat.Tests.Menu
         /// the parameters' MetodyWyc 0): the operator gives the issue RW and its text, OK, and the lines' window opens on adding
         /// a line: A-1 5, OK, the next line A-2 2, OK, Anuluj on the third, Esc on the lines, and leaves the job; then runs it
         /// again for the receipt PZ, A-1 3 and A-2 4. Each document takes number 1 of its numbering, its lines are written, the
-        /// store's cards hold them as dispositions, and the lines' window stands on the first line.
+        /// store's cards hold them as dispositions, and the lines' window shows both lines.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow")]
@@ -79,7 +79,9 @@ namespace EMat.Tests.Menu
                                 () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
                     }
                     else if (adding == null && lines != null && Settled(lines))
-                        Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
+                        // Each line the window shows: its item and quantity.
+                        Steps(lines, () => shown.Add(document[0] + string.Concat(lines.Controls.Find("EditV_fenvivo", true).Where(c => c.Parent.Visible)
+                                .Select(c => " " + c.Text.Trim() + " " + c.Parent.Controls["Edittabletran_Ilo_ilosc"].Text.Trim()))),
                             () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
                     // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
                     else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
@@ -105,7 +107,7 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "PZ,1,2031,3", "RW,1,2031,3" }, headers);
             Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
             Assert.Equal(new[] { "A-1,100,3,5", "A-2,100,4,2" }, cards);
-            Assert.Equal(new[] { "RW A-1 5,000", "PZ A-1 3,000" }, shown);
+            Assert.Equal(new[] { "RW A-1 5,000 A-2 2,000", "PZ A-1 3,000 A-2 4,000" }, shown);
         }
 
         /// <summary>
