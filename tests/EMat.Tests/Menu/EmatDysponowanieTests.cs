@@ -7,6 +7,7 @@ using static EMat.Tests.Menu.Operator;
 using System.Linq;
 using Dysp = EMat.Dysp_kompletacji_wersja_PR;
 using Przes = EMat.Dyspon_przes_m_magaz_PROG;
+using Wyp = EMat.Dyspon_przes_do_wyposazPROG;
 
 namespace EMat.Tests.Menu
 {
@@ -495,27 +496,177 @@ namespace EMat.Tests.Menu
             return row[0] == null ? -1 : Convert.ToDecimal(row[0]);
         }
 
+        /// <summary>
+        /// Dyspon.przesunięć do wyposaż. in May 2031: the operator gives plant 8's store 1, the issue GW 1 and its accounts 131-8-10,
+        /// on the receiving side plant 8's cost centre 10, person 801 and the receipt GP, OK, then G-71 x 2 and G-72 x 3 each with
+        /// OK (the stock window that the item opens closed), Anuluj on the next line, Koniec, and Esc once the window stands still on
+        /// the next document: the store's issue GW/1 and the equipment receipt GP/1 are written, each naming the other, with both
+        /// lines on both, the person's cards, and the job has ended. The steps run as in Dyspon.przesunięć min.magaz. below.
+        /// </summary>
         [Fact]
-        public void DysponPrzesuniecDoWyposazOpensOnTheOnePlantForBothSidesInTheParametersMonth()
+        public void DysponPrzesuniecDoWyposazCarriesATransferFromTheStoreToAPersonsEquipment()
+        {
+            EquipmentTransferData();
+            var seen = new List<string>();
+            var busy = new HashSet<Form>();
+            var header = new Dictionary<string, string> { { "Editve_ZakW_SY_zakladu_Z", "8" }, { "Editve_MagW_SY_magazynu_Z", "1" },
+                { "Editve_SyDokW_SY_dokumentu_Z", "GW" }, { "Editve_NrDokW_NR_dokumentu", "1" }, { "Editve_Konto1W_Konto_synt_", "131" },
+                { "Editve_Konto2W_Konto_subs_", "8" }, { "Editve_Konto3W_Konto_anal_", "10" }, { "Editve_ZakP_SY_zakladu_Z", "8" },
+                { "Editve_StnP_Konto_anal_", "10" }, { "Editve_MOdP_Konto_anal_", "801" }, { "Editve_SyDokP_SY_dokumentu_Z", "GP" }, { "Editve_NrDokP_NR_dokumentu", "1" } };
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "G-71", "2" }, new[] { "G-72", "3" } }.Select(given =>
+                new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] } }));
+            bool listed = false;
+            int still = 0;
+            var leaveAt = DateTime.Now.AddSeconds(45);
+
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", () =>
+            {
+                var window = MenuJob.Window<Wyp.Dyspon_przes_do_wyposazPROG>();
+                var list = MenuJob.Window<Wyp.Wydajacy_poz_>();
+                var line = MenuJob.Window<Wyp.DopiszModyf>();
+                var stock = MenuJob.Window<Wyp.Stan_1>();
+                var focused = Waiting(seen, busy, stock, line, list, window);
+                still = focused == null || line != null || stock != null ? 0 : still + 1;
+                if (focused == null)
+                    return false;
+                string text;
+                // Past its time the operator leaves each window.
+                if (DateTime.Now > leaveAt)
+                {
+                    header.Clear();
+                    lines.Clear();
+                    listed = true;
+                }
+                var typed = lines.Count > 0 ? lines.Peek() : null;
+                if (stock != null)
+                    Step(busy, stock, stock.Close);
+                else if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
+                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
+                else if (line != null && typed != null)
+                    Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
+                else if (line != null)
+                    Step(busy, line, () => Press(line.ButtonAnuluj));
+                else if (list != null && lines.Count == 0)
+                    Step(busy, list, () => { listed = true; Press(list.ButtonKoniec); });
+                else if (list != null && still > 7)
+                    Step(busy, list, () => Press(list.ButtonNowy));
+                // Back from the lines the window finishes the document and stands on the next: once still, Esc.
+                else if (list == null && listed && still > 7 && Loaded(window) && focused.Name.StartsWith("Edit"))
+                {
+                    still = 0;
+                    Step(busy, window, () => Give(focused, null, Keys.Escape));
+                }
+                else if (list == null && !listed && header.TryGetValue(focused.Name, out text))
+                    Step(busy, window, () => Give(focused, text));
+                else if (list == null && !listed && focused == window.ButtonOK)
+                    Step(busy, window, () => Press(window.ButtonOK));
+                else if (list == null && !listed)
+                    Step(busy, window, () => Give(focused, null));
+                return false;
+            }, 90);
+
+            var documents = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoperw WHERE SyZak = 8");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, FenviVo, Ilo FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "GW,1,GP,000001", "GP,1,GW,000001" }, documents);
+            Assert.Equal(new[] { "GP,1,G-71,2", "GP,1,G-72,3", "GW,1,G-71,2", "GW,1,G-72,3" }, written);
+            Assert.Equal(new[] { "G-71,801", "G-72,801" }, cards);
+        }
+
+        /// <summary>
+        /// Plant 8 with stores 1 and 2 (issue GW in store 1, its partner GP) holding G-71 and G-72, cost centre 10 (accounts 131-8-10 for the
+        /// equipment, 171-8-1 for its wear) with person 801 (receipt GP), in May 2031.
+        /// </summary>
+        private static void EquipmentTransferData()
         {
             WorkingMonth(2031, 5);
             Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
-            new TableSDok().CreateTable();
-            new TableSDokW().CreateTable();
-            new TableSZakl().CreateTable();
-            Sql("EMATSQL", "DELETE FROM szakl");
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 4;
-            plant.Insert();
-            string shown = null;
-
-            var seen = JobWhen<EMat.Dyspon_przes_do_wyposazPROG.Dyspon_przes_do_wyposazPROG>("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", window => window.ve_Mc.Miesiac != 0, question => false, null,
-                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.ve_ZakP.SY_zakladu_Z + " " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
-
-            // The one plant is both the issuing and the receiving plant, in the parameters' month.
-            Assert.Equal("4 4 5", shown);
-            Assert.Empty(seen);
+            foreach (object table in new object[] { new TableSZakl(), new TableSMag(), new TableSDok(), new TableSDokM(), new TableSDokW(), new TableSDokWyp(), new TableStanKosz(), new TableSMod(), new TableFenrarix(),
+                new TableFenteren(), new TableKaWyp(), new TableDokoper(), new Tabletran(), new TableDokOperWyp(), new TableTranWyp(), new TableStosy(), new TableStosyWyp(), new ViewMagicTPK() })
+                table.GetType().GetMethod("CreateTable", System.Type.EmptyTypes).Invoke(table, null);
+            foreach (string table in new[] { "szakl", "smag", "sdokm", "sdokwyp", "stankosz", "smod", "fenrarix", "kawyp", "dokoper", "tran", "dokoperw", "tranwyp", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 8");
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'GW'");
+            Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok = 'GP'");
+            Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('G-71', 'G-72')");
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt IN (131, 171)");
+            Plant(8, "ZAKLAD OSMY");
+            foreach (int number in new[] { 1, 2 })
+            {
+                var store = new TableSMag();
+                store.SyZak.SY_zakladu_Z = 8;
+                store.SyMag.SY_magazynu_Z = number;
+                store.NaMag.nazwa = "MAGAZYN " + number;
+                store.Insert();
+            }
+            var issue = new TableSDok();
+            issue.SyDok.SY_dokumentu_Z = "GW";
+            issue.Rozch.Plus_minus_P = "+";
+            issue.PartSyDok.SY_dokumentu_Z = "GP";
+            issue.Zuz.Tak_Nie_P = true;
+            issue.AutoWyp.Tak_Nie_P = true;
+            issue.Insert();
+            var issueAt = new TableSDokM();
+            issueAt.SyZak.SY_zakladu_Z = 8;
+            issueAt.SyMag.SY_magazynu_Z = 1;
+            issueAt.SyDok.SY_dokumentu_Z = "GW";
+            issueAt.Insert();
+            var receipt = new TableSDokW();
+            receipt.SyDok.SY_dokumentu_Z = "GP";
+            receipt.Przych.Plus_minus_P = "+";
+            receipt.PartSyDok.SY_dokumentu_Z = "GW";
+            receipt.AutoWyp.Tak_Nie_P = true;
+            receipt.Insert();
+            var receiptAt = new TableSDokWyp();
+            receiptAt.SyZak.SY_zakladu_Z = 8;
+            receiptAt.SyStan.Konto_anal_ = 10;
+            receiptAt.SyDok.SY_dokumentu_Z = "GP";
+            receiptAt.NrStart.NR_dokumentu = 1;
+            receiptAt.Insert();
+            var centre = new TableStanKosz();
+            centre.SyZak.SY_zakladu_Z = 8;
+            centre.SyStan.Konto_anal_ = 10;
+            centre.NaStan.nazwa = "STANOWISKO";
+            centre.Wyp1.Konto_synt_ = 131;
+            centre.Wyp2.Konto_subs_ = 8;
+            centre.Wyp3.Konto_anal_ = 10;
+            centre.Umorz1.Konto_synt_ = 171;
+            centre.Umorz2.Konto_subs_ = 8;
+            centre.Umorz3.Konto_anal_ = 1;
+            centre.Insert();
+            var person = new TableSMod();
+            person.SyZak.SY_zakladu_Z = 8;
+            person.SyStan.Konto_anal_ = 10;
+            person.SyMOd.Konto_anal_ = 801;
+            person.NaMOd.nazwa = "KOWALSKI";
+            person.Insert();
+            foreach (var account in new[] { new long[] { 131, 0, 0 }, new long[] { 131, 8, 0 }, new long[] { 131, 8, 10 }, new long[] { 171, 0, 0 }, new long[] { 171, 8, 0 }, new long[] { 171, 8, 1 } })
+            {
+                var tpk = new ViewMagicTPK();
+                tpk.SlSynt = account[0];
+                tpk.SlSubs = account[1];
+                tpk.SlAnal = account[2];
+                tpk.TypKontaTPK = account[2] != 0 ? "3" : account[1] != 0 ? "2" : "1";
+                tpk.NzKonta = "KONTO " + account[0];
+                tpk.Insert();
+            }
+            foreach (string symbol in new[] { "G-71", "G-72" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.Jemi1.Jednostka_miary = "SZT";
+                item.Insert();
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 8;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.IBZOO.ilosc = 50;
+                card.Insert();
+            }
         }
+
         /// <summary>
         /// Dyspon.przesunięć min.magaz. in April 2031 (prices typed: MetodyWyc 3) on plant 8, whose store 1 issues with MM- (account
         /// 300/8/1) and store 2 receives with MM+ (both numbered), the cards of store 1 holding 10 of M-1 at 4,00 and 5 of M-2 at 3,00.
@@ -580,40 +731,15 @@ namespace EMat.Tests.Menu
             bool listed = false;
             string title = null;
             var leaveAt = DateTime.Now.AddSeconds(45);
-            Action<Form, Action> step = (window, action) =>
-            {
-                busy.Add(window);
-                Later(window, () => { try { action(); } finally { busy.Remove(window); } });
-            };
-            // The operator types the value (where one is given) and leaves the field with Tab, or clicks the button: what that
-            // starts has run when this returns.
-            Action<Control, string> give = (field, text) =>
-            {
-                if (text != null)
-                    Type(field, text);
-                var tab = System.Windows.Forms.Message.Create(field.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);
-                field.PreProcessMessage(ref tab);
-            };
-            Action<Button> press = button =>
-            {
-                button.FindForm().Activate();
-                button.Focus();
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(button, new object[] { EventArgs.Empty });
-            };
 
             bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", () =>
             {
                 var window = MenuJob.Window<Przes.Dyspon_przes_m_magaz_PROG>();
                 var list = MenuJob.Window<Przes.Wydajacy_poz_>();
                 var line = MenuJob.Window<Przes.DopiszModyf>();
-                var top = (Form)line ?? (Form)list ?? window;
-                if (Read(seen) | Decide(seen, true) || top == null || busy.Contains(top) || HandlingMessages() || !Opened(top)
-                    || !Settled(top))
+                var focused = Waiting(seen, busy, line, list, window);
+                if (focused == null)
                     return false;
-                Control focused = top;
-                while (focused is ContainerControl cc && cc.ActiveControl != null)
-                    focused = cc.ActiveControl;
                 string text;
                 // Past its time the operator leaves each window (closed from outside, the window opens its lines anew).
                 if (DateTime.Now > leaveAt)
@@ -623,13 +749,13 @@ namespace EMat.Tests.Menu
                 }
                 var typed = lines.Count > 0 ? lines.Peek() : null;
                 if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
-                    step(line, () => { typed.Remove(focused.Name); give(focused, text); });
+                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
                 else if (line != null && typed != null)
-                    step(line, () => { lines.Dequeue(); press(line.ButtonOK); });
+                    Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
                 else if (line != null)
-                    step(line, () => press(line.ButtonAnuluj));
+                    Step(busy, line, () => Press(line.ButtonAnuluj));
                 else if (list != null && lines.Count == 0)
-                    step(list, () =>
+                    Step(busy, list, () =>
                     {
                         listed = true;
                         title = MenuJob.Window<Przes.Odtworz>()?.Text;
@@ -637,15 +763,15 @@ namespace EMat.Tests.Menu
                         list.ProcessKeys(true);
                     });
                 else if (list == null && listed)
-                    step(window, () => press(window.ButtonAnuluj));
+                    Step(busy, window, () => Press(window.ButtonAnuluj));
                 else if (list == null && focused == window.Editve_MagW_SY_magazynu_Z && window.ve_MagW.SY_magazynu_Z == 0)
-                    step(window, () => give(focused, "1"));
+                    Step(busy, window, () => Give(focused, "1"));
                 else if (list == null && focused == window.Editve_MagP_SY_magazynu_Z && window.ve_MagP.SY_magazynu_Z == 0)
-                    step(window, () => give(focused, "2"));
+                    Step(busy, window, () => Give(focused, "2"));
                 else if (list == null && window.ve_MagP.SY_magazynu_Z != 0)
-                    step(window, () => press(window.ButtonOK));
+                    Step(busy, window, () => Press(window.ButtonOK));
                 else if (list == null)
-                    step(window, () => give(focused, null));
+                    Step(busy, window, () => Give(focused, null));
                 return false;
             }, 90);
 
@@ -656,6 +782,52 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2,MM+,1,MM-,000001", "1,MM-,1,MM+,000001" }, headers);
             Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "1,MM-,1,M-1,4,4,16" }, written);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
+        }
+
+        /// <summary>
+        /// The operator's step in the window, after the tick; the window is busy till the step has ended.
+        /// </summary>
+        private static void Step(HashSet<Form> busy, Form window, Action action)
+        {
+            busy.Add(window);
+            Later(window, () => { try { action(); } finally { busy.Remove(window); } });
+        }
+
+        /// <summary>
+        /// The operator types the value (where one is given) and leaves the field with the key (Tab unless given): what that
+        /// starts has run when this returns.
+        /// </summary>
+        private static void Give(Control field, string text, Keys key = Keys.Tab)
+        {
+            if (text != null)
+                Type(field, text);
+            var down = System.Windows.Forms.Message.Create(field.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+            field.PreProcessMessage(ref down);
+        }
+
+        /// <summary>The operator clicks the button: what that starts has run when this returns.</summary>
+        private static void Press(Button button)
+        {
+            button.FindForm().Activate();
+            button.Focus();
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The focused control of the innermost window open (the first given that is not null) once it waits for the operator:
+        /// no message or question on screen (each read and answered), no step of its own running, no task handling messages,
+        /// loaded and standing for a second; else null.
+        /// </summary>
+        private static Control Waiting(List<string> seen, HashSet<Form> busy, params Form[] windows)
+        {
+            var top = windows.FirstOrDefault(window => window != null);
+            if (Read(seen) | Decide(seen, true) || top == null || busy.Contains(top) || HandlingMessages() || !Opened(top) || !Settled(top))
+                return null;
+            Control focused = top;
+            while (focused is ContainerControl cc && cc.ActiveControl != null)
+                focused = cc.ActiveControl;
+            return focused;
         }
 
         /// <summary>Whether a task lets the windows handle their messages (a check's sub-task between its rows): the operator waits.</summary>
