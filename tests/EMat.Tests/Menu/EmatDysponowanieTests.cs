@@ -550,8 +550,8 @@ namespace EMat.Tests.Menu
                     Step(busy, list, () => { listed = true; Press(list.ButtonKoniec); });
                 else if (list != null && still > 7)
                     Step(busy, list, () => Press(list.ButtonNowy));
-                // Back from the lines the window finishes the document and stands on the next: once still, Esc.
-                else if (list == null && listed && still > 7 && Loaded(window) && focused.Name.StartsWith("Edit"))
+                // Back from the lines the window finishes the document and stands on the next: once still, Esc (past its time, where the cursor stands).
+                else if (list == null && listed && still > 7 && Loaded(window) && (focused.Name.StartsWith("Edit") || DateTime.Now > leaveAt))
                 {
                     still = 0;
                     Step(busy, window, () => Give(focused, null, Keys.Escape));
