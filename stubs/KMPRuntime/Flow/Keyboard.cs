@@ -181,6 +181,11 @@ namespace KMPRuntime.Lang
             try
             {
                 System.Windows.Forms.SendKeys.Send(SendKeysText(keys));
+                // A key that no window took by the time the windows wait (without a window manager SendKeys reaches none)
+                // is not passed on later: the operator's next press of that key is the task's again.
+                EventHandler idle = null;
+                idle = delegate { Application.Idle -= idle; ignored.Remove(keys); };
+                Application.Idle += idle;
             }
             catch (Exception)
             {
