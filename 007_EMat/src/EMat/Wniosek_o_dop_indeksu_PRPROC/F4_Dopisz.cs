@@ -132,8 +132,9 @@ using EMat.AllPrograms;
             ProgKartoteka_asort_F4_F5_PROC = ClassRepository.Repository.Provide<IKartoteka_asort_F4_F5_PROC>(this);
             // The item dialog receives the current confirmation flag, the current code and the
             // parent's LpZapisu, and hands back all three; the parent's LpZapisu is overwritten
-            // with what the dialog returns.
-            ProgKartoteka_asort_F4_F5_PROC.Run( "", 0, v_Czy_OK_, "", v_Fenvivo.SY_asortymentu_Z, 0, "", "", "", "", false, "", 0, parent.tableZP_DopiszFENTEREN.LpZapisu);
+            // with what the dialog returns. P_Nie_Esc is set: the Esc that the dialog otherwise
+            // queues after a save goes to the list beneath it and would close it.
+            ProgKartoteka_asort_F4_F5_PROC.Run( "", 0, v_Czy_OK_, "", v_Fenvivo.SY_asortymentu_Z, 0, "", "", "", "", true, "", 0, parent.tableZP_DopiszFENTEREN.LpZapisu);
             v_Czy_OK_ = ProgKartoteka_asort_F4_F5_PROC.P_OK;
             v_Fenvivo.SY_asortymentu_Z = ProgKartoteka_asort_F4_F5_PROC.RET_FenviVo.SY_asortymentu_Z;
             parent.tableZP_DopiszFENTEREN.LpZapisu = ProgKartoteka_asort_F4_F5_PROC.P_ZP_DopiszLpZapisu;
