@@ -11,12 +11,19 @@ namespace EMat.Tests.Menu
     [Collection("Parts")]
     public class ZapotrzebowanieTests
     {
+        /// <summary>
+        /// F4 on the first request opens the item card; OK with the symbol left empty is refused; the operator types the
+        /// symbol, group, kind and VAT rate and clicks OK: the item and the request's index are written, the requester gets
+        /// a message, and the list stays, read again without that request.
+        /// </summary>
         [Fact]
-        public void WniosekODopisanieIndeksuGivesTheRequestUnderTheCursorItsItemAndRefusesAnEmptySymbol()
+        public void WniosekODopisanieIndeksuGivesTheRequestUnderTheCursorItsItemAndTheListStaysReadAgain()
         {
             new TableZP_DopiszFENTEREN().CreateTable();
+            new TableZP_User_INFO().CreateTable();
             new TableFenteren().CreateTable();
             Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+            Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpuserin WHERE Operator = 'ZJAN'");
             Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('', 'Z-91')");
             int lp = 91;
             foreach (var name in new[] { "Z SRUBA M8", "Z NAKRETKA M8" })
@@ -38,25 +45,28 @@ namespace EMat.Tests.Menu
                 Form card = null;
                 string shown = null;
                 bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
-                    () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Send(list, Keys.F4),
+                    () => Waiting(list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>(), () => Operator.Send(list, Keys.F4)),
                     // OK with the symbol left empty: the card stays, with the cursor on the symbol
-                    () => (card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) != null && card.ActiveControl != null && Operator.Press(card, "ButtonOK"),
-                    () => Operator.Messages.Count > 0 && card.Visible && Operator.Type(card, "Editve_Asortyment", "Z-91"),
-                    () => Operator.Type(card, "Editve_Grupa_SY_GR_asortymentu_Z", "ZG"),
-                    () => Operator.Type(card, "Editve_RoAs_SY_RD_asortymentu_Z", "ZMA"),
-                    () => Operator.Type(card, "Editve_VAT_marza_upust_VAT", "23"),
-                    () => Operator.Press(card, "ButtonOK"),
-                    // the list is read again: the request that has its item is no more in it
-                    () => !card.Visible && (shown = Operator.Shown(list)) == "92 | ZJAN |  | 02/03/2026 | Z NAKRETKA M8" && Operator.Send(list, Keys.Escape)));
+                    () => Waiting(card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>(), () => Operator.Press(card, "ButtonOK")),
+                    () => Operator.Messages.Count > 0 && Waiting(card, () => Operator.Type(card, "Editve_Asortyment", "Z-91")),
+                    () => Waiting(card, () => Operator.Type(card, "Editve_Grupa_SY_GR_asortymentu_Z", "ZG")),
+                    () => Waiting(card, () => Operator.Type(card, "Editve_RoAs_SY_RD_asortymentu_Z", "ZMA")),
+                    () => Waiting(card, () => Operator.Type(card, "Editve_VAT_marza_upust_VAT", "23")),
+                    () => Waiting(card, () => Operator.Press(card, "ButtonOK")),
+                    // the list stays and is read again: the request that has its item is no more in it
+                    () => !card.Visible && Waiting(list, () => (shown = Operator.Shown(list)) == "92 | ZJAN |  | 02/03/2026 | Z NAKRETKA M8" && Operator.Send(list, Keys.Escape))));
 
                 Assert.False(guarded, Operator.At + ", the list: " + shown);
+                Assert.True(shown != null, "the job ended with the save: " + Operator.At);
                 Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
+                Assert.Equal(new[] { "ZJAN|Założono indeks \"Z-91\" dla Z SRUBA M8" }, Operator.Lines("ZAPOTRZEBOWANIE", "SELECT Operator, TytulKomunikatu FROM zpuserin WHERE Operator = 'ZJAN'"));
                 Assert.Equal(new[] { "Z-91|Z SRUBA M8|ZG" }, Operator.Lines("EMATSQL", "SELECT FenviVo, NaMat, SyGrup FROM fenteren WHERE FenviVo IN ('', 'Z-91')"));
                 Assert.True(new[] { "91|True|Z-91", "92|False|" }.SequenceEqual(Operator.Lines("ZAPOTRZEBOWANIE", "SELECT LpZapisu, Dopisany, EmatSyAsortNadany FROM zpkaim ORDER BY LpZapisu")), Operator.At);
             }
             finally
             {
                 Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+                Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpuserin WHERE Operator = 'ZJAN'");
                 Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('', 'Z-91')");
                 Dictionaries(false);
                 Operator.ProgramParameters(null);
@@ -84,17 +94,15 @@ namespace EMat.Tests.Menu
                 Form list = null;
                 Form card = null;
                 bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
-                    () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Send(list, Keys.F4),
+                    () => Waiting(list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>(), () => Operator.Send(list, Keys.F4)),
                     // the mouse on OK with the symbol left empty: the button takes the focus, then its click
-                    () =>
+                    () => Waiting(card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>(), () =>
                     {
-                        if ((card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) == null || card.ActiveControl == null)
-                            return false;
                         Operator.Click((Button)Operator.Find(card, "ButtonOK"));
                         return true;
-                    },
-                    () => Operator.Messages.Count > 0 && card.Visible && Operator.Press(card, "ButtonAnuluj"),
-                    () => !card.Visible && Operator.Send(list, Keys.Escape)));
+                    }),
+                    () => Operator.Messages.Count > 0 && Waiting(card, () => Operator.Press(card, "ButtonAnuluj")),
+                    () => !card.Visible && Waiting(list, () => Operator.Send(list, Keys.Escape))));
 
                 Assert.False(guarded, Operator.At);
                 Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
@@ -108,6 +116,22 @@ namespace EMat.Tests.Menu
                 Dictionaries(false);
                 Operator.ProgramParameters(null);
             }
+        }
+
+        private static int waited;
+
+        /// <summary>
+        /// The operator's act once the window waits for him: shown and opened, no message on screen and no task letting the
+        /// windows handle their messages (a field's check running its sub-task), three ticks in a row.
+        /// </summary>
+        private static bool Waiting(Form window, System.Func<bool> act)
+        {
+            bool handling = (int)typeof(KMPRuntime.Flow.ExecutionControl).GetField("handlingEvents", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) > 0;
+            waited = window != null && window.Visible && Operator.Opened(window) && Operator.Message() == null && !handling ? waited + 1 : 0;
+            if (waited < 3)
+                return false;
+            waited = 0;
+            return act();
         }
 
         /// <summary>The item group ZG, kind ZMA, unit SZT and VAT rate 23 that an item card names.</summary>
