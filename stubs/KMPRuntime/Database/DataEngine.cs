@@ -54,6 +54,7 @@ namespace KMPRuntime.Database
         private readonly Dictionary<string, bool> verdicts = new Dictionary<string, bool>();
 
         private static readonly Dictionary<string, string> connectionStrings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, List<string>> columnsOf = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
         private static readonly Dictionary<string, bool> hasIdColumn = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
 
         public DataEngine(string database)
@@ -373,10 +374,40 @@ namespace KMPRuntime.Database
             {
                 columns = Regex.Replace(columns, @"(?<=^|[\s,])id_num(?=[\s,]|$)", "0 AS id_num", RegexOptions.IgnoreCase);
             }
+            // A table keyed by its columns reads its key in ReadIdentity, whatever fields the program asked for: a list of
+            // columns takes the table's other columns beside them.
+            if (columns != "*" && !Regex.IsMatch(columns, @"\(|\bDISTINCT\b", RegexOptions.IgnoreCase) && !HasIdColumn())
+            {
+                foreach (string column in Columns())
+                    if (!Regex.IsMatch(columns, @"(^|[\s,\[`])" + Regex.Escape(column) + @"([\s,\]`]|$)", RegexOptions.IgnoreCase))
+                        columns += ", `" + column + "`";
+            }
             StringBuilder text = new StringBuilder("SELECT " + columns + " FROM " + source);
             if (!string.IsNullOrWhiteSpace(filter)) { text.Append(" WHERE " + filter); }
             if (!string.IsNullOrWhiteSpace(order)) { text.Append(" ORDER BY " + order); }
             return text.ToString();
+        }
+
+        /// <summary>The table's columns (none where it is not there yet).</summary>
+        private List<string> Columns()
+        {
+            string on = database;
+            string name = OnItsDatabase(source.Trim(), ref on).Trim('[', ']', '`');
+            string key = on + "." + name;
+            List<string> known;
+            if (columnsOf.TryGetValue(key, out known)) { return known; }
+            known = new List<string>();
+            if (!Regex.IsMatch(name, @"^\w+$")) { return known; }
+            using (OdbcConnection connection = Connect(on))
+            using (OdbcCommand command = new OdbcCommand("SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ? ORDER BY ORDINAL_POSITION", connection))
+            {
+                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name, Size = Math.Max(1, name.Length) });
+                using (OdbcDataReader reader = command.ExecuteReader())
+                    while (reader.Read()) { known.Add(reader.GetString(0)); }
+            }
+            // A table that is not there yet is asked again next time.
+            if (known.Count > 0) { columnsOf[key] = known; }
+            return known;
         }
 
         private bool HasIdColumn()

@@ -275,6 +275,12 @@ namespace KMPRuntime.Flow
 
         private static int handlingEvents, modalWindows;
 
+        /// <summary>Whether a task lets the windows handle their messages (a check's sub-task between its rows).</summary>
+        internal static bool HandlingEvents
+        {
+            get { return handlingEvents > 0; }
+        }
+
         /// <summary>Lets the windows handle their messages from within a task (a batch loop, a wait).</summary>
         public static void DoEvents()
         {

@@ -39,15 +39,17 @@ namespace KMPRuntime.Lang
             return eventKeys.TryGetValue(eventName, out keys) && keys.Contains(key);
         }
 
-        /// <summary>Queues a key or an event.</summary>
-        /// <summary>Queues the key for the task's ProcessKeys; true (as the 4GL's KBPUT answers) once it is queued.</summary>
+        /// <summary>
+        /// Queues the keys of the string for the task's ProcessKeys, each in turn as the 4GL's KBPUT does: a &lt;...&gt; key,
+        /// a {...} event, any other character a key of its own; true once they are queued.
+        /// </summary>
         public static bool KeyPut(string key)
         {
             if (string.IsNullOrEmpty(key))
                 return false;
-            // A view refresh queued with the events that follow it ("{ViewRefresh}{EndTable}") queues each in turn.
-            if (key.StartsWith(EventDefs.EventViewRefresh) && key.Length > EventDefs.EventViewRefresh.Length)
-                return KeyPut(EventDefs.EventViewRefresh) & KeyPut(key.Substring(EventDefs.EventViewRefresh.Length));
+            int length = KeyLength(key);
+            if (length < key.Length)
+                return KeyPut(key.Substring(0, length)) & KeyPut(key.Substring(length));
             // A key that a task queues while it ends (its RowFinalize in Terminate) is for the task beneath it: it
             // waits, out of the ending task's KeyClear, until that task has left the stack.
             KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
@@ -56,6 +58,14 @@ namespace KMPRuntime.Lang
             else
                 buffer.AddLast(key);
             return true;
+        }
+
+        /// <summary>The length of the first key of the string: a bracketed key or event, else one character.</summary>
+        private static int KeyLength(string keys)
+        {
+            char close = keys[0] == '<' ? '>' : keys[0] == '{' ? '}' : '\0';
+            int end = close == '\0' ? -1 : keys.IndexOf(close, 1);
+            return end > 1 ? end + 1 : 1;
         }
 
         /// <summary>The keys that the task queued while it ended go to the buffer, for the task it leaves running.</summary>
@@ -165,48 +175,86 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
-        /// Sends a key that no task handled back to the focused control as a keystroke; the form lets
-        /// it through once (IgnoreNextKey). Events are not keystrokes and end here.
+        /// Sends a key that no task handled back as a keystroke to the focused field of the innermost running task's window
+        /// (under Mono, SendKeys reaches no window where no window manager gives one the keyboard). Tab and Shift+Tab move
+        /// the cursor there at once; any other key arrives once the windows wait for the operator (no task handles their
+        /// messages), as a key typed ahead does: there the window's task takes it, unless it is the task that sent it back,
+        /// whose form then lets it through once (IgnoreNextKey). Events are not keystrokes and end here.
         /// </summary>
         public static void SendKeys(string key)
         {
             Keys keys = KeyCode(key);
             if (keys == Keys.None || SendKeysText(keys).Length == 0)
                 return;
-            // Tab and Shift+Tab move the cursor in the innermost running task's window, as the keystroke does there
-            // (under Mono, SendKeys reaches no window where no window manager gives one the keyboard).
             if ((keys & ~Keys.Shift) == Keys.Tab && TabInTaskWindow((keys & Keys.Shift) == 0))
                 return;
-            ignored.Add(keys);
+            KMPRuntime.Flow.ExecutionControl sender = KMPRuntime.Flow.FormStack.Stack.Top;
+            Timer timer = new Timer { Interval = 10 };
+            timer.Tick += delegate
+            {
+                if (KMPRuntime.Flow.ExecutionControl.HandlingEvents)
+                    return;
+                timer.Dispose();
+                Deliver(keys, key, sender);
+            };
+            timer.Start();
+        }
+
+        /// <summary>The keystroke as the focused field gets it: its ProcessCmdKey up to the form, its dialog keys, then its window procedure.</summary>
+        private static void Deliver(Keys keys, string key, KMPRuntime.Flow.ExecutionControl sender)
+        {
+            Form window = TaskWindow(out KMPRuntime.Flow.ExecutionControl task, sender);
+            if (window == null)
+                return;
+            Control focused = window;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            if (task == sender)
+                ignored.Add(keys);
             try
             {
-                System.Windows.Forms.SendKeys.Send(SendKeysText(keys));
-                // A key that no window took by the time the windows wait (without a window manager SendKeys reaches none)
-                // is not passed on later: the operator's next press of that key is the task's again.
-                EventHandler idle = null;
-                idle = delegate { Application.Idle -= idle; ignored.Remove(keys); };
-                Application.Idle += idle;
+                Message down = Message.Create(focused.Handle, 0x100, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero);
+                if (focused.PreProcessMessage(ref down) || focused.IsDisposed)
+                    return;
+                object[] message = { down };
+                System.Reflection.MethodInfo procedure = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                procedure.Invoke(focused, message);
+                if (key.Length == 1 && !focused.IsDisposed)
+                    procedure.Invoke(focused, new object[] { Message.Create(focused.Handle, 0x102, (IntPtr)key[0], IntPtr.Zero) });
             }
-            catch (Exception)
+            finally
             {
                 ignored.Remove(keys);
             }
         }
 
-        private static bool TabInTaskWindow(bool forward)
+        /// <summary>
+        /// The window of the innermost running task that shows one, and that task; a window without a focused field is passed
+        /// over for the task that sent the key back (a key it did not handle is not its own window's).
+        /// </summary>
+        private static Form TaskWindow(out KMPRuntime.Flow.ExecutionControl task, KMPRuntime.Flow.ExecutionControl sender = null)
         {
             KMPRuntime.Flow.ExecutionControl[] tasks = KMPRuntime.Flow.FormStack.Stack.Tasks;
             for (int i = tasks.Length - 1; i >= 0; i--)
             {
                 Form window = tasks[i].Owner == null || !tasks[i].IsActive ? null : tasks[i].Owner.FindForm();
-                if (window == null || !window.Visible)
-                    continue;
-                Control active = window.ActiveControl;
-                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
-                    active = ((ContainerControl)active).ActiveControl;
-                return active != null && window.SelectNextControl(active, forward, true, true, true);
+                task = tasks[i];
+                if (window != null && window.Visible && !window.IsDisposed && (task != sender || window.ActiveControl != null))
+                    return window;
             }
-            return false;
+            task = null;
+            return null;
+        }
+
+        private static bool TabInTaskWindow(bool forward)
+        {
+            Form window = TaskWindow(out KMPRuntime.Flow.ExecutionControl task);
+            if (window == null)
+                return false;
+            Control active = window.ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                active = ((ContainerControl)active).ActiveControl;
+            return active != null && window.SelectNextControl(active, forward, true, true, true);
         }
 
         public static void SendKeys(Keys keyData)

@@ -716,9 +716,10 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon.przesunięć min.magaz.: the operator gives store 1 as the issuing and store 2 as the receiving store (the plant,
-        /// the symbols MM- and MM+ and their numbers come by themselves), OK, then the line 4 of M-1 at 4,00, and leaves the lines
-        /// and the window: MM-/1 of store 1 and MM+/1 of store 2 are written, each naming the other, with the line 4 x 4,00 = 16,00
-        /// on both, and the lines' document bears the job's title. Each step runs after the tick; a window takes the next once
+        /// the symbols MM- and MM+ and their numbers come by themselves), OK, then the line 4 of M-1 at 4,00, OK, and in the next
+        /// line's dialog, which opens by itself, 2 of M-2 at 3,00, and leaves the lines and the window: MM-/1 of store 1 and MM+/1
+        /// of store 2 are written, each naming the other, with the lines 4 x 4,00 = 16,00 and 2 x 3,00 = 6,00 on both, and the
+        /// lines' document bears the job's title. Each step runs after the tick; a window takes the next once
         /// its step has ended (a field's check runs sub-tasks that let the windows handle their messages) and no task handles
         /// messages, while a window that the step opened takes its own.
         /// </summary>
@@ -728,7 +729,7 @@ namespace EMat.Tests.Menu
             TransferStores();
             var seen = new List<string>();
             var busy = new HashSet<Form>();
-            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" } }.Select(given =>
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" }, new[] { "M-2", "2", "3" } }.Select(given =>
                 new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
             bool listed = false;
             string title = null;
@@ -782,7 +783,7 @@ namespace EMat.Tests.Menu
             Assert.False(guarded);
             Assert.Empty(seen);
             Assert.Equal(new[] { "2,MM+,1,MM-,000001", "1,MM-,1,MM+,000001" }, headers);
-            Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "1,MM-,1,M-1,4,4,16" }, written);
+            Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "2,MM+,1,M-2,2,3,6", "1,MM-,1,M-1,4,4,16", "1,MM-,1,M-2,2,3,6" }, written);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
         }
 
