@@ -503,7 +503,7 @@ namespace EMat.Tests.Menu
         /// on the receiving side plant 8's cost centre 10, person 801 and the receipt GP, OK, then G-71 x 2 and G-72 x 3 each with
         /// OK (the stock window that the item opens closed), Anuluj on the next line, Koniec, and Esc once the window stands still on
         /// the next document: the store's issue GW/1 and the equipment receipt GP/1 are written, each naming the other, with both
-        /// lines on both, the person's cards, and the job has ended. The steps run as in Dyspon.przesunięć min.magaz. below.
+        /// lines on both, the person's cards, the store's cards (18 and 4 disposed before) hold what left the store, and the job has ended. The steps run as in Dyspon.przesunięć min.magaz. below.
         /// </summary>
         [Fact]
         public void DysponPrzesuniecDoWyposazCarriesATransferFromTheStoreToAPersonsEquipment()
@@ -570,15 +570,17 @@ namespace EMat.Tests.Menu
             var documents = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoperw WHERE SyZak = 8");
             var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, FenviVo, Ilo FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
             var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
+            var store = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY FenviVo");
             Assert.False(guarded);
             Assert.Empty(seen);
             Assert.Equal(new[] { "GW,1,GP,000001", "GP,1,GW,000001" }, documents);
             Assert.Equal(new[] { "GP,1,G-71,2", "GP,1,G-72,3", "GW,1,G-71,2", "GW,1,G-72,3" }, written);
             Assert.Equal(new[] { "G-71,801", "G-72,801" }, cards);
+            Assert.Equal(new[] { "G-71,50,20", "G-72,50,7" }, store);
         }
 
         /// <summary>
-        /// Plant 8 with stores 1 and 2 (issue GW in store 1, its partner GP) holding G-71 and G-72, cost centre 10 (accounts 131-8-10 for the
+        /// Plant 8 with stores 1 and 2 (issue GW in store 1, its partner GP) holding G-71 and G-72 (18 and 4 of them disposed), cost centre 10 (accounts 131-8-10 for the
         /// equipment, 171-8-1 for its wear) with person 801 (receipt GP), in May 2031.
         /// </summary>
         private static void EquipmentTransferData()
@@ -654,17 +656,18 @@ namespace EMat.Tests.Menu
                 tpk.NzKonta = "KONTO " + account[0];
                 tpk.Insert();
             }
-            foreach (string symbol in new[] { "G-71", "G-72" })
+            foreach (var given in new[] { new object[] { "G-71", 18m }, new object[] { "G-72", 4m } })
             {
                 var item = new TableFenteren();
-                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.FenviVo.SY_asortymentu_Z = (string)given[0];
                 item.Jemi1.Jednostka_miary = "SZT";
                 item.Insert();
                 var card = new TableFenrarix();
                 card.SyZak.SY_zakladu_Z = 8;
                 card.SyMag.SY_magazynu_Z = 1;
-                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.FenviVo.SY_asortymentu_Z = (string)given[0];
                 card.IBZOO.ilosc = 50;
+                card.IxvaRaR.ilosc = (decimal)given[1];
                 card.Insert();
             }
         }

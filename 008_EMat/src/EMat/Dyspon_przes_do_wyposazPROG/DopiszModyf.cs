@@ -146,6 +146,9 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 					tableFenrarixLink125.ReadIxvaRaP(row);
 					tableFenrarixLink125.ReadIxvaRaR(row);
 					tableFenrarixLink125.ReadCenaMx(row);
+					// What was just read is no change of the card: the row's Update at the end
+					// writes nothing back over what Zapisz_Poz wrote to it (its IxvaRaR).
+					tableFenrarixLink125.ResetDirty();
 					// Set only after all fields are read, so handlers bound to v_jest_Fenrarix see a
 					// fully loaded record.
 					v_jest_Fenrarix = true;
