@@ -60,6 +60,9 @@ using System.Windows.Forms;
             string esc = Strings.STrim(P_Tekst_ESC);
             tekst.Text = Strings.STrim(P_tekst) + (esc.Length > 0 ? Environment.NewLine + esc : "");
             okno.Controls.Add(tekst);
+            // The window that holds the keyboard gets it back when this one closes (under Mono no window manager gives it back).
+            foreach (Form open in Application.OpenForms)
+                if (open.ContainsFocus) powrot = open;
             okno.Show();
             okno.Refresh();
             // The window stays up while the caller works; the caller ends it with Terminate.
@@ -70,6 +73,7 @@ using System.Windows.Forms;
         }
 
         private System.Windows.Forms.Form okno;
+        private Form powrot;
 
         public virtual void Terminate() {
             CloseForm();
@@ -80,6 +84,17 @@ using System.Windows.Forms;
                 okno.Close();
                 okno.Dispose();
                 okno = null;
+                bool held = false;
+                foreach (Form open in Application.OpenForms)
+                    held |= open.ContainsFocus;
+                if (powrot != null && !powrot.IsDisposed && powrot.Visible && !held) {
+                    Control active = powrot.ActiveControl;
+                    while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                        active = ((ContainerControl)active).ActiveControl;
+                    Runtime.Focus(powrot);
+                    Runtime.Focus(active);
+                }
+                powrot = null;
             }
         }
 
