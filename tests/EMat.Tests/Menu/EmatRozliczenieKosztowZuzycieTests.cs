@@ -1,6 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using KMPRuntime.Lang;
+using System.Windows.Forms;
 using LannoDex;
 using Xunit;
 using static EMat.Tests.Menu.Operator;
@@ -29,10 +30,12 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): two documents of
-        /// order ZL-ZUZ in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00) and PZ 7 (no consumption);
-        /// the operator takes all documents and the key, confirms and prints to a file: the three consumption lines, 9,00 in all,
-        /// under the document's line with its symbol (RW, plant / store 001/02) where the key groups by document.
+        /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): plants 1 and 3;
+        /// two documents of plant 1, order ZL-ZUZ, in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00)
+        /// and PZ 7 (no consumption), and plant 3's RW 7 with a line of 50,00; the operator types plant 1, chooses all
+        /// documents and the key, confirms and prints to a file: the plant is taken, and plant 1's three consumption lines
+        /// are printed, 9,00 in all, under the document's line with its symbol (RW, plant / store 001/02) where the key
+        /// groups by document.
         /// </summary>
         [Theory]
         [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026", false)]
@@ -42,6 +45,7 @@ namespace EMat.Tests.Menu
         public void DziennikDotyczacyZuzyciaPrintsTheMonthsConsumptionLines(string key, string title, bool groupsByDocument)
         {
             NewChartOfAccounts();
+            new TableParEmat().CreateTable();
             new TableSZakl().CreateTable();
             new TableDokoper().CreateTable();
             new Tabletran().CreateTable();
@@ -57,10 +61,13 @@ namespace EMat.Tests.Menu
             settings.Dl1Czl = 3;
             settings.Dl2Czl = 2;
             settings.Insert();
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 1;
-            plant.NaZak.nazwa = "ZAKLAD NR1";
-            plant.Insert();
+            foreach (int p in new[] { 1, 3 })
+            {
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = p;
+                plant.NaZak.nazwa = "ZAKLAD NR" + p;
+                plant.Insert();
+            }
             foreach (var d in new[] { "RW", "PZ" })
             {
                 var symbol = new TableSDok();
@@ -68,55 +75,79 @@ namespace EMat.Tests.Menu
                 (d == "RW" ? symbol.Rozch : symbol.Przych).Plus_minus_P = "+";
                 symbol.Zuz.Tak_Nie_P = d == "RW";
                 symbol.Insert();
+            }
+            foreach (var d in new[] { Tuple.Create(1, "RW"), Tuple.Create(1, "PZ"), Tuple.Create(3, "RW") })
+            {
                 var head = new TableDokoper();
                 head.Rok.Rok = 2026;
                 head.Mies = 3;
-                head.SyZak.SY_zakladu_Z = 1;
+                head.SyZak.SY_zakladu_Z = d.Item1;
                 head.SyMag.SY_magazynu_Z = 2;
-                head.SyDok.SY_dokumentu_Z = d;
+                head.SyDok.SY_dokumentu_Z = d.Item2;
                 head.NrDok.NR_dokumentu = 7;
                 head.DzWyst = new DateTime(2026, 3, 10);
                 head.DzReal = new DateTime(2026, 3, 10);
-                head.Partner.Konto_anal_ = 1;
+                head.Partner.Konto_anal_ = d.Item1;
                 head.SyZlec.Zlecenie_Z = "ZL-ZUZ";
                 head.Insert();
             }
             int lp = 0;
-            foreach (var l in new[] { Tuple.Create("RW", "MAT-1", 2m), Tuple.Create("RW", "MAT-1", 3m), Tuple.Create("RW", "MAT-2", 4m), Tuple.Create("PZ", "MAT-1", 9m) })
+            foreach (var l in new[] { Tuple.Create(1, "RW", "MAT-1", 2m), Tuple.Create(1, "RW", "MAT-1", 3m), Tuple.Create(1, "RW", "MAT-2", 4m), Tuple.Create(1, "PZ", "MAT-1", 9m), Tuple.Create(3, "RW", "MAT-1", 50m) })
             {
                 var line = new Tabletran();
                 line.Rok.Rok = 2026;
                 line.Mies = 3;
-                line.SyZak.SY_zakladu_Z = 1;
+                line.SyZak.SY_zakladu_Z = l.Item1;
                 line.SyMag.SY_magazynu_Z = 2;
-                line.SyDok.SY_dokumentu_Z = l.Item1;
+                line.SyDok.SY_dokumentu_Z = l.Item2;
                 line.NrDok.NR_dokumentu = 7;
                 line.LpDow.Nr_kolejny = ++lp;
                 line.LpDz.Lp_dziennika = lp;
-                line.FenviVo.SY_asortymentu_Z = l.Item2;
+                line.FenviVo.SY_asortymentu_Z = l.Item3;
                 line.Ilo.ilosc = 1;
-                line.CenaEw.Cena = l.Item3;
-                line.WarEw.wartosc = l.Item3;
+                line.CenaEw.Cena = l.Item4;
+                line.WarEw.wartosc = l.Item4;
                 line.DzWyst = new DateTime(2026, 3, 10);
                 line.Insert();
             }
 
+            var seen = new List<string>();
+            int step = 0;
+            Func<KMPRuntime.UI.MultiRadioButton, string, RadioButton> item = (panel, text) => panel.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith(text));
             string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Dziennik_dotyczacy_zuzycia", () =>
             {
                 var journal = MenuJob.Window<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>();
-                if (Loaded(journal) && Settled(journal) && Ready(journal))
+                Assert.DoesNotContain(seen, m => m.StartsWith("Podany zakład"));
+                if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
                 {
-                    journal.VE_Opcja = "W";
-                    journal.VE_Klucz = key;
-                    RunEvent(journal, EventDefs.EventUserAction1);
+                    step++;
+                    Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                    Key(journal, Keys.Enter);
+                }
+                else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Opcja, "W").Focus(); item(journal.RadioPanelVE_Opcja, "W").PerformClick(); });
+                }
+                else if (step == 2 && journal.VE_Opcja == "W")
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Klucz, key).Focus(); item(journal.RadioPanelVE_Klucz, key).PerformClick(); });
+                }
+                else if (step == 3 && journal.VE_Klucz == key)
+                {
+                    step++;
+                    Click(journal.ButtonOK);
                 }
                 return false;
-            });
+            }, seen);
 
             var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
             Assert.Contains(lines, l => l.Contains(title));
+            Assert.Contains(lines, l => l.Contains("Zakład: 001 ZAKLAD NR1"));
             Assert.Equal(3, lines.Count(l => l.Contains("10/03/2026") && !l.Contains("RW  001/02")));
             Assert.Contains(lines, l => l.Contains("wydruk") && l.EndsWith("9,00"));
+            Assert.DoesNotContain(lines, l => l.Contains("50,00"));
             if (groupsByDocument)
                 Assert.Contains(lines, l => l.Contains("RW  001/02 10/03/2026"));
         }

@@ -519,7 +519,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			VE_Miesiac.eventUpdate_Miesiac += new EventHandler(BindControls);
 			V_nazwa_mies.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
 			VE_Rok.eventUpdate_Rok += new EventHandler(BindControls);
-			VE_SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
+			VE_SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(Update_VE_SyZak);
 			VE_data_od.eventUpdate_Data += new EventHandler(BindControls);
 			VE_data_do.eventUpdate_Data += new EventHandler(BindControls);
 			ve_Druk_NaMat.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
@@ -559,7 +559,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			VE_Miesiac.eventUpdate_Miesiac -= new EventHandler(BindControls);
 			V_nazwa_mies.eventUpdate_Nazwa_miesiaca -= new EventHandler(BindControls);
 			VE_Rok.eventUpdate_Rok -= new EventHandler(BindControls);
-			VE_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
+			VE_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_VE_SyZak);
 			VE_data_od.eventUpdate_Data -= new EventHandler(BindControls);
 			VE_data_do.eventUpdate_Data -= new EventHandler(BindControls);
 			ve_Druk_NaMat.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);

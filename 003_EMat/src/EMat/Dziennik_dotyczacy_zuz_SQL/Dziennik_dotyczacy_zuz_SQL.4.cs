@@ -367,27 +367,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			UnregisterUpdateHandlers();
 			tableSZaklLink105.ResetIdentity();
 			tableParEmatLink118.ResetIdentity();
-			if (DataSource105tableSZakl != null)
-			{
-				DataSource105tableSZakl.AddQuery("SyZakMin", tableSZaklLink105.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
-				DataSource105tableSZakl.AddQuery("SyZakMax", tableSZaklLink105.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
-				DataSource105tableSZakl.ReinitSource();
-				if (DataSource105tableSZakl.HasRow(0))
-				{
-					DataRowView SZaklrow = DataSource105tableSZakl.ReadRow(0);
-					tableSZaklLink105.ReadIdentity(SZaklrow);
-					tableSZaklLink105.ReadSyZak(SZaklrow);
-					tableSZaklLink105.ReadNaZak(SZaklrow);
-					V_jest_zak = true;
-				}
-				else
-				{
-					tableSZaklLink105.ResetIdentity();
-					tableSZaklLink105.SyZak.SY_zakladu_Z = 0;
-					tableSZaklLink105.NaZak.nazwa = "";
-					V_jest_zak = false;
-				}
-			}
+			LoadTableRow105tableSZakl();
 			if (DataSource118tableParEmat != null)
 			{
 				DataSource118tableParEmat.ReinitSource();
@@ -416,6 +396,40 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			RegisterUpdateHandlers();
 			// A plant that is not found shows only through V_jest_zak; the record is always read.
 			return true;
+		}
+
+		/// <summary>
+		/// The plant of VE_SyZak; V_jest_zak tells whether it exists.
+		/// </summary>
+		private void LoadTableRow105tableSZakl()
+		{
+			if (DataSource105tableSZakl != null)
+			{
+				DataSource105tableSZakl.AddQuery("SyZakMin", tableSZaklLink105.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				DataSource105tableSZakl.AddQuery("SyZakMax", tableSZaklLink105.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				DataSource105tableSZakl.ReinitSource();
+				if (DataSource105tableSZakl.HasRow(0))
+				{
+					DataRowView SZaklrow = DataSource105tableSZakl.ReadRow(0);
+					tableSZaklLink105.ReadIdentity(SZaklrow);
+					tableSZaklLink105.ReadSyZak(SZaklrow);
+					tableSZaklLink105.ReadNaZak(SZaklrow);
+					V_jest_zak = true;
+				}
+				else
+				{
+					tableSZaklLink105.ResetIdentity();
+					tableSZaklLink105.SyZak.SY_zakladu_Z = 0;
+					tableSZaklLink105.NaZak.nazwa = "";
+					V_jest_zak = false;
+				}
+			}
+		}
+
+		private void Update_VE_SyZak(object sender, EventArgs e)
+		{
+			LoadTableRow105tableSZakl();
+			BindControls();
 		}
 
 		private void Dziennik_dotyczacy_zuz_SQL_Click(object sender, EventArgs e)
