@@ -1106,6 +1106,58 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "EMDIR", "FKDIR" }, Rows("INFRA", "SELECT NazwaLogiczna FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0]));
         }
 
+        /// <summary>
+        /// The path form opened with Enter on the program's record: a folder that does not exist, typed into the current
+        /// path, is refused, and Anuluj leaves the form with nothing saved; opened again, an existing folder and OK: saved.
+        /// </summary>
+        [Fact]
+        public void ProgramPathsAnulujLeavesTheFormUnsavedAndOkSavesAnExistingFolder()
+        {
+            new TableSciezki().CreateTable();
+            Sql("INFRA", "DELETE FROM sciezki");
+            var row = new TableSciezki();
+            row.Nazaw_programu = "EMAT";
+            row.Nazwa_Logiczna = "EMDIR";
+            row.SC_biezacy = "/nie/ma/EMDIR";
+            row.Insert();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sciezka-emdir");
+            System.IO.Directory.CreateDirectory(folder);
+            Func<object> path = () => Rows("INFRA", "SELECT SCbiezacy FROM sciezki").Single()[0];
+            object afterAnuluj = null;
+            bool refused = false;
+            int opened = 0, asked = 0, still = 0;
+            Form edit = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sciezki_programu", () =>
+            {
+                var list = MenuJob.Window<EMat.Sciezki_programu_PR.BROWS>();
+                var form = MenuJob.Window<EMat.Sciezki_programu_PR.Br_Sciezki>();
+                if (form != null && form != edit)
+                {
+                    edit = form;
+                    opened++;
+                }
+                if (form != null)
+                {
+                    // Where the form stands still after the click, the operator leaves it with Esc, its other way out.
+                    if (Steps(form, () => Type(form.EdittableSciezki_SC_biezacy, opened == 1 ? "/nie/ma/nowy" : folder), () => Key(form, Keys.Enter),
+                        () => { refused |= opened == 1 && form.ActiveControl == form.EdittableSciezki_SC_biezacy; Click(opened == 1 ? form.ButtonEmpty_Name : form.Button_9); })
+                        && ++still % 40 == 0)
+                        Key(form, Keys.Escape);
+                }
+                else if (list != null && asked == opened && Settled(list))
+                {
+                    if (opened == 1)
+                        afterAnuluj = path();
+                    Key(list, ++asked < 3 ? Keys.Enter : Keys.Escape);
+                }
+                return false;
+            }));
+
+            Assert.True(refused);
+            Assert.Equal("/nie/ma/EMDIR", afterAnuluj);
+            Assert.Equal(folder, path());
+        }
+
         [Fact]
         public void ArchiveOrganisationTellsThatTheArchiveIsClosed()
         {
