@@ -115,6 +115,11 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			ve_War.eventUpdate_wartosc -= BindControls;
 			eventUpdate_v_bylo_ok -= BindControls;
 		}
+		/// <summary>
+		/// Forty-eight fields, as the program numbers them: Cztac_wart_ reads the card's opening and monthly receipts by number
+		/// (FieldNum(332), FieldNum(345)) over the task chain (the program's 214, Odtworz's 7, Wydajacy_poz_'s 55, these 48, then
+		/// its own IBZOO as its 8th), so the count must stay: the dialog's fields, its links' columns and the card's months.
+		/// </summary>
 		private void RegisterFields()
 		{
 			reflect = new FieldStack(this, false);
@@ -125,6 +130,47 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			data_ve_Cena.Register(reflect, "ve Cena");
 			data_ve_War.Register(reflect, "ve War");
 			reflect.Register("v-bylo ok", null, typeof(bool), delegate { return v_bylo_ok; }, delegate(Object val) { v_bylo_ok = (bool)val; }, delegate(Object val) { field_v_bylo_ok = (bool)val; }, delegate { return isDirty_v_bylo_ok; });
+			reflect.Register("ve Asort", null, typeof(string), delegate { return ve_Asort; }, delegate(Object val) { ve_Asort = (string)val; }, delegate(Object val) { ve_Asort = (string)val; }, delegate { return false; });
+			reflect.Register("PAR F5", null, typeof(bool), delegate { return PAR_F5; }, delegate(Object val) { PAR_F5 = (bool)val; }, delegate(Object val) { PAR_F5 = (bool)val; }, delegate { return false; });
+			reflect.Register("v jest Fenteren", null, typeof(bool), delegate { return v_jest_Fenteren; }, delegate(Object val) { v_jest_Fenteren = (bool)val; }, delegate(Object val) { v_jest_Fenteren = (bool)val; }, delegate { return false; });
+			reflect.Register("v jest KaWyp", null, typeof(bool), delegate { return v_jest_KaWyp; }, delegate(Object val) { v_jest_KaWyp = (bool)val; }, delegate(Object val) { v_jest_KaWyp = (bool)val; }, delegate { return false; });
+			tableFenterenLink133.RegisterFenviVo(reflect);
+			tableFenterenLink133.RegisterWyrCen(reflect);
+			tableFenterenLink133.RegisterNaMat(reflect);
+			tableFenterenLink133.RegisterStoVAT(reflect);
+			tableFenterenLink133.RegisterRoAs(reflect);
+			tableKaWypLink120.RegisterSyZak(reflect);
+			tableKaWypLink120.RegisterSyStan(reflect);
+			tableKaWypLink120.RegisterSyMOd(reflect);
+			tableKaWypLink120.RegisterFenviVo(reflect);
+			tableKaWypLink120.RegisterWyrCen(reflect);
+			tableKaWypLink120.RegisterCenaEw(reflect);
+			tableKaWypLink120.RegisterIBZOO(reflect);
+			tableKaWypLink120.RegisterWBZOO(reflect);
+			tableKaWypLink120.RegisterIPrz01(reflect);
+			tableKaWypLink120.RegisterIPrz02(reflect);
+			tableKaWypLink120.RegisterIPrz03(reflect);
+			tableKaWypLink120.RegisterIPrz04(reflect);
+			tableKaWypLink120.RegisterIPrz05(reflect);
+			tableKaWypLink120.RegisterIPrz06(reflect);
+			tableKaWypLink120.RegisterIPrz07(reflect);
+			tableKaWypLink120.RegisterIPrz08(reflect);
+			tableKaWypLink120.RegisterIPrz09(reflect);
+			tableKaWypLink120.RegisterIPrz10(reflect);
+			tableKaWypLink120.RegisterIPrz11(reflect);
+			tableKaWypLink120.RegisterIPrz12(reflect);
+			tableKaWypLink120.RegisterWPrz01(reflect);
+			tableKaWypLink120.RegisterWPrz02(reflect);
+			tableKaWypLink120.RegisterWPrz03(reflect);
+			tableKaWypLink120.RegisterWPrz04(reflect);
+			tableKaWypLink120.RegisterWPrz05(reflect);
+			tableKaWypLink120.RegisterWPrz06(reflect);
+			tableKaWypLink120.RegisterWPrz07(reflect);
+			tableKaWypLink120.RegisterWPrz08(reflect);
+			tableKaWypLink120.RegisterWPrz09(reflect);
+			tableKaWypLink120.RegisterWPrz10(reflect);
+			tableKaWypLink120.RegisterWPrz11(reflect);
+			tableKaWypLink120.RegisterWPrz12(reflect);
 		}
 		private void ResetDirty()
 		{
