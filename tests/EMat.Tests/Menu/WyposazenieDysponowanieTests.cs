@@ -208,9 +208,10 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon. zwrotów do magazynu: the operator gives cost centre 5 (its person comes by itself), ZW- (its number, its
-        /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 at 50,00, OK, and
-        /// leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the other, with the
-        /// line 2 x 50,00 = 100,00 on both, and the person's card holds the 2 as disposed.
+        /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 (the dialog shows the
+        /// person's 3 and the card's price 50,00), OK, and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1
+        /// are written, each naming the other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as
+        /// disposed, and the store has a card of E-1 at 50,00 with the 2 disposed as ZW+ books them (Rozch -).
         /// </summary>
         [Fact]
         public void DysponZwrotowDoMagazynuWritesTheReturnsIssueAndTheStoresReceiptWithTheirLine()
@@ -219,7 +220,8 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
                 { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
-            var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" }, { "Editve_Cena", "50" } };
+            var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" } };
+            string shown = null;
             bool written = false, left = false;
             int tick = 0;
 
@@ -237,6 +239,8 @@ namespace EMat.Tests.Menu
                     focused = cc.ActiveControl;
                 var given = adding != null ? line : header;
                 string value;
+                if (adding != null && focused == adding.Editve_Ilo && shown == null)
+                    shown = adding.EditNaMat.Text.Trim() + " " + adding.EditStan.Text.Trim() + " " + adding.Editve_Cena.Text.Trim();
                 if (adding == null && written)
                 {
                     left = true;
@@ -264,6 +268,7 @@ namespace EMat.Tests.Menu
             var issued = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7");
             var received = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 7");
             var card = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM kawyp WHERE SyZak = 7");
+            var store = Listed("EMATSQL", "SELECT SyMag, FenviVo, CenaEw, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix WHERE SyZak = 7");
             foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Assert.Empty(seen);
@@ -272,6 +277,121 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "ZW-,1,1,E-1,2,50,100" }, issued);
             Assert.Equal(new[] { "1,ZW+,1,1,E-1,2,50,100" }, received);
             Assert.Equal(new[] { "E-1,3,2" }, card);
+            Assert.Equal(new[] { "1,E-1,50,0,0,-2" }, store);
+            Assert.Equal("WIERTARKA 3,000 50,00", shown);
+        }
+
+        /// <summary>
+        /// May 2031, plant 7 alone: person 1 of cost centre 5 holds 4 of E-2 worth 80,00 on the cards; person 2 of cost centre 6;
+        /// PW- issues a transfer from a person (numbered per cost centre, paired with PW+), PW+ receives it at the other; both cost
+        /// centres post to 400/7/5. No documents.
+        /// </summary>
+        private static void TransferBetweenPersons()
+        {
+            WorkingMonth(2031, 5);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20, MetodyWyc = 3");
+            new ViewMagicTPK().CreateTable();
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 400");
+            foreach (var account in new[] { new object[] { 0, 0, "1" }, new object[] { 7, 0, "2" }, new object[] { 7, 5, "3" } })
+                Row("FKDIR", "MagicTPK", "SlSynt", 400, "SlSubs", account[0], "SlAnal", account[1], "TypKontaTPK", account[2], "NzKonta", "KONTO 400");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 7, "NaZak", "ZAKLAD PRZESUNIEC");
+            foreach (object table in new object[] { new TableStanKosz(), new TableSMod(), new TableSDokW(), new TableSDokWyp(), new TableFenteren(), new TableKaWyp(),
+                new TableDokOperWyp(), new TableTranWyp(), new TableStosyWyp() })
+                table.GetType().GetMethod("CreateTable", System.Type.EmptyTypes).Invoke(table, null);
+            foreach (string table in new[] { "stankosz", "smod", "sdokwyp", "kawyp", "dokoperw", "tranwyp", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok IN ('PW-', 'PW+')");
+            Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo = 'E-2'");
+            foreach (int centre in new[] { 5, 6 })
+            {
+                Row("EMATSQL", "stankosz", "SyZak", 7, "SyStan", centre, "NaStan", "STANOWISKO " + centre, "Umorz1", 400, "Umorz2", 7, "Umorz3", 5);
+                Row("EMATSQL", "smod", "SyZak", 7, "SyStan", centre, "SyMOd", centre - 4, "NaMOd", centre == 5 ? "JAN KOWALSKI" : "ANNA NOWAK");
+            }
+            Row("EMATSQL", "sdokw", "SyDok", "PW-", "NaDok", "PRZEKAZANIE", "Rozch", "+", "MM", true, "AutoMM", true, "PartSyDok", "PW+");
+            Row("EMATSQL", "sdokw", "SyDok", "PW+", "NaDok", "PRZYJECIE", "Przych", "+", "MM", true, "AutoMM", true, "PartSyDok", "PW-");
+            Row("EMATSQL", "sdokwyp", "SyZak", 7, "SyStan", 5, "SyDok", "PW-", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "sdokwyp", "SyZak", 7, "SyStan", 6, "SyDok", "PW+", "NrStart", 1, "Numeruj", true);
+            Row("EMATSQL", "fenteren", "FenviVo", "E-2", "NaMat", "MLOTEK", "RoAs", "WYP", "Jemi1", "SZT");
+            Row("EMATSQL", "kawyp", "SyZak", 7, "SyStan", 5, "SyMOd", 1, "FenviVo", "E-2", "NaMat", "MLOTEK", "CenaEw", 20m, "IBZOO", 4m, "WBZOO", 80m);
+        }
+
+        /// <summary>
+        /// Dyspon.przesunięć min.mat.odp: the operator gives cost centre 5 (its person and PW- come by themselves), a text, cost
+        /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the line 3 of E-2 at 20,00, OK, Anuluj on
+        /// the next, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are written, each naming the
+        /// other, both on the account 400-7-5, with the line 3 x 20,00 = 60,00 on both; person 1's card holds the 3 as disposed out,
+        /// and person 2 has a card of E-2 holding them as disposed in.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMatOdpWritesTheTransferBetweenTwoPersonsWithItsLine()
+        {
+            TransferBetweenPersons();
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_TrescW_Tresc", "PRZEKAZANIE" },
+                { "Editve_StnP_Konto_anal_", "6" } };
+            var line = new Dictionary<string, string> { { "Editve_Asort", "E-2" }, { "Editve_Ilo_ilosc", "3" }, { "Editve_Cena_Cena", "20" } };
+            bool written = false, listed = false, left = false;
+            int tick = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.DopiszModyf>();
+                if (Read(seen) || Decide(seen, true) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (Form)list ?? window;
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                var given = adding != null ? line : header;
+                string value;
+                if (adding != null && written)
+                    Click(adding.ButtonAnuluj);
+                else if (list != null && adding == null)
+                {
+                    if (written)
+                    {
+                        listed = true;
+                        Click(list.ButtonKoniec);
+                    }
+                    else
+                        Later(list, () => Click(list.ButtonNowy));
+                }
+                else if (adding == null && listed)
+                {
+                    left = true;
+                    Click(window.ButtonAnuluj);
+                }
+                else if (focused is Button)
+                {
+                    written |= adding != null;
+                    Click((Button)focused);
+                }
+                else
+                {
+                    if (given.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        given.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var documents = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, Rok, Mies, Partner, PartSyStan, PartSyMod, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoperw WHERE SyZak = 7 ORDER BY SyStan");
+            var lines = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7 ORDER BY SyStan");
+            var cards = Listed("EMATSQL", "SELECT SyStan, SyMOd, FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM kawyp WHERE SyZak = 7 ORDER BY SyStan");
+            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "5,1,PW-,1,2031,5,7,6,2,PW+,000001,400,7,5", "6,2,PW+,1,2031,5,7,5,1,PW-,000001,400,7,5" }, documents);
+            Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "6,2,PW+,1,1,E-2,3,20,60" }, lines);
+            Assert.Equal(new[] { "5,1,E-2,4,0,3", "6,2,E-2,0,3,0" }, cards);
         }
     }
 }
