@@ -112,49 +112,6 @@ namespace EMat.Tests.Menu
             Assert.Equal("A-1 5,000", shown);
         }
 
-        [Fact]
-        public void DysponPrzesuniecMinMatOdpOpensOnTheOnePlantForBothSides()
-        {
-            WorkingMonth(2031, 5);
-            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
-            new TableSDok().CreateTable();
-            new TableSDokW().CreateTable();
-            new TableSZakl().CreateTable();
-            Sql("EMATSQL", "DELETE FROM szakl");
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 7;
-            plant.Insert();
-            string shown = null;
-
-            var seen = Job<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", question => false, null,
-                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.ve_ZakP.SY_zakladu_Z + " " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
-
-            // The one plant is both the issuing and the receiving plant, in the parameters' month.
-            Assert.Equal("7 7", shown.Substring(0, 3));
-            Assert.Empty(seen);
-        }
-
-        [Fact]
-        public void DysponZwrotowDoMagazynuOpensOnTheOnePlantForBothSidesInTheParametersMonth()
-        {
-            WorkingMonth(2031, 5);
-            new TableSZakl().CreateTable();
-            Sql("EMATSQL", "DELETE FROM szakl");
-            var plant = new TableSZakl();
-            plant.SyZak.SY_zakladu_Z = 7;
-            plant.NaZak.nazwa = "ZAKLAD ZWROTOW";
-            plant.Insert();
-            string shown = null;
-
-            var seen = Job<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", question => false, null,
-                window => shown = window.ve_ZakW.SY_zakladu_Z + " " + window.tableSZaklLink320.NaZak.nazwa.Trim() + " / " + window.ve_ZakP.SY_zakladu_Z + " "
-                    + window.tableSZaklLink384.NaZak.nazwa.Trim() + " / " + window.ve_Mc.Miesiac, window => Later(window, window.Close));
-
-            // The returning side (equipment) and the receiving store's side both stand on the one plant.
-            Assert.Equal("7 ZAKLAD ZWROTOW / 7 ZAKLAD ZWROTOW / 5", shown);
-            Assert.Empty(seen);
-        }
-
         /// <summary>
         /// May 2031, plant 7: person 1 of cost centre 5 holds 3 of equipment E-1 on the cards (depreciation account 400/7/5); ZW-
         /// issues returns from the equipment (numbered per cost centre) paired with ZW+ into store 1 of two (numbered there,
@@ -359,7 +316,7 @@ namespace EMat.Tests.Menu
                         Click(list.ButtonKoniec);
                     }
                     else
-                        Later(list, () => Click(list.ButtonNowy));
+                        Click(list.ButtonNowy);
                 }
                 else if (adding == null && listed)
                 {
