@@ -370,6 +370,83 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie automat. zwrotów on the base issue RW 1 (A-1 5 at 2,00 and A-2 3 at 4,00, the store's cards holding the
+        /// issue's dispositions 5 and 3): the header as above up to OK, then the lines' window shows the issue's lines; on A-1
+        /// the operator types 2 as the quantity returned and presses Enter, Down to A-2, types 1, Enter, and leaves with Esc.
+        /// The return ZW 1 is kept with its lines 1 A-1 2 x 2,00 = 4,00 and 2 A-2 1 x 4,00 = 4,00, the cards' issue
+        /// dispositions go down to 3 and 2, and the window shows what was issued (22,00) and returned (8,00).
+        /// </summary>
+        [Fact]
+        public void AutomaticReturnsTakePartOfTwoLinesOfTheIssueIntoTheReturn()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu", "EM: Wersja 1.6");
+            ReturnStore();
+            Sql("EMATSQL", "UPDATE fenrarix SET IxvaRaR = CASE FenviVo WHEN 'A-1' THEN 5 ELSE 3 END WHERE SyZak = 7");
+            var seen = new List<string>();
+            var header = ReturnHeader();
+            string issued = null, sums = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow", () =>
+            {
+                if (Read(seen) | Decide(seen, true))
+                    return false;
+                var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
+                if (lines == null)
+                    header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
+                else if (Loaded(lines) && Settled(lines) && !HandlingMessages())
+                    Steps(lines, () => issued = lines.TableTRAN_R.SelectedRow.Editv_asortyment.Text.Trim() + " " + lines.Editv_ilosc_ilosc.Text,
+                        () => Type(lines.Editv_ilosc_ilosc, "2"), () => Key(lines, Keys.Enter), () => Key(lines, Keys.Down),
+                        () => Type(lines.Editv_ilosc_ilosc, "1"), () => Key(lines, Keys.Enter), () => sums = lines.LabelSumy.Text,
+                        () => Key(lines, Keys.Escape));
+                return false;
+            }, 60));
+
+            var returns = Listed("EMATSQL", "SELECT SyDok, NrDok FROM dokoper WHERE SyDok = 'ZW'");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyDok = 'ZW' ORDER BY LpDow");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IxvaRaR FROM fenrarix WHERE SyZak = 7 ORDER BY FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM zwrot");
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('SYDOKRWZW', 'SYDOKAUZW')");
+            Sql("FKDIR", "DELETE FROM MagicTPK");
+            Assert.Empty(seen);
+            Assert.Equal("A-1 5,000", issued);
+            Assert.Equal(new[] { "ZW,1" }, returns);
+            Assert.Equal(new[] { "ZW,1,1,A-1,2,2,4", "ZW,1,2,A-2,1,4,4" }, written);
+            Assert.Equal(new[] { "A-1,3", "A-2,2" }, cards);
+            Assert.Equal("Rozchód: 22,00   Zwrot: 8,00", sums);
+        }
+
+        /// <summary>
+        /// The operator's steps in the return's header (a step a call, once it has shown and stood): the store 1 and the
+        /// issue's number 1, each field left with Tab up to OK, and OK.
+        /// </summary>
+        private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader()
+        {
+            bool shown = false, ok = false;
+            int tick = 0;
+            Form watched = null;
+            return header =>
+            {
+                if (header != null && watched != header)
+                {
+                    watched = header;
+                    header.Shown += (sender, e) => shown = true;
+                }
+                if (header != null && shown && Settled(header)
+                    && Steps(header, () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
+                        () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
+                        () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
+                    && !ok && ++tick % 2 == 0)
+                {
+                    if (ok = header.ActiveControl == header.ButtonOK)
+                        Click(header.ButtonOK);
+                    else
+                        TabOut(header.ActiveControl);
+                }
+            };
+        }
+
+        /// <summary>
         /// The disposal store (plant 7, store 1, A-1 and A-2) with the return ZW (lowering the issues, of use) numbered there
         /// from 1, the parameters' issue RW and return ZW of the returns, and the issue RW 1 of March 2031, passed on, to
         /// partner 7 on account 401-1-5 and cost account 500-1-2: A-1 5 at 2,00 and A-2 3 at 4,00.

@@ -2,8 +2,7 @@
 // reload was asked for ("the line checks"); Nie_ma_pozycji (its child) reads tableSDokMLink1.Numeruj to decide whether
 // the return's number goes back on the stack, and deletes the return's header. So: it reads the return document's
 // numbering flag (SDokM of the return's plant, warehouse and symbol), counts the return's lines (tran on the RET_*_Z
-// keys) and, when there are none, runs Nie_ma_pozycji. The per-line checks that run under it in the 4GL (a loop over the
-// lines, LW and Kontrole) have a parent task whose name no file shows; they are not run here (readme-003d.md).
+// keys) and, when there are none, runs Nie_ma_pozycji. The checks of each line taken (LW's Kontrole) run when TRAN_R takes it.
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,11 +1,14 @@
 // TRAN_R: written from its callers (no file held it). Zwroty_pozycje_AZW's RowInitialize runs it on each pass: the form of
-// the return's lines. Its table control TRAN_RTable (+ row) stands and names its members: executionControl, tabletran,
-// tableFenterenLink26, DataSourcetabletran, RowLoadData, Terminate, v_asortyment, v_loc_lp_dow_ZWR and the key captions
-// v_kl_* (the table fills the captions itself); Druk, Odswiez and KOPIA_Odswiez take it as parent. On the model of the
-// form TRAN_ZW_Kto_1 beside it (a form hosting its generated table). The lines are the return's tran rows (RET_*_Z keys,
-// as TRAN_ZW_Wart reads them). Keys: Enter (caption "Pob.") runs Odswiez on the line (value-based entry), Tab (caption
-// "TAB") the same on the accounts (Odswiez's v_tab), Alt+D (caption "&Drukuj") Druk, Esc closes; the list is read again
-// after an entry. What the other captions (&Usuń, F5 Ilo, F7 Usuń dok, F8 Nagł, F9 Cały) do is in no file: not bound.
+// the base issue's lines (TRAN R: the tran rows of the issue, RET_*_R keys, as Licz_suma_ROZ reads them), from which the
+// return takes its lines. Its table control TRAN_RTable (+ row) stands and names its members: executionControl, tabletran
+// (with RoAs and the accounts), tableFenterenLink26, DataSourcetabletran, RowLoadData, Terminate, v_asortyment,
+// v_loc_lp_dow_ZWR (the return's line that TRAN_ZW_Wart/TRAN_ZW_Kto locate) and the key captions v_kl_* (the table fills
+// the captions itself); Druk, Odswiez, KOPIA_Odswiez and LW (whose Kontrole reads tableParEmatLink17) take it as parent.
+// On the model of the form TRAN_ZW_Kto_1 beside it (a form hosting its generated table). Keys: Enter (caption "Pob.")
+// takes the issue's line under the cursor into the return (LW) with the quantity returned typed in the field below the
+// lines (the line's issued quantity until typed over); Tab (caption "TAB") runs Odswiez on the accounts of the return's
+// lines (v_tab); Alt+D (caption "&Drukuj") Druk; Esc closes. After Up/Down of the accounts (v_daj_tab) it opens them again.
+// What the other captions (&Usuń, F5 Ilo, F7 Usuń dok, F8 Nagł, F9 Cały) do is in no file: not bound.
 using System;
 using System.Data;
 using System.Drawing;
@@ -47,6 +50,11 @@ namespace EMat.Zwroty_pozycje_AZW
         public CursorParkControl recordFinalizeControl;
         public Odswiez TaskOdswiez;
         public Druk TaskDruk;
+        public LW TaskLW;
+        private Datailosc data_v_ilosc = new Datailosc();
+        public WideLabel LabelIlosc;
+        public NumberEditor Editv_ilosc_ilosc;
+        public WideLabel LabelSumy;
 
         public TRAN_R()
         {
@@ -70,37 +78,49 @@ namespace EMat.Zwroty_pozycje_AZW
             get { return data_v_loc_lp_dow_ZWR; }
         }
 
+        /// <summary>The quantity returned of the issue's line under the cursor (its issued quantity until typed over).</summary>
+        public virtual Datailosc v_ilosc
+        {
+            get { return data_v_ilosc; }
+        }
+
         private void InitializeComponent()
         {
-            TableTRAN_R = new TRAN_RTable { Location = new Point(4, 4), Size = new Size(620, 180) };
+            TableTRAN_R = new TRAN_RTable { Location = new Point(4, 4), Size = new Size(740, 196) };
+            LabelIlosc = new WideLabel { Text = "Ilość zwrotu", Location = new Point(4, 208), Size = new Size(100, 21) };
+            Editv_ilosc_ilosc = new NumberEditor { Name = "Editv_ilosc_ilosc", Location = new Point(108, 205), Size = new Size(102, 21), DecimalPlaces = 3, TabIndex = 1 };
+            LabelSumy = new WideLabel { Location = new Point(230, 208), Size = new Size(510, 21) };
             recordInitControl = new CursorParkControl();
             recordFinalizeControl = new CursorParkControl();
             Text = "Pozycje zwrotu   Enter-Pob.  TAB-Konta  Alt+D-Drukuj  Esc-Koniec";
-            ClientSize = new Size(630, 190);
+            ClientSize = new Size(750, 236);
             StartPosition = FormStartPosition.CenterParent;
             KeyPreview = true;
             Controls.Add(TableTRAN_R);
+            Controls.Add(LabelIlosc);
+            Controls.Add(Editv_ilosc_ilosc);
+            Controls.Add(LabelSumy);
             Controls.Add(recordInitControl);
             Controls.Add(recordFinalizeControl);
             KeyDown += delegate (object sender, KeyEventArgs e) { Keyboard.KeyPut(e.KeyData); ProcessKeys(false); };
         }
 
-        /// <summary>The return's lines in line order; the stock parameters and the material link as the table reads them.</summary>
+        /// <summary>The base issue's lines in line order; the stock parameters and the material link as the table reads them.</summary>
         private void InitDatabase()
         {
-            tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,LpDow,FenviVo,WyrCen,Ilo,CenaEw,WarEw");
+            tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,LpDow,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,Konto1,Konto2,Konto3");
             tabletran.CreateTable();
             tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
             tabletran.SetOrder(tabletran.GetKey(1, true));
             DataSourcetabletran = tabletran.GetSource();
             if (DataSourcetabletran != null)
             {
-                DataSourcetabletran.AddQuery("RokMin", tabletran.PrepareRok((decimal)parent.RET_Rok_Z.Rok));
-                DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies((decimal)parent.RET_Mc_Z.Miesiac));
-                DataSourcetabletran.AddQuery("SyZakMin", tabletran.PrepareSyZak((decimal)parent.RET_Zakl_Z.SY_zakladu_Z));
-                DataSourcetabletran.AddQuery("SyMagMin", tabletran.PrepareSyMag((decimal)parent.RET_Mag_Z.SY_magazynu_Z));
-                DataSourcetabletran.AddQuery("SyDokMin", tabletran.PrepareSyDok(parent.RET_SyDok_Z.SY_dokumentu_Z));
-                DataSourcetabletran.AddQuery("NrDokMin", tabletran.PrepareNrDok((decimal)parent.RET_NrDok_Z.NR_dokumentu));
+                DataSourcetabletran.AddQuery("RokMin", tabletran.PrepareRok((decimal)parent.RET_Rok_R.Rok));
+                DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies((decimal)parent.RET_Mc_R.Miesiac));
+                DataSourcetabletran.AddQuery("SyZakMin", tabletran.PrepareSyZak((decimal)parent.RET_Zakl_R.SY_zakladu_Z));
+                DataSourcetabletran.AddQuery("SyMagMin", tabletran.PrepareSyMag((decimal)parent.RET_Mag_R.SY_magazynu_Z));
+                DataSourcetabletran.AddQuery("SyDokMin", tabletran.PrepareSyDok(parent.RET_SyDok_R.SY_dokumentu_Z));
+                DataSourcetabletran.AddQuery("NrDokMin", tabletran.PrepareNrDok((decimal)parent.RET_NrDok_R.NR_dokumentu));
                 DataSourcetabletran.InitSource();
             }
             tableParEmatLink17.SetFields("WFenviVo,MetodyWyc,WyrCenFenteren,Rok");
@@ -122,7 +142,7 @@ namespace EMat.Zwroty_pozycje_AZW
             DataSource26tableFenteren = tableFenterenLink26.GetSource();
         }
 
-        /// <summary>Line RowNumber of the return into tabletran, with its material; false when there is no such line.</summary>
+        /// <summary>Line RowNumber of the issue into tabletran, with its material; false when there is no such line.</summary>
         public virtual bool DataInitialize(int RowNumber)
         {
             tabletran.ResetIdentity();
@@ -133,7 +153,8 @@ namespace EMat.Zwroty_pozycje_AZW
             tabletran.ReadIdentity(row);
             tabletran.ReadRok(row); tabletran.ReadMies(row); tabletran.ReadSyZak(row); tabletran.ReadSyMag(row); tabletran.ReadSyDok(row);
             tabletran.ReadNrDok(row); tabletran.ReadLpDow(row); tabletran.ReadFenviVo(row); tabletran.ReadWyrCen(row); tabletran.ReadIlo(row);
-            tabletran.ReadCenaEw(row); tabletran.ReadWarEw(row);
+            tabletran.ReadCenaEw(row); tabletran.ReadWarEw(row); tabletran.ReadRoAs(row);
+            tabletran.ReadKonto1(row); tabletran.ReadKonto2(row); tabletran.ReadKonto3(row);
             if (DataSource26tableFenteren != null)
             {
                 DataSource26tableFenteren.AddQuery("FenviVoMin", tableFenterenLink26.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
@@ -157,6 +178,8 @@ namespace EMat.Zwroty_pozycje_AZW
             executionControl.BindControls = false;
             bool loaded = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
+            v_ilosc.ilosc = tabletran.Ilo.ilosc;
+            Editv_ilosc_ilosc.Value = v_ilosc.ilosc;
             executionControl.BindControls = true;
             executionControl.DisableKeys = false;
             return loaded;
@@ -170,9 +193,23 @@ namespace EMat.Zwroty_pozycje_AZW
             success = success && TableTRAN_R.InitializeTable(true);
             success = success && TableTRAN_R.FetchData();
             executionControl.ExecuteFlow(this, null, ActiveControl);
-            // A return without lines still opens (lines are entered from it); the checks after it decide what happens.
+            ShowSums();
+            // An issue without lines still opens; the checks after it decide what happens to the return.
             if (!success && DataSourcetabletran == null)
                 Terminate();
+            // Back from Up/Down of the return's accounts: the accounts open again on the line located.
+            if (parent.v_daj_tab)
+            {
+                parent.v_daj_tab = false;
+                Keyboard.KeyPut(EventDefs.KeyTab);
+                BeginInvoke((MethodInvoker)delegate { ProcessKeys(false); });
+            }
+        }
+
+        /// <summary>What was issued and what is returned so far (Licz_suma_ROZ, Licz_suma_ZWR).</summary>
+        private void ShowSums()
+        {
+            LabelSumy.Text = "Rozchód: " + Language.Str(parent.v_SUMA_ROZ.wartosc, "N#12.2C").Trim() + "   Zwrot: " + Language.Str(parent.v_SUMA_ZWR.wartosc, "N#12.2C").Trim();
         }
 
         public virtual void Run()
@@ -204,11 +241,22 @@ namespace EMat.Zwroty_pozycje_AZW
                 if (Keyboard.IsEventKey(key, EventDefs.EventNextRow)) { TableTRAN_R.NextRow(); continue; }
                 if (Keyboard.IsEventKey(key, EventDefs.EventPreviousRow)) { TableTRAN_R.PreviousRow(); continue; }
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) { Refresh_(); continue; }
-                if (key == EventDefs.KeyEnter || key == EventDefs.KeyTab)
+                if (key == EventDefs.KeyEnter && executionControl.CurrentDataRow >= 0)
+                {
+                    v_ilosc.ilosc = Editv_ilosc_ilosc.Value;
+                    TaskLW = LW.Provide(this);
+                    TaskLW.Run();
+                    parent.TaskLicz_suma_ZWR = Licz_suma_ZWR.Provide(parent);
+                    parent.TaskLicz_suma_ZWR.Run();
+                    ShowSums();
+                    Refresh_();
+                    return true;
+                }
+                if (key == EventDefs.KeyTab)
                 {
                     if (TaskOdswiez != null) TaskOdswiez.Terminate();
                     TaskOdswiez = Odswiez.Provide(this);
-                    TaskOdswiez.Run(key == EventDefs.KeyTab);
+                    TaskOdswiez.Run(true);
                     Refresh_();
                     return true;
                 }
@@ -228,6 +276,7 @@ namespace EMat.Zwroty_pozycje_AZW
             executionControl.IsTerminating = true;
             if (TaskOdswiez != null) TaskOdswiez.Terminate();
             if (TaskDruk != null) TaskDruk.Terminate();
+            if (TaskLW != null) TaskLW.Terminate();
             executionControl.IsActive = false;
             DataSourcetabletran = null;
             CloseForm();
