@@ -317,33 +317,16 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             List<string> returns = null, links = null;
             string plant = null;
-            bool shown = false, ok = false;
-            int tick = 0;
-            Form watched = null;
+            var header = ReturnHeader(() => plant = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>().EditVE_Zaklad_Roz_SY_zakladu_Z.Text.Trim() + " "
+                + MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>().EdittableSZaklLink235_NaZak_nazwa.Text.Trim());
             Assert.False(MenuJob.Click(entry, () =>
             {
                 if (Read(seen) | Decide(seen, true))
                     return false;
-                var header = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>();
                 var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
-                if (header != null && watched != header)
-                {
-                    watched = header;
-                    header.Shown += (sender, e) => shown = true;
-                }
                 // The cursor stands on the store; after the number it moves field by field to OK.
-                if (header != null && shown && Settled(header)
-                    && Steps(header, () => plant = header.EditVE_Zaklad_Roz_SY_zakladu_Z.Text.Trim() + " " + header.EdittableSZaklLink235_NaZak_nazwa.Text.Trim(),
-                        () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
-                        () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
-                        () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
-                    && !ok && ++tick % 2 == 0)
-                {
-                    if (ok = header.ActiveControl == header.ButtonOK)
-                        Click(header.ButtonOK);
-                    else
-                        TabOut(header.ActiveControl);
-                }
+                if (lines == null)
+                    header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
                 if (lines != null && Settled(lines))
                     Steps(lines, () =>
                     {
@@ -417,23 +400,17 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The operator's steps in the return's header (a step a call, once it has shown and stood): the store 1 and the
-        /// issue's number 1, each field left with Tab up to OK, and OK.
+        /// The operator's steps in the return's header (a step a call, once it has shown and stood): the first given (where
+        /// one is), the store 1 and the number 1, each field left with Tab up to OK, and OK.
         /// </summary>
-        private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader()
+        private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader(Action first = null)
         {
-            bool shown = false, ok = false;
+            bool ok = false;
             int tick = 0;
-            Form watched = null;
             return header =>
             {
-                if (header != null && watched != header)
-                {
-                    watched = header;
-                    header.Shown += (sender, e) => shown = true;
-                }
-                if (header != null && shown && Settled(header)
-                    && Steps(header, () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
+                if (header != null && header.Visible && Opened(header) && Settled(header)
+                    && Steps(header, first ?? (() => { }), () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
                         () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
                         () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
                     && !ok && ++tick % 2 == 0)
