@@ -355,9 +355,10 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dysponowanie automat. zwrotów on the base issue RW 1 (A-1 5 at 2,00 and A-2 3 at 4,00, the store's cards holding the
         /// issue's dispositions 5 and 3): the header as above up to OK, then the lines' window shows the issue's lines; on A-1
-        /// the operator types 2 as the quantity returned and presses Enter, Down to A-2, types 1, Enter, and leaves with Esc.
-        /// The return ZW 1 is kept with its lines 1 A-1 2 x 2,00 = 4,00 and 2 A-2 1 x 4,00 = 4,00, the cards' issue
-        /// dispositions go down to 3 and 2, and the window shows what was issued (22,00) and returned (8,00).
+        /// the operator types 2 as the quantity returned and presses Enter, Down to A-2, types 1, Enter, Tab (the return's
+        /// accounts open on its line of A-2, the card's issue dispositions 2), Esc there, and leaves with Esc. The return ZW 1
+        /// is kept with its lines 1 A-1 2 x 2,00 = 4,00 and 2 A-2 1 x 4,00 = 4,00, the cards' issue dispositions go down to 3
+        /// and 2, and the window shows what was issued (22,00) and returned (8,00).
         /// </summary>
         [Fact]
         public void AutomaticReturnsTakePartOfTwoLinesOfTheIssueIntoTheReturn()
@@ -367,19 +368,24 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "UPDATE fenrarix SET IxvaRaR = CASE FenviVo WHEN 'A-1' THEN 5 ELSE 3 END WHERE SyZak = 7");
             var seen = new List<string>();
             var header = ReturnHeader();
-            string issued = null, sums = null;
+            string issued = null, sums = null, onAccounts = null;
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow", () =>
             {
                 if (Read(seen) | Decide(seen, true))
                     return false;
                 var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
-                if (lines == null)
+                var accounts = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_ZW_Kto>();
+                if (accounts != null && Settled(accounts))
+                    Steps(accounts, () => onAccounts = accounts.Editv_Asortyment.Text.Trim() + " " + accounts.EdittableFenrarixLink25_IxvaRaR_ilosc.Text,
+                        () => Key(accounts, Keys.Escape));
+                else if (lines == null)
                     header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
-                else if (Loaded(lines) && Settled(lines) && !HandlingMessages())
+                // The lines' last step, Esc, waits (its step taken again) until the accounts have been seen and left.
+                else if (accounts == null && Loaded(lines) && Settled(lines) && !HandlingMessages())
                     Steps(lines, () => issued = lines.TableTRAN_R.SelectedRow.Editv_asortyment.Text.Trim() + " " + lines.Editv_ilosc_ilosc.Text,
                         () => Type(lines.Editv_ilosc_ilosc, "2"), () => Key(lines, Keys.Enter), () => Key(lines, Keys.Down),
-                        () => Type(lines.Editv_ilosc_ilosc, "1"), () => Key(lines, Keys.Enter), () => sums = lines.LabelSumy.Text,
-                        () => Key(lines, Keys.Escape));
+                        () => Type(lines.Editv_ilosc_ilosc, "1"), () => Key(lines, Keys.Enter), () => sums = lines.LabelSumy.Text, () => Key(lines, Keys.Tab),
+                        () => { if (onAccounts != null) Key(lines, Keys.Escape); else lines.Tag = 8; });
                 return false;
             }, 60));
 
@@ -397,6 +403,7 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "ZW,1,1,A-1,2,2,4", "ZW,1,2,A-2,1,4,4" }, written);
             Assert.Equal(new[] { "A-1,3", "A-2,2" }, cards);
             Assert.Equal("Rozchód: 22,00   Zwrot: 8,00", sums);
+            Assert.Equal("A-2 2,000", onAccounts);
         }
 
         /// <summary>
