@@ -65,7 +65,7 @@ namespace KMPRuntime.Lang
         {
             char close = keys[0] == '<' ? '>' : keys[0] == '{' ? '}' : '\0';
             int end = close == '\0' ? -1 : keys.IndexOf(close, 1);
-            return end > 1 ? end + 1 : 1;
+            return end > 0 ? end + 1 : 1;
         }
 
         /// <summary>The keys that the task queued while it ended go to the buffer, for the task it leaves running.</summary>

@@ -1021,7 +1021,7 @@ namespace EMat.Tests.Menu
                 printing.KWydruki = folder;
                 printing.DlStrony = 60;
                 printing.Insert();
-                new TableDrukarki().CreateTable();
+                OwnPrinter();
                 using (Settings("[DRUKARKA]", "wydruk=" + folder))
                     Assert.False(MenuJob.Click(entry, () =>
                     {

@@ -773,7 +773,7 @@ namespace EMat.Tests.Menu
             foreach (var item in new[] { new object[] { "M-1", 10m, 4m }, new object[] { "M-2", 5m, 3m } })
             {
                 Row("EMATSQL", "fenteren", "FenviVo", item[0], "NaMat", "H MATERIAL " + item[0], "RoAs", "HMA", "Jemi1", "SZT");
-                Row("EMATSQL", "fenrarix", "SyZak", 8, "SyMag", 1, "FenviVo", item[0], "IBZOO", item[1], "WBZOO", (decimal)item[1] * (decimal)item[2], "CenaEw", item[2]);
+                Row("EMATSQL", "fenrarix", "SyZak", 8, "SyMag", 1, "FenviVo", item[0], "IBZOO", item[1], "WBZOO", (decimal)item[1] * (decimal)item[2], "CenaEw", item[2], "IxvaRaR", 1);
             }
         }
 

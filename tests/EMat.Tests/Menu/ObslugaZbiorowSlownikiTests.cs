@@ -434,6 +434,33 @@ namespace EMat.Tests.Menu
             view.DlStrony = 66;
             view.DomyslanaDruk = "1";
             view.Insert();
+            OwnPrinter();
+        }
+
+        /// <summary>
+        /// The signed-in operator's own printer TXT (a definition "Wydruk do pliku"), as an installation gives its operators one:
+        /// the print dialog puts it in its printer symbol, whose check refuses an empty one.
+        /// </summary>
+        public static void OwnPrinter()
+        {
+            new TableDrukarki().CreateTable();
+            string login = KMPRuntime.Auth.Users.User(0).ToUpper();
+            if (!HasPrinterRow("D", "TXT"))
+                new TableDrukarki { Typ = "D", OperatorSymbol_dr_ = { Operator = "TXT" }, Opis_definicji = "Wydruk do pliku" }.Insert();
+            if (!HasPrinterRow("O", login))
+                new TableDrukarki { Typ = "O", OperatorSymbol_dr_ = { Operator = login }, Symbol = { Operator = "TXT" } }.Insert();
+        }
+
+        private static bool HasPrinterRow(string type, string name)
+        {
+            var table = new TableDrukarki();
+            table.SetFields("Typ");
+            table.SetWhereFilter("(Typ = @Typ) AND (OperatorSymboldr = @Name)");
+            var source = table.GetSource();
+            source.AddQuery("Typ", type);
+            source.AddQuery("Name", name);
+            source.InitSource();
+            return source.HasRow(0);
         }
 
         /// <summary>The key as the window gets it: the focused control's command keys, then the form's KeyDown.</summary>
