@@ -47,8 +47,8 @@ namespace EMat.Tests.Menu
             var shown = new List<string>();
             var seen = new List<string>();
 
-            Document(entry, new[] { "PZ", "A-1", "3", "A-2", "4" }, seen, shown);
-            Document(entry, new[] { "RW" }, seen, shown, new[] { "PZ", "1" });
+            Document(entry, new[] { new[] { "PZ", "A-1", "3", "A-2", "4" } }, seen, shown);
+            Document(entry, new[] { new[] { "RW" } }, seen, shown, new[] { "PZ", "1" });
 
             var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
@@ -65,9 +65,9 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dysponowanie dokumentów (and Administrator INFRA's Dysponowanie ZrywanieAkcji) on plant 7, store 1 (quantities only:
         /// the parameters' MetodyWyc 0): the operator gives the issue RW and its text, OK, and the lines' window opens on adding
-        /// a line: A-1 5, OK, the next line A-2 2, OK, Anuluj on the third, Esc on the lines, and leaves the job; then runs it
-        /// again for the receipt PZ, A-1 3 and A-2 4. Each document takes number 1 of its numbering, its lines are written, the
-        /// store's cards hold them as dispositions, and the lines' window shows both lines.
+        /// a line: A-1 5, OK, the next line A-2 2, OK, Anuluj on the third, Esc on the lines; back on the document's symbol, in
+        /// the same run, the receipt PZ with A-1 3 and A-2 4; then Esc leaves the job. Each document takes number 1 of its
+        /// numbering, its lines are written, the store's cards hold them as dispositions, and the lines' window shows both lines.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow")]
@@ -76,11 +76,10 @@ namespace EMat.Tests.Menu
         {
             SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
             DisposalStore();
-            // Each document in a run of the job of its own: its symbol, then its lines' items and quantities.
+            // The documents in one run of the job: each one's symbol, then its lines' items and quantities.
             var shown = new List<string>();
             var seen = new List<string>();
-            foreach (var document in new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } })
-                Document(entry, document, seen, shown);
+            Document(entry, new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } }, seen, shown);
 
             var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
@@ -95,19 +94,19 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Runs the documents' disposal from the entry for one document: the operator gives its symbol and text, OK, then
-        /// each line's item and quantity, OK, Anuluj on the next, Esc on the lines, and leaves the job; where the job asks
-        /// for the receipt to generate the issue from, gives the receipt's symbol and number, OK (Anuluj where none). The
-        /// lines that the lines' window shows go into shown, the messages into seen.
+        /// Runs the documents' disposal from the entry for the documents in turn, in one run: the operator gives each one's
+        /// symbol and text, OK, then each line's item and quantity, OK, Anuluj on the next, Esc on the lines; after the last,
+        /// Esc leaves the job. Where the job asks for the receipt to generate the issue from, gives the receipt's symbol and
+        /// number, OK (Anuluj where none). The lines that the lines' window shows go into shown, the messages into seen.
         /// </summary>
-        private static void Document(string entry, string[] document, List<string> seen, List<string> shown, string[] receipt = null)
+        private static void Document(string entry, string[][] documents, List<string> seen, List<string> shown, string[] receipt = null)
         {
-            int line = 0;
-            bool given = false;
+            int at = 0, line = 0, given = 0;
             Assert.False(MenuJob.Click(entry, () =>
             {
                 if (Read(seen) | Decide(seen, true))
                     return false;
+                var document = documents[Math.Min(at, documents.Length - 1)];
                 var source = MenuJob.Window<EMat.Roz_z_Prz_generowanie_TUTAJ.Dokument>();
                 var adding = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5>();
                 var lines = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG.Asortymenty>();
@@ -128,17 +127,21 @@ namespace EMat.Tests.Menu
                     // Each line the window shows: its item and quantity.
                     Steps(lines, () => shown.Add(document[0] + string.Concat(lines.Controls.Find("EditV_fenvivo", true).Where(c => c.Parent.Visible)
                             .Select(c => " " + c.Text.Trim() + " " + c.Parent.Controls["Edittabletran_Ilo_ilosc"].Text.Trim()))),
-                        () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
-                // The header waits for the operator once its cursor stands on a field; back from the lines, the job is left.
+                        () => { at++; line = 0; Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc); });
+                // The header waits for the operator once its cursor stands on a field; back from the lines, the next document
+                // or, after the last, the job is left.
                 else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
                 {
-                    if (given)
-                        Steps(header, () => Later(header, header.Close));
+                    if (at == documents.Length)
+                        Steps(header, () => Key(header, Keys.Escape));
                     // The symbol typed and left with Tab, the text follows once the number shows.
-                    else if (!(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
-                        && (given = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
-                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK))))
+                    else if (given == at && !(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
+                        && Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
+                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK)))
+                    {
+                        given++;
                         header.Tag = null;
+                    }
                 }
                 return false;
             }, 60));

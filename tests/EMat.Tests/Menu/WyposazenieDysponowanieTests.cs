@@ -53,63 +53,68 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Dysponowanie dokumentów on plant 7, store 1 (quantities only): the operator gives the issue RW, its date and text, OK, the
-        /// lines A-1 5 and A-2 2, Anuluj on the third, Esc on the lines, and leaves the job: RW 1 and its two lines are written,
-        /// the store's cards hold them as dispositions, and the lines' window stands on the first line.
+        /// Dysponowanie dokumentów on plant 7, store 1 (quantities only), in one run: the operator gives the issue RW, its date and
+        /// text, OK, the lines A-1 5 and A-2 2, Anuluj on the third, Esc on the lines; back on the document's symbol, the receipt
+        /// PZ the same way with A-1 3 and A-2 4; then leaves the job with Esc. RW 1 and PZ 1 and their lines are written, the
+        /// store's cards hold them as dispositions, and each lines' window stands on its first line.
         /// </summary>
         [Fact]
-        public void DysponowanieDokumentowWritesAnIssueWithItsLines()
+        public void DysponowanieDokumentowWritesAnIssueAndAReceiptWithTheirLines()
         {
             DisposalStore();
-            var given = new[] { "A-1", "5", "A-2", "2" };
-            int line = 0;
-            bool started = false;
-            string shown = null;
+            var documents = new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } };
+            int at = 0, line = 0, given = 0;
+            var shown = new List<string>();
             var seen = new List<string>();
 
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dysponowanie_dokumentow", () =>
             {
                 if (Read(seen) | Decide(seen, true))
                     return false;
+                var document = documents[Math.Min(at, documents.Length - 1)];
                 var adding = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_1.F3_F4_F5>();
                 var lines = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_1.Asortymenty>();
                 var header = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1>();
                 if (adding != null && Settled(adding))
                 {
-                    if (line * 2 >= given.Length)
+                    if (line * 2 + 1 >= document.Length)
                         Steps(adding, () => Click(adding.ButtonAnuluj));
                     else
-                        Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, given[line * 2])),
-                            () => Later(adding, () => Type(adding.EditV_ilo_ilosc, given[line * 2 + 1])), () => { line++; Click(adding.ButtonOK); });
+                        Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, document[line * 2 + 1])),
+                            () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
                 }
                 else if (adding == null && lines != null && Settled(lines))
-                    Steps(lines, () => shown = Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim(),
-                        () => Event(lines, EventDefs.KeyEsc));
+                    Steps(lines, () => shown.Add(document[0] + " " + Find(lines, "EditV_fenvivo").Text.Trim() + " " + Find(lines, "Edittabletran_Ilo_ilosc").Text.Trim()),
+                        () => { at++; line = 0; Event(lines, EventDefs.KeyEsc); });
                 // The header waits for the operator once its cursor stands on a field; the symbol left with Tab, the date in
-                // the working month and the text follow once the number shows; back from the lines, the job is left.
+                // the working month and the text follow once the number shows; back from the lines, the next document or,
+                // after the last, Esc leaves the job.
                 else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
                 {
-                    if (started)
-                        Steps(header, () => Later(header, header.Close));
-                    else if (!(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
-                        && (started = Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, "RW")), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
-                            () => Later(header, () => Type(header.EditV0_data_dok_Data, "15/03/2031")), () => Later(header, () => Type(header.EditV0_tresc_Tresc, "DOKUMENT RW")),
-                            () => Click(header.ButtonOK))))
+                    if (at == documents.Length)
+                        Steps(header, () => Key(header, Keys.Escape));
+                    else if (given == at && !(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
+                        && Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
+                            () => Later(header, () => Type(header.EditV0_data_dok_Data, "15/03/2031")), () => Later(header, () => Type(header.EditV0_tresc_Tresc, "DOKUMENT " + document[0])),
+                            () => Click(header.ButtonOK)))
+                    {
+                        given++;
                         header.Tag = null;
+                    }
                 }
                 return false;
             }, 60));
 
-            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7");
-            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY LpDow");
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
             var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo");
             foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Assert.Empty(seen);
-            Assert.Equal(new[] { "RW,1,2031,3" }, headers);
-            Assert.Equal(new[] { "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
-            Assert.Equal(new[] { "A-1,100,0,5", "A-2,100,0,2" }, cards);
-            Assert.Equal("A-1 5,000", shown);
+            Assert.Equal(new[] { "PZ,1,2031,3", "RW,1,2031,3" }, headers);
+            Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
+            Assert.Equal(new[] { "A-1,100,3,5", "A-2,100,4,2" }, cards);
+            Assert.Equal(new[] { "RW A-1 5,000", "PZ A-1 3,000" }, shown);
         }
 
         [Fact]

@@ -256,7 +256,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		}
 
 		private void TaskFinalize() {
-		
+			// The Esc that left the lines is the lines' own: the header's next document does not take it for its
+			// own leaving (which passes over the document's symbol and the number's checks).
+			Keyboard.SetLastKey("");
 			// This uses the same condition as TaskInitialize. The working table is removed, then
 			// its name and the selection letter are cleared.
 			if(parent.v_Jest_GEN_REZERWACJA || parent.v_Jest_GEN_NRZAMOWIENIA || parent.v_Jest_GEN_KOLEJKI) {

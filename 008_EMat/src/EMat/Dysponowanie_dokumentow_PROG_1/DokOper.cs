@@ -251,6 +251,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		
 		private void TaskFinalize()
 		{
+			// The Esc that left the lines is the lines' own: the header's next document does not take it for its
+			// own leaving (which passes over the document's symbol and the number's checks).
+			Keyboard.SetLastKey("");
 			// Cleanup uses the same condition as generation in TaskInitialize, so the working
 			// table is dropped only when it was used.
 			if (parent.v_Jest_GEN_REZERWACJA || parent.v_Jest_GEN_NRZAMOWIENIA || parent.v_Jest_GEN_KOLEJKI)
