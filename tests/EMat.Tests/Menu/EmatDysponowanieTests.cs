@@ -738,7 +738,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon.przesunięć min.magaz. in April 2031 (prices typed: MetodyWyc 3) on plant 8, whose store 1 issues with MM- (account
-        /// 300/8/1) and store 2 receives with MM+ (both numbered), the cards of store 1 holding 10 of M-1 at 4,00 and 5 of M-2 at 3,00.
+        /// 300/8/1) and store 2 receives with MM+ (both numbered), the cards of store 1 holding 10 of M-1 at 4,00 and 5 of M-2 at 3,00,
+        /// one of each already disposed of.
         /// </summary>
         private static void TransferStores()
         {
@@ -785,8 +786,8 @@ namespace EMat.Tests.Menu
         /// Dyspon.przesunięć min.magaz.: the operator gives store 1 as the issuing and store 2 as the receiving store (the plant,
         /// the symbols MM- and MM+ and their numbers come by themselves), OK, then the line 4 of M-1 at 4,00, OK, and in the next
         /// line's dialog, which opens by itself, 2 of M-2 at 3,00, and leaves the lines and the window: MM-/1 of store 1 and MM+/1
-        /// of store 2 are written, each naming the other, with the lines 4 x 4,00 = 16,00 and 2 x 3,00 = 6,00 on both, and the
-        /// lines' document bears the job's title. Each step runs after the tick; a window takes the next once
+        /// of store 2 are written, each naming the other, with the lines 4 x 4,00 = 16,00 and 2 x 3,00 = 6,00 on both, store 1's
+        /// cards dispose of 4 and 2 more and store 2's receive them, and the lines' document bears the job's title. Each step runs after the tick; a window takes the next once
         /// its step has ended (a field's check runs sub-tasks that let the windows handle their messages) and no task handles
         /// messages, while a window that the step opened takes its own.
         /// </summary>
@@ -847,10 +848,12 @@ namespace EMat.Tests.Menu
 
             var headers = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 ORDER BY SyDok, FenviVo");
+            var cards = Listed("EMATSQL", "SELECT SyMag, FenviVo, IxvaRaP, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY SyMag, FenviVo");
             Assert.False(guarded);
             Assert.Empty(seen);
             Assert.Equal(new[] { "2,MM+,1,MM-,000001", "1,MM-,1,MM+,000001" }, headers);
             Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "2,MM+,1,M-2,2,3,6", "1,MM-,1,M-1,4,4,16", "1,MM-,1,M-2,2,3,6" }, written);
+            Assert.Equal(new[] { "1,M-1,0,5", "1,M-2,0,3", "2,M-1,4,0", "2,M-2,2,0" }, cards);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
         }
 
