@@ -94,7 +94,7 @@ namespace EMat.Tests.Menu
         /// The period of the parameters (2026, month 3 open) with an item code of ten characters, plant 933 with store 3,
         /// and two stock cards: T33-A opened at 10 / 100,00, received 5 / 50,00 in January and 1 / 10,00 in March (that
         /// receipt's line is transferred to the card), issued 3 / 30,00 in February, and a March receipt of 2 / 20,00
-        /// not yet transferred; T33-B received 4 / 80,00 in February. The tables are the test's own.
+        /// not yet transferred; T33-B received 4 / 80,00 in February. The tables are the test's own, its operator given his printer.
         /// </summary>
         private static void Cards(string suffix)
         {
@@ -112,7 +112,7 @@ namespace EMat.Tests.Menu
             printing.KWydruki = Path.GetTempPath();
             printing.DlStrony = 60;
             printing.Insert();
-            new TableDrukarki().CreateTable();
+            Operator.OwnPrinter();
             var settings = new TableParEmat();
             settings.CreateTable();
             settings.Rok.Rok = 2026;
