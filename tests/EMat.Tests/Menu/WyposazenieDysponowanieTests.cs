@@ -171,8 +171,8 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dyspon. zwrotów do magazynu: the operator gives cost centre 5 (its person comes by itself), ZW- (its number, its
         /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 (the dialog shows the
-        /// person's 3 and the card's price 50,00), OK, and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1
-        /// are written, each naming the other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as
+        /// person's 3 and the card's price 50,00), OK (the list shows the line and asks for the next), Anuluj on the next, Koniec,
+        /// and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as
         /// disposed, and the store has a card of E-1 at 50,00 with the 2 disposed as ZW+ books them (Rozch -).
         /// </summary>
         [Fact]
@@ -183,17 +183,18 @@ namespace EMat.Tests.Menu
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
                 { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
             var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" } };
-            string shown = null;
+            string shown = null, listed = null;
             bool written = false, left = false;
             int tick = 0;
 
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
             {
                 var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Wydajacy_poz_>();
                 var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
                 if (Read(seen) || ++tick % 5 != 0)
                     return false;
-                Form top = (Form)adding ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                Form top = (Form)adding ?? (Form)list ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
                 if (top == null || !Loaded(top) || !Settled(top) || left)
                     return false;
                 Control focused = top;
@@ -203,7 +204,14 @@ namespace EMat.Tests.Menu
                 string value;
                 if (adding != null && focused == adding.Editve_Ilo && shown == null)
                     shown = adding.EditNaMat.Text.Trim() + " " + adding.EditStan.Text.Trim() + " " + adding.Editve_Cena.Text.Trim();
-                if (adding == null && written)
+                if (adding != null && written)
+                    Click(adding.ButtonAnuluj);
+                else if (list != null && written)
+                {
+                    listed = list.Editparent_parent_v_Razem_wartosc.Text.Trim();
+                    Click(list.ButtonKoniec);
+                }
+                else if (adding == null && listed != null)
                 {
                     left = true;
                     Click(window.ButtonAnuluj);
@@ -241,6 +249,7 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "E-1,3,2" }, card);
             Assert.Equal(new[] { "1,E-1,50,0,0,-2" }, store);
             Assert.Equal("WIERTARKA 3,000 50,00", shown);
+            Assert.Equal("100,00", listed);
         }
 
         /// <summary>

@@ -2100,7 +2100,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
         this.Name = "Odtworz";
         this.ShowInTaskbar = false;
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-        this.Text = "Odtw?rz";
+        this.Text = "Odtwórz";
         this.Click += new System.EventHandler(this.Odtworz_Click);
         this.Shown += new System.EventHandler(this.Odtworz_Shown);
         this.ResumeLayout(false);

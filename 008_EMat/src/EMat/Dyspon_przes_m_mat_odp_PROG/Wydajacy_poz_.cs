@@ -2389,7 +2389,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
          this.Name = "Wydajacy_poz_";
          this.ShowInTaskbar = false;
          this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-         this.Text = "Wydaj?cy";
+         this.Text = "Wydający";
          this.Activated += new System.EventHandler(this.Wydajacy_poz__Activated);
          this.Click += new System.EventHandler(this.Wydajacy_poz__Click);
          this.Shown += new System.EventHandler(this.Wydajacy_poz__Shown);

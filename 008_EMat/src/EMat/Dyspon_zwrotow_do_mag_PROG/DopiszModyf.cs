@@ -194,6 +194,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 		{
 			executionControl.BindControls = false;
 			InitDatabase();
+			parent.parent.v_daj_F4 = false;
 			if (PAR_F5)
 			{
 				// The position the list stands on.
@@ -322,6 +323,12 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 					TaskZapisz_Poz = Zapisz_Poz.Provide(this);
 					TaskZapisz_Poz.Run();
 					ProcessKeys(true);
+					// Odtworz reads the list again with the written line (a new one asks for the next, F4); a list that stood
+					// on lines is left with Esc for that.
+					Main.vs_Odtworz = true;
+					parent.parent.v_daj_F4 = !PAR_F5;
+					if (parent.v_Sa_rekordy)
+						Keyboard.KeyPut(EventDefs.KeyEsc);
 				}
 			}
 			ProcessKeys(true);
