@@ -171,9 +171,10 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dyspon. zwrotów do magazynu: the operator gives cost centre 5 (its person comes by itself), ZW- (its number, its
         /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 (the dialog shows the
-        /// person's 3 and the card's price 50,00), OK (the list shows the line and asks for the next), Anuluj on the next, Koniec,
-        /// and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as
-        /// disposed, and the store has a card of E-1 at 50,00 with the 2 disposed as ZW+ books them (Rozch -).
+        /// person's 3 and the card's price 50,00), OK (the list shows the line and asks for the next), Anuluj on the next,
+        /// Koniec, and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the
+        /// other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as disposed, and the store has a
+        /// card of E-1 at 50,00 with the 2 disposed as ZW+ books them (Rozch -).
         /// </summary>
         [Fact]
         public void DysponZwrotowDoMagazynuWritesTheReturnsIssueAndTheStoresReceiptWithTheirLine()
