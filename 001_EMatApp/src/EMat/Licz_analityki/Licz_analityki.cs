@@ -1,4 +1,4 @@
-// Written from its interface ("analityki funkcyjne do KP+", PAR_GR_analityk) and its name (Licz: count/compute): no file calls it and the first commit holds no file of it, nor anything of KP+; see the report.
+// Written from its interface ("analityki funkcyjne do KP+", PAR_GR_analityk) and its name (Licz: count/compute): no file calls it and the first commit holds no file of it, nor anything of KP+; the README names it.
 namespace EMat.Licz_analityki
 {
     using System;

@@ -1,4 +1,4 @@
-// Written from its interface (the same members as the older transfer Przekazanie_dok_obr_do_FK_PROG's: plant, warehouse, document, number and date ranges, flags) and its caller (001 Przekazanie_dok_obr_do_FK: opened when Czy_nowa_NTPK_PROC answers the new chart, nothing read back): the first commit holds no file of it, and too little to know what it writes; see the report.
+// Written from its interface (the same members as the older transfer Przekazanie_dok_obr_do_FK_PROG's: plant, warehouse, document, number and date ranges, flags) and its caller (001 Przekazanie_dok_obr_do_FK: opened when Czy_nowa_NTPK_PROC answers the new chart, nothing read back): the first commit holds no file of it, and too little to know what it writes; the README names it.
 namespace EMat.Przekazanie_dok_obr_do_FK_NTPK
 {
     using System;

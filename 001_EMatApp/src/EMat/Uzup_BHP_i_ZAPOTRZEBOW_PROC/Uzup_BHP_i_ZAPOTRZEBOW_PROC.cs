@@ -1,4 +1,4 @@
-// Written from its interface (its summary, P_Rok, P_Nr) and its caller (006 Usuwanie_kart_z_bazy_FENTEREN_PR, between the deletion of catalogue cards and their report; it reads P_Rok and P_Nr back): the first commit holds no file of it, and too little to know what it writes; see the report.
+// Written from its interface (its summary, P_Rok, P_Nr) and its caller (006 Usuwanie_kart_z_bazy_FENTEREN_PR, between the deletion of catalogue cards and their report; it reads P_Rok and P_Nr back): the first commit holds no file of it, and too little to know what it writes; the README names it.
 namespace EMat.Uzup_BHP_i_ZAPOTRZEBOW_PROC
 {
     using System;

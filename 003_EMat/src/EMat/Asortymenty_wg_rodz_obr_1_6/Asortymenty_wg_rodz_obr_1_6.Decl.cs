@@ -1,4 +1,4 @@
-// Written from its callers (session 7): the main form's declaration piece, which no file held - the controls its
+// Written from its callers: the main form's declaration piece, which no file held - the controls its
 // InitializeComponent (.7) creates, the look-up links and sources its Controller reads, the programs and tasks it
 // starts, the constructors (as the twin Zuzycie_materialow_1_6's), the sort choice's range, and the two update
 // handlers and the plant look-up that its RegisterUpdateHandlers (Logic) names (after the Controller's DataInitialize).

@@ -1,4 +1,4 @@
-// Written from its callers (session 7): the declarations no file held - the backing fields, dirty flags and
+// Written from its callers: the declarations no file held - the backing fields, dirty flags and
 // change events of the parameters the other pieces register, and the interface members they read.
 using System;
 using System.ComponentModel;

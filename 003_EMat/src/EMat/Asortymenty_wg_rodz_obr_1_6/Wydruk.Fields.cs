@@ -1,4 +1,4 @@
-// Written from its callers (session 7): Wydruk's declaration piece, which no file held - the fields its RegisterFields
+// Written from its callers: Wydruk's declaration piece, which no file held - the fields its RegisterFields
 // and ResetDirty name (the totals per level, the grouping values, counters), the working table (TableROB_FENRARIX_1:
 // Prosze_czekac's v_plik_rob_fenrarix, filled by Zapis), its look-up links, layouts, tasks and programs the other
 // pieces use, and the constructors (as TW_ROB's: InitializeComponent, parent, RegisterFields).

@@ -1,4 +1,4 @@
-// Written from its callers (session 7): the main form's declaration piece, which no file held - the controls its
+// Written from its callers: the main form's declaration piece, which no file held - the controls its
 // InitializeComponent (Asortymenty_wg_rodz_obr._do_1-5.cs) creates, the look-up links 107/112/118 and their sources,
 // the programs and tasks it starts, ends and closes, the constructors (as the twin Asortymenty_wg_rodz_obr_1_6's),
 // RegisterUpdateHandlers (the mirror of .2's UnregisterUpdateHandlers, which names the same events), the two update

@@ -1,4 +1,4 @@
-// Written from its callers (session 7): the declarations no file held - the interface members the other pieces and
+// Written from its callers: the declarations no file held - the interface members the other pieces and
 // the print read (plants, warehouses, the two date ranges, the options, print settings, ...), with their backing fields,
 // dirty flags and change events (the events under the names the existing setters raise), as the twin
 // Asortymenty_wg_rodz_obr_1_6's piece.

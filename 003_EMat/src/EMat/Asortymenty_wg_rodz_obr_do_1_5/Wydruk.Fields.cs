@@ -1,4 +1,4 @@
-// Written from its callers (session 7): Wydruk's declaration piece, which no file held - the fields its RegisterFields
+// Written from its callers: Wydruk's declaration piece, which no file held - the fields its RegisterFields
 // and ResetDirty name (the totals per level, the card's two period sums v_1/2_POM that Pobierz_Tran fills, the
 // grouping values, counters) with the change delegates that wydruk.cs's RegisterUpdateHandlers and event wrappers
 // name, the stock cards (TableFenrarix) and look-up links, layouts, tasks and programs the other pieces use, and the

@@ -1,8 +1,8 @@
 // Konwersja_kont_na_NTPK_U's base conversion task Konwersja_BAZ, which no file held (53 step forms name it as parent; the program's
 // Logic piece runs it as Run(true, v_NR_BAZY) and reads P_NrTabeli back): written after its twin Konwersja_tylko_UZUP
 // (_translated_logic.cs), running the base family's steps (the _N_X_1 forms, NEW_10_SMPK2 for table 10) table by table; the
-// tables whose base step no file holds are left out of the sequence (see the report). The steps of tables 2, 12 and 17 stood
-// under other names (SroasConversionForm, AccountConversionForm3, CostSettlementForm) and run since they were joined (session 8).
+// tables whose base step no file holds are left out of the sequence. The steps of tables 2, 12 and 17 stood
+// under other names (SroasConversionForm, AccountConversionForm3, CostSettlementForm) and run since they were joined.
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -1,4 +1,4 @@
-// Written from its callers (not in the build yet - see report-003b.md of session 6): the declaration piece of the form
+// Written from its callers: the declaration piece of the form
 // Zwroty_glowka_NTPK_AZW_1 that its pieces use and no file holds, generated: the controls from its InitializeComponent
 // (1.13.cs), the table links and data sources by their names, the rest copied by name from the twin Zwroty_glowka_AZW_1.
 using System;

@@ -1,7 +1,7 @@
 // Written from its callers (no file held it): the account search of Plan_kont_PR's list (Plan runs it on F7): the
 // parent of OK_1 (sets v_bylo_ok and queues the close) and Pocz_bazy (after OK: the main's POCZ_synt/subs/anal = the
 // account entered in v_synt/v_subs/v_anal, v_MODYFIKACJA, Esc - the list opens again on it). A small form on the model
-// of this session's Polecenia_ksiegowaniaMPR_NTPK screen; starts on the account under the list's cursor. Layout mine.
+// of the written Polecenia_ksiegowaniaMPR_NTPK screen; starts on the account under the list's cursor. Layout mine.
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// The table of the list Ob_alityk (its grid of entries), which no file held: on the model of this session's tables of Uzytkownicy_PR
+// The table of the list Ob_alityk (its grid of entries), which no file held: on the model of the written tables of Uzytkownicy_PR
 // (BROWSTable_8 after BrowsTable_7): a window of rows 16 pixels high over the list's source (DataSourceviewMagicSlowKth), read with
 // the columns the rows show; the list's Locate finds the entry its key starts from. The rows are Ob_alitykTableRow.
 using System;

@@ -1,5 +1,5 @@
 // The row of the list's table Ob_alitykTable (the grid's cells: symbol, short name, town), which no file held: on the model of
-// this session's rows of Uzytkownicy_PR (BROWSTable_8Row, BrowsTable_8Row), read through the table's DataInitialize.
+// the written rows of Uzytkownicy_PR (BROWSTable_8Row, BrowsTable_8Row), read through the table's DataInitialize.
 namespace EMat.Slownik_analityk_PR
 {
     using System;

@@ -2,7 +2,7 @@
 // its grid UNIX_1Table names it as task: executionControl, ContainsFocus, RowLoadData, Terminate, DataSourcetableROB_iDir,
 // tableROB_iDir, v_Komenda, v_Czy_EXE, v_KOLOR, v_POM_Czy_komenda_CD, parent = Obsluga; its key steps F4_Edit, SHIFT_Plus_F4, F5, F7_MkDir, SHIFT_F7, F8_DEL, Insert, KAS_INSERT, TAB, Komenda_CD
 // are its tasks and read / set tableROB_iDir (the current entry), v_Komenda, v_POM_Czy_komenda_CD) on the model of
-// iED_AK_PROC's ED_Nowy_CSharp (session 7): no file of the first commit holds it. The keys of the steps are my reading
+// iED_AK_PROC's ED_Nowy_CSharp: no file of the first commit holds it. The keys of the steps are my reading
 // from their names (F4 edit, Shift+F4 new file, F5 copy, F7 new directory, Shift+F7 search mode, F8 delete, Ins mark,
 // Shift+Ins unmark all, Tab other panel, Enter: the command line / cd into the directory).
 namespace EMat.iDir_PROC

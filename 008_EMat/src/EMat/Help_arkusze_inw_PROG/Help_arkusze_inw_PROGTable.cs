@@ -1,5 +1,5 @@
-// Written from its callers (Help_arkusze_inw_PROG and Help_arkusze_inw_PROGTableRow), after the list table of Parametry_PROG (Obsluga_wykazuTable_15)
-// (session 2, commit 1b8009f7). The row control Help_arkusze_inw_PROGTableRow stays out of the build (it names the encoded
+// Written from its callers (Help_arkusze_inw_PROG and Help_arkusze_inw_PROGTableRow), after the list table of Parametry_PROG (Obsluga_wykazuTable_15).
+// The row control Help_arkusze_inw_PROGTableRow stays out of the build (it names the encoded
 // message resource Help_arkusze_inw_PROGR4), so the same rows are shown in a read-only grid of 15 lines instead.
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // iPobr_PAR_Wydr_WYDRUK's declaration piece: the members its other pieces (.cs, .2.cs, _UI.cs, MelvoNia's .cs / .ui.cs)
-// use and no file declared, written from them (session 6's reading of the events cp..dm: one per field, in the order of
+// use and no file declared, written from them (the events cp..dm read as one per field, in the order of
 // RegisterFields): the fields' backing values, dirty flags and update events, the model objects (data_*), the interface
 // members .2.cs lacks with their _String twins, the controls InitializeComponent fills, the constructors and the update
 // handlers. The properties .2.cs declared as auto-properties got bodies over these fields there (one declaration each).
