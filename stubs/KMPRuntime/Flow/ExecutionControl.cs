@@ -273,20 +273,46 @@ namespace KMPRuntime.Flow
                 DoEvents();
         }
 
-        private static int handlingEvents, modalWindows;
+        private static int modalWindows;
 
-        /// <summary>Whether a task lets the windows handle their messages (a check's sub-task between its rows).</summary>
+        /// <summary>
+        /// The loops that run within tasks, innermost last: the windows' messages handled from within a task's work (false)
+        /// or a task that is a control waiting for the operator's input in it (true), each with the modal loop it runs in.
+        /// </summary>
+        private static readonly List<KeyValuePair<object, bool>> loops = new List<KeyValuePair<object, bool>>();
+
+        /// <summary>
+        /// Whether a task lets the windows handle their messages (a check's sub-task between its rows): not where a window
+        /// shown since waits for the operator in its own loop (a question asked meanwhile), nor where a task that is a
+        /// control waits for the operator's input in it.
+        /// </summary>
         internal static bool HandlingEvents
         {
-            get { return handlingEvents > 0; }
+            get { return Innermost(false); }
+        }
+
+        /// <summary>Whether a task that is a control waits for the operator's input in it, and no window shown since does.</summary>
+        internal static bool ControlWaits
+        {
+            get { return Innermost(true); }
+        }
+
+        private static bool Innermost(bool waits)
+        {
+            return loops.Count > 0 && loops[loops.Count - 1].Value == waits && ReferenceEquals(loops[loops.Count - 1].Key, ThreadContext());
         }
 
         /// <summary>Lets the windows handle their messages from within a task (a batch loop, a wait).</summary>
         public static void DoEvents()
         {
-            handlingEvents++;
+            Loop(false);
+        }
+
+        private static void Loop(bool waits)
+        {
+            loops.Add(new KeyValuePair<object, bool>(ThreadContext(), waits));
             try { Application.DoEvents(); }
-            finally { handlingEvents--; }
+            finally { loops.RemoveAt(loops.Count - 1); }
         }
 
         /// <summary>
@@ -309,7 +335,7 @@ namespace KMPRuntime.Flow
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms)
-                    if (handlingEvents > 0 || modalWindows > 0 || (!ReferenceEquals(form, main) && form.Visible))
+                    if (loops.Count > 0 || modalWindows > 0 || (!ReferenceEquals(form, main) && form.Visible))
                         return;
                 timer.Dispose();
                 if (!main.IsDisposed)
@@ -350,6 +376,7 @@ namespace KMPRuntime.Flow
             form.Load += load;
             dialog = form;
             modalWindows++;
+            object context = ThreadContext();
             try
             {
                 Form main = FormStack.Stack.MainForm;
@@ -365,6 +392,10 @@ namespace KMPRuntime.Flow
             }
             finally
             {
+                // Mono's modal loop gives the thread the window's context and gives the one before back only when it ends
+                // itself: a window that failed while it was set up leaves it, and every drop-down menu opened later
+                // would look for its owner in the disposed window.
+                SetThreadContext(context);
                 modalWindows--;
                 dialog = null;
                 IsActive = false;
@@ -379,6 +410,25 @@ namespace KMPRuntime.Flow
                     form.Owner = null;
                 }
             }
+        }
+
+        private const System.Reflection.BindingFlags Inner = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+        private static readonly Type windowsThread = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic);
+        private static readonly System.Reflection.PropertyInfo currentThread = windowsThread == null ? null : windowsThread.GetProperty("Current", Inner | System.Reflection.BindingFlags.Static);
+        private static readonly System.Reflection.PropertyInfo threadContext = windowsThread == null ? null : windowsThread.GetProperty("Context", Inner | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>The application context of Mono's windows thread, that of its innermost modal loop (null elsewhere).</summary>
+        private static object ThreadContext()
+        {
+            object thread = currentThread == null || threadContext == null ? null : currentThread.GetValue(null, null);
+            return thread == null ? null : threadContext.GetValue(thread, null);
+        }
+
+        private static void SetThreadContext(object context)
+        {
+            object thread = currentThread == null || threadContext == null ? null : currentThread.GetValue(null, null);
+            if (thread != null && !ReferenceEquals(threadContext.GetValue(thread, null), context))
+                threadContext.SetValue(thread, context, null);
         }
 
         /// <summary>
@@ -414,7 +464,7 @@ namespace KMPRuntime.Flow
                     if (entered && !inTask && cursor != null)
                         break;
                     entered |= inTask;
-                    DoEvents();
+                    Loop(true);
                     System.Threading.Thread.Sleep(10);
                 }
             }

@@ -190,14 +190,24 @@ namespace KMPRuntime.Lang
                 return;
             KMPRuntime.Flow.ExecutionControl sender = KMPRuntime.Flow.FormStack.Stack.Top;
             Timer timer = new Timer { Interval = 10 };
+            keysSentBack++;
             timer.Tick += delegate
             {
                 if (KMPRuntime.Flow.ExecutionControl.HandlingEvents)
                     return;
                 timer.Dispose();
+                keysSentBack--;
                 Deliver(keys, key, sender);
             };
             timer.Start();
+        }
+
+        private static int keysSentBack;
+
+        /// <summary>The keys sent back that have not yet arrived (the windows do not wait for the operator until they have).</summary>
+        internal static int KeysSentBack
+        {
+            get { return keysSentBack; }
         }
 
         /// <summary>The keystroke as the focused field gets it: its ProcessCmdKey up to the form, its dialog keys, then its window procedure.</summary>

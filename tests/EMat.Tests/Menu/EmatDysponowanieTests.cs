@@ -384,7 +384,7 @@ namespace EMat.Tests.Menu
                 else if (lines == null)
                     header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
                 // The lines' last step, Esc, waits (its step taken again) until the accounts have been seen and left.
-                else if (accounts == null && Loaded(lines) && Settled(lines) && !HandlingMessages())
+                else if (accounts == null && Loaded(lines) && Settled(lines))
                     Steps(lines, () => issued = lines.TableTRAN_R.SelectedRow.Editv_asortyment.Text.Trim() + " " + lines.Editv_ilosc_ilosc.Text,
                         () => Type(lines.Editv_ilosc_ilosc, "2"), () => Key(lines, Keys.Enter), () => Key(lines, Keys.Down),
                         () => Type(lines.Editv_ilosc_ilosc, "1"), () => Key(lines, Keys.Enter), () => sums = lines.LabelSumy.Text, () => Key(lines, Keys.Tab),
@@ -895,19 +895,12 @@ namespace EMat.Tests.Menu
         private static Control Waiting(List<string> seen, HashSet<Form> busy, params Form[] windows)
         {
             var top = windows.FirstOrDefault(window => window != null);
-            if (Read(seen) | Decide(seen, true) || top == null || busy.Contains(top) || HandlingMessages() || !Opened(top) || !Settled(top))
+            if (Read(seen) | Decide(seen, true) || top == null || busy.Contains(top) || !Opened(top) || !Settled(top))
                 return null;
             Control focused = top;
             while (focused is ContainerControl cc && cc.ActiveControl != null)
                 focused = cc.ActiveControl;
             return focused;
-        }
-
-        /// <summary>Whether a task lets the windows handle their messages (a check's sub-task between its rows): the operator waits.</summary>
-        private static bool HandlingMessages()
-        {
-            return (int)typeof(KMPRuntime.Flow.ExecutionControl).GetField("handlingEvents", System.Reflection.BindingFlags.NonPublic
-                | System.Reflection.BindingFlags.Static).GetValue(null) > 0;
         }
     }
 

@@ -28,7 +28,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Clicks the main window's entry (its field's name, the handler's without "_Click") with the programs
-        /// registered as Program.Main registers them; drive runs on each tick until it returns true. A guard closes
+        /// registered as Program.Main registers them; drive runs on each tick at which the windows wait for the operator
+        /// (Waiting) until it returns true. A guard closes
         /// every window but the main one after guardSeconds (at once when drive throws, and the click then throws that).
         /// Returns whether the guard had to act.
         /// </summary>
@@ -58,13 +59,17 @@ namespace EMat.Tests.Menu
             Exception failed = null;
             timer.Tick += (s, e) =>
             {
+                // The operator acts once the windows wait for him, as they do between his keys.
+                if (!Waiting())
+                    return;
                 // A drive that throws ends the job as the guard does (its windows closed), and the click throws it.
                 try { if (drive == null || drive()) timer.Stop(); }
                 catch (Exception x) { failed = failed ?? x; timer.Stop(); guard.Interval = 1; }
             };
             guard.Tick += (s, e) =>
             {
-                guard.Stop();
+                // A window closed may show another (a question, a refusal): each is closed in turn until the job ends.
+                guard.Interval = 150;
                 timer.Stop();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
                 {
@@ -90,6 +95,25 @@ namespace EMat.Tests.Menu
             if (failed != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             return guarded;
+        }
+
+        /// <summary>
+        /// Whether the windows wait for the operator: no task lets them handle their messages from within its work (a
+        /// batch, a check, a wait), no key that a task sent back is still on its way, and a task that is a control waits
+        /// for his input in it or the window of the innermost modal loop (a question, a dialog) has opened.
+        /// </summary>
+        public static bool Waiting()
+        {
+            const BindingFlags inner = BindingFlags.Static | BindingFlags.NonPublic;
+            if ((bool)typeof(ExecutionControl).GetProperty("HandlingEvents", inner).GetValue(null)
+                || (int)typeof(Keyboard).GetProperty("KeysSentBack", inner).GetValue(null) > 0)
+                return false;
+            if ((bool)typeof(ExecutionControl).GetProperty("ControlWaits", inner).GetValue(null))
+                return true;
+            Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+            object current = thread.GetProperty("Current", inner | BindingFlags.Public).GetValue(null);
+            var context = (ApplicationContext)thread.GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(current);
+            return context?.MainForm == null || Operator.Opened(context.MainForm);
         }
 
         /// <summary>The visible window of this type, or null.</summary>

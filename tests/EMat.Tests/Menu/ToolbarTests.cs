@@ -36,16 +36,25 @@ namespace EMat.Tests.Menu
                 ledger.Write();
                 var seen = new List<string>();
                 string shown = null;
-                Assert.False(MenuJob.Click("contextMenuEntryRok_FK", () =>
+                // The year's window shows the year while it opens, where the operator does not act: it is read on each tick.
+                using (var look = new Timer { Interval = 50 })
                 {
-                    var year = MenuJob.Window<EMat.iWyswietl_Rok_PROC.iWyswietl_Rok_PROC>();
-                    if (year != null && year.Editv_Wyswietl.Text.Trim() != "")
-                        shown = year.Editv_Wyswietl.Text;
-                    if (Read(seen) || !Ready(year))
+                    look.Tick += (s, e) =>
+                    {
+                        var year = MenuJob.Window<EMat.iWyswietl_Rok_PROC.iWyswietl_Rok_PROC>();
+                        if (year != null && year.Editv_Wyswietl.Text.Trim() != "")
+                            shown = year.Editv_Wyswietl.Text;
+                    };
+                    look.Start();
+                    Assert.False(MenuJob.Click("contextMenuEntryRok_FK", () =>
+                    {
+                        var year = MenuJob.Window<EMat.iWyswietl_Rok_PROC.iWyswietl_Rok_PROC>();
+                        if (Read(seen) || !Ready(year))
+                            return false;
+                        Key(year, Keys.Escape);
                         return false;
-                    Key(year, Keys.Escape);
-                    return false;
-                }));
+                    }));
+                }
 
                 Assert.Contains("2026", shown);
                 Assert.Equal(new[] { "Aktualny rok obrachunkowy: 2026" }, seen);

@@ -121,13 +121,12 @@ namespace EMat.Tests.Menu
         private static int waited;
 
         /// <summary>
-        /// The operator's act once the window waits for him: shown and opened, no message on screen and no task letting the
-        /// windows handle their messages (a field's check running its sub-task), three ticks in a row.
+        /// The operator's act once the window waits for him: shown and opened and no message on screen, three ticks (at which
+        /// the windows wait) in a row.
         /// </summary>
         private static bool Waiting(Form window, System.Func<bool> act)
         {
-            bool handling = (int)typeof(KMPRuntime.Flow.ExecutionControl).GetField("handlingEvents", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) > 0;
-            waited = window != null && window.Visible && Operator.Opened(window) && Operator.Message() == null && !handling ? waited + 1 : 0;
+            waited = window != null && window.Visible && Operator.Opened(window) && Operator.Message() == null ? waited + 1 : 0;
             if (waited < 3)
                 return false;
             waited = 0;
