@@ -628,8 +628,12 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "U312-1" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
         }
 
+        /// <summary>
+        /// Słowniki > PKWiU lists the items with their codes; F7 with the code 25.11.2 typed stands on T-2 (T NAKRETKA), then
+        /// 25.11.1 on T-1 (T SRUBA): the search goes on from the item after the cursor, round to the first.
+        /// </summary>
         [Fact]
-        public void PkwiuListsTheItemsWithTheirSymbols()
+        public void PkwiuListsTheItemsWithTheirSymbolsAndF7StandsOnTheItemOfTheCodeTyped()
         {
             SignIn(EMat.Const.AccessRights.EM_PKWIU);
             Items();
@@ -639,18 +643,31 @@ namespace EMat.Tests.Menu
 
             var shown = new List<string>();
             var misplaced = new List<string>();
+            var stood = new List<string>();
+            Form browse = null;
+            Func<string, Func<bool>> search = code => In<EMat.PKWiU_SL.Szukaj>(w => { Type(w.Editv_PKWiU, code); Key(w, Keys.Enter); });
+            Func<Keys, Func<bool>> standing = key => () =>
+            {
+                if (MenuJob.Window<EMat.PKWiU_SL.Szukaj>() != null)
+                    return false;
+                stood.Add(((EMat.PKWiU_SL.BrowseTable)Find(browse, "TableBrowse")).SelectedRow.EdittableFenteren_NaMat_NZ_asortymentu.Text.Trim());
+                Key(browse, key);
+                return true;
+            };
             Run(Entry + "Slowniki_PKWiU", In("Browse", w =>
             {
+                browse = w;
                 shown.AddRange(Texts(w));
                 misplaced.AddRange(NotOverTheirCells(w, "Symbol", "Editv_FenviVo_SY_asortymentu_Z", "Nazwa", "EdittableFenteren_NaMat_NZ_asortymentu",
                     "J.m.", "EdittableFenteren_Jemi1_Jednostka_miary", "PKWiU", "EdittablePKWiULink7_PKWiU_SY_asortymentu_Z"));
-                Key(w, Keys.Escape);
-            }));
+                Key(w, Keys.F7);
+            }), search("25.11.2"), standing(Keys.F7), search("25.11.1"), standing(Keys.Escape));
 
             Assert.Contains("25.11.1", shown);
             Assert.Contains("25.11.2", shown);
             Assert.Contains("T NAKRETKA", shown);
             Assert.Empty(misplaced);
+            Assert.Equal(new[] { "T NAKRETKA", "T SRUBA" }, stood);
         }
 
         /// <summary>

@@ -211,7 +211,7 @@ using LannoDex;
             if (TableBrowse.tableHandler == null || Strings.StrEquals(wanted, ""))
                 return;
             TableBrowse.tableHandler.FindRow(delegate {
-                string code = Strings.STrim(tablePKWiULink7.PKWiU.SY_asortymentu_Z);
+                string code = Strings.STrim(TableBrowse.tablePKWiULink7.PKWiU.SY_asortymentu_Z);
                 return code.StartsWith(wanted, StringComparison.Ordinal);
             });
         }
