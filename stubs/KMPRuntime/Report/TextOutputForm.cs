@@ -124,6 +124,9 @@ namespace KMPRuntime.Report
                 return;
             }
             string text = Convert.ToString(value) ?? "";
+            // A centred value is its text without the blanks of its picture: one longer than its field is cut after them.
+            if (height == 1 && horizAlign == HorizontalAlign.Center && text.Length > width)
+                text = text.Trim(' ');
             for (int row = 0; row < height; row++)
             {
                 string part = text.Length > row * width ? text.Substring(row * width, Math.Min(width, text.Length - row * width)) : "";
