@@ -586,99 +586,144 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Dziennik główny under the new chart of accounts: the operator chooses the journal by document symbol of May 2026,
-        /// plant 1, store 2, with the positions, and prints it to a file: each document's total and the symbol's.
+        /// Dziennik główny under the new chart of accounts, in each order its window offers: plants 1 and 3 with their store 2;
+        /// in March 2026 plant 1's receipt PZ 101 of 10.03 with A-1 2 x 10,00 = 20,00 and A-2 1 x 5,00 = 5,00 (journal numbers 1
+        /// and 2, counter account 300/0001/0000001, the new chart's 300-01) and its consumption RW 102 of 20.03 for order ZL-7 on
+        /// cost centre 501/0001/0000003 with A-1 7 x 10,00 = 70,00 (number 3, counter account 501/0001/0000003, the new chart's
+        /// 501-01), and plant 3's RW 103 of 50,00; the operator types plant 1, chooses the order (by counter account from 300-01
+        /// to 501-01, by cost centre from 501-01 to 501-01), confirms and prints to a file: the order's title, plant 1's lines
+        /// (by cost centre the consumption's alone) and the print's totals of receipts and issues, without plant 3's.
         /// </summary>
-        [Fact]
-        public void DziennikGlownyPrintsTheMonthsDocumentsWithTheirTotalsBySymbol()
+        [Theory]
+        [InlineData("L", "WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ DZIENNIKA ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("S", "WYDRUK DZIENNIKA WG SYMBOLU DOKUMENTU NUMERAMI ZA MIESIĄC  3 ROK 2026")]
+        [InlineData("D", "WYDRUK DZIENNIKA WG SYMBOLU DOKUMENTU DATAMI ZA MIESIĄC  3 ROK 2026")]
+        [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("K", "WYDRUK DZIENNIKA WG SYMBOLI KONT PRZECIWSTAWNYCH ZA MIESIĄC 03 ROK 2026")]
+        [InlineData("M", "WYDRUK DZIENNIKA WG SYMBOLI KONT MPK MIESIĄC 03 ROK 2026")]
+        [InlineData("Z", "WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026")]
+        public void DziennikGlownyPrintsTheMonthsLinesAndTotalsInEachOrder(string key, string title)
         {
-            string suffix = "_j" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string[] tables = { "sdok", "dokoper", "tran", "fenteren", "szakl", "smag" };
-            TableSDok.SetSource("sdok" + suffix);
-            TableDokoper.SetSource("dokoper" + suffix);
-            Tabletran.SetSource("tran" + suffix);
-            TableFenteren.SetSource("fenteren" + suffix);
-            TableSZakl.SetSource("szakl" + suffix);
-            TableSMag.SetSource("smag" + suffix);
+            string[] tables = { "paremat", "szakl", "smag", "szlec", "sdok", "fenteren", "dokoper", "tran", "ntpkkon" };
             using (Operator.ProgramStart())
                 try
                 {
                     Operator.NewChartOfAccounts();
                     new ViewMagicTPK().CreateTable();
-                    Operator.WorkingMonth(2026, 5);
-                    new TableSDok().CreateTable();
-                    new TableDokoper().CreateTable();
-                    new Tabletran().CreateTable();
-                    new TableFenteren().CreateTable();
+                    new TableParEmat().CreateTable();
                     new TableSZakl().CreateTable();
                     new TableSMag().CreateTable();
-                    var kind = new TableSDok();
-                    kind.SyDok.SY_dokumentu_Z = "PZ";
-                    kind.Przych.Plus_minus_P = "+";
-                    kind.Insert();
-                    int lp = 0;
-                    foreach (var d in new[] { new { Nr = 101, Day = 10, Lines = new[] { "A-1 20", "A-2 5" } }, new { Nr = 102, Day = 20, Lines = new[] { "A-1 70" } } })
+                    new TableSZlec().CreateTable();
+                    new TableSDok().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    new TableNTpkKonwersja().CreateTable();
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+                    Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+                    Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3);
+                    foreach (int plant in new[] { 1, 3 })
                     {
-                        var document = new TableDokoper();
-                        document.Rok.Rok = 2026;
-                        document.Mies = 5;
-                        document.SyZak.SY_zakladu_Z = 1;
-                        document.SyMag.SY_magazynu_Z = 2;
-                        document.SyDok.SY_dokumentu_Z = "PZ";
-                        document.NrDok.NR_dokumentu = d.Nr;
-                        document.DzWyst = document.DzReal = new DateTime(2026, 5, d.Day);
-                        document.Insert();
-                        foreach (string l in d.Lines)
+                        Row("EMATSQL", "szakl", "SyZak", plant, "NaZak", "ZAKLAD NR" + plant);
+                        Row("EMATSQL", "smag", "SyZak", plant, "SyMag", 2, "NaMag", "MAGAZYN NR2");
+                    }
+                    Row("EMATSQL", "szlec", "SyZak", 1, "SyZlec", "ZL-7", "NaZlec", "REMONT HALI");
+                    Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+                    Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "SRUBA");
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-2", "NaMat", "NAKRETKA");
+                    // The new chart's accounts 300-01 and 501-01 of the ledger's period 26, as the conversion table gives them.
+                    Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+                    foreach (var account in new[] { new { Konto = "300-01", Anal = 1 }, new { Konto = "501-01", Anal = 3 } })
+                    {
+                        Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", account.Konto, "NzKonta", "KONTO " + account.Konto, "Ksiegowalny", 1);
+                        Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", account.Anal, "Konto", account.Konto);
+                    }
+                    int lp = 0;
+                    foreach (var d in new[] { new { Plant = 1, Kind = "PZ", Nr = 101, Day = 10, Lines = new[] { "A-1 2 10", "A-2 1 5" } },
+                        new { Plant = 1, Kind = "RW", Nr = 102, Day = 20, Lines = new[] { "A-1 7 10" } },
+                        new { Plant = 3, Kind = "RW", Nr = 103, Day = 20, Lines = new[] { "A-2 10 5" } } })
+                    {
+                        bool issue = d.Kind == "RW";
+                        Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", d.Plant, "SyMag", 2, "SyDok", d.Kind, "NrDok", d.Nr,
+                            "DzWyst", new DateTime(2026, 3, d.Day), "DzReal", new DateTime(2026, 3, d.Day), "Treść", issue ? "WYDANIE" : "DOSTAWA",
+                            "SyZlec", issue ? "ZL-7" : "", "MPK1", issue ? 501 : 0, "MPK2", issue ? 1 : 0, "MPK3", issue ? 3 : 0, "Potw", 1, "PrzeTran", 1);
+                        foreach (string[] l in d.Lines.Select(l => l.Split(' ')))
                         {
-                            var line = new Tabletran();
-                            line.Rok.Rok = 2026;
-                            line.Mies = 5;
-                            line.SyZak.SY_zakladu_Z = 1;
-                            line.SyMag.SY_magazynu_Z = 2;
-                            line.SyDok.SY_dokumentu_Z = "PZ";
-                            line.NrDok.NR_dokumentu = d.Nr;
-                            line.LpDz.Lp_dziennika = ++lp;
-                            line.LpDow.Nr_kolejny = lp;
-                            line.FenviVo.SY_asortymentu_Z = l.Split(' ')[0];
-                            line.Ilo.ilosc = 1m;
-                            line.WarEw.wartosc = decimal.Parse(l.Split(' ')[1]);
-                            line.Insert();
+                            lp++;
+                            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", d.Plant, "SyMag", 2, "SyDok", d.Kind, "NrDok", d.Nr, "LpDz", lp,
+                                "LpDow", lp, "DzWyst", new DateTime(2026, 3, d.Day), "FenviVo", l[0], "Ilo", decimal.Parse(l[1]), "CenaEw", decimal.Parse(l[2]),
+                                "WarEw", decimal.Parse(l[1]) * decimal.Parse(l[2]), "Konto1", issue ? 501 : 300, "Konto2", 1, "Konto3", issue ? 3 : 1);
                         }
                     }
 
-                    string[] lines = Operator.PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () => Operator.ConfirmSettled("Dziennik_glowny_NTPK_SQL", form =>
+                    var seen = new List<string>();
+                    int step = 0;
+                    string[] range = key == "K" ? new[] { "300-01", "501-01" } : key == "M" ? new[] { "501-01", "501-01" } : new string[0];
+                    string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () =>
                     {
-                        var window = (EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL)form;
-                        window.VE_Klucz = "S";
-                        window.VE_Opcja = "W";
-                        window.VE_data_od.Data = new DateTime(2026, 5, 1);
-                        window.VE_data_do.Data = new DateTime(2026, 5, 31);
-                        window.VE_SyZak.SY_zakladu_Z = 1;
-                        window.VE_SyMag.SY_magazynu_Z = 2;
-                        window.VE_sydok_od.SY_dokumentu_Z = "A";
-                        window.VE_sydok_do.SY_dokumentu_Z = "ZZZ";
-                        window.VE_nrdok_od.NR_dokumentu = 0;
-                        window.VE_nrdok_do.NR_dokumentu = 999999;
-                        window.VE_lp_od.Lp_dziennika = 0;
-                        window.VE_lp_do.Lp_dziennika = 9999999;
-                        window.ve_Drukowac_pozycje.Tak_Nie_P = true;
-                    })).Split('\n');
+                        var journal = MenuJob.Window<EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL>();
+                        Control from = key == "K" ? journal?.Editv_Konto_URK_od_NTPK_Konto : journal?.Editv_Konto_MPK_od_NTPK_Konto;
+                        Control to = key == "K" ? journal?.Editv_Konto_URK_do_NTPK_Konto : journal?.Editv_Konto_MPK_do_NTPK_Konto;
+                        if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                        {
+                            step++;
+                            Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                            Key(journal, Keys.Enter);
+                        }
+                        else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                        {
+                            step++;
+                            var order = journal.RadioPanelVE_Klucz.Controls.OfType<RadioButton>().ElementAt("LSDAKMZ".IndexOf(key));
+                            Later(journal, () => { order.Focus(); order.PerformClick(); });
+                        }
+                        else if (step == 2 && journal.VE_Klucz == key)
+                        {
+                            step++;
+                            if (range.Length > 0)
+                            {
+                                Type(from, range[0]);
+                                Key(journal, Keys.Enter);
+                            }
+                        }
+                        else if (step == 3 && (range.Length == 0 || to.ContainsFocus))
+                        {
+                            step++;
+                            if (range.Length > 0)
+                            {
+                                Type(to, range[1]);
+                                Key(journal, Keys.Enter);
+                            }
+                        }
+                        else if (step == 4 && (range.Length == 0 || !to.ContainsFocus))
+                        {
+                            step++;
+                            Click(journal.ButtonOK);
+                        }
+                        return false;
+                    }, seen);
 
-                    // The symbol's total holds both documents' receipts, 95,00; document 101's total (two positions) is 25,00.
-                    Assert.Contains(lines, l => l.Contains("PZ") && l.Contains("95,00"));
-                    Assert.Contains(lines, l => l.Contains("101") && l.Contains("25,00"));
+                    var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+                    Assert.Empty(seen);
+                    Assert.Contains(lines, l => l.Contains(title));
+                    // Each line of the order: its journal number, document number, and value (receipt or issue).
+                    foreach (string line in key == "M" ? new[] { "3 102 70,00" } : new[] { "1 101 20,00", "2 101 5,00", "3 102 70,00" })
+                    {
+                        string[] part = line.Split(' ');
+                        Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, "^ +" + part[0] + " +0*" + part[1] + " .* " + part[2] + "( |$)"));
+                    }
+                    Assert.DoesNotContain(lines, l => l.Contains("50,00"));
+                    Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, "(O g ó ł e m|Ogółem) +wydruk.* " + (key == "M" ? "0,00" : "25,00") + " .* 70,00$"));
                 }
                 finally
                 {
-                    Operator.Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
                     foreach (string table in tables)
-                        Operator.DropTable("EMATSQL", table + suffix);
-                    TableSDok.ResetSource();
-                    TableDokoper.ResetSource();
-                    Tabletran.ResetSource();
-                    TableFenteren.ResetSource();
-                    TableSZakl.ResetSource();
-                    TableSMag.ResetSource();
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Sql("FKSQL", "DELETE FROM XTPKOpis");
+                    Sql("FKSQL", "DELETE FROM XOkresy");
                 }
         }
 

@@ -1,4 +1,4 @@
-// Written from its callers (Dziennik_glowny_NTPK_SQL.RowFinalize: Drukuj_NTPK.Provide(this), Run, Terminate, CloseForm, ProcessKeys; the members its tasks Symbol_dokum_numerami / Symbol_asortymentu read as parent.X) after its twin 008 Dziennik_glowny_PROG.Drukuj; only the two print tasks this program holds (keys S and A) are started.
+// Written from its callers (Dziennik_glowny_NTPK_SQL.RowFinalize: Drukuj_NTPK.Provide(this), Run, Terminate, CloseForm, ProcessKeys; the members its tasks Symbol_dokum_numerami / Symbol_asortymentu read as parent.X) after its twin 008 Dziennik_glowny_PROG.Drukuj; the keys S and A start this program's own print tasks, L, D, K, M and Z the twin's (this program holds none of theirs), which read this task and the window through the twin's IDrukuj.
 using System;
 using System.Windows.Forms;
 using System.Collections;
@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 
 namespace EMat.Dziennik_glowny_NTPK_SQL {
-public class Drukuj_NTPK {
+public class Drukuj_NTPK : EMat.Dziennik_glowny_PROG.IDrukuj {
 	public ExecutionControl executionControl;
 
 	public FieldStack reflect;
@@ -21,12 +21,17 @@ public class Drukuj_NTPK {
 
 	public Symbol_dokum_numerami TaskSymbol_dokum_numerami;
 
+	public EMat.Dziennik_glowny_PROG.Lp_Dzienn_ TaskLp_Dzienn_;
 
+	public EMat.Dziennik_glowny_PROG.Symbol_dokum_datami TaskSymbol_dokum_datami;
 
 	public Symbol_asortymentu TaskSymbol_asortymentu;
 
+	public EMat.Dziennik_glowny_PROG.Konta_przeciwstawne TaskKonta_przeciwstawne;
 
+	public EMat.Dziennik_glowny_PROG.Konta_MPK TaskKonta_MPK;
 
+	public EMat.Dziennik_glowny_PROG.Symbol_Zlec TaskSymbol_Zlec;
 
 	public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
 
@@ -110,6 +115,10 @@ public class Drukuj_NTPK {
 	//---------------------------------------------------------------------
 	// Fields
 	//---------------------------------------------------------------------
+	EMat.Dziennik_glowny_PROG.IDziennik_glowny EMat.Dziennik_glowny_PROG.IDrukuj.parent {
+		get { return parent; }
+	}
+
 	public virtual DataPelny_plik VS_Plik_ROB_wydr_ {
 		get { return data_VS_Plik_ROB_wydr_; }
 	}
@@ -371,12 +380,47 @@ public class Drukuj_NTPK {
 				TaskSymbol_dokum_numerami = Symbol_dokum_numerami.Provide(this);
 				TaskSymbol_dokum_numerami.Run();
 			}
+			if (Strings.StrEquals(parent.VE_Klucz, "L")) {
+				if (TaskLp_Dzienn_ != null) {
+					TaskLp_Dzienn_.Terminate();
+				}
+				TaskLp_Dzienn_ = EMat.Dziennik_glowny_PROG.Lp_Dzienn_.Provide(this);
+				TaskLp_Dzienn_.Run();
+			}
+			if (Strings.StrEquals(parent.VE_Klucz, "D")) {
+				if (TaskSymbol_dokum_datami != null) {
+					TaskSymbol_dokum_datami.Terminate();
+				}
+				TaskSymbol_dokum_datami = EMat.Dziennik_glowny_PROG.Symbol_dokum_datami.Provide(this);
+				TaskSymbol_dokum_datami.Run();
+			}
 			if (Strings.StrEquals(parent.VE_Klucz, "A")) {
 				if (TaskSymbol_asortymentu != null) {
 					TaskSymbol_asortymentu.Terminate();
 				}
 				TaskSymbol_asortymentu = Symbol_asortymentu.Provide(this);
 				TaskSymbol_asortymentu.Run();
+			}
+			if (Strings.StrEquals(parent.VE_Klucz, "K")) {
+				if (TaskKonta_przeciwstawne != null) {
+					TaskKonta_przeciwstawne.Terminate();
+				}
+				TaskKonta_przeciwstawne = EMat.Dziennik_glowny_PROG.Konta_przeciwstawne.Provide(this);
+				TaskKonta_przeciwstawne.Run();
+			}
+			if (Strings.StrEquals(parent.VE_Klucz, "M")) {
+				if (TaskKonta_MPK != null) {
+					TaskKonta_MPK.Terminate();
+				}
+				TaskKonta_MPK = EMat.Dziennik_glowny_PROG.Konta_MPK.Provide(this);
+				TaskKonta_MPK.Run();
+			}
+			if (Strings.StrEquals(parent.VE_Klucz, "Z")) {
+				if (TaskSymbol_Zlec != null) {
+					TaskSymbol_Zlec.Terminate();
+				}
+				TaskSymbol_Zlec = EMat.Dziennik_glowny_PROG.Symbol_Zlec.Provide(this);
+				TaskSymbol_Zlec.Run();
 			}
 			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(VS_Plik_ROB_wydr_.Pelny_plik, VS_Ekrdrukplik.EkrPrnPlikView, VS_Gest_wydruku.Gestosc_wydruku);
@@ -414,14 +458,29 @@ public class Drukuj_NTPK {
 			TaskSymbol_dokum_numerami.Terminate();
 		}
 
+		if (TaskLp_Dzienn_ != null) {
+			TaskLp_Dzienn_.Terminate();
+		}
 
+		if (TaskSymbol_dokum_datami != null) {
+			TaskSymbol_dokum_datami.Terminate();
+		}
 
 		if (TaskSymbol_asortymentu != null) {
 			TaskSymbol_asortymentu.Terminate();
 		}
 
+		if (TaskKonta_przeciwstawne != null) {
+			TaskKonta_przeciwstawne.Terminate();
+		}
 
+		if (TaskKonta_MPK != null) {
+			TaskKonta_MPK.Terminate();
+		}
 
+		if (TaskSymbol_Zlec != null) {
+			TaskSymbol_Zlec.Terminate();
+		}
 
 		if (ProgiNazwa_operatora_w_nagl_PROC != null) {
 			ProgiNazwa_operatora_w_nagl_PROC.Terminate();
@@ -451,14 +510,29 @@ public class Drukuj_NTPK {
 			TaskSymbol_dokum_numerami.CloseForm();
 		}
 
+		if (TaskLp_Dzienn_ != null) {
+			TaskLp_Dzienn_.CloseForm();
+		}
 
+		if (TaskSymbol_dokum_datami != null) {
+			TaskSymbol_dokum_datami.CloseForm();
+		}
 
 		if (TaskSymbol_asortymentu != null) {
 			TaskSymbol_asortymentu.CloseForm();
 		}
 
+		if (TaskKonta_przeciwstawne != null) {
+			TaskKonta_przeciwstawne.CloseForm();
+		}
 
+		if (TaskKonta_MPK != null) {
+			TaskKonta_MPK.CloseForm();
+		}
 
+		if (TaskSymbol_Zlec != null) {
+			TaskSymbol_Zlec.CloseForm();
+		}
 
 		if (ProgiNazwa_operatora_w_nagl_PROC != null) {
 			ProgiNazwa_operatora_w_nagl_PROC.CloseForm();

@@ -147,10 +147,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 			EditVE_fenvivo_do_SY_asortymentu_Z.SetTextIfDifferent(valv_fenvivo_do);
 
 			// The account and cost-centre range fields and their buttons get the key-based enabled
-			// state but are always hidden, so the user cannot reach them whatever key is chosen.
+			// state.
 			Editv_Konto_URK_od_NTPK_Konto.Enabled = Strings.StrEquals(VE_Klucz, "K");
 			Editv_Konto_URK_od_NTPK_Konto.TabStop = Strings.StrEquals(VE_Klucz, "K");
-			Editv_Konto_URK_od_NTPK_Konto.Visible=false;
 			Editv_Konto_URK_od_NTPK_Konto.EnabledLook = Strings.StrEquals(VE_Klucz, "K");
 			Editv_Konto_URK_od_NTPK_Konto.ReadOnly = executionControl.IsSelectMode;
 			string valv_Konto_URK_od = v_Konto_URK_od.NTPK_Konto;
@@ -158,7 +157,6 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 
 			Editv_Konto_URK_do_NTPK_Konto.Enabled = Strings.StrEquals(VE_Klucz, "K");
 			Editv_Konto_URK_do_NTPK_Konto.TabStop = Strings.StrEquals(VE_Klucz, "K");
-			Editv_Konto_URK_do_NTPK_Konto.Visible=false;
 			Editv_Konto_URK_do_NTPK_Konto.EnabledLook = Strings.StrEquals(VE_Klucz, "K");
 			Editv_Konto_URK_do_NTPK_Konto.ReadOnly = executionControl.IsSelectMode;
 			string valv_Konto_URK_do = v_Konto_URK_do.NTPK_Konto;
@@ -166,7 +164,6 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 
 			Editv_Konto_MPK_od_NTPK_Konto.Enabled = Strings.StrEquals(VE_Klucz, "M");
 			Editv_Konto_MPK_od_NTPK_Konto.TabStop = Strings.StrEquals(VE_Klucz, "M");
-			Editv_Konto_MPK_od_NTPK_Konto.Visible=false;
 			Editv_Konto_MPK_od_NTPK_Konto.EnabledLook = Strings.StrEquals(VE_Klucz, "M");
 			Editv_Konto_MPK_od_NTPK_Konto.ReadOnly = executionControl.IsSelectMode;
 			string valv_Konto_MPK_od = v_Konto_MPK_od.NTPK_Konto;
@@ -174,7 +171,6 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 
 			Editv_Konto_MPK_do_NTPK_Konto.Enabled = Strings.StrEquals(VE_Klucz, "M");
 			Editv_Konto_MPK_do_NTPK_Konto.TabStop = Strings.StrEquals(VE_Klucz, "M");
-			Editv_Konto_MPK_do_NTPK_Konto.Visible=false;
 			Editv_Konto_MPK_do_NTPK_Konto.EnabledLook = Strings.StrEquals(VE_Klucz, "M");
 			Editv_Konto_MPK_do_NTPK_Konto.ReadOnly = executionControl.IsSelectMode;
 			string valv_Konto_MPK_do = v_Konto_MPK_do.NTPK_Konto;
@@ -203,13 +199,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 			CheckBoxv_Drukowac_IloscOgolem_Tak_Nie_P.Checked = v_Drukowac_IloscOgolem.Tak_Nie_P;
 			RadioPanelVE_Klucz.Value = VE_Klucz;
 			ButtonEmpty_Name_6.Enabled = Strings.StrEquals(VE_Klucz, "K");
-			ButtonEmpty_Name_6.Visible=false;
 			ButtonEmpty_Name_7.Enabled = Strings.StrEquals(VE_Klucz, "K");
-			ButtonEmpty_Name_7.Visible=false;
 			ButtonEmpty_Name_8.Enabled = Strings.StrEquals(VE_Klucz, "M");
-			ButtonEmpty_Name_8.Visible=false;
 			ButtonEmpty_Name_9.Enabled = Strings.StrEquals(VE_Klucz, "M");
-			ButtonEmpty_Name_9.Visible=false;
 			// The OK caption goes through Language.Str, with "&OK" as the text used for v_kl_ok
 			// and the ampersand giving the Alt+O shortcut.
 			ButtonOK.Text = Language.Str(v_kl_ok, "&OK");

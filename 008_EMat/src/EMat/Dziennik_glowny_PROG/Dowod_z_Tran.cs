@@ -629,10 +629,10 @@ namespace EMat.Dziennik_glowny_PROG
                 DataSourcetabletran.AddQuery("RokMax", tabletran.PrepareRok( (decimal)parent.parent.parent.VE_Rok.Rok));
                 DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies( (decimal)parent.parent.parent.VE_Miesiac.Miesiac));
                 DataSourcetabletran.AddQuery("MiesMax", tabletran.PrepareMies( (decimal)parent.parent.parent.VE_Miesiac.Miesiac));
-                DataSourcetabletran.AddQuery("SyZakMin", tabletran.PrepareSyZak( (decimal)parent.parent.parent.VE_SyZak.SY_zakladu_Z));
-                DataSourcetabletran.AddQuery("SyZakMax", tabletran.PrepareSyZak( (decimal)parent.parent.parent.VE_SyZak.SY_zakladu_Z));
-                DataSourcetabletran.AddQuery("SyMagMin", tabletran.PrepareSyMag( (decimal)parent.parent.parent.VE_SyMag.SY_magazynu_Z));
-                DataSourcetabletran.AddQuery("SyMagMax", tabletran.PrepareSyMag( (decimal)parent.parent.parent.VE_SyMag.SY_magazynu_Z));
+                DataSourcetabletran.AddQuery("SyZakMin", tabletran.PrepareSyZak( (decimal)parent.tableDokoper.SyZak.SY_zakladu_Z));
+                DataSourcetabletran.AddQuery("SyZakMax", tabletran.PrepareSyZak( (decimal)parent.tableDokoper.SyZak.SY_zakladu_Z));
+                DataSourcetabletran.AddQuery("SyMagMin", tabletran.PrepareSyMag( (decimal)parent.tableDokoper.SyMag.SY_magazynu_Z));
+                DataSourcetabletran.AddQuery("SyMagMax", tabletran.PrepareSyMag( (decimal)parent.tableDokoper.SyMag.SY_magazynu_Z));
                 DataSourcetabletran.AddOption("SyDokMin", tabletran.PrepareSyDok( parent.tableDokoper.SyDok.SY_dokumentu_Z));
                 DataSourcetabletran.AddOption("SyDokMax", tabletran.PrepareSyDok( parent.tableDokoper.SyDok.SY_dokumentu_Z));
                 DataSourcetabletran.AddQuery("NrDokMin", tabletran.PrepareNrDok( (decimal)parent.tableDokoper.NrDok.NR_dokumentu));

@@ -190,7 +190,7 @@ namespace EMat.Dziennik_glowny_PROG
         }
 
         // provider
-        public static Konta_przeciwstawne Provide(Drukuj parentControl)
+        public static Konta_przeciwstawne Provide(IDrukuj parentControl)
         {
             // Returns a new form for every call; no instance is cached or reused. The Drukuj
             // control passed in is handed straight to the constructor.

@@ -26,7 +26,7 @@ namespace EMat.Dziennik_glowny_PROG
 		public FieldStack reflect;
 		public TextOutputEngine IOWydruk;
 		[ParentProgram(false, true)]
-		public Drukuj parent;
+		public IDrukuj parent;
 		public Tabletran tabletran = new Tabletran();
 		public TableDokoper tableDokoperLink19 = new TableDokoper();
 		public TableFenteren tableFenterenLink46 = new TableFenteren();
@@ -231,7 +231,7 @@ namespace EMat.Dziennik_glowny_PROG
 			RegisterFields();
 		}
 
-		public Konta_przeciwstawne(Drukuj parentControl)
+		public Konta_przeciwstawne(IDrukuj parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;

@@ -31,7 +31,7 @@ namespace EMat.Dziennik_glowny_PROG
         /// The parent print program is assigned after InitializeComponent and before
         /// RegisterFields, so registration can see the parent link.
         /// </summary>
-        public Lp_Dzienn_(EMat.Dziennik_glowny_PROG.Drukuj parentControl)
+        public Lp_Dzienn_(IDrukuj parentControl)
         {
             InitializeComponent();
             parent = parentControl;
@@ -449,7 +449,7 @@ namespace EMat.Dziennik_glowny_PROG
         ///Parent program link object for EMat.Dziennik_glowny_PROG.Drukuj
         ///</summary>
         [ParentProgram(false, true)]
-        public EMat.Dziennik_glowny_PROG.Drukuj parent;
+        public IDrukuj parent;
 
         #endregion
 

@@ -42,7 +42,7 @@ namespace EMat.Dziennik_glowny_PROG
         }
 
         //=========== instance provider ==============
-        public static Lp_Dzienn_ Provide( Drukuj   parentControl )
+        public static Lp_Dzienn_ Provide( IDrukuj   parentControl )
         {
             return new Lp_Dzienn_( parentControl );
         }

@@ -24,7 +24,7 @@ namespace EMat.Dziennik_glowny_PROG
 		public FieldStack reflect;
 		public TextOutputEngine IOWydruk;
 		[ParentProgram(false, true)]
-		public Drukuj parent;
+		public IDrukuj parent;
 
 		public TableDokoper tableDokoper = new TableDokoper();
 		public TableSDok tableSDokLink22 = new TableSDok();
@@ -63,12 +63,12 @@ namespace EMat.Dziennik_glowny_PROG
 		{
 			reflect = new FieldStack(this, false);
 		}
-		public Symbol_Zlec(Drukuj parentControl)
+		public Symbol_Zlec(IDrukuj parentControl)
 		{
 			parent = parentControl;
 			reflect = new FieldStack(this, false);
 		}
-		public static Symbol_Zlec Provide(Drukuj parentControl)
+		public static Symbol_Zlec Provide(IDrukuj parentControl)
 		{
 			return new Symbol_Zlec(parentControl);
 		}

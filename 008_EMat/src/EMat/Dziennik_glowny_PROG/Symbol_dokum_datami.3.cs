@@ -44,7 +44,7 @@ namespace EMat.Dziennik_glowny_PROG
 		/// Factory used by the parent print task. The new form keeps a reference to that parent and
 		/// reads its shared print settings from it.
 		/// </summary>
-		public static Symbol_dokum_datami Provide(Drukuj parentControl)
+		public static Symbol_dokum_datami Provide(IDrukuj parentControl)
 		{
 			return (new Symbol_dokum_datami(parentControl));
 		}

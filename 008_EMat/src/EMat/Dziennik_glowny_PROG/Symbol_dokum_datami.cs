@@ -54,7 +54,7 @@ private DataData data_v_Pom_Data = new DataData();
 #endregion
 private System.ComponentModel.IContainer components;
 [KMPRuntime.Attribute.ParentProgram(false, true)]
-public Drukuj parent;
+public IDrukuj parent;
 #region File Database
 public KMPRuntime.Database.DataEngine DataSourcetabletran;
 #endregion
@@ -124,7 +124,7 @@ public Symbol_dokum_datami()
 /// Used when the form is opened from the Drukuj program; the parameterless constructor leaves
 /// parent null.
 /// </summary>
-public Symbol_dokum_datami(Drukuj parentControl)
+public Symbol_dokum_datami(IDrukuj parentControl)
 {
 	InitializeComponent();
 	parent = parentControl;

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 
 namespace EMat.Dziennik_glowny_PROG {
-public class Drukuj {
+public partial class Drukuj {
 	public ExecutionControl executionControl;
 
 	public FieldStack reflect;

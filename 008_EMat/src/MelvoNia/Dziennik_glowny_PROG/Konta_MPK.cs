@@ -26,7 +26,7 @@ public class Konta_MPK : Form {
 		RegisterFields();
 	}
 
-	public Konta_MPK(Drukuj parentControl) {
+	public Konta_MPK(IDrukuj parentControl) {
 		InitializeComponent();
 		parent = parentControl;
 		RegisterFields();
@@ -695,7 +695,7 @@ public class Konta_MPK : Form {
 		tableSModLink49.ResetDirty();
 	}
 
-	public static Konta_MPK Provide(Drukuj parentControl) {
+	public static Konta_MPK Provide(IDrukuj parentControl) {
 		return new Konta_MPK(parentControl);
 	}
 
@@ -869,7 +869,7 @@ public class Konta_MPK : Form {
 	public TextOutputEngine IOWydruk;
 
 	[ParentProgram(false, true)]
-	public Drukuj parent;
+	public IDrukuj parent;
 
 	public DataEngine DataSourcetableDokoper;
 	private DataEngine DataSource23tableSDok;
@@ -1948,7 +1948,9 @@ public class Konta_MPK : Form {
 		// Main report loop. Each call to RowLoadData reads the next row and ends the loop when
 		// rows run out or Esc has been confirmed. Rows for which Range is false are read but print
 		// nothing.
-		for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
+		// RowNumber counts the rows in range: the first of them opens the groups.
+		int RowNumber = 0;
+		for (int row = 0; RowLoadData(row); row++) {
 			if (Range()) {
 				// Steps back to the previous record's values so the footers below print the totals
 				// and keys of the group that is closing. RedoRecordData must run before any header
@@ -1960,7 +1962,7 @@ public class Konta_MPK : Form {
 					// account groups inside it. Keep this order and this nesting, or subtotals
 					// print in the wrong order or get skipped.
 					if (tableDokoper.MPK3.isDirty_Konto_anal_ || tableDokoper.MPK2.isDirty_Konto_subs_ || tableDokoper.MPK1.isDirty_Konto_synt_ || tableDokoper.SyMag.isDirty_SY_magazynu_Z || tableDokoper.SyZak.isDirty_SY_zakladu_Z || tableDokoper.isDirty_Mies) {
-						// Skipped for the first row read, because no group is open yet.
+						// Skipped for the first row in range, because no group is open yet.
 						ChangeFinalize_field_MPK3SUFIX();
 					}
 				}
@@ -1991,7 +1993,7 @@ public class Konta_MPK : Form {
 				}
 				reflect.RedoRecordData();
 				// Headers open from the outermost level (Mies) in to MPK3, the reverse of the
-				// footers. On row 0 every header is forced so the first group is opened.
+				// footers. On the first row in range every header is forced so the first group is opened.
 				if (RowNumber == 0 || tableDokoper.isDirty_Mies) {
 					ChangeInitialize_field_MiesPREFIX();
 				}
@@ -2044,27 +2046,27 @@ public class Konta_MPK : Form {
 					tableSModLink49.Update();
 				}
 				executionControl.ApplicationEvents();
+				RowNumber++;
 			}
 		}
-		// CurrentDataRow is the index that failed to load, which equals the number of rows read.
-		// So these closing footers run only if at least one row existed, in range or not. With an
-		// empty table nothing is printed between the header and the final totals.
-		if (executionControl.CurrentDataRow > 0) {
+		// These closing footers run only if at least one row was in range. With none nothing is
+		// printed between the header and the final totals.
+		if (RowNumber > 0) {
 			ChangeFinalize_field_MPK3SUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (RowNumber > 0) {
 			ChangeFinalize_field_MPK2SUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (RowNumber > 0) {
 			ChangeFinalize_field_MPK1SUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (RowNumber > 0) {
 			ChangeFinalize_field_SyMagSUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (RowNumber > 0) {
 			ChangeFinalize_field_SyZakSUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (RowNumber > 0) {
 			ChangeFinalize_field_MiesSUFIX();
 		}
 		Terminate();
