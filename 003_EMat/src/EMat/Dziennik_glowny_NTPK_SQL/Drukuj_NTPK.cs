@@ -1,4 +1,4 @@
-// Written from its callers (Dziennik_glowny_NTPK_SQL.RowFinalize: Drukuj_NTPK.Provide(this), Run, Terminate, CloseForm, ProcessKeys; the members its tasks Symbol_dokum_numerami / Symbol_asortymentu read as parent.X) after its twin 008 Dziennik_glowny_PROG.Drukuj; the keys S and A start this program's own print tasks, L, D, K, M and Z the twin's (this program holds none of theirs), which read this task and the window through the twin's IDrukuj.
+// Written from its callers (Dziennik_glowny_NTPK_SQL.RowFinalize: Drukuj_NTPK.Provide(this), Run, Terminate, CloseForm, ProcessKeys; the members its tasks Symbol_dokum_numerami / Symbol_asortymentu read as parent.X) after its twin 008 Dziennik_glowny_PROG.Drukuj; the keys S and A start this program's own print tasks, L, D, K, M and Z the twin's (this program holds no print run of theirs: its _Konta_przeciw_ is the counter-account record alone), which read this task and the window through the twin's IDrukuj.
 using System;
 using System.Windows.Forms;
 using System.Collections;

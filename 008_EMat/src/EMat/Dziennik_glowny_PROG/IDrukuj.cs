@@ -1,8 +1,8 @@
 // Written from the print tasks of the orders L, D, K, M and Z (Lp_Dzienn_, Symbol_dokum_datami, Konta_przeciwstawne,
 // Konta_MPK, Symbol_Zlec and the page-start, plant and layout tasks under them): what they read of the print task that
 // starts them (parent) and of the journal's window above it (parent.parent), so that the journal of the new chart of
-// accounts (003 Dziennik_glowny_NTPK_SQL and its Drukuj_NTPK, which hold no print tasks of those orders) starts the
-// same tasks. The window's links are named as this form numbers them.
+// accounts (003 Dziennik_glowny_NTPK_SQL and its Drukuj_NTPK, which hold no print run of those orders: its _Konta_przeciw_
+// is the counter-account record alone) starts the same tasks. The window's links are named as this form numbers them.
 using LannoDex;
 
 namespace EMat.Dziennik_glowny_PROG {
