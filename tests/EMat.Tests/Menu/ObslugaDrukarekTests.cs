@@ -41,13 +41,17 @@ namespace EMat.Tests.Menu
             connection.Insert();
         }
 
+        /// <summary>
+        /// F4 in the printers' list opens the printer's form, which Esc leaves for the list; F4 again, the printer EPS1 typed with
+        /// its standard codes and OK write it, and the list shows it until the operator's Esc ends the job.
+        /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek")]
         [InlineData("mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek")]
         public void DefinicjaDrukarekF4AddsAPrinterWithTheStandardCodesAndTheListShowsIt(string entry)
         {
             Printers();
-            string shownFirst = null, shownAfter = null;
+            string shownFirst = null, shownBack = null, shownAfter = null;
             int step = 0;
 
             Assert.False(MenuJob.Click(entry, () =>
@@ -60,12 +64,25 @@ namespace EMat.Tests.Menu
                     shownFirst = list.TableBROWS.Rows.Count + " " + list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim();
                     Key(list, Keys.F4);
                 }
-                else if (step == 1 && Steps(form, () => { form.v_Symbol.Operator = "EPS1"; form.v_Opis = "Epson biuro"; },
-                    () => Click(form.ButtonStandard), () => Click(form.ButtonOK)))
+                else if (step == 1 && Ready(form))
+                {
+                    // Esc leaves the printer's form, and the list stays.
                     step = 2;
-                else if (step == 2 && form == null && list != null && list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim() == "EPS1")
+                    Key(form, Keys.Escape);
+                }
+                else if (step == 2 && form == null)
                 {
                     step = 3;
+                    shownBack = list == null ? "no list" : list.TableBROWS.Rows.Count + " " + list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim();
+                    if (list != null)
+                        Key(list, Keys.F4);
+                }
+                else if (step == 3 && Steps(form, () => Type(form.Editv_Symbol_Operator, "EPS1"), () => Type(form.Editv_Opis, "Epson biuro"),
+                    () => Click(form.ButtonStandard), () => Click(form.ButtonOK)))
+                    step = 4;
+                else if (step == 4 && form == null && list != null && list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim() == "EPS1")
+                {
+                    step = 5;
                     shownAfter = list.TableBROWS.Rows.Count + " " + list.tableDrukarki.Opis_definicji.Trim();
                     Key(list, Keys.Escape);
                 }
@@ -74,6 +91,8 @@ namespace EMat.Tests.Menu
 
             // Only the printer definition (type "D") is listed, not the operator's connection.
             Assert.Equal("1 HP1", shownFirst);
+            Assert.Equal("1 HP1", shownBack);
+            Assert.Equal(5, step);
             Assert.Equal("2 Epson biuro", shownAfter);
             Assert.Equal("D Epson biuro 18,27,80", string.Join(" ", Rows("INFRA", "SELECT Typ, Opisdefinicji, Pica FROM drukarki WHERE OperatorSymboldr = 'EPS1'").Single()));
             // The additional codes are kept as the bytes themselves: bold on is ESC G.

@@ -1385,7 +1385,6 @@ namespace EMat.iDrukarki_PRF5
             Name = "DodMod";
             Click += DodMod_Click;
             Shown += DodMod_Shown;
-            KeyDown += DodMod_KeyDown;
             ResumeLayout(false);
             PerformLayout();
         }
