@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
@@ -23,8 +24,9 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, 3 in the books for 30,00) is listed by Aktualizacja ark.
-        /// spisowych, F5 counts 7 there at 10,00, and Wydruk arkuszy spisowych prints the count; the sheet of store 3 stays as it was.
+        /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, A-2, A-3 at positions 1 to 3; A-3 is 3 in the books for
+        /// 30,00) is listed by Aktualizacja ark. spisowych; F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at
+        /// 10,00, and Wydruk arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were.
         /// </summary>
         [Fact]
         public void AktualizacjaArkSpisowychListsTheSheetMadeByTworzenieArkuszyAndWritesTheCountThatWydrukArkuszyPrints()
@@ -35,14 +37,16 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
             Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
             Empty("INFRA_ROB", "e_rob42", () => new TableROB_Inw().CreateTable());
-            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T KLUCZ", "IBORR", 1, "WBORR", 5);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-2", "NaMat", "T NAKRETKA", "IBORR", 4, "WBORR", 8);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-3", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2, "IloIn", 1);
             Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
                 question => question.StartsWith("Utworzyć"), null,
                 window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
                 window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
-            string listed = null;
+            string found = null;
             decimal shownBook = -1;
             var seen = new List<string>();
 
@@ -50,11 +54,12 @@ namespace EMat.Tests.Menu
             {
                 var window = MenuJob.Window<EMat.TalreLio.TalreLio>();
                 var list = MenuJob.Window<EMat.TalreLio.Obsluga_wykazu>();
+                var search = MenuJob.Window<EMat.TalreLio.Szukaj>();
                 var change = MenuJob.Window<EMat.TalreLio.F4_F5>();
                 if (Read(seen) | Decide(seen, false))
                     return false;
-                if (step < 5 && seen.Any(message => message.StartsWith("Brak arkuszy")))
-                    step = 5; // no sheet to list: the operator leaves the window
+                if (step < 6 && seen.Any(message => message.StartsWith("Brak arkuszy")))
+                    step = 6; // no sheet to list: the operator leaves the window
                 if (step == 0 && list == null && Ready(window))
                 {
                     // The operator names plant 1 and store 2 and goes past the last field.
@@ -65,45 +70,42 @@ namespace EMat.Tests.Menu
                 }
                 else if (step == 1 && change == null && Ready(list))
                 {
-                    // The operator goes to the top of the list (sheet 1, position 1 of store 2).
+                    // F7 asks where the list is to stand.
                     step = 2;
-                    Event(list, EventDefs.EventBeginTable);
+                    Key(list, Keys.F7);
                 }
-                else if (step == 2 && change == null && list != null)
+                else if (step == 2 && Steps(search, () => Type(search.Editve_NrArk, "1"), () => Type(search.Editve_NrPoz, "3"), () => Click(search.ButtonOK)))
+                    step = 3;
+                else if (step == 3 && search == null && list != null)
                 {
                     // F5 changes the position the list stands on.
-                    step = 3;
-                    listed = list.tableROB_Inw.FenviVo.SY_asortymentu_Z.Trim();
-                    Event(list, EventDefs.KeyF5);
-                }
-                else if (step == 3 && Ready(change))
-                {
-                    // 7 counted at 10,00, then OK.
                     step = 4;
-                    shownBook = change.ve_IloKs.ilosc;
-                    change.ve_IloIn.ilosc = 7;
-                    change.ve_CenaEw.Cena = 10;
-                    Event(change, EventDefs.EventUserAction1);
+                    found = list.tableROB_Inw.NrPoz.NR_dokumentu + " " + list.tableROB_Inw.FenviVo.SY_asortymentu_Z.Trim();
+                    Key(list, Keys.F5);
                 }
-                else if (step == 4 && change == null && list != null)
+                else if (step == 4 && Steps(change, () => shownBook = change.ve_IloKs.ilosc, () => Type(change.Editve_IloIn, "7"),
+                    () => Type(change.Editve_CenaEw, "10"), () => Click(change.ButtonOK)))
+                    step = 5;
+                else if (step == 5 && change == null && list != null)
                 {
                     // "Koniec" ends the list, and the window is left.
-                    step = 5;
-                    Event(list, EventDefs.EventUserAction20);
-                }
-                else if (step == 5 && list == null && window != null)
-                {
                     step = 6;
+                    Click(list.ButtonKoniec);
+                }
+                else if (step == 6 && list == null && window != null)
+                {
+                    step = 7;
                     Later(window, window.Close);
                 }
                 return false;
             }));
 
-            Assert.Equal(6, step);
-            Assert.Equal("A-1", listed);
+            Assert.Equal("3 A-3", found);
+            Assert.Equal(7, step);
             Assert.Equal(3m, shownBook);
-            // 7 counted against 3 in the books at 10,00: a difference of 40,00; store 3's line stays.
-            Assert.Equal(new[] { "2,A-1,3,7,40", "3,ZAWOR,2,1,0" }, Listed("EMATSQL", "SELECT SyMag, FenviVo, IloKs, IloIn, WarRoz FROM inw ORDER BY SyMag"));
+            // 7 counted against 3 in the books at 10,00: a difference of 40,00; the other lines stay.
+            Assert.Equal(new[] { "2,1,A-1,1,0,0", "2,2,A-2,4,0,0", "2,3,A-3,3,7,40", "3,1,ZAWOR,2,1,0" },
+                Listed("EMATSQL", "SELECT SyMag, NrPoz, FenviVo, IloKs, IloIn, WarRoz FROM inw ORDER BY SyMag, NrPoz"));
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
                 window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; window.ve_Druk_il_po_spisie = true; });
             Assert.Matches(@"T RURA.* 7,000", printed);

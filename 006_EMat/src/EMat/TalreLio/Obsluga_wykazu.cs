@@ -1943,7 +1943,7 @@ namespace EMat.TalreLio
 		}
 		private IContainer components = null;
 		public ExtendedPanel PanelEmpty_Name;
-		private Obsluga_wykazuTable_14 TableObsluga_wykazu;
+		public Obsluga_wykazuTable_14 TableObsluga_wykazu;
 		public WideLabel LabelNumer;
 		public WideLabel LabelAsortyment;
 		public ExtendedPanel PanelEmpty_Name_1;

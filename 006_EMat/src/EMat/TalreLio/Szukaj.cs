@@ -1,7 +1,7 @@
 // Szukaj of TalreLio's count sheets' list (F7 / "Szukaj"), written from its callers (no file held it): Obsluga_wykazu runs it, OK.cs sets
 // v_bylo_ok, and the list's Locate (Table_14.ui.cs) starts at TalreLio.VP_NrArk/VP_NrPoz (key 1), VP_FenviVo/VP_WyrCen (keys 2 and 4),
 // VP_NaMat (key 3) and VP_SyGrup (key 4), which no other file sets. On the model of Klucz beside it: the values of the list's current key
-// are asked for and handed to TalreLio on OK; the list is then queried again (F2 + query, as Klucz and Pozycja_Hor do).
+// are asked for and handed to TalreLio on OK; the list then stands on the first line from them (its table's Locate, as when it opens).
 using System;
 using System.Windows.Forms;
 using LannoDex;
@@ -155,7 +155,7 @@ namespace EMat.TalreLio
 			executionControl.FinalizeRecord = true;
 			if (v_bylo_ok)
 			{
-				// The list starts from these values (its Locate) when it is queried again.
+				// The list stands on the first line from these values (its Locate).
 				TalreLio main = parent.parent.parent.parent;
 				main.VP_NrArk.SY_zakladu_Z = ve_NrArk.SY_zakladu_Z;
 				main.VP_NrPoz.NR_dokumentu = ve_NrPoz.NR_dokumentu;
@@ -163,7 +163,7 @@ namespace EMat.TalreLio
 				main.VP_WyrCen.wyroznik_ceny_Z = ve_WyrCen.wyroznik_ceny_Z;
 				main.VP_NaMat.NZ_asortymentu = ve_NaMat.NZ_asortymentu;
 				main.VP_SyGrup.SY_GR_asortymentu_Z = ve_SyGrup.SY_GR_asortymentu_Z;
-				Keyboard.KeyPut(EventDefs.KeyF2 + EventDefs.EventQueryRecords);
+				parent.TableObsluga_wykazu.InitializeTable(true);
 			}
 			ProcessKeys(true);
 		}
