@@ -60,14 +60,8 @@ namespace EMat.Tests.Menu
                     return false;
                 if (step < 6 && seen.Any(message => message.StartsWith("Brak arkuszy")))
                     step = 6; // no sheet to list: the operator leaves the window
-                if (step == 0 && list == null && Ready(window))
-                {
-                    // The operator names plant 1 and store 2 and goes past the last field.
-                    step = 1;
-                    window.ve_SyZak.SY_zakladu_Z = 1;
-                    window.ve_SyMag.SY_magazynu_Z = 2;
-                    Later(window, () => window.PerformGUI(window.recordFinalizeControl.TabIndex, true, true));
-                }
+                if (step == 0 && list == null && Steps(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter)))
+                    step = 1; // plant 1, the only one, stands in its field; the operator types store 2 and goes past it
                 else if (step == 1 && change == null && Ready(list))
                 {
                     // F7 asks where the list is to stand.
