@@ -193,10 +193,11 @@ namespace EMat.Tests.Menu
         }
             /// <summary>
         /// Inwentaryzacja > Aktualizacja ark. spisowych: the operator takes plant 61, post 20, person 30 and confirms; the
-        /// sheet's lines of that post are listed for the count (WIERTARKA, KRZESLO), not those of post 21 (BIURKO).
+        /// sheet's lines of that post are listed for the count (WIERTARKA, KRZESLO, SZAFA), not those of post 21 (BIURKO).
+        /// F7 Szukaj of sheet 1, position 3 stands the list on SZAFA, and F5 opens that position's lines.
         /// </summary>
         [Fact]
-        public void AktualizacjaArkSpisowychListsTheLinesOfTheChosenPostsSheet()
+        public void AktualizacjaArkSpisowychListsTheLinesOfTheChosenPostsSheetAndF7StandsItOnThePositionSearched()
         {
             SignIn("EM: Wyposażenie", "EM: Inwentaryzacja");
             foreach (var t in new[] { typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableInWyp), typeof(TableNagInWyp),
@@ -226,14 +227,15 @@ namespace EMat.Tests.Menu
                 head.SyStan.Konto_anal_ = station;
                 head.SyMOd.Konto_anal_ = 30;
                 head.Insert();
-                foreach (string item in station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO" } : new[] { "SPIS-BIURKO" })
+                string[] items = station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO", "SPIS-SZAFA" } : new[] { "SPIS-BIURKO" };
+                foreach (string item in items)
                 {
                     var line = new TableInWyp();
                     line.SyZak.SY_zakladu_Z = 61;
                     line.SyStan.Konto_anal_ = station;
                     line.SyMOd.Konto_anal_ = 30;
                     line.NrArk.SY_zakladu_Z = 1;
-                    line.NrPoz.NR_dokumentu = item == "SPIS-KRZESLO" ? 2 : 1;
+                    line.NrPoz.NR_dokumentu = Array.IndexOf(items, item) + 1;
                     line.FenviVo.SY_asortymentu_Z = item;
                     line.NaMat.NZ_asortymentu = item.Substring(5);
                     line.IloKs.ilosc = 2;
@@ -243,30 +245,56 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             var opened = new List<string>();
             List<string> shown = null;
+            string openedOn = null, found = null, lines = null;
+            int step = 0;
+            Func<EMat.TalreLioOG.Obsluga_wykazu, string> standsOn = window => window.tableROB_InWyp.NrPoz.NR_dokumentu + " " + window.tableROB_InWyp.FenviVo.SY_asortymentu_Z.Trim();
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Aktualizacja_ark_spisowych", () =>
             {
                 if (Decide(seen, false) | Read(seen))
                     return false;
                 var choice = MenuJob.Window<EMat.TalreLioOG.TalreLioOG_1>();
                 var list = MenuJob.Window<EMat.TalreLioOG.Obsluga_wykazu>();
+                var search = MenuJob.Window<EMat.TalreLioOG.Szukaj>();
+                var count = MenuJob.Window<EMat.TalreLioOG.Uzgodnienia_1>();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !opened.Contains(f.GetType().Name)))
                     opened.Add(f.GetType().Name);
-                if (list != null && Loaded(list) && Settled(list) && Ready(list))
+                if (step == 0 && list == null && Steps(choice, () => Type(choice.Editve_SyZak_SY_zakladu_Z, "61"),
+                    () => Type(choice.Editve_SyStan_Konto_anal_, "20"), () => Type(choice.Editve_SyMOd_Konto_anal_, "30"), () => Click(choice.ButtonOK)))
+                    step = 1;
+                else if (step == 1 && list != null && Loaded(list) && Settled(list) && Ready(list))
                 {
+                    // F7 asks where the list is to stand.
+                    step = 2;
                     shown = Texts(list);
-                    Key(list, Keys.Escape);
+                    openedOn = standsOn(list);
+                    Key(list, Keys.F7);
                 }
-                else if (list == null && Ready(choice))
+                else if (step == 2 && Steps(search, () => Type(search.Editve_NrArk, "1"), () => Type(search.Editve_NrPoz, "3"), () => Click(search.ButtonOK)))
+                    step = 3;
+                else if (step == 3 && search == null && list != null)
                 {
-                    if (shown != null)
-                        Key(choice, Keys.Escape);
-                    else
-                    {
-                        Type(choice.Editve_SyZak_SY_zakladu_Z, "61");
-                        Type(choice.Editve_SyStan_Konto_anal_, "20");
-                        Type(choice.Editve_SyMOd_Konto_anal_, "30");
-                        Click(choice.ButtonOK);
-                    }
+                    // F5 opens the position the list stands on.
+                    step = 4;
+                    found = standsOn(list);
+                    Key(list, Keys.F5);
+                }
+                else if (step == 4 && Ready(count))
+                {
+                    // The lines of that position are shown for the count; Esc leaves them as they are.
+                    step = 5;
+                    lines = count.tableROB_InWyp1.NrPoz.NR_dokumentu + " " + count.tableROB_InWyp1.FenviVo.SY_asortymentu_Z.Trim();
+                    Key(count, Keys.Escape);
+                }
+                else if (step == 5 && count == null && list != null && Loaded(list) && Settled(list) && Ready(list))
+                {
+                    // "Koniec" ends the list, and Esc the window.
+                    step = 6;
+                    Click(list.ButtonKoniec);
+                }
+                else if (step == 6 && list == null && Ready(choice))
+                {
+                    step = 7;
+                    Key(choice, Keys.Escape);
                 }
                 return false;
             }), string.Join(", ", opened) + " / " + string.Join(" / ", seen));
@@ -275,6 +303,10 @@ namespace EMat.Tests.Menu
             Assert.True(shown != null, string.Join(", ", opened) + " / " + string.Join(" / ", seen));
             // Each line with its book quantity 2, counted 0 so far, and the shortage.
             Assert.Equal(new[] { "SPIS-WIERTARKA", "1", "1", "2,000", "0,000", "-2,000" }, shown.SkipWhile(t => t != "SPIS-WIERTARKA").Take(6));
+            Assert.NotEqual("3 SPIS-SZAFA", openedOn);
+            Assert.Equal("3 SPIS-SZAFA", found);
+            Assert.Equal("3 SPIS-SZAFA", lines);
+            Assert.Equal(7, step);
             Assert.Contains("SPIS-KRZESLO", shown);
             Assert.DoesNotContain("SPIS-BIURKO", shown);
         }

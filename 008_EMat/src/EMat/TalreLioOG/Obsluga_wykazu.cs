@@ -74,6 +74,7 @@ namespace EMat.TalreLioOG
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_InWyp;
 		private KMPRuntime.Database.DataEngine DataSource16tableFenteren;
 		public Pozycja_Hor TaskPozycja_Hor;
+		public Szukaj TaskSzukaj;
 		public F5_MatOdp0 TaskF5_MatOdp0;
 		public F5_MatOdp0_1 TaskF5_MatOdp0_1;
 		public Parametry TaskParametry;
@@ -956,6 +957,28 @@ namespace EMat.TalreLioOG
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
+		public virtual void EventCustomActivationUser_Action_7()
+		{
+			if (TaskSzukaj != null)
+			{
+				TaskSzukaj.Terminate();
+			}
+			TaskSzukaj = Szukaj.Provide(this);
+			TaskSzukaj.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
+		public virtual void EventCustomKeyF7()
+		{
+			if (TaskSzukaj != null)
+			{
+				TaskSzukaj.Terminate();
+			}
+			TaskSzukaj = Szukaj.Provide(this);
+			TaskSzukaj.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
 		private void InitDatabase()
 		{
 			// Rows are limited to the plant and warehouse chosen on the outer task. Only the Min
@@ -1017,6 +1040,10 @@ namespace EMat.TalreLioOG
 			{
 				TaskPozycja_Hor.Terminate();
 			}
+			if (TaskSzukaj != null)
+			{
+				TaskSzukaj.Terminate();
+			}
 			if (TaskF5_MatOdp0 != null)
 			{
 				TaskF5_MatOdp0.Terminate();
@@ -1059,6 +1086,10 @@ namespace EMat.TalreLioOG
 			if (TaskPozycja_Hor != null)
 			{
 				TaskPozycja_Hor.CloseForm();
+			}
+			if (TaskSzukaj != null)
+			{
+				TaskSzukaj.CloseForm();
 			}
 			if (TaskF5_MatOdp0 != null)
 			{
@@ -1308,6 +1339,11 @@ namespace EMat.TalreLioOG
 					EventCustomKeyF5();
 					key = null;
 				}
+				if (key == EventDefs.KeyF7)
+				{
+					EventCustomKeyF7();
+					key = null;
+				}
 				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction20))
 				{
 					EventCustomActivationUser_Action_20();
@@ -1316,6 +1352,11 @@ namespace EMat.TalreLioOG
 				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction8))
 				{
 					EventCustomActivationUser_Action_8();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction7))
+				{
+					EventCustomActivationUser_Action_7();
 					key = null;
 				}
 				// The main program gets the key before close, cancel, navigation and refresh. If
@@ -1868,7 +1909,7 @@ namespace EMat.TalreLioOG
 		}
 		private IContainer components = null;
 		public ExtendedPanel PanelEmpty_Name;
-		private Obsluga_wykazuTable_20 TableObsluga_wykazu;
+		public Obsluga_wykazuTable_20 TableObsluga_wykazu;
 		public WideLabel LabelNumer;
 		public WideLabel LabelAsortyment;
 		public ExtendedPanel PanelEmpty_Name_1;
