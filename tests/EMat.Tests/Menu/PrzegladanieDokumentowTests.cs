@@ -12,8 +12,15 @@ namespace EMat.Tests.Menu
 {
     /// <summary>EMAT > Wydruki dokumentów > Przeglądanie dokumentów: the documents of the month in the parameters, and their lines.</summary>
     [Collection("Parts")]
-    public class PrzegladanieDokumentowTests
+    public class PrzegladanieDokumentowTests : System.IDisposable
     {
+        private readonly System.IDisposable start = Operator.ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
         private static void Document(int month, string symbol, int number, string text)
         {
             var document = new TableDokoper();
@@ -54,6 +61,10 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// The list of March's documents (PZ 7, RW 8; February's PZ 3 left out): F5 opens the lines of PZ 7, Esc leaves them;
+        /// Down and F5 open the lines of RW 8, Esc leaves them; Esc leaves the list and the job.
+        /// </summary>
         [Fact]
         public void TheListShowsTheMonthsDocumentsAndF5TheLinesOfTheOneItStandsOn()
         {
@@ -73,43 +84,59 @@ namespace EMat.Tests.Menu
             Line("PZ", 7, 1, "SRUBA8", 10m, 25m);
             Line("PZ", 7, 2, "SRUBA10", 4m, 12.5m);
             Line("RW", 8, 1, "SRUBA8", 2m, 5m);
-            List<string> documents = null, lines = null;
-            decimal total = -1;
+            List<string> documents = null;
+            var lines = new List<string>();
+            var totals = new List<decimal>();
+            int asked = 0;
+            bool down = false, left = false;
 
             bool guarded = MenuJob.Click("mainMenuEntryCalneLori_dokumentow_Przegladanie_dokumentow", () =>
             {
                 var items = MenuJob.Window<Pozycje>();
                 if (items != null)
                 {
-                    lines = All<PozycjeTable_1Row>(items).Where(r => r.Visible).OrderBy(r => r.Top)
-                        .Select(r => r.Editv_FenviVo.Text.Trim() + " " + r.Edittabletran_Ilo_ilosc.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).ToList();
-                    total = items.v_razem.wartosc;
-                    items.Close();
+                    // The lines of the document: each line's item and quantity, and the document's total; Esc leaves them.
+                    if (Operator.Ready(items))
+                    {
+                        lines.Add(string.Join(", ", All<PozycjeTable_1Row>(items).Where(r => r.Visible).OrderBy(r => r.Top)
+                            .Select(r => r.Editv_FenviVo.Text.Trim() + " " + r.Edittabletran_Ilo_ilosc.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture))));
+                        totals.Add(items.v_razem.wartosc);
+                        Operator.Key(items, Keys.Escape);
+                    }
                     return false;
                 }
                 var list = MenuJob.Window<Dokumenty>();
-                if (list == null)
+                // The list waits for the operator: opened, and the lines that F5 opened read.
+                if (list == null || !Operator.Opened(list) || asked > lines.Count)
                     return false;
                 if (documents == null)
                 {
                     var shown = All<DokumentyTableRow>(list).Where(r => r.Visible).OrderBy(r => r.RowNumber).ToList();
-                    if (shown.Count == 0)
-                        return false;
-                    documents = shown.Select(r => r.EdittableDokoper_SyDok_SY_dokumentu_Z.Text.Trim() + "/" + r.EdittableDokoper_NrDok_NR_dokumentu.Value + " " + r.EdittableDokoper_Tresc_Tresc.Text.Trim()).ToList();
-                    // F5 on the first document: its lines open in a window of their own.
-                    list.BeginInvoke((MethodInvoker)delegate { Keyboard.KeyPut(EventDefs.KeyF5); list.ProcessKeys(true); });
-                    return false;
+                    if (shown.Count > 0)
+                        documents = shown.Select(r => r.EdittableDokoper_SyDok_SY_dokumentu_Z.Text.Trim() + "/" + r.EdittableDokoper_NrDok_NR_dokumentu.Value + " " + r.EdittableDokoper_Tresc_Tresc.Text.Trim()).ToList();
                 }
-                if (lines == null)
-                    return false;
-                list.Close();
-                return true;
+                else if (asked == 0 || asked == 1 && down)
+                {
+                    asked++;
+                    Operator.Key(list, Keys.F5);
+                }
+                else if (asked == 1)
+                {
+                    down = true;
+                    Operator.Key(list, Keys.Down);
+                }
+                else if (!left)
+                {
+                    left = true;
+                    Operator.Key(list, Keys.Escape);
+                }
+                return false;
             });
 
             Assert.False(guarded);
             Assert.Equal(new[] { "PZ/7 DOSTAWA SRUB", "RW/8 WYDANIE NA BUDOWE" }, documents);
-            Assert.Equal(new[] { "SRUBA800 10", "SRUBA1000 4" }, lines);
-            Assert.Equal(37.5m, total);
+            Assert.Equal(new[] { "SRUBA800 10, SRUBA1000 4", "SRUBA800 2" }, lines);
+            Assert.Equal(new[] { 37.5m, 5m }, totals);
             Assert.Empty(FormStack.Stack.Tasks);
         }
     }

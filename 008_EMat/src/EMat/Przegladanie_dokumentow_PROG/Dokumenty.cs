@@ -379,7 +379,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
 			{
 				if (TaskTPK_NagDok != null) TaskTPK_NagDok.ProcessKeys(sendKeyBack);
 				if (TaskNTPK_NagDok != null) TaskNTPK_NagDok.ProcessKeys(sendKeyBack);
-				if (TaskPozycje != null) TaskPozycje.ProcessKeys(sendKeyBack);
+				// The lines (Pozycje) take their keys in their own window: ended, they would clear the list's.
 				if (ProgiDaj_nazwe_miesiaca_nr != null) ProgiDaj_nazwe_miesiaca_nr.ProcessKeys(sendKeyBack);
 				if (!executionControl.CanAcceptKeys(this, recordInitControl))
 				{
