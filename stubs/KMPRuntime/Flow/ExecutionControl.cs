@@ -263,8 +263,16 @@ namespace KMPRuntime.Flow
                 return false;
             if (recordInitControl != null && recordInitControl.Visible && ReferenceEquals(currentControl, recordInitControl))
                 return false;
+            // A key that the task takes while its window loads, once its row is set up, finds the cursor where the window
+            // waits for the operator: on its first field.
+            ContainerControl window = form as ContainerControl;
+            if (loading && window != null && window.ActiveControl == null && (recordInitControl == null || !recordInitControl.Visible)
+                && Keyboard.PeekKeyBuffer() != null)
+                window.SelectNextControl(null, true, true, true, false);
             return true;
         }
+
+        private bool loading;
 
         /// <summary>Lets the windows handle their messages between the rows of a batch loop.</summary>
         public void ApplicationEvents()
@@ -338,8 +346,16 @@ namespace KMPRuntime.Flow
             load = delegate
             {
                 form.Load -= load;
-                if (FormInitMethod != null)
-                    FormInitMethod();
+                loading = true;
+                try
+                {
+                    if (FormInitMethod != null)
+                        FormInitMethod();
+                }
+                finally
+                {
+                    loading = false;
+                }
                 // A batch task that ran its rows and ended in FormInitMethod is not shown.
                 if (!IsActive && !form.IsDisposed)
                     form.Close();
