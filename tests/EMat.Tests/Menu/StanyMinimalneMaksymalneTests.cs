@@ -44,6 +44,54 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Magazynowe stany minim.maks. with the parameters' min/max on, on a list that holds U308-0's limits in plant 983, store 1:
+        /// F4 opens the card past the plant and the store, standing on the item; the operator types U308-1 (its store card is
+        /// there, no global limits: the card says so), its minimum 4 and maximum 6, OK, and leaves the list that shows them.
+        /// </summary>
+        [Fact]
+        public void MagazynoweStanyMinimMaksF4StandsOnTheItemAndWritesItsLimits()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 983, "NaZak", "U ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 983, "SyMag", 1, "NaMag", "U MAGAZYN");
+            Row("EMATSQL", "fenrarix", "SyZak", 983, "SyMag", 1, "FenviVo", "U308-1", "NaMat", "U SRUBA", "IBZOO", 8m);
+            Row("EMATSQL", "kamamima", "SyZak", 983, "SyMag", 1, "FenviVo", "U308-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
+            string standing = null;
+            var seen = new List<string>();
+            Form first = null;
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_", () =>
+            {
+                if (Decide(seen, false) | Read(seen))
+                    return false;
+                var card = MenuJob.Window<EMat.FENRARIX_MinMax_PROG.F4F5>();
+                var list = MenuJob.Window<EMat.FENRARIX_MinMax_PROG.Obsluga>();
+                if (card != null && Loaded(card) && Settled(card))
+                    Steps(card, () => standing = card.ActiveControl?.Name, () => Later(card, () => Type(card.EditV_FenviVo_SY_asortymentu_Z, "U308-1")),
+                        () => TabOut(card.EditV_FenviVo_SY_asortymentu_Z), () => Later(card, () => Type(card.Editv_Min_ilosc, "4")),
+                        () => TabOut(card.Editv_Min_ilosc), () => Later(card, () => Type(card.Editv_Max_ilosc, "6")), () => TabOut(card.Editv_Max_ilosc),
+                        () => Click(card.ButtonOK));
+                else if (card == null && first == null && list != null && Loaded(list) && Settled(list) && Ready(list))
+                    Key(first = list, Keys.F4);
+                else if (card == null && standing != null && list != null && list != first && Loaded(list) && Settled(list) && Ready(list))
+                    Key(list, Keys.Escape);
+                return false;
+            }));
+
+            Assert.Equal("EditV_FenviVo_SY_asortymentu_Z", standing);
+            Assert.Equal(new[] { "Asortyment nie ma jeszcze zdefiniowanych stanów w min/max globalnych" }, seen.Select(m => m.Replace("\r", "").Replace("\n", " ")));
+            Assert.Equal(new[] { "983 1 U308-0 1 2", "983 1 U308-1 4 6" },
+                Rows("EMATSQL", "SELECT SyZak, SyMag, FenviVo, Min, Max FROM kamamima ORDER BY FenviVo").Select(Shown));
+        }
+
+        /// <summary>
         /// Globalne stany minim.maksym., and Wersje 3.1 > FENTEREN MinMax [PROG], which starts the same program, with the parameters'
         /// min/max on: in the list of the items' limits (U186-0) F4 opens the card, which takes U186-1 (it says the item has no limits
         /// in the stores yet), its minimum 5 and maximum 10; OK writes them and closes the list, and the program shows it again
