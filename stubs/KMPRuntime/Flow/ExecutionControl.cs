@@ -210,7 +210,8 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// A forward move that the flow refused at a field leaves the cursor on that field: the control entered (a
+        /// A forward move that the flow refused at a field leaves the cursor on that field, or where the field cannot take it
+        /// (a hidden field's check), on the last field before it that can: the control entered (a
         /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere. A
         /// button that the move entered does not become the current control until the move is done, even from its own
         /// Enter that follows (Mono raises it after the refusal), nor where the field cannot take the cursor back: its
@@ -222,6 +223,9 @@ namespace KMPRuntime.Flow
                 return;
             Control field = !ReferenceEquals(currentControl, to) ? null
                 : Fields(form).Where(c => c.TabIndex == tabIndex && !(c is ButtonBase)).OrderBy(c => c.CanSelect ? 0 : 1).FirstOrDefault();
+            if (field != null && !field.CanSelect)
+                field = Fields(form).Where(c => c.TabIndex < tabIndex && c.CanSelect && c.TabStop && !(c is ButtonBase))
+                    .OrderByDescending(c => c.TabIndex).FirstOrDefault() ?? field;
             if (to is ButtonBase)
                 refusedTarget = to;
             else if (field == null || !field.CanSelect)
