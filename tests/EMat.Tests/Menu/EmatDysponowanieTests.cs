@@ -65,9 +65,11 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dysponowanie dokumentów (and Administrator INFRA's Dysponowanie ZrywanieAkcji) on plant 7, store 1 (quantities only:
         /// the parameters' MetodyWyc 0): the operator gives the issue RW and its text, OK, and the lines' window opens on adding
-        /// a line: A-1 5, OK, the next line A-2 2, OK, Anuluj on the third, Esc on the lines; back on the document's symbol, in
-        /// the same run, the receipt PZ with A-1 3 and A-2 4; then Esc leaves the job. Each document takes number 1 of its
-        /// numbering, its lines are written, the store's cards hold them as dispositions, and the lines' window shows both lines.
+        /// a line: first A-9, which has no card in the store (refused: the cursor stays on the item), then A-1 5, OK, the next
+        /// line A-2 2, OK, on the third A-9 again, refused, and Anuluj, Esc on the lines; back on the document's symbol, in the
+        /// same run, the receipt PZ with A-1 3 and A-2 4 and a refused A-9 left with Anuluj; then Esc leaves the job. Each
+        /// document takes number 1 of its numbering, its lines are written, the store's cards hold them as dispositions (and
+        /// no other card is written), and the lines' window shows both lines.
         /// </summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow")]
@@ -79,14 +81,17 @@ namespace EMat.Tests.Menu
             // The documents in one run of the job: each one's symbol, then its lines' items and quantities.
             var shown = new List<string>();
             var seen = new List<string>();
-            Document(entry, new[] { new[] { "RW", "A-1", "5", "A-2", "2" }, new[] { "PZ", "A-1", "3", "A-2", "4" } }, seen, shown);
+            var stayed = new List<string>();
+            Document(entry, new[] { new[] { "RW", "A-9", null, "A-1", "5", "A-2", "2", "A-9", null }, new[] { "PZ", "A-1", "3", "A-2", "4", "A-9", null } },
+                seen, shown, stayed: stayed);
 
             var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7 ORDER BY SyDok");
             var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo, LpDow FROM tran WHERE SyZak = 7 ORDER BY SyDok, LpDow");
             var cards = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo");
             foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
-            Assert.Empty(seen);
+            Assert.Equal(Enumerable.Repeat("Brak asortymentu w magazynie", 3), seen);
+            Assert.Equal(Enumerable.Repeat("EditPOM_fenvivo", 3), stayed);
             Assert.Equal(new[] { "PZ,1,2031,3", "RW,1,2031,3" }, headers);
             Assert.Equal(new[] { "PZ,1,A-1,3,1", "PZ,1,A-2,4,2", "RW,1,A-1,5,1", "RW,1,A-2,2,2" }, written);
             Assert.Equal(new[] { "A-1,100,3,5", "A-2,100,4,2" }, cards);
@@ -97,11 +102,15 @@ namespace EMat.Tests.Menu
         /// Runs the documents' disposal from the entry for the documents in turn, in one run: the operator gives each one's
         /// symbol and text, OK, then each line's item and quantity, OK, Anuluj on the next, Esc on the lines; after the last,
         /// Esc leaves the job. Where the job asks for the receipt to generate the issue from, gives the receipt's symbol and
-        /// number, OK (Anuluj where none). The lines that the lines' window shows go into shown, the messages into seen.
+        /// number, OK (Anuluj where none). The lines that the lines' window shows go into shown, the messages into seen. An item
+        /// without a quantity is one that the line refuses: the operator types it and leaves it with Tab, and the field that then
+        /// holds the cursor goes into stayed.
         /// </summary>
-        private static void Document(string entry, string[][] documents, List<string> seen, List<string> shown, string[] receipt = null)
+        private static void Document(string entry, string[][] documents, List<string> seen, List<string> shown, string[] receipt = null,
+            List<string> stayed = null)
         {
-            int at = 0, line = 0, given = 0;
+            int at = 0, line = 0, given = 0, first = 0, refused = 0;
+            Form dialog = null;
             Assert.False(MenuJob.Click(entry, () =>
             {
                 if (Read(seen) | Decide(seen, true))
@@ -117,11 +126,40 @@ namespace EMat.Tests.Menu
                         () => Later(source, () => Type(source.Editv_NrDok_NR_dokumentu, receipt[1])), () => Click(source.ButtonOK) });
                 else if (adding != null && Settled(adding))
                 {
-                    if (line * 2 + 1 >= document.Length)
-                        Steps(adding, () => Click(adding.ButtonAnuluj));
+                    if (adding != dialog)
+                    {
+                        dialog = adding;
+                        first = line;
+                    }
+                    // The items refused first (typed, left with Tab, the cursor's field noted), then the line given, OK, or Anuluj.
+                    var steps = new List<Action>();
+                    int pair = first;
+                    for (; pair * 2 + 2 < document.Length && document[pair * 2 + 2] == null; pair++)
+                    {
+                        string item = document[pair * 2 + 1];
+                        steps.Add(() => Later(adding, () => Type(adding.EditPOM_fenvivo, item)));
+                        steps.Add(() => { refused++; TabOut(adding.EditPOM_fenvivo); });
+                        // Once the refusal has been read: the field that holds the cursor (till then this step waits).
+                        steps.Add(() =>
+                        {
+                            if (seen.Count < refused)
+                                adding.Tag = (int)adding.Tag - 1;
+                            else
+                            {
+                                line++;
+                                stayed.Add(adding.ActiveControl?.Name);
+                            }
+                        });
+                    }
+                    if (pair * 2 + 1 >= document.Length)
+                        steps.Add(() => Click(adding.ButtonAnuluj));
                     else
-                        Steps(adding, () => Later(adding, () => Type(adding.EditPOM_fenvivo, document[line * 2 + 1])),
-                            () => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[line * 2 + 2])), () => { line++; Click(adding.ButtonOK); });
+                    {
+                        steps.Add(() => Later(adding, () => Type(adding.EditPOM_fenvivo, document[pair * 2 + 1])));
+                        steps.Add(() => Later(adding, () => Type(adding.EditV_ilo_ilosc, document[pair * 2 + 2])));
+                        steps.Add(() => { line++; Click(adding.ButtonOK); });
+                    }
+                    Steps(adding, steps.ToArray());
                 }
                 else if (adding == null && lines != null && Settled(lines))
                     // Each line the window shows: its item and quantity.

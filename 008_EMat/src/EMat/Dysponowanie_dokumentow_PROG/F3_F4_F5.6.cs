@@ -350,6 +350,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// nothing above ran.
 			ProcessKeys( true);
 
+			// The item's card in the store is written where the link found it: a card that it did not find holds the key
+			// that the lookup reset (plant 0, store 0, no item), so no card is created here (a line left with Esc or Anuluj
+			// after a refused item writes nothing).
 			/* Update */
 			if(  executionControl.IsUpdateMode )
 			{ 
@@ -357,7 +360,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 				tableOsobyUpowDoAsortymLink19.Update();
 				tableFenterenLink37.Update();
 				tableSGrupLink42.Update();
-				tableFenrarixLink281.Write();
+				tableFenrarixLink281.Update();
 				tableFenterenLink369.Update();
 				tabletranLink383.Update();
 				tableSRoAsMLink402.Update();
@@ -372,7 +375,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 				tableOsobyUpowDoAsortymLink19.Update();
 				tableFenterenLink37.Update();
 				tableSGrupLink42.Update();
-				tableFenrarixLink281.Write();
+				tableFenrarixLink281.Update();
 				tableFenterenLink369.Update();
 				tabletranLink383.Update();
 				tableSRoAsMLink402.Update();
@@ -385,7 +388,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			{ 
 				// In select mode only FENRARIX is written, so that reservation changes made by this
 				// method are kept.
-				tableFenrarixLink281.Write();
+				tableFenrarixLink281.Update();
 			}
 		}
 	}
