@@ -67,6 +67,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             ve_Cena.Cena = tableFenrarixLink125.CenaEw.Cena;
           }
         }
+        // MetodyWyc 2 and 3 let the operator type the price.
+        vs_czytac_cene = parent.parent.parent.tableParEmatLink459.MetodyWyc == 2 || parent.parent.parent.tableParEmatLink459.MetodyWyc == 3;
         // The stock display task is restarted only when the field was left by keyboard. Any
         // previous task is terminated first, so two never run at once.
         if (keyboard)
