@@ -378,6 +378,16 @@ namespace KMPRuntime.Flow
                         owned.Owner = null;
                     form.Owner = null;
                 }
+                // The window beneath, left without the focus that the modal window took, takes it back on the field it stands
+                // on, as Windows gives it back once the modal window has gone (the window's OnClosed asks for it while the
+                // window beneath is still disabled).
+                ExecutionControl beneath = FormStack.Stack.Tasks.LastOrDefault(t => t.Owner != null && t.IsActive);
+                Form window = beneath == null ? null : beneath.Owner.FindForm();
+                Control field = window;
+                while (field is ContainerControl && ((ContainerControl)field).ActiveControl != null)
+                    field = ((ContainerControl)field).ActiveControl;
+                if (field != null && field != window && field.CanFocus && !window.ContainsFocus)
+                    field.Focus();
             }
         }
 
