@@ -178,7 +178,8 @@ namespace KMPRuntime.Lang
         /// Sends a key that no task handled back as a keystroke to the focused field of the innermost running task's window
         /// (under Mono, SendKeys reaches no window where no window manager gives one the keyboard). Tab and Shift+Tab move
         /// the cursor there at once; any other key arrives once the windows wait for the operator (no task handles their
-        /// messages), as a key typed ahead does: there the window's task takes it, unless it is the task that sent it back,
+        /// messages, and the innermost task is not ending: a sub-task that ran in another task's row and whose window closes),
+        /// as a key typed ahead does: there the window's task takes it, unless it is the task that sent it back,
         /// whose form then lets it through once (IgnoreNextKey). Events are not keystrokes and end here.
         /// </summary>
         public static void SendKeys(string key)
@@ -192,7 +193,10 @@ namespace KMPRuntime.Lang
             Timer timer = new Timer { Interval = 10 };
             timer.Tick += delegate
             {
-                if (KMPRuntime.Flow.ExecutionControl.HandlingEvents)
+                // While the innermost task ends (a sub-task that ran in another task's row, its window closing) the key
+                // waits, as the keys that such a task queues wait: it is for a task beneath, once that one waits.
+                KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+                if (KMPRuntime.Flow.ExecutionControl.HandlingEvents || top != null && (top.IsTerminating || !top.IsActive))
                     return;
                 timer.Dispose();
                 Deliver(keys, key, sender);
