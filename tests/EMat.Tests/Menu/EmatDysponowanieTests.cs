@@ -410,8 +410,8 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The operator's steps in the return's header (a step a call, once it has shown and stood): the first given (where
-        /// one is), the store 1 and the issue's number 1, each field left with Tab up to OK, and OK.
+        /// The operator's steps in the return's header (a step a call, once it has shown and stood and no field's check handles
+        /// messages): the first given (where one is), the store 1 and the issue's number 1, each field left with Tab up to OK, and OK.
         /// </summary>
         private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader(Action first = null)
         {
@@ -419,7 +419,7 @@ namespace EMat.Tests.Menu
             int tick = 0;
             return header =>
             {
-                if (header != null && header.Visible && Opened(header) && Settled(header)
+                if (header != null && header.Visible && Opened(header) && Settled(header) && !HandlingMessages()
                     && Steps(header, first ?? (() => { }), () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
                         () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
                         () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
@@ -563,36 +563,41 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Dyspon.przesunięć do wyposaż. in May 2031: the operator gives plant 8's store 1, the issue GW 1 and its accounts 131-8-10,
-        /// on the receiving side plant 8's cost centre 10, person 801 and the receipt GP, OK, then G-71 x 2 and G-72 x 3 each with
-        /// OK (the stock window that the item opens closed), Anuluj on the next line, Koniec, and Esc once the window stands still on
-        /// the next document: the store's issue GW/1 and the equipment receipt GP/1 are written, each naming the other, with both
-        /// lines on both, the person's cards, the store's cards (18 and 4 disposed before) hold what left the store, and the job has ended. The steps run as in Dyspon.przesunięć min.magaz. below.
+        /// Dyspon.przesunięć do wyposaż. in May 2031 with prices typed (MetodyWyc 3): the operator gives plant 8's store 1, the issue GW 1
+        /// and its accounts 131-8-10, on the receiving side plant 8's cost centre 10, person 801 and the receipt GP, OK, then the lines
+        /// G-71 2 at 10,00, G-72 3 at 4,00 and G-71 1 at 10,00, each typed where the cursor stands (the quantity takes it after the item)
+        /// and ended with OK, each next line's dialog opening by itself over the list read again; Anuluj on the fourth, Koniec, and Esc
+        /// once the window stands still on the next document: the store's issue GW/1 and the equipment receipt GP/1 are written, each
+        /// naming the other, with the three lines, their prices and values on both, the person's cards at the lines' prices, the store's
+        /// cards (18 and 4 disposed before) hold what left the store, and the job has ended. The steps run as in Dyspon.przesunięć
+        /// min.magaz. below.
         /// </summary>
         [Fact]
         public void DysponPrzesuniecDoWyposazCarriesATransferFromTheStoreToAPersonsEquipment()
         {
             EquipmentTransferData();
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 3");
             var seen = new List<string>();
             var busy = new HashSet<Form>();
             var header = new Dictionary<string, string> { { "Editve_ZakW_SY_zakladu_Z", "8" }, { "Editve_MagW_SY_magazynu_Z", "1" },
                 { "Editve_SyDokW_SY_dokumentu_Z", "GW" }, { "Editve_NrDokW_NR_dokumentu", "1" }, { "Editve_Konto1W_Konto_synt_", "131" },
                 { "Editve_Konto2W_Konto_subs_", "8" }, { "Editve_Konto3W_Konto_anal_", "10" }, { "Editve_ZakP_SY_zakladu_Z", "8" },
                 { "Editve_StnP_Konto_anal_", "10" }, { "Editve_MOdP_Konto_anal_", "801" }, { "Editve_SyDokP_SY_dokumentu_Z", "GP" }, { "Editve_NrDokP_NR_dokumentu", "1" } };
-            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "G-71", "2" }, new[] { "G-72", "3" } }.Select(given =>
-                new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] } }));
-            bool listed = false;
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "G-71", "2", "10" }, new[] { "G-72", "3", "4" }, new[] { "G-71", "1", "10" } }.Select(given =>
+                new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
+            var listed = new List<string>();
+            var cursorless = new List<string>();
+            bool left = false;
             int still = 0;
-            var leaveAt = DateTime.Now.AddSeconds(45);
+            var leaveAt = DateTime.Now.AddSeconds(60);
 
             bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", () =>
             {
                 var window = MenuJob.Window<Wyp.Dyspon_przes_do_wyposazPROG>();
                 var list = MenuJob.Window<Wyp.Wydajacy_poz_>();
                 var line = MenuJob.Window<Wyp.DopiszModyf>();
-                var stock = MenuJob.Window<Wyp.Stan_1>();
-                var focused = Waiting(seen, busy, stock, line, list, window);
-                still = focused == null || line != null || stock != null ? 0 : still + 1;
+                var focused = Waiting(seen, busy, line, list, window);
+                still = focused == null || line != null ? 0 : still + 1;
                 if (focused == null)
                     return false;
                 string text;
@@ -601,46 +606,62 @@ namespace EMat.Tests.Menu
                 {
                     header.Clear();
                     lines.Clear();
-                    listed = true;
+                    left = true;
                 }
                 var typed = lines.Count > 0 ? lines.Peek() : null;
-                if (stock != null)
-                    Step(busy, stock, stock.Close);
-                else if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
-                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
+                if (line != null && line.Tag == null)
+                {
+                    line.Tag = "seen";
+                    listed.Add(Shown(list));
+                }
+                if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
+                    Step(busy, line, () =>
+                    {
+                        if (!focused.Focused)
+                            cursorless.Add(focused.Name);
+                        typed.Remove(focused.Name);
+                        Give(focused, text);
+                    });
                 else if (line != null && typed != null)
                     Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
                 else if (line != null)
                     Step(busy, line, () => Press(line.ButtonAnuluj));
                 else if (list != null && lines.Count == 0)
-                    Step(busy, list, () => { listed = true; Press(list.ButtonKoniec); });
-                else if (list != null && still > 7)
-                    Step(busy, list, () => Press(list.ButtonNowy));
+                    Step(busy, list, () => { left = true; Press(list.ButtonKoniec); });
                 // Back from the lines the window finishes the document and stands on the next: once still, Esc (past its time, where the cursor stands).
-                else if (list == null && listed && still > 7 && Loaded(window) && (focused.Name.StartsWith("Edit") || DateTime.Now > leaveAt))
+                else if (list == null && left && still > 7 && Loaded(window) && (focused.Name.StartsWith("Edit") || DateTime.Now > leaveAt))
                 {
                     still = 0;
                     Step(busy, window, () => Give(focused, null, Keys.Escape));
                 }
-                else if (list == null && !listed && header.TryGetValue(focused.Name, out text))
+                else if (list == null && !left && header.TryGetValue(focused.Name, out text))
                     Step(busy, window, () => Give(focused, text));
-                else if (list == null && !listed && focused == window.ButtonOK)
+                else if (list == null && !left && focused == window.ButtonOK)
                     Step(busy, window, () => Press(window.ButtonOK));
-                else if (list == null && !listed)
+                else if (list == null && !left)
                     Step(busy, window, () => Give(focused, null));
                 return false;
             }, 90);
 
             var documents = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoperw WHERE SyZak = 8");
-            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, FenviVo, Ilo FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
-            var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd, CenaEw, IxvaRaP FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
             var store = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY FenviVo");
             Assert.False(guarded);
             Assert.Empty(seen);
+            Assert.Empty(cursorless);
+            Assert.Equal(new[] { "", "1", "1 2", "1 2 3" }, listed);
             Assert.Equal(new[] { "GW,1,GP,000001", "GP,1,GW,000001" }, documents);
-            Assert.Equal(new[] { "GP,1,G-71,2", "GP,1,G-72,3", "GW,1,G-71,2", "GW,1,G-72,3" }, written);
-            Assert.Equal(new[] { "G-71,801", "G-72,801" }, cards);
-            Assert.Equal(new[] { "G-71,50,20", "G-72,50,7" }, store);
+            Assert.Equal(new[] { "GP,1,1,G-71,2,10,20", "GP,1,2,G-72,3,4,12", "GP,1,3,G-71,1,10,10", "GW,1,1,G-71,2,10,20", "GW,1,2,G-72,3,4,12", "GW,1,3,G-71,1,10,10" }, written);
+            Assert.Equal(new[] { "G-71,801,10,3", "G-72,801,4,3" }, cards);
+            Assert.Equal(new[] { "G-71,50,21", "G-72,50,7" }, store);
+        }
+
+        /// <summary>The line numbers that the list of a transfer's lines shows, one after another.</summary>
+        private static string Shown(Form list)
+        {
+            return list == null ? null : string.Join(" ", list.Controls.Find("Edittabletran_LpDow_Nr_kolejny", true).Where(c => c.Parent.Visible && c.Text.Trim() != "" && c.Text.Trim() != "0")
+                .OrderBy(c => c.Parent.Top).Select(c => c.Text.Trim()));
         }
 
         /// <summary>
@@ -785,9 +806,10 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Dyspon.przesunięć min.magaz.: the operator gives store 1 as the issuing and store 2 as the receiving store (the plant,
         /// the symbols MM- and MM+ and their numbers come by themselves), OK, then the line 4 of M-1 at 4,00, OK, and in the next
-        /// line's dialog, which opens by itself, 2 of M-2 at 3,00, and leaves the lines and the window: MM-/1 of store 1 and MM+/1
-        /// of store 2 are written, each naming the other, with the lines 4 x 4,00 = 16,00 and 2 x 3,00 = 6,00 on both, store 1's
-        /// cards dispose of 4 and 2 more and store 2's receive them, and the lines' document bears the job's title. Each step runs after the tick; a window takes the next once
+        /// lines' dialogs, which open by themselves over the list read again, 2 of M-2 at 3,00 and 1 of M-1 at 4,00, each typed where
+        /// the cursor stands; Anuluj on the fourth, Koniec on the list, and Anuluj leaves the window: MM-/1 of store 1 and MM+/1 of
+        /// store 2 are written, each naming the other, with the lines 4 x 4,00 = 16,00, 2 x 3,00 = 6,00 and 1 x 4,00 = 4,00 on both,
+        /// store 1's cards dispose of 5 and 2 more and store 2's receive them, and the lines' document bears the job's title. Each step runs after the tick; a window takes the next once
         /// its step has ended (a field's check runs sub-tasks that let the windows handle their messages) and no task handles
         /// messages, while a window that the step opened takes its own.
         /// </summary>
@@ -797,10 +819,12 @@ namespace EMat.Tests.Menu
             TransferStores();
             var seen = new List<string>();
             var busy = new HashSet<Form>();
-            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" }, new[] { "M-2", "2", "3" } }.Select(given =>
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" }, new[] { "M-2", "2", "3" }, new[] { "M-1", "1", "4" } }.Select(given =>
                 new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
             bool listed = false;
             string title = null;
+            var shown = new List<string>();
+            var cursorless = new List<string>();
             var leaveAt = DateTime.Now.AddSeconds(45);
 
             bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", () =>
@@ -819,8 +843,19 @@ namespace EMat.Tests.Menu
                     listed = true;
                 }
                 var typed = lines.Count > 0 ? lines.Peek() : null;
+                if (line != null && line.Tag == null)
+                {
+                    line.Tag = "seen";
+                    shown.Add(Shown(list));
+                }
                 if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
-                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
+                    Step(busy, line, () =>
+                    {
+                        if (!focused.Focused)
+                            cursorless.Add(focused.Name);
+                        typed.Remove(focused.Name);
+                        Give(focused, text);
+                    });
                 else if (line != null && typed != null)
                     Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
                 else if (line != null)
@@ -830,8 +865,7 @@ namespace EMat.Tests.Menu
                     {
                         listed = true;
                         title = MenuJob.Window<Przes.Odtworz>()?.Text;
-                        KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
-                        list.ProcessKeys(true);
+                        Press(list.ButtonKoniec);
                     });
                 else if (list == null && listed)
                     Step(busy, window, () => Press(window.ButtonAnuluj));
@@ -847,13 +881,15 @@ namespace EMat.Tests.Menu
             }, 90);
 
             var headers = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 ORDER BY SyDok");
-            var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 ORDER BY SyDok, FenviVo");
+            var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 ORDER BY SyDok, LpDow");
             var cards = Listed("EMATSQL", "SELECT SyMag, FenviVo, IxvaRaP, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY SyMag, FenviVo");
             Assert.False(guarded);
             Assert.Empty(seen);
+            Assert.Empty(cursorless);
+            Assert.Equal(new[] { "", "1", "1 2", "1 2 3" }, shown);
             Assert.Equal(new[] { "2,MM+,1,MM-,000001", "1,MM-,1,MM+,000001" }, headers);
-            Assert.Equal(new[] { "2,MM+,1,M-1,4,4,16", "2,MM+,1,M-2,2,3,6", "1,MM-,1,M-1,4,4,16", "1,MM-,1,M-2,2,3,6" }, written);
-            Assert.Equal(new[] { "1,M-1,0,5", "1,M-2,0,3", "2,M-1,4,0", "2,M-2,2,0" }, cards);
+            Assert.Equal(new[] { "2,MM+,1,1,M-1,4,4,16", "2,MM+,1,2,M-2,2,3,6", "2,MM+,1,3,M-1,1,4,4", "1,MM-,1,1,M-1,4,4,16", "1,MM-,1,2,M-2,2,3,6", "1,MM-,1,3,M-1,1,4,4" }, written);
+            Assert.Equal(new[] { "1,M-1,0,6", "1,M-2,0,3", "2,M-1,5,0", "2,M-2,2,0" }, cards);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
         }
 

@@ -290,8 +290,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon.przesunięć min.mat.odp: the operator gives cost centre 5 (its person and PW- come by themselves), a text, cost
-        /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the line 3 of E-2 at 20,00, OK, Anuluj on
-        /// the next, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are written, each naming the
+        /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the line 3 of E-2 at 20,00, each typed
+        /// where the cursor stands (the quantity takes it after the item), OK, Anuluj on the next, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are written, each naming the
         /// other, both on the account 400-7-5, with the line 3 x 20,00 = 60,00 on both; person 1's card holds the 3 as disposed out,
         /// and person 2 has a card of E-2 holding them as disposed in.
         /// </summary>
@@ -303,6 +303,7 @@ namespace EMat.Tests.Menu
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_TrescW_Tresc", "PRZEKAZANIE" },
                 { "Editve_StnP_Konto_anal_", "6" } };
             var line = new Dictionary<string, string> { { "Editve_Asort", "E-2" }, { "Editve_Ilo_ilosc", "3" }, { "Editve_Cena_Cena", "20" } };
+            var cursorless = new List<string>();
             bool written = false, listed = false, left = false;
             int tick = 0;
 
@@ -347,6 +348,8 @@ namespace EMat.Tests.Menu
                 {
                     if (given.TryGetValue(focused.Name, out value))
                     {
+                        if (adding != null && !focused.Focused)
+                            cursorless.Add(focused.Name);
                         Type(focused, value);
                         given.Remove(focused.Name);
                     }
@@ -361,6 +364,7 @@ namespace EMat.Tests.Menu
             foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Assert.Empty(seen);
+            Assert.Empty(cursorless);
             Assert.Equal(new[] { "5,1,PW-,1,2031,5,7,6,2,PW+,000001,400,7,5", "6,2,PW+,1,2031,5,7,5,1,PW-,000001,400,7,5" }, documents);
             Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "6,2,PW+,1,1,E-2,3,20,60" }, lines);
             Assert.Equal(new[] { "5,1,E-2,4,0,3", "6,2,E-2,0,3,0" }, cards);
