@@ -184,6 +184,9 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 			tableKaWypLink120.ReadIxvaRaP(row);
 			tableKaWypLink120.ReadIxvaRaR(row);
 			tableKaWypLink120.ReadCenaMx(row);
+			// What was just read is no change of the card: the row's Update at the end writes nothing back
+			// over what Zapisz_Poz wrote to it (its IxvaRaR).
+			tableKaWypLink120.ResetDirty();
 
 			v_jestKaWyp = true;
 		}
