@@ -290,21 +290,23 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon.przesunięć min.mat.odp: the operator gives cost centre 5 (its person and PW- come by themselves), a text, cost
-        /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the line 3 of E-2 at 20,00, each typed
-        /// where the cursor stands (the quantity takes it after the item), OK, Anuluj on the next, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are written, each naming the
-        /// other, both on the account 400-7-5, with the line 3 x 20,00 = 60,00 on both; person 1's card holds the 3 as disposed out,
-        /// and person 2 has a card of E-2 holding them as disposed in.
+        /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the lines 3 and 1 of E-2 at 20,00, each
+        /// typed where the cursor stands (the quantity takes it after the item) and ended with OK, the next line's dialog opening by
+        /// itself; Anuluj on the third, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are
+        /// written, each naming the other, both on the account 400-7-5, with the lines 3 x 20,00 = 60,00 and 1 x 20,00 = 20,00 on
+        /// both; person 1's card holds the 4 as disposed out, and person 2 has a card of E-2 holding them as disposed in.
         /// </summary>
         [Fact]
-        public void DysponPrzesuniecMinMatOdpWritesTheTransferBetweenTwoPersonsWithItsLine()
+        public void DysponPrzesuniecMinMatOdpWritesTheTransferBetweenTwoPersonsWithItsLines()
         {
             TransferBetweenPersons();
             var seen = new List<string>();
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_TrescW_Tresc", "PRZEKAZANIE" },
                 { "Editve_StnP_Konto_anal_", "6" } };
-            var line = new Dictionary<string, string> { { "Editve_Asort", "E-2" }, { "Editve_Ilo_ilosc", "3" }, { "Editve_Cena_Cena", "20" } };
+            var lines = new Queue<Dictionary<string, string>>(new[] { "3", "1" }.Select(quantity =>
+                new Dictionary<string, string> { { "Editve_Asort", "E-2" }, { "Editve_Ilo_ilosc", quantity }, { "Editve_Cena_Cena", "20" } }));
             var cursorless = new List<string>();
-            bool written = false, listed = false, left = false;
+            bool cancelled = false, listed = false, left = false;
             int tick = 0;
 
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", () =>
@@ -320,19 +322,21 @@ namespace EMat.Tests.Menu
                 Control focused = top;
                 while (focused is ContainerControl cc && cc.ActiveControl != null)
                     focused = cc.ActiveControl;
-                var given = adding != null ? line : header;
+                var given = adding == null ? header : lines.Count > 0 ? lines.Peek() : null;
                 string value;
-                if (adding != null && written)
+                if (adding != null && given == null)
+                {
+                    cancelled = true;
                     Click(adding.ButtonAnuluj);
+                }
+                // Each next line's dialog opens by itself: the list waits for it, and is left once the last one is cancelled.
                 else if (list != null && adding == null)
                 {
-                    if (written)
+                    if (cancelled)
                     {
                         listed = true;
                         Click(list.ButtonKoniec);
                     }
-                    else
-                        Click(list.ButtonNowy);
                 }
                 else if (adding == null && listed)
                 {
@@ -341,7 +345,8 @@ namespace EMat.Tests.Menu
                 }
                 else if (focused is Button)
                 {
-                    written |= adding != null;
+                    if (adding != null)
+                        lines.Dequeue();
                     Click((Button)focused);
                 }
                 else
@@ -359,15 +364,15 @@ namespace EMat.Tests.Menu
             }, 90));
 
             var documents = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, Rok, Mies, Partner, PartSyStan, PartSyMod, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoperw WHERE SyZak = 7 ORDER BY SyStan");
-            var lines = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7 ORDER BY SyStan");
+            var written = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7 ORDER BY SyStan, LpDow");
             var cards = Listed("EMATSQL", "SELECT SyStan, SyMOd, FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM kawyp WHERE SyZak = 7 ORDER BY SyStan");
             foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Assert.Empty(seen);
             Assert.Empty(cursorless);
             Assert.Equal(new[] { "5,1,PW-,1,2031,5,7,6,2,PW+,000001,400,7,5", "6,2,PW+,1,2031,5,7,5,1,PW-,000001,400,7,5" }, documents);
-            Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "6,2,PW+,1,1,E-2,3,20,60" }, lines);
-            Assert.Equal(new[] { "5,1,E-2,4,0,3", "6,2,E-2,0,3,0" }, cards);
+            Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "5,1,PW-,1,2,E-2,1,20,20", "6,2,PW+,1,1,E-2,3,20,60", "6,2,PW+,1,2,E-2,1,20,20" }, written);
+            Assert.Equal(new[] { "5,1,E-2,4,0,4", "6,2,E-2,0,4,0" }, cards);
         }
     }
 }
