@@ -448,8 +448,8 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The operator's steps in the return's header (a step a call, once it has shown and stood and no field's check handles
-        /// messages): the first given (where one is), the store 1 and the number 1, each field left with Tab up to OK, and OK.
+        /// The operator's steps in the return's header (a step a call, once it has shown and stood: the drive runs where no
+        /// field's check handles messages): the first given (where one is), the store 1 and the number 1, each field left with Tab up to OK, and OK.
         /// </summary>
         private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader(Action first = null)
         {
@@ -457,7 +457,7 @@ namespace EMat.Tests.Menu
             int tick = 0;
             return header =>
             {
-                if (header != null && header.Visible && Opened(header) && Settled(header) && !HandlingMessages()
+                if (header != null && header.Visible && Opened(header) && Settled(header)
                     && Steps(header, first ?? (() => { }), () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
                         () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
                         () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))

@@ -54,7 +54,7 @@ namespace EMat.Tests.Menu
             Keyboard.SetLastKey("");
             var main = new EMat.App.MainForm();
             bool guarded = false;
-            var timer = new Timer { Interval = 150 };
+            var timer = new Timer { Interval = 50 };
             var guard = new Timer { Interval = guardSeconds * 1000 };
             Exception failed = null;
             timer.Tick += (s, e) =>
