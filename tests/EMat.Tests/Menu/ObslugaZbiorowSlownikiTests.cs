@@ -331,10 +331,12 @@ namespace EMat.Tests.Menu
                 File.Delete(file);
             }
         }
+        /// <summary>Konta MPK under the older chart of accounts: F7 asks for the account's parts and the list stands on the account found.</summary>
         [Fact]
         public void CostCentreAccountsAreSearchedAndTheListStandsOnTheAccountFound()
         {
             EMat.Const.EventMap.Initialize();
+            Operator.NewChartOfAccounts(false);
             string smpk2 = Temp("smpk2_t");
             TableSMPK2.SetSource(smpk2);
             try
@@ -352,16 +354,15 @@ namespace EMat.Tests.Menu
                     account.Insert();
                 }
                 int stage = 0;
-                string shown = null;
+                string shown = null, at = null;
                 bool guarded = MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK", () =>
                 {
-                    var byNtpk = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Szukaj_NTPK>();
+                    at = "stage " + stage + ", windows: " + string.Join(", ", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name + " \"" + f.Text + "\" " + (f.GetType().Name == "MessageBoxForm" ? Operator.Text(f) : "")));
                     var byTpk = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Szukaj_TPK>();
                     var list = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Obsluga_wykazu>();
-                    bool listReady = list != null && byNtpk == null && byTpk == null
+                    bool listReady = list != null && byTpk == null
                         && list.executionControl.IsActive && !list.executionControl.IsTerminating;
                     if (stage == 0 && listReady && list.tableSMPK2.Link1.Konto_synt_ == 10) { stage = 1; Operator.Press(list, Keys.F7); }
-                    else if (stage == 1 && byNtpk != null) { stage = 2; Operator.Fill(byNtpk.ButtonOK, (byNtpk.Editv_Konto, "400-30")); }
                     else if (stage == 1 && byTpk != null)
                     {
                         stage = 2;
@@ -376,7 +377,7 @@ namespace EMat.Tests.Menu
                     return stage == 3 && list == null;
                 });
 
-                Assert.False(guarded);
+                Assert.False(guarded, at);
                 Assert.Equal("400-30-3 Magazyn", shown);
             }
             finally

@@ -194,7 +194,7 @@ namespace EMat.Tests.Menu
                 () => Type(edit, "EditVE_SyStan_Konto_anal_", "91"),
                 () => Type(edit, "EditVE_SyDok_SY_dokumentu_Z", "Z9"),
                 () => Press(edit, "ButtonOK"),
-                () => !edit.Visible && (list = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu>()) != null && list.IsHandleCreated && Send(list, System.Windows.Forms.Keys.Escape)));
+                () => !edit.Visible && Ready(list = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu>()) && Send(list, System.Windows.Forms.Keys.Escape)));
 
             Assert.False(guarded, At);
             Assert.Equal(new[] { "1 10 PZ", "9 91 Z9" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyDok FROM sdokwyp ORDER BY SyZak").Select(r => string.Join(" ", r)).ToArray());
