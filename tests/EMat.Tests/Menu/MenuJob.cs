@@ -100,7 +100,7 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Whether the windows wait for the operator: no task lets them handle their messages from within its work (a
         /// batch, a check, a wait), no key that a task sent back is still on its way, and a task that is a control waits
-        /// for his input in it or the window of the innermost modal loop (a question, a dialog) has opened.
+        /// for his input in it or the window of the innermost modal loop (a question, a dialog) has opened and is not closing.
         /// </summary>
         public static bool Waiting()
         {
@@ -113,7 +113,7 @@ namespace EMat.Tests.Menu
             Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
             object current = thread.GetProperty("Current", inner | BindingFlags.Public).GetValue(null);
             var context = (ApplicationContext)thread.GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(current);
-            return context?.MainForm == null || Operator.Opened(context.MainForm);
+            return context?.MainForm == null || Operator.Opened(context.MainForm) && context.MainForm.Visible && context.MainForm.DialogResult == DialogResult.None;
         }
 
         /// <summary>The visible window of this type, or null.</summary>
