@@ -178,7 +178,7 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Runs the task's flow for the tab stops between the control left and the one entered: each
         /// index passed is handed to Flow in the direction moved, until Flow says stop. With no
-        /// control left the flow starts before the first stop.
+        /// control left the flow starts before the first stop. A button of a choice panel stands at its panel's stop.
         /// </summary>
         public void ExecuteFlow(Control form, object sender, Control to)
         {
@@ -189,8 +189,8 @@ namespace KMPRuntime.Flow
         {
             if (Flow == null || IsTerminating)
                 return;
-            int start = from == null ? -1 : from.TabIndex;
-            int end = to == null ? start : to.TabIndex;
+            int start = from == null ? -1 : Stop(from);
+            int end = to == null ? start : Stop(to);
             bool keyboard = Control.MouseButtons == MouseButtons.None;
             if (end >= start)
             {
@@ -207,6 +207,11 @@ namespace KMPRuntime.Flow
                     if (!Flow(i, false, keyboard))
                         return;
             }
+        }
+
+        private static int Stop(Control control)
+        {
+            return control.Parent is KMPRuntime.UI.MultiRadioButton ? control.Parent.TabIndex : control.TabIndex;
         }
 
         /// <summary>

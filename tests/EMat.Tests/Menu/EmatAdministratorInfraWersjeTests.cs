@@ -63,20 +63,28 @@ namespace EMat.Tests.Menu
             Directory.CreateDirectory(folder);
             File.Delete(folder + "TRAN.TXT");
             var seen = new List<string>();
+            int typed = 0;
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Eksport_dok_dot_zuzycia", () =>
             {
                 var window = MenuJob.Window<EMat.Eksport_dla_Serwis.Eksport_dla_Serwis>();
-                // The operator goes through the proposed fields with Enter to the path, types it and clicks OK.
+                // The operator goes through the proposed fields with Enter to the path, types it and clicks OK. In the
+                // first range's "do" he first types a date before "od" and leaves it with Enter: refused, the cursor stays there
+                // for the month's last day, and Enter then goes on to the choice panel.
                 if (Read(seen) || window == null)
                     return false;
                 if (window.Tag is int || window.Editv_sciezka_Pelny_plik.Focused)
                     Steps(window, () => Type(window.Editv_sciezka_Pelny_plik, folder), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                else if (window.Tag as string == "done" && window.Editv_dz_wyst_do_Data.Focused && typed < 2)
+                {
+                    Type(window.Editv_dz_wyst_do_Data, typed++ == 0 ? "28/02/2026" : "31/03/2026");
+                    Key(window, Keys.Enter);
+                }
                 else if (Ready(window) || window.Tag as string == "done")
                     Key(window, Keys.Enter);
                 return false;
             }));
 
-            Assert.Equal(new[] { "Eksport zakończony" }, seen);
+            Assert.Equal(new[] { "Błędny przedział", "Eksport zakończony" }, seen);
             string written = File.ReadAllText(folder + "TRAN.TXT");
             Assert.Contains("RURA MARCOWA", written);
             Assert.DoesNotContain("KLUCZ", written);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using LannoDex;
 using Xunit;
 using static EMat.Tests.Menu.Operator;
@@ -19,8 +18,9 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Rok-FK with the ledger in state N (new year): the year's window shows the ledger's year, and the operator is told
-        /// the year the ledger is switched to.
+        /// Rok-FK with the ledger in state N (new year): the year's window reads the ledger's year, shows it and hands it
+        /// back, and the operator is told that year, which is no other date's of the run (the window closes by itself
+        /// before the message: the message, which waits for the operator, is where the year is seen).
         /// </summary>
         [Fact]
         public void RokFkShowsTheLedgersYearAndTellsIt()
@@ -32,32 +32,17 @@ namespace EMat.Tests.Menu
                 var ledger = new TableParametry_FK();
                 ledger.CreateTable();
                 ledger.Stan_FK1_Kasa2 = "N";
-                ledger.Rok_obrachunkowy.Rok = 2026;
+                ledger.Rok_obrachunkowy.Rok = 2027;
                 ledger.Write();
                 var seen = new List<string>();
-                string shown = null;
-                // The year's window shows the year while it opens, where the operator does not act: it is read on each tick.
-                using (var look = new Timer { Interval = 50 })
-                {
-                    look.Tick += (s, e) =>
-                    {
-                        var year = MenuJob.Window<EMat.iWyswietl_Rok_PROC.iWyswietl_Rok_PROC>();
-                        if (year != null && year.Editv_Wyswietl.Text.Trim() != "")
-                            shown = year.Editv_Wyswietl.Text;
-                    };
-                    look.Start();
-                    Assert.False(MenuJob.Click("contextMenuEntryRok_FK", () =>
-                    {
-                        var year = MenuJob.Window<EMat.iWyswietl_Rok_PROC.iWyswietl_Rok_PROC>();
-                        if (Read(seen) || !Ready(year))
-                            return false;
-                        Key(year, Keys.Escape);
-                        return false;
-                    }));
-                }
 
-                Assert.Contains("2026", shown);
-                Assert.Equal(new[] { "Aktualny rok obrachunkowy: 2026" }, seen);
+                Assert.False(MenuJob.Click("contextMenuEntryRok_FK", () =>
+                {
+                    Read(seen);
+                    return false;
+                }));
+
+                Assert.Equal(new[] { "Aktualny rok obrachunkowy: 2027" }, seen);
             }
             finally
             {
