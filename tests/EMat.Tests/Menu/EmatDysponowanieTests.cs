@@ -616,20 +616,69 @@ namespace EMat.Tests.Menu
             EquipmentTransferData();
             Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 3");
             var seen = new List<string>();
+            var listed = new List<string>();
+            var cursorless = new List<string>();
+
+            bool guarded = EquipmentTransfer(new[] { new[] { "G-71", "2", "10" }, new[] { "G-72", "3", "4" }, new[] { "G-71", "1", "10" } }, seen, listed, cursorless);
+
+            var documents = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoperw WHERE SyZak = 8");
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd, CenaEw, IxvaRaP FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
+            var store = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY FenviVo");
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Empty(cursorless);
+            Assert.Equal(new[] { "", "1", "1 2", "1 2 3" }, listed);
+            Assert.Equal(new[] { "GW,1,GP,000001", "GP,1,GW,000001" }, documents);
+            Assert.Equal(new[] { "GP,1,1,G-71,2,10,20", "GP,1,2,G-72,3,4,12", "GP,1,3,G-71,1,10,10", "GW,1,1,G-71,2,10,20", "GW,1,2,G-72,3,4,12", "GW,1,3,G-71,1,10,10" }, written);
+            Assert.Equal(new[] { "G-71,801,10,3", "G-72,801,4,3" }, cards);
+            Assert.Equal(new[] { "G-71,50,21", "G-72,50,7" }, store);
+        }
+
+        /// <summary>
+        /// Dyspon.przesunięć do wyposaż. as above with the store's issue GW numbered: the header confirmed with OK, Anuluj on the
+        /// first line's dialog, and the documents, left without lines, are not kept: the issue's GW/1 goes back to store 1's stack
+        /// and the equipment receipt's GP/1 to cost centre 10's equipment stack (each beside its next number 2), none to the stores'
+        /// stack under the cost centre's account.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecDoWyposazGivesTheNumbersOfADocumentLeftWithoutLinesBackToTheirStacks()
+        {
+            EquipmentTransferData();
+            Sql("EMATSQL", "UPDATE sdokm SET Numeruj = @numbered WHERE SyZak = 8", "numbered", true);
+            var seen = new List<string>();
+            var listed = new List<string>();
+
+            bool guarded = EquipmentTransfer(new string[0][], seen, listed, new List<string>());
+
+            var documents = Listed("EMATSQL", "SELECT SyDok FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok FROM dokoperw WHERE SyZak = 8");
+            var stacks = Listed("EMATSQL", "SELECT 'stosy', Rok, SyMag, SyDok, NrDok FROM stosy WHERE SyZak = 8 UNION ALL SELECT 'stosywyp', Rok, SyStan, SyDok, NrDok FROM stosywyp WHERE SyZak = 8 ORDER BY 1, 3, 5");
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "" }, listed);
+            Assert.Empty(documents);
+            Assert.Equal(new[] { "stosy,2031,1,GW,1", "stosy,2031,1,GW,2", "stosywyp,2031,10,GP,1", "stosywyp,2031,10,GP,2" }, stacks);
+        }
+
+        /// <summary>
+        /// Runs Dyspon.przesunięć do wyposaż. from its entry as in the test above, with the lines given (item, quantity, price):
+        /// the list's lines before each line's dialog go into listed, the messages into seen, a field typed without the cursor
+        /// into cursorless. True where the guard ended the job.
+        /// </summary>
+        private static bool EquipmentTransfer(string[][] transferred, List<string> seen, List<string> listed, List<string> cursorless)
+        {
             var busy = new HashSet<Form>();
             var header = new Dictionary<string, string> { { "Editve_ZakW_SY_zakladu_Z", "8" }, { "Editve_MagW_SY_magazynu_Z", "1" },
                 { "Editve_SyDokW_SY_dokumentu_Z", "GW" }, { "Editve_NrDokW_NR_dokumentu", "1" }, { "Editve_Konto1W_Konto_synt_", "131" },
                 { "Editve_Konto2W_Konto_subs_", "8" }, { "Editve_Konto3W_Konto_anal_", "10" }, { "Editve_ZakP_SY_zakladu_Z", "8" },
                 { "Editve_StnP_Konto_anal_", "10" }, { "Editve_MOdP_Konto_anal_", "801" }, { "Editve_SyDokP_SY_dokumentu_Z", "GP" }, { "Editve_NrDokP_NR_dokumentu", "1" } };
-            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "G-71", "2", "10" }, new[] { "G-72", "3", "4" }, new[] { "G-71", "1", "10" } }.Select(given =>
+            var lines = new Queue<Dictionary<string, string>>(transferred.Select(given =>
                 new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
-            var listed = new List<string>();
-            var cursorless = new List<string>();
             bool left = false;
             int still = 0;
             var leaveAt = DateTime.Now.AddSeconds(60);
 
-            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", () =>
+            return MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_do_wyposaz_", () =>
             {
                 var window = MenuJob.Window<Wyp.Dyspon_przes_do_wyposazPROG>();
                 var list = MenuJob.Window<Wyp.Wydajacy_poz_>();
@@ -663,7 +712,7 @@ namespace EMat.Tests.Menu
                 else if (line != null && typed != null)
                     Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
                 else if (line != null)
-                    Step(busy, line, () => Press(line.ButtonAnuluj));
+                    Step(busy, line, () => { left = true; Press(line.ButtonAnuluj); });
                 else if (list != null && lines.Count == 0)
                     Step(busy, list, () => { left = true; Press(list.ButtonKoniec); });
                 // Back from the lines the window finishes the document and stands on the next: once still, Esc (past its time, where the cursor stands).
@@ -680,19 +729,6 @@ namespace EMat.Tests.Menu
                     Step(busy, window, () => Give(focused, null));
                 return false;
             }, 90);
-
-            var documents = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoper WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, PartSyDok, DowodKth FROM dokoperw WHERE SyZak = 8");
-            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
-            var cards = Listed("EMATSQL", "SELECT FenviVo, SyMOd, CenaEw, IxvaRaP FROM kawyp WHERE SyZak = 8 ORDER BY FenviVo");
-            var store = Listed("EMATSQL", "SELECT FenviVo, IBZOO, IxvaRaR FROM fenrarix WHERE SyZak = 8 ORDER BY FenviVo");
-            Assert.False(guarded);
-            Assert.Empty(seen);
-            Assert.Empty(cursorless);
-            Assert.Equal(new[] { "", "1", "1 2", "1 2 3" }, listed);
-            Assert.Equal(new[] { "GW,1,GP,000001", "GP,1,GW,000001" }, documents);
-            Assert.Equal(new[] { "GP,1,1,G-71,2,10,20", "GP,1,2,G-72,3,4,12", "GP,1,3,G-71,1,10,10", "GW,1,1,G-71,2,10,20", "GW,1,2,G-72,3,4,12", "GW,1,3,G-71,1,10,10" }, written);
-            Assert.Equal(new[] { "G-71,801,10,3", "G-72,801,4,3" }, cards);
-            Assert.Equal(new[] { "G-71,50,21", "G-72,50,7" }, store);
         }
 
         /// <summary>The line numbers that the list of a transfer's lines shows, one after another.</summary>

@@ -147,7 +147,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             return new DokOpWyp_zamkniecie(parentControl);
         }
 
-        public EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC ProgOddaj_nr_dok_na_stos_PROC;
+        public EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC_1 ProgOddaj_nr_dok_na_stos_PROC;
 
         public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
@@ -175,7 +175,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             // same test guards the delete in Run.
             if (!v_jest && parent.vs_LpDow.Nr_kolejny == 0)
             {
-                ProgOddaj_nr_dok_na_stos_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC>(this);
+                ProgOddaj_nr_dok_na_stos_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC_1>(this);
                 // The number is identified from the parent's selection values, not from the row
                 // just read. Both refer to the same document only because the filter in
                 // InitDatabase matches on those same values.
