@@ -170,9 +170,10 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dyspon. zwrotów do magazynu: the operator gives cost centre 5 (its person comes by itself), ZW- (its number, its
-        /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the line 2 of E-1 (the dialog shows the
-        /// person's 3 and the card's price 50,00), OK (the list shows the line and asks for the next), Anuluj on the next,
-        /// Koniec, and leaves the window with Anuluj: ZW-/1 of the person and ZW+/1 of store 1 are written, each naming the
+        /// pair ZW+ and the accounts come by themselves), a text and store 1, OK, then the item E-9 that no catalogue holds,
+        /// refused on leaving it with the cursor kept there, E-1 typed over it and 2 of it (the dialog shows the person's 3
+        /// and the card's price 50,00), OK (the list shows the line and asks for the next), Anuluj on the next, Koniec, and
+        /// closes the next header without a line: ZW-/1 of the person and ZW+/1 of store 1 alone are written, each naming the
         /// other, with the line 2 x 50,00 = 100,00 on both, the person's card holds the 2 as disposed, and the store has a
         /// card of E-1 at 50,00 with the 2 disposed as ZW+ books them (Rozch -).
         /// </summary>
@@ -183,8 +184,8 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
                 { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
-            var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" } };
-            string shown = null, listed = null;
+            var line = new Dictionary<string, string> { { "Editve_Asort", "E-9" }, { "Editve_Ilo", "2" } };
+            string shown = null, listed = null, kept = null;
             bool written = false, left = false;
             int tick = 0;
 
@@ -203,6 +204,11 @@ namespace EMat.Tests.Menu
                     focused = cc.ActiveControl;
                 var given = adding != null ? line : header;
                 string value;
+                if (adding != null && seen.Count == 1 && kept == null)
+                {
+                    kept = focused.Name;
+                    line.Add("Editve_Asort", "E-1");
+                }
                 if (adding != null && focused == adding.Editve_Ilo && shown == null)
                     shown = adding.EditNaMat.Text.Trim() + " " + adding.EditStan.Text.Trim() + " " + adding.Editve_Cena.Text.Trim();
                 if (adding != null && written)
@@ -212,10 +218,10 @@ namespace EMat.Tests.Menu
                     listed = list.Editparent_parent_v_Razem_wartosc.Text.Trim();
                     Click(list.ButtonKoniec);
                 }
-                else if (adding == null && listed != null)
+                else if (adding == null && written)
                 {
                     left = true;
-                    Click(window.ButtonAnuluj);
+                    Later(window, window.Close);
                 }
                 else if (focused is Button)
                 {
@@ -242,7 +248,8 @@ namespace EMat.Tests.Menu
             var store = Listed("EMATSQL", "SELECT SyMag, FenviVo, CenaEw, IBZOO, IxvaRaP, IxvaRaR FROM fenrarix WHERE SyZak = 7");
             foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
-            Assert.Empty(seen);
+            Assert.Equal(new[] { "Brak takiego asortymentu w kartotece !!!" }, seen);
+            Assert.Equal("Editve_Asort", kept);
             Assert.Equal(new[] { "5,1,ZW-,1,2031,5,701,ZW+,000001,400,7,5" }, issues);
             Assert.Equal(new[] { "1,ZW+,1,2031,5,7,ZW-,000001,300,7,1" }, receipts);
             Assert.Equal(new[] { "ZW-,1,1,E-1,2,50,100" }, issued);

@@ -506,6 +506,14 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 		}
 		public virtual Boolean PerformGUI(int tabIndex, Boolean direction, Boolean keyboard)
 		{
+			// Leaving the item forward (not with Esc): an item not in the catalogue or not on the issuing person's card keeps the cursor.
+			if (tabIndex == Editve_Asort.TabIndex + 1 && direction && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (!v_jest_Fenteren || !v_jest_KaWyp))
+			{
+				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_.Run(!v_jest_Fenteren ? "Brak takiego asortymentu w kartotece !!!" : "Brak takiego asortymentu na kartotece wydającego !!!", true);
+				ProcessKeys(true);
+				return false;
+			}
 			if (tabIndex == recordFinalizeControl.TabIndex)
 			{
 				recordInitControl.Visible = true;

@@ -206,6 +206,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
 		public virtual void RowInitialize()
 		{
 			executionControl.FinalizeRecord = false;
+			// Each record is confirmed by its own OK: the next header, left without it, writes no documents.
+			v_bylo_ok = false;
 			ProgWpiszDaj_domyslne_PROC = Flow.ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>(this);
 			// Each settings read uses the year from the parameter table, so that table must be
 			// positioned before a row starts; the current flag is passed in and replaced by the
