@@ -193,8 +193,9 @@ namespace EMat.Tests.Menu
         }
             /// <summary>
         /// Inwentaryzacja > Aktualizacja ark. spisowych: the operator takes plant 61, post 20, person 30 and confirms; the
-        /// sheet's lines of that post are listed for the count (WIERTARKA, KRZESLO, SZAFA), not those of post 21 (BIURKO).
-        /// F7 Szukaj of sheet 1, position 3 stands the list on SZAFA, and F5 opens that position's lines.
+        /// sheet's lines of that post are listed for the count (WIERTARKA, KRZESLO, SZAFA, LAMPA), not those of post 21 (BIURKO).
+        /// F5 at once opens the first line; F7 Szukaj of sheet 1, position 3 stands the list on SZAFA, F5 opens that position's
+        /// lines, and after Esc from them F5 opens the same position again.
         /// </summary>
         [Fact]
         public void AktualizacjaArkSpisowychListsTheLinesOfTheChosenPostsSheetAndF7StandsItOnThePositionSearched()
@@ -227,7 +228,7 @@ namespace EMat.Tests.Menu
                 head.SyStan.Konto_anal_ = station;
                 head.SyMOd.Konto_anal_ = 30;
                 head.Insert();
-                string[] items = station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO", "SPIS-SZAFA" } : new[] { "SPIS-BIURKO" };
+                string[] items = station == 20 ? new[] { "SPIS-WIERTARKA", "SPIS-KRZESLO", "SPIS-SZAFA", "SPIS-LAMPA" } : new[] { "SPIS-BIURKO" };
                 foreach (string item in items)
                 {
                     var line = new TableInWyp();
@@ -244,10 +245,10 @@ namespace EMat.Tests.Menu
             }
             var seen = new List<string>();
             var opened = new List<string>();
+            var counted = new List<string>();
             List<string> shown = null;
-            string openedOn = null, found = null, lines = null;
             int step = 0;
-            Func<EMat.TalreLioOG.Obsluga_wykazu, string> standsOn = window => window.tableROB_InWyp.NrPoz.NR_dokumentu + " " + window.tableROB_InWyp.FenviVo.SY_asortymentu_Z.Trim();
+            bool cursorOnIt = true;
             Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Aktualizacja_ark_spisowych", () =>
             {
                 if (Decide(seen, false) | Read(seen))
@@ -261,39 +262,35 @@ namespace EMat.Tests.Menu
                 if (step == 0 && list == null && Steps(choice, () => Type(choice.Editve_SyZak_SY_zakladu_Z, "61"),
                     () => Type(choice.Editve_SyStan_Konto_anal_, "20"), () => Type(choice.Editve_SyMOd_Konto_anal_, "30"), () => Click(choice.ButtonOK)))
                     step = 1;
-                else if (step == 1 && list != null && Loaded(list) && Settled(list) && Ready(list))
+                else if ((step == 1 || step == 3 || step == 7 || step == 9) && count == null && list != null && Loaded(list) && Settled(list) && Ready(list))
                 {
-                    // F7 asks where the list is to stand.
-                    step = 2;
-                    shown = Texts(list);
-                    openedOn = standsOn(list);
-                    Key(list, Keys.F7);
+                    // On the list, as it opens and once back from a count: F5 opens the position it stands on, F7 asks where it
+                    // is to stand, and "Koniec" ends it.
+                    shown = shown ?? Texts(list);
+                    cursorOnIt &= list.TableObsluga_wykazu.SelectedRow.ContainsFocus;
+                    if (step == 9)
+                        Click(list.ButtonKoniec);
+                    else
+                        Key(list, step == 3 ? Keys.F7 : Keys.F5);
+                    step++;
                 }
-                else if (step == 2 && Steps(search, () => Type(search.Editve_NrArk, "1"), () => Type(search.Editve_NrPoz, "3"), () => Click(search.ButtonOK)))
-                    step = 3;
-                else if (step == 3 && search == null && list != null)
+                else if (step == 4 && Steps(search, () => Type(search.Editve_NrArk, "1"), () => Type(search.Editve_NrPoz, "3"), () => Click(search.ButtonOK)))
+                    step = 5;
+                else if (step == 5 && search == null && list != null)
                 {
-                    // F5 opens the position the list stands on.
-                    step = 4;
-                    found = standsOn(list);
+                    step = 6;
                     Key(list, Keys.F5);
                 }
-                else if (step == 4 && Ready(count))
+                else if ((step == 2 || step == 6 || step == 8) && Ready(count))
                 {
                     // The lines of that position are shown for the count; Esc leaves them as they are.
-                    step = 5;
-                    lines = count.tableROB_InWyp1.NrPoz.NR_dokumentu + " " + count.tableROB_InWyp1.FenviVo.SY_asortymentu_Z.Trim();
+                    step++;
+                    counted.Add(count.tableROB_InWyp1.NrPoz.NR_dokumentu + " " + count.tableROB_InWyp1.FenviVo.SY_asortymentu_Z.Trim());
                     Key(count, Keys.Escape);
                 }
-                else if (step == 5 && count == null && list != null && Loaded(list) && Settled(list) && Ready(list))
+                else if (step == 10 && list == null && Ready(choice))
                 {
-                    // "Koniec" ends the list, and Esc the window.
-                    step = 6;
-                    Click(list.ButtonKoniec);
-                }
-                else if (step == 6 && list == null && Ready(choice))
-                {
-                    step = 7;
+                    step = 11;
                     Key(choice, Keys.Escape);
                 }
                 return false;
@@ -303,10 +300,10 @@ namespace EMat.Tests.Menu
             Assert.True(shown != null, string.Join(", ", opened) + " / " + string.Join(" / ", seen));
             // Each line with its book quantity 2, counted 0 so far, and the shortage.
             Assert.Equal(new[] { "SPIS-WIERTARKA", "1", "1", "2,000", "0,000", "-2,000" }, shown.SkipWhile(t => t != "SPIS-WIERTARKA").Take(6));
-            Assert.NotEqual("3 SPIS-SZAFA", openedOn);
-            Assert.Equal("3 SPIS-SZAFA", found);
-            Assert.Equal("3 SPIS-SZAFA", lines);
-            Assert.Equal(7, step);
+            // F5 opens the first line at once, the position searched, and that position again after its count is left.
+            Assert.Equal(new[] { "1 SPIS-WIERTARKA", "3 SPIS-SZAFA", "3 SPIS-SZAFA" }, counted);
+            Assert.True(cursorOnIt, "the cursor is not on the line the list stands on");
+            Assert.Equal(11, step);
             Assert.Contains("SPIS-KRZESLO", shown);
             Assert.DoesNotContain("SPIS-BIURKO", shown);
         }

@@ -853,9 +853,6 @@ namespace EMat.TalreLioOG
 			// v_pom_FenviVo. The mask and the text must change together, or the appended digits will
 			// not fit the mask.
 			v_pom_PIC_Fenvivo = Strings.STrim(parent.parent.tableParEmatLink45.WFenviVo) + (((((parent.parent.tableParEmatLink45.MetodyWyc == 1))) ? "/##" : ""));
-			// A down-key event is queued here. It is consumed by ProcessKeys once the form starts
-			// processing keys.
-			Keyboard.KeyPut(EventDefs.KeyDown);
 			executionControl.BindControls = true;
 		}
 		public virtual void TaskFinalize()
@@ -1514,6 +1511,8 @@ namespace EMat.TalreLioOG
 		}
 		private void Obsluga_wykazu_Shown(object sender, EventArgs e)
 		{
+			// The cursor stands on the line the list stands on (located on the position last counted), not on the first line.
+			Runtime.Focus(TableObsluga_wykazu.SelectedRow);
 		}
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
 		{
