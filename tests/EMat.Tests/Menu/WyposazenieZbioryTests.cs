@@ -279,6 +279,7 @@ namespace EMat.Tests.Menu
                 else if (step == 5 && search == null && list != null)
                 {
                     step = 6;
+                    cursorOnIt &= list.TableObsluga_wykazu.SelectedRow.ContainsFocus;
                     Key(list, Keys.F5);
                 }
                 else if ((step == 2 || step == 6 || step == 8) && Ready(count))

@@ -127,6 +127,8 @@ namespace EMat.TalreLioOG
 				main.vp_NrArk.SY_zakladu_Z = ve_NrArk.SY_zakladu_Z;
 				main.vp_NrPoz.NR_dokumentu = ve_NrPoz.NR_dokumentu;
 				parent.TableObsluga_wykazu.InitializeTable(true);
+				// The cursor comes back on that line once this window has gone.
+				parent.ActiveControl = parent.TableObsluga_wykazu.SelectedRow;
 			}
 			ProcessKeys(true);
 		}
