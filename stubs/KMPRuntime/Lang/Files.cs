@@ -22,7 +22,7 @@ namespace KMPRuntime.Lang
         /// </summary>
         public static string Local(string path)
         {
-            path = InitData.Translate(path);
+            path = Name(path);
             if (string.IsNullOrEmpty(path) || File.Exists(path) || Directory.Exists(path)
                 || !System.Text.RegularExpressions.Regex.IsMatch(path, @"^[A-Za-z]:[\\/]"))
                 return path;
@@ -30,9 +30,16 @@ namespace KMPRuntime.Lang
             return File.Exists(local) || Directory.Exists(local) ? local : path;
         }
 
-        private static bool FileExists(ref string path)
+        /// <summary>The path with its logical names replaced and without the blanks that pad the 4GL's alpha fields.</summary>
+        private static string Name(string path)
         {
             path = InitData.Translate(path);
+            return path == null ? null : path.TrimEnd(' ');
+        }
+
+        private static bool FileExists(ref string path)
+        {
+            path = Name(path);
             return !string.IsNullOrEmpty(path) && File.Exists(path);
         }
 
@@ -46,7 +53,7 @@ namespace KMPRuntime.Lang
         public static bool Copy(string from, string to)
         {
             if (!FileExists(ref from)) return false;
-            File.Copy(from, InitData.Translate(to), true);
+            File.Copy(from, Name(to), true);
             return true;
         }
 
@@ -54,7 +61,7 @@ namespace KMPRuntime.Lang
         public static bool Move(string from, string to)
         {
             if (!FileExists(ref from)) return false;
-            to = InitData.Translate(to);
+            to = Name(to);
             if (File.Exists(to)) File.Delete(to);
             File.Move(from, to);
             return true;

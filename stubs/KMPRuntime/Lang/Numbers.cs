@@ -6,10 +6,18 @@ namespace KMPRuntime.Lang
     /// <summary>The 4GL's number functions.</summary>
     public static class Numbers
     {
-        /// <summary>True where from &lt;= value &lt;= to.</summary>
+        /// <summary>True where from &lt;= value &lt;= to; alpha values compare as though the shorter were padded with blanks.</summary>
         public static bool IsInRange<T>(T value, T from, T to) where T : IComparable
         {
-            return value.CompareTo(from) >= 0 && value.CompareTo(to) <= 0;
+            return Compare(value, from) >= 0 && Compare(value, to) <= 0;
+        }
+
+        private static int Compare<T>(T a, T b) where T : IComparable
+        {
+            string x = a as string, y = b as string;
+            if (x == null || y == null) return a.CompareTo(b);
+            int length = Math.Max(x.Length, y.Length);
+            return x.PadRight(length).CompareTo(y.PadRight(length));
         }
 
         /// <summary>Division; dividing by zero gives 0, as in the 4GL.</summary>

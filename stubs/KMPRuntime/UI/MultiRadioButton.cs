@@ -64,11 +64,11 @@ namespace KMPRuntime.UI
             string chosen = Value;
             foreach (RadioButton b in buttons) { Controls.Remove(b); b.Dispose(); }
             buttons.Clear();
-            string[] items = radioItems.Length == 0 ? new string[0] : radioItems.Split(',');
-            int rows = (items.Length + columns - 1) / columns;
+            List<string> items = Items(radioItems);
+            int rows = (items.Count + columns - 1) / columns;
             int width = Math.Max(1, (ClientSize.Width - 4) / columns);
             int height = rows == 0 ? 0 : Math.Max(16, (ClientSize.Height - 4) / rows);
-            for (int i = 0; i < items.Length; i++)
+            for (int i = 0; i < items.Count; i++)
             {
                 var b = new RadioButton
                 {
@@ -83,6 +83,22 @@ namespace KMPRuntime.UI
                 Controls.Add(b);
             }
             if (chosen.Length > 0) Value = chosen;
+        }
+
+        /// <summary>The items of a comma-separated list; a backslash takes the character after it as it is ("\-" gives "-").</summary>
+        private static List<string> Items(string list)
+        {
+            var items = new List<string>();
+            if (list.Length == 0) return items;
+            var item = new System.Text.StringBuilder();
+            for (int i = 0; i < list.Length; i++)
+            {
+                if (list[i] == '\\' && i + 1 < list.Length) item.Append(list[++i]);
+                else if (list[i] == ',') { items.Add(item.ToString()); item.Clear(); }
+                else item.Append(list[i]);
+            }
+            items.Add(item.ToString());
+            return items;
         }
 
         private void ButtonCheckedChanged(object sender, EventArgs e)
