@@ -178,7 +178,10 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Runs the task's flow for the tab stops between the control left and the one entered: each
         /// index passed is handed to Flow in the direction moved, until Flow says stop. With no
-        /// control left the flow starts before the first stop. A button of a choice panel stands at its panel's stop.
+        /// control left the flow starts before the first stop; with none entered either (a window that opens) it runs up to
+        /// the control that the window gives the cursor first, unless that is the record's start, whose own leaving runs it.
+        /// A button of a choice panel stands at its panel's stop. A window that is closing moves the cursor nowhere: the
+        /// checks of its fields, which Mono validates on the way out, do not run.
         /// </summary>
         public void ExecuteFlow(Control form, object sender, Control to)
         {
@@ -187,8 +190,14 @@ namespace KMPRuntime.Flow
 
         public void ExecuteFlow(Control form, Control from, Control to)
         {
-            if (Flow == null || IsTerminating)
+            if (Flow == null || IsTerminating || Closing())
                 return;
+            if (from == null && to == null && form != null)
+            {
+                to = FirstField(form);
+                if (to is KMPRuntime.UI.CursorParkControl)
+                    return;
+            }
             int start = from == null ? -1 : Stop(from);
             int end = to == null ? start : Stop(to);
             bool keyboard = Control.MouseButtons == MouseButtons.None;
@@ -209,6 +218,25 @@ namespace KMPRuntime.Flow
             }
         }
 
+        /// <summary>The control that the window gives the cursor when it opens: its active control, else the first in tab order that can take it.</summary>
+        private static Control FirstField(Control form)
+        {
+            ContainerControl window = form as ContainerControl;
+            if (window != null && window.ActiveControl != null)
+                return window.ActiveControl;
+            for (Control c = form.GetNextControl(null, true); c != null; c = form.GetNextControl(c, true))
+                if (c.CanSelect && c.TabStop)
+                    return c;
+            return null;
+        }
+
+        /// <summary>Whether a window is being closed (Mono's Form.WmClose validates its fields before it asks the program).</summary>
+        private static bool Closing()
+        {
+            return new System.Diagnostics.StackTrace(false).GetFrames().Any(f => f.GetMethod() != null && f.GetMethod().Name == "WmClose"
+                && f.GetMethod().DeclaringType == typeof(Form));
+        }
+
         private static int Stop(Control control)
         {
             return control.Parent is KMPRuntime.UI.MultiRadioButton ? control.Parent.TabIndex : control.TabIndex;
@@ -227,11 +255,11 @@ namespace KMPRuntime.Flow
             if (form == null)
                 return;
             Control field = !ReferenceEquals(currentControl, to) ? null
-                : Fields(form).Where(c => c.TabIndex == tabIndex && !(c is ButtonBase)).OrderBy(c => c.CanSelect ? 0 : 1).FirstOrDefault();
+                : Fields(form).Where(c => c.TabIndex == tabIndex && !(c is Button)).OrderBy(c => c.CanSelect ? 0 : 1).FirstOrDefault();
             if (field != null && !field.CanSelect)
-                field = Fields(form).Where(c => c.TabIndex < tabIndex && c.CanSelect && c.TabStop && !(c is ButtonBase))
+                field = Fields(form).Where(c => c.TabIndex < tabIndex && c.CanSelect && c.TabStop && !(c is Button))
                     .OrderByDescending(c => c.TabIndex).FirstOrDefault() ?? field;
-            if (to is ButtonBase)
+            if (to is Button)
                 refusedTarget = to;
             else if (field == null || !field.CanSelect)
                 return;
@@ -399,6 +427,12 @@ namespace KMPRuntime.Flow
                     form.BeginInvoke((MethodInvoker)Runtime.ProcessKeys);
             };
             form.Load += load;
+            // The window's close box is the operator's Exit, which is bound to Esc: the task ends as though Esc were its last key.
+            form.FormClosing += delegate (object sender, FormClosingEventArgs e)
+            {
+                if (!IsTerminating && e.CloseReason == CloseReason.UserClosing)
+                    Keyboard.SetLastKey(EventDefs.KeyEsc);
+            };
             dialog = form;
             modalWindows++;
             object context = ThreadContext();

@@ -87,7 +87,8 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Asortymenty niewykaz. ruchu at the end of March 2026 for 90 days, receipts of up to 10% after the last issue leaving an item
         /// idle (the parameter's default): of plant 1, store 2, A-1 (5 at 50,00, last issued in October 2025) is listed; A-2 (issued in
-        /// March 2026) and A-4 (5, last issued in October, 4 received in November) are not.
+        /// March 2026) and A-4 (5, last issued in October, 4 received in November) are not. The window opens with the working
+        /// month's name beside "Aktualny okres", which its flow's first stop gives.
         /// </summary>
         [Fact]
         public void AsortymentyNiewykazRuchuPrintsTheStockNotIssuedForTheDays()
@@ -115,16 +116,19 @@ namespace EMat.Tests.Menu
             }
             Row("EMATSQL", "tran", "Rok", 2025, "Mies", 11, "SyZak", 1, "SyMag", 2, "SyDok", "TP", "NrDok", 2, "LpDow", 1, "FenviVo", "A-4",
                 "Ilo", 4, "DzWyst", new DateTime(2025, 11, 15), "DzReal", new DateTime(2025, 11, 15));
+            string month = null;
             try
             {
                 string printed = PrintOf<EMat.Asortym_nie_wykaz_ruchu_PROG.Asortym_nie_wykaz_ruchu_PROG>("mainMenuEntryEMAT_Analizy_Asortymenty_niewykaz_ruchu", w =>
                 {
+                    month = w.Editv_Naz_mies_obrot_Nazwa_miesiaca.Text.Trim();
                     w.ve_SyZak.SY_zakladu_Z = 1;
                     w.ve_SyMag.SY_magazynu_Z = 2;
                     w.ve_Data_gran.Data = new DateTime(2026, 3, 31);
                     w.ve_Ilosc_dni = 90;
                 });
 
+                Assert.Equal("Marzec", month);
                 Assert.Contains("T A-1", printed);
                 Assert.DoesNotContain("T A-2", printed);
                 Assert.DoesNotContain("T A-4", printed);

@@ -343,8 +343,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// Dysponowanie automat. zwrotów (and Administrator INFRA's Wersje 1.6 Automatyczne zwroty [MENU]) on plant 7, store 1
-        /// (the only plant), the issue RW and the return ZW of the parameters: the operator gives the store 1 and the issue's
-        /// number 1, leaves each field with Tab (the return takes number 1 and the base issue's partner and accounts) up to OK.
+        /// (the only plant and its only store, which the window fills as it opens), the issue RW and the return ZW of the
+        /// parameters: the operator gives the issue's number 1, leaves each field with Tab (the return takes number 1 and the base issue's partner and accounts) up to OK.
         /// The return ZW 1 of March 2031 is written on the base issue (RW, plant 7, store 1, number 1) with its link, and the
         /// lines' window opens; left with Esc without a line taken, the return is deleted and its number goes back.
         /// </summary>
@@ -365,7 +365,7 @@ namespace EMat.Tests.Menu
                 if (Read(seen) | Decide(seen, true))
                     return false;
                 var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
-                // The cursor stands on the store; after the issue's number it moves field by field to OK.
+                // The cursor stands on the month; after the issue's number it moves field by field to OK.
                 if (lines == null)
                     header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
                 if (lines != null && Settled(lines))
@@ -449,7 +449,7 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// The operator's steps in the return's header (a step a call, once it has shown and stood: the drive runs where no
-        /// field's check handles messages): the first given (where one is), the store 1 and the issue's number 1, each field left with Tab up to OK, and OK.
+        /// field's check handles messages): the first given (where one is), the issue's number 1, each field left with Tab up to OK, and OK.
         /// </summary>
         private static Action<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1> ReturnHeader(Action first = null)
         {
@@ -458,8 +458,7 @@ namespace EMat.Tests.Menu
             return header =>
             {
                 if (header != null && header.Visible && Opened(header) && Settled(header)
-                    && Steps(header, first ?? (() => { }), () => Type(header.EditVE_Magazyn_Roz_SY_magazynu_Z, "1"), () => TabOut(header.EditVE_Magazyn_Roz_SY_magazynu_Z),
-                        () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
+                    && Steps(header, first ?? (() => { }), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl), () => TabOut(header.ActiveControl),
                         () => Type(header.EditVE_NrDok_Roz_NR_dokumentu, "1"), () => TabOut(header.EditVE_NrDok_Roz_NR_dokumentu))
                     && !ok && ++tick % 2 == 0)
                 {

@@ -27,6 +27,7 @@ namespace EMat.Tests.Menu
         /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, A-2, A-3 at positions 1 to 3; A-3 is 3 in the books for
         /// 30,00) is listed by Aktualizacja ark. spisowych; F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at
         /// 10,00, and Wydruk arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were.
+        /// The window, left with the list's Koniec and then its close box, closes without a message.
         /// </summary>
         [Fact]
         public void AktualizacjaArkSpisowychListsTheSheetMadeByTworzenieArkuszyAndWritesTheCountThatWydrukArkuszyPrints()
@@ -96,6 +97,8 @@ namespace EMat.Tests.Menu
 
             Assert.Equal("3 A-3", found);
             Assert.Equal(7, step);
+            // The window closed with its close box checks none of its fields on the way out.
+            Assert.DoesNotContain(seen, message => message.StartsWith("Brak arkuszy"));
             Assert.Equal(3m, shownBook);
             // 7 counted against 3 in the books at 10,00: a difference of 40,00; the other lines stay.
             Assert.Equal(new[] { "2,1,A-1,1,0,0", "2,2,A-2,4,0,0", "2,3,A-3,3,7,40", "3,1,ZAWOR,2,1,0" },

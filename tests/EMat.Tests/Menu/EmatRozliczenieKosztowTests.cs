@@ -157,6 +157,26 @@ namespace EMat.Tests.Menu
             Assert.Contains(lines, l => l.StartsWith("501-01") && l.Contains("M-1") && l.TrimEnd().EndsWith("12,50"));
             Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("12,50"));
         }
+
+        /// <summary>
+        /// Specyfikacja dok.dot.zużycia with the item M-1 typed as the range's lower bound, which the window copies to the upper
+        /// one: M-1's document is printed, the item equal to the bounds that its fields pad with blanks.
+        /// </summary>
+        [Fact]
+        public void SpecyfikacjaDokDotZuzyciaPrintsTheItemTypedAsBothBoundsOfTheRange()
+        {
+            string[] lines = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia", () =>
+            {
+                var window = MenuJob.Window<EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK>();
+                if (window != null && Loaded(window) && Settled(window))
+                    Steps(window, () => Type(window.Editve_FenviVo_od, "M-1"), () => TabOut(window.Editve_FenviVo_od),
+                        () => RunEvent(window, EventDefs.EventUserAction1));
+                return false;
+            }).Split('\n');
+
+            Assert.True(1 == lines.Count(l => l.Contains(" RW ")), string.Join("\n", lines));
+            Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("12,50"));
+        }
     }
 
     public static partial class Operator

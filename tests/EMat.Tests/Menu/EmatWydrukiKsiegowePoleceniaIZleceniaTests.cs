@@ -166,10 +166,12 @@ namespace EMat.Tests.Menu
             string shown = null;
 
             var seen = Job<EMat.Kartoteka_zlecen_PROG.Kartoteka_zlecen_PROG>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen", question => false, null,
-                window => shown = window.EdittableSZaklLink78_NaZak_nazwa.Text.Trim() + " " + window.ve_Zlec_od.Zlecenie_Z.Trim() + window.ve_Zlec_do.Zlecenie_Z.Trim(),
+                window => shown = window.EdittableSZaklLink78_NaZak_nazwa.Text.Trim() + " " + window.ve_Zlec_od.Zlecenie_Z.Trim() + window.ve_Zlec_do.Zlecenie_Z.Trim()
+                    + " " + string.Join(",", window.RadioPanelve_Kartoteka.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text)),
                 window => Later(window, window.Close));
 
-            Assert.Equal("ZAKLAD SIODMY **", shown);
+            // The card kinds' choice shows its captions as the operator reads them, the escaped hyphen as a hyphen.
+            Assert.Equal("ZAKLAD SIODMY ** A Ilościowo-wartościowa,B Ilościowa,C Wartościowa", shown);
             Assert.Empty(seen);
         }
 

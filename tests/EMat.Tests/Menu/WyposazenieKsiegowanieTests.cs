@@ -204,20 +204,24 @@ namespace EMat.Tests.Menu
                 new TableFenteren().CreateTable();
 
                 int plantShown = 0;
-                // The operator takes station 10, person 5, every item, document LT number 1, and presses OK; then leaves the window.
+                string refusedOn = null;
+                // The operator takes station 10, person 5, document LT number 1; unticks "Wszystkie asortymenty" and clicks OK, which
+                // the box refuses, keeping the cursor; ticks it again, presses OK; then leaves the window.
                 Job<EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG>("mainMenuEntryWyposazenie_Ksiegowanie_Wyksiegowanie_stan_wyposaz_", null, null,
                     window =>
                     {
                         plantShown = window.v_SyZak.SY_zakladu_Z;
                         window.v_SyStan.Konto_anal_ = 10;
                         window.v_MatOdp.Konto_anal_ = 5;
-                        window.v_wszyst_asort_.Tak_Nie_P = true;
                         window.v_SyDok.SY_dokumentu_Z = "LT";
                         window.v_NrDok.NR_dokumentu = 1;
                     },
+                    window => Tick(window, "CheckBoxv_wszyst_asort_Tak_Nie_P", false), window => Click(window.ButtonOK),
+                    window => refusedOn = window.ActiveControl.Name, window => Tick(window, "CheckBoxv_wszyst_asort_Tak_Nie_P", true),
                     window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });
 
                 Assert.Equal(1, plantShown);
+                Assert.Equal("CheckBoxv_wszyst_asort_Tak_Nie_P", refusedOn);
                 // The disposal date is the last day of the period's month.
                 // One document LT 1 of the station and person, and one position for the station's card (not station 11's).
                 var header = new DataEngine("EMATSQL", "SELECT SyDok, NrDok FROM " + DataEngine.MakeSafeName(docs));
