@@ -174,16 +174,17 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Polecenia księg.rozdz.kosztów: the usage documents RW/1 (cost centre 501-0001-1: 30,00 and 20,00) and RW/2 (501-0001-2:
-        /// 15,00) of March 2031, RW/3 of February (501-0001-1: 99,00), the receipt PZ/4 of March (501-0001-1: 500,00, a kind not
-        /// of usage), all posted to the cards, and RW/5 of March (501-0001-2: 7,00) only confirmed, printed for the parameters'
-        /// month, March, and the documents posted to the cards (Z): each centre's usage on the debit side, their total credited to 490.
+        /// For Polecenia księg.rozdz.kosztów, under the older chart of accounts: the usage documents RW/1 (cost centre 501-0001-1:
+        /// 30,00 and 20,00) and RW/2 (501-0001-2: 15,00) of March 2031, RW/3 of February (501-0001-1: 99,00), the receipt PZ/4 of
+        /// March (501-0001-1: 500,00, a kind not of usage), all posted to the cards, and RW/5 of March (501-0001-2: 7,00) only
+        /// confirmed; the parameters' month is March.
         /// </summary>
-        [Fact]
-        public void PoleceniaKsiegRozdzKosztowPrintsEachCostCentresUsageOfTheMonth()
+        private static void UsageOfMarch()
         {
             SignIn("EM: PK Rozdzielnik kosztow");
             WorkingMonth(2031, 3);
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
             new TableSDok().CreateTable();
             new TableDokoper().CreateTable();
             new Tabletran().CreateTable();
@@ -229,6 +230,16 @@ namespace EMat.Tests.Menu
                     line.Insert();
                 }
             }
+        }
+
+        /// <summary>
+        /// Polecenia księg.rozdz.kosztów: the usage of March (UsageOfMarch) printed for the parameters' month, March, and the
+        /// documents posted to the cards (Z): each centre's usage on the debit side, their total credited to 490.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegRozdzKosztowPrintsEachCostCentresUsageOfTheMonth()
+        {
+            UsageOfMarch();
             var seen = new List<string>();
 
             string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () => ConfirmSettled("Polecenia_ksiegowaniaMPR_NTPK", window => Set(window, "ve_Dokumenty", "Z")), seen);
@@ -241,6 +252,74 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"490/0000/0000000 Rozliczenie kosztów\s+65,00\s*$", lines.Single(l => l.Contains("490/0000")));
             Assert.Matches(@"Suma bilansowa\s+65,00\s+65,00", lines.Single(l => l.Contains("Suma bilansowa")));
             Assert.Empty(seen);
+        }
+
+        /// <summary>
+        /// Polecenia księg.rozdz.kosztów under the new chart of accounts (501-0001-2 is 501-02, 490 stays 490): the usage of March
+        /// (UsageOfMarch); the operator types the months 3 to 2, refused with the cursor kept on the second, then 3 to 3, and the
+        /// documents Q, refused likewise, then P and OK: only RW/5, confirmed and not yet posted, is printed, on its new account.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegRozdzKosztowRefusesAReversedRangeAndAnUnknownKindAndPrintsTheConfirmedUnpostedOnTheNewChart()
+        {
+            try
+            {
+                UsageOfMarch();
+                new ViewMagicTPK().CreateTable();
+                Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2031, "Parametr", "NOWETPK", "Typ", "L", "Logiczny", 1);
+                Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+                Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 2, "Konto", "501-02");
+                Row("EMATSQL", "ntpkkon", "Sbs", 0, "Anal", 0, "Konto", "490");
+                var seen = new List<string>();
+                var stays = new List<bool>();
+                int step = 0;
+
+                string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Polecenia_ksiegowaniaMPR_NTPK.Polecenia_ksiegowaniaMPR_NTPK>();
+                    if (step == 0 && Loaded(window) && Settled(window))
+                    {
+                        step++;
+                        Type(window.Editve_miesiac_do_Miesiac, "2");
+                        Key(window, System.Windows.Forms.Keys.Enter);
+                    }
+                    else if (step == 1 && seen.Count == 1)
+                    {
+                        step++;
+                        stays.Add(window.Editve_miesiac_do_Miesiac.ContainsFocus);
+                        Type(window.Editve_miesiac_do_Miesiac, "3");
+                        Key(window, System.Windows.Forms.Keys.Enter);
+                    }
+                    else if (step == 2 && window.Editve_Dokumenty.ContainsFocus)
+                    {
+                        step++;
+                        Type(window.Editve_Dokumenty, "Q");
+                        Key(window, System.Windows.Forms.Keys.Enter);
+                    }
+                    else if (step == 3 && seen.Count == 2)
+                    {
+                        step++;
+                        stays.Add(window.Editve_Dokumenty.ContainsFocus);
+                        Type(window.Editve_Dokumenty, "P");
+                        Click(window.ButtonOK);
+                    }
+                    return false;
+                }, seen);
+
+                string[] lines = printed.Split('\n');
+                Assert.Equal(new[] { "Nieprawidłowy przedział miesięcy ...", "Nieprawidłowy rodzaj dokumentów ..." }, seen);
+                Assert.Equal(new[] { true, true }, stays);
+                Assert.Contains(lines, l => l.Contains("Dokumenty potwierdzone niezaksięgowane"));
+                Assert.Matches(@"501-02\s+7,00\s*$", lines.Single(l => l.Contains("501-02")));
+                Assert.DoesNotContain(lines, l => l.Contains("501/0001") || l.Contains("501-01"));
+                Assert.Matches(@"Suma bilansowa\s+7,00\s+7,00", lines.Single(l => l.Contains("Suma bilansowa")));
+            }
+            finally
+            {
+                KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                Sql("EMATSQL", "DELETE FROM ntpkkon");
+            }
         }
 
         /// <summary>

@@ -1,8 +1,8 @@
 // Written from its callers (no file held it): the documents' pass of one month (RM_Dokoper runs it once per month from
 // ve_miesiac_od to ve_miesiac_do, with the month's first day in v_data). For every document (Dokoper) of that year and
 // month whose kind (SDok, under tableSDokLink17) is one of usage (Zuz, as Rozlicz_zuzycia_material_NTPK takes them) and
-// that the main's ve_Dokumenty chooses (W all, Z posted to the cards = PrzeTran, P confirmed, N neither confirmed nor
-// accepted, as Rozlicz_zuzycia_material_NTPK's DokOper_ROB filters them):
+// that the main's ve_Dokumenty chooses (W all, Z posted to the cards = PrzeTran, P confirmed and not yet posted, N neither
+// confirmed nor accepted, as Rozlicz_zuzycia_material_NTPK's DokOper_ROB filters them):
 // v_SUMA_dok starts at 0, TRAN adds the document's lines (signed by the kind's Rozch) and LW adds the sum to the
 // WN side of its MPK account in ROB_PK and to Drukuj's v_SUMA_do_MA. The members are those TRAN and LW read.
 using System.Data;
@@ -83,7 +83,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			string rodzaj = parent.parent.parent.ve_Dokumenty;
 			if (Strings.StrEquals(rodzaj, "W")) { return true; }
 			if (Strings.StrEquals(rodzaj, "Z")) { return tableDokoper.PrzeTran.Tak_Nie_P; }
-			if (Strings.StrEquals(rodzaj, "P")) { return tableDokoper.Potw.Tak_Nie_P; }
+			if (Strings.StrEquals(rodzaj, "P")) { return tableDokoper.Potw.Tak_Nie_P && !tableDokoper.PrzeTran.Tak_Nie_P; }
 			return Strings.StrEquals(rodzaj, "N") && !tableDokoper.Potw.Tak_Nie_P && !tableDokoper.Akcept.Tak_Nie_P;
 		}
 

@@ -262,8 +262,9 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 						vs_Plik_rob_wydr.Pelny_plik = ProgLewy_margines_na_wydruku_PROC.PRET_Plik_ROB_WYDRUKU.Pelny_plik;
 					}
 					if (parent.v_Nowa_NTPK) {
+						// The account stands at column 7, after the line's "L.p." (Report_Wydruk_Pozycja_3).
 						ProgWymianaKontWydruk_NTPK_PROC = ClassRepository.Repository.Provide<IWymianaKontWydruk_NTPK_PROC>(this);
-						ProgWymianaKontWydruk_NTPK_PROC.Run(vs_Plik_rob_wydr.Pelny_plik, 1, 0, true);
+						ProgWymianaKontWydruk_NTPK_PROC.Run(vs_Plik_rob_wydr.Pelny_plik, 7, 0, true);
 						vs_Plik_rob_wydr.Pelny_plik = ProgWymianaKontWydruk_NTPK_PROC.P_Plik_wydruku.Pelny_plik;
 					}
 					ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);

@@ -81,6 +81,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
         public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
         public IiKasuj_ROB ProgiKasuj_ROB;
         public IiNacisnij_klawisz ProgiNacisnij_klawisz;
+        public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
         private IContainer components;
         public WideLabel LabelRok;
         public NumberEditor Editve_Rok_Rok;
@@ -354,6 +355,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
             if (ProgiNazwa_ROB_losowy != null) ProgiNazwa_ROB_losowy.Terminate();
             if (ProgiKasuj_ROB != null) ProgiKasuj_ROB.Terminate();
             if (ProgiNacisnij_klawisz != null) ProgiNacisnij_klawisz.Terminate();
+            if (ProgiKomunikatVerify_PROC != null) ProgiKomunikatVerify_PROC.Terminate();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
             CloseForm();
@@ -453,12 +455,29 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 
         public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
         {
+            // As the twin's window: leaving forward (not by Esc) a reversed month range or a kind of documents other than
+            // W, Z, P and N is refused, and the cursor stays on the field.
+            if (tabIndex == Editve_miesiac_do_Miesiac.TabIndex + 1 && direction && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && ve_miesiac_od.Miesiac > ve_miesiac_do.Miesiac)
+                return Refuse("Nieprawidłowy przedział miesięcy ...", Editve_miesiac_do_Miesiac);
+            if (tabIndex == Editve_Dokumenty.TabIndex + 1 && direction && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")
+                && !Strings.StrEquals(ve_Dokumenty, "W") && !Strings.StrEquals(ve_Dokumenty, "Z") && !Strings.StrEquals(ve_Dokumenty, "P") && !Strings.StrEquals(ve_Dokumenty, "N"))
+                return Refuse("Nieprawidłowy rodzaj dokumentów ...", Editve_Dokumenty);
             if (tabIndex == recordFinalizeControl.TabIndex)
             {
                 PerformGUI(0, true, true);
                 SelectNextControl(this, true, true, true, true);
             }
             return true;
+        }
+
+        private bool Refuse(string message, Control field)
+        {
+            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+            ProgiKomunikatVerify_PROC.Run(message);
+            ProcessKeys(true);
+            FormStack.Stack.MainHandlers.SetStatusMessage(message);
+            Runtime.Focus(field);
+            return false;
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
