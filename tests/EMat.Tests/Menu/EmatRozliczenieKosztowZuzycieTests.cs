@@ -35,7 +35,8 @@ namespace EMat.Tests.Menu
         /// and PZ 7 (no consumption), and plant 3's RW 7 with a line of 50,00; the operator types plant 1, chooses all
         /// documents and the key, confirms and prints to a file: the plant is taken, and plant 1's three consumption lines
         /// are printed, 9,00 in all, under the document's line with its symbol (RW, plant / store 001/02) where the key
-        /// groups by document.
+        /// groups by document. By order (Z) the order's total follows its three lines, and each line's two accounts, its own
+        /// 501-0001-1 and the store's 310-0002-3 of its kind of item, are printed as the new chart's 501-01 and 310-03.
         /// </summary>
         [Theory]
         [InlineData("A", "WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026", false)]
@@ -52,8 +53,12 @@ namespace EMat.Tests.Menu
             new TableSDok().CreateTable();
             new TableFenteren().CreateTable();
             new TableSRoAsM().CreateTable();
-            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm" })
+            new TableNTpkKonwersja().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm", "ntpkkon" })
                 Sql("EMATSQL", "DELETE FROM " + table);
+            Row("EMATSQL", "sroasm", "SyZak", 1, "SyMag", 2, "RoAs", "M", "Konto1", 310, "Konto2", 2, "Konto3", 3);
+            Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 1, "Konto", "501-01");
+            Row("EMATSQL", "ntpkkon", "Sbs", 2, "Anal", 3, "Konto", "310-03");
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
             settings.Miesiac = 3;
@@ -108,6 +113,10 @@ namespace EMat.Tests.Menu
                 line.CenaEw.Cena = l.Item4;
                 line.WarEw.wartosc = l.Item4;
                 line.DzWyst = new DateTime(2026, 3, 10);
+                line.RoAs.SY_RD_asortymentu_Z = "M";
+                line.Konto1.Konto_synt_ = 501;
+                line.Konto2.Konto_subs_ = 1;
+                line.Konto3.Konto_anal_ = 1;
                 line.Insert();
             }
 
@@ -143,13 +152,20 @@ namespace EMat.Tests.Menu
             }, seen);
 
             var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
-            Assert.Contains(lines, l => l.Contains(title));
+            // The new chart's wider accounts widen each line at its account columns, the title's blanks among them.
+            Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.Replace(l, " +", " ").Contains(title));
             Assert.Contains(lines, l => l.Contains("Zakład: 001 ZAKLAD NR1"));
             Assert.Equal(3, lines.Count(l => l.Contains("10/03/2026") && !l.Contains("RW  001/02")));
             Assert.Contains(lines, l => l.Contains("wydruk") && l.EndsWith("9,00"));
             Assert.DoesNotContain(lines, l => l.Contains("50,00"));
             if (groupsByDocument)
                 Assert.Contains(lines, l => l.Contains("RW  001/02 10/03/2026"));
+            if (key == "Z")
+            {
+                Assert.Contains(lines, l => l.Contains("Razem zlecenie") && l.EndsWith("9,00"));
+                Assert.Equal(3, lines.Count(l => System.Text.RegularExpressions.Regex.IsMatch(l, @" 501-01 +310-03 ")));
+                Assert.DoesNotContain(lines, l => l.Contains("/0001/") || l.Contains("/0002/"));
+            }
         }
     }
 }

@@ -12,7 +12,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 	/// <summary>
 	/// The lines (TRAN) of the document Symbol_Zlec has just printed: one line each, with its
 	/// receipt or issue value by the sign of the document symbol (Przych/Rozch of SDok), added to
-	/// the order's, the page's and the printout's totals. Written after the twin
+	/// the order's, the page's and the printout's totals and counted in the order's v_il_poz (its
+	/// "Razem zlecenie" prints where it holds more than one line). Written after the twin
 	/// Dziennik_glowny_PROG's Dowod_z_Tran_1, with this journal's totals and working table.
 	/// </summary>
 	public class Dowod_z_Tran_1
@@ -274,6 +275,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				Language.Str(parent.parent.parent.ve_Druk_NaMat.Tak_Nie_P ? tableFenterenLink18.NaMat.NZ_asortymentu : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 			}, new object[0], new object[0]);
 			parent.V_Nr_linii = parent.V_Nr_linii + 1;
+			parent.v_il_poz = parent.v_il_poz + 1;
 			parent.v_Przych_zlecenie.wartosc = parent.v_Przych_zlecenie.wartosc + v_pom_przychody.wartosc;
 			parent.v_przych_strona.wartosc = parent.v_przych_strona.wartosc + v_pom_przychody.wartosc;
 			parent.v_przych_wydr.wartosc = parent.v_przych_wydr.wartosc + v_pom_przychody.wartosc;

@@ -55,9 +55,10 @@ namespace EMat.WymianaKontWydruk_NTPK_PROC
                     this.TaskZmiana_Konta.Run(this.parent.P_Konto1 + this.parent.v_LewyMargines, this.parent.v_DOD_Konto, false);
                     if (this.parent.P_Konto2 != 0)
                     {
-                        // The second column stands further right by the width the first change added.
+                        // The second column stands further right by the width the first change added, which the
+                        // program's start has already added to P_Konto2.
                         this.TaskZmiana_Konta = Zmiana_Konta.Provide(this);
-                        this.TaskZmiana_Konta.Run(this.parent.P_Konto2 + this.parent.v_DOD_Konto + this.parent.v_LewyMargines, this.parent.v_DOD_Konto, false);
+                        this.TaskZmiana_Konta.Run(this.parent.P_Konto2 + this.parent.v_LewyMargines, this.parent.v_DOD_Konto, false);
                     }
                 }
                 wynik.Add(this.v_Linia.TrimEnd());
