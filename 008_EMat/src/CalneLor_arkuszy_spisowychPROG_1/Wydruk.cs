@@ -282,11 +282,25 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                 person,
                 Language.Str(tableInWyp.NrArk.SY_zakladu_Z, "##P0Z0"),
                 Language.Str(parent.tableNagInWyp.DzInwR, "DD/MM/YYYYZ") }, new object[0], new object[0]);
-            // The column heading: the program's heading lines (v_Linia_wydruk_1..4), as the page-start task repeats them.
-            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_1), new object[] { Strings.STrim(Program.v_Linia_wydruk_1) }, new object[0], new object[0]);
-            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_2), new object[] { Strings.STrim(Program.v_Linia_wydruk_2) }, new object[0], new object[0]);
-            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_3), new object[] { Strings.STrim(Program.v_Linia_wydruk_3) }, new object[0], new object[0]);
-            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_4), new object[] { Strings.STrim(Program.v_Linia_wydruk_4) }, new object[0], new object[0]);
+            // The column heading of the columns printed (price, book stock), as the material twin chooses it. Its first four
+            // lines are kept in the program's heading lines (v_Linia_wydruk_1..4, read back by the DYNAMIC_NAGL layouts from
+            // a work file beside the print): the page-start task repeats them, and the fourth rules off each position.
+            Type naglowek = Program.ve_pom_Druk_cene ? (Program.ve_Druk_stan_ksieg ? typeof(Report_Wydruk_Pocz_str_1_ILO_CEN_1) : typeof(Report_Wydruk_Pocz_str_1_CEN_1))
+                : (Program.ve_Druk_stan_ksieg ? typeof(Report_Wydruk_Pocz_str_1_ILO_1) : typeof(Report_Wydruk_Pocz_str_1_31));
+            string znak = Language.Str(parent.v_Znak_Plus, "U");
+            object[] znaki = new object[] { znak, znak, znak, znak, znak, znak, znak, znak };
+            IOWydruk.Append(naglowek, znaki, new object[0], new object[0]);
+            string plik = Strings.STrim(Program.vs_Plik_ROB_Wydr.Pelny_plik) + ".NAG";
+            TextOutputEngine zapis = new TextOutputEngine(this, plik);
+            zapis.Append(naglowek, znaki, new object[0], new object[0]);
+            zapis.Generate();
+            TextInputEngine odczyt = new TextInputEngine(this, plik);
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_1(this));
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_2(this));
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_3(this));
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_4(this));
+            odczyt.Close();
+            Files.Delete(plik);
             vs_pocz_str = true;
             ProcessKeys(true);
         }

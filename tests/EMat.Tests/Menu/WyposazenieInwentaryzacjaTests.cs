@@ -102,6 +102,11 @@ namespace EMat.Tests.Menu
                 Assert.Contains("WIERTARKA", printed);
                 Assert.Contains("KRZESLO", printed);
                 Assert.DoesNotContain("BIURKO", printed);
+                // The column heading of the price and book stock printed (as the window defaults them), and its rule under
+                // the heading and between the positions underlined.
+                string[] lines = printed.Split('\n');
+                Assert.Contains(lines, l => l.Contains("S y m b o l") && l.Contains("C e n a") && l.Contains("S t a n"));
+                Assert.Equal(2, lines.Count(l => l.StartsWith("–““““““”")));
             }
             finally
             {
