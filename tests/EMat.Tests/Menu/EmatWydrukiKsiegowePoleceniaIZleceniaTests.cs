@@ -137,6 +137,27 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Kartoteka zleceń - Narastaj. with "Eksport do tekstu" ticked: the order's two lines (OrdersIssue and IDX-Y, PILA, 1 × 30,00)
+        /// exported alone, each with its order's number: no titles, column or order headings, order total or whole total.
+        /// </summary>
+        [Fact]
+        public void KartotekaZlecenNarastajacoExportsTheOrdersLinesAlone()
+        {
+            OrdersIssue();
+            Row("EMATSQL", "fenteren", "FenviVo", "IDX-Y", "NaMat", "PILA", "Jemi1", "SZT");
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 15, "LpDow", 2, "FenviVo", "IDX-Y",
+                "Ilo", 1m, "CenaEw", 30m, "WarEw", 30m, "DzWyst", new DateTime(2031, 6, 10), "DzReal", new DateTime(2031, 6, 10));
+
+            string printed = PrintOf<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_",
+                w => Tick(w, "CheckBoxVE_Do_tekstu_Tak_Nie_P", true));
+
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).Where(l => l.Trim().Length > 0).ToList();
+            Assert.Equal(2, lines.Count);
+            Assert.Matches(@"IDX-Y\s+PILA\s+SZT\s+1,000\s+30,00\s+30,00\s+ZL-7$", lines[0]);
+            Assert.Matches(@"IDX-Z\s+MLOTEK\s+SZT\s+2,000\s+30,00\s+60,00\s+ZL-7$", lines[1]);
+        }
+
+        /// <summary>
         /// Zlecenia > Syntet. zestawienie zleceń, and Obsługa zbiorów > Kartoteki > Kartoteka zleceń > Syntet. zestawienie zleceń, which
         /// starts the same program: under the older chart of accounts, the order's cost card (100,00 at the year's start) and its issue
         /// (OrdersIssue), printed with the window's ranges.

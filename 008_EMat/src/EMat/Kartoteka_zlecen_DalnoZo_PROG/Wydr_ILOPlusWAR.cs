@@ -839,7 +839,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 			parent.vs_Nr_linii = parent.vs_Dl_nagl_wydr + 15;
 			parent.vs_Nr_strony = 1;
 			vs_pocz_str = true;
-			{
+			// With "Eksport do tekstu" the file holds the lines alone: no headings or titles (as Wydr_WAR).
+			if (! parent.parent.VE_Do_tekstu.Tak_Nie_P) {
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Naglowek_1),
 					new object[] {
 						KMPRuntime.Lang.Language.Str(parent.v_Nagl1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -924,8 +925,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 						KMPRuntime.Lang.Language.Str(parent.parent.ve_Rok.Rok, "####") },
 					new object[] { KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyGrup_Zlec_.SY_GR_asortymentu_Z, "UUUUUU") },
 					new object[0] );
-				executionControl.BindControls = true;
 			}
+			executionControl.BindControls = true;
 		}
 
 		/// <summary>
@@ -944,8 +945,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 			parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_EMAT_PROC.RET_Linia_1;
 			ProcessKeys( true );
 
-			// The closing block reserves four free lines before it is printed.
-			if (parent.vs_Nr_linii + 4 > parent.vs_Dlug_strony.DL_strony_wydruku) {
+			// The closing block reserves four free lines before it is printed; an export has neither.
+			if (parent.vs_Nr_linii + 4 > parent.vs_Dlug_strony.DL_strony_wydruku && ! parent.parent.VE_Do_tekstu.Tak_Nie_P) {
 				TaskPoczatek_strony = Poczatek_strony.Provide( this );
 				TaskPoczatek_strony.Run();
 				ProcessKeys( true );
@@ -953,7 +954,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 			// On a normal end, the grand total (whole-print opening plus year-to-date value) prints between two rule lines in the value column.
 			// Exactly one of the two closing blocks prints, chosen by the Esc flag.
 			if (! parent.vs_Nacisnieto_ESC.Tak_Nie_P) {
-			{
+			if (! parent.parent.VE_Do_tekstu.Tak_Nie_P) {
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Koniec_wydruku_1),
 					new object[] {
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť", parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -997,8 +998,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 		public virtual void ChangeFinalize_field_SyZlecSUFIX()
 		{
 			// An order with a single position gets no subtotal, because that subtotal would equal
-			// the position itself.
-			if (v_il_poz > 1) {
+			// the position itself; an export gets none.
+			if (v_il_poz > 1 && ! parent.parent.VE_Do_tekstu.Tak_Nie_P) {
 				// Clearing vs_pocz_str here gives the next order a separator line.
 				vs_pocz_str = false;
 				// The subtotal reserves two free lines before it is printed.
@@ -1031,7 +1032,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 					// The first printed position of an order also prints the order header.
 					// v_il_poz is zeroed by ChangeInitialize_field_SyZlecPREFIX at each order
 					// change, so this fires once per order.
-					bool test_0 = v_il_poz == 0;
+					bool test_0 = v_il_poz == 0 && ! parent.parent.VE_Do_tekstu.Tak_Nie_P;
 					if (test_0) {
 						// Three lines are reserved here: the separator, the order header and the
 						// first position, so a header is never left alone at the foot of a page.
@@ -1072,8 +1073,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 					}
 				}
 				// Each position needs two free lines. Example: on a 60-line page with the counter
-				// at 59, 59 + 2 = 61 > 60, so the page breaks before the position.
-				if (parent.vs_Nr_linii + 2 > parent.vs_Dlug_strony.DL_strony_wydruku) {
+				// at 59, 59 + 2 = 61 > 60, so the page breaks before the position. An export has no pages.
+				if (parent.vs_Nr_linii + 2 > parent.vs_Dlug_strony.DL_strony_wydruku && ! parent.parent.VE_Do_tekstu.Tak_Nie_P) {
 					TaskPoczatek_strony = Poczatek_strony.Provide( this );
 					TaskPoczatek_strony.Run();
 					ProcessKeys( true );
