@@ -23,7 +23,7 @@ namespace EMat.Tests.Menu
         [Theory]
         [InlineData("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_miesiaca")]
         [InlineData("mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_miesiaca")]
-        public void ZamkniecieMiesiacaRefusesOnceDecemberIsClosed(string entry)
+        public void ZamkniecieMiesiacaSpeaksOfTheMonthAndRefusesOnceDecemberIsClosed(string entry)
         {
             SignIn("EM: Zamkniecie miesiąca");
             string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
@@ -41,8 +41,20 @@ namespace EMat.Tests.Menu
                 adm.KWydruki = folder;
                 adm.Insert();
 
-                var seen = Job<EMat.Zamkniecie_miesiaca_PROG.Zamkniecie>(entry, question => false);
+                string shown = null;
+                var seen = new List<string>();
+                Assert.False(MenuJob.Click(entry, () =>
+                {
+                    // The window stands behind the message that its task shows.
+                    var window = System.Windows.Forms.Application.OpenForms.OfType<EMat.Zamkniecie_miesiaca_PROG.Zamkniecie>().FirstOrDefault();
+                    if (window != null && Message() != null)
+                        shown = window.Text + " | " + window.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.Text + " " + window.Editparent_tableParEmatLink0_Rok_Rok_1.Value
+                            + " | " + window.Labelw_bilans_otwarcia_roku_jalbetowego.Text + " " + window.EditEmpty_Name.Value;
+                    return DecideBy(seen, question => false) | Read(seen) && false;
+                }));
                 Assert.Contains("Miesiąc 12-sty został już zamknięty.\nNależy zamknąć ROK.", seen);
+                // The window speaks of the month: the one closed (13, December's close done) and the one it opens.
+                Assert.Equal("ZAMKNIĘCIE   M I E S I Ą C A | Funkcja ta przekształci bilans zamknięcia miesiąca 13 | w bilans otwarcia miesiąca 14", shown);
 
                 // The period does not move: the parameters still name month 13 of 2031.
                 Assert.Equal(new[] { "2031,13" }, Listed("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));

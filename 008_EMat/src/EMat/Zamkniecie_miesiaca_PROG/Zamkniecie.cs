@@ -1227,16 +1227,17 @@ namespace EMat.Zamkniecie_miesiaca_PROG {
       _tmp_parent_tableParEmatLink0_Rok_Rok = parent.tableParEmatLink0.Rok.Rok;
       Editparent_tableParEmatLink0_Rok_Rok.SetValueIfDifferent(_tmp_parent_tableParEmatLink0_Rok_Rok);}
       // Wiązanie szablonu wyrażenia Editparent_tableParEmatLink0_Rok_Rok_1_Value
-      //      Wiązanie wykonane dla szablonu wyrażenie: parent.tableParEmatLink0.Rok.Rok,   Typ danych: Integer
+      //      Wiązanie wykonane dla szablonu wyrażenie: parent.tableParEmatLink0.Miesiac,   Typ danych: Integer
       Editparent_tableParEmatLink0_Rok_Rok_1.ReadOnly = executionControl.IsSelectMode;
       {decimal _tmp_parent_tableParEmatLink0_Rok_Rok_1;
-      _tmp_parent_tableParEmatLink0_Rok_Rok_1 = parent.tableParEmatLink0.Rok.Rok;
+      // Shows the month closed, the one named in the closing-balance label.
+      _tmp_parent_tableParEmatLink0_Rok_Rok_1 = parent.tableParEmatLink0.Miesiac;
       Editparent_tableParEmatLink0_Rok_Rok_1.SetValueIfDifferent(_tmp_parent_tableParEmatLink0_Rok_Rok_1);}
       // Wiązanie szablonu wyrażenia EditEmpty_Name_Value
-      //      Wiązanie wykonane dla szablonu wyrażenie: parent.tableParEmatLink0.Rok.Rok + 1,   Typ danych: Integer
+      //      Wiązanie wykonane dla szablonu wyrażenie: parent.tableParEmatLink0.Miesiac + 1,   Typ danych: Integer
       {decimal _tmp_EditEmpty_Name;
-      // Shows the year after Rok, the one named in the opening-balance label.
-      _tmp_EditEmpty_Name = parent.tableParEmatLink0.Rok.Rok + 1;
+      // Shows the month after it, the one named in the opening-balance label.
+      _tmp_EditEmpty_Name = parent.tableParEmatLink0.Miesiac + 1;
       EditEmpty_Name.SetValueIfDifferent(_tmp_EditEmpty_Name);}
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
     }
@@ -1672,7 +1673,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG {
       this.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.Size = new System.Drawing.Size(348, 21);
       this.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.TabIndex = 0;
       this.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.TabStop = false;
-      this.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.Text = "Funkcja ta przekształci bilans zamknięcia roku jalbetowego";
+      this.LabelFunkcja_ta_przeksztalci_bilans_zamkniecia_roku_obr.Text = "Funkcja ta przekształci bilans zamknięcia miesiąca";
       
 		// 
 		// Editparent_tableParEmatLink0_Rok_Rok_1
@@ -1714,7 +1715,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG {
       this.Labelw_bilans_otwarcia_roku_jalbetowego.Size = new System.Drawing.Size(204, 21);
       this.Labelw_bilans_otwarcia_roku_jalbetowego.TabIndex = 0;
       this.Labelw_bilans_otwarcia_roku_jalbetowego.TabStop = false;
-      this.Labelw_bilans_otwarcia_roku_jalbetowego.Text = "w bilans otwarcia roku jalbetowego";
+      this.Labelw_bilans_otwarcia_roku_jalbetowego.Text = "w bilans otwarcia miesiąca";
       
 		// 
 		// EditEmpty_Name
@@ -1859,7 +1860,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG {
       this.Name = "Zamkniecie";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-      this.Text = "ZAMKNIĘCIE   R O K U";
+      this.Text = "ZAMKNIĘCIE   M I E S I Ą C A";
       this.Click += new System.EventHandler(this.Zamkniecie_Click);
       this.Shown += new System.EventHandler(this.Zamkniecie_Shown);
       this.ResumeLayout(false);
