@@ -66,6 +66,27 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Polecenia księgowania and Polecenia księg. wg zleceń of the one plant, April 2031: the operator chooses the documents
+        /// "Niepotwierdzone zadysponowane" and confirms; the print is headed with that choice.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksiegowania", "Polecenia_ksiegowania_PROG")]
+        [InlineData("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_wg_zlecen", "Polecenia_ksieg_wg_zlec_PROG")]
+        public void PoleceniaKsiegowaniaHeadTheUnconfirmedDocuments(string entry, string program)
+        {
+            OnePlant(4);
+
+            string printed = PrintedBy(entry, () => ConfirmSettled(program, window => Later(window, () =>
+            {
+                var choice = window.Controls.Find("RadioPanelve_Dokumenty", true).Single().Controls.OfType<System.Windows.Forms.RadioButton>().Single(b => b.Text.StartsWith("Niepotwierdzone"));
+                choice.Focus();
+                choice.PerformClick();
+            })));
+
+            Assert.Contains("Dokumenty zadysponowane niepotwierdzone", printed);
+        }
+
         [Fact]
         public void KartotekaZlecenNarastajacoOpensOnTheParameterPeriodAndTheOnePlantWithItsName()
         {

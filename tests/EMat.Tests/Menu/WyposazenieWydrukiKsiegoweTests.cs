@@ -42,6 +42,28 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Polecenia księgowania wyposaż of the one plant 7, April 2031: the operator chooses the documents "Niepotwierdzone
+        /// zadysponowane" and confirms; the print is headed with that choice.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegowaniaWyposazHeadTheUnconfirmedDocuments()
+        {
+            WorkingMonth(2031, 4);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 7);
+
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Polecenia_ksiegowania_wyposaz", () => ConfirmSettled("Polecenia_ksieg_wyposaz_PROG",
+                window => Later(window, () =>
+                {
+                    var choice = window.Controls.Find("RadioPanelve_Dokumenty", true).Single().Controls.OfType<System.Windows.Forms.RadioButton>().Single(b => b.Text.StartsWith("Niepotwierdzone"));
+                    choice.Focus();
+                    choice.PerformClick();
+                })));
+
+            Assert.Contains("Dokumenty zadysponowane niepotwierdzone", printed);
+        }
+
         [Fact]
         public void ObrotyIStanyWyposazeniaOpenWithTheOnePlantTheItemRangeAndTheReportChoices()
         {

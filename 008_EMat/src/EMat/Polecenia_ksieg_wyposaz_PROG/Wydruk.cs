@@ -1238,12 +1238,12 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
                         + (" do " + (Language.Str(this.parent.parent.ve_Zak_do.SY_zakladu_Z, "3P0Z0") 
                         + (", stanowiska " + (Language.Str(this.parent.parent.ve_Stn_od.Konto_anal_, "7P0Z0") 
                         + (" do " + Language.Str(this.parent.parent.ve_Stn_do.Konto_anal_, "7P0Z0")))))));
-            // The W, Z and P values of ve_Dokumenty each get a caption. Any other value prints
+            // The W, Z, P and N values of ve_Dokumenty each get a caption. Any other value prints
             // "????".
             this.parent.v_Nagl4.Linia_wydruku = ((Strings.StrEquals(this.parent.parent.ve_Dokumenty, "W") 
                         ? "Dla wszystkich dokumentów" : ("Dokumenty " + (Strings.StrEquals(this.parent.parent.ve_Dokumenty, "Z") 
                             ? "zaksięgowane na kartoteki" : (Strings.StrEquals(this.parent.parent.ve_Dokumenty, "P") 
-                                ? "potwierdzone niezaksięgowane" : (Strings.StrEquals(this.parent.parent.ve_Dokumenty, "P") ? "zadysponowane niepotwierdzone" : "????"))))));
+                                ? "potwierdzone niezaksięgowane" : (Strings.StrEquals(this.parent.parent.ve_Dokumenty, "N") ? "zadysponowane niepotwierdzone" : "????"))))));
             this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
             // Centering is relative to half the print width. Example: width 136 passes 68.
             this.ProgCentruj_tekst_PROC.Run(this.parent.v_Nagl1.Linia_wydruku, new System.Nullable<int>(((int)(Numbers.div(this.parent.vs_Szer_wydr, 2)))));

@@ -1025,8 +1025,8 @@ namespace EMat.Polecenia_ksiegowania_PROG
 			// appended. That block therefore shows the values returned by the header program, and
 			// everything printed later sees the report titles.
 			parent.v_Nagl3.Linia_wydruku = "Zakłady od " + Language.Str(parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + " do " + Language.Str(parent.parent.ve_SyZak_do.SY_zakladu_Z, "3P0Z0") + ", magazyny od " + Language.Str(parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + " do " + Language.Str(parent.parent.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
-			// W, Z and P select the document wording. Any other value prints "????".
-			parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty zadysponowane niepotwierdzone" : "????";
+			// W, Z, P and N select the document wording. Any other value prints "????".
+			parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.ve_Dokumenty, "N") ? "Dokumenty zadysponowane niepotwierdzone" : "????";
 			this.ProgCentruj_tekst_PROC = (ICentruj_tekst_PROC) ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
 			// The centring program gets half the print width, e.g. 40 for width 80. Its result
 			// replaces the header line.
