@@ -172,7 +172,19 @@ namespace CalneLor_kartoteki_magaz_PROG
 
                 if (Keyboard.IsEventKey(lastKey, EventDefs.EventClose))
                 {
-                    this.Terminate();
+                    // The close that OK queues ends the task only when RowFinalize passes the choices:
+                    // a refused one keeps the window on its fields, checked again at the next OK.
+                    this.RowFinalize();
+                    if (this.v_wybor_ok)
+                    {
+                        this.Terminate();
+                    }
+                    else
+                    {
+                        this.executionControl.FinalizeRecord = false;
+                        this.v_wybor_ok = true;
+                        this.v_bylo_ok = false;
+                    }
                     lastKey = null;
                 }
 

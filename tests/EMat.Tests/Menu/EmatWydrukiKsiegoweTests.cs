@@ -577,6 +577,46 @@ namespace EMat.Tests.Menu
             Assert.Equal("10,00 0,00 210,00", Figures(lines, "O g ó ł e m"));
         }
 
+        /// <summary>
+        /// Kartoteka magazynowa of the cards of Cards, March 2026 the parameters' month: the operator types the upper month 2 and
+        /// confirms; the refusal keeps the window on its fields and nothing is printed; he types 3 over it and confirms: the
+        /// period of March alone is printed.
+        /// </summary>
+        [Fact]
+        public void KartotekaMagazynowaRefusesAReversedPeriodAndPrintsTheRightOne()
+        {
+            string suffix = "_t33" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Operator.ProgramStart())
+                try
+                {
+                    Cards(suffix);
+                    var seen = new List<string>();
+                    int step = 0;
+
+                    string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Kartoteka_magazynowa", () =>
+                    {
+                        var window = MenuJob.Window<CalneLor_kartoteki_magaz_PROG.Wydruk_kartoteki_magaz_PROG>();
+                        if (window == null || step == 1 && seen.Count == 0 || !Operator.Loaded(window) || !Settled(window))
+                            return false;
+                        if (step < 2)
+                        {
+                            Type(window.Editv_DO_m_ca, step == 0 ? "2" : "3");
+                            Click(window.ButtonOK);
+                            step++;
+                        }
+                        return false;
+                    }, seen);
+
+                    Assert.Equal(new[] { "M-c i rok OD nie może być większy niż m-c i rok DO" }, seen);
+                    Assert.Matches(@"od 3\s+\(\s+Marzec\s+\) 2026r\. do: 3\s+\(\s+Marzec", printed);
+                    Assert.DoesNotContain("Luty", printed);
+                }
+                finally
+                {
+                    DropCards(suffix);
+                }
+        }
+
         /// <summary>The amounts of the printed line that holds the text: its last figures, after the card's price.</summary>
         internal static string Figures(string[] lines, string text)
         {
