@@ -214,12 +214,15 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Syntet.specyf.obrotów dokum. for March 2026, all stores of all plants (variant A) with the plants' totals: plant 1 receives
-        /// 100,00 in its store 2 and 20,00 in its store 3, plant 4 receives 7,00 and 1,00 in its stores of the same numbers; each
-        /// plant's receipts total its own stores', and the enterprise's all four.
+        /// Syntet.specyf.obrotów dokum. for March 2026, all stores of all plants (variant A), which offers the plants' and the
+        /// enterprise's totals ticked: plant 1 receives 100,00 in its store 2 and 20,00 in its store 3, plant 4 receives 7,00 and
+        /// 1,00 in its stores of the same numbers. With the enterprise's tick taken off each plant's receipts total its own
+        /// stores'; with the plants' tick taken off the enterprise's total all four.
         /// </summary>
-        [Fact]
-        public void SyntetSpecyfObrotowDokumTotalsEachPlantOverItsOwnStores()
+        [Theory]
+        [InlineData("CheckBoxve_sum_przeds", new[] { "120,00", "8,00" })]
+        [InlineData("CheckBoxve_sum_zakl", new[] { "128,00" })]
+        public void SyntetSpecyfObrotowDokumPrintsTheTotalsTicked(string untick, string[] totals)
         {
             using (ProgramStart())
             {
@@ -241,12 +244,14 @@ namespace EMat.Tests.Menu
                 string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>("mainMenuEntryEMAT_Analizy_Syntet_specyf_jalbetow_dokum_", w =>
                 {
                     w.ve_Rodzaj_wydr = "A";
-                    w.ve_sum_zakl = true;
                     w.ve_Miesiac_od.Miesiac = 3;
                     w.ve_Miesiac_do.Miesiac = 3;
+                    var box = (CheckBox)w.Controls.Find(untick, true).Single();
+                    box.Focus();
+                    box.Checked = false;
                 });
 
-                Assert.Equal(new[] { "120,00", "8,00", "128,00" }, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
+                Assert.Equal(totals, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
                     .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
             }
         }

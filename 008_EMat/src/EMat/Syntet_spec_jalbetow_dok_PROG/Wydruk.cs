@@ -1152,10 +1152,10 @@ public class Wydruk : Form
 		}
 		if (!parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P)
 		{
-			// The grand total is printed only for print type D, or for type A when totals per
-			// plant are asked for and more than one plant was printed. v_il_zak counts the plant
+			// The grand total is printed only for print type D, or for type A when the enterprise
+			// total is asked for and more than one plant was printed. v_il_zak counts the plant
 			// headers printed.
-			if (((Strings.StrEquals(parent.parent.parent.ve_Rodzaj_wydr, "D")) || ((Strings.StrEquals(parent.parent.parent.ve_Rodzaj_wydr, "A")) && ((parent.parent.parent.ve_sum_zakl) && (Numbers.Gt(v_il_zak, 1))))))
+			if (((Strings.StrEquals(parent.parent.parent.ve_Rodzaj_wydr, "D")) || ((Strings.StrEquals(parent.parent.parent.ve_Rodzaj_wydr, "A")) && ((parent.parent.parent.ve_sum_przeds) && (Numbers.Gt(v_il_zak, 1))))))
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Rozdziel_), new object[] { Language.Str(Strings.Repeat("ť", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				parent.parent.vs_Nr_linii = Numbers.Add(parent.parent.vs_Nr_linii, 1);
