@@ -25,14 +25,14 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        private static void Line(string document, int number, decimal value, int month = 3, int plant = 7, int post = 10)
+        private static void Line(string document, int number, decimal value, int month = 3, int plant = 7, int post = 10, int person = 5)
         {
             var line = new TableTranWyp();
             line.Rok.Rok = 2031;
             line.Mies = month;
             line.SyZak.SY_zakladu_Z = plant;
             line.SyStan.Konto_anal_ = post;
-            line.SyMOd.Konto_anal_ = 5;
+            line.SyMOd.Konto_anal_ = person;
             line.SyDok.SY_dokumentu_Z = document;
             line.NrDok.NR_dokumentu = number;
             line.FenviVo.SY_asortymentu_Z = "W-" + number;
@@ -45,7 +45,7 @@ namespace EMat.Tests.Menu
             header.Mies = month;
             header.SyZak.SY_zakladu_Z = plant;
             header.SyStan.Konto_anal_ = post;
-            header.SyMOd.Konto_anal_ = 5;
+            header.SyMOd.Konto_anal_ = person;
             header.SyDok.SY_dokumentu_Z = document;
             header.NrDok.NR_dokumentu = number;
             header.PrzeTran.Tak_Nie_P = true;
@@ -132,6 +132,34 @@ namespace EMat.Tests.Menu
 
                 Assert.Equal(new[] { "350,00", "8,00", "358,00" }, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
                     .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
+        /// <summary>
+        /// A chosen person (kind D): the operator types plant 7, post 10 and the person 8103, whose receipt ZW 5 of 60,00 is
+        /// printed without the other person's documents.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotDokumWypPrintsThePersonTyped()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
+            {
+                Documents();
+                Line("ZW", 5, 60m, person: 8103);
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
+                {
+                    var window = MenuJob.Window<EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG>();
+                    var kind = window?.RadioPanelve_Rodzaj_wydr.Controls.OfType<System.Windows.Forms.RadioButton>().Single(b => b.Text.StartsWith("D"));
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => Later(window, () => { kind.Focus(); kind.PerformClick(); }), () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "7"),
+                            () => Type(window.Editve_SyStan_od_Konto_anal_, "10"), () => Type(window.Editve_MatOdp_Konto_anal_, "8103"), () => Click(window.ButtonOK));
+                    return false;
+                });
+
+                Assert.Matches(@"ZW.*60,00", printed);
+                Assert.DoesNotContain("330,00", printed);
             }
         }
             /// <summary>

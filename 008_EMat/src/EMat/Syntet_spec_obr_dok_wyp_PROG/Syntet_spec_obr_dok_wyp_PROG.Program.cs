@@ -2283,7 +2283,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
             Editve_SyStan_od_Konto_anal_.ForeColor = SystemColors.WindowText;
             Editve_SyStan_od_Konto_anal_.HasPadding = true;
             Editve_SyStan_od_Konto_anal_.Location = new Point(236, 302);
-            Editve_SyStan_od_Konto_anal_.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
+            Editve_SyStan_od_Konto_anal_.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             Editve_SyStan_od_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             Editve_SyStan_od_Konto_anal_.Name = "Editve_SyStan_od_Konto_anal_";
             Editve_SyStan_od_Konto_anal_.Size = new Size(28, 21);
@@ -2329,7 +2329,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
             Editve_MatOdp_Konto_anal_.ForeColor = SystemColors.WindowText;
             Editve_MatOdp_Konto_anal_.HasPadding = true;
             Editve_MatOdp_Konto_anal_.Location = new Point(236, 324);
-            Editve_MatOdp_Konto_anal_.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
+            Editve_MatOdp_Konto_anal_.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             Editve_MatOdp_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             Editve_MatOdp_Konto_anal_.Name = "Editve_MatOdp_Konto_anal_";
             Editve_MatOdp_Konto_anal_.Size = new Size(28, 21);
