@@ -389,6 +389,55 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "1,A-1,2,1", "1,A-2,0,0", "1,A-3,0,1", "2,A-1,0,0" }, cards);
         }
 
+        /// <summary>
+        /// Wyksięgowanie stanów magaz. of plant 4's store 1, whose cards A-1 (group G1) and A-2 (group G2) hold stock: the operator
+        /// unticks "Wszystkie asortymenty", types the items and the groups G1 to G3, the other issue PR number 7, OK and
+        /// yes: PR/7 takes A-1 alone, and A-2's card is not written off.
+        /// </summary>
+        [Fact]
+        public void WyksiegowanieStanowMagazWritesOffTheItemsOfItsRange()
+        {
+            SignIn("EM: Wyksieg.stan.magazynowych");
+            WorkingMonth(2031, 2);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 10, WFenviVo = 'UUUUUUUUUU'");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            new TableSDok().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'PR'");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 4");
+            Row("EMATSQL", "szakl", "SyZak", 4);
+            Row("EMATSQL", "smag", "SyZak", 4, "SyMag", 1);
+            Row("EMATSQL", "sdok", "SyDok", "PR", "Rozch", "+", "Poz", 1);
+            Row("EMATSQL", "sdokm", "SyZak", 4, "SyMag", 1, "SyDok", "PR");
+            Row("EMATSQL", "fenrarix", "SyZak", 4, "SyMag", 1, "FenviVo", "A-1", "SyGrup", "G1", "IBZOO", 2m, "WBZOO", 20m, "CenaEw", 10m);
+            Row("EMATSQL", "fenrarix", "SyZak", 4, "SyMag", 1, "FenviVo", "A-2", "SyGrup", "G2", "IBZOO", 3m, "WBZOO", 30m, "CenaEw", 10m);
+
+            // Each step waits until the window's own checks have ended.
+            var seen = JobWhen<EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksiegowanie_stanow_magaz_",
+                window => KMPRuntime.Flow.FormStack.Stack.Tasks.LastOrDefault() == window.executionControl, null, null,
+                window => Later(window, () => Type(window.Editv_SyMag_SY_magazynu_Z, "1")),
+                window => Later(window, () => { window.CheckBoxv_wszyst_asort_Tak_Nie_P.Focus(); window.CheckBoxv_wszyst_asort_Tak_Nie_P.Checked = false; }),
+                window => Later(window, () => Type(window.Editv_Asort_od, "A-1")), window => TabOut(window.Editv_Asort_od), window => TabOut(window.Editv_Asort_do),
+                window => Later(window, () => Type(window.Editv_SyGrup_od_SY_GR_asortymentu_Z, "G1")), window => TabOut(window.Editv_SyGrup_od_SY_GR_asortymentu_Z),
+                window => Later(window, () => Type(window.Editv_SyGrup_do_SY_GR_asortymentu_Z, "G3")), window => TabOut(window.Editv_SyGrup_do_SY_GR_asortymentu_Z),
+                window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "PR")), window => TabOut(window.Editv_SyDok_SY_dokumentu_Z),
+                window => Later(window, () => Type(window.Editv_NrDok_NR_dokumentu, "7")), window => TabOut(window.Editv_NrDok_NR_dokumentu),
+                window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });
+
+            var lines = Listed("EMATSQL", "SELECT FenviVo, Ilo, WarEw FROM tran WHERE SyZak = 4 AND SyDok = 'PR' AND NrDok = 7 ORDER BY LpDow");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IxvaRaR, Bylaoper FROM fenrarix WHERE SyZak = 4 ORDER BY FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 4");
+            Assert.Equal(new[] { "Wyksięgować stany magazynowe?" }, seen);
+            Assert.Equal(new[] { "A-1,2,20" }, lines);
+            Assert.Equal(new[] { "A-1,2,1", "A-2,0,0" }, cards);
+        }
+
         [Fact]
         public void WyksiegRoznicKartotMagazOpensWithTheOnePlantAndEveryWarehouse()
         {

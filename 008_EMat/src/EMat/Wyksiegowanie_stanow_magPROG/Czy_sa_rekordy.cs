@@ -133,9 +133,9 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 		{
 			tableFenrarix.SetFields("SyZak,SyMag,SyGrup,FenviVo,WyrCen,IBZOO,WBZOO");
 			tableFenrarix.CreateTable();
-			// A group bound is ignored when its option parameter is 1; the last clause keeps rows
-			// where either IBZOO or WBZOO is non-zero.
-			tableFenrarix.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((IBZOO <> 0) OR (WBZOO <> 0))");
+			// A group or item bound is ignored when its option parameter is 1; the last clause keeps
+			// rows where either IBZOO or WBZOO is non-zero.
+			tableFenrarix.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((IBZOO <> 0) OR (WBZOO <> 0))");
 			tableFenrarix.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarix.GetKey(Orders.PO_GRUPIE,true));
 			DataSourcetableFenrarix = tableFenrarix.GetSource();
 			if(DataSourcetableFenrarix != null)
@@ -150,6 +150,8 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 				// bounds is non-blank after trimming; otherwise CondValue removes the limit.
 				DataSourcetableFenrarix.AddOption("SyGrupMin",tableFenrarix.PrepareSyGrup(Language.CondValue(!(parent.parent.v_wszyst_asort_.Tak_Nie_P || Strings.StrEquals(Strings.STrim(parent.parent.v_SyGrup_od.SY_GR_asortymentu_Z) + Strings.STrim(parent.parent.v_SyGrup_do.SY_GR_asortymentu_Z),"")),parent.parent.v_SyGrup_od.SY_GR_asortymentu_Z)));
 				DataSourcetableFenrarix.AddOption("SyGrupMax",tableFenrarix.PrepareSyGrup(Language.CondValue(!(parent.parent.v_wszyst_asort_.Tak_Nie_P || Strings.StrEquals(Strings.STrim(parent.parent.v_SyGrup_od.SY_GR_asortymentu_Z) + Strings.STrim(parent.parent.v_SyGrup_do.SY_GR_asortymentu_Z),"")),parent.parent.v_SyGrup_do.SY_GR_asortymentu_Z)));
+				DataSourcetableFenrarix.AddOption("FenviVoMin",tableFenrarix.PrepareFenviVo(Language.CondValue(!(parent.parent.v_wszyst_asort_.Tak_Nie_P || Strings.StrEquals(Strings.STrim(parent.parent.v_Asort_od) + Strings.STrim(parent.parent.v_Asort_do),"")),parent.parent.v_Asort_od)));
+				DataSourcetableFenrarix.AddOption("FenviVoMax",tableFenrarix.PrepareFenviVo(Language.CondValue(!(parent.parent.v_wszyst_asort_.Tak_Nie_P || Strings.StrEquals(Strings.STrim(parent.parent.v_Asort_od) + Strings.STrim(parent.parent.v_Asort_do),"")),parent.parent.v_Asort_do)));
 				DataSourcetableFenrarix.InitSource();
 			}
 		}

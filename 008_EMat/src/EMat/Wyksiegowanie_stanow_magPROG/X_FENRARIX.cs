@@ -618,10 +618,10 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		{
 			tableFenrarix.SetFields( "SyZak,SyMag,FenviVo,WyrCen,SyGrup,IBZOO,WBZOO,CenaEw,IxvaRaR,IxvaRaP,Bylaoper" );
 			tableFenrarix.CreateTable();
-			// Rows are limited to the chosen plant and warehouse. Each group bound is skipped when
-			// its option parameter is 1. Items whose quantity and value are both zero never
+			// Rows are limited to the chosen plant and warehouse. Each group and item bound is skipped
+			// when its option parameter is 1. Items whose quantity and value are both zero never
 			// appear.
-			tableFenrarix.SetWhereFilter( "(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((IBZOO <> 0) OR (WBZOO <> 0))" );
+			tableFenrarix.SetWhereFilter( "(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((IBZOO <> 0) OR (WBZOO <> 0))" );
 			tableFenrarix.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarix.GetKey( 1, true ) );
 			DataSourcetableFenrarix = tableFenrarix.GetSource();
 			if( DataSourcetableFenrarix != null )
@@ -641,6 +641,14 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 					tableFenrarix.PrepareSyGrup(
 						Language.CondValue( ( !parent.parent.v_wszyst_asort_.Tak_Nie_P && (parent.parent.v_wszyst_asort_.Tak_Nie_P || !Strings.StrEquals( Strings.STrim( parent.parent.v_SyGrup_od.SY_GR_asortymentu_Z ) + Strings.STrim( parent.parent.v_SyGrup_do.SY_GR_asortymentu_Z ), "" )) ),
 						parent.parent.v_SyGrup_do.SY_GR_asortymentu_Z ) ) );
+				DataSourcetableFenrarix.AddOption( "FenviVoMin",
+					tableFenrarix.PrepareFenviVo(
+						Language.CondValue( !parent.parent.v_wszyst_asort_.Tak_Nie_P && !Strings.StrEquals( Strings.STrim( parent.parent.v_Asort_od ) + Strings.STrim( parent.parent.v_Asort_do ), "" ),
+						parent.parent.v_Asort_od ) ) );
+				DataSourcetableFenrarix.AddOption( "FenviVoMax",
+					tableFenrarix.PrepareFenviVo(
+						Language.CondValue( !parent.parent.v_wszyst_asort_.Tak_Nie_P && !Strings.StrEquals( Strings.STrim( parent.parent.v_Asort_od ) + Strings.STrim( parent.parent.v_Asort_do ), "" ),
+						parent.parent.v_Asort_do ) ) );
 				DataSourcetableFenrarix.InitSource();
 			}
 			tableFenterenLink13.SetFields( "FenviVo,WyrCen,RoAs" );
