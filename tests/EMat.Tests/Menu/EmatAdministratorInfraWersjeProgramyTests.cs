@@ -90,23 +90,29 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
             Assert.Equal(new[] { "W-1 WIERTARKA UDAROWA", "W-2 MINI WIERTARKA" }, listed);
         }
-            /// <summary>Tools > Kartoteka asort.(WYDR): the catalogue of items printed, each with its name and unit.</summary>
+
+        /// <summary>
+        /// Tools > Kartoteka asort.(WYDR): W-1 in SZT at its first price marker and in KPL at marker 1, and K-1 in KPL, none on a
+        /// card: the print lists the item that it deletes, W-1 of marker 1 (a unit other than its first marker's), and the
+        /// catalogue keeps the others.
+        /// </summary>
         [Fact]
-        public void KartotekaAsortWydrPrintsTheItemsOfTheCatalogue()
+        public void KartotekaAsortWydrListsTheItemsThatItDeletes()
         {
-            Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableSGrup), typeof(TableFenrarix), typeof(TableSRoAs));
+            string items = Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableSGrup), typeof(TableFenrarix), typeof(TableSRoAs))[1];
             var par = new TableParEmat();
             par.Rok.Rok = 2031;
             par.Miesiac = 3;
             // The symbol printed is cut to the parts' lengths.
             par.Dl1Czl = 3;
             par.Insert();
-            foreach (string[] i in new[] { new[] { "W-1", "WIERTARKA UDAROWA", "SZT" }, new[] { "K-1", "KRZESLO BIUROWE", "KPL" } })
+            foreach (var i in new[] { Tuple.Create("W-1", 0, "WIERTARKA UDAROWA", "SZT"), Tuple.Create("W-1", 1, "WIERTARKA AKUMULATOROWA", "KPL"), Tuple.Create("K-1", 0, "KRZESLO BIUROWE", "KPL") })
             {
                 var item = new TableFenteren();
-                item.FenviVo.SY_asortymentu_Z = i[0];
-                item.NaMat.NZ_asortymentu = i[1];
-                item.Jemi1.Jednostka_miary = i[2];
+                item.FenviVo.SY_asortymentu_Z = i.Item1;
+                item.WyrCen.wyroznik_ceny_Z = i.Item2;
+                item.NaMat.NZ_asortymentu = i.Item3;
+                item.Jemi1.Jednostka_miary = i.Item4;
                 item.Insert();
             }
 
@@ -118,8 +124,10 @@ namespace EMat.Tests.Menu
                 return false;
             });
 
-            Assert.Matches(@"1\s+K-1\s+KRZESLO BIUROWE\s+KPL", printed);
-            Assert.Matches(@"2\s+W-1\s+WIERTARKA UDAROWA\s+SZT", printed);
+            Assert.Matches(@"1\s+W-1\s+WIERTARKA AKUMULATOROWA\s+KPL", printed);
+            Assert.DoesNotContain("UDAROWA", printed);
+            Assert.DoesNotContain("KRZESLO", printed);
+            Assert.Equal(new[] { "K-1,0", "W-1,0" }, Listed("EMATSQL", "SELECT FenviVo, WyrCen FROM " + items + " ORDER BY FenviVo, WyrCen"));
         }
     }
 }

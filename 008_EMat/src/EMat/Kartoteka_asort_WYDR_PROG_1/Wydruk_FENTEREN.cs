@@ -891,9 +891,9 @@ namespace EMat.Kartoteka_asort_WYDR_PROG_1
                 ProcessKeys(true);
             }
             recordInitControl.Visible = false;
-            // The item block is appended, and Lp and the line counter advanced, when POM_JeMi holds
-            // the item's first unit (the symbol prefix has just set it).
-            if (Strings.StrEquals(POM_JeMi.Jednostka_miary, tableFenteren.Jemi1.Jednostka_miary))
+            // The item block is appended, and Lp and the line counter advanced, only when the unit
+            // differs from POM_JeMi, the unit of the item's first price marker.
+            if (!Strings.StrEquals(POM_JeMi.Jednostka_miary, tableFenteren.Jemi1.Jednostka_miary))
             {
                 V_Lp = V_Lp + (int)1;
                 IOWydruk.Append(typeof(Report_Wydruk_FENTEREN_Linia_dwuwiersz), new object[] {
