@@ -1173,7 +1173,8 @@ namespace CalneLor_FENRARIX_Arch_PROC
             // One pass over every archive row in key order. The loop stops when RowLoadData
             // returns false, at the end of the data or once the user has confirmed stopping with
             // Escape.
-            for (var row = 0; RowLoadData(row); row = (row + 1))
+            int row = 0;
+            for (var loaded = 0; RowLoadData(loaded); loaded = (loaded + 1))
             {
                 if (Range())
                 {
@@ -1219,12 +1220,13 @@ namespace CalneLor_FENRARIX_Arch_PROC
                         tableFenrarixLink9.Update();
                     }
                     executionControl.ApplicationEvents();
+                    row++;
                 }
             }
-            // CurrentDataRow holds the index that ended the loop, because RowLoadData stores it
-            // even when no row was found. It is above zero once the loop got past the first row,
-            // and only then is the last group closed.
-            if (executionControl.CurrentDataRow > 0)
+            // row counts the rows that passed Range(). It is above zero once a row was printed,
+            // and only then is the last group closed, on that row put back.
+            reflect.UndoRecordData();
+            if (row > 0)
             {
                 ChangeFinalize_field_SyMagSUFIX();
             }

@@ -728,6 +728,98 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dziennik główny under the new chart of accounts, option "Zaksięgowane" in journal order (L): plant 1's unposted RW 26 of
+        /// store 2 (journal number 0) is read first and left out, as is PZ 23 of store 1 (number 3, of 20.03), read last, past the
+        /// dates 01.03-15.03 that the operator types: the print opens with PZ 20's line (store 1, 20,00), not with a subtotal, and
+        /// closes store 1's group under its own label before RW 22 (store 2, 5,00), and store 2's and the plant's at the end.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyLeavesOutTheFirstAndLastRowsOfOtherOptionsWithoutSubtotalsOfTheirOwn()
+        {
+            string[] tables = { "paremat", "szakl", "smag", "sdok", "fenteren", "dokoper", "tran", "ntpkkon" };
+            using (Operator.ProgramStart())
+                try
+                {
+                    Operator.NewChartOfAccounts();
+                    new ViewMagicTPK().CreateTable();
+                    new TableParEmat().CreateTable();
+                    new TableSZakl().CreateTable();
+                    new TableSMag().CreateTable();
+                    new TableSDok().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    new TableNTpkKonwersja().CreateTable();
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+                    Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+                    Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3);
+                    Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+                    foreach (int store in new[] { 1, 2 })
+                        Row("EMATSQL", "smag", "SyZak", 1, "SyMag", store, "NaMag", "MAGAZYN NR" + store);
+                    Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+                    Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+");
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "SRUBA");
+                    Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+                    Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", "300-01", "NzKonta", "KONTO 300-01", "Ksiegowalny", 1);
+                    Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 1, "Konto", "300-01");
+                    foreach (var d in new[] { new { Store = 2, Kind = "RW", Nr = 26, Lp = 0, Day = 11, Posted = false, Value = 7m },
+                        new { Store = 1, Kind = "PZ", Nr = 20, Lp = 1, Day = 10, Posted = true, Value = 20m },
+                        new { Store = 2, Kind = "RW", Nr = 22, Lp = 2, Day = 12, Posted = true, Value = 5m },
+                        new { Store = 1, Kind = "PZ", Nr = 23, Lp = 3, Day = 20, Posted = true, Value = 30m } })
+                    {
+                        Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", d.Store, "SyDok", d.Kind, "NrDok", d.Nr,
+                            "DzWyst", new DateTime(2026, 3, d.Day), "DzReal", new DateTime(2026, 3, d.Day), "Treść", "DOKUMENT", "Potw", 1, "PrzeTran", d.Posted);
+                        Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", d.Store, "SyDok", d.Kind, "NrDok", d.Nr, "LpDz", d.Lp, "LpDow", 1,
+                            "DzWyst", new DateTime(2026, 3, d.Day), "FenviVo", "A-1", "Ilo", 1m, "CenaEw", d.Value, "WarEw", d.Value, "Konto1", 300, "Konto2", 1, "Konto3", 1);
+                    }
+
+                    int step = 0;
+                    var seen = new List<string>();
+                    string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () =>
+                    {
+                        var journal = MenuJob.Window<EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL>();
+                        if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                        {
+                            step++;
+                            Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                            Key(journal, Keys.Enter);
+                        }
+                        else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                        {
+                            step++;
+                            Type(journal.EditVE_data_do_Data, "15.03.2026");
+                            Key(journal, Keys.Enter);
+                        }
+                        else if (step == 2 && journal.VE_data_do.Data == new DateTime(2026, 3, 15) && !journal.EditVE_data_do_Data.ContainsFocus)
+                        {
+                            step++;
+                            Click(journal.ButtonOK);
+                        }
+                        return false;
+                    }, seen);
+
+                    var lines = printed.Split('\n').Select(l => l.TrimEnd()).Where(l => System.Text.RegularExpressions.Regex.IsMatch(l, "^ +[0-9]+ +0*[0-9]+ |Razem")).ToList();
+                    Assert.Empty(seen);
+                    Assert.Equal(5, lines.Count);
+                    Assert.Matches("^ +1 +0*20 .* 20,00 ", lines[0]);
+                    Assert.Matches("Razem magazyn +01 przychody: +20,00 +rozchody: +0,00$", lines[1]);
+                    Assert.Matches("^ +2 +0*22 .* 5,00 ", lines[2]);
+                    Assert.Matches("Razem magazyn +02 przychody: +0,00 +rozchody: +5,00$", lines[3]);
+                    Assert.Matches("Razem zakład +001 przychody: +20,00 +rozchody: +5,00$", lines[4]);
+                }
+                finally
+                {
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Sql("FKSQL", "DELETE FROM XTPKOpis");
+                    Sql("FKSQL", "DELETE FROM XOkresy");
+                }
+        }
+
+        /// <summary>
         /// EMAT > Wydruki dokumentów > Wydruk dokumentów źródłowych: plant 7, store 2, the issue RW 11 printed to a file with its
         /// two lines and their sum; the range window that comes back for the next document is left with Anuluj.
         /// </summary>

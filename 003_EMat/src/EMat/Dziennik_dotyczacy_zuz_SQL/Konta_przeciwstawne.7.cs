@@ -193,7 +193,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			TaskInitialize();
 			InitDatabase();
 
-			for (int dataRow = 0; RowLoadData(dataRow); dataRow++)
+			int dataRow = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{				
 				if (Range())
 				{
@@ -208,8 +209,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 					if (dataRow != 0)
 					{
 						// Groups close innermost first (analytic, sub-synthetic, synthetic,
-						// month). A change at an outer level also closes every inner level. Row 0
-						// is skipped because no group is open yet.
+						// month). A change at an outer level also closes every inner level. The
+						// first row in range is skipped because no group is open yet.
 						if (tableROB_TranDoWydrukuSQL.Konto3.isDirty_Konto_anal_ || tableROB_TranDoWydrukuSQL.Konto2.isDirty_Konto_subs_ || tableROB_TranDoWydrukuSQL.Konto1.isDirty_Konto_synt_ || tableROB_TranDoWydrukuSQL.Mies.isDirty_Miesiac)
 						{
 							ChangeFinalize_field_Konto3SUFIX();
@@ -250,8 +251,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 					// field_MiesPREFIX
 					if (dataRow == 0 || tableROB_TranDoWydrukuSQL.Mies.isDirty_Miesiac)
 					{
-						// Groups open outermost first, which mirrors the closing order. Row 0
-						// always opens all four levels.
+						// Groups open outermost first, which mirrors the closing order. The first
+						// row in range always opens all four levels.
 						ChangeInitialize_field_MiesPREFIX();
 					}
 
@@ -320,12 +321,14 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 					}
 					
 					executionControl.ApplicationEvents();
+					dataRow++;
 				}
 			}
 	
 			// After the last row, every still-open level is closed in the same innermost-first
-			// order. When CurrentDataRow is 0, this is skipped.
-			if (executionControl.CurrentDataRow > 0)
+			// order, on the last row in range put back. When no row was in range, this is skipped.
+			reflect.UndoRecordData();
+			if (dataRow > 0)
 			{
 				// Run FINALIZE logic for the remaining rows
 
@@ -334,7 +337,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				ChangeFinalize_field_Konto3SUFIX();
 			}
 
-			if (executionControl.CurrentDataRow > 0)
+			if (dataRow > 0)
 			{
 				// Run FINALIZE logic for the remaining rows
 
@@ -343,7 +346,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				ChangeFinalize_field_Konto2SUFIX();
 			}
 
-			if (executionControl.CurrentDataRow > 0)
+			if (dataRow > 0)
 			{
 				// Run FINALIZE logic for the remaining rows
 
@@ -352,7 +355,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				ChangeFinalize_field_Konto1SUFIX();
 			}
 
-			if (executionControl.CurrentDataRow > 0)
+			if (dataRow > 0)
 			{
 				// Run FINALIZE logic for the remaining rows
 

@@ -1898,9 +1898,10 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			TaskInitialize();
 			InitDatabase();
 			// Rows are read by number until RowLoadData fails. It also fails once an Escape has
-			// been confirmed, so an abort ends the walk here. RowLoadData sets CurrentDataRow to
-			// the last number it tried, so after three loaded rows it holds 3.
-			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+			// been confirmed, so an abort ends the walk here. RowNumber counts the rows that pass
+			// Range.
+			int RowNumber = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{
 				// Only rows that pass Range are printed or added to totals. Skipped rows still
 				// load, and a V_Klucz change made while loading one stays dirty until the next
@@ -1926,8 +1927,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						ChangeFinalize_field_SyDokSUFIX();
 					}
 					reflect.RedoRecordData();
-					// Row 0 always opens a group and a document; later rows open them only on a
-					// change. The group header is written before the document header so the
+					// The first printed row always opens a group and a document; later rows open
+					// them only on a change. The group header is written before the document header so the
 					// document line sits under its group. Grouping relies on the sort order set in
 					// InitDatabase keeping equal symbols and keys next to each other; without it a
 					// header would repeat for the same symbol.
@@ -1968,16 +1969,18 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						tableSDokLink70.Update();
 					}
 					executionControl.ApplicationEvents();
+					RowNumber++;
 				}
 			}
-			// CurrentDataRow is above zero once at least one row was tried past row 0, so the
-			// closing document and group footers follow the last printed row, also after an abort.
+			// RowNumber is above zero once at least one row was printed, so the closing document
+			// and group footers follow the last printed row, put back, also after an abort.
 			// Keep the document footer before the group footer, as in the loop.
-			if (executionControl.CurrentDataRow > 0)
+			reflect.UndoRecordData();
+			if (RowNumber > 0)
 			{
 				ChangeFinalize_field_V_KluczSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (RowNumber > 0)
 			{
 				ChangeFinalize_field_SyDokSUFIX();
 			}

@@ -2430,7 +2430,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			InitDatabase();
 			// RowLoadData returns false past the last row, and also as soon as the user has
 			// confirmed cancelling the print. Either case ends this loop.
-			for (int iTableRow = 0; RowLoadData(iTableRow); iTableRow += 1)
+			int iTableRow = 0;
+			for (int iLoaded = 0; RowLoadData(iLoaded); iLoaded += 1)
 			{
 				// A row that fails Range is read but neither printed nor totalled. ResetDirty is
 				// not called for it, so the dirty flags keep gathering changes since the last
@@ -2441,9 +2442,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 					// therefore print the symbol, number and totals of the group being closed, not
 					// those of the row just loaded.
 					reflect.UndoRecordData();
-					// Row 0 has no earlier group to close. If the first printed row comes later,
-					// the footers can still be reached, but their counters are still zero and they
-					// print nothing.
+					// The first printed row has no earlier group to close.
 					if (iTableRow != 0)
 					{
 						// A change of symbol always closes the current document as well, even when
@@ -2504,17 +2503,18 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						tableSDokLink63.Update();
 					}
 					executionControl.ApplicationEvents();
+					iTableRow++;
 				}
 			}
-			// CurrentDataRow keeps the index whose load failed. It is above zero whenever at least
-			// one row was read, e.g. rows 0 to 2 load, row 3 fails, CurrentDataRow is 3. Whether
-			// anything is printed is decided by the counters inside the suffix methods.
-			if (executionControl.CurrentDataRow > 0)
+			// iTableRow counts the printed rows. It is above zero whenever at least one row was
+			// printed; the footers then see that last printed row, put back.
+			reflect.UndoRecordData();
+			if (iTableRow > 0)
 			{
 				ChangeFinalize_field_V_KluczSUFIX();
 			}
 			// Symbol footer after the document footer, the same nesting as inside the loop.
-			if (executionControl.CurrentDataRow > 0)
+			if (iTableRow > 0)
 			{
 				ChangeFinalize_field_SyDokSUFIX();
 			}

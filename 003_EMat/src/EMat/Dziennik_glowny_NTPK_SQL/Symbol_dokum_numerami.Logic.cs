@@ -1359,13 +1359,15 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
       InitDatabase();
       // Rows for which Range() is false are skipped whole: no groups close or open and nothing is
       // written. Groups nest as month, plant, warehouse, document symbol, document number. A
-      // change at an outer level also closes and reopens every level inside it.
-      for (int row = 0; RowLoadData(row); row++)
+      // change at an outer level also closes and reopens every level inside it. row counts the
+      // rows in range.
+      int row = 0;
+      for (int loaded = 0; RowLoadData(loaded); loaded++)
       {
         if (Range())
         {
           reflect.UndoRecordData();
-          // No group is open before the first row, so the closing calls are skipped at row 0. The
+          // No group is open before the first row in range, so the closing calls are skipped there. The
           // order runs innermost first (NrDok, SyDok, SyMag, SyZak, Mies). For example, if only
           // SyMag changed, the NrDok, SyDok and SyMag suffixes fire but SyZak and Mies do not.
           if (row != 0)
@@ -1411,7 +1413,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
           // RedoRecordData, in the reverse order: outermost (Mies) first, innermost (NrDok) last.
           reflect.RedoRecordData();
           
-          // At row 0 every group opens regardless of the dirty flags.
+          // At the first row in range every group opens regardless of the dirty flags.
           if (row == 0 || tabletran.isDirty_Mies)
             this.ChangeInitialize_field_MiesPREFIX() ;
           
@@ -1474,20 +1476,22 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
             }
 
           executionControl.ApplicationEvents();
+          row++;
           }
         }
       
-      // Groups still open after the last row are closed innermost first. The CurrentDataRow guard
-      // means no suffix is written when no row was loaded.
-      if ( executionControl.CurrentDataRow > 0)
+      // Groups still open after the last row are closed innermost first, on the last row in range
+      // put back. The row guard means no suffix is written when no row was in range.
+      reflect.UndoRecordData();
+      if ( row > 0)
         this.ChangeFinalize_field_NrDokSUFIX() ;
-      if ( executionControl.CurrentDataRow > 0)
+      if ( row > 0)
         this.ChangeFinalize_field_SyDokSUFIX() ;
-      if ( executionControl.CurrentDataRow > 0)
+      if ( row > 0)
         this.ChangeFinalize_field_SyMagSUFIX() ;
-      if ( executionControl.CurrentDataRow > 0)
+      if ( row > 0)
         this.ChangeFinalize_field_SyZakSUFIX() ;
-      if ( executionControl.CurrentDataRow > 0)
+      if ( row > 0)
         this.ChangeFinalize_field_MiesSUFIX() ;
       
       

@@ -187,15 +187,16 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
         FormStack.Stack.Add(executionControl);
         TaskInitialize();
         InitDatabase();
-        for (int _datarow = 0; RowLoadData(_datarow); _datarow++)
+        int _datarow = 0;
+        for (int _loaded = 0; RowLoadData(_loaded); _loaded++)
         {
             if (this.Range())
             {
                 // The closing calls run between UndoRecordData and RedoRecordData.
                 // MemorizeRecordData runs once the row is processed.
                 reflect.UndoRecordData();
-                // The guard tests the loaded-row index, not how many rows Range kept. Row 0 has no
-                // earlier group, so nothing is closed for it.
+                // The guard tests how many rows Range kept. The first of them has no earlier
+                // group, so nothing is closed for it.
                 if (_datarow != 0)
                 {
                     // A change at an outer level also closes every inner one. A Mies change closes
@@ -242,7 +243,7 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
                         }
                     }
                 reflect.RedoRecordData();
-                // Openings mirror the closings in reverse, outermost first. Row 0 opens every
+                // Openings mirror the closings in reverse, outermost first. The first kept row opens every
                 // level, so a month opens before its plant, warehouse and accounts.
                 if (_datarow == 0 || tabletran.isDirty_Mies)
                 {
@@ -310,31 +311,33 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
                     viewMagicTPKLink78.Update();
                     }
                 executionControl.ApplicationEvents();
+                _datarow++;
                 }
             }
         // This closes the groups still open after the last row, innermost first, in the same order
-        // as inside the loop.
-        if (executionControl.CurrentDataRow > 0)
+        // as inside the loop, on the last kept row put back.
+        reflect.UndoRecordData();
+        if (_datarow > 0)
         {
             ChangeFinalize_field_Konto3SUFIX();
             }
-        if (executionControl.CurrentDataRow > 0)
+        if (_datarow > 0)
         {
             ChangeFinalize_field_Konto2SUFIX();
             }
-        if (executionControl.CurrentDataRow > 0)
+        if (_datarow > 0)
         {
             ChangeFinalize_field_Konto1SUFIX();
             }
-        if (executionControl.CurrentDataRow > 0)
+        if (_datarow > 0)
         {
             ChangeFinalize_field_SyMagSUFIX();
             }
-        if (executionControl.CurrentDataRow > 0)
+        if (_datarow > 0)
         {
             ChangeFinalize_field_SyZakSUFIX();
             }
-        if (executionControl.CurrentDataRow > 0)
+        if (_datarow > 0)
         {
             ChangeFinalize_field_MiesSUFIX();
             }

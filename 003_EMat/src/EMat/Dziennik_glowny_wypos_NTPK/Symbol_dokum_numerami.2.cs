@@ -142,8 +142,9 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 			this.TaskInitialize();
 			InitDatabase();
             // The loop stops at the first row RowLoadData cannot load. Rows rejected by Range are
-            // skipped without any header, footer or write, but they still advance the row index.
-            for (Int32 currentDataRow = 0; RowLoadData(currentDataRow); currentDataRow++)
+            // skipped without any header, footer or write; currentDataRow counts the rows in range.
+            Int32 currentDataRow = 0;
+            for (Int32 loadedDataRow = 0; RowLoadData(loadedDataRow); loadedDataRow++)
             {
                 if (Range())
                 {
@@ -211,7 +212,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
                         this.ChangeFinalize_field_MiesSUFIX();
                     }
                     reflect.RedoRecordData();
-                    // Row 0 opens every group without closing any, because nothing is open yet.
+                    // The first row in range opens every group without closing any, because nothing is open yet.
                     if (currentDataRow == 0
                         || tableTranWyp.isDirty_Mies)
                     {
@@ -295,31 +296,33 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 						tableSModLink72.Update();
 					}
 					executionControl.ApplicationEvents();
+					currentDataRow++;
 				}
 			}
-			// After the last row, every group still open is closed, innermost first. When no row
-			// was counted, no footer is printed.
-			if (executionControl.CurrentDataRow > 0)
+			// After the last row, every group still open is closed, innermost first, on the last
+			// row in range put back. When no row was counted, no footer is printed.
+			reflect.UndoRecordData();
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_NrDokSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_SyDokSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_SyMOdSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_SyStanSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_SyZakSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (currentDataRow > 0)
 			{
 				this.ChangeFinalize_field_MiesSUFIX();
 			}

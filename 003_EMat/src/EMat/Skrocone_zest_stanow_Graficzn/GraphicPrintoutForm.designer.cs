@@ -484,7 +484,8 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
             InitDatabaseNames();
             TaskInitialize();
             InitDatabase();
-            for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber)
+            int RowNumber = 0;
+            for (int loaded = 0; RowLoadData(loaded); ++loaded)
             {
                 if (Range())
                 {
@@ -591,29 +592,31 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
                         tableROB_ZestawObrIStanowSQLLink65.Update();
                     }
                     executionControl.ApplicationEvents();
+                    RowNumber++;
                 }
             }
-            if (executionControl.CurrentDataRow > 0)
+            reflect.UndoRecordData();
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_v_asortymentSUFIX();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_FenviVoSUFIX();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_v_czlon_2SUFIX();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_v_czlon_1SUFIX();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_v_GrupaSUFIX();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_SyMagSUFIX();
             }

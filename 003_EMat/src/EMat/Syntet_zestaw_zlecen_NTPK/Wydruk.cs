@@ -1999,7 +1999,8 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
             // once the cancel flag has been confirmed, so the loop ends either way. A row that
             // fails Range is still loaded, but it gets no output, no footer or header handling,
             // and no dirty-flag reset.
-            for (int i = 0; RowLoadData (i); i = i + 1)
+            int i = 0;
+            for (int loaded = 0; RowLoadData (loaded); loaded = loaded + 1)
             {
                 if (Range ())
                 {
@@ -2009,7 +2010,7 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
                     // flags on SyZak and SyZlec are the only signal that a new plant or order has
                     // started.
                     reflect.UndoRecordData ();
-                    // Row 0 has no earlier row, so no footer can be due yet.
+                    // The first row in range has no earlier row, so no footer can be due yet.
                     if (i != 0)
                     {
                         // The order footer must come before the plant footer, so an order's
@@ -2075,17 +2076,18 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
                         tableSZaklLink37.Update ();
                     }
                     executionControl.ApplicationEvents ();
+                    i = i + 1;
                 }
             }
-            // RowLoadData stores the row number even when the load fails, so CurrentDataRow ends
-            // up as the index of the first row not read. For example, with three rows the loop
-            // stops at 3. Any value above zero means at least one row was read, so the last order
-            // and plant still need their footers, order first.
-            if (executionControl.CurrentDataRow > 0)
+            // i counts the rows that Range accepted. Any value above zero means at least one row
+            // was printed, so the last order and plant still need their footers, order first, on
+            // that row's keys and totals put back.
+            reflect.UndoRecordData ();
+            if (i > 0)
             {
                 ChangeFinalize_field_SyZlecSUFIX ();
             }
-            if (executionControl.CurrentDataRow > 0)
+            if (i > 0)
             {
                 ChangeFinalize_field_SyZakSUFIX ();
             }

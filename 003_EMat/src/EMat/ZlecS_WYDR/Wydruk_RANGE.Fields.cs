@@ -474,10 +474,10 @@ namespace EMat.ZlecS_WYDR
 			TaskInitialize();
 			InitDatabase();
 			// Reads source rows until RowLoadData fails. That happens at the end of the data, or
-			// after the user has confirmed stopping with Esc. RowNumber counts source rows,
-			// including those Range rejects, so the RowNumber == 0 tests below refer to the first
-			// source row, not the first printed one.
-			for ( int RowNumber = 0; RowLoadData(RowNumber); RowNumber++ ) {
+			// after the user has confirmed stopping with Esc. RowNumber counts the rows that Range
+			// accepts, so the RowNumber == 0 tests below refer to the first printed row.
+			int RowNumber = 0;
+			for ( int loaded = 0; RowLoadData(loaded); loaded++ ) {
 				if ( Range() ) {
 					// The group-closing calls run between UndoRecordData and RedoRecordData.
 					// MemorizeRecordData stores the record state after each printed row, so these
@@ -487,8 +487,8 @@ namespace EMat.ZlecS_WYDR
 					reflect.UndoRecordData();
 					// Group endings cascade. A change at an outer level closes every inner level
 					// too, and level 5 is the outermost: its prefix also starts the page. Closings
-					// go from level 1 up to 5, innermost first. Nothing is closed for source row
-					// 0, because no group is open yet.
+					// go from level 1 up to 5, innermost first. Nothing is closed for the first
+					// printed row, because no group is open yet.
 					if ( RowNumber != 0 ) {
 						if ( isDirty_vs_1_czl_ || isDirty_vs_2_czl_ || isDirty_vs_3_czl_ || isDirty_vs_4_czl_ || isDirty_vs_5_czl_ ) { ChangeFinalize_field_vs_1_czl_SUFIX(); }
 					}
@@ -506,7 +506,7 @@ namespace EMat.ZlecS_WYDR
 					}
 					reflect.RedoRecordData();
 					// Openings run in the reverse order, 5 down to 1, so an outer group starts
-					// before the inner groups it contains. Source row 0 opens every level, and
+					// before the inner groups it contains. The first printed row opens every level, and
 					// opening level 5 prints the first page start.
 					if ( RowNumber == 0 || isDirty_vs_5_czl_ ) { ChangeInitialize_field_vs_5_czl_PREFIX(); }
 					if ( RowNumber == 0 || isDirty_vs_4_czl_ || isDirty_vs_5_czl_ ) { ChangeInitialize_field_vs_4_czl_PREFIX(); }
@@ -541,17 +541,17 @@ namespace EMat.ZlecS_WYDR
 						tableWarPrzeglLink71.Update();
 					}
 					executionControl.ApplicationEvents();
+					RowNumber++;
 				}
 			}
-			// After the loop, CurrentDataRow holds the index that failed to load, which equals the
-			// number of rows read; with 3 rows it is 3, and after a confirmed Esc it is the row
-			// where printing stopped. A value above 0 means at least one row was read. In that
-			// case every level is closed, innermost first, even when Range rejected all the rows.
-			if ( executionControl.CurrentDataRow > 0 ) { ChangeFinalize_field_vs_1_czl_SUFIX(); }
-			if ( executionControl.CurrentDataRow > 0 ) { ChangeFinalize_field_vs_2_czl_SUFIX(); }
-			if ( executionControl.CurrentDataRow > 0 ) { ChangeFinalize_field_vs_3_czl_SUFIX(); }
-			if ( executionControl.CurrentDataRow > 0 ) { ChangeFinalize_field_vs_4_czl_SUFIX(); }
-			if ( executionControl.CurrentDataRow > 0 ) { ChangeFinalize_field_vs_5_czl_SUFIX(); }
+			// After the loop, a RowNumber above 0 means at least one row was printed. In that case
+			// every level is closed, innermost first, on the last printed row put back.
+			reflect.UndoRecordData();
+			if ( RowNumber > 0 ) { ChangeFinalize_field_vs_1_czl_SUFIX(); }
+			if ( RowNumber > 0 ) { ChangeFinalize_field_vs_2_czl_SUFIX(); }
+			if ( RowNumber > 0 ) { ChangeFinalize_field_vs_3_czl_SUFIX(); }
+			if ( RowNumber > 0 ) { ChangeFinalize_field_vs_4_czl_SUFIX(); }
+			if ( RowNumber > 0 ) { ChangeFinalize_field_vs_5_czl_SUFIX(); }
 			// Terminate prints the totals and the footer through TaskFinalize. This form leaves
 			// FormStack only after that printing is done.
 			Terminate();

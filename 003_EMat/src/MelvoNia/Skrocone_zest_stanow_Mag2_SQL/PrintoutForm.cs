@@ -132,7 +132,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			InitDatabase();
 			// RowLoadData returning false ends the walk. Rows failing Range() are skipped and
 			// trigger no breaks.
-			for (int executionCounter = 0; RowLoadData(executionCounter); executionCounter++)
+			int executionCounter = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{
 				if (Range())
 				{
@@ -250,32 +251,35 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						tableROB_ZestawObrIStanowSQLLink64.Update();
 					}
 					executionControl.ApplicationEvents();
+					executionCounter++;
 				}
 			}
 
-			// After the last row, every level still open is closed, innermost first. With no row
-			// processed, CurrentDataRow is 0 and no level totals are written.
-			if (executionControl.CurrentDataRow > 0)
+			// After the last row, every level still open is closed, innermost first, on the last
+			// row processed put back. With no row processed, executionCounter is 0 and no level
+			// totals are written.
+			reflect.UndoRecordData();
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_v_asortymentSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_FenviVoSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_v_czlon_2SUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_v_czlon_1SUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_v_GrupaSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (executionCounter > 0)
 			{
 				ChangeFinalize_field_SyMagSUFIX();
 			}

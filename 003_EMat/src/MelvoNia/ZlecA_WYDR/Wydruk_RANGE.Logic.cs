@@ -160,7 +160,8 @@ namespace EMat.ZlecA_WYDR
 			
 			InitDatabase();
 			
-			for(int rowsNo=0; RowLoadData(rowsNo);rowsNo++)
+			int rowsNo = 0;
+			for(int loaded=0; RowLoadData(loaded);loaded++)
 				if(Range())
 				{
 					// Restores the previously memorized record so the group footers below see the
@@ -168,7 +169,7 @@ namespace EMat.ZlecA_WYDR
 					reflect.UndoRecordData();
 					// Footers close innermost first. A change at level k closes levels 1..k, so
 					// vs_1 closes on any change and vs_5 only when it changes itself. No footer
-					// runs on the first loaded row.
+					// runs on the first row in range.
 					if(rowsNo != 0) if(isDirty_vs_1_czl_ || isDirty_vs_2_czl_ || isDirty_vs_3_czl_ || isDirty_vs_4_czl_ || isDirty_vs_5_czl_) ChangeFinalize_field_vs_1_czl_SUFIX();
 					
 					if(rowsNo != 0) if(isDirty_vs_2_czl_ || isDirty_vs_3_czl_ || isDirty_vs_4_czl_ || isDirty_vs_5_czl_) ChangeFinalize_field_vs_2_czl_SUFIX();
@@ -182,7 +183,7 @@ namespace EMat.ZlecA_WYDR
 					// Back to the current record before opening headers for the new group values.
 					reflect.RedoRecordData();
 					// Headers open outermost first, mirroring the footers: a change at level k
-					// reopens k..1, and every header opens on row 0.
+					// reopens k..1, and every header opens on the first row in range.
 					if(rowsNo == 0 || isDirty_vs_5_czl_) ChangeInitialize_field_vs_5_czl_PREFIX();
 					
 					if(rowsNo == 0 || isDirty_vs_4_czl_ || isDirty_vs_5_czl_) ChangeInitialize_field_vs_4_czl_PREFIX();
@@ -230,19 +231,21 @@ namespace EMat.ZlecA_WYDR
 					}
 					
 					executionControl.ApplicationEvents();
+					rowsNo++;
 			}
 			
-			// After the last record, every open group is closed once, innermost first, provided
-			// any row was processed.
-			if(executionControl.CurrentDataRow > 0) ChangeFinalize_field_vs_1_czl_SUFIX();
+			// After the last record, every open group is closed once, innermost first, on the last
+			// row in range put back, provided any row was processed.
+			reflect.UndoRecordData();
+			if(rowsNo > 0) ChangeFinalize_field_vs_1_czl_SUFIX();
 			
-			if(executionControl.CurrentDataRow > 0) ChangeFinalize_field_vs_2_czl_SUFIX();
+			if(rowsNo > 0) ChangeFinalize_field_vs_2_czl_SUFIX();
 			
-			if(executionControl.CurrentDataRow > 0) ChangeFinalize_field_vs_3_czl_SUFIX();
+			if(rowsNo > 0) ChangeFinalize_field_vs_3_czl_SUFIX();
 			
-			if(executionControl.CurrentDataRow > 0) ChangeFinalize_field_vs_4_czl_SUFIX();
+			if(rowsNo > 0) ChangeFinalize_field_vs_4_czl_SUFIX();
 			
-			if(executionControl.CurrentDataRow > 0) ChangeFinalize_field_vs_5_czl_SUFIX();
+			if(rowsNo > 0) ChangeFinalize_field_vs_5_czl_SUFIX();
 		
 			Terminate();
 			FormStack.Stack.Remove(executionControl);

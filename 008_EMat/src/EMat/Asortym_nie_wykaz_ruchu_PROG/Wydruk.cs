@@ -3370,10 +3370,10 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
             // that index or the print was interrupted with Esc, and that ends the loop. Rows
             // outside Range() are still loaded, but they are neither printed nor used to close or
             // open groups. After the loop the five suffix handlers run once more, innermost level
-            // first, to close the groups left open by the last processed row. They are skipped
-            // when CurrentDataRow is 0, which happens only when the very first load already
-            // failed.
-            for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber)
+            // first, to close the groups left open by the last processed row, its values put back.
+            // They are skipped when RowNumber, which counts the rows in range, is 0.
+            int RowNumber = 0;
+            for (int loaded = 0; RowLoadData(loaded); ++loaded)
             {
                 if (Range())
                 {
@@ -3392,7 +3392,7 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
                         // change at an outer level closes all levels inside it before the outer
                         // subtotal is printed. Example: a change of v czlon 1 alone closes
                         // asortyment, FenviVo and człon 2, then człon 1, in that order, but leaves
-                        // the group open. Row 0 closes nothing, since no group is open yet.
+                        // the group open. The first row in range closes nothing, since no group is open yet.
                         if (this.isDirty_v_asortyment || this.tableFenrarix.FenviVo.isDirty_SY_asortymentu_Z || this.isDirty_v_czlon_2 || this.isDirty_v_czlon_1 || this.v_Grupa.isDirty_SY_GR_asortymentu_Z)
                         {
                             ChangeFinalize_field_v_asortymentSUFIX();
@@ -3447,8 +3447,8 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
                     if (RowNumber == 0 || this.v_Grupa.isDirty_SY_GR_asortymentu_Z)
                     {
                         // Prefixes open levels from the outermost inward, the reverse of the
-                        // suffix order, and zero the accumulators of each level that starts. Row 0
-                        // opens every level whatever the dirty flags say.
+                        // suffix order, and zero the accumulators of each level that starts. The
+                        // first row in range opens every level whatever the dirty flags say.
                         ChangeInitialize_field_v_GrupaPREFIX();
                     }
 
@@ -3511,32 +3511,34 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
                         tableSMagLink27.Update();
                     }
                     executionControl.ApplicationEvents();	
+                    RowNumber++;
                 }
             }
 
+            reflect.UndoRecordData();
             // Final update of suffix for output parameter 'v asortyment'
 
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
                 ChangeFinalize_field_v_asortymentSUFIX();
 
             // Final update of suffix for input parameter 'FenviVo'
 
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
                 ChangeFinalize_field_FenviVoSUFIX();
 
             // Final update of suffix for output parameter 'v czlon 2'
 
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
                 ChangeFinalize_field_v_czlon_2SUFIX();
 
             // Final update of suffix for output parameter 'v czlon 1'
 
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
                 ChangeFinalize_field_v_czlon_1SUFIX();
 
             // Final update of suffix for output parameter 'v Grupa'
 
-            if (executionControl.CurrentDataRow > 0)
+            if (RowNumber > 0)
                 ChangeFinalize_field_v_GrupaSUFIX();
             // Terminate writes the footer through TaskFinalize and then generates the output. It
             // returns at once if it has already run.

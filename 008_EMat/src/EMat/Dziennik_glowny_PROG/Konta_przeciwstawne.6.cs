@@ -190,7 +190,8 @@ namespace EMat.Dziennik_glowny_PROG
 
 
 			// Perform the context loop
-			for (int record = 0; RowLoadData(record); ++record) 
+			int record = 0;
+			for (int loaded = 0; RowLoadData(loaded); ++loaded) 
 			{
 				if (Range())
 				{
@@ -238,8 +239,8 @@ namespace EMat.Dziennik_glowny_PROG
 						}
 					}
 					reflect.RedoRecordData();
-					// Groups open in the reverse order, outermost first. Record 0 opens every
-					// level because no group exists yet.
+					// Groups open in the reverse order, outermost first. The first record in range
+					// opens every level because no group exists yet.
 					if (record == 0 || tabletran.isDirty_Mies)
 					{
 						ChangeInitialize_field_MiesPREFIX();
@@ -310,32 +311,34 @@ namespace EMat.Dziennik_glowny_PROG
 						tableSModLink88.Update();
 					}
 					executionControl.ApplicationEvents();
+					record++;
 				}
 				}
 			}
-			// After the loop, every group still open is closed, innermost first. This runs only
-			// when CurrentDataRow is above zero.
-			if (executionControl.CurrentDataRow > 0)
+			// After the loop, every group still open is closed, innermost first, on the last
+			// record in range put back. This runs only when a record was in range.
+			reflect.UndoRecordData();
+			if (record > 0)
 			{
 				ChangeFinalize_field_Konto3SUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (record > 0)
 			{
 				ChangeFinalize_field_Konto2SUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (record > 0)
 			{
 				ChangeFinalize_field_Konto1SUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (record > 0)
 			{
 				ChangeFinalize_field_SyMagSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (record > 0)
 			{
 				ChangeFinalize_field_SyZakSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (record > 0)
 			{
 				ChangeFinalize_field_MiesSUFIX();
 			}

@@ -134,16 +134,17 @@ namespace EMat.Dziennik_glowny_PROG {
 			TaskInitialize();
 			InitDatabase();
 			// The loop stops at the first row RowLoadData cannot load. Rows outside Range() are
-			// skipped entirely.
-			for (int row = 0; RowLoadData(row); row++) {
+			// skipped entirely; row counts the rows in range: the first of them opens the groups.
+			int row = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++) {
 				if (Range()) {
 					reflect.UndoRecordData();
 					
 					// for fields whose value is known, execute finalize events for this record
 					if (row != 0) {
 						// Undo put the previous record's values back, so each end step below still
-						// sees the group being closed. Row 0 has no earlier group, so nothing is
-						// closed for it.
+						// sees the group being closed. The first row in range has no earlier group, so
+						// nothing is closed for it.
 						if (tabletran.NrDok.isDirty_NR_dokumentu || tabletran.SyMag.isDirty_SY_magazynu_Z || tabletran.SyZak.isDirty_SY_zakladu_Z || tabletran.isDirty_Mies)
 							ChangeFinalize_field_NrDokSUFIX();
 					}
@@ -208,17 +209,19 @@ namespace EMat.Dziennik_glowny_PROG {
 					}
 
 					executionControl.ApplicationEvents();
+					row++;
 				}
 			}
 
-			// For all files, execute finalize events for the last record
-			if (executionControl.CurrentDataRow > 0)
+			// For all files, execute finalize events for the last record in range, its values put back
+			reflect.UndoRecordData();
+			if (row > 0)
 				ChangeFinalize_field_NrDokSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (row > 0)
 				ChangeFinalize_field_SyMagSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (row > 0)
 				ChangeFinalize_field_SyZakSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (row > 0)
 				ChangeFinalize_field_MiesSUFIX();
 
 			// The journal is generated only after the task ends and leaves the form stack. The

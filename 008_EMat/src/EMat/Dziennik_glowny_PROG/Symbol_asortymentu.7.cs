@@ -189,7 +189,8 @@ namespace EMat.Dziennik_glowny_PROG
 			FormStack.Stack.Add(this.executionControl);
 			TaskInitialize();
 			this.InitDatabase();
-			for(int i = 0;this.RowLoadData(i);i++)
+			int i = 0;
+			for(int loaded = 0;this.RowLoadData(loaded);loaded++)
 			{
 				if(Range())
 				{
@@ -199,7 +200,8 @@ namespace EMat.Dziennik_glowny_PROG
 					if(i != 0)
 					{
 						// Footers close innermost first: an item change ends only the item group,
-						// while a Mies change ends all four. Row 0 has no earlier group to close.
+						// while a Mies change ends all four. The first row in range has no earlier
+						// group to close.
 						if(tabletran.FenviVo.isDirty_SY_asortymentu_Z || tabletran.SyMag.isDirty_SY_magazynu_Z || tabletran.SyZak.isDirty_SY_zakladu_Z || tabletran.isDirty_Mies)
 						{
 							ChangeFinalize_field_FenviVoSUFIX();
@@ -281,23 +283,25 @@ namespace EMat.Dziennik_glowny_PROG
 						tableSModLink68.Update();
 					}
 					executionControl.ApplicationEvents();
+					i++;
 				}
 			}
 			// After the last row, the groups still open get their footers in the same
-			// innermost-first order.
-			if(executionControl.CurrentDataRow > 0)
+			// innermost-first order, on the last row in range put back.
+			reflect.UndoRecordData();
+			if(i > 0)
 			{
 				ChangeFinalize_field_FenviVoSUFIX();
 			}
-			if(executionControl.CurrentDataRow > 0)
+			if(i > 0)
 			{
 				ChangeFinalize_field_SyMagSUFIX();
 			}
-			if(executionControl.CurrentDataRow > 0)
+			if(i > 0)
 			{
 				ChangeFinalize_field_SyZakSUFIX();
 			}
-			if(executionControl.CurrentDataRow > 0)
+			if(i > 0)
 			{
 				ChangeFinalize_field_MiesSUFIX();
 			}

@@ -156,10 +156,10 @@ namespace EMat.Dziennik_glowny_PROG
             FormStack.Stack.Add(executionControl);
             TaskInitialize();
             InitDatabase();
-            // Rows are read from index 0 until RowLoadData reports no more. i counts every loaded
-            // row, including rows Range rejects, so the i == 0 and i != 0 tests refer to the first
-            // loaded row, not the first printed one.
-            for (int i = 0; RowLoadData(i); i++)
+            // Rows are read from index 0 until RowLoadData reports no more. i counts the rows that
+            // Range accepts, so the i == 0 and i != 0 tests refer to the first printed row.
+            int i = 0;
+            for (int loaded = 0; RowLoadData(loaded); loaded++)
             {
                 if (Range())
                 {
@@ -271,15 +271,17 @@ namespace EMat.Dziennik_glowny_PROG
                     }
 
                     executionControl.ApplicationEvents();
+                    i++;
                 }
             }
             // After the last row, the groups still open are closed in the same innermost-first
-            // order as inside the loop.
-            if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_NrDokSUFIX();
-            if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_SyDokSUFIX();
-            if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_SyMagSUFIX();
-            if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_SyZakSUFIX();
-            if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_MiesSUFIX();
+            // order as inside the loop, on the last printed record's values put back.
+            reflect.UndoRecordData();
+            if (i > 0) ChangeFinalize_field_NrDokSUFIX();
+            if (i > 0) ChangeFinalize_field_SyDokSUFIX();
+            if (i > 0) ChangeFinalize_field_SyMagSUFIX();
+            if (i > 0) ChangeFinalize_field_SyZakSUFIX();
+            if (i > 0) ChangeFinalize_field_MiesSUFIX();
             Terminate();
             FormStack.Stack.Remove(executionControl);
 

@@ -143,8 +143,9 @@ namespace EMat.Dziennik_glowny_PROG
 			TaskInitialize();
 			InitDatabase();
 			// Runs until RowLoadData finds no row. Only rows for which Range() is true go through
-			// the group and save steps.
-			for (int rec = 0; RowLoadData(rec); rec++)
+			// the group and save steps; rec counts them, so the first of them opens the groups.
+			int rec = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{
 				if (Range())
 				{
@@ -225,19 +226,21 @@ namespace EMat.Dziennik_glowny_PROG
 					
 					// perform postupdate events
 					executionControl.ApplicationEvents();
+					rec++;
 				}
 			}
 			
-			// perform the last record's finalize trigger
-			if (executionControl.CurrentDataRow > 0)
+			// perform the last record's finalize trigger, on the last record in range put back
+			reflect.UndoRecordData();
+			if (rec > 0)
 				ChangeFinalize_field_NrDokSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (rec > 0)
 				ChangeFinalize_field_SyDokSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (rec > 0)
 				ChangeFinalize_field_SyMagSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (rec > 0)
 				ChangeFinalize_field_SyZakSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (rec > 0)
 				ChangeFinalize_field_MiesSUFIX();
 			
 			// The form is taken off the stack before the report is generated. The print text

@@ -2538,9 +2538,10 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 			TaskInitialize();
 			InitDatabase();
 			int num = 0;
-			// The loop ends when no row is left at num, or when the user has confirmed the stop
+			int loaded = 0;
+			// The loop ends when no row is left at loaded, or when the user has confirmed the stop
 			// after Esc: RowLoadData returns false once vs_Nacisnieto_ESC is set.
-			while (RowLoadData(num))
+			while (RowLoadData(loaded))
 			{
 				if (Range())
 				{
@@ -2551,9 +2552,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 					// new headers are prepared.
 					reflect.UndoRecordData();
 					// A change of group also closes the open order, even when the order number
-					// repeats, because an order subtotal must never span two groups. num is the
-					// row index and counts rows that Range rejects, so the first row in range is
-					// not always num 0.
+					// repeats, because an order subtotal must never span two groups. num counts
+					// the rows in range, so the first row in range is num 0.
 					if (num != 0 && (tableROB_Kat_zlec_prod_.SyZlec.isDirty_Zlecenie_Z || tableROB_Kat_zlec_prod_.SyGrup_Zlec_.isDirty_SY_GR_asortymentu_Z))
 					{
 						ChangeFinalize_field_SyZlecSUFIX();
@@ -2619,19 +2619,18 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 						tableSGrupZlecLink48.Update();
 					}
 					executionControl.ApplicationEvents();
+					num++;
 				}
-				num++;
+				loaded++;
 			}
-			// Closes the last order and the last group. RowLoadData stores the requested row
-			// number even when the load fails. With rows 0..2 the loop stops at RowLoadData(3) and
-			// leaves 3 here; with an empty source it stays 0 and no footer runs. Each footer still
-			// checks its own conditions, so rows that were all out of range or all skipped print
-			// nothing.
-			if (executionControl.CurrentDataRow > 0)
+			// Closes the last order and the last group, on the last row in range put back. With no
+			// row in range num stays 0 and no footer runs.
+			reflect.UndoRecordData();
+			if (num > 0)
 			{
 				ChangeFinalize_field_SyZlecSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (num > 0)
 			{
 				ChangeFinalize_field_SyGrup_Zlec_SUFIX();
 			}

@@ -1084,8 +1084,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
           executionControl.DisableKeys = true;
           executionControl.BindControls = false;
           bool success = DataInitialize( RowNumber );
-          // CurrentDataRow is set even when the load fails. The code after the print loop relies
-          // on this.
+          // CurrentDataRow is set even when the load fails.
           executionControl.CurrentDataRow = RowNumber;
           bool breakCall = parent.vs_Nacisnieto_ESC.Tak_Nie_P;
           executionControl.BindControls = true;
@@ -1642,7 +1641,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
           // missing row, and also once vs_Nacisnieto_ESC is true, so a yes answer to the stop
           // question in RowFinalize ends the loop at the next read. Rows rejected by Range are
           // still read but write nothing and clear no flags.
-          for ( int rowNumber = 0; RowLoadData( rowNumber ); rowNumber++ )
+          int rowNumber = 0;
+          for ( int loaded = 0; RowLoadData( loaded ); loaded++ )
           {
             if ( Range() )
             { 
@@ -1653,14 +1653,14 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
               reflect.UndoRecordData();
               // isDirty_Zlecenie_Z is cleared only by ResetDirty, which runs only for rows inside
               // Range. The flag therefore means the order changed since the last processed row,
-              // including changes seen on skipped rows. Row 0 has no previous order, so it never
-              // gets a suffix here.
+              // including changes seen on skipped rows. The first row in range has no previous
+              // order, so it never gets a suffix here.
               if ( rowNumber != 0 && tableROB_Kat_zlec_prod_.SyZlec.isDirty_Zlecenie_Z )
               {
                   ChangeFinalize_field_SyZlecSUFIX();
               }
               reflect.RedoRecordData();
-              // The prefix runs for row 0 and for every order change. It zeroes v_il_poz, which
+              // The prefix runs for the first row in range and for every order change. It zeroes v_il_poz, which
               // makes RowInitialize write the order heading before the first item line of the new
               // order.
               if ( rowNumber == 0 || tableROB_Kat_zlec_prod_.SyZlec.isDirty_Zlecenie_Z )
@@ -1706,11 +1706,13 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
                 viewMagicSlowKthLink38.Update();
               }
               executionControl.ApplicationEvents();
+              rowNumber++;
             }
           }
-          // CurrentDataRow holds the row number of the RowLoadData call that ended the loop. A
-          // value above 0 means at least row 0 was read, so the last order still needs its suffix.
-          if ( executionControl.CurrentDataRow > 0 )
+          // rowNumber counts the rows in range. A value above 0 means at least one was printed, so
+          // the last order still needs its suffix, on that row put back.
+          reflect.UndoRecordData();
+          if ( rowNumber > 0 )
           {
             ChangeFinalize_field_SyZlecSUFIX();
           }

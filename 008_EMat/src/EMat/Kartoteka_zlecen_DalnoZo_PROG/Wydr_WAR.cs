@@ -1680,7 +1680,8 @@ key = KMPRuntime.Flow.GlobalEventHandler.HandleGlobalEvents(key);
             // group is detected only when the order number differs from the previous record. Rows
             // of one order must therefore arrive next to each other in the sort set by
             // InitDatabase; otherwise the same order gets a second heading and a second subtotal.
-            for (int i = 0; this.RowLoadData(i); i++)
+            int i = 0;
+            for (int loaded = 0; this.RowLoadData(loaded); loaded++)
             {    
                 if (this.Range())
                 {
@@ -1744,15 +1745,16 @@ key = KMPRuntime.Flow.GlobalEventHandler.HandleGlobalEvents(key);
                     viewMagicSlowKthLink38.Update();
                     }
                 executionControl.ApplicationEvents();
+                i++;
                 }
             }  
             
-            // CurrentDataRow holds the index of the last RowLoadData call, including the call that
-            // failed. With three rows the loop stops at index 3, so any value above 0 means at
-            // least one row was read. The last order then gets its subtotal.
+            // i counts the records in range, so any value above 0 means at least one row was
+            // printed. The last order then gets its subtotal, on that record put back.
             // ChangeFinalize_field_SyZlecSUFIX still prints it only when that order had more than
             // one printed item.
-            if (executionControl.CurrentDataRow > 0)
+            this.reflect.UndoRecordData();
+            if (i > 0)
             {
                 this.ChangeFinalize_field_SyZlecSUFIX();
             }

@@ -2028,7 +2028,8 @@ namespace EMat.Kartoteka_zlecen_PROG
 			// row is missing or the user has confirmed stopping with Esc, and that false ends the
 			// loop. Rows that fail Range() are read but print nothing and fire no group or order
 			// breaks.
-			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+			int RowNumber = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{
 				if (!Range())
 				{
@@ -2054,8 +2055,8 @@ namespace EMat.Kartoteka_zlecen_PROG
 					ChangeFinalize_field_SyGrup_Zlec_SUFIX();
 				}
 				reflect.RedoRecordData();
-				// Opening runs the other way round: group first, then order. Row 0 always opens
-				// both, because no earlier row exists to compare against.
+				// Opening runs the other way round: group first, then order. The first row in
+				// range always opens both, because no earlier row exists to compare against.
 				if (RowNumber == 0 || tableROB_Kat_zlec_prod_.SyGrup_Zlec_.isDirty_SY_GR_asortymentu_Z)
 				{
 					ChangeInitialize_field_SyGrup_Zlec_PREFIX();
@@ -2105,16 +2106,17 @@ namespace EMat.Kartoteka_zlecen_PROG
 					tableSGrupZlecLink45.Update();
 				}
 				executionControl.ApplicationEvents();
+				RowNumber++;
 			}
-			// CurrentDataRow holds the last row RowLoadData tried, including the one that failed.
-			// If only row 0 existed it is 1, so the open order and group still get closed. If not
-			// even row 0 existed it stays 0, and no closing handlers run for a group that never
-			// opened.
-			if (executionControl.CurrentDataRow > 0)
+			// RowNumber counts the rows in range. If one was printed, the open order and group
+			// still get closed, on the last printed row put back. If none was, it stays 0, and no
+			// closing handlers run for a group that never opened.
+			reflect.UndoRecordData();
+			if (RowNumber > 0)
 			{
 				ChangeFinalize_field_SyZlecSUFIX();
 			}
-			if (executionControl.CurrentDataRow > 0)
+			if (RowNumber > 0)
 			{
 				ChangeFinalize_field_SyGrup_Zlec_SUFIX();
 			}

@@ -913,7 +913,8 @@ public class Wydr_GRPPlusWAR : System.Windows.Forms.Form {
 		// Reads source rows from index 0 until RowLoadData returns false. That happens at the end
 		// of the source, or once the Esc question has been answered yes. A row that Range rejects
 		// goes straight to the next read, and ResetDirty is not called for it.
-		for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++) {
+		int rowNumber = 0;
+		for (int loaded = 0; RowLoadData(loaded); loaded++) {
 			if ( ! Range()) {
 				continue;
 			}
@@ -923,8 +924,8 @@ public class Wydr_GRPPlusWAR : System.Windows.Forms.Form {
 			// order and group codes, not the ones just read. RedoRecordData then restores the new
 			// row before anything is opened for it.
 			reflect.UndoRecordData();
-			// Row 0 has nothing before it to close. This index counts source rows, including rows
-			// Range skipped.
+			// The first row in range has nothing before it to close. This index counts the rows
+			// in range.
 			if (rowNumber > 0) {
 				// An order is also closed when only the group code changes, so an order total
 				// never spans two groups. The order is closed before the group, so its total
@@ -976,15 +977,16 @@ public class Wydr_GRPPlusWAR : System.Windows.Forms.Form {
 			// Lets pending window events, including key presses such as Esc, be handled between
 			// rows.
 			executionControl.ApplicationEvents();
+			rowNumber++;
 		}
 
-		// CurrentDataRow holds the last index passed to RowLoadData, which is the number of source
-		// rows read when the loop ends. Zero means the source gave no rows, so no order or group
-		// is closed.
-		if (executionControl.CurrentDataRow > 0) {
+		// rowNumber holds the number of rows in range. Zero means none was printed, so no order or
+		// group is closed; else they close on the last printed row put back.
+		reflect.UndoRecordData();
+		if (rowNumber > 0) {
 			ChangeFinalize_field_SyZlecSUFIX();
 		}
-		if (executionControl.CurrentDataRow > 0) {
+		if (rowNumber > 0) {
 			ChangeFinalize_field_SyGrup_Zlec_SUFIX();
 		}
 

@@ -1592,7 +1592,8 @@ namespace EMat.Kartoteka_zlecen_PROG
         	// which happens when no row is left or the user has confirmed the Esc prompt. Rows
         	// rejected by Range are skipped before ResetDirty. A change of order number seen on a
         	// skipped row therefore still counts as a group break on the next accepted row.
-        	for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+        	int RowNumber = 0;
+        	for (int loaded = 0; RowLoadData(loaded); loaded++)
         	{
         		if (!Range())
         			continue;
@@ -1645,10 +1646,12 @@ namespace EMat.Kartoteka_zlecen_PROG
         			viewMagicSlowKthLink38.Update();
         		}
         		executionControl.ApplicationEvents();
+        		RowNumber++;
         	}
         	// Closes the last group, because the loop ends without reaching the suffix call for
-        	// it. This runs only when at least one row past the first was loaded.
-        	if (executionControl.CurrentDataRow > 0)
+        	// it, on the last accepted row put back. This runs only when a row was accepted.
+        	reflect.UndoRecordData();
+        	if (RowNumber > 0)
         		ChangeFinalize_field_SyZlecSUFIX();
         	// Terminate already generates the output and sets IOWydruk to null. The null check
         	// below therefore keeps the report from being generated a second time.

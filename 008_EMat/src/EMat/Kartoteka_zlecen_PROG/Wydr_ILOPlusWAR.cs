@@ -1839,7 +1839,8 @@ namespace EMat.Kartoteka_zlecen_PROG
 			// The loop walks the source from row 0 until RowLoadData fails, which happens past the
 			// last row or once Esc has been confirmed. Rows rejected by Range are loaded but add
 			// nothing to the printout, to the counters or to any total.
-			for (int i = 0; RowLoadData( i ); i++) {
+			int i = 0;
+			for (int loaded = 0; RowLoadData( loaded ); loaded++) {
 				if (Range()) {
 					// Undo and Redo bracket the closing of the previous order, and
 					// MemorizeRecordData at the end of each accepted pass supplies the record
@@ -1850,7 +1851,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 					// This is the control break on the order number. ResetDirty at the end of each
 					// accepted pass clears the flag, and the setter pattern used here marks a
 					// field dirty only when a new value differs, so a dirty order number means
-					// this row starts another order. Row 0 has no previous order to close. The
+					// this row starts another order. The first row in range has no previous order to close. The
 					// grouping holds only while the rows of one order arrive one after another; a
 					// sort that interleaves orders prints the same order in several groups, each
 					// with its own subtotal.
@@ -1900,12 +1901,13 @@ namespace EMat.Kartoteka_zlecen_PROG
 						viewMagicSlowKthLink42.Update();
 					}
 					executionControl.ApplicationEvents();
+					i++;
 				}
 			}
-			// This closes the last order. CurrentDataRow holds the row number of the final, failed
-			// load, so it is 0 only when row 0 itself failed. With rows 0 to 4 it is 5 and the
-			// last order gets its subtotal; with no rows nothing is closed.
-			if (executionControl.CurrentDataRow > 0) {
+			// This closes the last order, on the last row in range put back. i counts the rows in
+			// range: with one or more the last order gets its subtotal; with none nothing is closed.
+			reflect.UndoRecordData();
+			if (i > 0) {
 				ChangeFinalize_field_SyZlecSUFIX();
 			}
 			Terminate();

@@ -1618,7 +1618,8 @@ namespace EMat.Kartoteka_zlecen_PROG
             TaskInitialize();
             InitDatabase();
             // The loop runs until there is no row or the user has chosen to stop.
-            for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+            int RowNumber = 0;
+            for (int loaded = 0; RowLoadData(loaded); loaded++)
             {
                 // Rows outside the date filter skip all printing, the order-change test and the
                 // dirty reset, so their changes carry over to the next kept row.
@@ -1630,7 +1631,7 @@ namespace EMat.Kartoteka_zlecen_PROG
                     // of the order that is just starting.
                     reflect.UndoRecordData();
                     // A subtotal is due only when the order number is dirty, meaning it changed
-                    // since the last processed record, and this is not data row 0.
+                    // since the last processed record, and this is not the first record in range.
                     if ((RowNumber != 0) && tableROB_Kat_zlec_prod_.SyZlec.isDirty_Zlecenie_Z)
                         ChangeFinalize_field_SyZlecSUFIX();
                     // The current row's values are restored after the subtotal, so the prefix and
@@ -1675,12 +1676,13 @@ namespace EMat.Kartoteka_zlecen_PROG
                         viewMagicSlowKthLink38.Update();
                     }
                     executionControl.ApplicationEvents();
+                    RowNumber++;
                 }
             }
-            // RowLoadData stores the row number even when it fails. After N rows this value is N,
-            // and it is 0 only when no row was read. No order change follows the last order, so
-            // its subtotal is printed here.
-            if (executionControl.CurrentDataRow > 0)
+            // RowNumber counts the rows in range; it is 0 only when none was printed. No order
+            // change follows the last order, so its subtotal is printed here, on that row put back.
+            reflect.UndoRecordData();
+            if (RowNumber > 0)
             {
                 ChangeFinalize_field_SyZlecSUFIX();
             }

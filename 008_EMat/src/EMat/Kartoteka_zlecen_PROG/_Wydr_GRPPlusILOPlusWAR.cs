@@ -1433,8 +1433,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 		}
 		/// <summary>
 		/// Returns false when there is no row or when printing was cancelled, and that stops the
-		/// loop in InitializeForm. CurrentDataRow is set even on failure, and InitializeForm relies
-		/// on this after the loop.
+		/// loop in InitializeForm. CurrentDataRow is set even on failure.
 		/// </summary>
 		public virtual bool RowLoadData(int RowNumber)
 		{
@@ -1971,7 +1970,8 @@ namespace EMat.Kartoteka_zlecen_PROG
 			// by answering the cancel question. Group and order breaks come only from comparing
 			// each row with the last row that passed Range. This requires the sort to keep rows of
 			// one group and one order next to each other.
-			for (int rowno = 0; RowLoadData(rowno); rowno++)
+			int rowno = 0;
+			for (int loaded = 0; RowLoadData(loaded); loaded++)
 			{
 				if (Range())
 				{
@@ -1998,7 +1998,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 					}
 					reflect.RedoRecordData();
 					// Group reset comes before order reset because a new group always starts a new
-					// order too. Row 0 has no previous row to compare with, so both prefixes run
+					// order too. The first row in range has no previous row to compare with, so both prefixes run
 					// unconditionally there.
 					if (rowno == 0 || tableROB_Kat_zlec_prod_.SyGrup_Zlec_.isDirty_SY_GR_asortymentu_Z)
 						ChangeInitialize_field_SyGrup_Zlec_PREFIX();
@@ -2051,15 +2051,17 @@ namespace EMat.Kartoteka_zlecen_PROG
 						tableSGrupZlecLink48.Update();
 					}
 					executionControl.ApplicationEvents();
+					rowno++;
 				}
 			}
-			// CurrentDataRow holds the row number whose load failed, so a value above 0 means the
-			// table had at least one row. The final order and group subtotals close the last open
-			// order and group. Both handlers still check their own guards, so nothing prints when
+			// rowno counts the rows that passed Range, so a value above 0 means at least one was
+			// printed. The final order and group subtotals close the last open order and group, on
+			// that row put back. Both handlers still check their own guards, so nothing prints when
 			// no position was printed.
-			if (executionControl.CurrentDataRow > 0)
+			reflect.UndoRecordData();
+			if (rowno > 0)
 				ChangeFinalize_field_SyZlecSUFIX();
-			if (executionControl.CurrentDataRow > 0)
+			if (rowno > 0)
 				ChangeFinalize_field_SyGrup_Zlec_SUFIX();
 			// Terminate writes the footer and calls IOWydruk.Generate, then sets IOWydruk to null.
 			// The null check below therefore skips a second Generate when Terminate has already

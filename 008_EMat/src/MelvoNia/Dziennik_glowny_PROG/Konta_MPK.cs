@@ -2049,8 +2049,9 @@ public class Konta_MPK : Form {
 				RowNumber++;
 			}
 		}
-		// These closing footers run only if at least one row was in range. With none nothing is
-		// printed between the header and the final totals.
+		// These closing footers run only if at least one row was in range, on the last of them put
+		// back. With none nothing is printed between the header and the final totals.
+		reflect.UndoRecordData();
 		if (RowNumber > 0) {
 			ChangeFinalize_field_MPK3SUFIX();
 		}
