@@ -25,8 +25,9 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, A-2, A-3 at positions 1 to 3; A-3 is 3 in the books for
-        /// 30,00) is listed by Aktualizacja ark. spisowych; F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at
-        /// 10,00, and Wydruk arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were.
+        /// 30,00) is listed by Aktualizacja ark. spisowych with its cursor on the line it stands on, and F5 at once opens the first
+        /// position (left with Anuluj); F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at 10,00, and Wydruk
+        /// arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were.
         /// </summary>
         [Fact]
         public void AktualizacjaArkSpisowychListsTheSheetMadeByTworzenieArkuszyAndWritesTheCountThatWydrukArkuszyPrints()
@@ -46,7 +47,8 @@ namespace EMat.Tests.Menu
                 window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
                 window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
-            string found = null;
+            string found = null, first = null;
+            bool cursorOnIt = false;
             decimal shownBook = -1;
             var seen = new List<string>();
 
@@ -63,6 +65,19 @@ namespace EMat.Tests.Menu
                 if (step == 0 && list == null && Steps(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter)))
                     step = 1; // plant 1, the only one, stands in its field; the operator types store 2 and goes past it
                 else if (step == 1 && change == null && Ready(list))
+                {
+                    // F5 at once opens the position the list stands on, with the cursor on its line.
+                    step = 11;
+                    cursorOnIt = list.TableObsluga_wykazu.SelectedRow.ContainsFocus;
+                    Key(list, Keys.F5);
+                }
+                else if (step == 11 && Ready(change))
+                {
+                    step = 12;
+                    first = change.ve_NaMat.NZ_asortymentu.Trim();
+                    Click(change.ButtonAnuluj);
+                }
+                else if (step == 12 && change == null && list != null)
                 {
                     // F7 asks where the list is to stand.
                     step = 2;
@@ -94,6 +109,8 @@ namespace EMat.Tests.Menu
                 return false;
             }));
 
+            Assert.Equal("A-1 T KLUCZ", first);
+            Assert.True(cursorOnIt, "the cursor is not on the line the list stands on");
             Assert.Equal("3 A-3", found);
             Assert.Equal(7, step);
             Assert.Equal(3m, shownBook);

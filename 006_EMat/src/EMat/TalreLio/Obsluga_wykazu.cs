@@ -852,9 +852,6 @@ namespace EMat.TalreLio
 			// v_pom_FenviVo. The mask and the text must change together, or the appended digits will
 			// not fit the mask.
 			v_pom_PIC_Fenvivo = Strings.STrim(parent.parent.parent.tableParEmatLink26.WFenviVo) + (((((parent.parent.parent.tableParEmatLink26.MetodyWyc == 1) && parent.parent.parent.vs_Wyroznik)) ? "/##" : ""));
-			// A down-key event is queued here. It is consumed by ProcessKeys once the form starts
-			// processing keys.
-			Keyboard.KeyPut(EventDefs.KeyDown);
 			executionControl.BindControls = true;
 		}
 		public virtual void TaskFinalize()
@@ -1548,6 +1545,8 @@ namespace EMat.TalreLio
 		}
 		private void Obsluga_wykazu_Shown(object sender, EventArgs e)
 		{
+			// The cursor stands on the line the list stands on, not on the first line.
+			Runtime.Focus(TableObsluga_wykazu.SelectedRow);
 		}
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
 		{
