@@ -122,6 +122,61 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"T RURA.* 7,000", printed);
         }
 
+        /// <summary>
+        /// Aktualizacja ark. spisowych lists store 2's sheet (A-1 T ZAWOR, A-2 T KLUCZ, A-3 T RURA at positions 1 to 3); F9 Klucz's
+        /// caption "Nazwa" chosen and confirmed orders the list by name: KLUCZ, RURA, ZAWOR.
+        /// </summary>
+        [Fact]
+        public void AktualizacjaArkSpisowychOrdersTheListByTheKeyThatF9sCaptionNames()
+        {
+            PlantAndSheets();
+            Empty("INFRA_ROB", "e_rob42", () => new TableROB_Inw().CreateTable());
+            string[] names = { "T ZAWOR", "T KLUCZ", "T RURA" };
+            for (int i = 0; i < names.Length; i++)
+                Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", i + 1, "FenviVo", "A-" + (i + 1), "NaMat", names[i], "IloKs", 1);
+            int step = 0;
+            List<string> listed = null;
+            var seen = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Inwentaryzacja_Aktualizacja_ark_spisowych", () =>
+            {
+                var window = MenuJob.Window<EMat.TalreLio.TalreLio>();
+                var list = MenuJob.Window<EMat.TalreLio.Obsluga_wykazu>();
+                var key = MenuJob.Window<EMat.TalreLio.Klucz>();
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                if (step == 0 && list == null && Steps(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter)))
+                    step = 1;
+                else if (step == 1 && Ready(list))
+                {
+                    // F9 asks for the list's key.
+                    step = 2;
+                    Key(list, Keys.F9);
+                }
+                else if (step == 2 && Steps(key, () =>
+                    {
+                        var byName = key.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.EndsWith(" Nazwa"));
+                        Later(key, () => { byName.Focus(); byName.PerformClick(); });
+                    }, () => Click(key.ButtonOK)))
+                    step = 3;
+                else if (step == 3 && key == null && list != null && Loaded(list) && Settled(list))
+                {
+                    step = 4;
+                    listed = Texts(list).Where(names.Contains).ToList();
+                    Click(list.ButtonKoniec);
+                }
+                else if (step == 4 && list == null && window != null)
+                {
+                    step = 5;
+                    Later(window, window.Close);
+                }
+                return false;
+            }));
+
+            Assert.Equal(5, step);
+            Assert.Equal(new[] { "T KLUCZ", "T RURA", "T ZAWOR" }, listed);
+        }
+
         /// <summary>The plant 1 with its stores 2 and 3, and the sheet heads of both stores.</summary>
         private static void PlantAndSheets()
         {

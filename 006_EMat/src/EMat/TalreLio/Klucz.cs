@@ -534,7 +534,7 @@ namespace EMat.TalreLio
 			this.RadioPanelve_Klucz.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.RadioPanelve_Klucz.Location = new System.Drawing.Point(26, 20);
 			this.RadioPanelve_Klucz.Name = "RadioPanelve_Klucz";
-			this.RadioPanelve_Klucz.RadioItems = "1 Symbol,2 Nazwa,3 Rodzaj i symbol,4 Grupa i symbol,5 Rodzaj i nazwa,6 Grupa i nazwa";
+			this.RadioPanelve_Klucz.RadioItems = "1 Arkusz i pozycja,2 Symbol,3 Nazwa,4 Grupa i symbol,5 Skład i symbol,6 Skład i nazwa";
 			this.RadioPanelve_Klucz.Size = new System.Drawing.Size(159, 141);
 			this.RadioPanelve_Klucz.TabIndex = 1;
 			this.RadioPanelve_Klucz.TabStop = true;
