@@ -264,18 +264,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "A-1,3,30" }, Listed("EMATSQL", "SELECT FenviVo, IloKs, WarKs FROM inw"));
         }
 
+        /// <summary>
+        /// Wydruk arkuszy spisowych of store 2's sheet 1 (RURA without a group, KLUCZ of group G3, ZAWIAS of group G1 at positions 1
+        /// to 3), the operator choosing the order "C. Grupa asortymentu": the lines come by group, RURA, ZAWIAS, KLUCZ (not by name);
+        /// store 3's sheet is not printed.
+        /// </summary>
         [Fact]
         public void WydrukArkuszySpisowychPrintsTheStoresSheetLines()
         {
             PlantAndSheets();
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "NaMat", "T RURA", "IloKs", 10, "CenaEw", 2.5m, "WarKs", 25);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "SyGrup", "G3", "IloKs", 1);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 3, "FenviVo", "ZAWIAS", "NaMat", "T ZAWIAS", "SyGrup", "G1", "IloKs", 1);
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2);
 
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
-                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; });
+                window =>
+                {
+                    window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1;
+                    var byGroup = window.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("C."));
+                    byGroup.Focus();
+                    byGroup.PerformClick();
+                });
 
             Assert.Contains("T RURA", printed);
             Assert.DoesNotContain("T ZAWOR", printed);
+            Assert.True(printed.IndexOf("T RURA") < printed.IndexOf("T ZAWIAS") && printed.IndexOf("T ZAWIAS") < printed.IndexOf("T KLUCZ"), printed);
         }
 
         /// <summary>
