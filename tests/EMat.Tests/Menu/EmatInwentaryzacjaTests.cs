@@ -339,6 +339,14 @@ namespace EMat.Tests.Menu
             // The cards await the issue of 2 RURA and the receipt of 2 KLUCZ; the stocktaking is settled on the month's last day.
             Assert.Equal(new[] { "KLUCZ,2,0", "RURA,0,2" }, Listed("EMATSQL", "SELECT FenviVo, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo"));
             Assert.Equal(new[] { "2,20260228,ND,7,NW,8" }, Listed("EMATSQL", "SELECT SyMag, DzInwZ, SyDok_ND, NrDok_ND, SyDok_NW, NrDok_NW FROM nginw WHERE SyMag = 2"));
+            // The sheet's lines are marked as posted, so Usuwanie arkuszy spisowych deletes the sheet without the warning of
+            // differences not posted.
+            Assert.Equal(new[] { "KLUCZ,1", "RURA,1" }, Listed("EMATSQL", "SELECT FenviVo, PrzeTran FROM inw ORDER BY FenviVo"));
+            var removed = Job<EMat.Usuwanie_arkuszy_spis_PROG.Usuwanie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Usuwanie_arkuszy_spisowych", null, null,
+                window => Type(window.Editve_SyZak_SY_zakladu_Z, "1"), window => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), window => Click(window.ButtonOK));
+            Assert.Contains("Kasować arkusz spisowy ?", removed);
+            Assert.DoesNotContain(removed, question => question.Contains("niezaksięgowne"));
+            Assert.Empty(Listed("EMATSQL", "SELECT FenviVo FROM inw"));
         }
 
         /// <summary>

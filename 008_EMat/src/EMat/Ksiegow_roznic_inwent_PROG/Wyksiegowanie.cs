@@ -127,7 +127,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             }
         }
 
-        /// <summary>A line whose counted quantity differs from the book one gets its position; its card is saved.</summary>
+        /// <summary>A line whose counted quantity differs from the book one gets its position; its card is saved. Each line is marked as posted.</summary>
         private void RowInitialize()
         {
             if (tableInw.IloKs.ilosc != tableInw.IloIn.ilosc)
@@ -136,6 +136,9 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 TaskTworz_pozycje.Run();
                 tableFenrarixLink10.Update();
             }
+            // Every line read is marked as posted, as the equipment version marks it.
+            tableInw.PrzeTran.Tak_Nie_P = true;
+            tableInw.Update();
         }
 
         /// <summary>Esc asks whether to stop the function (the sibling's RowFinalize).</summary>
@@ -162,7 +165,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
         private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableInw.SetFields("SyZak,SyMag,FenviVo,WyrCen,NrArk,NrPoz,CenaEw,IloKs,IloIn");
+            tableInw.SetFields("SyZak,SyMag,FenviVo,WyrCen,NrArk,NrPoz,CenaEw,IloKs,IloIn,PrzeTran");
             tableInw.CreateTable();
             tableInw.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin)");
             tableInw.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInw.GetKey(1, true));
@@ -242,6 +245,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             tableInw.ReadCenaEw(line);
             tableInw.ReadIloKs(line);
             tableInw.ReadIloIn(line);
+            tableInw.ReadPrzeTran(line);
             if (DataSource10tableFenrarix != null)
             {
                 DataSource10tableFenrarix.AddQuery("SyZakMin", tableFenrarixLink10.PrepareSyZak(tableInw.SyZak.SY_zakladu_Z));
