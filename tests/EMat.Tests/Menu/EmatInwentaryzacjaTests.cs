@@ -25,9 +25,10 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// The sheet that Tworzenie arkuszy spisowych makes for store 2 (A-1, A-2, A-3 at positions 1 to 3; A-3 is 3 in the books for
-        /// 30,00) is listed by Aktualizacja ark. spisowych; F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at
-        /// 10,00, and Wydruk arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were.
-        /// The window, left with the list's Koniec and then its close box, closes without a message.
+        /// 30,00) is listed by Aktualizacja ark. spisowych with its cursor on the line it stands on, and F5 at once opens the first
+        /// position (left with Anuluj); F7 Szukaj of sheet 1, position 3 puts the list on A-3, F5 counts 7 there at 10,00, and Wydruk
+        /// arkuszy spisowych prints the count; the other positions and the sheet of store 3 stay as they were. The window, left with
+        /// the list's Koniec and then its close box, closes without a message.
         /// </summary>
         [Fact]
         public void AktualizacjaArkSpisowychListsTheSheetMadeByTworzenieArkuszyAndWritesTheCountThatWydrukArkuszyPrints()
@@ -47,7 +48,8 @@ namespace EMat.Tests.Menu
                 window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
                 window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
-            string found = null;
+            string found = null, first = null;
+            bool cursorOnIt = false;
             decimal shownBook = -1;
             var seen = new List<string>();
 
@@ -64,6 +66,19 @@ namespace EMat.Tests.Menu
                 if (step == 0 && list == null && Steps(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter)))
                     step = 1; // plant 1, the only one, stands in its field; the operator types store 2 and goes past it
                 else if (step == 1 && change == null && Ready(list))
+                {
+                    // F5 at once opens the position the list stands on, with the cursor on its line.
+                    step = 11;
+                    cursorOnIt = list.TableObsluga_wykazu.SelectedRow.ContainsFocus;
+                    Key(list, Keys.F5);
+                }
+                else if (step == 11 && Ready(change))
+                {
+                    step = 12;
+                    first = change.ve_NaMat.NZ_asortymentu.Trim();
+                    Click(change.ButtonAnuluj);
+                }
+                else if (step == 12 && change == null && list != null)
                 {
                     // F7 asks where the list is to stand.
                     step = 2;
@@ -95,6 +110,8 @@ namespace EMat.Tests.Menu
                 return false;
             }));
 
+            Assert.Equal("A-1 T KLUCZ", first);
+            Assert.True(cursorOnIt, "the cursor is not on the line the list stands on");
             Assert.Equal("3 A-3", found);
             Assert.Equal(7, step);
             // The window closed with its close box checks none of its fields on the way out.
@@ -106,6 +123,61 @@ namespace EMat.Tests.Menu
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
                 window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; window.ve_Druk_il_po_spisie = true; });
             Assert.Matches(@"T RURA.* 7,000", printed);
+        }
+
+        /// <summary>
+        /// Aktualizacja ark. spisowych lists store 2's sheet (A-1 T ZAWOR, A-2 T KLUCZ, A-3 T RURA at positions 1 to 3); F9 Klucz's
+        /// caption "Nazwa" chosen and confirmed orders the list by name: KLUCZ, RURA, ZAWOR.
+        /// </summary>
+        [Fact]
+        public void AktualizacjaArkSpisowychOrdersTheListByTheKeyThatF9sCaptionNames()
+        {
+            PlantAndSheets();
+            Empty("INFRA_ROB", "e_rob42", () => new TableROB_Inw().CreateTable());
+            string[] names = { "T ZAWOR", "T KLUCZ", "T RURA" };
+            for (int i = 0; i < names.Length; i++)
+                Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", i + 1, "FenviVo", "A-" + (i + 1), "NaMat", names[i], "IloKs", 1);
+            int step = 0;
+            List<string> listed = null;
+            var seen = new List<string>();
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Inwentaryzacja_Aktualizacja_ark_spisowych", () =>
+            {
+                var window = MenuJob.Window<EMat.TalreLio.TalreLio>();
+                var list = MenuJob.Window<EMat.TalreLio.Obsluga_wykazu>();
+                var key = MenuJob.Window<EMat.TalreLio.Klucz>();
+                if (Read(seen) | Decide(seen, false))
+                    return false;
+                if (step == 0 && list == null && Steps(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter)))
+                    step = 1;
+                else if (step == 1 && Ready(list))
+                {
+                    // F9 asks for the list's key.
+                    step = 2;
+                    Key(list, Keys.F9);
+                }
+                else if (step == 2 && Steps(key, () =>
+                    {
+                        var byName = key.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.EndsWith(" Nazwa"));
+                        Later(key, () => { byName.Focus(); byName.PerformClick(); });
+                    }, () => Click(key.ButtonOK)))
+                    step = 3;
+                else if (step == 3 && key == null && list != null && Loaded(list) && Settled(list))
+                {
+                    step = 4;
+                    listed = Texts(list).Where(names.Contains).ToList();
+                    Click(list.ButtonKoniec);
+                }
+                else if (step == 4 && list == null && window != null)
+                {
+                    step = 5;
+                    Later(window, window.Close);
+                }
+                return false;
+            }));
+
+            Assert.Equal(5, step);
+            Assert.Equal(new[] { "T KLUCZ", "T RURA", "T ZAWOR" }, listed);
         }
 
         /// <summary>The plant 1 with its stores 2 and 3, and the sheet heads of both stores.</summary>
@@ -195,18 +267,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "A-1,3,30" }, Listed("EMATSQL", "SELECT FenviVo, IloKs, WarKs FROM inw"));
         }
 
+        /// <summary>
+        /// Wydruk arkuszy spisowych of store 2's sheet 1 (RURA without a group, KLUCZ of group G3, ZAWIAS of group G1 at positions 1
+        /// to 3), the operator choosing the order "C. Grupa asortymentu": the lines come by group, RURA, ZAWIAS, KLUCZ (not by name);
+        /// store 3's sheet is not printed.
+        /// </summary>
         [Fact]
         public void WydrukArkuszySpisowychPrintsTheStoresSheetLines()
         {
             PlantAndSheets();
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "RURA", "NaMat", "T RURA", "IloKs", 10, "CenaEw", 2.5m, "WarKs", 25);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "SyGrup", "G3", "IloKs", 1);
+            Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 3, "FenviVo", "ZAWIAS", "NaMat", "T ZAWIAS", "SyGrup", "G1", "IloKs", 1);
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2);
 
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
-                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; });
+                window =>
+                {
+                    window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1;
+                    var byGroup = window.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("C."));
+                    byGroup.Focus();
+                    byGroup.PerformClick();
+                });
 
             Assert.Contains("T RURA", printed);
             Assert.DoesNotContain("T ZAWOR", printed);
+            Assert.True(printed.IndexOf("T RURA") < printed.IndexOf("T ZAWIAS") && printed.IndexOf("T ZAWIAS") < printed.IndexOf("T KLUCZ"), printed);
         }
 
         /// <summary>
@@ -256,6 +342,14 @@ namespace EMat.Tests.Menu
             // The cards await the issue of 2 RURA and the receipt of 2 KLUCZ; the stocktaking is settled on the month's last day.
             Assert.Equal(new[] { "KLUCZ,2,0", "RURA,0,2" }, Listed("EMATSQL", "SELECT FenviVo, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo"));
             Assert.Equal(new[] { "2,20260228,ND,7,NW,8" }, Listed("EMATSQL", "SELECT SyMag, DzInwZ, SyDok_ND, NrDok_ND, SyDok_NW, NrDok_NW FROM nginw WHERE SyMag = 2"));
+            // The sheet's lines are marked as posted, so Usuwanie arkuszy spisowych deletes the sheet without the warning of
+            // differences not posted.
+            Assert.Equal(new[] { "KLUCZ,1", "RURA,1" }, Listed("EMATSQL", "SELECT FenviVo, PrzeTran FROM inw ORDER BY FenviVo"));
+            var removed = Job<EMat.Usuwanie_arkuszy_spis_PROG.Usuwanie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Usuwanie_arkuszy_spisowych", null, null,
+                window => Type(window.Editve_SyZak_SY_zakladu_Z, "1"), window => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), window => Click(window.ButtonOK));
+            Assert.Contains("Kasować arkusz spisowy ?", removed);
+            Assert.DoesNotContain(removed, question => question.Contains("niezaksięgowne"));
+            Assert.Empty(Listed("EMATSQL", "SELECT FenviVo FROM inw"));
         }
 
         /// <summary>
