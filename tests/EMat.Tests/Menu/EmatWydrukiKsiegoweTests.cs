@@ -287,6 +287,44 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// The C# statement, for all plants and stores (0) and the kind of item T3K: the card T33-C of that kind received
+        /// 5 / 50,00 in March and issued them, both lines transferred to the card, and holds nothing at the month's end; it is
+        /// printed as a card with turnover, with its unit, and T33-A and T33-B, of no kind, are not.
+        /// </summary>
+        [Fact]
+        public void ObrotyIStanyPrintsTheKindsCardWhoseTurnoverIsOnTheCardForAllPlants()
+        {
+            string[] lines = Statement<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>("mainMenuEntryCalneLori_ksiegowe_Obroty_i_stany", suffix =>
+            {
+                var c = Card("T33-C", "T33 PODKLADKA");
+                c.IPrz03.ilosc = 5m;
+                c.WPrz03.wartosc = 50m;
+                c.IRoz03.ilosc = 5m;
+                c.WRoz03.wartosc = 50m;
+                c.Insert();
+                Line("T3P", 3, new DateTime(2026, 3, 10), "T33-C", 5m, 50m, true);
+                Line("T3R", 4, new DateTime(2026, 3, 11), "T33-C", 5m, 50m, true);
+                Sql("EMATSQL", "UPDATE fenteren" + suffix + " SET RoAs = 'T3K' WHERE FenviVo = 'T33-C'");
+                Row("EMATSQL", "szakl" + suffix, "SyZak", 934, "NaZak", "T34 ZAKLAD");
+                Row("EMATSQL", "smag" + suffix, "SyZak", 933, "SyMag", 4, "NaMag", "T33 MAGAZYN 4");
+                Row("EMATSQL", "smag" + suffix, "SyZak", 934, "SyMag", 4, "NaMag", "T34 MAGAZYN");
+            }, w => new Action[]
+            {
+                () => Later(w, () => Type(w.Editve_Zak_SY_zakladu_Z, "0")),
+                () => Later(w, () => Type(w.Editve_Mag_SY_magazynu_Z, "0")),
+                () => Later(w, () => Type(w.EditVE_Klucz, "R")),
+                () => Later(w, () => Type(w.Editve_Dokum, "W")),
+                () => Later(w, () => Type(w.Editve_RdAsortOD_SY_RD_asortymentu_Z, "T3K")),
+                () => Later(w, () => Type(w.Editve_RdAsortDO_SY_RD_asortymentu_Z, "T3K")),
+                () => Click(w.ButtonOK),
+            }, new List<string>());
+
+            Assert.Equal("0,000 0,00 5,000 50,00 5,000 50,00 0,000 0,00", Figures(lines, "T33-C"));
+            Assert.Contains(" SZT ", lines.Single(l => l.Contains("T33-C")));
+            Assert.DoesNotContain(lines, l => l.Contains("T33-A") || l.Contains("T33-B"));
+        }
+
+        /// <summary>
         /// Plant 937 with store 7 and cost centres 11 "T37 WYDZIAL A" and 12; the usage documents T7R/1 (centre 11: 30,00 and
         /// 20,00) and T7R/2 (centre 12: 15,00) of March 2026 and the receipt T7P/3 (not an issue) of the same month.
         /// </summary>
@@ -452,6 +490,15 @@ namespace EMat.Tests.Menu
         /// </summary>
         internal static string[] Statement<T>(string entry, Action<T> fill) where T : Form
         {
+            return Statement<T>(entry, null, w => new Action[] { () => { fill(w); Operator.Event(w, EventDefs.EventUserAction1); } }, new List<string>());
+        }
+
+        /// <summary>
+        /// As above, with the test's own rows written after Cards' (given the tables' suffix), the operator's steps in the
+        /// statement's window taken one a tick, and the messages confirmed taken into seen.
+        /// </summary>
+        internal static string[] Statement<T>(string entry, Action<string> data, Func<T, Action[]> steps, List<string> seen) where T : Form
+        {
             EMat.Const.EventMap.Initialize();
             string suffix = "_t33" + Guid.NewGuid().ToString("N").Substring(0, 6);
             string folder = Path.Combine(Path.GetTempPath(), "wydruki" + suffix) + "/";
@@ -464,22 +511,21 @@ namespace EMat.Tests.Menu
             try
             {
                 Cards(suffix);
-                // The turnover procedure of the statements reads the tables tran and sdok by their own names.
-                foreach (string table in new[] { "tran", "sdok" })
+                data?.Invoke(suffix);
+                // The turnover procedure of the statements reads the lines, documents, cards, items, stores and plants by
+                // the tables' own names.
+                foreach (string table in OwnNamed.Keys)
+                {
                     Sql("EMATSQL", "CREATE TABLE IF NOT EXISTS " + table + " LIKE " + table + suffix);
-                Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 933");
-                Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T3P', 'T3R')");
-                Sql("EMATSQL", "INSERT INTO tran SELECT * FROM tran" + suffix);
-                Sql("EMATSQL", "INSERT INTO sdok SELECT * FROM sdok" + suffix);
+                    Sql("EMATSQL", "DELETE FROM " + table + " WHERE " + OwnNamed[table]);
+                    Sql("EMATSQL", "INSERT INTO " + table + " SELECT * FROM " + table + suffix);
+                }
                 bool guarded = MenuJob.Click(entry, () =>
                 {
                     windows.UnionWith(Application.OpenForms.Cast<Form>());
                     var statement = MenuJob.Window<T>();
-                    if (Operator.Loaded(statement) && Operator.Settled(statement) && Ready(statement))
-                    {
-                        fill(statement);
-                        Operator.Event(statement, EventDefs.EventUserAction1);
-                    }
+                    if (Operator.Loaded(statement) && Operator.Settled(statement))
+                        Operator.Steps(statement, steps(statement));
                     if (Operator.Decide(new List<string>(), true))
                         return false;
                     var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
@@ -497,7 +543,7 @@ namespace EMat.Tests.Menu
                     }
                     var box = Message();
                     if (Ready(box))
-                        Confirm(box, new List<string>());
+                        Confirm(box, seen);
                     return false;
                 });
 
@@ -510,11 +556,18 @@ namespace EMat.Tests.Menu
                 Close(windows);
                 InitData.FileName = settingsBefore;
                 Directory.Delete(folder, true);
-                Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 933");
-                Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('T3P', 'T3R')");
+                foreach (string table in OwnNamed.Keys)
+                    Sql("EMATSQL", "DELETE FROM " + table + " WHERE " + OwnNamed[table]);
                 DropCards(suffix);
             }
         }
+
+        /// <summary>The tables that Statement copies under their own names, and the rows of Cards in each.</summary>
+        private static readonly Dictionary<string, string> OwnNamed = new Dictionary<string, string>
+        {
+            { "tran", "SyZak = 933" }, { "sdok", "SyDok IN ('T3P', 'T3R')" }, { "fenrarix", "SyZak = 933" },
+            { "fenteren", "FenviVo LIKE 'T33-%'" }, { "smag", "SyZak IN (933, 934)" }, { "szakl", "SyZak IN (933, 934)" },
+        };
 
         /// <summary>
         /// Skrócone zest.stanów magazynowych: each card's stock on the day, the March receipt not yet transferred to the

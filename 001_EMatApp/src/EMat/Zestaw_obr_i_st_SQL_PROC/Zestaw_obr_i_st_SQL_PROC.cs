@@ -9,19 +9,21 @@ using KMPRuntime.Lang;
 namespace EMat.Zestaw_obr_i_st_SQL_PROC
 {
     /// <summary>
-    /// Fills the working table P_Nazwa_ROB (ROB_ZestawObrIStanowSQL, INFRA_ROB) with the turnover of each
-    /// stock card (plant P_Zaklad; warehouse P_Magazyn, 0: every one; item; price marker) from the lines
-    /// of TRAN realised from P_DataOD to P_DataDO: receipts and issues in value and quantity (PrWA, PrIL,
-    /// RoWA, RoIL), signed as the document's definition SDOK gives them (Przych, Rozch: "+" adds, "-"
-    /// takes off), the card's group of items (RoAs) and its last realisation date (MaxDzReal;
-    /// CzySaRekTran: it had lines). For print "1" (Zestaw_obr_i_stan_SQL_PR, whose print takes the cards' months)
-    /// a line already transferred to the card (PrzeTran) is left out, as its OLD_Tran leaves it out; print "2"
-    /// (the Skrocone statements, the cards' months before the period only) takes every line.
-    /// What the callers' print reads of it, as far as the first commit shows:
-    /// P_DataStart, P_ObrOD/P_ObrDO, P_VeDokum and P_CzyLiczycTran are taken and given back
-    /// unchanged (nothing shows their part; the original asks a server function, v_ParametryUDF holds
-    /// the parameters passed on, v_Wynik the count of cards written). The catalogue columns of the
-    /// working table (names, units, index) stay empty.
+    /// Fills the working table P_Nazwa_ROB (ROB_ZestawObrIStanowSQL, INFRA_ROB) with a row for each
+    /// stock card (plant P_Zaklad, 0: every one; warehouse P_Magazyn, 0: every one; item; price marker): the
+    /// card's item's kind, units and index (FENTEREN, as the older print links it: the item's row of the
+    /// highest price marker up to the card's), the names of its group, warehouse and plant, and the turnover
+    /// of the lines of TRAN realised from P_DataOD to P_DataDO: receipts and issues in value and quantity
+    /// (PrWA, PrIL, RoWA, RoIL), signed as the document's definition SDOK gives them (Przych, Rozch: "+"
+    /// adds, "-" takes off), and the last realisation date (MaxDzReal). For print "1"
+    /// (Zestaw_obr_i_stan_SQL_PR, whose print takes the cards' months) a line already transferred to the
+    /// card (PrzeTran) is left out, as its OLD_Tran leaves it out; print "2" (the Skrocone statements, the
+    /// cards' months before the period only) takes every line, under P_VeDokum "Z" only those transferred.
+    /// CzySaRekTran: the card had turnover, as OLD_Tran sets it: a line in the period, under a P_VeDokum
+    /// other than "W" a line transferred to the card.
+    /// P_DataStart, P_ObrOD/P_ObrDO and P_CzyLiczycTran are taken and given back unchanged (the original
+    /// asks a server function, v_ParametryUDF holds the parameters passed on, v_Wynik the count of cards
+    /// written).
     /// </summary>
     public class Zestaw_obr_i_st_SQL_PROC : EMat.AllPrograms.IZestaw_obr_i_st_SQL_PROC
     {
@@ -157,28 +159,42 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
         {
             new Tabletran().CreateTable();
             new TableSDok().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSGrup().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSZakl().CreateTable();
             Tabletran tran = new Tabletran();
             v_ParametryUDF = Strings.STrim(Language.Str(P_Zaklad.SY_zakladu_Z, "###")) + "," + Strings.STrim(Language.Str(P_Magazyn.SY_magazynu_Z, "##"))
                 + "," + Dates.DateToString(P_DataOD.Data, "YYYYMMDD") + "," + Dates.DateToString(P_DataDO.Data, "YYYYMMDD");
-            DataSourceObroty = new DataEngine("EMATSQL", "SELECT t.SyZak, t.SyMag, t.FenviVo, t.WyrCen, MAX(t.RoAs) AS RoAs,"
-                + " SUM(CASE WHEN s.Przych = '+' THEN t.WarEw WHEN s.Przych = '-' THEN -t.WarEw ELSE 0 END) AS PrWA,"
-                + " SUM(CASE WHEN s.Przych = '+' THEN t.Ilo WHEN s.Przych = '-' THEN -t.Ilo ELSE 0 END) AS PrIL,"
-                + " SUM(CASE WHEN s.Rozch = '+' THEN t.WarEw WHEN s.Rozch = '-' THEN -t.WarEw ELSE 0 END) AS RoWA,"
-                + " SUM(CASE WHEN s.Rozch = '+' THEN t.Ilo WHEN s.Rozch = '-' THEN -t.Ilo ELSE 0 END) AS RoIL,"
-                + " MAX(t.DzReal) AS MaxDzReal"
+            // The lines whose amounts count: print "1" those not yet on the card, print "2" under "Z" those on it.
+            string liczona = "((@NrWydruku = '1' AND t.PrzeTran = 0) OR (@NrWydruku <> '1' AND (@VeDokum = 'W' OR t.PrzeTran <> 0)))";
+            DataSourceObroty = new DataEngine("EMATSQL", "SELECT k.SyZak, k.SyMag, k.FenviVo, k.WyrCen, e.RoAs, e.Jemi1, e.Jemi2, e.JeMiW, e.Przel2, e.Katal,"
+                + " e.Norma, e.Gatunek, e.Opis, g.NaGrup, m.NaMag, z.NaZak, o.PrWA, o.PrIL, o.RoWA, o.RoIL, o.MaxDzReal, o.CzySaRekTran"
+                + " FROM fenrarix k LEFT JOIN (SELECT t.SyZak, t.SyMag, t.FenviVo, t.WyrCen,"
+                + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Przych = '+' THEN t.WarEw WHEN s.Przych = '-' THEN -t.WarEw ELSE 0 END) AS PrWA,"
+                + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Przych = '+' THEN t.Ilo WHEN s.Przych = '-' THEN -t.Ilo ELSE 0 END) AS PrIL,"
+                + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Rozch = '+' THEN t.WarEw WHEN s.Rozch = '-' THEN -t.WarEw ELSE 0 END) AS RoWA,"
+                + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Rozch = '+' THEN t.Ilo WHEN s.Rozch = '-' THEN -t.Ilo ELSE 0 END) AS RoIL,"
+                + " MAX(CASE WHEN " + liczona + " THEN t.DzReal END) AS MaxDzReal,"
+                + " MAX(CASE WHEN @VeDokum = 'W' OR t.PrzeTran <> 0 THEN 1 ELSE 0 END) AS CzySaRekTran"
                 + " FROM tran t LEFT JOIN sdok s ON s.SyDok = t.SyDok"
-                + " WHERE t.SyZak = @SyZak AND (@SyMag = 0 OR t.SyMag = @SyMag) AND t.DzReal >= @DataOD AND t.DzReal <= @DataDO"
-                + " AND (@NrWydruku <> '1' OR t.PrzeTran = 0)"
-                + " GROUP BY t.SyZak, t.SyMag, t.FenviVo, t.WyrCen ORDER BY t.SyZak, t.SyMag, t.FenviVo, t.WyrCen");
+                + " WHERE (@SyZak = 0 OR t.SyZak = @SyZak) AND (@SyMag = 0 OR t.SyMag = @SyMag) AND t.DzReal >= @DataOD AND t.DzReal <= @DataDO"
+                + " GROUP BY t.SyZak, t.SyMag, t.FenviVo, t.WyrCen) o ON o.SyZak = k.SyZak AND o.SyMag = k.SyMag AND o.FenviVo = k.FenviVo AND o.WyrCen = k.WyrCen"
+                + " LEFT JOIN fenteren e ON e.FenviVo = k.FenviVo AND e.WyrCen = (SELECT MAX(f.WyrCen) FROM fenteren f WHERE f.FenviVo = k.FenviVo AND f.WyrCen <= k.WyrCen)"
+                + " LEFT JOIN sgrup g ON g.SyGrup = k.SyGrup LEFT JOIN smag m ON m.SyZak = k.SyZak AND m.SyMag = k.SyMag LEFT JOIN szakl z ON z.SyZak = k.SyZak"
+                + " WHERE (@SyZak = 0 OR k.SyZak = @SyZak) AND (@SyMag = 0 OR k.SyMag = @SyMag)"
+                + " ORDER BY k.SyZak, k.SyMag, k.FenviVo, k.WyrCen");
             DataSourceObroty.Add("SyZak", P_Zaklad.SY_zakladu_Z);
             DataSourceObroty.Add("SyMag", P_Magazyn.SY_magazynu_Z);
             DataSourceObroty.Add("DataOD", tran.PrepareDzReal(P_DataOD.Data));
             DataSourceObroty.Add("DataDO", tran.PrepareDzReal(P_DataDO.Data));
             DataSourceObroty.Add("NrWydruku", P_NrWydruku);
+            DataSourceObroty.Add("VeDokum", P_VeDokum);
             DataSourceObroty.InitSource();
         }
 
-        /// <summary>One card's turnover into the working table.</summary>
+        /// <summary>One card's catalogue and turnover into the working table.</summary>
         private void RowInitialize(System.Data.DataRowView obroty)
         {
             TableROB_ZestawObrIStanowSQL rob = new TableROB_ZestawObrIStanowSQL();
@@ -187,12 +203,23 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
             rob.FenviVo.SY_asortymentu_Z = Storage.DbStringToString(obroty["FenviVo"]);
             rob.WyrCen.wyroznik_ceny_Z = Convert.ToInt32(obroty["WyrCen"]);
             rob.RoAs.SY_RD_asortymentu_Z = Storage.DbStringToString(obroty["RoAs"]);
+            rob.Jemi1.Jednostka_miary = Storage.DbStringToString(obroty["Jemi1"]);
+            rob.Jemi2.Jednostka_miary = Storage.DbStringToString(obroty["Jemi2"]);
+            rob.JeMiW.Przel_jedn_miary = Storage.DbNumberToDecimal(obroty["JeMiW"]);
+            rob.Przel2.Przel_jedn_miary = Storage.DbNumberToDecimal(obroty["Przel2"]);
+            rob.Katal.NR_katalog_asortym = Storage.DbStringToString(obroty["Katal"]);
+            rob.Norma.NR_katalog_asortym = Storage.DbStringToString(obroty["Norma"]);
+            rob.Gatunek.NR_katalog_asortym = Storage.DbStringToString(obroty["Gatunek"]);
+            rob.Opis = Storage.DbStringToString(obroty["Opis"]);
+            rob.NaGrup.nazwa = Storage.DbStringToString(obroty["NaGrup"]);
+            rob.NaMag.nazwa = Storage.DbStringToString(obroty["NaMag"]);
+            rob.NaZak.nazwa = Storage.DbStringToString(obroty["NaZak"]);
             rob.PrWA.wartosc = Storage.DbNumberToDecimal(obroty["PrWA"]);
             rob.PrIL.ilosc = Storage.DbNumberToDecimal(obroty["PrIL"]);
             rob.RoWA.wartosc = Storage.DbNumberToDecimal(obroty["RoWA"]);
             rob.RoIL.ilosc = Storage.DbNumberToDecimal(obroty["RoIL"]);
             rob.MaxDzReal = Storage.DbStringToDate(Convert.ToString(obroty["MaxDzReal"]), "YYYYMMDD");
-            rob.CzySaRekTran = true;
+            rob.CzySaRekTran = Storage.DbBoolToBoolean(obroty["CzySaRekTran"]);
             rob.Insert();
         }
 
