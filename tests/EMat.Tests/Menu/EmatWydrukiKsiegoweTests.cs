@@ -584,6 +584,49 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"4,000\s.*80,00", lines.Single(l => l.Contains("T33-B")));
         }
 
+        /// <summary>
+        /// Skrócone zest.stanów magazynowych of the items T33-A to T33-B and the documents transferred to the cards: T33-A's
+        /// stock takes the March receipt on the card and not the one still waiting (13,000 / 130,00), each card is printed
+        /// with its unit, and T33-C (2 / 20,00 received in February), outside the items, is not.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestawienieStanowKeepsToTheItemsAndTheTransferredDocuments()
+        {
+            var seen = new List<string>();
+            string[] lines = Statement<EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_magazynowych",
+                ThirdCard, w => new Action[]
+                {
+                    () => Later(w, () => Type(w.Editve_Dzien_Data, "31/03/2026")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_od, "T33-A")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_do, "T33-B")),
+                    () => Later(w, () => Choose(w.RadioPanelve_Dokumenty, 1)),
+                    () => Click(w.ButtonOK),
+                }, seen);
+
+            Assert.Empty(seen);
+            Assert.Matches(@" SZT\s.*13,000\s.*130,00", lines.Single(l => l.Contains("T33 SRUBA")));
+            Assert.Matches(@" SZT\s.*4,000\s.*80,00", lines.Single(l => l.Contains("T33 NAKRETKA")));
+            Assert.DoesNotContain(lines, l => l.Contains("T33 PODKLADKA"));
+        }
+
+        /// <summary>The card T33-C, with 2 / 20,00 received in February; every item of Cards and this one of kind T3K, in SZT alone.</summary>
+        private static void ThirdCard(string suffix)
+        {
+            var c = Card("T33-C", "T33 PODKLADKA");
+            c.IPrz02.ilosc = 2m;
+            c.WPrz02.wartosc = 20m;
+            c.Insert();
+            Sql("EMATSQL", "UPDATE fenteren" + suffix + " SET RoAs = 'T3K', JeMiW = 1");
+        }
+
+        /// <summary>The operator chooses the panel's choice of this number (from 0).</summary>
+        private static void Choose(Panel panel, int choice)
+        {
+            RadioButton button = panel.Controls.OfType<RadioButton>().ElementAt(choice);
+            button.Focus();
+            button.PerformClick();
+        }
+
         /// <summary>Skrócone zest.stanów mag. (graficzne): the same stocks in the print's preview.</summary>
         [Fact]
         public void SkroconeZestawienieGraficznePreviewsEachCardsStockOnTheDay()

@@ -201,7 +201,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			executionControl.RestoreCurrentMode();
 			tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,CenaEw,IBORRUB,WBORRUB,IBORR,WBORR,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,DzPrz");
 			tableFenrarix.CreateTable();
-			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@NaMatMinOption = 1) OR ((NaMat >= @NaMatMin))) AND ((@NaMatMaxOption = 1) OR ((NaMat <= @NaMatMax)))");
+			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@NaMatMinOption = 1) OR ((NaMat >= @NaMatMin))) AND ((@NaMatMaxOption = 1) OR ((NaMat <= @NaMatMax))) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax)))");
 			// A custom sort, when one is set, overrides the key chosen by vs_Klucz.
 			tableFenrarix.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarix.GetKey(parent.parent.vs_Klucz, true));
 			DataSourcetableFenrarix = tableFenrarix.GetSource();
@@ -214,12 +214,15 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 				// The open/closed decision for the warehouse upper bound follows the "from"
 				// warehouse. A zero "from" leaves the range open regardless of the "to" value.
 				DataSourcetableFenrarix.AddOption("SyMagMax", tableFenrarix.PrepareSyMag(Language.CondValue(!(parent.parent.parent.VE_SyMag_OD.SY_magazynu_Z == 0), parent.parent.parent.VE_SyMag_DO.SY_magazynu_Z)));
-				// Group bounds take part only for the group key "G", and name bounds only for keys
-				// "N" or "M". Otherwise their option switches the condition off.
+				// Group bounds take part only for the group key "G", name bounds only for keys "N"
+				// or "M", and item bounds only for keys "A" or "G". Otherwise their option switches
+				// the condition off.
 				DataSourcetableFenrarix.AddOption("SyGrupMin", tableFenrarix.PrepareSyGrup(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "G"), Strings.RightTrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z))));
 				DataSourcetableFenrarix.AddOption("SyGrupMax", tableFenrarix.PrepareSyGrup(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "G"), Strings.RightTrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z))));
 				DataSourcetableFenrarix.AddOption("NaMatMin", tableFenrarix.PrepareNaMat(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.parent.VE_Klucz, "M"), Strings.RightTrim(parent.parent.parent.ve_NaMat_od.NZ_asortymentu))));
 				DataSourcetableFenrarix.AddOption("NaMatMax", tableFenrarix.PrepareNaMat(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.parent.VE_Klucz, "M"), Strings.RightTrim(parent.parent.parent.ve_NaMat_do.NZ_asortymentu))));
+				DataSourcetableFenrarix.AddOption("FenviVoMin", tableFenrarix.PrepareFenviVo(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "A") || Strings.StrEquals(parent.parent.parent.VE_Klucz, "G"), parent.parent.parent.v_FenviVo_od)));
+				DataSourcetableFenrarix.AddOption("FenviVoMax", tableFenrarix.PrepareFenviVo(Language.CondValue(Strings.StrEquals(parent.parent.parent.VE_Klucz, "A") || Strings.StrEquals(parent.parent.parent.VE_Klucz, "G"), parent.parent.parent.v_FenviVo_do)));
 				DataSourcetableFenrarix.Add("parent_parent_parent_v_RoAs_Od_SY_RD_asortymentu_Z", parent.parent.parent.v_RoAs_Od.SY_RD_asortymentu_Z);
 				DataSourcetableFenrarix.Add("parent_parent_parent_v_RoAs_Do_SY_RD_asortymentu_Z", parent.parent.parent.v_RoAs_Do.SY_RD_asortymentu_Z);
 				DataSourcetableFenrarix.InitSource();

@@ -186,8 +186,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,CenaEw,IBORRUB,WBORRUB,IBORR,WBORR,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,DzPrz");
 			tableFenrarix.CreateTable();
 			// Each upper bound is switched off through its Option parameter. The group bounds
-			// apply only for key G, and the name bounds only for keys N or M.
-			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@NaMatMinOption = 1) OR ((NaMat >= @NaMatMin))) AND ((@NaMatMaxOption = 1) OR ((NaMat <= @NaMatMax)))");
+			// apply only for key G, the name bounds only for keys N or M, and the item bounds
+			// only for keys A or G.
+			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax))) AND ((@NaMatMinOption = 1) OR ((NaMat >= @NaMatMin))) AND ((@NaMatMaxOption = 1) OR ((NaMat <= @NaMatMax))) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax)))");
 			// A custom sort overrides the key sort order; the key-based order is what the level
 			// breaks above rely on.
 			tableFenrarix.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarix.GetKey(parent.parent.vs_Klucz,true));
@@ -206,6 +207,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				DataSourcetableFenrarix.AddOption("SyGrupMax",tableFenrarix.PrepareSyGrup(KMPRuntime.Lang.Language.CondValue(KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"),KMPRuntime.Lang.Strings.RightTrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z))));
 				DataSourcetableFenrarix.AddOption("NaMatMin",tableFenrarix.PrepareNaMat(KMPRuntime.Lang.Language.CondValue(KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"N") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"M"),KMPRuntime.Lang.Strings.RightTrim(parent.parent.parent.ve_NaMat_od.NZ_asortymentu))));
 				DataSourcetableFenrarix.AddOption("NaMatMax",tableFenrarix.PrepareNaMat(KMPRuntime.Lang.Language.CondValue(KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"N") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"M"),KMPRuntime.Lang.Strings.RightTrim(parent.parent.parent.ve_NaMat_do.NZ_asortymentu))));
+				DataSourcetableFenrarix.AddOption("FenviVoMin",tableFenrarix.PrepareFenviVo(KMPRuntime.Lang.Language.CondValue(KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"),parent.parent.parent.v_FenviVo_od)));
+				DataSourcetableFenrarix.AddOption("FenviVoMax",tableFenrarix.PrepareFenviVo(KMPRuntime.Lang.Language.CondValue(KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"),parent.parent.parent.v_FenviVo_do)));
 				DataSourcetableFenrarix.Add("parent_parent_parent_v_RoAs_Od_SY_RD_asortymentu_Z",parent.parent.parent.v_RoAs_Od.SY_RD_asortymentu_Z);
 				DataSourcetableFenrarix.Add("parent_parent_parent_v_RoAs_Do_SY_RD_asortymentu_Z",parent.parent.parent.v_RoAs_Do.SY_RD_asortymentu_Z);
 				DataSourcetableFenrarix.InitSource();
