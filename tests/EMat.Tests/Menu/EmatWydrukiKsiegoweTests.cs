@@ -640,6 +640,43 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Skrócone zest.stanów mag. (graficzne) of the one kind T3K (in its dictionary), the items T33-A to T33-B and the
+        /// documents transferred to the cards: the kind is taken, T33-B (no line in March) is printed as T33-A is, with the
+        /// stocks and units of the statement above, and T33-C is not.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestawienieGraficzneTakesOneKindAndKeepsToTheItemsAndTheTransferredDocuments()
+        {
+            new TableSRoAs().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sroas WHERE RoAs = 'T3K'");
+            Row("EMATSQL", "sroas", "RoAs", "T3K", "NaRoAs", "T33 RODZAJ");
+            try
+            {
+                var seen = new List<string>();
+                string[] lines = Statement<EMat.Skrocone_zest_stanow_Graficzn.Skrocone_zest_stanow_Graficzn>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_mag_",
+                    ThirdCard, w => new Action[]
+                    {
+                        () => Later(w, () => Type(w.Editve_Dzien_Data, "31/03/2026")),
+                        () => Later(w, () => Type(w.EditVE_fenvivo_od, "T33-A")),
+                        () => Later(w, () => Type(w.EditVE_fenvivo_do, "T33-B")),
+                        () => Later(w, () => Type(w.Editv_RoAs_Od_SY_RD_asortymentu_Z, "T3K")),
+                        () => Later(w, () => Type(w.Editv_RoAs_Do_SY_RD_asortymentu_Z, "T3K")),
+                        () => Later(w, () => Choose(w.RadioPanelve_Dokumenty, 1)),
+                        () => Click(w.ButtonOK),
+                    }, seen);
+
+                Assert.Empty(seen);
+                Assert.Matches(@" SZT\s.*13,000\s.*130,00", lines.Single(l => l.Contains("T33 SRUBA")));
+                Assert.Matches(@" SZT\s.*4,000\s.*80,00", lines.Single(l => l.Contains("T33 NAKRETKA")));
+                Assert.DoesNotContain(lines, l => l.Contains("T33 PODKLADKA"));
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM sroas WHERE RoAs = 'T3K'");
+            }
+        }
+
+        /// <summary>
         /// Kartoteka magazynowa: each card of plant 933, store 3 in March 2026 (the parameters' month) with the month's documents
         /// T3P/1 (transferred to the card) and T3P/2 (not yet), the states carried over and carried forward.
         /// </summary>

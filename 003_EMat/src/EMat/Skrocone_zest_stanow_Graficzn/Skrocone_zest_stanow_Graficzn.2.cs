@@ -145,12 +145,39 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			BindControls();
 		}
 		/// <summary>
-		/// The "from" assortment kind only rebinds (this form has no kind lookup); v_RoAs_Do is
-		/// wired straight to BindControls in RegisterUpdateHandlers.
+		/// Only the "from" assortment kind triggers a lookup; v_RoAs_Do is wired straight to
+		/// BindControls in RegisterUpdateHandlers.
 		/// </summary>
 		private void Update_v_RoAs_Od(Object sender, EventArgs e)
 		{
+			LoadTableRow146tableSRoAs();
 			BindControls();
+		}
+
+		/// <summary>
+		/// Looks the "from" assortment kind up in the dictionary SRoAs; v_jest_sroas tells whether it is there.
+		/// </summary>
+		private void LoadTableRow146tableSRoAs()
+		{
+			if (null != DataSource146tableSRoAs)
+			{
+				DataSource146tableSRoAs.AddQuery("RoAsMin",tableSRoAsLink146.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
+				DataSource146tableSRoAs.AddQuery("RoAsMax",tableSRoAsLink146.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
+				DataSource146tableSRoAs.ReinitSource();
+				if (DataSource146tableSRoAs.HasRow(0))
+				{
+					DataRowView rv = DataSource146tableSRoAs.ReadRow(0);
+					tableSRoAsLink146.ReadIdentity(rv);
+					tableSRoAsLink146.ReadRoAs(rv);
+					v_jest_sroas = true;
+				}
+				else
+				{
+					tableSRoAsLink146.ResetIdentity();
+					tableSRoAsLink146.RoAs.SY_RD_asortymentu_Z = "";
+					v_jest_sroas = false;
+				}
+			}
 		}
 		
 		/// <summary>

@@ -47,6 +47,12 @@ public partial class Skrocone_zest_stanow_Graficzn : System.Windows.Forms.Form, 
 		viewMagicAdmParamLink145.SetWhereFilter("");
 		viewMagicAdmParamLink145.SetOrder(viewMagicAdmParamLink145.GetKey(1,true));
 		DataSource145viewMagicAdmParam = viewMagicAdmParamLink145.GetSource();
+
+		tableSRoAsLink146.SetFields("RoAs");
+		tableSRoAsLink146.CreateTable();
+		tableSRoAsLink146.SetWhereFilter("(RoAs = @RoAsMin)");
+		tableSRoAsLink146.SetOrder(tableSRoAsLink146.GetKey(1,true));
+		DataSource146tableSRoAs = tableSRoAsLink146.GetSource();
 	}
 
 
@@ -186,6 +192,8 @@ public partial class Skrocone_zest_stanow_Graficzn : System.Windows.Forms.Form, 
 		tableParEmatLink129.ResetIdentity();
 		DataSource145viewMagicAdmParam = null;
 		viewMagicAdmParamLink145.ResetIdentity();
+		DataSource146tableSRoAs = null;
+		tableSRoAsLink146.ResetIdentity();
 	}
 
 	protected override void OnClosed(EventArgs e)
@@ -542,6 +550,8 @@ public partial class Skrocone_zest_stanow_Graficzn : System.Windows.Forms.Form, 
 				viewMagicAdmParamLink145.ResetIdentity();
 			}
 		}
+
+		LoadTableRow146tableSRoAs();
 
 		RegisterUpdateHandlers();
 		return true;

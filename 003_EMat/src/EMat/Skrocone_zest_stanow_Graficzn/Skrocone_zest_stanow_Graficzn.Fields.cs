@@ -124,6 +124,7 @@ public partial class Skrocone_zest_stanow_Graficzn :
 	private DataEngine DataSource123tableSMag;
 	private DataEngine DataSource129tableParEmat;
 	private DataEngine DataSource145viewMagicAdmParam;
+	private DataEngine DataSource146tableSRoAs;
 
 // task and program declaration
 
@@ -281,6 +282,7 @@ public partial class Skrocone_zest_stanow_Graficzn :
 		tableParEmatLink129
 		= new LannoDex.TableParEmat();
 	public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink145 = new LannoDex.ViewMagicAdmParam();
+	public LannoDex.TableSRoAs tableSRoAsLink146 = new LannoDex.TableSRoAs();
 
 // data object declaration
 
