@@ -200,7 +200,10 @@ namespace EMat.Tests.Menu
         }
 
 
-        /// <summary>Przejście na ceny średn.: in January with the price-distinguisher method no warning; left with a no, the valuation stays.</summary>
+        /// <summary>
+        /// Przejście na ceny średn.: in January with the price-distinguisher method no warning; the operator goes past the last field,
+        /// which asks whether to change the valuation; with a no the valuation stays.
+        /// </summary>
         [Fact]
         public void PrzejscieNaCenySrednOpensInJanuaryWithoutWarningAndKeepsTheValuationOnNo()
         {
@@ -209,9 +212,10 @@ namespace EMat.Tests.Menu
             int month = -1;
 
             var seen = Operator.Job<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Tools_Przejscie_na_ceny_sredn_", question => false, null,
-                window => month = window.tableParEmatLink0.Miesiac, window => Operator.Later(window, window.Close));
+                window => month = window.tableParEmatLink0.Miesiac, window => Operator.Later(window, () => window.CheckBoxv_przecenic_dok_.Focus()),
+                window => Operator.TabOut(window.CheckBoxv_przecenic_dok_), window => { if (!window.IsDisposed && window.Visible) Operator.Later(window, window.Close); });
 
-            // Leaving the window asks whether to change the valuation; no keeps it.
+            // Going past the last field asks whether to change the valuation; no keeps it.
             Assert.Equal(1, month);
             Assert.Equal(new[] { "Zmienić sposób wyceny?" }, seen);
             Assert.Equal("1", Operator.Listed("EMATSQL", "SELECT MetodyWyc FROM paremat").Single());
