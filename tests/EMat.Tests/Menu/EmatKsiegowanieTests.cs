@@ -411,6 +411,63 @@ namespace EMat.Tests.Menu
         }
 
 
+        /// <summary>
+        /// Wyksięg.różnic kartot. magaz. as a report (no write-off) of plant 4: store 1 holds the differences of ZZ-A OMEGA (group
+        /// JG1, 0,03) and ZZ-B ALFA (JG2, 0,05), store 12 that of ZZ-C BETA (JG1, -0,02); the operator takes the items up to
+        /// ZZZZZZZZ, chooses "Nazwą asortymentu", clicks OK and prints to a file: under the analytic title and the column headings,
+        /// store 1 with ALFA before OMEGA and no group, then store 12, each under its number, with their totals; chosen
+        /// "Syntetycznie" instead, the synthetic title and the groups' totals of each store without the items.
+        /// </summary>
+        [Fact]
+        public void WyksiegRoznicKartotMagazPrintsTheDifferencesUnderItsHeadingInTheOrderAndDetailChosen()
+        {
+            SignIn("EM: Wyksięgowanie różnic zaokr");
+            WorkingMonth(2031, 2);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 4, "NaZak", "ZAKLAD ROZNIC");
+            foreach (int store in new[] { 1, 12 })
+                Row("EMATSQL", "smag", "SyZak", 4, "SyMag", store, "NaMag", "MAGAZYN " + store);
+            foreach (string group in new[] { "JG1", "JG2" })
+                Row("EMATSQL", "sgrup", "SyGrup", group, "NaGrup", "GRUPA " + group);
+            foreach (var card in new[] { new object[] { 1, "ZZ-A", "JG1", "OMEGA", 0.03m }, new object[] { 1, "ZZ-B", "JG2", "ALFA", 0.05m }, new object[] { 12, "ZZ-C", "JG1", "BETA", -0.02m } })
+                Row("EMATSQL", "fenrarix", "SyZak", 4, "SyMag", card[0], "FenviVo", card[1], "SyGrup", card[2], "NaMat", card[3], "WBZOO", card[4]);
+            // The report with the choice clicked in its panel: its lines (blanks run together) from the heading's title on.
+            Func<string, string, List<string>> report = (panel, choice) =>
+            {
+                int step = 0;
+                string printed = PrintedBy("mainMenuEntryEMAT_Ksiegowanie_Wyksieg_roznic_kartot_magaz_", () =>
+                {
+                    var window = MenuJob.Window<EMat.Wyksieg_roznic_kart_mag_PROG.Wyksieg_roznic_kart_mag_PROG>();
+                    if (window == null || !Loaded(window) || !Settled(window))
+                        return false;
+                    var radio = ((Control)window.GetType().GetField(panel).GetValue(window)).Controls.OfType<RadioButton>().First(b => b.Text.StartsWith(choice));
+                    var steps = new Action[] { () => Later(window, () => Type(window.Editve_FenviVo_do_SY_asortymentu_Z, "ZZZZZZZZ")),
+                        () => Later(window, () => { window.Activate(); radio.Focus(); radio.PerformClick(); }), () => Click(window.ButtonOK) };
+                    if (step < steps.Length)
+                        steps[step++]();
+                    return false;
+                });
+                var lines = printed.Split('\n').Select(l => System.Text.RegularExpressions.Regex.Replace(l.Replace("\u001bW\u0001", "").Replace("\u001bW\u0000", "").Trim(), " +", " "))
+                    .Where(l => l.Length > 0).ToList();
+                return lines.Skip(lines.FindIndex(l => l.Contains("WYKAZ"))).ToList();
+            };
+            var analytic = report("RadioPanelve_Klucz", "Nazwą");
+            var synthetic = report("RadioPanelve_SYNTANAL", "Syntetycznie");
+
+            Assert.Equal("ANALITYCZNY WYKAZ ROŻNIC Z ZAOKRĄGLEŃ KARTOTEKI MAGAZYNOWEJ", analytic[0]);
+            Assert.Equal("SYNTETYCZNY WYKAZ ROŻNIC Z ZAOKRĄGLEŃ KARTOTEKI MAGAZYNOWEJ", synthetic[0]);
+            Assert.Contains(analytic, l => l.Contains("S y m b o l") && l.Contains("N a z w a"));
+            Assert.Equal(new[] { "Zakład 4 ZAKLAD ROZNIC", "Magazyn 1 MAGAZYN 1", "1. ZZ-B/ 0 ALFA 0,000 0,00 0,05", "2. ZZ-A/ 0 OMEGA 0,000 0,00 0,03", "Razem magazyn 0,08",
+                "Magazyn 12 MAGAZYN 12", "3. ZZ-C/ 0 BETA 0,000 0,00 -0,02", "Razem magazyn -0,02", "Razem zakład 0,06", "Ogółem wydruk 0,06" },
+                analytic.Skip(analytic.FindIndex(l => l.StartsWith("Zakład "))));
+            Assert.Equal(new[] { "Zakład 4 ZAKLAD ROZNIC", "Magazyn 1 MAGAZYN 1", "Grupa JG1 GRUPA JG1", "Razem grupa 0,03", "Grupa JG2 GRUPA JG2", "Razem grupa 0,05",
+                "Razem magazyn 0,08", "Magazyn 12 MAGAZYN 12", "Grupa JG1 GRUPA JG1", "Razem grupa -0,02", "Razem magazyn -0,02", "Razem zakład 0,06", "Ogółem wydruk 0,06" },
+                synthetic.Skip(synthetic.FindIndex(l => l.StartsWith("Zakład "))));
+        }
+
         [Fact]
         public void PrzekazanieNaKartotMagazOffersTheOnePlantAndStoreAndEndsWithoutTransferWhenTheRangeIsLeft()
         {

@@ -17,9 +17,11 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
 
     /// <summary>
     /// The stock cards of the chosen plants, warehouses and items whose quantity is zero but whose value is not
-    /// (the rounding differences): one printed line each, grouped by plant, warehouse and item group with their
-    /// totals; when the operator chose the write-off, a document (Tworz_dokument) at the start and a position
-    /// (Tworz_pozycje) for each card, then the release of the documents (Likw_Wedycji).
+    /// (the rounding differences), under the report's heading (Nagłówek, Początek strony 1, then Nowa_strona on each
+    /// next page): by plant and warehouse in the order chosen (v_Key: item, name or groups), analytically one printed
+    /// line each, synthetically only the groups' totals, with the totals of the groups (where the order goes by them),
+    /// warehouses and plants; when the operator chose the write-off, a document (Tworz_dokument) at the start and a
+    /// position (Tworz_pozycje) for each card, then the release of the documents (Likw_Wedycji).
     /// </summary>
     public class Wyksiegowanie
     {
@@ -58,6 +60,8 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
         public Tworz_pozycje TaskTworz_pozycje;
         public Likw_Wedycji TaskLikw_Wedycji;
         public Nowa_strona TaskNowa_strona;
+        public IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
+        public ICentruj_tekst_PROC ProgCentruj_tekst_PROC;
 
         public Wyksiegowanie()
         {
@@ -110,13 +114,17 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
 
         private Wyksieg_roznic_kart_mag_PROG Main { get { return parent.parent; } }
 
+        /// <summary>Synthetically (only the groups' totals, by groups), else analytically in the order chosen.</summary>
+        private bool Syntetycznie { get { return Strings.StrEquals(Main.ve_SYNTANAL, "S"); } }
+        private int Klucz { get { return Syntetycznie ? 3 : parent.v_Key; } }
+
         private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
             tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,CenaEw,IBZOO,WBZOO");
             tableFenrarix.CreateTable();
             tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMag >= @SyMagMin) AND (SyMag <= @SyMagMax) AND (FenviVo >= @FenviVoMin) AND (FenviVo <= @FenviVoMax) AND (IBZOO = 0) AND (WBZOO <> 0)");
-            tableFenrarix.SetOrder("SyZak,SyMag,SyGrup,FenviVo,WyrCen");
+            tableFenrarix.SetOrder(tableFenrarix.GetKey(Klucz, true));
             DataSourcetableFenrarix = tableFenrarix.GetSource();
             if (DataSourcetableFenrarix != null)
             {
@@ -240,15 +248,17 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             IOWydruk = new TextOutputEngine(this, Strings.STrim(Main.vs_Plik_ROB_wydruku.Pelny_plik), false, true);
+            Naglowek();
             v_wyks_WYDR.wartosc = 0;
             v_Pozycji = 0;
             int zak = -1, mag = -1;
             string grupa = null;
+            bool grupy = Klucz == 3;
             for (int row = 0; RowLoadData(row); row++)
             {
                 bool nowyZak = tableFenrarix.SyZak.SY_zakladu_Z != zak;
                 bool nowyMag = nowyZak || tableFenrarix.SyMag.SY_magazynu_Z != mag;
-                bool nowaGrupa = nowyMag || tableFenrarix.SyGrup.SY_GR_asortymentu_Z != grupa;
+                bool nowaGrupa = grupy && (nowyMag || tableFenrarix.SyGrup.SY_GR_asortymentu_Z != grupa);
                 if (row > 0) RazemDo(nowyZak, nowyMag, nowaGrupa);
                 if (row == 0 && Main.ve_Wyksiegowanie.Tak_Nie_P)
                 {
@@ -259,26 +269,27 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
                 {
                     zak = tableFenrarix.SyZak.SY_zakladu_Z;
                     v_wyks_ZAK.wartosc = 0;
-                    IOWydruk.Append(typeof(Report_Wyksiegowanie_Zaklad), new object[] { Language.Str(zak, "###"), Language.Str(tableSZaklLink29.NaZak.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+                    Drukuj(typeof(Report_Wyksiegowanie_Zaklad), Language.Str(zak, "###"), Language.Str(tableSZaklLink29.NaZak.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
                 }
                 if (nowyMag)
                 {
                     mag = tableFenrarix.SyMag.SY_magazynu_Z;
                     v_wyks_MAG.wartosc = 0;
-                    IOWydruk.Append(typeof(Report_Wyksiegowanie_Magazyn), new object[] { Language.Str(mag, "###"), "", Language.Str(tableSMagLink23.NaMag.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+                    Drukuj(typeof(Report_Wyksiegowanie_Magazyn), Language.Str(mag, "##"), "", Language.Str(tableSMagLink23.NaMag.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
                 }
                 if (nowaGrupa)
                 {
                     grupa = tableFenrarix.SyGrup.SY_GR_asortymentu_Z;
                     v_wyks_GRUPA.wartosc = 0;
-                    IOWydruk.Append(typeof(Report_Wyksiegowanie_Grupa), new object[] { Language.Str(grupa, "XXXXXX"), Language.Str(tableSGrupLink34.NaGrup.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+                    Drukuj(typeof(Report_Wyksiegowanie_Grupa), Language.Str(grupa, "XXXXXX"), Language.Str(tableSGrupLink34.NaGrup.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
                 }
                 v_Pozycji = v_Pozycji + 1;
                 v_Asort = Strings.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z) + "/" + Language.Str(tableFenrarix.WyrCen.wyroznik_ceny_Z, "####");
-                IOWydruk.Append(typeof(Report_Wyksiegowanie_Linia), new object[] {
-                    v_Pozycji_String, v_Asort, tableFenrarix.NaMat.NZ_asortymentu, tableFenterenLink15.RoAs.SY_RD_asortymentu_Z,
-                    tableFenterenLink15.Jemi1.Jednostka_miary, tableFenterenLink15.JeMiW.Przel_jedn_miary_String,
-                    tableFenrarix.CenaEw.Cena_String, tableFenrarix.WBZOO.wartosc_String }, new object[0], new object[0]);
+                if (!Syntetycznie)
+                    Drukuj(typeof(Report_Wyksiegowanie_Linia),
+                        v_Pozycji_String, v_Asort, tableFenrarix.NaMat.NZ_asortymentu, tableFenterenLink15.RoAs.SY_RD_asortymentu_Z,
+                        tableFenterenLink15.Jemi1.Jednostka_miary, tableFenterenLink15.JeMiW.Przel_jedn_miary_String,
+                        tableFenrarix.CenaEw.Cena_String, tableFenrarix.WBZOO.wartosc_String);
                 v_wyks_GRUPA.wartosc = v_wyks_GRUPA.wartosc + tableFenrarix.WBZOO.wartosc;
                 v_wyks_MAG.wartosc = v_wyks_MAG.wartosc + tableFenrarix.WBZOO.wartosc;
                 v_wyks_ZAK.wartosc = v_wyks_ZAK.wartosc + tableFenrarix.WBZOO.wartosc;
@@ -292,8 +303,8 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             }
             if (v_Pozycji > 0)
             {
-                RazemDo(true, true, true);
-                IOWydruk.Append(typeof(Report_Wyksiegowanie_Koniec_wydruku), new object[] { "", v_wyks_WYDR.wartosc_String, "", "" }, new object[0], new object[0]);
+                RazemDo(true, true, grupy);
+                Drukuj(typeof(Report_Wyksiegowanie_Koniec_wydruku), "", v_wyks_WYDR.wartosc_String, "", "");
                 if (Main.ve_Wyksiegowanie.Tak_Nie_P)
                 {
                     TaskLikw_Wedycji = Likw_Wedycji.Provide(this);
@@ -306,12 +317,70 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             FormStack.Stack.Remove(executionControl);
         }
 
+        /// <summary>
+        /// The report's heading on its first page, as the stores' other lists print it: the print heading's lines
+        /// (Naglowek_wydruku_WYDRUK), then the title, the items' and the plants' and warehouses' ranges, centred, with the
+        /// column headings (Początek strony 1); the lines count from below it, on page 1.
+        /// </summary>
+        private void Naglowek()
+        {
+            Wyksieg_roznic_kart_mag_PROG m = Main;
+            ProgiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<IiNaglowek_wydruku_WYDRUK>(this);
+            ProgiNaglowek_wydruku_WYDRUK.Run(m.vs_Szer_Wydr, m.vs_Kody_ster_druk.Kody_ster_drukarki, m.vs_DL_Nagl_wydr, m.vs_CzasDatawydruk.CzasData_wydruk, m.v_Linia_wydruku_1.Linia_wydruku,
+                m.v_Linia_wydruku_2.Linia_wydruku, m.v_Linia_wydruku_3.Linia_wydruku, m.v_Linia_wydruku_4.Linia_wydruku, m.v_Linia_wydruku_5.Linia_wydruku, m.v_Linia_wydruku_6.Linia_wydruku);
+            m.vs_Szer_Wydr = ProgiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
+            m.vs_Kody_ster_druk.Kody_ster_drukarki = ProgiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
+            m.vs_DL_Nagl_wydr = ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy;
+            m.vs_CzasDatawydruk.CzasData_wydruk = ProgiNaglowek_wydruku_WYDRUK.RET_CzasData;
+            m.v_Linia_wydruku_1.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L1.Linia_wydruku;
+            m.v_Linia_wydruku_2.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L2.Linia_wydruku;
+            m.v_Linia_wydruku_3.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L3.Linia_wydruku;
+            m.v_Linia_wydruku_4.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L4.Linia_wydruku;
+            m.v_Linia_wydruku_5.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L5.Linia_wydruku;
+            m.v_Linia_wydruku_6.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
+            m.vs_Nr_linii = m.vs_DL_Nagl_wydr + 10;
+            m.vs_Nr_strony = 1;
+            IOWydruk.Append(typeof(Report_Wyksiegowanie_Naglowek), new object[] { m.v_Linia_wydruku_1.Linia_wydruku, m.v_Linia_wydruku_2.Linia_wydruku,
+                m.v_Linia_wydruku_3.Linia_wydruku, m.v_Linia_wydruku_4.Linia_wydruku }, new object[0], new object[0]);
+            if (m.vs_DL_Nagl_wydr > 4)
+                IOWydruk.Append(typeof(Report_Wyksiegowanie_Naglowek_5), new object[] { m.v_Linia_wydruku_5.Linia_wydruku }, new object[0], new object[0]);
+            if (m.vs_DL_Nagl_wydr > 5)
+                IOWydruk.Append(typeof(Report_Wyksiegowanie_Naglowek_6), new object[] { m.v_Linia_wydruku_6.Linia_wydruku }, new object[0], new object[0]);
+            m.v_Linia_wydruku_6.Linia_wydruku = ((Syntetycznie ? "Syntetyczny" : "Analityczny") + " wykaz rożnic z zaokrągleń kartoteki magazynowej").ToUpper();
+            m.v_Linia_wydruku_5.Linia_wydruku = "Kartoteki magazynowe od " + Strings.STrim(m.ve_FenviVo_od.SY_asortymentu_Z) + " do " + Strings.STrim(m.ve_FenviVo_do.SY_asortymentu_Z);
+            m.v_Linia_wydruku_4.Linia_wydruku = "Zakłady " + Language.Str(m.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + "-" + Language.Str(m.ve_SyZak_do.SY_zakladu_Z, "3P0Z0")
+                + ", magazyny " + Language.Str(m.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + "-" + Language.Str(m.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
+            var linie = new[] { m.v_Linia_wydruku_6, m.v_Linia_wydruku_5, m.v_Linia_wydruku_4 };
+            var dane = new object[linie.Length];
+            for (int i = 0; i < linie.Length; i++)
+            {
+                ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
+                ProgCentruj_tekst_PROC.Run(linie[i].Linia_wydruku, (int)Numbers.div(m.vs_Szer_Wydr, 2));
+                linie[i].Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
+                dane[i] = Language.ToOldChar(27) + Language.ToOldChar(87) + Language.ToOldChar(1) + Strings.RightTrim(linie[i].Linia_wydruku) + Language.ToOldChar(27)
+                    + Language.ToOldChar(87) + Language.ToOldChar(0);
+            }
+            IOWydruk.Append(typeof(Report_Wyksiegowanie_Poczatek_strony_1), dane, new object[0], new object[0]);
+        }
+
+        /// <summary>A record of the report, on the next page (Nowa_strona) where two more lines would pass the page's length.</summary>
+        private void Drukuj(Type layout, params object[] data)
+        {
+            if (Main.vs_Nr_linii + 2 > Main.vs_DL_strony_wydruku.DL_strony_wydruku)
+            {
+                TaskNowa_strona = Nowa_strona.Provide(this);
+                TaskNowa_strona.Run();
+            }
+            IOWydruk.Append(layout, data, new object[0], new object[0]);
+            Main.vs_Nr_linii = Main.vs_Nr_linii + 1;
+        }
+
         /// <summary>The totals of the group / warehouse / plant that ended.</summary>
         private void RazemDo(bool zak, bool mag, bool grupa)
         {
-            if (grupa) IOWydruk.Append(typeof(Report_Wyksiegowanie_Razem_grupa), new object[] { v_wyks_GRUPA.wartosc_String }, new object[0], new object[0]);
-            if (mag) IOWydruk.Append(typeof(Report_Wyksiegowanie_Razem_magazyn), new object[] { v_wyks_MAG.wartosc_String }, new object[0], new object[0]);
-            if (zak) IOWydruk.Append(typeof(Report_Wyksiegowanie_Razem_zaklad), new object[] { v_wyks_ZAK.wartosc_String }, new object[0], new object[0]);
+            if (grupa) Drukuj(typeof(Report_Wyksiegowanie_Razem_grupa), v_wyks_GRUPA.wartosc_String);
+            if (mag) Drukuj(typeof(Report_Wyksiegowanie_Razem_magazyn), v_wyks_MAG.wartosc_String);
+            if (zak) Drukuj(typeof(Report_Wyksiegowanie_Razem_zaklad), v_wyks_ZAK.wartosc_String);
         }
 
         public virtual void Terminate()
@@ -320,6 +389,8 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             if (TaskTworz_pozycje != null) TaskTworz_pozycje.Terminate();
             if (TaskLikw_Wedycji != null) TaskLikw_Wedycji.Terminate();
             if (TaskNowa_strona != null) TaskNowa_strona.Terminate();
+            if (ProgiNaglowek_wydruku_WYDRUK != null) ProgiNaglowek_wydruku_WYDRUK.Terminate();
+            if (ProgCentruj_tekst_PROC != null) ProgCentruj_tekst_PROC.Terminate();
         }
 
         public virtual void CloseForm()
@@ -328,6 +399,8 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             if (TaskTworz_pozycje != null) TaskTworz_pozycje.CloseForm();
             if (TaskLikw_Wedycji != null) TaskLikw_Wedycji.CloseForm();
             if (TaskNowa_strona != null) TaskNowa_strona.CloseForm();
+            if (ProgiNaglowek_wydruku_WYDRUK != null) ProgiNaglowek_wydruku_WYDRUK.CloseForm();
+            if (ProgCentruj_tekst_PROC != null) ProgCentruj_tekst_PROC.CloseForm();
         }
 
         public virtual bool ProcessKeys(bool sendKeyBack)
