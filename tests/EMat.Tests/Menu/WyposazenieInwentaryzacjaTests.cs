@@ -292,6 +292,74 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Tworzenie arkuszy spisowych over several sheets: plant 1 (the only one), station 10 and its person 5, whose cards K1
+        /// and K2 (at zero) are taken; the operator types a day of March 2031, the station and the person, clears "Umieść wszystkie
+        /// dane na jednym arkuszu" ("Il.pozycji na arkuszu" is open at once), types 1 there, clicks OK and says yes to the sheet:
+        /// it is made, K1 on sheet 1 and K2 on sheet 2, each its sheet's first position.
+        /// </summary>
+        [Fact]
+        public void TworzenieArkuszySpisowychPutsTheCountOfPositionsTypedOnEachSheet()
+        {
+            string parEmat = OwnTable("parem_t"), cards = OwnTable("kawyp_t"), sheet = OwnTable("inwyp_t"), header = OwnTable("naginw_t"), lines = OwnTable("tranw_t"),
+                kinds = OwnTable("sdokw_t"), plants = OwnTable("szak_t"), stations = OwnTable("stk_t"), persons = OwnTable("smod_t"), inw = OwnTable("inw_t");
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableInWyp.SetSource(sheet);
+            TableNagInWyp.SetSource(header);
+            TableTranWyp.SetSource(lines);
+            TableSDokW.SetSource(kinds);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(stations);
+            TableSMod.SetSource(persons);
+            TableInw.SetSource(inw);
+            try
+            {
+                foreach (Action create in new Action[] { () => new TableParEmat().CreateTable(), () => new TableKaWyp().CreateTable(), () => new TableInWyp().CreateTable(),
+                    () => new TableNagInWyp().CreateTable(), () => new TableTranWyp().CreateTable(), () => new TableSDokW().CreateTable(), () => new TableSZakl().CreateTable(),
+                    () => new TableStanKosz().CreateTable(), () => new TableSMod().CreateTable(), () => new TableInw().CreateTable() })
+                    create();
+                Row("EMATSQL", parEmat, "Rok", 2031, "Miesiac", 3);
+                Row("EMATSQL", plants, "SyZak", 1, "NaZak", "ZAKLAD SPISU");
+                Row("EMATSQL", stations, "SyZak", 1, "SyStan", 10, "NaStan", "STANOWISKO SPISU");
+                Row("EMATSQL", persons, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "NaMOd", "JAN SPISOWY");
+                foreach (var symbol in new[] { "K1", "K2" })
+                    Row("EMATSQL", cards, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "FenviVo", symbol, "NaMat", symbol == "K1" ? "KOMPUTER" : "MONITOR", "IBORR", symbol == "K1" ? 2m : 0m,
+                        "WBORR", symbol == "K1" ? 3000m : 0m);
+                bool opened = false;
+
+                var seen = Job<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", question => question.StartsWith("Utworzyć"), null,
+                    window => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
+                    window => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "10")),
+                    window => TabOut(window.Editve_SyStan_Konto_anal_),
+                    window => Later(window, () => Type(window.Editve_SyMOd_Konto_anal_, "5")),
+                    window => TabOut(window.Editve_SyMOd_Konto_anal_),
+                    window => Later(window, () => { window.Activate(); window.CheckBoxve_1_arkusz.Focus(); window.CheckBoxve_1_arkusz.Checked = false; }),
+                    window => opened = window.Editve_Il_poz_arkusz.Enabled,
+                    window => Later(window, () => Type(window.Editve_Il_poz_arkusz, "1")),
+                    window => Click(window.ButtonOK));
+
+                Assert.True(opened);
+                Assert.Equal(new[] { "Utworzyć arkusz spisowy ?", "Arkusz został utworzony ..." }, seen);
+                Assert.Equal(new[] { "K1,1,1", "K2,2,1" }, Listed("EMATSQL", "SELECT FenviVo, NrArk, NrPoz FROM " + DataEngine.MakeSafeName(sheet) + " ORDER BY FenviVo"));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, sheet, header, lines, kinds, plants, stations, persons, inw })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableInw.ResetSource();
+            }
+        }
+
         [Fact]
         public void PobranieStanuKsiegowegoWritesTheBookStockOfTheCardIntoTheSheetLine()
         {
