@@ -261,6 +261,84 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon. zwrotów do magazynu: the header as above, then in the line the operator types the unknown E-9 and clicks OK
+        /// at once, E-1 over it, leaves it for the quantity and clicks OK without one, then 2 and OK; Anuluj on the next line,
+        /// Koniec, and closes the next header: each refusal is said once and keeps the dialog with the cursor on the field
+        /// refused, and ZW-/1 and ZW+/1 are written with the line 2 x 50,00.
+        /// </summary>
+        [Fact]
+        public void DysponZwrotowDoMagazynuKeepsTheLineAndItsDocumentWhenOkIsRefused()
+        {
+            ReturnToStore();
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
+                { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
+            var kept = new List<string>();
+            bool written = false, left = false;
+            int tick = 0, step = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
+                if (Read(seen) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (Form)list ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                string value;
+                if (adding != null && written)
+                    Click(adding.ButtonAnuluj);
+                else if (adding != null)
+                {
+                    // The operator's line, a step a tick; after each refused OK the field that keeps the cursor.
+                    if (step == 2 || step == 5)
+                        kept.Add(focused.Name);
+                    var line = new Action[] { () => Type(adding.Editve_Asort, "E-9"), () => Click(adding.ButtonOK), () => Type(adding.Editve_Asort, "E-1"),
+                        () => Keystroke(adding.Editve_Asort, Keys.Tab), () => Click(adding.ButtonOK), () => Type(adding.Editve_Ilo, "2"),
+                        () => { written = true; Click(adding.ButtonOK); } };
+                    line[step++]();
+                }
+                else if (list != null && written)
+                    Click(list.ButtonKoniec);
+                else if (written)
+                {
+                    left = true;
+                    Later(window, window.Close);
+                }
+                else if (focused is Button)
+                    Click((Button)focused);
+                else
+                {
+                    if (header.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        header.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var issues = Listed("EMATSQL", "SELECT SyDok, NrDok, PartSyDok FROM dokoperw WHERE SyZak = 7");
+            var receipts = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, PartSyDok FROM dokoper WHERE SyZak = 7");
+            var issued = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, WarEw FROM tranwyp WHERE SyZak = 7");
+            var received = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, WarEw FROM tran WHERE SyZak = 7");
+            foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Equal(new[] { "Brak takiego asortymentu w kartotece !!!", "Nie podano ilości !!!" }, seen);
+            Assert.Equal(new[] { "Editve_Asort", "Editve_Ilo" }, kept);
+            Assert.Equal(new[] { "ZW-,1,ZW+" }, issues);
+            Assert.Equal(new[] { "1,ZW+,1,ZW-" }, receipts);
+            Assert.Equal(new[] { "ZW-,1,1,E-1,2,100" }, issued);
+            Assert.Equal(new[] { "ZW+,1,1,E-1,2,100" }, received);
+        }
+
+        /// <summary>
         /// May 2031, plant 7 alone: person 1 of cost centre 5 holds 4 of E-2 worth 80,00 on the cards; person 2 of cost centre 6;
         /// PW- issues a transfer from a person (numbered per cost centre, paired with PW+), PW+ receives it at the other; both cost
         /// centres post to 400/7/5. No documents.

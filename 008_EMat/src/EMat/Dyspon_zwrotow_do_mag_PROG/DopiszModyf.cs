@@ -514,6 +514,14 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 				ProcessKeys(true);
 				return false;
 			}
+			// Leaving the quantity forward: no quantity keeps the cursor.
+			if (tabIndex == Editve_Ilo.TabIndex + 1 && direction && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && ve_Ilo.ilosc == 0)
+			{
+				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_.Run("Nie podano ilości !!!", true);
+				ProcessKeys(true);
+				return false;
+			}
 			if (tabIndex == recordFinalizeControl.TabIndex)
 			{
 				recordInitControl.Visible = true;
@@ -554,6 +562,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 		}
 		private void ButtonOK_Click(object sender, EventArgs e)
 		{
+			// A click counts only once the cursor has left the fields for OK (a refused field keeps it).
+			if (executionControl.CurrentControl != sender) return;
 			Keyboard.KeyPut(EventDefs.EventUserAction1);
 			ProcessKeys(true);
 		}
