@@ -377,8 +377,8 @@ namespace EMat.Tests.Menu
         /// Dyspon.przesunięć min.mat.odp: the operator gives cost centre 5 (its person and PW- come by themselves), a text, cost
         /// centre 6 on the receiving side (its person and PW+ come by themselves), OK, then the lines 3 and 1 of E-2 at 20,00, each
         /// typed where the cursor stands (the quantity takes it after the item) and ended with OK, the next line's dialog opening by
-        /// itself; Anuluj on the third, Koniec, and leaves the header with Anuluj: PW-/1 of person 1 and PW+/1 of person 2 are
-        /// written, each naming the other, both on the account 400-7-5, with the lines 3 x 20,00 = 60,00 and 1 x 20,00 = 20,00 on
+        /// itself; Anuluj on the third, Koniec, and closes the next header without a line: PW-/1 of person 1 and PW+/1 of person 2
+        /// alone are written, each naming the other, both on the account 400-7-5, with the lines 3 x 20,00 = 60,00 and 1 x 20,00 = 20,00 on
         /// both; person 1's card holds the 4 as disposed out, and person 2 has a card of E-2 holding them as disposed in.
         /// </summary>
         [Fact]
@@ -426,7 +426,7 @@ namespace EMat.Tests.Menu
                 else if (adding == null && listed)
                 {
                     left = true;
-                    Click(window.ButtonAnuluj);
+                    Later(window, window.Close);
                 }
                 else if (focused is Button)
                 {

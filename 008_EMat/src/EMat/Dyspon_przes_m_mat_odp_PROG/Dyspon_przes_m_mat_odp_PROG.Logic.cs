@@ -420,6 +420,8 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 		public virtual void RowInitialize()
 		{
 			executionControl.FinalizeRecord = false;
+			// Each record is confirmed by its own OK: the next header, left without it, writes no documents.
+			this.v_bylo_ok = false;
 			this.vs_Modyf = this.vs_Glowka;
 			this.ProgWpiszDaj_domyslne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);
 			this.ProgWpiszDaj_domyslne_PROC.Run("EMAT", this.tableParEmatLink312.Rok.Rok, "STAN>=0", this.v_stan0);
