@@ -71,6 +71,70 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Asortymenty wg rodz. obrotów by groups with Zbiorówka (the default) over two plants on 15.03.2026: of plant 41, store 1,
+        /// SRUBA (group JG1) issued for usage (RW) 10 for 100,00 and GWOZDZ (JG2) 3 for 30,00, of plant 42, store 1, NAKRETKA (JG1)
+        /// 5 for 50,00; the operator clears the receipts, ticks internal usage, chooses the groups' order, takes the items up to
+        /// ZZZZZZZZ and clicks OK: group JG1 is printed once, with both its items and one total of 150,00, then group JG2.
+        /// </summary>
+        [Fact]
+        public void AsortymentyWgRodzObrotowZbiorowkaPrintsEachGroupOnceOverThePlants()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET Dl1Czl = 3, Dl2Czl = 5, DFenviVo = 8");
+            foreach (var table in new Dictionary<string, Action> { { "szakl", () => new TableSZakl().CreateTable() }, { "smag", () => new TableSMag().CreateTable() },
+                { "sdok", () => new TableSDok().CreateTable() }, { "sgrup", () => new TableSGrup().CreateTable() }, { "sroas", () => new TableSRoAs().CreateTable() },
+                { "fenrarix", () => new TableFenrarix().CreateTable() }, { "fenteren", () => new TableFenteren().CreateTable() }, { "tran", () => new Tabletran().CreateTable() } })
+                Empty("EMATSQL", table.Key, table.Value);
+            foreach (int plant in new[] { 41, 42 })
+            {
+                Row("EMATSQL", "szakl", "SyZak", plant, "NaZak", "T ZAKLAD " + plant);
+                Row("EMATSQL", "smag", "SyZak", plant, "SyMag", 1, "NaMag", "T MAGAZYN " + plant);
+            }
+            foreach (string group in new[] { "JG1", "JG2" })
+                Row("EMATSQL", "sgrup", "SyGrup", group, "NaGrup", "T GRUPA " + group);
+            Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+            int nr = 0;
+            foreach (var m in new[] { new object[] { 41, "QQA00001", "JG1", "SRUBA", 10m }, new object[] { 41, "QQB00001", "JG2", "GWOZDZ", 3m }, new object[] { 42, "QQA00002", "JG1", "NAKRETKA", 5m } })
+            {
+                Row("EMATSQL", "fenrarix", "SyZak", m[0], "SyMag", 1, "FenviVo", m[1], "SyGrup", m[2], "NaMat", m[3], "CenaEw", 10m);
+                Row("EMATSQL", "fenteren", "FenviVo", m[1], "SyGrup", m[2], "NaMat", m[3]);
+                Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", m[0], "SyMag", 1, "SyDok", "RW", "NrDok", ++nr, "FenviVo", m[1],
+                    "DzReal", new DateTime(2026, 3, 10), "Ilo", m[4], "WarEw", 10 * (decimal)m[4], "CenaEw", 10m);
+            }
+            DateTime userDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 15);
+            try
+            {
+                int step = 0;
+                string printed = PrintedBy("mainMenuEntryEMAT_Analizy_Asortymenty_wg_rodz_jalbetow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6>();
+                    if (window == null || !Loaded(window) || !Settled(window))
+                        return false;
+                    var order = window.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("Grupa"));
+                    var steps = new Action[] { () => Later(window, () => { window.Activate(); window.CheckBoxve_Przych.Focus(); window.CheckBoxve_Przych.Checked = false; }),
+                        () => Later(window, () => { window.CheckBoxve_Zuz.Focus(); window.CheckBoxve_Zuz.Checked = true; }),
+                        () => Later(window, () => { order.Focus(); order.PerformClick(); }), () => Later(window, () => Type(window.Editve_fenvivo_do, "ZZZZZZZZ")),
+                        () => Click(window.ButtonOK) };
+                    if (step < steps.Length)
+                        steps[step++]();
+                    return false;
+                });
+
+                // The groups' headings and totals as printed (blanks run together) and the items' names, in the print's order.
+                var names = new[] { "SRUBA", "NAKRETKA", "GWOZDZ" };
+                var lines = printed.Split('\n').Where(l => l.StartsWith("GRUPA") || l.StartsWith("Razem grupa") || names.Any(l.Contains))
+                    .Select(l => names.FirstOrDefault(l.Contains) ?? System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).ToList();
+                Assert.Equal(new[] { "GRUPA ASORTYMENTOWA JG1 T GRUPA JG1", "SRUBA", "NAKRETKA", "Razem grupa JG1 150,00 150,00", "GRUPA ASORTYMENTOWA JG2 T GRUPA JG2",
+                    "GWOZDZ", "Razem grupa JG2 30,00 30,00" }, lines);
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = userDate;
+            }
+        }
+
         /// <summary>The items A-1 (stock 2, below its minimum 5), A-2 (3, within 1 to 4) and A-3 (9, above its maximum 6) of plant 1, store 2.</summary>
         private static void StocksAgainstMinMax(string table, params object[] where)
         {

@@ -752,9 +752,13 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
     {
       vs_Szer_wydr=272;
       parent.vs_Gestosc_wydruku.Gestosc_wydruku="3";
-      // The order of the stock rows and of the working table (TableROB_FENRARIX_1's keys, plant and warehouse first):
-      // 1 item, 2 name, 3 group, 7 kind - after the main's choice A, N, G, R.
+      // The order of the stock rows and of the working table (TableROB_FENRARIX_1's keys), after the main's choice A, N, G, R:
+      // plant and warehouse first (1 item, 2 name, 3 group, 7 kind) where the print breaks by them; with Zbiorówka, which
+      // drops those breaks, the item, name, group or kind first (5, 6, 4, 8), so each prints once over all plants and
+      // warehouses (for one warehouse of one plant both orders are the same).
       vs_Klucz=Strings.StrEquals(parent.ve_Klucz,"N")?2:(Strings.StrEquals(parent.ve_Klucz,"G")?3:(Strings.StrEquals(parent.ve_Klucz,"R")?7:1));
+      if(parent.ve_Zbior)
+        vs_Klucz=Strings.StrEquals(parent.ve_Klucz,"N")?6:(Strings.StrEquals(parent.ve_Klucz,"G")?4:(Strings.StrEquals(parent.ve_Klucz,"R")?8:5));
       if(ProgiPobr_PAR_Wydr_WYDRUK!=null)
         ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
       ProgiPobr_PAR_Wydr_WYDRUK=(EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK)ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
