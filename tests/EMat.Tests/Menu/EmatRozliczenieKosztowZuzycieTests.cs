@@ -30,6 +30,93 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Zużycie materiałów in the range panel (F8) of one plant, one group and one kind: in March 2026 plant 61 (of plants 1
+        /// and 61) took for usage (RW) 2 of SRUBA (group JG1, kind JT) for 26,00 and 12 of NAKRETKA (group JG1, kind JX) for
+        /// 120,00; the operator types the plants 61 to 61, the groups JG1 to JG1, the items up to ZZZZZZZZ and the kinds JT to JT
+        /// and clicks OK: the plant and the group are taken as the dictionaries hold them, and only the kind JT is printed.
+        /// </summary>
+        [Fact]
+        public void ZuzycieMaterialowTakesOnePlantAndOneGroupAndKeepsToTheKindsTyped()
+        {
+            string suffix = "_zuz" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TableParEmat.SetSource("paremat" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableSGrup.SetSource("sgrup" + suffix);
+            TableSRoAs.SetSource("sroas" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            TableDokoper.SetSource("dokoper" + suffix);
+            try
+            {
+                foreach (Action create in new Action[] { () => new TableParEmat().CreateTable(), () => new TableSZakl().CreateTable(), () => new TableSGrup().CreateTable(),
+                    () => new TableSRoAs().CreateTable(), () => new TableFenteren().CreateTable(), () => new Tabletran().CreateTable(), () => new TableSDok().CreateTable(),
+                    () => new TableDokoper().CreateTable() })
+                    create();
+                Row("EMATSQL", "paremat" + suffix, "Rok", 2026, "Miesiac", 3, "Dl1Czl", 3, "DFenviVo", 8);
+                foreach (int plant in new[] { 1, 61 })
+                    Row("EMATSQL", "szakl" + suffix, "SyZak", plant, "NaZak", "ZAKLAD " + plant);
+                Row("EMATSQL", "sgrup" + suffix, "SyGrup", "JG1", "NaGrup", "GRUPA JG1");
+                foreach (string kind in new[] { "JT", "JX" })
+                    Row("EMATSQL", "sroas" + suffix, "RoAs", kind);
+                Row("EMATSQL", "sdok" + suffix, "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+                foreach (var m in new[] { new { Nr = 1, Item = "QQA00001", Name = "SRUBA", Kind = "JT", Ilo = 2m, War = 26m }, new { Nr = 2, Item = "QQB00001", Name = "NAKRETKA", Kind = "JX", Ilo = 12m, War = 120m } })
+                {
+                    Row("EMATSQL", "fenteren" + suffix, "FenviVo", m.Item, "SyGrup", "JG1", "NaMat", m.Name, "RoAs", m.Kind);
+                    Row("EMATSQL", "dokoper" + suffix, "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "RW", "NrDok", m.Nr, "Partner", 61);
+                    Row("EMATSQL", "tran" + suffix, "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "RW", "NrDok", m.Nr, "FenviVo", m.Item, "Ilo", m.Ilo,
+                        "WarEw", m.War, "CenaEw", m.War / m.Ilo);
+                }
+
+                EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6 window = null;
+                EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC panel = null;
+                var seen = new List<string>();
+                int step = 0;
+                Action[] steps =
+                {
+                    () => Key(window, Keys.F8),
+                    () => Type(window, panel.EditPAR_Zakl_od_SY_zakladu_Z, "61"),
+                    () => Type(window, panel.EditPAR_Zakl_do_SY_zakladu_Z, "61"),
+                    () => Type(window, panel.EditPAR_Grupa_As_Od_SY_GR_asortymentu_Z, "JG1"),
+                    () => Type(window, panel.EditPAR_Grupa_As_Do_SY_GR_asortymentu_Z, "JG1"),
+                    () => Type(window, panel.EditPAR_Asort_Do, "ZZZZZZZZ"),
+                    () => Type(window, panel.EditPAR_RodzAsort_Od_SY_RD_asortymentu_Z, "JT"),
+                    () => Type(window, panel.EditPAR_RodzAsort_Do_SY_RD_asortymentu_Z, "JT"),
+                    () => Later(window, () => { window.Activate(); window.ButtonOK.Focus(); }),
+                    () => Later(window, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(window.ButtonOK, new object[] { EventArgs.Empty })),
+                };
+                string report = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Zuzycie_materialow", () =>
+                {
+                    window = MenuJob.Window<EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6>();
+                    panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                    if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (step != 1 || panel != null))
+                        steps[step++]();
+                    return false;
+                }, seen);
+
+                Assert.Empty(seen);
+                Assert.Contains("Zakłady od 061 do 061", report);
+                Assert.Matches(@"SRUBA .* 2,000 +26,00", report);
+                Assert.DoesNotContain("NAKRETKA", report);
+                Assert.DoesNotContain("146,00", report);
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSGrup.ResetSource();
+                TableSRoAs.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                foreach (string table in new[] { "paremat", "szakl", "sgrup", "sroas", "fenteren", "tran", "sdok", "dokoper" })
+                    DropTable("EMATSQL", table + suffix);
+            }
+        }
+
+        /// <summary>
         /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): plants 1 and 3;
         /// two documents of plant 1, order ZL-ZUZ, in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00)
         /// and PZ 7 (no consumption), and plant 3's RW 7 with a line of 50,00; the operator types plant 1, chooses all

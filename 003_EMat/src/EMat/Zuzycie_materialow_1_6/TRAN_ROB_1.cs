@@ -603,6 +603,7 @@ namespace EMat.Zuzycie_materialow_1_6
 			tableFenterenLink.ResetIdentity();
 			tableFenterenLink.SyGrup.SY_GR_asortymentu_Z = "";
 			tableFenterenLink.NaMat.NZ_asortymentu = "";
+			tableFenterenLink.RoAs.SY_RD_asortymentu_Z = "";
 			if (DataSourcetableFenterenLink == null)
 				return;
 			DataSourcetableFenterenLink.AddQuery("FenviVoMin", tableFenterenLink.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
@@ -614,12 +615,13 @@ namespace EMat.Zuzycie_materialow_1_6
 				tableFenterenLink.ReadFenviVo(row);
 				tableFenterenLink.ReadSyGrup(row);
 				tableFenterenLink.ReadNaMat(row);
+				tableFenterenLink.ReadRoAs(row);
 			}
 		}
 
 		private void InitDatabase()
 		{
-			tableFenterenLink.SetFields("FenviVo,WyrCen,SyGrup,NaMat");
+			tableFenterenLink.SetFields("FenviVo,WyrCen,SyGrup,NaMat,RoAs");
 			tableFenterenLink.CreateTable();
 			tableFenterenLink.SetWhereFilter("(FenviVo = @FenviVoMin)");
 			tableFenterenLink.SetOrder(tableFenterenLink.GetKey(2, true));
@@ -1097,6 +1099,8 @@ namespace EMat.Zuzycie_materialow_1_6
 						)
 				&& (string.CompareOrdinal(tableFenterenLink.SyGrup.SY_GR_asortymentu_Z, this.parent.parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z) >= 0)
 				&& (string.CompareOrdinal(tableFenterenLink.SyGrup.SY_GR_asortymentu_Z, this.parent.parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z) <= 0)
+				&& (string.CompareOrdinal(tableFenterenLink.RoAs.SY_RD_asortymentu_Z, this.parent.parent.parent.parent.ve_RoAs_od.SY_RD_asortymentu_Z) >= 0)
+				&& (string.CompareOrdinal(tableFenterenLink.RoAs.SY_RD_asortymentu_Z, this.parent.parent.parent.parent.ve_RoAs_do.SY_RD_asortymentu_Z) <= 0)
 				&& (!this.parent.v_czy_nazwa_okresl_
 					|| (string.CompareOrdinal(tableFenterenLink.NaMat.NZ_asortymentu, this.parent.v_pom_nazwa_od.NZ_asortymentu) >= 0
 						&& string.CompareOrdinal(tableFenterenLink.NaMat.NZ_asortymentu, this.parent.v_pom_nazwa_do.NZ_asortymentu) <= 0))))

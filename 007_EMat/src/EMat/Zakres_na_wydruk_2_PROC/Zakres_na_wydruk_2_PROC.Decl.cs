@@ -647,18 +647,18 @@ namespace EMat.Zakres_na_wydruk_2_PROC
             eventUpdate_PAR_Tylko_pokaz += BindControls;
             eventUpdate_PAR_Idz_od_tylu += BindControls;
             eventUpdate_PAR_Nie_inicjuj += BindControls;
-            PAR_Zakl_od.eventUpdate_SY_zakladu_Z += BindControls;
+            PAR_Zakl_od.eventUpdate_SY_zakladu_Z += Update_Od;
             PAR_Zakl_do.eventUpdate_SY_zakladu_Z += BindControls;
-            PAR_StanKosz_od.eventUpdate_Konto_anal_ += BindControls;
+            PAR_StanKosz_od.eventUpdate_Konto_anal_ += Update_Od;
             PAR_StanKosz_do.eventUpdate_Konto_anal_ += BindControls;
             PAR_Mc_Od.eventUpdate_Miesiac += BindControls;
             PAR_Mc_Do.eventUpdate_Miesiac += BindControls;
             PAR_Rok_1.eventUpdate_Rok += BindControls;
-            PAR_Grupa_As_Od.eventUpdate_SY_GR_asortymentu_Z += BindControls;
+            PAR_Grupa_As_Od.eventUpdate_SY_GR_asortymentu_Z += Update_Od;
             PAR_Grupa_As_Do.eventUpdate_SY_GR_asortymentu_Z += BindControls;
-            eventUpdate_PAR_Asort_Od += BindControls;
+            eventUpdate_PAR_Asort_Od += Update_Od;
             eventUpdate_PAR_Asort_Do += BindControls;
-            PAR_RodzAsort_Od.eventUpdate_SY_RD_asortymentu_Z += BindControls;
+            PAR_RodzAsort_Od.eventUpdate_SY_RD_asortymentu_Z += Update_Od;
             PAR_RodzAsort_Do.eventUpdate_SY_RD_asortymentu_Z += BindControls;
             PAR_Nazwa_Od.eventUpdate_nazwa += BindControls;
             PAR_Nazwa_Do.eventUpdate_nazwa += BindControls;
@@ -684,18 +684,18 @@ namespace EMat.Zakres_na_wydruk_2_PROC
             eventUpdate_PAR_Tylko_pokaz -= BindControls;
             eventUpdate_PAR_Idz_od_tylu -= BindControls;
             eventUpdate_PAR_Nie_inicjuj -= BindControls;
-            PAR_Zakl_od.eventUpdate_SY_zakladu_Z -= BindControls;
+            PAR_Zakl_od.eventUpdate_SY_zakladu_Z -= Update_Od;
             PAR_Zakl_do.eventUpdate_SY_zakladu_Z -= BindControls;
-            PAR_StanKosz_od.eventUpdate_Konto_anal_ -= BindControls;
+            PAR_StanKosz_od.eventUpdate_Konto_anal_ -= Update_Od;
             PAR_StanKosz_do.eventUpdate_Konto_anal_ -= BindControls;
             PAR_Mc_Od.eventUpdate_Miesiac -= BindControls;
             PAR_Mc_Do.eventUpdate_Miesiac -= BindControls;
             PAR_Rok_1.eventUpdate_Rok -= BindControls;
-            PAR_Grupa_As_Od.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
+            PAR_Grupa_As_Od.eventUpdate_SY_GR_asortymentu_Z -= Update_Od;
             PAR_Grupa_As_Do.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
-            eventUpdate_PAR_Asort_Od -= BindControls;
+            eventUpdate_PAR_Asort_Od -= Update_Od;
             eventUpdate_PAR_Asort_Do -= BindControls;
-            PAR_RodzAsort_Od.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
+            PAR_RodzAsort_Od.eventUpdate_SY_RD_asortymentu_Z -= Update_Od;
             PAR_RodzAsort_Do.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
             PAR_Nazwa_Od.eventUpdate_nazwa -= BindControls;
             PAR_Nazwa_Do.eventUpdate_nazwa -= BindControls;
@@ -711,6 +711,15 @@ namespace EMat.Zakres_na_wydruk_2_PROC
             eventUpdate_v_czy_zakres -= BindControls;
             eventUpdate_v_fenvivo_PIC -= BindControls;
             eventUpdate_v_Enable -= BindControls;
+        }
+        /// <summary>
+        /// A typed "from" value reads the dictionaries again, so the checks on leaving the range (a plant, cost centre, group,
+        /// item or kind that must exist when from and to are equal) find the value typed, not the one the window opened with.
+        /// </summary>
+        void Update_Od(object sender, EventArgs e)
+        {
+            DataInitialize(executionControl.CurrentDataRow);
+            BindControls();
         }
 
     }
