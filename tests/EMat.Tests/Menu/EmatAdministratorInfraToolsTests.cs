@@ -210,8 +210,11 @@ namespace EMat.Tests.Menu
             Operator.WorkingMonth(2031, 1);
             Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 1, DFenviVo = 20");
             int month = -1;
+            bool asked = false;
 
-            var seen = Operator.Job<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Tools_Przejscie_na_ceny_sredn_", question => false, null,
+            // The window is closed once the question has been answered.
+            var seen = Operator.JobWhen<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Tools_Przejscie_na_ceny_sredn_",
+                window => !(window.Tag is int) || (int)window.Tag < 3 || asked, question => { asked = true; return false; }, null,
                 window => month = window.tableParEmatLink0.Miesiac, window => Operator.Later(window, () => window.CheckBoxv_przecenic_dok_.Focus()),
                 window => Operator.TabOut(window.CheckBoxv_przecenic_dok_), window => { if (!window.IsDisposed && window.Visible) Operator.Later(window, window.Close); });
 

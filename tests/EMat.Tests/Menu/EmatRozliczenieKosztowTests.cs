@@ -159,15 +159,16 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Specyfikacja dok.dot.zużycia with the item M-1 typed as the range's lower bound, which the window copies to the upper
-        /// one: M-1's document is printed, the item equal to the bounds that its fields pad with blanks.
+        /// Specyfikacja dok.dot.zużycia under the older chart of accounts with the item M-1 typed as the range's lower bound, which the
+        /// window copies to the upper one: M-1's document is printed, the item equal to the bounds that its fields pad with blanks.
         /// </summary>
         [Fact]
         public void SpecyfikacjaDokDotZuzyciaPrintsTheItemTypedAsBothBoundsOfTheRange()
         {
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
             string[] lines = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia", () =>
             {
-                var window = MenuJob.Window<EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK>();
+                var window = MenuJob.Window<EMat.Specyfikacja_dok_dot_zuzPROG_1.Specyfikacja_dok_dot_zuzPROG_1>();
                 if (window != null && Loaded(window) && Settled(window))
                     Steps(window, () => Type(window.Editve_FenviVo_od, "M-1"), () => TabOut(window.Editve_FenviVo_od),
                         () => RunEvent(window, EventDefs.EventUserAction1));
