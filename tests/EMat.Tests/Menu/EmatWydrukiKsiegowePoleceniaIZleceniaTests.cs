@@ -87,6 +87,43 @@ namespace EMat.Tests.Menu
             Assert.Contains("Dokumenty zadysponowane niepotwierdzone", printed);
         }
 
+        /// <summary>
+        /// Polecenia księgowania of the one plant, April 2031, under the new chart of accounts (300/0001/0000001 is 300-01):
+        /// the documents posted in April left 25,00 on the debit of 300/0001/0000001 on the warehouse's cards; the operator
+        /// chooses the documents posted to the cards (Z) and confirms: the account's line heads with its new account.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegowaniaPrintsThePostedAccountsOnTheNewChart()
+        {
+            try
+            {
+                OnePlant(4);
+                new ViewMagicTPK().CreateTable();
+                new TableParametry().CreateTable();
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2031, "Parametr", "NOWETPK", "Typ", "L", "Logiczny", 1);
+                Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+                Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 1, "Konto", "300-01");
+                Empty("EMATSQL", "kakonp", () => new TableKaKonP().CreateTable());
+                Row("EMATSQL", "kakonp", "SyZak", 7, "SyMag", 3, "Konto1", 300, "Konto2", 1, "Konto3", 1, "WN04", 25m);
+                var seen = new List<string>();
+
+                string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksiegowania", () => ConfirmSettled("Polecenia_ksiegowania_PROG", window => Set(window, "ve_Dokumenty", "Z")), seen);
+
+                string[] lines = printed.Split('\n');
+                Assert.Contains(lines, l => l.Contains("Dokumenty zaksięgowane na kartoteki"));
+                Assert.Matches(@"^300-01\s+25,00\s+0,00\s+25,00\s+0,00\s*$", lines.Single(l => l.Contains("300-01")));
+                Assert.DoesNotContain(lines, l => l.Contains("300/0001"));
+                Assert.Empty(seen);
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                Sql("EMATSQL", "DELETE FROM ntpkkon");
+                Sql("EMATSQL", "DELETE FROM kakonp");
+            }
+        }
+
         [Fact]
         public void KartotekaZlecenNarastajacoOpensOnTheParameterPeriodAndTheOnePlantWithItsName()
         {
