@@ -7,7 +7,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
     using System;
     using KMPRuntime.Report;
 
-    /// <summary>One sheet position: edge, position number (6, right), item code (its picture, within 25), name (40), unit (5), conversion (####.###), then the price / book / counted quantity cells and the blank column (from 90), as the material twin's Pozycja_4.</summary>
+    /// <summary>One sheet position: edge, position number (6, right), item code (its picture, within 25), name (40), unit (5), conversion (####.###), then the price / book / counted quantity cells, the blank column and the value column chosen (from 90), as the material twin's Pozycja_4.</summary>
     public class Report_Wydruk_Pozycja_5 : TextOutputForm
     {
         private Wydruk parent;
@@ -37,7 +37,63 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             TextField(80, 0, 1, 1, (String)((object[])record.Data)[8]);
             TextField(81, 0, 8, 1, (String)((object[])record.Data)[9], HorizontalAlign.Right);
             TextField(89, 0, 1, 1, (String)((object[])record.Data)[10]);
-            TextField(90, 0, 66, 1, (String)((object[])record.Data)[11]);
+            TextField(90, 0, 182, 1, (String)((object[])record.Data)[11]);
+        }
+    }
+
+    /// <summary>The heading's fifth line (its column numbers) read back into v_Linia_wydruk_5, as DYNAMIC_NAGL_1..4 read the first four.</summary>
+    public class Report_Wydruk_Pocz_str_DYNAMIC_NAGL_5 : TextOutputForm
+    {
+        private Wydruk parent;
+
+        public Report_Wydruk_Pocz_str_DYNAMIC_NAGL_5() { }
+
+        public Report_Wydruk_Pocz_str_DYNAMIC_NAGL_5(Wydruk parent)
+        {
+            this.parent = parent;
+        }
+
+        protected override int[] GetSize()
+        {
+            return new int[] { 272, 1 };
+        }
+
+        protected override void Generate(OutputRecord record)
+        {
+            TextField(0, 0, 271, 1, (String)((object[])record.Data)[0]);
+        }
+
+        public override void Read()
+        {
+            parent.parent.parent.parent.v_Linia_wydruk_5 = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 271, 1), parent.parent.parent.parent.Formatv_Linia_wydruk_5);
+        }
+    }
+
+    /// <summary>The heading's sixth line (its closing rule) read back into v_Linia_wydruk_6, as DYNAMIC_NAGL_1..4 read the first four.</summary>
+    public class Report_Wydruk_Pocz_str_DYNAMIC_NAGL_6 : TextOutputForm
+    {
+        private Wydruk parent;
+
+        public Report_Wydruk_Pocz_str_DYNAMIC_NAGL_6() { }
+
+        public Report_Wydruk_Pocz_str_DYNAMIC_NAGL_6(Wydruk parent)
+        {
+            this.parent = parent;
+        }
+
+        protected override int[] GetSize()
+        {
+            return new int[] { 272, 1 };
+        }
+
+        protected override void Generate(OutputRecord record)
+        {
+            TextField(0, 0, 271, 1, (String)((object[])record.Data)[0]);
+        }
+
+        public override void Read()
+        {
+            parent.parent.parent.parent.v_Linia_wydruk_6 = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 271, 1), parent.parent.parent.parent.Formatv_Linia_wydruk_6);
         }
     }
 
@@ -83,7 +139,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(90, 0, 66, 1, (String)((object[])record.Data)[0]);
+            TextField(90, 0, 182, 1, (String)((object[])record.Data)[0]);
         }
     }
 
@@ -129,7 +185,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(90, 0, 66, 1, (String)((object[])record.Data)[0]);
+            TextField(90, 0, 182, 1, (String)((object[])record.Data)[0]);
         }
     }
 
@@ -152,7 +208,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(90, 0, 66, 1, (String)((object[])record.Data)[0]);
+            TextField(90, 0, 182, 1, (String)((object[])record.Data)[0]);
         }
     }
 
@@ -175,7 +231,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(90, 0, 66, 1, (String)((object[])record.Data)[0]);
+            TextField(90, 0, 182, 1, (String)((object[])record.Data)[0]);
         }
     }
 

@@ -96,6 +96,18 @@ namespace CalneLor_arkuszy_spisowychPROG_1
         private Wydruk_arkuszy_spisowychPROG_1 Program { get { return parent.parent.parent; } }
         private Drukuj Print { get { return parent.parent; } }
 
+        /// <summary>The window's "D R U K O W A Ć" panel: B the counted value's column, C the book value's (A none).</summary>
+        private bool Wartosc { get { return Program.ve_KluczDod.StrEquals("B") || Program.ve_KluczDod.StrEquals("C"); } }
+
+        /// <summary>A heading line with the value column (19 wide, as the inventory statement's values) added at its right
+        /// edge: the line's separator before its "Uwagi" cell, the text given or else the line's own rule, and its edge.</summary>
+        private static string Kolumna_wartosci(string linia, string tekst)
+        {
+            linia = Strings.RightTrim(linia);
+            return linia.Substring(0, linia.Length - 1) + linia.Substring(linia.Length - 13, 1)
+                + (tekst ?? Strings.Repeat(linia.Substring(linia.Length - 2, 1), 19)) + linia.Substring(linia.Length - 1);
+        }
+
         private void RegisterFields()
         {
             reflect = new FieldStack(this, false);
@@ -114,7 +126,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
         private void InitDatabase()
         {
-            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,NrArk,NrPoz,CenaEw,IloKs,IloIn,SyGrup,Skład");
+            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,SyGrup,Skład");
             tableInWyp.CreateTable();
             tableInWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (NrArk >= @NrArkMin) AND (NrArk <= @NrArkMax)");
             tableInWyp.SetOrder(tableInWyp.GetKey(Print.vs_Klucz, true));
@@ -165,6 +177,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             tableInWyp.ReadCenaEw(row);
             tableInWyp.ReadIloKs(row);
             tableInWyp.ReadIloIn(row);
+            tableInWyp.ReadWarKs(row);
             tableInWyp.ReadSyGrup(row);
             tableInWyp.ReadSklad(row);
 
@@ -282,14 +295,14 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                 person,
                 Language.Str(tableInWyp.NrArk.SY_zakladu_Z, "##P0Z0"),
                 Language.Str(parent.tableNagInWyp.DzInwR, "DD/MM/YYYYZ") }, new object[0], new object[0]);
-            // The column heading of the columns printed (price, book stock), as the material twin chooses it. Its first four
-            // lines are kept in the program's heading lines (v_Linia_wydruk_1..4, read back by the DYNAMIC_NAGL layouts from
-            // a work file beside the print): the page-start task repeats them, and the fourth rules off each position.
+            // The column heading of the columns printed (price, book stock), as the material twin chooses it. Its six lines
+            // are kept in the program's heading lines (v_Linia_wydruk_1..6, read back by the DYNAMIC_NAGL layouts from a work
+            // file beside the print), with the value column chosen added; the heading is printed from them, the page-start
+            // task repeats them, the fourth rules off each position and the sixth closes the sheet.
             Type naglowek = Program.ve_pom_Druk_cene ? (Program.ve_Druk_stan_ksieg ? typeof(Report_Wydruk_Pocz_str_1_ILO_CEN_1) : typeof(Report_Wydruk_Pocz_str_1_CEN_1))
                 : (Program.ve_Druk_stan_ksieg ? typeof(Report_Wydruk_Pocz_str_1_ILO_1) : typeof(Report_Wydruk_Pocz_str_1_31));
             string znak = Language.Str(parent.v_Znak_Plus, "U");
             object[] znaki = new object[] { znak, znak, znak, znak, znak, znak, znak, znak };
-            IOWydruk.Append(naglowek, znaki, new object[0], new object[0]);
             string plik = Strings.STrim(Program.vs_Plik_ROB_Wydr.Pelny_plik) + ".NAG";
             TextOutputEngine zapis = new TextOutputEngine(this, plik);
             zapis.Append(naglowek, znaki, new object[0], new object[0]);
@@ -299,8 +312,25 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_2(this));
             odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_3(this));
             odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_4(this));
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_5(this));
+            odczyt.Read(new Report_Wydruk_Pocz_str_DYNAMIC_NAGL_6(this));
             odczyt.Close();
             Files.Delete(plik);
+            if (Wartosc)
+            {
+                Program.v_Linia_wydruk_1 = Kolumna_wartosci(Program.v_Linia_wydruk_1, null);
+                Program.v_Linia_wydruk_2 = Kolumna_wartosci(Program.v_Linia_wydruk_2, "   W a r t o ś ć   ");
+                Program.v_Linia_wydruk_3 = Kolumna_wartosci(Program.v_Linia_wydruk_3, Program.ve_KluczDod.StrEquals("B") ? "      spisana      " : "     księgowa      ");
+                Program.v_Linia_wydruk_4 = Kolumna_wartosci(Program.v_Linia_wydruk_4, null);
+                Program.v_Linia_wydruk_5 = Kolumna_wartosci(Program.v_Linia_wydruk_5, Strings.Repeat(" ", 8) + Language.Str(8 + (Program.ve_pom_Druk_cene ? 1 : 0) + (Program.ve_Druk_stan_ksieg ? 1 : 0), "##") + Strings.Repeat(" ", 9));
+                Program.v_Linia_wydruk_6 = Kolumna_wartosci(Program.v_Linia_wydruk_6, null);
+            }
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_1), new object[] { Strings.STrim(Program.v_Linia_wydruk_1) }, new object[0], new object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_2), new object[] { Strings.STrim(Program.v_Linia_wydruk_2) }, new object[0], new object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_3), new object[] { Strings.STrim(Program.v_Linia_wydruk_3) }, new object[0], new object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_4), new object[] { Strings.STrim(Program.v_Linia_wydruk_4) }, new object[0], new object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_5), new object[] { Strings.STrim(Program.v_Linia_wydruk_5) }, new object[0], new object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_DYNAMIC_NAGL_6), new object[] { Strings.STrim(Program.v_Linia_wydruk_6) }, new object[0], new object[0]);
             vs_pocz_str = true;
             ProcessKeys(true);
         }
@@ -321,7 +351,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                     IOWydruk.Append(typeof(Report_Wydruk_Rozdziel_12), new object[] { Strings.STrim(program.v_Linia_wydruk_4) }, new object[0], new object[0]);
                 else
                     IOWydruk.Append(typeof(Report_Wydruk_Rozdziel_szybki_1), new object[] {
-                        (program.ve_pom_Druk_cene ? Strings.Repeat("-", 14) + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("-", 18) + parent.v_Znak : "") + Strings.Repeat("-", 19) + parent.v_Znak + Strings.Repeat("-", 11) + parent.v_Znak_ }, new object[0], new object[0]);
+                        (program.ve_pom_Druk_cene ? Strings.Repeat("-", 14) + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("-", 18) + parent.v_Znak : "") + Strings.Repeat("-", 19) + parent.v_Znak + Strings.Repeat("-", 11) + (Wartosc ? parent.v_Znak + Strings.Repeat("-", 19) : "") + parent.v_Znak_ }, new object[0], new object[0]);
                 Print.vs_Nr_linii = Print.vs_Nr_linii + 1;
             }
             IOWydruk.Append(typeof(Report_Wydruk_Pozycja_5), new object[] {
@@ -336,7 +366,10 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                 Language.Str(parent.v_Znak, "U"),
                 Language.Str(tableFenterenLink12.JeMiW.Przel_jedn_miary, "####.###"),
                 Language.Str(parent.v_Znak, "U"),
-                (program.ve_pom_Druk_cene ? Language.Str(tableInWyp.CenaEw.Cena, "9.2C") + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Language.Str(v_ILOKS.ilosc, "N10.3C") + parent.v_Znak : "") + (program.ve_Druk_il_po_spisie ? Language.Str(v_ILOIN.ilosc, "N10.3C") : Strings.Repeat(" ", 18)) + " " + parent.v_Znak + Strings.Repeat(" ", 11) + parent.v_Znak_
+                (program.ve_pom_Druk_cene ? Language.Str(tableInWyp.CenaEw.Cena, "9.2C") + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Language.Str(v_ILOKS.ilosc, "N10.3C") + parent.v_Znak : "") + (program.ve_Druk_il_po_spisie ? Language.Str(v_ILOIN.ilosc, "N10.3C") : Strings.Repeat(" ", 18)) + " " + parent.v_Znak + Strings.Repeat(" ", 11)
+                    // The value column chosen: the counted value (the book value corrected by the difference at the sheet's
+                    // price, as the inventory statement values it) or the book value.
+                    + (Wartosc ? parent.v_Znak + Language.Str(tableInWyp.WarKs.wartosc + (program.ve_KluczDod.StrEquals("B") ? (tableInWyp.IloIn.ilosc - tableInWyp.IloKs.ilosc) * tableInWyp.CenaEw.Cena : 0), "N############.##C") : "") + parent.v_Znak_
             }, new object[0], new object[0]);
             Print.vs_Nr_linii = Print.vs_Nr_linii + 1;
             vs_pocz_str = false;
@@ -347,17 +380,17 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                     IOWydruk.Append(typeof(Report_Wydruk_Zakoncz_1), new object[] { Strings.STrim(program.v_Linia_wydruk_6) }, new object[0], new object[0]);
                 else
                     IOWydruk.Append(typeof(Report_Wydruk_Zakoncz_szybki_1), new object[] {
-                        (program.ve_pom_Druk_cene ? Strings.Repeat("=", 14) + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("=", 18) + parent.v_Znak : "") + Strings.Repeat("=", 19) + parent.v_Znak + Strings.Repeat("=", 11) + parent.v_Znak_ }, new object[0], new object[0]);
+                        (program.ve_pom_Druk_cene ? Strings.Repeat("=", 14) + parent.v_Znak : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("=", 18) + parent.v_Znak : "") + Strings.Repeat("=", 19) + parent.v_Znak + Strings.Repeat("=", 11) + (Wartosc ? parent.v_Znak + Strings.Repeat("=", 19) : "") + parent.v_Znak_ }, new object[0], new object[0]);
                 Print.vs_Nr_linii = Print.vs_Nr_linii + 1;
             }
             if (!program.ve_Druk_podkresl && Print.vs_Nr_linii + 3 > program.vs_DL_strony_wydruku.DL_strony_wydruku)
             {
                 if (!program.ve_Wydruk_szybki)
                     IOWydruk.Append(typeof(Report_Wydruk_Zakoncz1_1), new object[] {
-                        (program.ve_pom_Druk_cene ? Strings.Repeat("ť", 15) : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("ť", 19) : "") + Strings.Repeat("ť", 31) + "‰" }, new object[0], new object[0]);
+                        (program.ve_pom_Druk_cene ? Strings.Repeat("ť", 15) : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("ť", 19) : "") + Strings.Repeat("ť", 31) + (Wartosc ? Strings.Repeat("ť", 20) : "") + "‰" }, new object[0], new object[0]);
                 else
                     IOWydruk.Append(typeof(Report_Wydruk_Zakoncz1_szybki_1), new object[] {
-                        (program.ve_pom_Druk_cene ? Strings.Repeat("=", 15) : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("=", 19) : "") + Strings.Repeat("=", 31) + "|" }, new object[0], new object[0]);
+                        (program.ve_pom_Druk_cene ? Strings.Repeat("=", 15) : "") + (program.ve_Druk_stan_ksieg ? Strings.Repeat("=", 19) : "") + Strings.Repeat("=", 31) + (Wartosc ? Strings.Repeat("=", 20) : "") + "|" }, new object[0], new object[0]);
                 Print.vs_Nr_linii = Print.vs_Nr_linii + 1;
             }
             ProcessKeys(true);

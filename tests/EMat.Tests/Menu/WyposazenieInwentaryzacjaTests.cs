@@ -96,6 +96,7 @@ namespace EMat.Tests.Menu
                         window.ve_SyMOd.Konto_anal_ = 30;
                         window.ve_NrArk_od.SY_zakladu_Z = 1;
                         window.ve_NrArk_do.SY_zakladu_Z = 1;
+                        window.ve_KluczDod = "B";
                     }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
                 });
 
@@ -107,6 +108,12 @@ namespace EMat.Tests.Menu
                 string[] lines = printed.Split('\n');
                 Assert.Contains(lines, l => l.Contains("S y m b o l") && l.Contains("C e n a") && l.Contains("S t a n"));
                 Assert.Equal(2, lines.Count(l => l.StartsWith("–““““““”")));
+                // The counted value's column chosen: its heading, and KRZESLO's value (260,00 in the books less the one missing
+                // at 125,00); the heading's closing rule under the heading and under the sheet's blank positions.
+                Assert.Contains(lines, l => l.Contains("S t a n") && l.TrimEnd().EndsWith("W a r t o ś ć   ‡"));
+                Assert.Contains(lines, l => l.TrimEnd().EndsWith("spisana      ‡"));
+                Assert.Contains(lines, l => l.Contains("KRZESLO") && l.Contains("135,00"));
+                Assert.Equal(2, lines.Count(l => l.StartsWith("›ťťťťťť")));
             }
             finally
             {
@@ -150,7 +157,8 @@ namespace EMat.Tests.Menu
 
         /// <summary>
         /// The sheets no. 1 of plant 61, person 30: station 20 with WIERTARKA (2 in the books, 2 counted) and KRZESLO (2 in
-        /// the books, 1 counted), station 21 with BIURKO (2 and 2); the operator signed in with the inventory's rights.
+        /// the books, 1 counted), station 21 with BIURKO (2 and 2), each at 125,00 and worth 250,00 in the books (KRZESLO
+        /// 260,00); the operator signed in with the inventory's rights.
         /// </summary>
         private static void InventorySheets()
         {
@@ -190,6 +198,8 @@ namespace EMat.Tests.Menu
                     line.NaMat.NZ_asortymentu = item.Substring(5);
                     line.IloKs.ilosc = 2;
                     line.IloIn.ilosc = item == "SPIS-KRZESLO" ? 1 : 2;
+                    line.CenaEw.Cena = 125;
+                    line.WarKs.wartosc = item == "SPIS-KRZESLO" ? 260 : 250;
                     line.Insert();
                 }
             }
