@@ -159,13 +159,16 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Specyfikacja dok.dot.zużycia under the older chart of accounts with the item M-1 typed as the range's lower bound, which the
-        /// window copies to the upper one: M-1's document is printed, the item equal to the bounds that its fields pad with blanks.
+        /// Specyfikacja dok.dot.zużycia under the older chart of accounts, plant 1 the only one, with the item M-1 typed as the range's
+        /// lower bound, which the window copies to the upper one: M-1's document is printed, the item equal to the bounds that its
+        /// fields pad with blanks.
         /// </summary>
         [Fact]
         public void SpecyfikacjaDokDotZuzyciaPrintsTheItemTypedAsBothBoundsOfTheRange()
         {
             Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            Operator.Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD");
             string[] lines = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia", () =>
             {
                 var window = MenuJob.Window<EMat.Specyfikacja_dok_dot_zuzPROG_1.Specyfikacja_dok_dot_zuzPROG_1>();

@@ -275,7 +275,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
                 {
                     mag = tableFenrarix.SyMag.SY_magazynu_Z;
                     v_wyks_MAG.wartosc = 0;
-                    Drukuj(typeof(Report_Wyksiegowanie_Magazyn), Language.Str(mag, "##"), "", Language.Str(tableSMagLink23.NaMag.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
+                    Drukuj(typeof(Report_Wyksiegowanie_Magazyn), Language.Str(mag, "##"), Language.Str(tableSMagLink23.NaMag.nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), "");
                 }
                 if (nowaGrupa)
                 {
