@@ -309,11 +309,9 @@ namespace EMat.Tests.Menu
                     Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", line[0], "SyMag", line[1], "SyDok", "TP", "NrDok", line[1], "LpDow", 1, "FenviVo", "A-1", "WarEw", line[2]);
                 }
 
+                // The window opens on variant A and the parameters' month.
                 string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>("mainMenuEntryEMAT_Analizy_Syntet_specyf_jalbetow_dokum_", w =>
                 {
-                    w.ve_Rodzaj_wydr = "A";
-                    w.ve_Miesiac_od.Miesiac = 3;
-                    w.ve_Miesiac_do.Miesiac = 3;
                     var box = (CheckBox)w.Controls.Find(untick, true).Single();
                     box.Focus();
                     box.Checked = false;

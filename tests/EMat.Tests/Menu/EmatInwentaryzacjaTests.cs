@@ -284,7 +284,12 @@ namespace EMat.Tests.Menu
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
                 window =>
                 {
-                    window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1;
+                    // Plant 1, the only one, stands in its field; the operator types store 2 and sheets 1 to 1.
+                    foreach (var field in new[] { (window.Editve_SyMag_SY_magazynu_Z as Control, "2"), (window.Editve_NrArk_od_SY_zakladu_Z, "1"), (window.Editve_NrArk_do_SY_zakladu_Z, "1") })
+                    {
+                        field.Item1.Focus();
+                        field.Item1.Text = field.Item2;
+                    }
                     var byGroup = window.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("C."));
                     byGroup.Focus();
                     byGroup.PerformClick();

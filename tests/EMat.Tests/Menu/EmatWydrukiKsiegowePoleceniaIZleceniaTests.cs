@@ -108,7 +108,12 @@ namespace EMat.Tests.Menu
                 Row("EMATSQL", "kakonp", "SyZak", 7, "SyMag", 3, "Konto1", 300, "Konto2", 1, "Konto3", 1, "WN04", 25m);
                 var seen = new List<string>();
 
-                string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksiegowania", () => ConfirmSettled("Polecenia_ksiegowania_PROG", window => Set(window, "ve_Dokumenty", "Z")), seen);
+                string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksiegowania", () => ConfirmSettled("Polecenia_ksiegowania_PROG", window => Later(window, () =>
+                {
+                    var choice = window.Controls.Find("RadioPanelve_Dokumenty", true).Single().Controls.OfType<System.Windows.Forms.RadioButton>().Single(b => b.Text.StartsWith("Zaksięgowane"));
+                    choice.Focus();
+                    choice.PerformClick();
+                })), seen);
 
                 string[] lines = printed.Split('\n');
                 Assert.Contains(lines, l => l.Contains("Dokumenty zaksięgowane na kartoteki"));

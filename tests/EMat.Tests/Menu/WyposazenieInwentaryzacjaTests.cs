@@ -96,7 +96,9 @@ namespace EMat.Tests.Menu
                         window.ve_SyMOd.Konto_anal_ = 30;
                         window.ve_NrArk_od.SY_zakladu_Z = 1;
                         window.ve_NrArk_do.SY_zakladu_Z = 1;
-                        window.ve_KluczDod = "B";
+                        var counted = window.RadioPanelve_KluczDod.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("B."));
+                        counted.Focus();
+                        counted.PerformClick();
                     }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
                 });
 
