@@ -377,6 +377,83 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Tworzenie arkuszy spisowych over a range of groups: station 10's person 5 holds K1, K2 and K3 of groups G1, G2 and
+        /// G3; the operator clears "Inwentaryzować wszystkie kartoteki", chooses "Grupa asortymentu", clicks OK, says yes to the
+        /// sheet and types G2 … G3 in the "PRZEDZIAŁ ASORTYMENTÓW" window: only K2 and K3 are put on the sheet.
+        /// </summary>
+        [Fact]
+        public void TworzenieArkuszySpisowychPutsOnlyTheCardsOfTheGroupsTypedOnTheSheet()
+        {
+            string parEmat = OwnTable("parem_t"), cards = OwnTable("kawyp_t"), sheet = OwnTable("inwyp_t"), header = OwnTable("naginw_t"), lines = OwnTable("tranw_t"),
+                kinds = OwnTable("sdokw_t"), plants = OwnTable("szak_t"), stations = OwnTable("stk_t"), persons = OwnTable("smod_t"), inw = OwnTable("inw_t");
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableInWyp.SetSource(sheet);
+            TableNagInWyp.SetSource(header);
+            TableTranWyp.SetSource(lines);
+            TableSDokW.SetSource(kinds);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(stations);
+            TableSMod.SetSource(persons);
+            TableInw.SetSource(inw);
+            try
+            {
+                foreach (Action create in new Action[] { () => new TableParEmat().CreateTable(), () => new TableKaWyp().CreateTable(), () => new TableInWyp().CreateTable(),
+                    () => new TableNagInWyp().CreateTable(), () => new TableTranWyp().CreateTable(), () => new TableSDokW().CreateTable(), () => new TableSZakl().CreateTable(),
+                    () => new TableStanKosz().CreateTable(), () => new TableSMod().CreateTable(), () => new TableInw().CreateTable() })
+                    create();
+                Row("EMATSQL", parEmat, "Rok", 2031, "Miesiac", 3, "DFenviVo", 20, "MetodyWyc", 2);
+                Row("EMATSQL", plants, "SyZak", 1, "NaZak", "ZAKLAD SPISU");
+                Row("EMATSQL", stations, "SyZak", 1, "SyStan", 10, "NaStan", "STANOWISKO SPISU");
+                Row("EMATSQL", persons, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "NaMOd", "JAN SPISOWY");
+                for (int i = 1; i <= 3; i++)
+                    Row("EMATSQL", cards, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "FenviVo", "K" + i, "SyGrup", "G" + i, "NaMat", "SPRZET " + i, "IBORR", 1m, "WBORR", 100m);
+                var seen = new List<string>();
+                Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", () =>
+                {
+                    var window = MenuJob.Window<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>();
+                    var range = MenuJob.Window<EMat.Tworzenie_ark_spisowych_PROG.Przedzial>();
+                    if (DecideBy(seen, question => question.StartsWith("Utworzyć")) | Read(seen))
+                        return false;
+                    if (range != null)
+                        Steps(range, () => Later(range, () => Type(range.Editve_SyGrup_od_SY_GR_asortymentu_Z, "G2")), () => TabOut(range.Editve_SyGrup_od_SY_GR_asortymentu_Z),
+                            () => Later(range, () => Type(range.Editve_SyGrup_do_SY_GR_asortymentu_Z, "G3")), () => TabOut(range.Editve_SyGrup_do_SY_GR_asortymentu_Z), () => Click(range.ButtonOK));
+                    else if (Loaded(window) && Settled(window))
+                        Steps(window, () => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
+                            () => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "10")), () => TabOut(window.Editve_SyStan_Konto_anal_),
+                            () => Later(window, () => Type(window.Editve_SyMOd_Konto_anal_, "5")), () => TabOut(window.Editve_SyMOd_Konto_anal_),
+                            () => Later(window, () => { window.Activate(); window.CheckBoxve_Wszystkie.Focus(); window.CheckBoxve_Wszystkie.Checked = false; }),
+                            () => Later(window, () =>
+                            {
+                                var byGroup = window.RadioPanelve_Klucz.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("Grupa"));
+                                byGroup.Focus();
+                                byGroup.PerformClick();
+                            }),
+                            () => Click(window.ButtonOK));
+                    return false;
+                }));
+
+                Assert.Equal(new[] { "Utworzyć arkusz spisowy ?", "Pobrać kolejny przedział ?", "Arkusz został utworzony ..." }, seen);
+                Assert.Equal(new[] { "K2,1", "K3,1" }, Listed("EMATSQL", "SELECT FenviVo, NrArk FROM " + DataEngine.MakeSafeName(sheet) + " ORDER BY FenviVo"));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, sheet, header, lines, kinds, plants, stations, persons, inw })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableInw.ResetSource();
+            }
+        }
+
         [Fact]
         public void PobranieStanuKsiegowegoWritesTheBookStockOfTheCardIntoTheSheetLine()
         {

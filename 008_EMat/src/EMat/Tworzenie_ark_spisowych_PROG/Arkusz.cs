@@ -258,8 +258,12 @@ namespace EMat.Tworzenie_ark_spisowych_PROG
 				+ "WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,"
 				+ "WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12");
 			tableKaWyp.CreateTable();
-			// Person 0: every responsible person of the station.
-			tableKaWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND ((@SyMOdMinOption = 1) OR ((SyMOd = @SyMOdMin)))");
+			// Person 0: every responsible person of the station. The items' range holds under key "G" or "A", the groups' under
+			// "G" and the names' under "N", each bound only where it is neither blank nor "*".
+			tableKaWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND ((@SyMOdMinOption = 1) OR ((SyMOd = @SyMOdMin)))"
+				+ " AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax)))"
+				+ " AND ((@SyGrupMinOption = 1) OR ((SyGrup >= @SyGrupMin))) AND ((@SyGrupMaxOption = 1) OR ((SyGrup <= @SyGrupMax)))"
+				+ " AND ((@NaMatMinOption = 1) OR ((NaMat >= @NaMatMin))) AND ((@NaMatMaxOption = 1) OR ((NaMat <= @NaMatMax)))");
 			tableKaWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaWyp.GetKey(parent.parent.vs_Klucz, true));
 			DataSourcetableKaWyp = tableKaWyp.GetSource();
 			if (DataSourcetableKaWyp != null)
@@ -267,6 +271,13 @@ namespace EMat.Tworzenie_ark_spisowych_PROG
 				DataSourcetableKaWyp.AddQuery("SyZakMin", tableKaWyp.PrepareSyZak((decimal)Program.ve_SyZak.SY_zakladu_Z));
 				DataSourcetableKaWyp.AddQuery("SyStanMin", tableKaWyp.PrepareSyStan((decimal)Program.ve_SyStan.Konto_anal_));
 				DataSourcetableKaWyp.AddOption("SyMOdMin", tableKaWyp.PrepareSyMOd(Language.CondValue(Program.ve_SyMOd.Konto_anal_ != 0, Program.ve_SyMOd.Konto_anal_)));
+				bool grupy = Strings.StrEquals(Program.ve_Klucz, "G"), asort = grupy || Strings.StrEquals(Program.ve_Klucz, "A"), nazwy = Strings.StrEquals(Program.ve_Klucz, "N");
+				DataSourcetableKaWyp.AddOption("FenviVoMin", tableKaWyp.PrepareFenviVo(Granica(asort, Program.v_FenviVo_od.SY_asortymentu_Z)));
+				DataSourcetableKaWyp.AddOption("FenviVoMax", tableKaWyp.PrepareFenviVo(Granica(asort, Program.v_FenviVo_do.SY_asortymentu_Z)));
+				DataSourcetableKaWyp.AddOption("SyGrupMin", tableKaWyp.PrepareSyGrup(Granica(grupy, Program.v_SyGrup_od.SY_GR_asortymentu_Z)));
+				DataSourcetableKaWyp.AddOption("SyGrupMax", tableKaWyp.PrepareSyGrup(Granica(grupy, Program.v_SyGrup_do.SY_GR_asortymentu_Z)));
+				DataSourcetableKaWyp.AddOption("NaMatMin", tableKaWyp.PrepareNaMat(Granica(nazwy, Program.v_NaMat_od.NZ_asortymentu)));
+				DataSourcetableKaWyp.AddOption("NaMatMax", tableKaWyp.PrepareNaMat(Granica(nazwy, Program.v_NaMat_do.NZ_asortymentu)));
 				DataSourcetableKaWyp.InitSource();
 			}
 			tableInWypLink61.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,WarRoz");
@@ -274,6 +285,12 @@ namespace EMat.Tworzenie_ark_spisowych_PROG
 			tableInWypLink61.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableInWypLink61.SetOrder(tableInWypLink61.GetKey(2, true));
 			DataSource61tableInWyp = tableInWypLink61.GetSource();
+		}
+
+		/// <summary>A range's bound, right-trimmed; none (null) outside its key or where it is blank or "*".</summary>
+		private static object Granica(bool klucz, string wartosc)
+		{
+			return Language.CondValue(klucz && !Strings.StrEquals(Strings.STrim(wartosc), "") && !Strings.StrEquals(Strings.STrim(wartosc), "*"), Strings.RightTrim(wartosc));
 		}
 
 		public virtual void Run()
