@@ -591,8 +591,9 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             // width it returns.
             vs_Szer_wydr = parent.ve_Druk_stan_ksieg ? (parent.ve_pom_Druk_cene ? 156 : 141) : (parent.ve_pom_Druk_cene ? 137 : 122);
             
-            // Keys "A" to "F" map to 1 to 6. For any other key vs_Klucz keeps its current value,
-            // which is 0 on a fresh instance. Its one-digit format "#" fits this range.
+            // Keys "A" to "F" map to TableInWyp's keys 1 to 6, "C" (group) to key 4 and "D" (name)
+            // to key 3. For any other key vs_Klucz keeps its current value, which is 0 on a fresh
+            // instance. Its one-digit format "#" fits this range.
             if (parent.ve_Klucz.StrEquals("A")) 
             {
                 vs_Klucz = 1;
@@ -605,12 +606,12 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 
             if (parent.ve_Klucz.StrEquals("C")) 
             {
-                vs_Klucz = 3;
+                vs_Klucz = 4;
             }
 
             if (parent.ve_Klucz.StrEquals("D")) 
             {
-                vs_Klucz = 4;
+                vs_Klucz = 3;
             }
 
             if (parent.ve_Klucz.StrEquals("E")) 

@@ -67,33 +67,15 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             // print timestamp. For example, a width of 156 gives 131 spaces. The second argument
             // is character 12 as a one-character field.
             this.parent.parent.IOWydruk.Append(typeof(Report_Wydruk_Tytul_2__1), new object[]{Language.Str(this.parent.parent.parent.parent.vs_Nr_strony, "#####"), Language.Str(Language.ToOldChar(12), "X"), Language.Str("EMWU-101" + Strings.Repeat(" ", this.parent.parent.parent.parent.vs_Szer_wydr - 25) + this.parent.parent.parent.parent.vs_CzasDatawydruk.CzasData_wydruk, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(this.parent.parent.parent.parent.v_Nagl6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[]{}, new object[]{});
-            // Exactly one of the four blocks below runs, one for each combination of the two
-            // flags: prices and book quantities both printed, only book quantities, only prices,
-            // or neither. Each block sends the matching three-line column-number frame. When
-            // adding a column, keep the four conditions mutually exclusive so that exactly one
-            // frame is printed.
-            if (this.parent.parent.parent.parent.parent.ve_pom_Druk_cene && this.parent.parent.parent.parent.parent.ve_Druk_stan_ksieg)
-            {
-                // Eight separator values, one for each inner column boundary of the nine-column
-                // frame.
-                this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_Pocz_str_2_ILO_CEN_3), new object[]{Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U")}, new object[]{}, new object[]{});
-            }
-            if (this.parent.parent.parent.parent.parent.ve_Druk_stan_ksieg && !this.parent.parent.parent.parent.parent.ve_pom_Druk_cene)
-            {
-                // Seven separator values for the eight-column frame without prices.
-                this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_Pocz_str_2_ILO_3), new object[]{Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U")}, new object[]{}, new object[]{});
-            }
-            if (this.parent.parent.parent.parent.parent.ve_pom_Druk_cene && !this.parent.parent.parent.parent.parent.ve_Druk_stan_ksieg)
-            {
-                // Seven separator values for the eight-column frame without book quantities.
-                this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_Pocz_str_2_CEN_3), new object[]{Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U")}, new object[]{}, new object[]{});
-            }
-            if ((this.parent.parent.parent.parent.parent.ve_pom_Druk_cene == false) && (this.parent.parent.parent.parent.parent.ve_Druk_stan_ksieg == false))
-            {
-                // Six separator values for the seven-column frame that has neither prices nor book
-                // quantities.
-                this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_Pocz_str_2__3), new object[]{Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U"), Language.Str(this.parent.parent.parent.v_Znak_Plus, "U")}, new object[]{}, new object[]{});
-            }
+            // The whole column heading follows, its six lines with the value column chosen, as the positions' page start
+            // (Poczatek_strony) prints it.
+            Wydruk_arkuszy_spisowychPROG_1 program = this.parent.parent.parent.parent.parent;
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia1), new object[] { Strings.STrim(program.v_Linia_wydruk_1) }, new object[] { }, new object[] { });
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia2), new object[] { Strings.STrim(program.v_Linia_wydruk_2) }, new object[] { }, new object[] { });
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia3), new object[] { Strings.STrim(program.v_Linia_wydruk_3) }, new object[] { }, new object[] { });
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia4), new object[] { Strings.STrim(program.v_Linia_wydruk_4) }, new object[] { }, new object[] { });
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia5), new object[] { Strings.STrim(program.v_Linia_wydruk_5) }, new object[] { }, new object[] { });
+            this.parent.parent.IOWydruk.Append(typeof(Report_Poczatek_strony_linia6), new object[] { Strings.STrim(program.v_Linia_wydruk_6) }, new object[] { }, new object[] { });
             // The line counter is reset to 5 after the header. The main body counts printed lines
             // from this value when deciding whether the page is full.
             this.parent.parent.parent.parent.vs_Nr_linii = 5;

@@ -2,8 +2,8 @@
 // PROG_1.cs, the Report_Wydruk_* layouts in Report_Wydruk_Naglowek.cs) on the model of the material twin's Wydruk
 // (CalneLor_arkuszy_spisowychPROG/Wydruk.cs): the print task of one sheet header (plant, cost post, person) that Stanowiska walks.
 // It prints the equipment sheet rows (InWyp) of that header within the program's sheet-number range: the report heading and the
-// sheet's title when a sheet starts, one line per position (page breaks through Poczatek_strony), then the blank rows
-// (Drukuj_puste), the footer and the end line - as the twin does for a warehouse's sheet.
+// sheet's title when a sheet starts, one line per position (page breaks through Poczatek_strony), then at the sheet's end its blank
+// rows and closing rule (Drukuj_puste); the footer and the end line after the last sheet - as the twin does for a warehouse's sheet.
 namespace CalneLor_arkuszy_spisowychPROG_1
 {
     using System;
@@ -97,7 +97,13 @@ namespace CalneLor_arkuszy_spisowychPROG_1
         private Drukuj Print { get { return parent.parent; } }
 
         /// <summary>The window's "D R U K O W A Ć" panel: B the counted value's column, C the book value's (A none).</summary>
-        private bool Wartosc { get { return Program.ve_KluczDod.StrEquals("B") || Program.ve_KluczDod.StrEquals("C"); } }
+        internal bool Wartosc { get { return Program.ve_KluczDod.StrEquals("B") || Program.ve_KluczDod.StrEquals("C"); } }
+
+        /// <summary>The value column's cell of a blank row or rule, when one is chosen: its separator and 19 of the fill.</summary>
+        internal string Wartosc_pusta(string znak, string wypelnienie)
+        {
+            return Wartosc ? znak + Strings.Repeat(wypelnienie, 19) : "";
+        }
 
         /// <summary>A heading line with the value column (19 wide, as the inventory statement's values) added at its right
         /// edge: the line's separator before its "Uwagi" cell, the text given or else the line's own rule, and its edge.</summary>
@@ -129,7 +135,8 @@ namespace CalneLor_arkuszy_spisowychPROG_1
             tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,SyGrup,Skład");
             tableInWyp.CreateTable();
             tableInWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (NrArk >= @NrArkMin) AND (NrArk <= @NrArkMax)");
-            tableInWyp.SetOrder(tableInWyp.GetKey(Print.vs_Klucz, true));
+            // Sheet by sheet, each in the order chosen, as the material twin prints one sheet at a time.
+            tableInWyp.SetOrder("NrArk, " + tableInWyp.GetKey(Print.vs_Klucz, true));
             DataSourcetableInWyp = tableInWyp.GetSource();
             DataSourcetableInWyp.AddQuery("SyZakMin", tableInWyp.PrepareSyZak(parent.tableNagInWyp.SyZak.SY_zakladu_Z));
             DataSourcetableInWyp.AddQuery("SyStanMin", tableInWyp.PrepareSyStan(parent.tableNagInWyp.SyStan.Konto_anal_));
@@ -400,7 +407,10 @@ namespace CalneLor_arkuszy_spisowychPROG_1
         {
             if (tableInWyp.NrArk.SY_zakladu_Z != lastSheet)
             {
+                // Each sheet counts its pages, lines and last position afresh, as the twin's Wydruk of one sheet.
                 lastSheet = tableInWyp.NrArk.SY_zakladu_Z;
+                TaskInitialize();
+                v_Nr_ost.NR_dokumentu = 0;
                 ChangeInitialize_field_NrArkPREFIX();
             }
             v_ILOKS.ilosc = tableInWyp.IloKs.ilosc;
@@ -418,17 +428,19 @@ namespace CalneLor_arkuszy_spisowychPROG_1
                 Print.vs_Nacisnieto_ESC.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);
             }
-        }
-
-        /// <summary>The end of the header's sheets: the blank rows, the footer and the end line (or the interruption banner).</summary>
-        public virtual void TaskFinalize()
-        {
-            if (lastSheet != -1)
+            // The sheet ends at its last position, or where the printing stops: its blank rows (on the person's last sheet) and its closing rule.
+            int next = executionControl.CurrentDataRow + 1;
+            if (Print.vs_Nacisnieto_ESC.Tak_Nie_P || !DataSourcetableInWyp.HasRow(next) || Storage.DbIntegerToInt(DataSourcetableInWyp.ReadRow(next)["NrArk"]) != lastSheet)
             {
                 TaskDrukuj_puste = Drukuj_puste.Provide(this);
                 TaskDrukuj_puste.Run();
                 ProcessKeys(true);
             }
+        }
+
+        /// <summary>The end of the header's sheets: the footer and the end line (or the interruption banner).</summary>
+        public virtual void TaskFinalize()
+        {
             if (Print.vs_Nr_linii + 8 > Program.vs_DL_strony_wydruku.DL_strony_wydruku)
             {
                 Print.vs_Nr_strony = Print.vs_Nr_strony + 1;

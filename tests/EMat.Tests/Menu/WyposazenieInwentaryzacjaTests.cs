@@ -123,6 +123,51 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Wydruk arkuszy spisowych of person 30's sheets 1 and 2 at plant 61's station 20, typed with 60 blank positions, by "C. Grupa
+        /// asort." and with the counted value's column: sheet 1 whole in its groups' order (KRZESLO and WIERTARKA without a
+        /// group, then ARMATA of GZ), then sheet 2 (LAMPA of GA), each under its one title and closed by its rule; the blank
+        /// rows of the last sheet are as wide as its heading, and the page they run onto repeats the whole heading.
+        /// </summary>
+        [Fact]
+        public void WydrukArkuszySpisowychPrintsEachSheetOnceWholeInTheOrderChosen()
+        {
+            try
+            {
+                InventorySheets();
+                Row("EMATSQL", "inwyp", "SyZak", 61, "SyStan", 20, "SyMOd", 30, "NrArk", 1, "NrPoz", 3, "FenviVo", "SPIS-ARMATA", "NaMat", "ARMATA", "SyGrup", "GZ", "IloKs", 1);
+                Row("EMATSQL", "inwyp", "SyZak", 61, "SyStan", 20, "SyMOd", 30, "NrArk", 2, "NrPoz", 1, "FenviVo", "SPIS-LAMPA", "NaMat", "LAMPA", "SyGrup", "GA", "IloKs", 1);
+                Func<KMPRuntime.UI.MultiRadioButton, string, Action> choose = (panel, item) => () => Later(panel, () =>
+                {
+                    var button = panel.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith(item));
+                    button.Focus();
+                    button.PerformClick();
+                });
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych", () =>
+                {
+                    var window = MenuJob.Window<CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1>();
+                    var typed = new[] { window?.Editve_SyZak_SY_zakladu_Z, window?.Editve_SyStan_Konto_anal_, window?.Editve_SyMOd_Konto_anal_, window?.Editve_Il_pustych, window?.Editve_NrArk_od_SY_zakladu_Z, window?.Editve_NrArk_do_SY_zakladu_Z };
+                    var values = new[] { "61", "20", "30", "60", "1", "2" };
+                    return Loaded(window) && Settled(window) && Steps(window, typed.SelectMany((editor, i) => new Action[] { () => Later(window, () => Type(editor, values[i])), () => TabOut(editor) })
+                        .Concat(new[] { choose(window.RadioPanelve_Klucz, "C."), choose(window.RadioPanelve_KluczDod, "B."), () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1) }).ToArray()) && false;
+                });
+
+                string[] lines = printed.Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
+                Assert.True(printed.IndexOf("KRZESLO") < printed.IndexOf("WIERTARKA") && printed.IndexOf("WIERTARKA") < printed.IndexOf("ARMATA") && printed.IndexOf("ARMATA") < printed.IndexOf("LAMPA"));
+                Assert.Equal(2, lines.Count(l => l.Contains("EWWU-101")));
+                Assert.StartsWith("›ťťťťťť", lines[Array.FindIndex(lines, l => l.Contains("ARMATA")) + 1]);
+                int width = lines.First(l => l.StartsWith("‡ Poz.")).Length;
+                Assert.All(lines.Where(l => l.StartsWith("Ş")), l => Assert.Equal(width, l.Length));
+                Assert.NotEqual(0, lines.Count(l => l.Contains("c.d. str.")));
+                Assert.Equal(2 + lines.Count(l => l.Contains("c.d. str.")), lines.Count(l => l.Contains("S y m b o l")));
+            }
+            finally
+            {
+                RemoveInventorySheets();
+            }
+        }
+
         [Fact]
         public void ZestawienieSpisuZNaturyPrintsOnlyTheLinesWhoseCountDiffersFromTheBooks()
         {
