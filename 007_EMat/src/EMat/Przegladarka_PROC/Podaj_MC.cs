@@ -104,7 +104,6 @@ namespace EMat.Przegladarka_PROC
             this.parent.v_Mc.Miesiac = miesiac;
             this.TaskOK = OK.Provide(this);
             this.TaskOK.Run();
-            this.Terminate();
         }
 
         public virtual void Terminate()

@@ -26,8 +26,8 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 	/// </summary>
 	public class Zaklady : Form
 	{
-		private DataEngine DataSource39tableSDok;
-		public TableSDok tableSDokLink39 = new TableSDok();
+		private DataEngine DataSource39tableSDokW;
+		public TableSDokW tableSDokWLink39 = new TableSDokW();
 
 		public OK TaskOK;
 
@@ -39,7 +39,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
   ProgiKomunikatVerify_PROC;
 		public IMagazyny_SL ProgMagazyny_SL;
 		public IMaterialnie_odpowiedz_SL ProgMaterialnie_odpowiedz_SL;
-		public IDokumenty_zrodlowe_SL ProgDokumenty_zrodlowe_SL;
+		public IDokumenty_zrodlowe_wypos_SL ProgDokumenty_zrodlowe_wypos_SL;
 		public IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
 		private LannoDex.DataSY_zakladu_Z data_RT_SyZak_od = new LannoDex.DataSY_zakladu_Z();
@@ -316,7 +316,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 
 		private void Update_RT_SyDok(object sender, EventArgs e)
 		{
-			LoadTableRow39tableSDok();
+			LoadTableRow39tableSDokW();
 			BindControls();
 		}
 
@@ -326,40 +326,40 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		/// previous document. Before InitDatabase the source is null and nothing changes, the flag
 		/// included.
 		/// </summary>
-		private void LoadTableRow39tableSDok()
+		private void LoadTableRow39tableSDokW()
 		{
-			if (DataSource39tableSDok != null)
+			if (DataSource39tableSDokW != null)
 			{
-				DataSource39tableSDok.AddQuery("SyDokMin", tableSDokLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
-				DataSource39tableSDok.AddQuery("SyDokMax", tableSDokLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
-				DataSource39tableSDok.ReinitSource();
+				DataSource39tableSDokW.AddQuery("SyDokMin", tableSDokWLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
+				DataSource39tableSDokW.AddQuery("SyDokMax", tableSDokWLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
+				DataSource39tableSDokW.ReinitSource();
 			}
 
-			if (DataSource39tableSDok != null)
+			if (DataSource39tableSDokW != null)
 			{
-				if (DataSource39tableSDok.HasRow(0))
+				if (DataSource39tableSDokW.HasRow(0))
 				{
-					DataRowView row = DataSource39tableSDok.ReadRow(0);
-					tableSDokLink39.ReadIdentity(row);
-					tableSDokLink39.ReadSyDok(row);
-					tableSDokLink39.ReadPrzych(row);
-					tableSDokLink39.ReadRozch(row);
-					tableSDokLink39.ReadZuz(row);
-					tableSDokLink39.ReadMM(row);
-					tableSDokLink39.ReadAutoMM(row);
-					tableSDokLink39.ReadAutoWyp(row);
+					DataRowView row = DataSource39tableSDokW.ReadRow(0);
+					tableSDokWLink39.ReadIdentity(row);
+					tableSDokWLink39.ReadSyDok(row);
+					tableSDokWLink39.ReadPrzych(row);
+					tableSDokWLink39.ReadRozch(row);
+					tableSDokWLink39.ReadZWmag(row);
+					tableSDokWLink39.ReadMM(row);
+					tableSDokWLink39.ReadAutoMM(row);
+					tableSDokWLink39.ReadAutoWyp(row);
 					V_Jest_Symbol_Dok_ = true;
 				}
 				else
 				{
-					tableSDokLink39.ResetIdentity();
-					tableSDokLink39.SyDok.SY_dokumentu_Z = "";
-					tableSDokLink39.Przych.Plus_minus_P = "";
-					tableSDokLink39.Rozch.Plus_minus_P = "";
-					tableSDokLink39.Zuz.Tak_Nie_P = false;
-					tableSDokLink39.MM.Tak_Nie_P = false;
-					tableSDokLink39.AutoMM.Tak_Nie_P = false;
-					tableSDokLink39.AutoWyp.Tak_Nie_P = false;
+					tableSDokWLink39.ResetIdentity();
+					tableSDokWLink39.SyDok.SY_dokumentu_Z = "";
+					tableSDokWLink39.Przych.Plus_minus_P = "";
+					tableSDokWLink39.Rozch.Plus_minus_P = "";
+					tableSDokWLink39.ZWmag.Tak_Nie_P = false;
+					tableSDokWLink39.MM.Tak_Nie_P = false;
+					tableSDokWLink39.AutoMM.Tak_Nie_P = false;
+					tableSDokWLink39.AutoWyp.Tak_Nie_P = false;
 					V_Jest_Symbol_Dok_ = false;
 				}
 			}
@@ -380,13 +380,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			RT_SyStan_do.eventUpdate_Konto_anal_ += BindControls;
 			RT_SyMOd_do.eventUpdate_Konto_anal_ += BindControls;
 			RT_SyDok.eventUpdate_SY_dokumentu_Z += Update_RT_SyDok;
-			tableSDokLink39.SyDok.eventUpdate_SY_dokumentu_Z += BindControls;
-			tableSDokLink39.Przych.eventUpdate_Plus_minus_P += BindControls;
-			tableSDokLink39.Rozch.eventUpdate_Plus_minus_P += BindControls;
-			tableSDokLink39.Zuz.eventUpdate_Tak_Nie_P += BindControls;
-			tableSDokLink39.MM.eventUpdate_Tak_Nie_P += BindControls;
-			tableSDokLink39.AutoMM.eventUpdate_Tak_Nie_P += BindControls;
-			tableSDokLink39.AutoWyp.eventUpdate_Tak_Nie_P += BindControls;
+			tableSDokWLink39.SyDok.eventUpdate_SY_dokumentu_Z += BindControls;
+			tableSDokWLink39.Przych.eventUpdate_Plus_minus_P += BindControls;
+			tableSDokWLink39.Rozch.eventUpdate_Plus_minus_P += BindControls;
+			tableSDokWLink39.ZWmag.eventUpdate_Tak_Nie_P += BindControls;
+			tableSDokWLink39.MM.eventUpdate_Tak_Nie_P += BindControls;
+			tableSDokWLink39.AutoMM.eventUpdate_Tak_Nie_P += BindControls;
+			tableSDokWLink39.AutoWyp.eventUpdate_Tak_Nie_P += BindControls;
 			updateHandler_v_kl_ok += BindControls;
 			updateHandler_v_bylo_ok += BindControls;
 			parent.parent.parent.v_Rok.eventUpdate_Rok += BindControls;
@@ -404,13 +404,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			RT_SyStan_do.eventUpdate_Konto_anal_ -= BindControls;
 			RT_SyMOd_do.eventUpdate_Konto_anal_ -= BindControls;
 			RT_SyDok.eventUpdate_SY_dokumentu_Z -= Update_RT_SyDok;
-			tableSDokLink39.SyDok.eventUpdate_SY_dokumentu_Z -= BindControls;
-			tableSDokLink39.Przych.eventUpdate_Plus_minus_P -= BindControls;
-			tableSDokLink39.Rozch.eventUpdate_Plus_minus_P -= BindControls;
-			tableSDokLink39.Zuz.eventUpdate_Tak_Nie_P -= BindControls;
-			tableSDokLink39.MM.eventUpdate_Tak_Nie_P -= BindControls;
-			tableSDokLink39.AutoMM.eventUpdate_Tak_Nie_P -= BindControls;
-			tableSDokLink39.AutoWyp.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSDokWLink39.SyDok.eventUpdate_SY_dokumentu_Z -= BindControls;
+			tableSDokWLink39.Przych.eventUpdate_Plus_minus_P -= BindControls;
+			tableSDokWLink39.Rozch.eventUpdate_Plus_minus_P -= BindControls;
+			tableSDokWLink39.ZWmag.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSDokWLink39.MM.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSDokWLink39.AutoMM.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSDokWLink39.AutoWyp.eventUpdate_Tak_Nie_P -= BindControls;
 			updateHandler_v_kl_ok -= BindControls;
 			updateHandler_v_bylo_ok -= BindControls;
 			parent.parent.parent.v_Rok.eventUpdate_Rok -= BindControls;
@@ -429,13 +429,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			data_RT_SyStan_do.Register(reflect, "RT SyStan do");
 			data_RT_SyMOd_do.Register(reflect, "RT SyMOd do");
 			data_RT_SyDok.Register(reflect, "RT SyDok");
-			tableSDokLink39.RegisterSyDok(reflect);
-			tableSDokLink39.RegisterPrzych(reflect);
-			tableSDokLink39.RegisterRozch(reflect);
-			tableSDokLink39.RegisterZuz(reflect);
-			tableSDokLink39.RegisterMM(reflect);
-			tableSDokLink39.RegisterAutoMM(reflect);
-			tableSDokLink39.RegisterAutoWyp(reflect);
+			tableSDokWLink39.RegisterSyDok(reflect);
+			tableSDokWLink39.RegisterPrzych(reflect);
+			tableSDokWLink39.RegisterRozch(reflect);
+			tableSDokWLink39.RegisterZWmag(reflect);
+			tableSDokWLink39.RegisterMM(reflect);
+			tableSDokWLink39.RegisterAutoMM(reflect);
+			tableSDokWLink39.RegisterAutoWyp(reflect);
 			reflect.Register("v-kl ok", null, typeof(string), () => v_kl_ok, val => v_kl_ok = (string)val, val => field_v_kl_ok = (string)val, () => isDirty_v_kl_ok);
 			reflect.Register("v-bylo ok", null, typeof(bool), () => v_bylo_ok, val => v_bylo_ok = (bool)val, val => field_v_bylo_ok = (bool)val, () => isDirty_v_bylo_ok);
 		}
@@ -451,7 +451,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			RT_SyDok.isDirty_SY_dokumentu_Z = false;
 			isDirty_v_kl_ok = false;
 			isDirty_v_bylo_ok = false;
-			tableSDokLink39.ResetDirty();
+			tableSDokWLink39.ResetDirty();
 		}
 
 		/// <summary>
@@ -469,7 +469,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			res = res || RT_SyDok.isDirty_SY_dokumentu_Z;
 			res = res || isDirty_v_kl_ok;
 			res = res || isDirty_v_bylo_ok;
-			res = res || tableSDokLink39.IsDirty();
+			res = res || tableSDokWLink39.IsDirty();
 			return res;
 		}
 
@@ -507,7 +507,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		{
 			recordInitControl.Visible = true;
 			UnregisterUpdateHandlers();
-			tableSDokLink39 = new TableSDok();
+			tableSDokWLink39 = new TableSDokW();
 			RT_SyZak_od.Reset();
 			RT_SyZak_do.Reset();
 			RT_SyStan_od.Reset();
@@ -517,7 +517,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			RT_SyDok.Reset();
 			field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
 			field_v_bylo_ok = false;
-			DataSource39tableSDok = null;
+			DataSource39tableSDokW = null;
 			ResetDirty();
 			RegisterUpdateHandlers();
 			RegisterFields();
@@ -572,11 +572,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			ProcessKeys(true);
 			if (executionControl.IsUpdateMode)
 			{
-				tableSDokLink39.Update();
+				tableSDokWLink39.Update();
 			}
 			if (executionControl.IsCreateMode)
 			{
-				tableSDokLink39.Update();
+				tableSDokWLink39.Update();
 			}
 		}
 		
@@ -604,13 +604,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 
 		private void InitDatabase()
 		{
-			tableSDokLink39.SetFields("SyDok,Przych,Rozch,Zuz,MM,AutoMM,AutoWyp");
-			tableSDokLink39.CreateTable();
+			tableSDokWLink39.SetFields("SyDok,Przych,Rozch,ZWmag,MM,AutoMM,AutoWyp");
+			tableSDokWLink39.CreateTable();
 			// Only SyDokMin is used by this filter; the lookups also pass SyDokMax with the same
 			// value.
-			tableSDokLink39.SetWhereFilter("(SyDok = @SyDokMin)");
-			tableSDokLink39.SetOrder(tableSDokLink39.GetKey(1, true));
-			DataSource39tableSDok = tableSDokLink39.GetSource();
+			tableSDokWLink39.SetWhereFilter("(SyDok = @SyDokMin)");
+			tableSDokWLink39.SetOrder(tableSDokWLink39.GetKey(1, true));
+			DataSource39tableSDokW = tableSDokWLink39.GetSource();
 		}
 
 		public virtual void Run()
@@ -695,9 +695,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			{
 				ProgMaterialnie_odpowiedz_SL.Terminate();
 			}
-			if (ProgDokumenty_zrodlowe_SL != null)
+			if (ProgDokumenty_zrodlowe_wypos_SL != null)
 			{
-				ProgDokumenty_zrodlowe_SL.Terminate();
+				ProgDokumenty_zrodlowe_wypos_SL.Terminate();
 			}
 			if (ProgiNacisnij_klawisz != null)
 			{
@@ -742,9 +742,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 			{
 				ProgMaterialnie_odpowiedz_SL.CloseForm();
 			}
-			if (ProgDokumenty_zrodlowe_SL != null)
+			if (ProgDokumenty_zrodlowe_wypos_SL != null)
 			{
-				ProgDokumenty_zrodlowe_SL.CloseForm();
+				ProgDokumenty_zrodlowe_wypos_SL.CloseForm();
 			}
 			if (ProgiNacisnij_klawisz != null)
 			{
@@ -826,39 +826,39 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		private bool DataInitialize(int RowNumber)
 		{
 			UnregisterUpdateHandlers();
-			tableSDokLink39.ResetIdentity();
-			if (DataSource39tableSDok != null)
+			tableSDokWLink39.ResetIdentity();
+			if (DataSource39tableSDokW != null)
 			{
-				DataSource39tableSDok.AddQuery("SyDokMin", tableSDokLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
-				DataSource39tableSDok.AddQuery("SyDokMax", tableSDokLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
-				DataSource39tableSDok.ReinitSource();
+				DataSource39tableSDokW.AddQuery("SyDokMin", tableSDokWLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
+				DataSource39tableSDokW.AddQuery("SyDokMax", tableSDokWLink39.PrepareSyDok(RT_SyDok.SY_dokumentu_Z));
+				DataSource39tableSDokW.ReinitSource();
 			}
 
-			if (DataSource39tableSDok != null)
+			if (DataSource39tableSDokW != null)
 			{
-				if (DataSource39tableSDok.HasRow(0))
+				if (DataSource39tableSDokW.HasRow(0))
 				{
-					DataRowView row = DataSource39tableSDok.ReadRow(0);
-					tableSDokLink39.ReadIdentity(row);
-					tableSDokLink39.ReadSyDok(row);
-					tableSDokLink39.ReadPrzych(row);
-					tableSDokLink39.ReadRozch(row);
-					tableSDokLink39.ReadZuz(row);
-					tableSDokLink39.ReadMM(row);
-					tableSDokLink39.ReadAutoMM(row);
-					tableSDokLink39.ReadAutoWyp(row);
+					DataRowView row = DataSource39tableSDokW.ReadRow(0);
+					tableSDokWLink39.ReadIdentity(row);
+					tableSDokWLink39.ReadSyDok(row);
+					tableSDokWLink39.ReadPrzych(row);
+					tableSDokWLink39.ReadRozch(row);
+					tableSDokWLink39.ReadZWmag(row);
+					tableSDokWLink39.ReadMM(row);
+					tableSDokWLink39.ReadAutoMM(row);
+					tableSDokWLink39.ReadAutoWyp(row);
 					V_Jest_Symbol_Dok_ = true;
 				}
 				else
 				{
-					tableSDokLink39.ResetIdentity();
-					tableSDokLink39.SyDok.SY_dokumentu_Z = "";
-					tableSDokLink39.Przych.Plus_minus_P = "";
-					tableSDokLink39.Rozch.Plus_minus_P = "";
-					tableSDokLink39.Zuz.Tak_Nie_P = false;
-					tableSDokLink39.MM.Tak_Nie_P = false;
-					tableSDokLink39.AutoMM.Tak_Nie_P = false;
-					tableSDokLink39.AutoWyp.Tak_Nie_P = false;
+					tableSDokWLink39.ResetIdentity();
+					tableSDokWLink39.SyDok.SY_dokumentu_Z = "";
+					tableSDokWLink39.Przych.Plus_minus_P = "";
+					tableSDokWLink39.Rozch.Plus_minus_P = "";
+					tableSDokWLink39.ZWmag.Tak_Nie_P = false;
+					tableSDokWLink39.MM.Tak_Nie_P = false;
+					tableSDokWLink39.AutoMM.Tak_Nie_P = false;
+					tableSDokWLink39.AutoWyp.Tak_Nie_P = false;
 					V_Jest_Symbol_Dok_ = false;
 				}
 			}
@@ -897,9 +897,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				{
 					ProgMaterialnie_odpowiedz_SL.ProcessKeys(sendKeyBack);
 				}
-				if (ProgDokumenty_zrodlowe_SL != null)
+				if (ProgDokumenty_zrodlowe_wypos_SL != null)
 				{
-					ProgDokumenty_zrodlowe_SL.ProcessKeys(sendKeyBack);
+					ProgDokumenty_zrodlowe_wypos_SL.ProcessKeys(sendKeyBack);
 				}
 				if (ProgiNacisnij_klawisz != null)
 				{
@@ -1077,9 +1077,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 							{
 								RT_SyDok.SY_dokumentu_Z = ((Control)EditRT_SyDok_SY_dokumentu_Z).Text;
 							}
-							ProgDokumenty_zrodlowe_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDokumenty_zrodlowe_SL>(this);
-							ProgDokumenty_zrodlowe_SL.Run(RT_SyDok.SY_dokumentu_Z, true);
-							RT_SyDok.SY_dokumentu_Z = ProgDokumenty_zrodlowe_SL.RET_Symbol.SY_dokumentu_Z;
+							ProgDokumenty_zrodlowe_wypos_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDokumenty_zrodlowe_wypos_SL>(this);
+							ProgDokumenty_zrodlowe_wypos_SL.Run(RT_SyDok.SY_dokumentu_Z, true);
+							RT_SyDok.SY_dokumentu_Z = ProgDokumenty_zrodlowe_wypos_SL.RET_Symbol.SY_dokumentu_Z;
 							ProcessKeys(true);
 							ProcessKeys(true);
 							key = null;
@@ -1321,12 +1321,12 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				{
 					// This check and the next read the flags of the looked-up row. A symbol with
 					// no row has every flag cleared, so it never trips them. A row with Rozch "-"
-					// plus Zuz and AutoWyp set is refused.
-					if (Strings.StrEquals(tableSDokLink39.Rozch.Plus_minus_P, "-"))
+					// plus ZWmag and AutoWyp set is refused.
+					if (Strings.StrEquals(tableSDokWLink39.Rozch.Plus_minus_P, "-"))
 					{
-						if (tableSDokLink39.Zuz.Tak_Nie_P)
+						if (tableSDokWLink39.ZWmag.Tak_Nie_P)
 						{
-							if (tableSDokLink39.AutoWyp.Tak_Nie_P)
+							if (tableSDokWLink39.AutoWyp.Tak_Nie_P)
 							{
 								if (direction)
 								{
@@ -1347,11 +1347,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 				{
 					// A row with MM, AutoMM and Przych "+" is refused with the same message.
-					if (tableSDokLink39.MM.Tak_Nie_P)
+					if (tableSDokWLink39.MM.Tak_Nie_P)
 					{
-						if (tableSDokLink39.AutoMM.Tak_Nie_P)
+						if (tableSDokWLink39.AutoMM.Tak_Nie_P)
 						{
-							if (Strings.StrEquals(tableSDokLink39.Przych.Plus_minus_P, "+"))
+							if (Strings.StrEquals(tableSDokWLink39.Przych.Plus_minus_P, "+"))
 							{
 								if (direction)
 								{
