@@ -547,7 +547,7 @@ namespace EMat.Tests.Menu
 
 
         [Fact]
-        public void MonitorAnulowanychZlecenListsTheChangesAndShowsTheDepartmentsOfTheCurrentOne()
+        public void MonitorAnulowanychZlecenShowsTheDepartmentsOfTheCurrentOrderAndWithF5TheirCorrectionsUntilEsc()
         {
             SignIn("EM: Monitor CBZ");
             new TableParEmat().CreateTable();
@@ -577,20 +577,41 @@ namespace EMat.Tests.Menu
                 department.WydzialWykonujacy = "D" + order[1];
                 department.Insert();
             }
-            string shown = null;
+            // Work time corrections of 2026 of department D50 for order 50: one in March, one in February, and one of D120 in March.
+            new TableDzienna_KP_korekty().CreateTable();
+            Sql("EKP", "DELETE FROM dzkprk");
+            foreach (var row in new[] { new object[] { 1, 3, "D50" }, new object[] { 2, 2, "D50" }, new object[] { 3, 3, "D120" } })
+            {
+                var correction = new TableDzienna_KP_korekty();
+                correction.LpKorekty = (int)row[0];
+                correction.RokKorekty = 2026;
+                correction.McKorekty = (int)row[1];
+                correction.MPKKomorka = (string)row[2];
+                correction.OldNrZlecProd = KMPRuntime.Lang.Language.Str(50, "#####P0Z0");
+                correction.NrEwid = 700 + (int)row[0];
+                correction.Insert();
+            }
+            string shown = null, corrections = null;
 
+            // F8 into the first order's departments, F5, OK on month 3 in "Korekty - miesiąc", Esc in the corrections list, then Koniec.
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Monitor_anulowanych_zlecen", () =>
             {
                 var list = MenuJob.Window<EMat.Monitor_anulowanych_zlecen_PR.Brows>();
-                if (list == null || list.TaskWydzialy == null || !Ready(list))
-                    return false;
-                shown = list.tableZmiana_StKosztow.Nr_zlecenia_produkcy + " " + list.TaskWydzialy.tableZmiana_StKosztowWydz.WydzialWykonujacy.Trim();
-                Click(list.ButtonKoniec);
+                var month = MenuJob.Window<EMat.Przegladarka_PROC.Podaj_MC>();
+                var listed = MenuJob.Window<EMat.Przegladarka_PROC.Brows>();
+                if (listed != null)
+                    Steps(listed, () => corrections = listed.DataSourcetableDzienna_KP_korekty.RowCount() + " " + listed.tableDzienna_KP_korekty.NrEwid, () => Key(listed, Keys.Escape));
+                else if (month != null)
+                    Steps(month, () => Type(month.EditMiesiac, "3"), () => Click(month.ButtonOK));
+                else if (list != null && list.TaskWydzialy != null && Settled(list))
+                    Steps(list, () => shown = list.tableZmiana_StKosztow.Nr_zlecenia_produkcy + " " + list.TaskWydzialy.tableZmiana_StKosztowWydz.WydzialWykonujacy.Trim(),
+                        () => Key(list, Keys.F8), () => Key(list, Keys.F5), () => { list.Tag = 3; if (corrections != null) Click(list.ButtonKoniec); });
                 return false;
             }));
 
-            // The list opens on the first order and the panel shows its department.
+            // The list opens on the first order and the panel shows its department; F5 lists the department's March correction until Esc.
             Assert.Equal("50 D50", shown);
+            Assert.Equal("1 701", corrections);
         }
 
         private static decimal Sum(string sql)

@@ -189,20 +189,25 @@ namespace EMat.Tests.Menu
             new TableSMag().CreateTable();
             new TableSDok().CreateTable();
             new TableDokoper().CreateTable();
-            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper" })
+            new TableSDokW().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "sdokw", "dokoper" })
                 Sql("EMATSQL", "DELETE FROM " + table);
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 7;
             plant.Insert();
-            // A confirmed document of plant 7 in March, an unconfirmed one, and a confirmed one of plant 8.
-            foreach (var row in new[] { new object[] { 7, 5, true }, new object[] { 7, 6, false }, new object[] { 8, 9, true } })
+            // The receipt PZ stands in the stores' dictionary alone.
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "PZ";
+            type.Insert();
+            // A confirmed receipt of plant 7 in March, an unconfirmed one, a confirmed issue RW, and a confirmed receipt of plant 8.
+            foreach (var row in new[] { new object[] { 7, 5, true, "PZ" }, new object[] { 7, 6, false, "PZ" }, new object[] { 7, 7, true, "RW" }, new object[] { 8, 9, true, "PZ" } })
             {
                 var doc = new TableDokoper();
                 doc.Rok.Rok = 2031;
                 doc.Mies = 3;
                 doc.SyZak.SY_zakladu_Z = (int)row[0];
                 doc.SyMag.SY_magazynu_Z = 2;
-                doc.SyDok.SY_dokumentu_Z = "PZ";
+                doc.SyDok.SY_dokumentu_Z = (string)row[3];
                 doc.NrDok.NR_dokumentu = (int)row[1];
                 doc.DzWyst = new DateTime(2031, 3, 5);
                 doc.Potw.Tak_Nie_P = (bool)row[2];
@@ -223,7 +228,7 @@ namespace EMat.Tests.Menu
                     if (list == null)
                         if (window != null && Settled(window))
                             Steps(window, () => period = window.VE_DzWyst_od.Data.ToString("yyyy-MM-dd") + " " + window.VE_DzWyst_do.Data.ToString("yyyy-MM-dd"),
-                            () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                            () => Type(window.Editve_SyDok_SY_dokumentu_Z, "PZ"), () => Click(window.ButtonOK));
                     if (list != null && Settled(list))
                         Steps(list, () => listed = list.DataSourcetableDokoper.RowCount() + " " + list.tableDokoper.NrDok.NR_dokumentu, () => Later(list, list.Close));
                     return false;
@@ -234,7 +239,7 @@ namespace EMat.Tests.Menu
                 Users.LoggedUserDate = signedIn;
             }
 
-            // The one confirmed document of the plant and month.
+            // The one confirmed receipt of the plant and month (the symbol PZ leaves the issue out).
             Assert.Equal("1 5", listed);
             Assert.Empty(seen);
         }
@@ -692,20 +697,25 @@ namespace EMat.Tests.Menu
             new TableSDok().CreateTable();
             new TableDokoper().CreateTable();
             new Tabletran().CreateTable();
-            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper", "tran" })
+            new TableSDokW().CreateTable();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "sdokw", "dokoper", "tran" })
                 Sql("EMATSQL", "DELETE FROM " + table);
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 7;
             plant.Insert();
-            // Two unconfirmed documents of plant 7 in March (no lines: nothing unpriced) and one of plant 8.
-            foreach (var row in new[] { new object[] { 7, 5 }, new object[] { 7, 6 }, new object[] { 8, 9 } })
+            // The receipt PZ stands in the stores' dictionary alone.
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "PZ";
+            type.Insert();
+            // Two unconfirmed receipts of plant 7 in March (no lines: nothing unpriced), an issue RW of plant 7 and a receipt of plant 8.
+            foreach (var row in new[] { new object[] { 7, 5, "PZ" }, new object[] { 7, 6, "PZ" }, new object[] { 7, 7, "RW" }, new object[] { 8, 9, "PZ" } })
             {
                 var doc = new TableDokoper();
                 doc.Rok.Rok = 2031;
                 doc.Mies = 3;
                 doc.SyZak.SY_zakladu_Z = (int)row[0];
                 doc.SyMag.SY_magazynu_Z = 2;
-                doc.SyDok.SY_dokumentu_Z = "PZ";
+                doc.SyDok.SY_dokumentu_Z = (string)row[2];
                 doc.NrDok.NR_dokumentu = (int)row[1];
                 doc.DzWyst = new DateTime(2031, 3, 5);
                 doc.Insert();
@@ -724,7 +734,7 @@ namespace EMat.Tests.Menu
                         return false;
                     if (list == null)
                         if (window != null && Settled(window))
-                            Steps(window, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                            Steps(window, () => Type(window.Editve_SyDok_SY_dokumentu_Z, "PZ"), () => Click(window.ButtonOK));
                     if (list != null && Settled(list))
                         Steps(list, () => listed = list.DataSourcetableDokoper.RowCount() + " " + list.tableDokoper.NrDok.NR_dokumentu,
                             () => Key(list, System.Windows.Forms.Keys.Enter), () => Key(list, System.Windows.Forms.Keys.F9), () => Event(list, KMPRuntime.Lang.EventDefs.EventClose));
@@ -736,11 +746,12 @@ namespace EMat.Tests.Menu
                 Users.LoggedUserDate = signedIn;
             }
 
+            // The symbol PZ lists plant 7's two receipts, not its issue.
             Assert.Equal("2 5", listed);
             Assert.Contains("Potwierdzić dokumenty ?", seen);
-            // The marked document 5 is confirmed; 6 (not marked) and plant 8's stay as they were.
-            Assert.Equal(new[] { "5 True", "6 False", "9 False" }, Rows("EMATSQL", "SELECT NrDok, Potw FROM dokoper ORDER BY NrDok").Select(Shown));
-            foreach (string table in new[] { "szakl", "dokoper" })
+            // The marked document 5 is confirmed; 6 (not marked), the issue and plant 8's stay as they were.
+            Assert.Equal(new[] { "5 True", "6 False", "7 False", "9 False" }, Rows("EMATSQL", "SELECT NrDok, Potw FROM dokoper ORDER BY NrDok").Select(Shown));
+            foreach (string table in new[] { "szakl", "sdok", "dokoper" })
                 Sql("EMATSQL", "DELETE FROM " + table);
         }
     }

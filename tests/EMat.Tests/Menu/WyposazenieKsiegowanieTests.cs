@@ -275,5 +275,45 @@ namespace EMat.Tests.Menu
             // Without OK the program ends: no question, no "nothing to transfer" message.
             Assert.Empty(seen);
         }
+
+        /// <summary>
+        /// Przekazanie na kart.wyposaż. with OZ, a document of the equipment dictionary alone, typed in the range and OK: the range
+        /// takes it, and with plant 7's one document of May a PW, the job finds nothing of that kind to transfer.
+        /// </summary>
+        [Fact]
+        public void PrzekazanieNaKartWyposazTakesAnEquipmentDocumentSymbolInTheRange()
+        {
+            SignIn("EM: Przekazanie na kartoteki");
+            WorkingMonth(2031, 5);
+            foreach (var create in new Action[] { new TableSZakl().CreateTable, new TableSDok().CreateTable, new TableSDokW().CreateTable, new TableDokOperWyp().CreateTable })
+                create();
+            foreach (string table in new[] { "szakl", "sdok", "sdokw", "dokoperw" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            foreach (string symbol in new[] { "OZ", "PW" })
+            {
+                var type = new TableSDokW();
+                type.SyDok.SY_dokumentu_Z = symbol;
+                type.Insert();
+            }
+            var doc = new TableDokOperWyp();
+            doc.Rok.Rok = 2031;
+            doc.Mies = 5;
+            doc.SyZak.SY_zakladu_Z = 7;
+            doc.SyDok.SY_dokumentu_Z = "PW";
+            doc.NrDok.NR_dokumentu = 1;
+            doc.Potw.Tak_Nie_P = true;
+            doc.Insert();
+
+            var seen = Job<EMat.Przekazanie_na_kart_wyp_PROG.Zaklady>("mainMenuEntryWyposazenie_Ksiegowanie_Przekazanie_na_kart_wyposaz_", question => true, null,
+                range => Type(range.EditRT_SyDok_SY_dokumentu_Z, "OZ"), range => Click(range.ButtonOK));
+
+            Assert.Equal("Przekazać dokumenty na kartoteki magazynowe ?", seen.First());
+            Assert.StartsWith("Brak dokumentów możliwych do przekazania", seen.Last());
+            Assert.Equal(2, seen.Count);
+            Sql("EMATSQL", "DELETE FROM dokoperw");
+        }
     }
 }

@@ -104,6 +104,7 @@ namespace EMat.Przegladarka_PROC
             this.parent.v_Mc.Miesiac = miesiac;
             this.TaskOK = OK.Provide(this);
             this.TaskOK.Run();
+            this.ProcessKeys(true);
         }
 
         public virtual void Terminate()
