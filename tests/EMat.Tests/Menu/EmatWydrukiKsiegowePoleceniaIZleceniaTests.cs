@@ -242,6 +242,26 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"1\s+ZL-7\s+REMONT HALI\s+0000000 000/0000/0000000\s+100,00\s+160,00\s+60,00\s+60,00", printed);
         }
 
+        /// <summary>
+        /// Syntet. zestawienie zleceń with "Wg. grup zleceń" ticked: the order of group G1, its cost card (100,00 at the year's
+        /// start, 11,00 in May) and its June issue (OrdersIssue) print each month's cost as the plain print does.
+        /// </summary>
+        [Fact]
+        public void SyntetZestawienieZlecenByOrderGroupsPrintsEachMonthsCost()
+        {
+            OrdersIssue();
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            Sql("EMATSQL", "UPDATE szlec SET `Grupa_zleceń` = 'G1'");
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Row("EMATSQL", "zlecmpk", "SyZak", 7, "SyZlec", "ZL-7", "KosztBO", 100m, "Koszt05", 11m);
+
+            string printed = PrintOf<EMat.Syntet_zestaw_zlecen_PROG_1.Syntet_zestaw_zlecen_PROG_1>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Syntet_zestawienie_zlecen",
+                w => Tick(w, "CheckBoxve_Czy_wg_grup_zlec_Tak_Nie_P", true));
+
+            Assert.Matches(@"ZL-7\s+REMONT HALI\s+0000000 000/0000/0000000\s+100,00\s+171,00\s+71,00\s+60,00", printed);
+        }
+
         [Fact]
         public void KartotekaZlecenOpensOnTheOnePlantWithItsNameAndTheWholeRanges()
         {

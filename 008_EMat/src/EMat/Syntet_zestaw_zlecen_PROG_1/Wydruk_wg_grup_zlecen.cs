@@ -830,7 +830,6 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
         {
             reflect = new FieldStack (this, false);
             tableROB_ZLECMPK.RegisterSyZak (reflect);
-            tableROB_ZLECMPK.RegisterSyGrupZlec (reflect);
             tableROB_ZLECMPK.RegisterSyZlec (reflect);
             tableROB_ZLECMPK.RegisterSyStan (reflect);
             tableROB_ZLECMPK.RegisterMPK1 (reflect);
@@ -852,6 +851,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
             tableROB_ZLECMPK.RegisterKoszt10 (reflect);
             tableROB_ZLECMPK.RegisterKoszt11 (reflect);
             tableROB_ZLECMPK.RegisterKoszt12 (reflect);
+            tableROB_ZLECMPK.RegisterSyGrupZlec (reflect);
             tableSZlecLink24.RegisterSyZak (reflect);
             tableSZlecLink24.RegisterSyZlec (reflect);
             tableSZlecLink24.RegisterNaZlec (reflect);
