@@ -609,6 +609,26 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain(lines, l => l.Contains("T33 PODKLADKA"));
         }
 
+        /// <summary>
+        /// Skrócone zest.stanów magazynowych with "Drukować ostat.datę przych.": T33-A, last received on 05.03 and issued on
+        /// 10.03, prints its receipt's date.
+        /// </summary>
+        [Fact]
+        public void SkroconeZestawienieStanowPrintsTheLastReceiptsDate()
+        {
+            string[] lines = Statement<EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_magazynowych",
+                suffix => Line("T3R", 3, new DateTime(2026, 3, 10), "T33-A", 1m, 10m, false), w => new Action[]
+                {
+                    () => Later(w, () => Type(w.Editve_Dzien_Data, "31/03/2026")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_od, "T33-A")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_do, "T33-A")),
+                    () => Tick(w, "CheckBoxv_druk_data_przych", true),
+                    () => Click(w.ButtonOK),
+                }, new List<string>());
+
+            Assert.Contains("05.03.2026", lines.Single(l => l.Contains("T33 SRUBA")));
+        }
+
         /// <summary>The card T33-C, with 2 / 20,00 received in February; every item of Cards and this one of kind T3K, in SZT alone.</summary>
         private static void ThirdCard(string suffix)
         {

@@ -15,7 +15,7 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
     /// highest price marker up to the card's), the names of its group, warehouse and plant, and the turnover
     /// of the lines of TRAN realised from P_DataOD to P_DataDO: receipts and issues in value and quantity
     /// (PrWA, PrIL, RoWA, RoIL), signed as the document's definition SDOK gives them (Przych, Rozch: "+"
-    /// adds, "-" takes off), and the last realisation date (MaxDzReal). For print "1"
+    /// adds, "-" takes off), and the last receipt's realisation date (MaxDzReal). For print "1"
     /// (Zestaw_obr_i_stan_SQL_PR, whose print takes the cards' months) a line already transferred to the
     /// card (PrzeTran) is left out, as its OLD_Tran leaves it out; print "2" (the Skrocone statements, the
     /// cards' months before the period only) takes every line, under P_VeDokum "Z" only those transferred.
@@ -176,7 +176,7 @@ namespace EMat.Zestaw_obr_i_st_SQL_PROC
                 + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Przych = '+' THEN t.Ilo WHEN s.Przych = '-' THEN -t.Ilo ELSE 0 END) AS PrIL,"
                 + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Rozch = '+' THEN t.WarEw WHEN s.Rozch = '-' THEN -t.WarEw ELSE 0 END) AS RoWA,"
                 + " SUM(CASE WHEN NOT " + liczona + " THEN 0 WHEN s.Rozch = '+' THEN t.Ilo WHEN s.Rozch = '-' THEN -t.Ilo ELSE 0 END) AS RoIL,"
-                + " MAX(CASE WHEN " + liczona + " THEN t.DzReal END) AS MaxDzReal,"
+                + " MAX(CASE WHEN " + liczona + " AND s.Przych = '+' THEN t.DzReal END) AS MaxDzReal,"
                 + " MAX(CASE WHEN @VeDokum = 'W' OR t.PrzeTran <> 0 THEN 1 ELSE 0 END) AS CzySaRekTran"
                 + " FROM tran t LEFT JOIN sdok s ON s.SyDok = t.SyDok"
                 + " WHERE (@SyZak = 0 OR t.SyZak = @SyZak) AND (@SyMag = 0 OR t.SyMag = @SyMag) AND t.DzReal >= @DataOD AND t.DzReal <= @DataDO"
