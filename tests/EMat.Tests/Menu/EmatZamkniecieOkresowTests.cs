@@ -108,6 +108,55 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Wyposażenie > Zamknięcie roku with one equipment sheet whose difference is not yet posted, or is: the first is warned
+        /// of as an unposted difference, the second only as an open sheet; the operator declines and the year stays open.
+        /// </summary>
+        [Theory]
+        [InlineData(false, "NIEZAKSIĘG.różnice", "Występują otwarte")]
+        [InlineData(true, "Występują otwarte", "NIEZAKSIĘG.różnice")]
+        public void ZamkniecieRokuWarnsOfUnpostedEquipmentDifferencesOnly(bool posted, string warning, string other)
+        {
+            SignIn("EM: Zamknięcie roku");
+            string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
+            TableParEmat.SetSource(parEmat);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 13;
+                par.Insert();
+                var adm = new ViewMagicAdmParam();
+                adm.CreateTable();
+                adm.KWydruki = folder;
+                adm.Insert();
+                Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+                Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+                Empty("EMATSQL", "inw", () => new TableInw().CreateTable());
+                Empty("EMATSQL", "inwyp", () => new TableInWyp().CreateTable());
+                Row("EMATSQL", "inwyp", "SyZak", 1, "SyStan", 2, "FenviVo", "W-1", "IloKs", 2m, "IloIn", 1m, "PrzeTran", posted ? 1 : 0, "NrArk", 1, "NrPoz", 1);
+
+                var seen = Job<EMat.Zamkniecie_ROKU_PROG.Zamkniecie>("mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_roku", question => question.StartsWith("Chcesz zamknąć ROK"));
+
+                Assert.Contains(seen, s => s.StartsWith(warning));
+                Assert.DoesNotContain(seen, s => s.StartsWith(other));
+                Assert.Equal(new[] { "2031,13" }, Listed("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                DropTable("EMATSQL", parEmat);
+                DropTable("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+                System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkroku.bld"));
+            }
+        }
+
         /// <summary>Tworzenie archiwum rocznego: the working year's documents and lines go into the archive, the other year's stay out, and the count is told.</summary>
         [Fact]
         public void TworzenieArchiwumRocznegoCopiesTheWorkingYearsDocumentsAndLinesIntoTheArchive()

@@ -333,12 +333,12 @@ namespace EMat.Zamkniecie_ROKU_PROG
 		public virtual void RowInitialize()
 		{
 			executionControl.FinalizeRecord = false;
-			// Sticky across all rows: one posted-transfer row whose book and counted quantities
+			// Sticky across all rows: one row not yet transferred whose book and counted quantities
 			// differ is enough to mark unposted differences for the whole run.
-			parent.vs_Blad_Inw_WYP = parent.vs_Blad_Inw_WYP || (tableInWyp.IloKs.ilosc != tableInWyp.IloIn.ilosc && tableInWyp.PrzeTran.Tak_Nie_P);
+			parent.vs_Blad_Inw_WYP = parent.vs_Blad_Inw_WYP || (tableInWyp.IloKs.ilosc != tableInWyp.IloIn.ilosc && !tableInWyp.PrzeTran.Tak_Nie_P);
 			// Same test as above, but v_roznica is cleared by the prefix at each new location, so
 			// it covers one location only.
-			v_roznica = v_roznica || (tableInWyp.IloKs.ilosc != tableInWyp.IloIn.ilosc && tableInWyp.PrzeTran.Tak_Nie_P);
+			v_roznica = v_roznica || (tableInWyp.IloKs.ilosc != tableInWyp.IloIn.ilosc && !tableInWyp.PrzeTran.Tak_Nie_P);
 			recordInitControl.Visible = false;
 			// Any loaded row means at least one open sheet exists; TaskFinalize uses this to
 			// decide whether to ask.
