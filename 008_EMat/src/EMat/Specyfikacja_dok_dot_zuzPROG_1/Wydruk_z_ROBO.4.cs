@@ -95,7 +95,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 
 			// The document filter code selects the description, and any code not matched falls
 			// through to "????".
-			parent.parent.v_Nagl4.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "W")) ? "Dla wszystkich dokumentów" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "Z")) ? "Dokumenty zaksięgowane na kartoteki" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P")) ? "Dokumenty potwierdzone niezaksięgowane" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P")) ? "Dokumenty zadysponowane niepotwierdzone" : "????")));
+			parent.parent.v_Nagl4.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "W")) ? "Dla wszystkich dokumentów" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "Z")) ? "Dokumenty zaksięgowane na kartoteki" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P")) ? "Dokumenty potwierdzone niezaksięgowane" : ((Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "N")) ? "Dokumenty zadysponowane niepotwierdzone" : "????")));
 
 			parent.parent.v_Nagl5.Linia_wydruku = "Konta MPK od " + Language.Str(parent.parent.parent.ve_MPK1_od.Konto_synt_, "3P0Z0") + "/" + Language.Str(parent.parent.parent.ve_MPK2_od.Konto_subs_, "4P0Z0") + "/" + Language.Str(parent.parent.parent.ve_MPK3_od.Konto_anal_, "7P0Z0") + " do " + Language.Str(parent.parent.parent.ve_MPK1_do.Konto_synt_, "3P0Z0") + "/" + Language.Str(parent.parent.parent.ve_MPK2_do.Konto_subs_, "4P0Z0") + "/" + Language.Str(parent.parent.parent.ve_MPK3_do.Konto_anal_, "7P0Z0");
 

@@ -1108,7 +1108,7 @@ public class Wydruk : Form
 		// A plant or warehouse code of 0 in the selection means all of them.
 		parent.parent.v_Nagl3.Linia_wydruku = (parent.parent.parent.ve_SyZak_od.SY_zakladu_Z == 0 ? "Wszystkie zakłady" : "Zakład " + Language.Str(parent.parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0")) + ", " + (parent.parent.parent.ve_SyMag_od.SY_magazynu_Z == 0 ? "wszystkie magazyny" : "magazyn od " + Language.Str(parent.parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0"));
 		// A selection letter not tested here prints "????".
-		parent.parent.v_Nagl4.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P") ? "Dokumenty zadysponowane niepotwierdzone" : "????");
+		parent.parent.v_Nagl4.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "W") ? "Dla wszystkich dokumentów" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "Z") ? "Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "P") ? "Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(parent.parent.parent.ve_Dokumenty, "N") ? "Dokumenty zadysponowane niepotwierdzone" : "????");
 		ProgCentruj_tekst_PROC = (AllPrograms.ICentruj_tekst_PROC)ClassRepository.Repository.Provide<AllPrograms.ICentruj_tekst_PROC>((object)this);
 		// The centring routine gets half the print width, so for a width of 80 it is called with
 		// 40.
