@@ -106,5 +106,27 @@ namespace EMat.Tests.Menu
             Assert.Contains("U SRUBA", printed);
             Assert.Contains("U NAKRETKA", printed);
         }
+
+        /// <summary>Wydruk kompletów of 30 kits on pages of 60 lines: the first page, its whole heading counted, ends with its 60th line, the "c.d." one.</summary>
+        [Fact]
+        public void WydrukKompletowKeepsThePageToItsLength()
+        {
+            new TableEMKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emkpl");
+            new TableEMSKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emskpl");
+            for (int i = 10; i < 40; i++)
+                Row("EMATSQL", "emkpl", "SyKpl", "UK" + i, "NaKpl", "U KOMPLET " + i);
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow", () =>
+            {
+                var options = MenuJob.Window<EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC>();
+                if (Ready(options))
+                    Click(options.ButtonOK);
+                return false;
+            });
+
+            Assert.Equal(59, printed.Split('\n').ToList().FindIndex(l => l.Contains("c.d.")));
+        }
     }
 }

@@ -181,7 +181,7 @@ namespace EMat.Komplety_wydruk_PRPROC
         public virtual void Drukuj()
         {
             this.v_szerokosc_wydruku = 96;
-            this.v_dl_nagl_WYDRUKU = 9;
+            this.v_dl_nagl_WYDRUKU = 13;
             this.v_dl_nagl_STRONY = 6;
             this.v_NR_Strony_wydruku = 1;
             this.v_NR_Lini = 0;
