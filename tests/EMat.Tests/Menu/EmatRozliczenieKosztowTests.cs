@@ -181,6 +181,25 @@ namespace EMat.Tests.Menu
             Assert.True(1 == lines.Count(l => l.Contains(" RW ")), string.Join("\n", lines));
             Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("12,50"));
         }
+
+        /// <summary>
+        /// Specyfikacja dok.dot.zużycia under the older chart of accounts: the operator chooses the documents "Niepotwierdzone
+        /// zadysponowane" and confirms; the print is headed with that choice.
+        /// </summary>
+        [Fact]
+        public void SpecyfikacjaDokDotZuzyciaHeadsTheUnconfirmedDocuments()
+        {
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia", () => ConfirmSettled("Specyfikacja_dok_dot_zuzPROG_1", window => Later(window, () =>
+            {
+                var choice = window.Controls.Find("RadioPanelve_Dokumenty", true).Single().Controls.OfType<RadioButton>().Single(b => b.Text.StartsWith("Niepotwierdzone"));
+                choice.Focus();
+                choice.PerformClick();
+            })));
+
+            Assert.Contains("Dokumenty zadysponowane niepotwierdzone", printed);
+        }
     }
 
     public static partial class Operator
