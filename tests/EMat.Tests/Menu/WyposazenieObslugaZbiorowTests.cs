@@ -55,40 +55,68 @@ namespace EMat.Tests.Menu
                 item.Insert();
                 var card = new TableKaWyp();
                 card.CreateTable();
-                // Two cards on post 3 of plant 7 and one on post 4.
-                foreach (var row in new[] { new object[] { "BIURKO-1", "BIURKO DĘBOWE", 3, 2m }, new object[] { "KRZESLO-2", "KRZESŁO", 3, 5m }, new object[] { "SZAFA-3", "SZAFA", 4, 1m } })
+                // Two cards on post 3 of plant 7 (the second of the first group) and one on post 4.
+                foreach (var row in new[] { new object[] { "BIURKO-1", "BIURKO DĘBOWE", 3, 2m, "G2" }, new object[] { "KRZESLO-2", "KRZESŁO", 3, 5m, "G1" }, new object[] { "SZAFA-3", "SZAFA", 4, 1m, "G1" } })
                 {
                     card.ResetIdentity();
                     card.SyZak.SY_zakladu_Z = 7;
                     card.SyStan.Konto_anal_ = (int)row[2];
                     card.FenviVo.SY_asortymentu_Z = (string)row[0];
                     card.NaMat.NZ_asortymentu = (string)row[1];
+                    card.SyGrup.SY_GR_asortymentu_Z = (string)row[4];
                     card.IBZOO.ilosc = (decimal)row[3];
                     card.DzPrz = new DateTime(2031, 1, 15);
                     card.Insert();
                 }
                 // One plant only, plant 7.
 
-                // The post is given on the question, then OK; the list that follows is read and closed with its close box.
-                string firstCard = null, firstLine = null, shownCode = null;
+                // The post is given on the question, then OK; the list that follows is read, Klucz (F9) lists it by
+                // Grupa+Asortyment, Klucz answers again (left with Anuluj) and the list is closed with its close box.
+                string firstCard = null, firstLine = null, shownCode = null, firstByGroup = null;
                 bool secondCard = false, thirdCard = true;
+                int step = 0;
                 var seen = new List<string>();
                 Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Przegl_kartoteki_wyposazenia", () =>
                 {
                     var window = MenuJob.Window<EMat.Przegl_kart_wyposazenia_PROG.Przegl_kart_wyposazenia_PROG>();
                     var list = MenuJob.Window<EMat.Przegl_kart_wyposazenia_PROG.Obsluga_wykazu>();
+                    var key = MenuJob.Window<EMat.Przegl_kart_wyposazenia_PROG.Klucz>();
                     if (Read(seen) | Decide(seen, false))
                         return false;
                     if (list == null)
                         Steps(window, () => window.ve_SyStan.Konto_anal_ = 3, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
-                    Steps(list, () =>
+                    else if (step == 0 && Ready(list))
                     {
+                        step = 1;
                         firstCard = list.tableKaWyp.FenviVo.SY_asortymentu_Z;
                         firstLine = list.v_pom_Linia;
                         shownCode = list.v_pom_FenviVo;
                         secondCard = list.DataSourcetableKaWyp.HasRow(1);
                         thirdCard = list.DataSourcetableKaWyp.HasRow(2);
-                    }, () => Later(list, list.Close));
+                        Key(list, System.Windows.Forms.Keys.F9);
+                    }
+                    else if (step == 1 && Steps(key, () =>
+                        {
+                            var byGroup = key.RadioPanelve_Klucz.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("Grupa"));
+                            Later(key, () => { byGroup.Focus(); byGroup.PerformClick(); });
+                        }, () => Click(key.ButtonOK)))
+                        step = 2;
+                    else if (step == 2 && key == null && Ready(list))
+                    {
+                        step = 3;
+                        firstByGroup = (string)list.DataSourcetableKaWyp.ReadRow(0)["FenviVo"];
+                        Key(list, System.Windows.Forms.Keys.F9);
+                    }
+                    else if (step == 3 && Ready(key))
+                    {
+                        step = 4;
+                        Click(key.ButtonAnuluj);
+                    }
+                    else if (step == 4 && key == null)
+                    {
+                        step = 5;
+                        Later(list, list.Close);
+                    }
                     return false;
                 }));
                 Assert.Empty(seen);
@@ -100,6 +128,8 @@ namespace EMat.Tests.Menu
                 Assert.Contains("15/01/2031", firstLine);
                 Assert.True(secondCard);
                 Assert.False(thirdCard);
+                Assert.Equal(5, step);
+                Assert.Equal("KRZESLO-2", firstByGroup.Trim());
             }
             finally
             {

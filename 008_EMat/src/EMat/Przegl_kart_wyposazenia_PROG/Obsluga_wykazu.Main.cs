@@ -205,14 +205,8 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
 				{
 					TaskNic.ProcessKeys(sendKeyBack);
 				}
-				if (TaskSzukaj != null)
-				{
-					TaskSzukaj.ProcessKeys(sendKeyBack);
-				}
-				if (TaskKlucz != null)
-				{
-					TaskKlucz.ProcessKeys(sendKeyBack);
-				}
+				// Szukaj and Klucz are not handed the keys: once ended they clear the buffer, and the Esc they queue for
+				// Refresh to open the list again (or the next F9) would be lost.
 				if (TaskF4_F5 != null)
 				{
 					TaskF4_F5.ProcessKeys(sendKeyBack);
