@@ -79,6 +79,42 @@ namespace EMat.Tests.Menu
             Assert.Equal("K1 2", shown);
         }
 
+        /// <summary>F7 Szukaj finds the kit K2 below K1; the list stands on it, so F8 opens K2's components.</summary>
+        [Fact]
+        public void DefiniowanieKompletowF8OpensTheComponentsOfTheKitThatSzukajFound()
+        {
+            new TableParametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremdod");
+            new TableEMKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emkpl");
+            new TableEMSKpl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM emskpl");
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            Row("EMATSQL", "emkpl", "SyKpl", "K1", "NaKpl", "KOMPLET K1");
+            Row("EMATSQL", "emkpl", "SyKpl", "K2", "NaKpl", "KOMPLET K2");
+            Row("EMATSQL", "emskpl", "SyKpl", "K1", "SyPelmevel", "A", "IloPelmevel", 2m);
+            Row("EMATSQL", "emskpl", "SyKpl", "K2", "SyPelmevel", "C", "IloPelmevel", 5m);
+            string component = null;
+
+            Run("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Definiowanie_kompletow",
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.F7)),
+                In<EMat.Def_kompletow_SL_PRF5.Szukaj>(search =>
+                {
+                    Type(search.Editv_Symbol_SY_asortymentu_Z, "K2");
+                    Click(search.ButtonOK);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.F8)),
+                In<EMat.Def_kompletow_SL_PRF5.Brows>(components =>
+                {
+                    component = components.tableEMSKpl.SyPelmevel.SY_asortymentu_Z.Trim();
+                    Key(components, Keys.Escape);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal("C", component);
+        }
+
         [Theory]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Komplety_wydruk_PRPROC")]

@@ -255,8 +255,15 @@ namespace EMat.Def_kompletow_SL_PRF5
 			return true;
 		}
 
+		/// <summary>The list stands on the first kit at or after the one the search handed over: by code (POCZ_KPL_Indeks 1) or by name (2).</summary>
 		private bool Locate()
 		{
+			object POCZ_SyKpl_Min = Language.CondValue(parentTask.parent.POCZ_KPL_Indeks == 1, parentTask.parent.POCZ_SyKpl.SY_asortymentu_Z);
+			if (POCZ_SyKpl_Min != null && Language.ObjLess(tableEMKpl.SyKpl.SY_asortymentu_Z, POCZ_SyKpl_Min))
+				return false;
+			object POCZ_NaKpl_Min = Language.CondValue(parentTask.parent.POCZ_KPL_Indeks == 2, parentTask.parent.POCZ_KPL_Nazwa.NZ_asortymentu);
+			if (POCZ_NaKpl_Min != null && Language.ObjLess(tableEMKpl.NaKpl.NZ_asortymentu, POCZ_NaKpl_Min))
+				return false;
 			return true;
 		}
 
