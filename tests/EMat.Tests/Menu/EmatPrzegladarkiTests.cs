@@ -364,5 +364,34 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T-2"));
             Assert.Contains(shown, s => s.Contains("T SRUBA"));
         }
+
+        /// <summary>Szukaj finds T-2 below the first item T-1; the list stands on it, so Usuń and Tak delete T-2.</summary>
+        [Fact]
+        public void KartotekaAsortymentowaDeletesTheItemThatSzukajFound()
+        {
+            EmatObslugaZbiorowTests.Items();
+            Operator.Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Operator.Empty("EMATSQL", "kawyp", () => new TableKaWyp().CreateTable());
+            Operator.SignIn(EMat.Const.AccessRights.EM_KAASORT);
+            var seen = new List<string>();
+
+            InPeriod(2026, 3, () =>
+            {
+                Operator.Run("mainMenuEntryEMAT_Przegladarki_Kartoteka_asortymentowa",
+                    Operator.In<EMat.Kartoteka_asortymentowa_PROG.Obsluga_wykazu>(list => Operator.Key(list, Keys.F7)),
+                    Operator.In<EMat.Kartoteka_asortymentowa_PROG.Szukaj>(search =>
+                    {
+                        Operator.Type(search.EditV_FenviVo_SY_asortymentu_Z, "T-2");
+                        Operator.Click(search.ButtonOK);
+                    }),
+                    Operator.In<EMat.Kartoteka_asortymentowa_PROG.Obsluga_wykazu>(list => Operator.Click(list.ButtonUsun)),
+                    () => Operator.Decide(seen, true) && seen.Count > 0,
+                    Operator.In<EMat.Kartoteka_asortymentowa_PROG.Obsluga_wykazu>(list => Operator.Key(list, Keys.Escape)));
+                return true;
+            }, settings => settings.Dl1Czl = 3);
+
+            Assert.Equal(new[] { "Skasować ten asortyment?" }, seen);
+            Assert.Equal(new[] { "T-1" }, Operator.Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => (string)r[0]));
+        }
     }
 }

@@ -230,6 +230,9 @@ namespace EMat.Kartoteka_asortymentowa_PROG
 					Range, Locate, SetupRowsPosition, DataInitialize, InitializeRow, Rows.Length, dataScrollPosition);
 				ok = tableHandler.InitializeView(findRow);
 				dataScrollPosition = tableHandler.dataScrollPosition;
+				// The window opens with the cursor on the row located (a row takes the cursor itself only in a window that has it).
+				if (findRow && SelectedRow != null && !parentTask.ContainsFocus)
+					parentTask.ActiveControl = SelectedRow.EditV_Pomocn_;
 			}
 			return ok;
 		}
