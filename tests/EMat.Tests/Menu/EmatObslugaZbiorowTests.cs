@@ -844,6 +844,31 @@ namespace EMat.Tests.Menu
             Assert.Contains("TR1", shown);
             Assert.Contains("TR2", shown);
         }
+
+        /// <summary>F7 Szuk finds the TR definition below TP; the list stands on it, so Usuń and Tak delete TR.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaDeletesTheDefinitionThatSzukFound()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DEFPK);
+            Empty("EMATSQL", "defpk", () => new TableDefPk().CreateTable());
+            Row("EMATSQL", "defpk", "SyZak", 977, "SyMag", 1, "SyDok", "TP", "RoAs", "TMA", "Rejestr", "TR1", "Konto1", 310, "Konto2", 1);
+            Row("EMATSQL", "defpk", "SyZak", 977, "SyMag", 1, "SyDok", "TR", "RoAs", "TMA", "Rejestr", "TR2", "Konto1", 401, "Konto2", 2);
+            var seen = new List<string>();
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.F7)),
+                In<EMat.Def_polecen_ksieg_SL.SearchForm>(search =>
+                {
+                    Type(search.Editve_Dok_SY_dokumentu_Z, "TR");
+                    Click(search.ButtonOK);
+                }),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Click(list.ButtonUsun)),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować pozycję ?" }, seen);
+            Assert.Equal(new[] { "TR1" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Select(r => (string)r[0]));
+        }
     }
 
     /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>

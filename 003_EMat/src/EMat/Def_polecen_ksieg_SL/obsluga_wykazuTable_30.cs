@@ -144,7 +144,23 @@ namespace EMat.Def_polecen_ksieg_SL {
       return true;
     }
 
+    // The list stands on the first definition at or after the one the search handed over (vp_), in the list's key.
     private bool Locate() {
+      Def_polecen_ksieg_SL program = parentTask.parent;
+      if (Language.ObjLess(tableDefPk.SyDok.SY_dokumentu_Z, program.vp_SyDok.SY_dokumentu_Z))
+        return false;
+      if (Language.ObjLess(tableDefPk.SyZak.SY_zakladu_Z, program.vp_Zak.SY_zakladu_Z))
+        return false;
+      if (Language.ObjLess(tableDefPk.SyMag.SY_magazynu_Z, program.vp_Mag.SY_magazynu_Z))
+        return false;
+      if (Language.ObjLess(tableDefPk.RoAs.SY_RD_asortymentu_Z, program.vp_RoAs.SY_RD_asortymentu_Z))
+        return false;
+      if (Language.ObjLess(tableDefPk.Konto1.Konto_synt_, program.vp_Konto1.Konto_synt_))
+        return false;
+      if (Language.ObjLess(tableDefPk.Konto2.Konto_subs_, program.vp_Konto2.Konto_subs_))
+        return false;
+      if (Language.ObjLess(tableDefPk.Konto3.Konto_anal_, program.vp_Konto3.Konto_anal_))
+        return false;
       return true;
     }
 
