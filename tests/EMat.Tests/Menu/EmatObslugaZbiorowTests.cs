@@ -358,6 +358,35 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ZLECENIE 2"));
         }
 
+        /// <summary>Słownik zleceń: Szukaj finds TZL2 below TZL1 and the list opens again standing on it.</summary>
+        [Fact]
+        public void SlownikZlecenStandsOnTheOrderThatSzukajFound()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL1", "NaZlec", "T ZLECENIE 1", "DzOtw", "20260301");
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL2", "NaZlec", "T ZLECENIE 2", "DzOtw", "20260302");
+            string found = null;
+
+            Run(Entry + "Slowniki_Slownik_zlecen",
+                In("Obsluga_wykazu", list => Key(list, Keys.F7)),
+                In("Szukaj", search =>
+                {
+                    Type((Control)search.GetType().GetField("Editve_SyZlec").GetValue(search), "TZL2");
+                    Click((Button)search.GetType().GetField("ButtonOK").GetValue(search));
+                }),
+                In("Obsluga_wykazu", list =>
+                {
+                    // The order in the list's selected row.
+                    var table = list.Controls.Find("TableObsluga_wykazu", true).Single();
+                    var row = table.GetType().GetField("SelectedRow").GetValue(table);
+                    found = ((Control)row.GetType().GetField("EdittableSZlec_SyZlec_Zlecenie_Z").GetValue(row)).Text.Trim();
+                    Key(list, Keys.Escape);
+                }));
+
+            Assert.Equal("TZL2", found);
+        }
+
         [Theory]
         [InlineData(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow")]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Stanowiska_kosztow")]

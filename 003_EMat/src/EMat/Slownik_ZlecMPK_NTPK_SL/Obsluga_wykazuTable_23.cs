@@ -177,7 +177,18 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
       v_Jest_KONWERS_ = false;
     }
 
+    // The list stands on the first row at or after the plant, order and cost centre that the search handed over (VP_), as the TPK twin's list does.
     private bool Locate() {
+      if (Language.ObjLess(tableZlecMPK.SyZak.SY_zakladu_Z, parentTask.parent.VP_SY_Zakl_.SY_zakladu_Z))
+        return false;
+      if (Language.ObjLess(tableZlecMPK.SyZlec.Zlecenie_Z, parentTask.parent.VP_Zlec_.Zlecenie_Z))
+        return false;
+      if (Language.ObjLess(tableZlecMPK.MPK1.Konto_synt_, parentTask.parent.VP_MPK1.Konto_synt_))
+        return false;
+      if (Language.ObjLess(tableZlecMPK.MPK2.Konto_subs_, parentTask.parent.VP_MPK2.Konto_subs_))
+        return false;
+      if (Language.ObjLess(tableZlecMPK.MPK3.Konto_anal_, parentTask.parent.VP_MPK3.Konto_anal_))
+        return false;
       return true;
     }
 

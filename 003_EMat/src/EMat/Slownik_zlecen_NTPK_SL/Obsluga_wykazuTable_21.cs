@@ -129,7 +129,16 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
       return true;
     }
 
+    // The list stands on the first order at or after the plant and the symbol (key 1) or name (key 2) that the search handed over (VP_).
     private bool Locate() {
+      if (Language.ObjLess(tableSZlec.SyZak.SY_zakladu_Z, parentTask.parent.VP_SyZak.SY_zakladu_Z))
+        return false;
+      object VP_SyZlec_Min = Language.CondValue(parentTask.parent.vs_Klucz == 1, parentTask.parent.VP_SyZlec.Zlecenie_Z);
+      if (VP_SyZlec_Min != null && Language.ObjLess(tableSZlec.SyZlec.Zlecenie_Z, VP_SyZlec_Min))
+        return false;
+      object VP_NaZlec_Min = Language.CondValue(parentTask.parent.vs_Klucz == 2, parentTask.parent.VP_NaZlec.nazwa);
+      if (VP_NaZlec_Min != null && Language.ObjLess(tableSZlec.NaZlec.nazwa, VP_NaZlec_Min))
+        return false;
       return true;
     }
 

@@ -39,7 +39,7 @@ namespace EMat.Slownik_zlecen_SL
 			ClientSize = new Size(320, 110);
 			StartPosition = FormStartPosition.CenterParent;
 			KeyPreview = true;
-			Editve_SyZak = new NumericUpDown { Location = new Point(130, 10), Width = 50, Minimum = 0, Maximum = 99 };
+			Editve_SyZak = new NumericUpDown { Location = new Point(130, 10), Width = 50, Minimum = 0, Maximum = 999 };
 			Editve_SyZlec = new TextBox { Location = new Point(130, 40), Width = 120, MaxLength = 15 };
 			ButtonOK = new Button { Location = new Point(130, 75), Text = "&OK" };
 			Controls.Add(new Label { Location = new Point(10, 13), AutoSize = true, Text = "Zakład" });
@@ -76,7 +76,10 @@ namespace EMat.Slownik_zlecen_SL
 				parent.parent.vs_Klucz = 1;
 			}
 			parent.parent.V_Modyfikacja = true;
+			// The search ends before it queues Esc, so the Esc is the list's (which opens again on the order found), not the search's own.
+			Terminate();
 			Keyboard.KeyPut(EventDefs.KeyEsc);
+			CloseForm();
 		}
 
 		public virtual void Run()
