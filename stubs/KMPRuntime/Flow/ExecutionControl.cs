@@ -198,17 +198,24 @@ namespace KMPRuntime.Flow
                 if (to is KMPRuntime.UI.CursorParkControl)
                     return;
             }
-            int start = from == null ? -1 : Stop(from);
+            // back from the control that a refused move entered to the field refused: the cursor never left that field
+            int start = from == null ? -1 : ReferenceEquals(from, entering) && to != null && Stop(to) == reached ? reached : Stop(from);
             int end = to == null ? start : Stop(to);
             bool keyboard = Control.MouseButtons == MouseButtons.None;
             if (end >= start)
             {
                 for (int i = start + 1; i <= end; i++)
+                {
+                    entering = to;
+                    reached = i - 1;
                     if (!Flow(i, true, keyboard))
                     {
                         Stay(form, i - 1, to);
                         return;
                     }
+                }
+                if (end > start)
+                    entering = null;
             }
             else
             {
@@ -217,6 +224,13 @@ namespace KMPRuntime.Flow
                         return;
             }
         }
+
+        /// <summary>
+        /// While a forward move runs its steps, the control it enters and the stop the cursor has reached: the cursor put back
+        /// from that control on the field at that stop (a refused field) runs no step on its way back.
+        /// </summary>
+        private Control entering;
+        private int reached;
 
         /// <summary>The control that the window gives the cursor when it opens: its active control, else the first in tab order that can take it.</summary>
         private static Control FirstField(Control form)

@@ -29,6 +29,24 @@ namespace EMat.Tests.Menu
         [Fact]
         public void AkceptowanieDokumentowAcceptsTheDocumentNamedInItsNumberPanel()
         {
+            Assert.Equal(150m, AcceptRw7("3"));
+            Assert.Empty(Messages);
+        }
+
+        /// <summary>
+        /// Akceptowanie dokumentów: February, before the open month, is refused and the cursor stays on the month; March
+        /// typed then keeps the open year, whose RW 7 the acceptance finds and accepts.
+        /// </summary>
+        [Fact]
+        public void AkceptowanieDokumentowAcceptsTheOpenYearsDocumentAfterARefusedMonth()
+        {
+            Assert.Equal(150m, AcceptRw7("2", "3"));
+            Assert.Equal(new[] { "Błędny miesiąc" }, Messages);
+        }
+
+        /// <summary>The months typed in turn, store 72 and OK accept RW 7 of March 2026 in its number panel; the lines' total.</summary>
+        private static decimal AcceptRw7(params string[] months)
+        {
             SignIn("EM: Akceptacja dokumentów");
             ProgramParameters(p => { p.WFenviVo = "XXXXX"; p.DFenviVo = 5; });
             Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
@@ -85,9 +103,10 @@ namespace EMat.Tests.Menu
                 && accept.TaskTRAN_bez_URK != null && !accept.TaskTRAN_bez_URK.executionControl.IsActive;
             decimal total = -1;
             int ticks = 0;
-            var drive = Steps(
-                () => (form = MenuJob.Window<EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG>()) != null && Ready(form) && Type(form, form.EditV_mies_Miesiac, "3"),
-                () => { TabOut(form.EditV_mies_Miesiac); return true; },
+            var typed = new List<Func<bool>> { () => (form = MenuJob.Window<EMat.Akceptowanie_dokumentow_PROG.Akceptowanie_dokumentow_PROG>()) != null && Ready(form) };
+            foreach (string month in months)
+                typed.AddRange(new Func<bool>[] { () => Type(form, form.EditV_mies_Miesiac, month), () => { TabOut(form.EditV_mies_Miesiac); return true; } });
+            var drive = Steps(typed.Concat(new Func<bool>[] {
                 () => Type(form, form.EditV_magazyn_SY_magazynu_Z, "72"),
                 () => { TabOut(form.EditV_magazyn_SY_magazynu_Z); return true; },
                 () => Press(form, form.ButtonOK),
@@ -103,12 +122,11 @@ namespace EMat.Tests.Menu
                 // the document shown again is left as it is, and the window closes
                 () => MenuJob.Window<EMat.Akcept_1_dok_PROC.Akcept_1_dok_>() == null || waits() && !Send(accept, Keys.Enter),
                 () => Press(form, form.ButtonAnuluj),
-                () => !form.Visible);
+                () => !form.Visible }).ToArray());
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Akceptowanie_dokumentow_", drive), At);
             Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
-            Assert.Empty(Messages);
-            Assert.Equal(150m, total);
             Assert.Equal("True", Shown(Rows("EMATSQL", "SELECT Akcept FROM dokoper WHERE SyZak = 71 AND SyDok = 'RW' AND NrDok = 7").Single()));
+            return total;
         }
 
         /// <summary>
