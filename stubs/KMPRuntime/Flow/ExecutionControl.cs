@@ -138,12 +138,18 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// The control that has the cursor. While a move that the flow refused is under way, the button that it entered
-        /// does not become it (see Stay).
+        /// does not become it (see Stay), nor does a field that the binding has disabled meanwhile: Mono raises the Enter
+        /// of a move after the validation of the field left, whose binding may have disabled the field entered and moved
+        /// the cursor on.
         /// </summary>
         public Control CurrentControl
         {
             get { return currentControl; }
-            set { if (value == null || !ReferenceEquals(value, refusedTarget)) currentControl = value; }
+            set
+            {
+                if (value == null || !ReferenceEquals(value, refusedTarget) && (value.Enabled || value.Parent == null || !value.Parent.Enabled))
+                    currentControl = value;
+            }
         }
 
         private Control refusedTarget;

@@ -315,6 +315,28 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain(shown, s => s.Contains("T PODKLADKA"));
         }
 
+        /// <summary>
+        /// Kontroler cen, F7: the symbol K187-2 typed and left with Tab greys the name; OK clicked closes the search and the list
+        /// stands on that item.
+        /// </summary>
+        [Fact]
+        public void KontrolerCenSzukajBySymbolMovesTheListToTheItem()
+        {
+            Empty("EMATSQL", "kontrcen", () => new TableKontrCen().CreateTable());
+            foreach (string item in new[] { "K187-1", "K187-2", "K187-3" })
+                Row("EMATSQL", "kontrcen", "Rok", 2026, "FenviVo", item, "NaMat", "T " + item);
+            string standing = null;
+
+            EmatPrzegladarkiTests.InPeriod(2026, 3, () => { Run(Entry + "Tabele_Definicje_Kontroler_cen_Kontroler_cen",
+                In("Wczytaj_wsp_", w => Key(w, Keys.Return)), In("Obsluga_wykazu", w => Key(w, Keys.F7)),
+                In<EMat.Kontroler_MENU.Szukaj>(w => { Type(w.Editv_Asortyment_SY_asortymentu_Z, "K187-2"); TabOut(w.Editv_Asortyment_SY_asortymentu_Z); }),
+                () => MenuJob.Window<EMat.Kontroler_MENU.Szukaj>() is EMat.Kontroler_MENU.Szukaj w && !w.Editv_Nazwa_NZ_asortymentu.Enabled && Press(w, w.ButtonOK),
+                () => MenuJob.Window<EMat.Kontroler_MENU.Szukaj>() == null,
+                In<EMat.Kontroler_MENU.Obsluga_wykazu>(w => { standing = Convert.ToString(w.TableObsluga_wykazu.CurrentRow.Cells["NaMat"].Value).Trim(); Key(w, Keys.Escape); })); return true; });
+
+            Assert.Equal("T K187-2", standing);
+        }
+
         /// <summary>Plant 977 with warehouse 1, and the document types TP (receipt) and TR (usage).</summary>
         internal static void PlantAndDocumentTypes()
         {

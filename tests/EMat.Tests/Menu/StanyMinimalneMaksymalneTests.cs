@@ -153,6 +153,31 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "U186-0 1 2", "U186-1 5 10" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima ORDER BY FenviVo").Select(Shown));
         }
 
+        /// <summary>
+        /// Globalne stany minim. maksym., F7: the symbol U187-2 typed and left with Tab greys the name; OK clicked closes the
+        /// search and the list is shown again standing on that item.
+        /// </summary>
+        [Fact]
+        public void GlobalneStanyMinimMaksymSzukajBySymbolMovesTheListToTheItem()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            foreach (string item in new[] { "U187-1", "U187-2", "U187-3" })
+                Row("EMATSQL", "kaimmima", "FenviVo", item, "NaMat", "U " + item, "Min", 1m, "Max", 2m);
+            string standing = null;
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_", Steps(
+                In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => Key(w, Keys.F7)),
+                In<EMat.FENTEREN_MinMax_PROG.Szukaj>(w => { Type(w.Editv_Symbol_SY_asortymentu_Z, "U187-2"); TabOut(w.Editv_Symbol_SY_asortymentu_Z); }),
+                () => MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Szukaj>() is EMat.FENTEREN_MinMax_PROG.Szukaj w && !w.Editv_Nazwa_NZ_asortymentu.Enabled && Press(w, w.ButtonOK),
+                () => MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Szukaj>() == null,
+                In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => { standing = w.EdittableFENTERENMiMa_NaMat_NZ_asortymentu.Text.Trim(); Key(w, Keys.Escape); }))), At);
+
+            Assert.Equal("U U187-2", standing);
+        }
+
         /// <summary>The entry's options window confirmed with OK once it has settled on its record, printed into a file.</summary>
         private static string Printed(string entry)
         {
