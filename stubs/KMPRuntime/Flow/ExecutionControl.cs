@@ -628,14 +628,20 @@ namespace KMPRuntime.Flow
         /// <summary>The chosen columns as an ORDER BY list.</summary>
         public string CustomSort { get { return string.Join(",", sortColumns.ToArray()); } }
 
+        /// <summary>Clears the sort list for the columns the task offers next; Anuluj in the dialog brings the order before back.</summary>
         public void ResetSortColumns()
         {
+            sortBefore = new List<string>(sortColumns);
             sortColumns.Clear();
         }
 
+        private List<string> sortBefore = new List<string>();
+
+        /// <summary>A column offered for the sort: a table's column (GetStructure) by its name, or the name itself.</summary>
         public void AddSortColumn(object column)
         {
-            string name = column == null ? null : column.ToString();
+            KMPRuntime.Database.SqlColumn sqlColumn = column as KMPRuntime.Database.SqlColumn;
+            string name = sqlColumn != null ? sqlColumn.Name : column == null ? null : column.ToString();
             if (!string.IsNullOrEmpty(name) && !sortColumns.Contains(name))
                 sortColumns.Add(name);
         }
@@ -659,12 +665,20 @@ namespace KMPRuntime.Flow
         /// <summary>Sort by columns the user names, separated by commas.</summary>
         public bool SortByCols(object table)
         {
+            List<string> offered = new List<string>(sortColumns);
             string answer = Dialogs.AskText("Sortowanie", "Kolumny (oddzielone przecinkami):", CustomSort);
+            sortColumns.Clear();
             if (answer == null)
+            {
+                sortColumns.AddRange(sortBefore);
                 return false;
-            ResetSortColumns();
+            }
+            // Only the columns offered are taken, each with its direction (ASC, DESC) where one is typed.
             foreach (string column in answer.Split(','))
-                AddSortColumn(column.Trim());
+                if (offered.Exists(o => string.Equals(o, column.Trim().Split(' ')[0], StringComparison.OrdinalIgnoreCase)))
+                    AddSortColumn(column.Trim());
+            if (sortColumns.Count == 0)
+                sortColumns.AddRange(sortBefore);
             return true;
         }
 

@@ -298,6 +298,44 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("8"));
         }
 
+        /// <summary>
+        /// Ctrl+S in Tabela VAT offers the rate's column; typed descending and confirmed, it orders the rates so, and Anuluj
+        /// in the next Ctrl+S keeps that order.
+        /// </summary>
+        [Fact]
+        public void TabelaVatSortsByTheColumnChosenAndAnulujKeepsTheOrder()
+        {
+            Empty("INFRA", "tabvat", () => new TableTabela_VAT().CreateTable());
+            Row("INFRA", "tabvat", "WartoscVAT", 8);
+            Row("INFRA", "tabvat", "WartoscVAT", 23);
+            string offered = null;
+            List<string> sorted = null, kept = null;
+            Func<Form> list = () => Window("Tabela_VAT_EMAT_PROG"), sort = () => Window("Form");
+            Func<List<string>> rates = () => Shown(list()).Split('\n').Where(l => l.StartsWith("8") || l.StartsWith("23")).ToList();
+            Func<string, Func<bool>> answer = button => () =>
+            {
+                Form dialog = sort();
+                if (dialog == null || !Ready(dialog))
+                    return false;
+                var box = dialog.Controls.OfType<TextBox>().Single();
+                offered = offered ?? box.Text;
+                box.Text = "WartoscVAT DESC";
+                Click(dialog.Controls.OfType<Button>().Single(b => b.Text == button));
+                return true;
+            };
+
+            Run(Entry + "Tabele_Definicje_Tabela_VAT",
+                In("Tabela_VAT_EMAT_PROG", w => Key(w, Keys.Control | Keys.S)),
+                answer("OK"),
+                () => sort() == null && (sorted = rates()) != null && Send(list(), Keys.Control | Keys.S),
+                answer("Anuluj"),
+                () => sort() == null && (kept = rates()) != null && Send(list(), Keys.Escape));
+
+            Assert.Equal("WartoscVAT", offered);
+            Assert.Equal(new[] { "23", "8" }, sorted.Select(l => l.Split(' ')[0].Split(',')[0]));
+            Assert.Equal(new[] { "23", "8" }, kept.Select(l => l.Split(' ')[0].Split(',')[0]));
+        }
+
         [Fact]
         public void KontrolerCenListsTheRangesOfTheWorkingYear()
         {
