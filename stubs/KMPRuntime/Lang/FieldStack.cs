@@ -92,17 +92,17 @@ namespace KMPRuntime.Lang
         public Field this[int index] { get { return fields[index]; } }
 
         /// <summary>
-        /// The fields as numbers reach them: the 4GL numbers a task's fields over its chain of tasks,
-        /// from its program down (the [ParentProgram] field of each task names the one above; the
-        /// program that another program called does not number its caller's fields),
-        /// so that a sub-task reads its parents' fields by number; its own fields come last.
+        /// The fields as numbers reach them: the 4GL numbers a task's fields over its chain of tasks
+        /// (the [ParentProgram] field of each task names the one above, a called program's its caller),
+        /// so that a sub-task reads its parents' fields by number and a called program its caller's
+        /// by the numbers the caller hands it; its own fields come last.
         /// </summary>
         private List<Field> Numbered()
         {
             List<Field> all = null;
             object task = Owner;
             var seen = new HashSet<object>();
-            while (!IsProgram(task) && (task = ParentOf(task)) != null && seen.Add(task))
+            while ((task = ParentOf(task)) != null && seen.Add(task))
             {
                 FieldStack stack = StackOf(task);
                 if (stack == null) continue;
@@ -110,6 +110,25 @@ namespace KMPRuntime.Lang
                 all.InsertRange(0, stack.fields);
             }
             return all ?? fields;
+        }
+
+        /// <summary>
+        /// The fields before the task's program in the numbering (its callers'): a program numbers its
+        /// own fields from 1 (FieldNum), the runtime from after its callers'.
+        /// </summary>
+        private int CallersCount()
+        {
+            int count = 0;
+            object task = Owner;
+            var seen = new HashSet<object>();
+            while (task != null && !IsProgram(task) && seen.Add(task))
+                task = ParentOf(task);
+            while (task != null && (task = ParentOf(task)) != null && seen.Add(task))
+            {
+                FieldStack stack = StackOf(task);
+                if (stack != null) count += stack.fields.Count;
+            }
+            return count;
         }
 
         /// <summary>A program (a registered class) starts its own numbering: its caller's fields are not its.</summary>
@@ -129,6 +148,12 @@ namespace KMPRuntime.Lang
             return null;
         }
 
+        /// <summary>The fields of the task (its FieldStack), null where it has none.</summary>
+        internal static FieldStack Of(object task)
+        {
+            return task == null ? null : StackOf(task);
+        }
+
         private static FieldStack StackOf(object task)
         {
             for (Type type = task.GetType(); type != null; type = type.BaseType)
@@ -146,10 +171,10 @@ namespace KMPRuntime.Lang
             return all[number - 1];
         }
 
-        /// <summary>The number of the n-th field (numbers count from 1, over the chain of tasks).</summary>
+        /// <summary>The number of the program's n-th field (numbers count from 1, over the chain of tasks, after the callers' fields).</summary>
         public int FieldNum(int n)
         {
-            return n;
+            return CallersCount() + n;
         }
 
         /// <summary>The number of the field registered under this name (this task's first); 0 where there is none.</summary>

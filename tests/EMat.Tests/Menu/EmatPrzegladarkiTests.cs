@@ -283,16 +283,37 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Kartoteka zleceń with a definition of T ANALITYCZNA 1 whose constants (Czy_stala rows) name months 1 to 3 for the
+        /// sums, and one column, the costs' value summed: the browser opens and the card's sum is January's and March's,
+        /// without May's.
+        /// </summary>
+        [Fact]
+        public void KartotekaZlecenSumsTheMonthsThatTheDefinitionsConstantsName()
+        {
+            Operator.Empty("EMATSQL", "defprzeg", () => new TableDefPrzegl().CreateTable());
+            Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECA", "Symbol", "TA1", "NrKolumny", 1, "Pole_z_bazy", 87, "Picture", "10.2", "OpisKolumny", "T SUMA", "SzerKolumny", 12);
+            Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECA", "Symbol", "TA1", "NrKolumny", 90, "Pole_z_bazy", 90, "Czy_stala", true, "Wart.Stalej", 1);
+            Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECA", "Symbol", "TA1", "NrKolumny", 91, "Pole_z_bazy", 91, "Czy_stala", true, "Wart.Stalej", 3);
+            var seen = new List<string>();
+
+            string shown = OrderCards("mainMenuEntryEMAT_Przegladarki_Kartoteka_zlecen", "P", seen, "WKoszt01", 10, "WKoszt05", 700);
+            Operator.Sql("EMATSQL", "DELETE FROM defprzeg");
+
+            Assert.Contains("T SUMA", shown);
+            Assert.Contains(shown.Split('\n'), line => line.StartsWith("60,"));
+        }
+
+        /// <summary>
         /// Opens the ZLECA browser T ANALITYCZNA 1 from the entry (Enter on the list, then the collection window's OK with the
         /// documents' choice typed), under the settings file shipped beside the program, in March 2026, with one order card
         /// (plant 977, order T42-ZLEC, 5 / 50,00 in March): what the browser shows; the messages go into seen.
         /// </summary>
-        internal static string OrderCards(string entry, string documents, List<string> seen)
+        internal static string OrderCards(string entry, string documents, List<string> seen, params object[] card)
         {
             Operator.SignIn("EM: Osługa zbiorów");
             Browsers();
             Operator.Empty("EMATSQL", "kazlec", () => new TableKaZlec().CreateTable());
-            Operator.Row("EMATSQL", "kazlec", "SyZak", 977, "SyZlec", "T42-ZLEC", "FenviVo", "T42-A", "IKoszt03", 5, "WKoszt03", 50);
+            Operator.Row("EMATSQL", "kazlec", new object[] { "SyZak", 977, "SyZlec", "T42-ZLEC", "FenviVo", "T42-A", "IKoszt03", 5, "WKoszt03", 50 }.Concat(card).ToArray());
             string shipped = Path.Combine(Path.GetDirectoryName(typeof(EMat.App.Program).Assembly.Location), "MAGIC.INI"), shown = null;
             Func<EMat.Przegladarki_MENU.Obsluga_wykazu> list = MenuJob.Window<EMat.Przegladarki_MENU.Obsluga_wykazu>;
             Func<EMat.Zlecenia_pw_zb_PROC.Online> online = MenuJob.Window<EMat.Zlecenia_pw_zb_PROC.Online>;
