@@ -503,7 +503,7 @@ namespace KMPRuntime.Database
                 statement = statement.Substring(close + 1);
             }
             using (OdbcCommand command = Command(connection, statement))
-            using (OdbcDataReader reader = command.ExecuteReader())
+            using (OdbcDataReader reader = Refused(command))
             {
                 if (reader.FieldCount == 0)
                 {
@@ -525,6 +525,26 @@ namespace KMPRuntime.Database
                 }
                 rows.AcceptChanges();
                 return rows;
+            }
+        }
+
+        /// <summary>
+        /// Runs the command; an INSERT or UPDATE that would give a unique key twice (MariaDB's error 1062) is refused as the
+        /// host refuses it: nothing is written, the message is shown, and the task stays on its record for correction
+        /// (RecordRefused ends the handler that wrote it).
+        /// </summary>
+        private static OdbcDataReader Refused(OdbcCommand command)
+        {
+            try
+            {
+                return command.ExecuteReader();
+            }
+            catch (OdbcException e) when (e.Errors.Count > 0 && e.Errors[0].NativeError == 1062)
+            {
+                System.Windows.Forms.MessageBox.Show("Rekord o takim kluczu już istnieje: nie został zapisany. Popraw klucz rekordu.", "Zapis rekordu",
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                KMPRuntime.Flow.TableHandler.KeepRecord(KMPRuntime.Flow.FormStack.Stack.Top);
+                throw new RecordRefused(e);
             }
         }
 
@@ -775,6 +795,14 @@ namespace KMPRuntime.Database
                 code = Regex.Replace(code, afterName + @"float\b(?!\s*\()", "double", Options);
             }
             return Regex.Replace(code, "\u0001(\\d+)\u0002", m => quoted[int.Parse(m.Groups[1].Value)]);
+        }
+    }
+
+    /// <summary>A record that the data engine refused to write (its message shown); the key handler that wrote it ends with it.</summary>
+    internal class RecordRefused : Exception
+    {
+        public RecordRefused(Exception cause) : base(cause.Message, cause)
+        {
         }
     }
 }

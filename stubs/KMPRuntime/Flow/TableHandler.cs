@@ -51,7 +51,42 @@ namespace KMPRuntime.Flow
             this.rowsCount = Math.Max(1, rowsCount);
             this.dataScrollPosition = Math.Max(0, dataScrollPosition);
             if (executionControl != null)
+            {
                 executionControl.FindRow = FindRow;
+                handlers.Remove(executionControl);
+                handlers.Add(executionControl, this);
+            }
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ExecutionControl, TableHandler> handlers =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ExecutionControl, TableHandler>();
+
+        /// <summary>
+        /// Keeps the task on the record it is at, whose writing the data engine refused: the record is to be written again
+        /// (FinalizeRecord cleared), its grid goes back to its row from the one the move had gone to, and the record's fields
+        /// keep what the operator typed (marked changed) over the row drawn again.
+        /// </summary>
+        internal static void KeepRecord(ExecutionControl task)
+        {
+            TableHandler handler;
+            if (task == null)
+                return;
+            task.FinalizeRecord = false;
+            if (!handlers.TryGetValue(task, out handler))
+                return;
+            KMPRuntime.Lang.FieldStack fields = KMPRuntime.Lang.FieldStack.Of(task.Owner);
+            object[] typed = new object[fields == null ? 0 : fields.Count];
+            for (int i = 0; i < typed.Length; i++)
+                typed[i] = fields[i].Get();
+            for (int p = 0; p < handler.filter.IndexSize(); p++)
+                if (handler.filter.Index(p) == task.CurrentDataRow)
+                {
+                    handler.scroll.Value = p;
+                    handler.Show(p);
+                    handler.setupRows();
+                }
+            for (int i = 0; i < typed.Length; i++)
+                fields[i].Set(typed[i]);
         }
 
         /// <summary>

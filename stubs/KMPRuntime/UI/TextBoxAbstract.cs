@@ -22,6 +22,19 @@ namespace KMPRuntime.UI
             ForeColor = foreColor;
         }
 
+        /// <summary>A key whose handler wrote a record that the data engine refused ends here: the cursor stays on the record.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            try
+            {
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+            catch (KMPRuntime.Database.RecordRefused)
+            {
+                return true;
+            }
+        }
+
         /// <summary>True once the operator has changed the text; cleared when the program sets it
         /// or has read it in its Validated handlers.</summary>
         public bool IsUserModified { get; private set; }

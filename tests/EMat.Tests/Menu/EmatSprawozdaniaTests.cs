@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using LannoDex;
 using Xunit;
 using static EMat.Tests.Menu.Operator;
@@ -24,6 +25,40 @@ namespace EMat.Tests.Menu
 
             Assert.Contains(shown, s => s.Contains("T WIERSZ PIERWSZY"));
             Assert.Contains(shown, s => s.Contains("T WIERSZ DRUGI"));
+            Sql("EMATSQL", "DELETE FROM sg01");
+        }
+
+        /// <summary>
+        /// Opisy G-01: a new row (Ctrl+C) numbered 2, a number already there, is refused on Down with its message and stays
+        /// for correction, nothing written; renumbered 3, Down writes it.
+        /// </summary>
+        [Fact]
+        public void OpisyG01RefusesANewRowOfANumberThereAndKeepsItForCorrection()
+        {
+            Empty("EMATSQL", "sg01", () => new TableOpis_G01().CreateTable());
+            Row("EMATSQL", "sg01", "NR_wiersza", 1, "SWW", "T-SWW1", "NZ_wiersza", "T WIERSZ PIERWSZY");
+            Row("EMATSQL", "sg01", "NR_wiersza", 2, "SWW", "T-SWW2", "NZ_wiersza", "T WIERSZ DRUGI");
+            Func<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG> list = MenuJob.Window<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG>;
+            Func<string, System.Windows.Forms.Control> first = name => list().Controls.Find(name, true).OrderBy(c => c.Parent.Top).First();
+            List<object[]> refused = null;
+            const string number = "EdittableOpis_G01_NR_wiersza_Il_poz_raport";
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(Entry + "Opisy_G_01", Steps(
+                    () => list() != null && Ready(list()) && Send(list(), Keys.Control | Keys.C),
+                    () => Type(list(), first(number), "2"),
+                    () => Type(list(), first("EdittableOpis_G01_NZ_wiersza_Komentarz"), "T WIERSZ NOWY"),
+                    () => Send(list(), Keys.Down),
+                    () => Messages.Count > 0 && (refused = Rows("EMATSQL", "SELECT NR_wiersza, NZ_wiersza FROM sg01 ORDER BY NR_wiersza")) != null
+                        && Type(list(), first(number), "3"),
+                    () => Send(list(), Keys.Down),
+                    () => Rows("EMATSQL", "SELECT 1 FROM sg01").Count == 3 && Send(list(), Keys.Escape),
+                    () => false)), At);
+
+            Assert.Contains(Messages, m => m.Contains("Rekord o takim kluczu już istnieje"));
+            Assert.Equal(new[] { "T WIERSZ PIERWSZY", "T WIERSZ DRUGI" }, refused.Select(r => (string)r[1]));
+            Assert.Equal(new object[] { 3, "T WIERSZ NOWY" }, Rows("EMATSQL", "SELECT NR_wiersza, NZ_wiersza FROM sg01 WHERE NR_wiersza = 3").Single());
+            Assert.Equal("T WIERSZ DRUGI", Rows("EMATSQL", "SELECT NZ_wiersza FROM sg01 WHERE NR_wiersza = 2").Single()[0]);
             Sql("EMATSQL", "DELETE FROM sg01");
         }
 
