@@ -195,7 +195,6 @@ namespace EMat.Grupy_asortymentow_SL
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}

@@ -189,7 +189,6 @@ namespace EMat.Jednostki_miary_SL
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}

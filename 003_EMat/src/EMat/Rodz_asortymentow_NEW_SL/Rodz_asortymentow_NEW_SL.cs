@@ -224,7 +224,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
+			if (ProgCzy_nowa_NTPK_PROC != null) ProgCzy_nowa_NTPK_PROC.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}
