@@ -80,6 +80,7 @@ namespace EMat.Przegl_kartoteki_asort_PROG
         {
             InitializeComponent();
             RegisterFields();
+            Table_Obsluga_wykazu.parentTask = this;
         }
 
         public _Obsluga_wykazu(Przegl_kartoteki_asort_PROG parentControl) : this()
