@@ -16,7 +16,7 @@ namespace EMat.iTN_decyzja
 {
     /// <summary>
     /// The yes/no window: the caller's question (its lines separated by "&amp;") over Tak and Nie.
-    /// Tak runs Tak, which answers yes and closes; Nie closes as Esc does, leaving the answer no.
+    /// Tak runs Tak, which answers yes and closes; Nie closes leaving the answer no.
     /// The caller's Ustawienie_pocz_ says which button has the focus first.
     /// </summary>
     public class Okienko_v_2 : System.Windows.Forms.Form
@@ -194,10 +194,10 @@ namespace EMat.iTN_decyzja
         #region EventCustomActivationUser_Action_2
         public virtual void EventCustomActivationUser_Action_2()
         {
-            // Cancel works by simulating Esc through the key-press program, so it takes the same
-            // key path as a pressed Esc.
+            // Nie closes the window through the key-press program as Tak does, leaving the answer no
+            // and not Esc as the last key (the caller's checks skip themselves after an Esc).
             ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<AllPrograms.IKeyPressProgram>(this);
-            ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
+            ProgiNacisnij_klawisz.Run(EventDefs.EventClose);
             ProcessKeys(true);
             //< event_Action2_On_ButtonAnulujClick
             ProcessKeys(true);
