@@ -604,7 +604,10 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "U311-1 2026", "U311-3 2026" }, Rows("EMATSQL", "SELECT FenviVo, Rok FROM kamadel ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
         }
 
-        /// <summary>Usuwanie indeksów asortyment. (Obsługa zbiorów and Administrator systemu): the item that no card holds is archived and removed.</summary>
+        /// <summary>
+        /// Usuwanie indeksów asortyment. (Obsługa zbiorów and Administrator systemu), the first item taken from the items' list
+        /// (F5 on it, Down to U312-2 and Return): the item after it that no card holds is archived and removed.
+        /// </summary>
         [Theory]
         [InlineData(Entry + "Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_")]
         [InlineData("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_")]
@@ -618,14 +621,17 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
             Row("EMATSQL", "fenteren", "FenviVo", "U312-1", "NaMat", "U SRUBA");
             Row("EMATSQL", "fenteren", "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
+            Row("EMATSQL", "fenteren", "FenviVo", "U312-3", "NaMat", "U PODKLADKA");
             Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U312-2", "NaMat", "U NAKRETKA");
             var seen = new List<string>();
 
-            Operate(entry, "Usuwanie_kart_z_bazy_FENTEREN_PR", seen, w => Click((Button)Find(w, "ButtonOK")));
+            Operate(entry, "Usuwanie_kart_z_bazy_FENTEREN_PR", seen, w => Later(w, () => Find(w, "Editv_Asortym_OD_SY_asortymentu_Z").Focus()),
+                w => Key(w, Keys.F5), w => Key(Window("_Obsluga_wykazu"), Keys.Down), w => Key(Window("_Obsluga_wykazu"), Keys.Enter),
+                w => Click((Button)Find(w, "ButtonOK")));
 
             Assert.Contains("Usunąć INDEKSY ASORTYMENTOWE spełniające w/w warunki ?", seen);
-            Assert.Equal(new[] { "U312-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Select(r => r[0]));
-            Assert.Equal(new[] { "U312-1" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
+            Assert.Equal(new[] { "U312-1", "U312-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "U312-3" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel").Select(r => r[0]));
         }
 
         /// <summary>

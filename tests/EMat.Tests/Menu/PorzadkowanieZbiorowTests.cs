@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using LannoDex;
@@ -157,6 +158,34 @@ namespace EMat.Tests.Menu
             Assert.Contains("Wymienić symbol jednostki miary&01 na SZT?", seen.Select(q => q.Replace("\n", "&")));
             // An item without the old symbol keeps its units (the unit picture is upper case).
             Assert.Equal(new[] { "A-1 SZT KG", "A-2 KG SZT", "A-3 KG M" }, Rows("EMATSQL", "SELECT FenviVo, Jemi1, Jemi2 FROM fenteren ORDER BY FenviVo").Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
+
+        /// <summary>
+        /// Zmiana jednostek miary with both units taken from the units' list: F5 and Return in the list hand back 01, Return
+        /// moves on to the new unit, whose F5, Down and Return hand back SZT, and Esc leaves the window.
+        /// </summary>
+        [Fact]
+        public void ZmianaJednostekMiaryTakesItsKeysAfterTheUnitsListHandsBackItsChoice()
+        {
+            SignIn("EM: Zmiana JeMi");
+            new TableSJemi().CreateTable();
+            Sql("EMATSQL", "DELETE FROM " + new TableSJemi().GetName());
+            foreach (string symbol in new[] { "01", "szt" })
+            {
+                var unit = new TableSJemi();
+                unit.SyJemi.Jednostka_miary = symbol;
+                unit.Insert();
+            }
+            string[] shown = null;
+            Func<System.Windows.Forms.Form> list = () => MenuJob.Window<EMat.Jednostki_miary_SL.Obsluga_wykazu>();
+
+            Job<EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG>("mainMenuEntryEMAT_Obsluga_zbiorow_Porzadkowanie_zbiorow_Zmiana_jednostek_miary", null, null,
+                window => Key(window, Keys.F5), window => Key(list(), Keys.Enter), window => Key(window, Keys.Enter),
+                window => Key(window, Keys.F5), window => Key(list(), Keys.Down), window => Key(list(), Keys.Enter),
+                window => shown = new[] { window.Editv_jemi_old_Jednostka_miary.Text.Trim(), window.Editv_jemi_new_Jednostka_miary.Text.Trim() },
+                window => Key(window, Keys.Escape));
+
+            Assert.Equal(new[] { "01", "SZT" }, shown);
         }
 
         /// <summary>Usuw.dok.z ub.roku z Wyposaż.: after the yes the equipment documents of the year before the working one go with their transactions.</summary>

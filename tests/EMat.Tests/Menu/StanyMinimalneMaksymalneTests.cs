@@ -153,6 +153,86 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "U186-0 1 2", "U186-1 5 10" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima ORDER BY FenviVo").Select(Shown));
         }
 
+        /// <summary>
+        /// Magazynowe stany minim.maks.: U188-1, whose global limits (1, 1) differ from what the card gets, takes minimum 4 and
+        /// maximum 2 with Nie to each "Poprawiasz?": the maximum below the minimum is refused and nothing is written.
+        /// </summary>
+        [Fact]
+        public void MagazynoweStanyMinimMaksRefuseAMaximumBelowTheMinimumAfterNie()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 984, "NaZak", "U ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 984, "SyMag", 1, "NaMag", "U MAGAZYN");
+            Row("EMATSQL", "fenrarix", "SyZak", 984, "SyMag", 1, "FenviVo", "U188-1", "NaMat", "U SRUBA", "IBZOO", 8m);
+            Row("EMATSQL", "kamamima", "SyZak", 984, "SyMag", 1, "FenviVo", "U188-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "U188-1", "NaMat", "U SRUBA", "Min", 1m, "Max", 1m);
+
+            var seen = MaximumBelowMinimumAfterNie("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_", "U188-1");
+
+            Assert.Contains("Maksimum mniejsze niż minimum", seen);
+            Assert.Equal(new[] { "984 1 U188-0 1 2" }, Rows("EMATSQL", "SELECT SyZak, SyMag, FenviVo, Min, Max FROM kamamima").Select(Shown));
+        }
+
+        /// <summary>
+        /// Globalne stany minim.maksym.: U187-1, whose store limits (1, 1) differ from what it gets, takes minimum 4 and maximum 2
+        /// with Nie to each "Poprawiasz?": the maximum below the minimum is refused and nothing is written.
+        /// </summary>
+        [Fact]
+        public void GlobalneStanyMinimMaksymRefuseAMaximumBelowTheMinimumAfterNie()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "U187-1", "NaMat", "U SRUBA", "Jemi1", "SZT");
+            Row("EMATSQL", "kaimmima", "FenviVo", "U187-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
+            Row("EMATSQL", "kamamima", "SyZak", 984, "SyMag", 1, "FenviVo", "U187-1", "NaMat", "U SRUBA", "Min", 1m, "Max", 1m);
+
+            var seen = MaximumBelowMinimumAfterNie("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_", "U187-1");
+
+            Assert.Contains("Maksimum mniejsze niż minimum", seen);
+            Assert.Equal(new[] { "U187-0 1 2" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima").Select(Shown));
+        }
+
+        /// <summary>
+        /// In the entry's list F4 opens the card, where the operator types the item, its minimum 4 and its maximum 2, answers
+        /// each question Nie and clicks OK; then he leaves the card and the list with Esc. Returns the questions and messages.
+        /// </summary>
+        private static List<string> MaximumBelowMinimumAfterNie(string entry, string item)
+        {
+            var seen = new List<string>();
+            bool opened = false;
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                if (Decide(seen, false) | Read(seen))
+                    return false;
+                Form card = Window("F4F5"), list = Window("Obsluga");
+                if (card != null && Loaded(card) && Settled(card))
+                {
+                    opened = true;
+                    if (list != null)
+                        list.Tag = null;
+                    Steps(card, () => Later(card, () => Type(Find(card, "EditV_FenviVo_SY_asortymentu_Z"), item)), () => TabOut(Find(card, "EditV_FenviVo_SY_asortymentu_Z")),
+                        () => Later(card, () => Type(Find(card, "Editv_Min_ilosc"), "4")), () => TabOut(Find(card, "Editv_Min_ilosc")),
+                        () => Later(card, () => Type(Find(card, "Editv_Max_ilosc"), "2")), () => TabOut(Find(card, "Editv_Max_ilosc")),
+                        () => Click((Button)Find(card, "ButtonOK")), () => Key(card, Keys.Escape));
+                }
+                else if (card == null && list != null && Loaded(list) && Settled(list) && Ready(list))
+                    Key(list, opened ? Keys.Escape : Keys.F4);
+                return false;
+            }));
+            return seen;
+        }
+
         /// <summary>The entry's options window confirmed with OK once it has settled on its record, printed into a file.</summary>
         private static string Printed(string entry)
         {
