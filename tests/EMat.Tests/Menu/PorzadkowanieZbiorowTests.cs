@@ -188,6 +188,28 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "01", "SZT" }, shown);
         }
 
+        /// <summary>
+        /// Usuwanie kartotek wyposażenia with its first plant taken from the plants' list: F5 and Return in the list of two hand back
+        /// 977, Return moves on to the last plant, and Esc leaves the window.
+        /// </summary>
+        [Fact]
+        public void UsuwanieKartotekWyposazeniaTakesItsKeysAfterThePlantsListHandsBackItsChoice()
+        {
+            SignIn("EM: Usuwanie w FENRARIX");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "ZAKLAD 977");
+            Row("EMATSQL", "szakl", "SyZak", 978, "NaZak", "ZAKLAD 978");
+            string[] shown = null;
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Porzadkowanie_zbiorow_Usuwanie_kartotek_wyposazenia", Steps(
+                In<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>(w => Key(w, Keys.F5)),
+                In<EMat.Zaklady_SL.Obsluga_wykazu>(w => Key(w, Keys.Enter)),
+                In<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>(w => Key(w, Keys.Enter)),
+                In<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>(w => { shown = new[] { w.Editve_SyZak_od_SY_zakladu_Z.Text.Trim(), w.ActiveControl?.Name }; Key(w, Keys.Escape); }))), At);
+
+            Assert.Equal(new[] { "977", "Editve_SyZak_do_SY_zakladu_Z" }, shown);
+        }
+
         /// <summary>Usuw.dok.z ub.roku z Wyposaż.: after the yes the equipment documents of the year before the working one go with their transactions.</summary>
         [Fact]
         public void UsuwDokZUbRokuRemovesTheEquipmentDocumentsAndTransactionsOfThePreviousYear()
