@@ -139,5 +139,33 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { 37.5m, 5m }, totals);
             Assert.Empty(FormStack.Stack.Tasks);
         }
+
+        /// <summary>
+        /// TP 1 and TR 3 in edition, TP 2 between: F7, TR and 3 typed, OK; the list stands on TR 3, so F9 and Tak end the
+        /// edition of TR 3 and not of TP 1.
+        /// </summary>
+        [Fact]
+        public void F7StandsTheListOnTheDocumentFoundAndF9EndsItsEdition()
+        {
+            Operator.WorkingMonth(2026, 3);
+            Operator.Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Document(3, "TP", 1, "PIERWSZY");
+            Document(3, "TP", 2, "DRUGI");
+            Document(3, "TR", 3, "TRZECI");
+            Operator.Sql("EMATSQL", "UPDATE dokoper SET Wedycji = 1 WHERE NrDok IN (1, 3)");
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Przegladarki_Przegladanie_dokumentow", Operator.Steps(
+                Operator.In<Dokumenty>(w => Operator.Key(w, Keys.F7)),
+                Operator.In<Szukaj>(w => { Operator.Type(w.Editv_SyDok, "TR"); Operator.TabOut(w.Editv_SyDok); }),
+                Operator.In<Szukaj>(w => { Operator.Type(w.Editv_NrDok, "3"); Operator.TabOut(w.Editv_NrDok); }),
+                () => MenuJob.Window<Szukaj>() is Szukaj w && Operator.Press(w, w.ButtonOK),
+                () => MenuJob.Window<Szukaj>() == null,
+                Operator.In<Dokumenty>(w => Operator.Key(w, Keys.F9)),
+                Operator.In<EMat.iTN_decyzja.Okienko_v_2>(w => Operator.Click(w.ButtonOK)),
+                Operator.In<Dokumenty>(w => Operator.Key(w, Keys.Escape)))), Operator.At);
+
+            Assert.Equal(new[] { "TP 1 True", "TP 2 False", "TR 3 False" },
+                Operator.Rows("EMATSQL", "SELECT SyDok, NrDok, Wedycji FROM dokoper ORDER BY NrDok").Select(Operator.Shown));
+        }
     }
 }

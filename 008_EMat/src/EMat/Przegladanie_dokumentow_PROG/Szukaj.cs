@@ -1,7 +1,8 @@
 // Written from its callers (Dokumenty: F7; its step OK_1 sets v_bylo_ok; its step Szukaj_dow_kth looks in the program's month
 // for the first document of the plant, warehouse, symbol and number ranges given here whose partner's document number holds
-// v_dokpartnera, and puts it in the program's PAR_ fields), on the model of Kartoteka_asortymentowa_PROG's _Zmiana_klucza:
-// no file held it. The dialog opens on the current document's plant and warehouse.
+// v_dokpartnera, and puts it in the program's PAR_ fields; without a partner's document the values given go there), on the
+// model of Kartoteka_asortymentowa_PROG's _Zmiana_klucza: no file held it. The dialog opens on the current document's plant
+// and warehouse.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -146,12 +147,23 @@ namespace EMat.Przegladanie_dokumentow_PROG
 			ProcessKeys(true);
 		}
 
-		/// <summary>After OK the document is looked for (Szukaj_dow_kth); one found is put in the program's PAR_ fields for the list to stand on.</summary>
+		/// <summary>
+		/// After OK the plant, warehouse, symbol and number given go to the program's PAR_ fields for the list to stand on, or,
+		/// with a partner's document given, the document found by it (Szukaj_dow_kth).
+		/// </summary>
 		public virtual void RowFinalize()
 		{
 			if (executionControl.FinalizeRecord) return;
 			executionControl.FinalizeRecord = true;
-			if (v_bylo_ok)
+			if (v_bylo_ok && Strings.STrim(v_dokpartnera.Nr_dokumentu_1) == "")
+			{
+				parent.parent.PAR_Zak.SY_zakladu_Z = v_zaklad.SY_zakladu_Z;
+				parent.parent.PAR_Mag.SY_magazynu_Z = v_magazyn.SY_magazynu_Z;
+				parent.parent.PAR_Dok.SY_dokumentu_Z = v_SyDok.SY_dokumentu_Z;
+				parent.parent.PAR_Nr.NR_dokumentu = v_NrDok.NR_dokumentu;
+				parent.parent.v_modyfikacja = true;
+			}
+			else if (v_bylo_ok)
 			{
 				TaskSzukaj_dow_kth = Szukaj_dow_kth.Provide(this);
 				TaskSzukaj_dow_kth.Run();
