@@ -179,6 +179,40 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Globalne stany minim. maksym. lists the items' global limits (G-71, G-72), not G-73's in two stores nor the cards:
+        /// F7 G-73 finds no item at or after it in the list, which stays on G-71; F7 G-72 moves it to G-72.
+        /// </summary>
+        [Fact]
+        public void GlobalneStanyMinimMaksymSzukajMovesOnlyToAnItemOfTheList()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            foreach (string item in new[] { "G-71", "G-72", "G-73", "G-74" })
+                Row("EMATSQL", "fenteren", "FenviVo", item, "NaMat", "U " + item, "Jemi1", "SZT");
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-71", "NaMat", "U G-71", "Min", 5m, "Max", 10m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-72", "NaMat", "U G-72", "Min", 2m, "Max", 4m);
+            foreach (int store in new[] { 1, 2 })
+                Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", store, "FenviVo", "G-73", "NaMat", "U G-73", "Min", 1m, "Max", 3m);
+            foreach (string item in new[] { "G-71", "G-73", "G-74" })
+                Row("EMATSQL", "fenrarix", "SyZak", 71, "SyMag", 1, "FenviVo", item, "NaMat", "U " + item, "IBZOO", 8m);
+            var standing = new List<string>();
+            Func<string, Func<bool>> search = item => In<EMat.FENTEREN_MinMax_PROG.Szukaj>(w => { Type(w.Editv_Symbol_SY_asortymentu_Z, item); TabOut(w.Editv_Symbol_SY_asortymentu_Z); });
+            Func<bool> ok = () => MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Szukaj>() is EMat.FENTEREN_MinMax_PROG.Szukaj w && Press(w, w.ButtonOK);
+            Func<Keys, Func<bool>> then = key => In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => { standing.Add(w.tableFENTERENMiMa.FenviVo.SY_asortymentu_Z.Trim()); Key(w, key); });
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_", Steps(
+                In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => Key(w, Keys.F7)), search("G-73"), ok, () => MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Szukaj>() == null,
+                then(Keys.F7), search("G-72"), ok, () => MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Szukaj>() == null, then(Keys.Escape))), At);
+
+            Assert.Equal(new[] { "G-71", "G-72" }, standing);
+        }
+
+        /// <summary>
         /// Magazynowe stany minim.maks.: U188-1, whose global limits (1, 1) differ from what the card gets, takes minimum 4 and
         /// maximum 2 with Nie to each "Poprawiasz?": the maximum below the minimum is refused and nothing is written.
         /// </summary>
