@@ -367,7 +367,7 @@ namespace CalneLor_FENRARIX_PROC
         /// <summary>
         /// The card's month (P_Mies of the program) against its source documents: the card's receipts
         /// and issues of that month (IPrzMM / WPrzMM / IRozMM / WRozMM) and the sums of the month's
-        /// transactions (tran of P_Rok / P_Mies, same plant, warehouse, item and price marker), a
+        /// posted transactions (tran of P_Rok / P_Mies, PrzeTran, same plant, warehouse, item and price marker), a
         /// transaction counting as a receipt or an issue by its document type's signs (SDok Przych /
         /// Rozch: "+" adds, "-" takes back). V_JEST: the two differ.
         /// </summary>
@@ -387,6 +387,7 @@ namespace CalneLor_FENRARIX_PROC
                 DataSourcetabletran.AddQuery("WyrCenMin", tabletran.PrepareWyrCen(tableFenrarix.WyrCen.wyroznik_ceny_Z));
                 DataSourcetabletran.AddQuery("RokMin", tabletran.PrepareRok(parent.parent.P_Rok.Rok));
                 DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies(parent.parent.P_Mies.Miesiac));
+                DataSourcetabletran.AddQuery("PrzeTranMin", tabletran.PreparePrzeTran(true));
                 DataSourcetabletran.ReinitSource();
                 for (int row = 0; DataSourcetabletran.HasRow(row); row++)
                 {
@@ -761,7 +762,7 @@ namespace CalneLor_FENRARIX_PROC
             }
             tabletran.SetFields("SyZak,SyMag,SyDok,FenviVo,WyrCen,Ilo,WarEw,Rok,Mies");
             tabletran.CreateTable();
-            tabletran.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin) AND (Rok = @RokMin) AND (Mies = @MiesMin)");
+            tabletran.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin) AND (Rok = @RokMin) AND (Mies = @MiesMin) AND (PrzeTran = @PrzeTranMin)");
             tabletran.SetOrder(tabletran.GetKey(1, true));
             DataSourcetabletran = tabletran.GetSource();
             tableSDok.SetFields("SyDok,Przych,Rozch");

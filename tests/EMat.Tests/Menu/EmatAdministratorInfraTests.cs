@@ -895,6 +895,7 @@ namespace EMat.Tests.Menu
                 card.Insert();
                 Line(symbol, 3, new DateTime(2026, 3, 5), symbol == "ZGODNA-1" ? 1 : 2, symbol == "ZGODNA-1" ? 5 : 4);
             }
+            Sql("EMATSQL", "UPDATE tran SET PrzeTran = 1");
             // PZ is a receipt: its lines count against the cards' receipts of the month.
             new TableSDok().CreateTable();
             Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok = 'PZ'");
@@ -914,6 +915,43 @@ namespace EMat.Tests.Menu
 
             Assert.Contains("ROZNA-2", printed);
             Assert.DoesNotContain("ZGODNA-1", printed);
+        }
+
+        /// <summary>
+        /// Sprawdzenie FenraRix Tran counts the posted documents alone: Q-1 agrees with its posted receipt and issue, an unposted
+        /// issue beside them, and is not printed; Q-2, whose receipt is not posted, is.
+        /// </summary>
+        [Fact]
+        public void SprawdzenieFenraRixTranLeavesTheUnpostedDocumentsOut()
+        {
+            Settings2026(20);
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableSDok().CreateTable();
+            foreach (string table in new[] { "szakl WHERE SyZak = 70", "smag WHERE SyZak = 70", "sdok WHERE SyDok IN ('PZ', 'RW')" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Row("EMATSQL", "szakl", "SyZak", 70, "NaZak", "ZAKLAD 70");
+            Row("EMATSQL", "smag", "SyZak", 70, "SyMag", 1);
+            Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+            Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+");
+            Row("EMATSQL", "fenrarix", "SyZak", 70, "SyMag", 1, "FenviVo", "Q-1", "IPrz03", 5m, "WPrz03", 50m, "IRoz03", 2m, "WRoz03", 20m);
+            Row("EMATSQL", "fenrarix", "SyZak", 70, "SyMag", 1, "FenviVo", "Q-2", "IPrz03", 4m, "WPrz03", 40m);
+            foreach (var l in new[] { new object[] { "Q-1", "PZ", 5m, true }, new object[] { "Q-1", "RW", 2m, true }, new object[] { "Q-1", "RW", 1m, false }, new object[] { "Q-2", "PZ", 4m, false } })
+                Row("EMATSQL", "tran", "SyZak", 70, "SyMag", 1, "FenviVo", l[0], "SyDok", l[1], "NrDok", (int)(decimal)l[2], "Ilo", l[2], "WarEw", 10 * (decimal)l[2], "Rok", 2026, "Mies", 3, "PrzeTran", l[3]);
+
+            string printed = PrintedBy("mainMenuEntryEMAT_Administrator_systemu_Sprawdzajace_Sprawdzenie_FenraRix_Tran", () =>
+            {
+                var window = MenuJob.Window<EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG>();
+                Steps(window, () => Type(window.Editve_Zaklad_SY_zakladu_Z, "70"), () => Key(window, Keys.Enter), () => Type(window.Editve_Magazyn_SY_magazynu_Z, "1"),
+                    () => Key(window, Keys.Enter), () => Type(window.EditAsort_OD_SY_asortymentu_Z, "Q-1"), () => Key(window, Keys.Enter),
+                    () => Type(window.EditAsort_Do_SY_asortymentu_Z, "Q-3"), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                return false;
+            });
+
+            Assert.Contains("Q-2", printed);
+            Assert.DoesNotContain("Q-1", printed);
         }
 
         [Fact]
