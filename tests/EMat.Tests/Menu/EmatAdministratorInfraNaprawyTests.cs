@@ -89,6 +89,28 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "A 7.00 1", "B 3.00 4" }, Column("SELECT FenviVo, Cena, NrDok FROM ostcena ORDER BY FenviVo"));
         }
 
+        /// <summary>Naprawa OstCena: IDX-B's stored price (1,11 of 01.03) gives way to its purchase of 05.03, whose values IDX-A's purchase before it has too.</summary>
+        [Fact]
+        public void NaprawaOstCenaWritesEachItemItsOwnPurchaseWhereTheItemBeforeHadTheSameValues()
+        {
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableOstcena().CreateTable();
+            Empty("sdok");
+            Empty("tran");
+            Empty("ostcena");
+            Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+", "ZakupKr", true);
+            Row("EMATSQL", "ostcena", "FenviVo", "IDX-B", "Cena", 1.11m, "Data", "20260301");
+            foreach (int day in new[] { 2, 5 })
+                Row("EMATSQL", "tran", "SyZak", 70, "SyMag", 1, "SyDok", "PZ", "NrDok", day, "FenviVo", day == 2 ? "IDX-A" : "IDX-B",
+                    "DzWyst", new DateTime(2026, 3, day), "Rok", 2026, "Mies", 3, "Ilo", 3m, "CenaEw", 5m, "WarEw", 15m);
+
+            RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Naprawa_OstCena");
+
+            Assert.Equal(new[] { "IDX-A 5.00 3.000 15.00 20260302 2026 3 70.000 1 PZ 2", "IDX-B 5.00 3.000 15.00 20260305 2026 3 70.000 1 PZ 5" },
+                Column("SELECT FenviVo, Cena, Ilo, WartEw, Data, Rok, Mc, SyZak, SyMag, SyDok, NrDok FROM ostcena ORDER BY FenviVo"));
+        }
+
         [Fact]
         public void UjednolicenieJeMi1WritesTheFirstUnitOfEveryItemInCapitals()
         {

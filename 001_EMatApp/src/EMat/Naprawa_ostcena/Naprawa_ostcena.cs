@@ -165,7 +165,16 @@ namespace EMat.Naprawa_ostcena
                 DataRowView row = DataSourcetableOstcena.ReadRow(0);
                 tableOstcena.ReadIdentity(row);
                 tableOstcena.ReadFenviVo(row);
+                tableOstcena.ReadCena(row);
+                tableOstcena.ReadIlo(row);
+                tableOstcena.ReadWartEw(row);
                 tableOstcena.ReadData(row);
+                tableOstcena.ReadRok(row);
+                tableOstcena.ReadMc(row);
+                tableOstcena.ReadSyZak(row);
+                tableOstcena.ReadSyMag(row);
+                tableOstcena.ReadSyDok(row);
+                tableOstcena.ReadNrDok(row);
                 tableOstcena.ResetDirty();
                 if (tableOstcena.Data > tabletran.DzWyst)
                     return;
