@@ -724,6 +724,34 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Usuwanie indeksów asortyment., M-B as "od" and M-G as "do" taken from the items' list (F5, Down and Return; the fields
+        /// then read "M-B/00" and "M-G/00"): both, which no card holds, are removed; M-A and M-H, without cards too, stay.
+        /// </summary>
+        [Fact]
+        public void UsuwanieIndeksowRemovesBothBoundsTakenFromTheItemsList()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DELKAIM);
+            OwnCardTables();
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "kaimdel", () => new TableFenterenDEL().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            foreach (string item in new[] { "M-A", "M-B", "M-C", "M-D", "M-E", "M-F", "M-G", "M-H" })
+            {
+                Row("EMATSQL", "fenteren", "FenviVo", item, "NaMat", "M " + item);
+                if ("CDEF".Contains(item[2]))
+                    Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", item);
+            }
+            Func<string, int, IEnumerable<Action<Form>>> take = (field, downs) => new Action<Form>[] { w => Later(w, () => Find(w, field).Focus()), w => Key(w, Keys.F5) }
+                .Concat(Enumerable.Repeat<Action<Form>>(w => Key(Window("_Obsluga_wykazu"), Keys.Down), downs)).Concat(new Action<Form>[] { w => Key(Window("_Obsluga_wykazu"), Keys.Enter) });
+
+            Operate(Entry + "Porzadkowanie_zbiorow_Usuwanie_indeksow_asortyment_", "Usuwanie_kart_z_bazy_FENTEREN_PR", new List<string>(), take("Editv_Asortym_OD_SY_asortymentu_Z", 1)
+                .Concat(take("Editv_Asortym_DO_SY_asortymentu_Z", 6)).Concat(new Action<Form>[] { w => Click((Button)Find(w, "ButtonOK")) }).ToArray());
+
+            Assert.Equal(new[] { "M-A", "M-C", "M-D", "M-E", "M-F", "M-H" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
+        }
+
+        /// <summary>
         /// Słowniki > PKWiU lists the items with their codes; F7 with the code 25.11.2 typed stands on T-2 (T NAKRETKA), then
         /// 25.11.1 on T-1 (T SRUBA): the search goes on from the item after the cursor, round to the first.
         /// </summary>

@@ -75,19 +75,35 @@ namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR
             return new Fenteren(parentControl);
         }
 
+        /// <summary>
+        /// A bound's code, and its price marker where it holds one: taken from the items' list (F5) the field reads the code,
+        /// "/" and the marker ("M-B/00"); a code typed alone takes every marker of it.
+        /// </summary>
+        private static string Code(string bound, ref decimal wyrCen)
+        {
+            int slash = bound.LastIndexOf('/');
+            if (slash < 0)
+                return bound;
+            wyrCen = Language.Val(bound.Substring(slash + 1));
+            return Strings.STrim(bound.Substring(0, slash));
+        }
+
         private void InitDatabase()
         {
-            string od = Strings.STrim(parent.v_Asortym_OD.SY_asortymentu_Z);
-            string @do = Strings.STrim(parent.v_Asortym_DO.SY_asortymentu_Z);
+            decimal odWyrCen = 0, doWyrCen = 99;
+            string od = Code(Strings.STrim(parent.v_Asortym_OD.SY_asortymentu_Z), ref odWyrCen);
+            string @do = Code(Strings.STrim(parent.v_Asortym_DO.SY_asortymentu_Z), ref doWyrCen);
             tableFenteren.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA,[HS/CN],Min,Max,SWW,Operator,DzOtw,Rabat,ProcOdch,Norma,Gatunek,Bylaoper,KRST,DSP,Num1,Num2,Num3,Opis1");
             tableFenteren.CreateTable();
-            tableFenteren.SetWhereFilter("(FenviVo >= @FenviVoMin)" + (Strings.StrEquals(@do, "*") ? "" : " AND (FenviVo <= @FenviVoMax)"));
+            tableFenteren.SetWhereFilter("((FenviVo > @FenviVoMin) OR (FenviVo = @FenviVoMin AND WyrCen >= @WyrCenMin))" + (Strings.StrEquals(@do, "*") ? "" : " AND ((FenviVo < @FenviVoMax) OR (FenviVo = @FenviVoMax AND WyrCen <= @WyrCenMax))"));
             tableFenteren.SetOrder(tableFenteren.GetKey(1, true));
             DataSourcetableFenteren = tableFenteren.GetSource();
             if (DataSourcetableFenteren != null)
             {
                 DataSourcetableFenteren.AddQuery("FenviVoMin", tableFenteren.PrepareFenviVo(Strings.StrEquals(od, "*") ? "" : od));
                 DataSourcetableFenteren.AddQuery("FenviVoMax", tableFenteren.PrepareFenviVo(@do));
+                DataSourcetableFenteren.AddQuery("WyrCenMin", tableFenteren.PrepareWyrCen(odWyrCen));
+                DataSourcetableFenteren.AddQuery("WyrCenMax", tableFenteren.PrepareWyrCen(doWyrCen));
                 DataSourcetableFenteren.InitSource();
             }
         }
