@@ -1,7 +1,8 @@
 // Written from its callers: the card lists of the SydaTia library that Kartoteka_magazynowa_F5_NEW
-// (stock cards, FENRARIX) and Kartoteka_magazynWYP_F5_NEW (equipment cards, KAWYP) open in C# mode.
+// (stock cards, FENRARIX), Kartoteka_magazynWYP_F5_NEW (equipment cards, KAWYP) and
+// Kartoteka_asortymentowa_F5_NEW (the items, FENTEREN) open in C# mode.
 // The list shows the cards of the plant and warehouse (or stock and modification accounts) asked for,
-// on the item asked for, and answers with the key that closed it and the card it stood on.
+// or the items, on the item asked for, and answers with the key that closed it and the card it stood on.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -41,19 +42,32 @@ namespace SydaTia
             cards.Add("SyMOd", long.Parse(part[4].Trim()));
             return KartotekaList.Choose("Kartoteka wyposażenia", cards, part[6]);
         }
+
+        /// <summary>
+        /// "EMAT|EMATSQL|T|item": the items of FENTEREN (T: they may be added and changed, N: not),
+        /// answered as KAMAEMATHelp answers, or "ZP" for a request for a new item.
+        /// </summary>
+        public static string FENTERENHelp(string parameters)
+        {
+            string[] part = parameters.Split('|');
+            new TableFenteren().CreateTable();
+            DataEngine items = new DataEngine(part[1], "SELECT FenviVo, WyrCen, SyGrup, NaMat, CenaEw FROM [fenteren] ORDER BY FenviVo, WyrCen");
+            return KartotekaList.Choose("Kartoteka asortymentowa", items, part[3], part[2] == "T" ? "F4F5F6ZP" : "F6ZP");
+        }
     }
 
-    /// <summary>The list window of KAMAEMATHelp and KAMAWYPHelp.</summary>
+    /// <summary>The list window of KAMAEMATHelp, KAMAWYPHelp and FENTERENHelp; keys: the closing codes it offers beside OK and Esc.</summary>
     public class KartotekaList : Form
     {
         public DataGridView Cards = new DataGridView();
         private string answer = "";
         private int start = -1;
+        private readonly string keys;
 
-        public static string Choose(string title, DataEngine cards, string item)
+        public static string Choose(string title, DataEngine cards, string item, string keys = "F4F5F6")
         {
             cards.InitSource();
-            using (KartotekaList list = new KartotekaList(title))
+            using (KartotekaList list = new KartotekaList(title, keys))
             {
                 for (int row = 0; cards.HasRow(row); row++)
                 {
@@ -67,8 +81,9 @@ namespace SydaTia
             }
         }
 
-        private KartotekaList(string title)
+        private KartotekaList(string title, string keys)
         {
+            this.keys = "OK" + keys;
             Text = title;
             ClientSize = new System.Drawing.Size(640, 400);
             StartPosition = FormStartPosition.CenterScreen;
@@ -89,6 +104,7 @@ namespace SydaTia
             buttons.Controls.Add(KeyButton("F4 Nowa", "F4"));
             buttons.Controls.Add(KeyButton("F5 Popraw", "F5"));
             buttons.Controls.Add(KeyButton("F6 Drukuj", "F6"));
+            if (keys.Contains("ZP")) buttons.Controls.Add(KeyButton("Wniosek", "ZP"));
             buttons.Controls.Add(KeyButton("&Anuluj", ""));
             Controls.Add(Cards);
             Controls.Add(buttons);
@@ -104,7 +120,7 @@ namespace SydaTia
 
         private Button KeyButton(string text, string key)
         {
-            Button button = new Button { Text = text, AutoSize = true };
+            Button button = new Button { Text = text, AutoSize = true, Enabled = key == "" || keys.Contains(key) };
             button.Click += delegate { Answer(key); };
             return button;
         }
@@ -124,15 +140,18 @@ namespace SydaTia
 
         /// <summary>
         /// The key and the card the list stands on: OK and F5 need a card (none: nothing happens),
-        /// F4 and F6 answer with the current card or a blank one, Esc with nothing.
+        /// F4, F6 and ZP answer with the current card or a blank one, Esc with nothing (Esc is then the last key, which
+        /// callers that keep their item on Esc test); a key the list does not offer does nothing.
         /// </summary>
         private void Answer(string key)
         {
             DataGridViewRow card = Cards.CurrentRow;
-            if (card == null && (key == "OK" || key == "F5")) return;
+            if (card == null && (key == "OK" || key == "F5") || key != "" && !keys.Contains(key)) return;
             if (key != "")
                 answer = key + (card == null ? "".PadRight(63)
                     : Fit(card.Cells[0].Value, 20) + Convert.ToInt32(card.Cells[1].Value).ToString().PadLeft(2) + Fit(card.Cells[2].Value, 6) + Fit(card.Cells[3].Value, 35));
+            else
+                KMPRuntime.Lang.Keyboard.SetLastKey(KMPRuntime.Lang.EventDefs.KeyEsc);
             Close();
         }
 

@@ -125,6 +125,27 @@ namespace EMat.Tests.Menu
             Assert.Contains("INDEKS I-1", printed);
         }
 
+        /// <summary>Usuwanie indeksów asortyment.: F5 on the item B-2 typed opens the items' list on B-2; Down and Return put B-3 into the field.</summary>
+        [Fact]
+        public void UsuwanieIndeksowAsortymentTakesTheItemFromTheItemsList()
+        {
+            SignIn("EM: Usuwanie w FENTEREN");
+            WorkingMonth(2026, 3);
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            foreach (string code in new[] { "B-1", "B-2", "B-3" })
+                Row("EMATSQL", "fenteren", "FenviVo", code, "NaMat", "INDEKS " + code);
+            string stood = null, taken = null;
+            var back = In<EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG>(w => { taken = w.Editve_FenviVo_od_SY_asortymentu_Z.Text; Key(w, System.Windows.Forms.Keys.Escape); });
+
+            Run("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_indeksow_asortyment_",
+                In<EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG>(w => { Type(w.Editve_FenviVo_od_SY_asortymentu_Z, "B-2"); Key(w, System.Windows.Forms.Keys.F5); }),
+                In<SydaTia.KartotekaList>(list => { stood = (string)list.Cards.CurrentRow.Cells[0].Value; Key(list, System.Windows.Forms.Keys.Down); Key(list, System.Windows.Forms.Keys.Enter); }),
+                () => MenuJob.Window<SydaTia.KartotekaList>() == null && back());
+
+            Assert.Equal("B-2", stood);
+            Assert.Equal("B-3", taken.Trim());
+        }
+
         /// <summary>
         /// Usuwanie kartotek wyposażenia (here and in Obsługa zbiorów > Porządkowanie zbiorów): after the yes, the equipment
         /// cards of no stock and no movement are deleted and listed.

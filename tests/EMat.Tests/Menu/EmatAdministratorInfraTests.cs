@@ -384,11 +384,13 @@ namespace EMat.Tests.Menu
             item.Insert();
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uzgodnienia") + "/";
             var seen = new List<string>();
+            string month = null;
             using (Settings("[MAGIC_LOGICAL_NAMES]", "EmDir=*" + folder))
                 Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Uzgodnienia_FENRARIX_FENTEREN_PROG", () =>
                 {
                     var window = MenuJob.Window<EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG>();
-                    Steps(window, () => Type(window.Editve_Syzak_SY_zakladu_Z, "1"), () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Click(window.ButtonOK));
+                    Steps(window, () => Type(window.Editve_Miesiac_Miesiac, "2"), () => Type(window.Editve_Syzak_SY_zakladu_Z, "1"), () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"),
+                        () => { month = window.Editve_nazwa_mies__Nazwa_miesiaca.Text; Click(window.ButtonOK); });
                     Dump(); Decide(seen, true);
                     Read(seen);
                     return false;
@@ -399,6 +401,7 @@ namespace EMat.Tests.Menu
             Assert.Contains("12000", cards);
             Assert.DoesNotContain("KLUCZ-1", cards);
             Assert.Contains("RURA", System.IO.File.ReadAllText(folder + "uzgodn/fenteren.Txt"));
+            Assert.Equal("Luty", month.Trim());
         }
 
         [Fact]

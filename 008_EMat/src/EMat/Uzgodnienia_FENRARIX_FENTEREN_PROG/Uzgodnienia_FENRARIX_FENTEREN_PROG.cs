@@ -121,7 +121,7 @@ namespace EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG {
             reflect.Register("v-bylo ok", null, typeof(bool), delegate { return v_bylo_ok; }, delegate(object val) { v_bylo_ok = (bool)val; }, delegate(object val) { field_v_bylo_ok = (bool)val; }, delegate { return false; });
         }
 
-        /// <summary>The settings' month and its name are offered.</summary>
+        /// <summary>The settings' month and its name are offered; the name follows the month typed.</summary>
         private void TaskInitialize() {
             executionControl.BindControls = false;
             tableParEmatLink0.SetFields("Rok,Miesiac");
@@ -266,6 +266,9 @@ namespace EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG {
             Editve_Miesiac_Miesiac.Size = new Size(30, 20);
             Editve_Miesiac_Miesiac.Maximum = 12;
             Editve_Miesiac_Miesiac.TabIndex = 0;
+            Editve_Miesiac_Miesiac.Validated += delegate {
+                if (executionControl.BindControls && Editve_Miesiac_Miesiac.IsUserModified) { ve_Miesiac.Miesiac = (int)Editve_Miesiac_Miesiac.Value; MonthName(); Editve_nazwa_mies__Nazwa_miesiaca.SetTextIfDifferent(ve_nazwa_mies_.Nazwa_miesiaca); }
+            };
             Editve_nazwa_mies__Nazwa_miesiaca.Location = new Point(190, 16);
             Editve_nazwa_mies__Nazwa_miesiaca.Size = new Size(110, 20);
             Editve_nazwa_mies__Nazwa_miesiaca.ReadOnly = true;
