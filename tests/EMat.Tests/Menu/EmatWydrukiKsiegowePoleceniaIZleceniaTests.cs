@@ -262,6 +262,29 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"ZL-7\s+REMONT HALI\s+0000000 000/0000/0000000\s+100,00\s+171,00\s+71,00\s+60,00", printed);
         }
 
+        /// <summary>
+        /// Syntet. zestawienie zleceń under the new chart, plain and "Wg. grup zleceń", for March: order G-Z1's cost card (100,00 at
+        /// the year's start, 11,00 in February, 40,00 in March, 500,00 in April) prints the opening, the year to March, the year's
+        /// months and March, as the older chart does.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SyntetZestawienieZlecenOnTheNewChartPrintsEachMonthsCost(bool byGroups)
+        {
+            OnePlant(3);
+            NewChartOfAccounts(true);
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 7, "SyZlec", "G-Z1", "NaZlec", "REMONT DACHU", "Grupa_zleceń", "G1");
+            Row("EMATSQL", "zlecmpk", "SyZak", 7, "SyZlec", "G-Z1", "KosztBO", 100m, "Koszt02", 11m, "Koszt03", 40m, "Koszt04", 500m);
+
+            string printed = PrintOf<EMat.Syntet_zestaw_zlecen_NTPK.Syntet_zestaw_zlecen_NTPK>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Syntet_zestawienie_zlecen",
+                w => Tick(w, "CheckBoxve_Czy_wg_grup_zlec_Tak_Nie_P", byGroups));
+
+            Assert.Matches(@"G-Z1\s+REMONT DACHU\s+.*\s100,00\s+151,00\s+51,00\s+40,00", printed);
+        }
+
         [Fact]
         public void KartotekaZlecenOpensOnTheOnePlantWithItsNameAndTheWholeRanges()
         {

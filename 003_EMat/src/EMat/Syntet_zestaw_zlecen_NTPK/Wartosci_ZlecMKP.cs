@@ -142,7 +142,7 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
         }
         
         /// <summary>
-        /// Adds one monthly cell, at FieldNum(71) offset by v_i, to the totals, then moves v_i to
+        /// Adds one monthly cell, at FieldNum(70) (Koszt01) offset by v_i, to the totals, then moves v_i to
         /// the next cell. Cell v_i holds month v_i + 1.
         /// </summary>
         private void RowInitialize()
@@ -151,19 +151,19 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
             if (parent.parent.parent.ve_Rok_od.Rok > parent.parent.parent.tableParEmatLink79.Rok.Rok)
             {
                 // 1898 COMPUTE
-                parent.v_pom_Koszt_BO.wartosc = parent.v_pom_Koszt_BO.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(71) + v_i);
+                parent.v_pom_Koszt_BO.wartosc = parent.v_pom_Koszt_BO.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(70) + v_i);
             }
             // 1900 IF
             if (parent.parent.parent.ve_Rok_od.Rok == parent.parent.parent.tableParEmatLink79.Rok.Rok)
             {
                 // 1901 COMPUTE
-                parent.v_pom_Koszt_OPR.wartosc = parent.v_pom_Koszt_OPR.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(71) + v_i);
+                parent.v_pom_Koszt_OPR.wartosc = parent.v_pom_Koszt_OPR.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(70) + v_i);
             }
             // 1902 IF
             if (parent.parent.parent.ve_Rok_od.Rok == parent.parent.parent.tableParEmatLink79.Rok.Rok && v_i + 1 >= parent.parent.parent.ve_Mc_od.Miesiac && v_i + 1 <= parent.parent.parent.ve_Mc_do.Miesiac)
             {
                 // 1903 COMPUTE
-                parent.v_pom_Koszt_BIEZ.wartosc = parent.v_pom_Koszt_BIEZ.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(71) + v_i);
+                parent.v_pom_Koszt_BIEZ.wartosc = parent.v_pom_Koszt_BIEZ.wartosc + reflect.FieldGetCurr<decimal>(reflect.FieldNum(70) + v_i);
             }
             // 1904 ADD
             v_i = v_i + 1;

@@ -113,8 +113,8 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
 		}
 	
 		/// <summary>
-		/// Each pass handles slot v_i, then moves to the next one. The slot is field number 71 plus
-		/// v_i, so v_i = 0 reads field 71 and v_i = 3 reads field 74.
+		/// Each pass handles slot v_i, then moves to the next one. The slot is field number 70 (Koszt01) plus
+		/// v_i, so v_i = 0 reads field 70 and v_i = 3 reads field 73.
 		/// </summary>
 		private void RowInitialize()
 		{
@@ -123,17 +123,17 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
 			{
 				// A starting year later than the current parameter year moves every processed
 				// month into the opening total.
-				parent.v_pom_Koszt_BO.wartosc = parent.v_pom_Koszt_BO.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 71 ) + v_i );
+				parent.v_pom_Koszt_BO.wartosc = parent.v_pom_Koszt_BO.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 70 ) + v_i );
 			}
 			// --- IF (parent.parent.parent.VE_Rok_OD.Rok  =  parent.parent.parent.TablePAR_EMAT.Rok.Rok)   PROC   V_POM_Koszt_OPR <- V_POM_Koszt_OPR + PAKietZMiesiace.Ilosc_r[0-70] + SAY_rok ---
 			if( ( parent.parent.parent.ve_Rok_od.Rok == parent.parent.parent.tableParEmatLink79.Rok.Rok ) )
 			{
-				parent.v_pom_Koszt_OPR.wartosc = parent.v_pom_Koszt_OPR.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 71 ) + v_i );
+				parent.v_pom_Koszt_OPR.wartosc = parent.v_pom_Koszt_OPR.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 70 ) + v_i );
 			}
 			// --- IF (parent.parent.parent.VE_Rok_OD.Rok  =  parent.parent.parent.TablePAR_EMAT.Rok.Rok)   AND   AIND_i + 1  >=  parent.parent.parent.VE_Mc_OD.Miesiac   AND   AIND_i + 1  <=  parent.parent.parent.VE_Mc_DO.Miesiac   PROC   V_pom_Koszt_BIEZ <- V_pom_Koszt_BIEZ + PAKietZMiesiace.Ilosc_r[0-70] + SAY_rok ---
 			if( ( parent.parent.parent.ve_Rok_od.Rok == parent.parent.parent.tableParEmatLink79.Rok.Rok ) && ( v_i + 1 >= parent.parent.parent.ve_Mc_od.Miesiac ) && ( v_i + 1 <= parent.parent.parent.ve_Mc_do.Miesiac ) )
 			{
-				parent.v_pom_Koszt_BIEZ.wartosc = parent.v_pom_Koszt_BIEZ.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 71 ) + v_i );
+				parent.v_pom_Koszt_BIEZ.wartosc = parent.v_pom_Koszt_BIEZ.wartosc + reflect.FieldGetCurr<Decimal>( reflect.FieldNum( 70 ) + v_i );
 			}
 			// --- LET i = i + 1 (MAIN) (Integer) ---
 			v_i = v_i + 1;
