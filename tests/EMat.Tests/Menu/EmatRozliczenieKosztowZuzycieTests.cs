@@ -117,6 +117,69 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Zużycie materiałów, Syntetycznie with Zbiorówka and Sumowanie ilości, Zaksięgowane, by Grupa asortymentu, groups G1 to G1
+        /// (F8): plant 1's posted March issue (RW) of 2 QQA00001 (group G1) for 26,00 prints the item's first segment, the group's total and
+        /// Ogółem.
+        /// </summary>
+        [Fact]
+        public void ZuzycieMaterialowSyntetycznieByGroupPrintsTheGroupTotalAndTheWholeTotal()
+        {
+            WorkingMonth(2026, 3);
+            Sql("EMATSQL", "UPDATE paremat SET Dl1Czl = 3, DFenviVo = 8");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD 1");
+            Row("EMATSQL", "sgrup", "SyGrup", "G1", "NaGrup", "GRUPA G1");
+            Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+            Row("EMATSQL", "fenteren", "FenviVo", "QQA00001", "SyGrup", "G1", "NaMat", "SRUBA");
+            Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "RW", "NrDok", 1, "Partner", 1, "PrzeTran", 1);
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "RW", "NrDok", 1, "FenviVo", "QQA00001", "Ilo", 2m,
+                "WarEw", 26m, "CenaEw", 13m, "PrzeTran", 1);
+
+            EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6 window = null;
+            EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC panel = null;
+            Func<string, string, Action> choose = (radio, text) => () => Later(window, () =>
+            {
+                var b = window.Controls.Find(radio, true).Single().Controls.OfType<RadioButton>().First(r => r.Text.StartsWith(text));
+                b.Focus();
+                b.PerformClick();
+            });
+            int step = 0;
+            Action[] steps =
+            {
+                choose("RadioPanelve_SyntAnal", "Syntetycznie"),
+                () => Tick(window, "CheckBoxve_Zbiorowka", true),
+                () => Tick(window, "CheckBoxve_Sumuj_ilosci", true),
+                choose("RadioPanelve_Dokumenty", "Zaksięgowane"),
+                choose("RadioPanelve_Klucz", "Grupa"),
+                () => Key(window, Keys.F8),
+                () => Type(window, panel.EditPAR_Grupa_As_Od_SY_GR_asortymentu_Z, "G1"),
+                () => Type(window, panel.EditPAR_Grupa_As_Do_SY_GR_asortymentu_Z, "G1"),
+                () => Type(window, panel.EditPAR_Asort_Do, "ZZZZZZZZ"),
+                () => Later(window, () => { window.Activate(); window.ButtonOK.Focus(); }),
+                () => Click(window.ButtonOK),
+            };
+            var seen = new List<string>();
+            string report = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Zuzycie_materialow", () =>
+            {
+                window = MenuJob.Window<EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6>();
+                panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (step != 6 || panel != null))
+                    steps[step++]();
+                return false;
+            }, seen);
+
+            Assert.Empty(seen);
+            Assert.Matches(@"QQA +G1 +2,000 +26,00", report);
+            Assert.Matches(@"R a z e m +grupa +G1 +GRUPA G1 +2,000 +26,00", report);
+            Assert.Matches(@"O g ó ł e m +w y d r u k +2,000 +26,00", report);
+        }
+
+        /// <summary>
         /// Dziennik dotyczący zużycia under each of its keys (by item, order, journal number, cost centre): plants 1 and 3;
         /// two documents of plant 1, order ZL-ZUZ, in March 2026, RW 7 (consumption) with three lines (2,00, 3,00 and 4,00)
         /// and PZ 7 (no consumption), and plant 3's RW 7 with a line of 50,00; the operator types plant 1, chooses all

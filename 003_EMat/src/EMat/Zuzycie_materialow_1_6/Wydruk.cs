@@ -1278,7 +1278,7 @@ namespace EMat.Zuzycie_materialow_1_6
 				if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "A"))
 					IOWydruk.Append(typeof(Report_Wydruk_Razem_gruparoas), new object[] { "grupa", Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
 				if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "S"))
-					IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_SYNT_1), new object[] { Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
+					IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_SYNT_1), new object[] { "grupa", Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
 				parent.parent.vs_Nr_linii = ((int) parent.parent.vs_Nr_linii + (int) 1);
 				vs_pocz_str = false;
 				// A new group restarts the first-segment count and the item count.
