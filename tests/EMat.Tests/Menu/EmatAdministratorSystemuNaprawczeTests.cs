@@ -162,17 +162,22 @@ namespace EMat.Tests.Menu
             type.SyDok.SY_dokumentu_Z = "RW";
             type.Rozch.Plus_minus_P = "+";
             type.Insert();
-            // opening 10 for 100, March receipts 10 for 140, February issues 2 for 20: 18 for 220 at the start of March
+            // opening 10 for 100, March receipts 10 for 140, February issues 2 for 20: 18 for 220 at the start of March; the
+            // card's balance holds them and the posted March issues 6 for 60: 12 for 160
             var card = new TableFenrarix();
             card.SyZak.SY_zakladu_Z = 1;
             card.SyMag.SY_magazynu_Z = 2;
             card.FenviVo.SY_asortymentu_Z = "A-1";
-            card.IBZOO.ilosc = 10m;
-            card.WBZOO.wartosc = 100m;
+            card.IBORR.ilosc = 10m;
+            card.WBORR.wartosc = 100m;
+            card.IBZOO.ilosc = 12m;
+            card.WBZOO.wartosc = 160m;
             card.IRoz02.ilosc = 2m;
             card.WRoz02.wartosc = 20m;
             card.IPrz03.ilosc = 10m;
             card.WPrz03.wartosc = 140m;
+            card.IRoz03.ilosc = 6m;
+            card.WRoz03.wartosc = 60m;
             card.Insert();
             int lp = 0;
             foreach (var day in new[] { new DateTime(2026, 3, 5), new DateTime(2026, 3, 20) })

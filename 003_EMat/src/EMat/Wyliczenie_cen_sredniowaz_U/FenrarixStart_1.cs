@@ -44,7 +44,7 @@ namespace EMat.Wyliczenie_cen_sredniowaz_U {
 		}
 
 		private void InitDatabase() {
-			tableFenrarixLink1.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBZOO,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12");
+			tableFenrarixLink1.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBORR,WBORR,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12");
 			tableFenrarixLink1.CreateTable();
 			tableFenrarixLink1.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableFenrarixLink1.SetOrder(tableFenrarixLink1.GetKey(1, true));
@@ -64,8 +64,8 @@ namespace EMat.Wyliczenie_cen_sredniowaz_U {
 			}
 			DataRowView row = DataSource1tableFenrarix.ReadRow(0);
 			tableFenrarixLink1.ReadIdentity(row);
-			tableFenrarixLink1.ReadIBZOO(row);
-			tableFenrarixLink1.ReadWBZOO(row);
+			tableFenrarixLink1.ReadIBORR(row);
+			tableFenrarixLink1.ReadWBORR(row);
 			tableFenrarixLink1.ReadIPrz01(row); tableFenrarixLink1.ReadIPrz02(row); tableFenrarixLink1.ReadIPrz03(row); tableFenrarixLink1.ReadIPrz04(row);
 			tableFenrarixLink1.ReadIPrz05(row); tableFenrarixLink1.ReadIPrz06(row); tableFenrarixLink1.ReadIPrz07(row); tableFenrarixLink1.ReadIPrz08(row);
 			tableFenrarixLink1.ReadIPrz09(row); tableFenrarixLink1.ReadIPrz10(row); tableFenrarixLink1.ReadIPrz11(row); tableFenrarixLink1.ReadIPrz12(row);
@@ -88,8 +88,8 @@ namespace EMat.Wyliczenie_cen_sredniowaz_U {
 			decimal[] wPrz = { f.WPrz01.wartosc, f.WPrz02.wartosc, f.WPrz03.wartosc, f.WPrz04.wartosc, f.WPrz05.wartosc, f.WPrz06.wartosc, f.WPrz07.wartosc, f.WPrz08.wartosc, f.WPrz09.wartosc, f.WPrz10.wartosc, f.WPrz11.wartosc, f.WPrz12.wartosc };
 			decimal[] wRoz = { f.WRoz01.wartosc, f.WRoz02.wartosc, f.WRoz03.wartosc, f.WRoz04.wartosc, f.WRoz05.wartosc, f.WRoz06.wartosc, f.WRoz07.wartosc, f.WRoz08.wartosc, f.WRoz09.wartosc, f.WRoz10.wartosc, f.WRoz11.wartosc, f.WRoz12.wartosc };
 			int mc = parent.parent.parent.v_MC.Miesiac;
-			decimal ilosc = f.IBZOO.ilosc;
-			decimal wartosc = f.WBZOO.wartosc;
+			decimal ilosc = f.IBORR.ilosc;
+			decimal wartosc = f.WBORR.wartosc;
 			for( int m = 1; m<=mc&&m<=12; m++ ) {
 				ilosc = ilosc+iPrz[m-1];
 				wartosc = wartosc+wPrz[m-1];
