@@ -239,7 +239,7 @@ namespace KMPRuntime.Flow
         private int reached;
 
         /// <summary>The control that the window gives the cursor when it opens: its active control, else the first in tab order that can take it.</summary>
-        private static Control FirstField(Control form)
+        internal static Control FirstField(Control form)
         {
             ContainerControl window = form as ContainerControl;
             if (window != null && window.ActiveControl != null)

@@ -1,6 +1,7 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 
@@ -64,7 +65,8 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Keeps the task on the record it is at, whose writing the data engine refused: the record is to be written again
         /// (FinalizeRecord cleared), its grid goes back to its row from the one the move had gone to, and the record's fields
-        /// keep what the operator typed (marked changed) over the row drawn again.
+        /// keep what the operator typed (marked changed) over the row drawn again, which shows them (the task's BindControls,
+        /// as their update events call it) with the cursor on the row's first field, its key.
         /// </summary>
         internal static void KeepRecord(ExecutionControl task)
         {
@@ -78,15 +80,29 @@ namespace KMPRuntime.Flow
             object[] typed = new object[fields == null ? 0 : fields.Count];
             for (int i = 0; i < typed.Length; i++)
                 typed[i] = fields[i].Get();
+            Control key = null;
             for (int p = 0; p < handler.filter.IndexSize(); p++)
                 if (handler.filter.Index(p) == task.CurrentDataRow)
                 {
                     handler.scroll.Value = p;
                     handler.Show(p);
                     handler.setupRows();
+                    key = handler.Field(p);
                 }
             for (int i = 0; i < typed.Length; i++)
                 fields[i].Set(typed[i]);
+            System.Reflection.MethodInfo bind = task.Owner.GetType().GetMethod("BindControls", new[] { typeof(object), typeof(EventArgs) });
+            if (bind != null)
+                bind.Invoke(task.Owner, new object[] { null, EventArgs.Empty });
+            if (key != null)
+                KMPRuntime.Lang.Runtime.Focus(key);
+        }
+
+        /// <summary>The first field of the row control that shows the position (the rows stand in the scroll bar's panel, top down).</summary>
+        private Control Field(int position)
+        {
+            Control row = scroll.Parent.Controls.Cast<Control>().Where(c => c != scroll).OrderBy(c => c.Top).ElementAtOrDefault(position - dataScrollPosition);
+            return row == null ? null : row.Controls.Cast<Control>().Where(c => c.TabStop && c.Enabled).OrderBy(c => c.TabIndex).FirstOrDefault();
         }
 
         /// <summary>
@@ -126,7 +142,15 @@ namespace KMPRuntime.Flow
             Show(position);
             for (int r = 0; initializeRow != null && r < rowsCount; r++)
                 initializeRow(r, filter.Index(dataScrollPosition + r));
-            return setupRows();
+            bool loaded = setupRows();
+            // A window that opens (no field has the cursor yet) on a row in another slot than the first, with its first field in the
+            // table, takes the cursor on that row's first field, not the first row's (a button that puts the cursor back on its
+            // field would act on the first row).
+            ContainerControl form = scroll.FindForm();
+            Control first = form == null || form.ActiveControl != null ? null : ExecutionControl.FirstField(form);
+            if (first != null && (first.Contains(scroll) || scroll.Parent.Contains(first)) && position != dataScrollPosition && Field(position) != null)
+                form.ActiveControl = Field(position);
+            return loaded;
         }
 
         /// <summary>Stops a search for the Locate row that is still under way (the user moved first).</summary>

@@ -115,6 +115,40 @@ namespace EMat.Tests.Menu
             Assert.Equal("C", component);
         }
 
+        /// <summary>After F7 Szukaj finds K3, the "F8/Tab Zmiana okna" button clicked opens K3's components, not the first kit's.</summary>
+        [Fact]
+        public void DefiniowanieKompletowZmianaOknaButtonOpensTheComponentsOfTheKitThatSzukajFound()
+        {
+            new TableParametry().CreateTable();
+            Empty("EMATSQL", "emkpl", () => new TableEMKpl().CreateTable());
+            Empty("EMATSQL", "emskpl", () => new TableEMSKpl().CreateTable());
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            foreach (var kit in new[] { "OK0", "OK1", "OK2", "OK3" })
+            {
+                Row("EMATSQL", "emkpl", "SyKpl", kit, "NaKpl", "KOMPLET " + kit);
+                Row("EMATSQL", "emskpl", "SyKpl", kit, "SyPelmevel", "C-" + kit, "IloPelmevel", 1m);
+            }
+            string component = null;
+
+            Run("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Definiowanie_kompletow",
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.F7)),
+                In<EMat.Def_kompletow_SL_PRF5.Szukaj>(search =>
+                {
+                    Type(search.Editv_Symbol_SY_asortymentu_Z, "OK3");
+                    Click(search.ButtonOK);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Click(list.ButtonF8Tab_Zmiana_okna)),
+                In<EMat.Def_kompletow_SL_PRF5.Brows>(components =>
+                {
+                    component = components.tableEMSKpl.SyPelmevel.SY_asortymentu_Z.Trim();
+                    Key(components, Keys.Escape);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal("C-OK3", component);
+        }
+
         [Theory]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Komplety_wydruk_PRPROC")]
