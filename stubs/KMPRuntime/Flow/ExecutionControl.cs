@@ -187,7 +187,8 @@ namespace KMPRuntime.Flow
         /// control left the flow starts before the first stop; with none entered either (a window that opens) it runs up to
         /// the control that the window gives the cursor first, unless that is the record's start, whose own leaving runs it.
         /// A button of a choice panel stands at its panel's stop. A window that is closing moves the cursor nowhere: the
-        /// checks of its fields, which Mono validates on the way out, do not run.
+        /// checks of its fields, which Mono validates on the way out, do not run. A row's field left for the park control after
+        /// the record runs the flow up to it.
         /// </summary>
         public void ExecuteFlow(Control form, object sender, Control to)
         {
@@ -204,6 +205,12 @@ namespace KMPRuntime.Flow
                 if (to is KMPRuntime.UI.CursorParkControl)
                     return;
             }
+            // a table row's last field left for the record's end: the row names no control entered (or still that field)
+            Control entered = from != null && (to == null || ReferenceEquals(from, to)) ? form : null;
+            while (entered is ContainerControl && ((ContainerControl)entered).ActiveControl != null)
+                entered = ((ContainerControl)entered).ActiveControl;
+            if (entered is KMPRuntime.UI.CursorParkControl && Stop(entered) > Stop(from))
+                to = entered;
             // back from the control that a refused move entered to the field refused: the cursor never left that field
             int start = from == null ? -1 : ReferenceEquals(from, entering) && to != null && Stop(to) == reached ? reached : Stop(from);
             int end = to == null ? start : Stop(to);

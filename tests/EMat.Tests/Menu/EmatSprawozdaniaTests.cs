@@ -62,6 +62,69 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM sg01");
         }
 
+        /// <summary>
+        /// Opisy G-01: the new row refused for its number 2 shows what was typed, with the cursor on its number; renumbered 3,
+        /// Down writes it.
+        /// </summary>
+        [Fact]
+        public void OpisyG01ShowsTheRefusedRowAsTypedWithTheCursorOnItsNumber()
+        {
+            Empty("EMATSQL", "sg01", () => new TableOpis_G01().CreateTable());
+            foreach (var n in new[] { 1, 2, 5 })
+                Row("EMATSQL", "sg01", "NR_wiersza", n, "SWW", "U-SWW" + n, "NZ_wiersza", "U WIERSZ " + n);
+            Func<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG> list = MenuJob.Window<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG>;
+            Func<string, Control> first = name => list().Controls.Find(name, true).OrderBy(c => c.Parent.Top).First();
+            const string number = "EdittableOpis_G01_NR_wiersza_Il_poz_raport";
+            string shown = null;
+            bool onNumber = false;
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(Entry + "Opisy_G_01", Steps(
+                    () => list() != null && Ready(list()) && Send(list(), Keys.Control | Keys.C),
+                    () => Type(list(), first(number), "2"),
+                    () => Type(list(), first("EdittableOpis_G01_SWW_SWW"), "U-SWW3"),
+                    () => Type(list(), first("EdittableOpis_G01_NZ_wiersza_Komentarz"), "U WIERSZ TRZECI"),
+                    () => Send(list(), Keys.Down),
+                    () => Messages.Count > 0,
+                    () => { shown = Shown(list()); onNumber = first(number).Focused; return Type(list(), first(number), "3"); },
+                    () => Send(list(), Keys.Down),
+                    () => Rows("EMATSQL", "SELECT 1 FROM sg01").Count == 4 && Send(list(), Keys.Escape),
+                    () => false)), At);
+
+            Assert.Contains("2 | U-SWW3 | U WIERSZ TRZECI", shown);
+            Assert.True(onNumber);
+            Assert.Equal("U WIERSZ TRZECI", Rows("EMATSQL", "SELECT NZ_wiersza FROM sg01 WHERE NR_wiersza = 3").Single()[0]);
+            Sql("EMATSQL", "DELETE FROM sg01");
+        }
+
+        /// <summary>
+        /// PKWiU dla G-01 on an empty g01: the row it opens is written on Down, Ctrl+C opens the next, written on Tab past its
+        /// last field, each whole.
+        /// </summary>
+        [Fact]
+        public void PkwiuDlaG01OnAnEmptyTableWritesEachRowLeft()
+        {
+            Empty("EMATSQL", "g01", () => new TableSWW_G01().CreateTable());
+            Func<EMat.SWW_dla_G_01_PROG.SWW_dla_G_01_PROG> list = MenuJob.Window<EMat.SWW_dla_G_01_PROG.SWW_dla_G_01_PROG>;
+            Func<string, Control> first = name => list().Controls.Find(name, true).OrderBy(c => c.Parent.Top).First();
+            const string number = "EdittableSWW_G01_NR_wiersz_Il_poz_raport", code = "EdittableSWW_G01_SWW_SWW";
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(Entry + "PKWiU_dla_G_01", Steps(
+                    () => list() != null && Ready(list()) && Type(list(), first(number), "20"),
+                    () => Type(list(), first(code), "N-28.15"),
+                    () => Send(list(), Keys.Down),
+                    () => Rows("EMATSQL", "SELECT 1 FROM g01").Count == 1 && Send(list(), Keys.Control | Keys.C),
+                    () => Type(list(), first(number), "21"),
+                    () => Type(list(), first(code), "N-29.11"),
+                    () => { TabOut(first(code)); return true; },
+                    () => Rows("EMATSQL", "SELECT 1 FROM g01").Count == 2 && Send(list(), Keys.Escape),
+                    () => false)), At);
+
+            Assert.Equal(new[] { "20|N-28.15", "21|N-29.11" }, Lines("EMATSQL", "SELECT NR_wiersz, SWW FROM g01 ORDER BY NR_wiersz"));
+            Sql("EMATSQL", "DELETE FROM g01");
+        }
+
         [Fact]
         public void PkwiuDlaG01ListTheCodesOfTheRows()
         {
