@@ -79,7 +79,7 @@ namespace EMat.Tests.Menu
             {
                 opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is EMat.App.MainForm)).Select(f => f.GetType().Name));
                 return false;
-            }, 3));
+            }, 10));
 
             Assert.Empty(opened);
             Assert.Empty(Rows(stale.GetDatabase(), "SELECT Nrlini FROM e_rob9_brows"));
