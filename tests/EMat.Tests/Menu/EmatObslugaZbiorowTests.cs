@@ -964,6 +964,45 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Skasować pozycję ?" }, seen);
             Assert.Equal(new[] { "TR1" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Select(r => (string)r[0]));
         }
+
+        /// <summary>
+        /// Rodzaje asort. w magazynach, Grupy asortymentowe, Stanowiska kosztów and Kartoteka dostawców' groups (F4 Dopisz): OK in
+        /// Nowy writes the row, the list comes back with it and takes the next Nowy, whose row it shows too.
+        /// </summary>
+        [Theory]
+        [InlineData("Slowniki_Rodzaje_asort_w_magazynach", "Obsluga_wykazu", "Edycja", "Editve_RoAs_SY_RD_asortymentu_Z", "Editve_Synt_Konto_synt_", "310", "Editve_Subs_Konto_subs_", "9")]
+        [InlineData("Slowniki_Grupy_asortymentowe", "Obsluga_wykazu", "Edycja", "EditV_Symbol_SY_GR_asortymentu_Z", "EditV_Nazwa_nazwa", "T NOWY {0}")]
+        [InlineData("Slowniki_Partnerzy_Stanowiska_kosztow", "Obsluga_wykazu", "Edycja", "EditVE_SyStan_Konto_anal_", "EditVE_NaStan_nazwa", "T NOWY {0}", "EditVE_AdStan_Ulica", "T ULICA")]
+        [InlineData("Kartoteki_Kartoteka_dostawcow", "Grupy_analityk_obs", "ModDop", "Editv_RD_Anal_RD_analityk_P", "Editv_Nazwa_Nazwa_1", "T NOWY {0}", "Editv_Typ_grupy_TP_Grupy_P", "K")]
+        public void SlownikiShowTheirListAgainAfterASaveAndTakeTheNextNowy(string entry, string list, string edit, string key, params string[] fields)
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLRDASM, EMat.Const.AccessRights.EM_SLGRPAS, EMat.Const.AccessRights.EM_SLSTKOS);
+            NewChartOfAccounts(false);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Empty("FKDIR2", "MagicMelletecAnal", () => new ViewMagicMelletecAnal().CreateTable());
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 310");
+            Row("FKDIR", "MagicTPK", "SlSynt", 310, "SlSubs", 9, "SlAnal", 0, "TypKontaTPK", "3", "NzKonta", "T KONTO");
+            foreach (string kind in new[] { "6", "7", "8" })
+                Row("EMATSQL", "sroas", "RoAs", kind, "NaRoAs", "T NOWY " + kind);
+            Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", "6", "Konto1", 310, "Konto2", 9);
+            Row("EMATSQL", "sgrup", "SyGrup", "6", "NaGrup", "T GRUPA 6");
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 6, "NaStan", "T WYDZIAL 6");
+            Row("FKDIR2", "MagicMelletecAnal", "RdAnalityk", "6", "NzGrupy", "T GRUPA 6", "TpGrupy", "K", "KgDl2Ks4J5", " ");
+            List<string> first = null, second = null;
+            Func<string, Func<bool>> nowy = value => () => Window(edit) is Form w && Steps(w, new Action[] { () => Type(Find(w, key), value) }
+                .Concat(Enumerable.Range(0, fields.Length / 2).Select(i => (Action)(() => Type(Find(w, fields[2 * i]), string.Format(fields[2 * i + 1], value)))))
+                .Concat(new Action[] { () => Press(w, "ButtonOK") }).ToArray());
+
+            Run(Entry + entry, In(list, w => Key(w, Keys.F4)), nowy("7"), In(list, w => { first = Texts(w); Key(w, Keys.F4); }), nowy("8"),
+                In(list, w => { second = Texts(w); Key(w, Keys.Escape); }));
+
+            Assert.Contains(first, s => s.Contains("T NOWY 7"));
+            Assert.Contains(second, s => s.Contains("T NOWY 8"));
+        }
     }
 
     /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>

@@ -129,7 +129,11 @@ using LannoDex;
             TaskEdycja = Edycja.Provide(this);
             TaskEdycja.Run(modyfikacja);
             if (parent != null && parent.V_Modyfikacja)
+            {
+                // The list ends with its keys, as the units' list does: the Esc that the form queued after its save is not the operator's.
+                Keyboard.KeyClear();
                 CloseForm();
+            }
             else
                 ViewRefresh();
         }

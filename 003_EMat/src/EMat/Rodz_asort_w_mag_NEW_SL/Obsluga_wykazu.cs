@@ -218,6 +218,8 @@ using LannoDex;
         /// <summary>After the edit form: a save (the program's V_Modyfikacja) ends the list, else the rows are read again.</summary>
         private void AfterChange() {
             if (parent != null && parent.V_Modyfikacja) {
+                // The list ends with its keys, as the units' list does: the Esc that the form queued after its save is not the operator's.
+                Keyboard.KeyClear();
                 CloseForm();
                 return;
             }

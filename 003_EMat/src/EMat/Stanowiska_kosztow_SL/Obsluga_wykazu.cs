@@ -148,7 +148,8 @@ using LannoDex;
             if (TaskEdycja != null) TaskEdycja.Terminate();
             TaskEdycja = Edycja.Provide(this);
             TaskEdycja.Run(modyfikacja);
-            if (parent != null && parent.V_Modyfikacja) CloseForm();
+            // The list ends with its keys, as the units' list does: the Esc that the form queued after its save is not the operator's.
+            if (parent != null && parent.V_Modyfikacja) { Keyboard.KeyClear(); CloseForm(); }
             else ViewRefresh();
         }
 

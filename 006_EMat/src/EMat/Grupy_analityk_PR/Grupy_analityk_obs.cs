@@ -123,8 +123,11 @@ using LannoDex;
                 TaskModDop.Terminate();
             TaskModDop = ModDop.Provide(this);
             TaskModDop.Run(tryb);
-            if (parent.v_Modyfik)
+            if (parent.v_Modyfik) {
+                // The list ends with its keys, as the units' list does: the Esc that ModDop queued after its save is not the operator's.
+                Keyboard.KeyClear();
                 CloseForm();
+            }
         }
 
         public virtual void Run() {
