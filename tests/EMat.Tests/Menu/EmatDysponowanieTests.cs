@@ -614,6 +614,34 @@ namespace EMat.Tests.Menu
             Assert.Equal("1 701", corrections);
         }
 
+        /// <summary>
+        /// Monitor anulowanych zleceń's departments' panel takes each key once: F5 opens the month dialog once (Esc leaves it), Esc
+        /// leaves the panel for the list, F8 goes into the panel and back, and Koniec, clicked in the panel, ends the monitor.
+        /// </summary>
+        [Fact]
+        public void MonitorAnulowanychZlecenTakesEachKeyOfTheDepartmentsPanelOnce()
+        {
+            SignIn("EM: Monitor CBZ");
+            Empty("EMATSQL", "paremat", () => new TableParEmat().CreateTable());
+            Row("EMATSQL", "paremat", "Rok", 2026);
+            Empty("INFRA", "zmstko", () => new TableZmiana_StKosztow().CreateTable());
+            Empty("INFRA", "zmstkow", () => new TableZmiana_StKosztowWydz().CreateTable());
+            Row("INFRA", "zmstko", "Rok", "2026", "Nr_zlecenia_produkcy", 50, "Data_zlecenia_zmiany", new DateTime(2026, 3, 2));
+            Row("INFRA", "zmstkow", "Rok", "2026", "NrZleceniaProdukcyj", 50, "Data_zlecenia_zmiany", new DateTime(2026, 3, 2), "WydzialWykonujacy", "D50");
+            var panel = new List<string>();
+            Func<Action<EMat.Monitor_anulowanych_zlecen_PR.Brows>, Func<bool>> step = act => In<EMat.Monitor_anulowanych_zlecen_PR.Brows>(l =>
+            {
+                panel.Add((l.v_Enable_BROWS ? "list" : "panel") + (MenuJob.Window<EMat.Przegladarka_PROC.Podaj_MC>() == null ? "" : " month"));
+                act(l);
+            });
+
+            Run("mainMenuEntryEMAT_Dysponowanie_Monitor_anulowanych_zlecen", step(l => Key(l, Keys.F8)), step(l => Key(l, Keys.F5)),
+                In<EMat.Przegladarka_PROC.Podaj_MC>(m => Key(m, Keys.Escape)), step(l => Key(l, Keys.Escape)), step(l => Key(l, Keys.F8)),
+                step(l => Key(l, Keys.F8)), step(l => Key(l, Keys.F8)), step(l => Operator.Press(l, "ButtonKoniec")));
+
+            Assert.Equal(new[] { "list", "panel", "panel", "list", "panel", "list", "panel" }, panel);
+        }
+
         private static decimal Sum(string sql)
         {
             var row = Rows("EMATSQL", sql).Single();

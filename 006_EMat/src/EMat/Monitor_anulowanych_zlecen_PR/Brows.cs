@@ -323,10 +323,10 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>Koniec is the list's own button: it ends the list, and the panel with it, also while the panel takes the keys.</summary>
         private void ButtonKoniec_Click(object sender, EventArgs e)
         {
-            Keyboard.KeyPut(EventDefs.EventClose);
-            ProcessKeys(true);
+            Terminate();
         }
 
         protected override void Dispose(bool disposing)
@@ -394,7 +394,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             Text = "Monitor anulowanych zleceń";
-            KeyDown += Brows_KeyDown;
+            // KeyDown is not wired: ProcessCmdKey has handed each key to the list or its panel already.
             ResumeLayout(false);
         }
     }
