@@ -965,6 +965,48 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "TR1" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Select(r => (string)r[0]));
         }
 
+        /// <summary>The definitions OP 81/1 MA, OW 81/1 MA, OW 82/2 MA, OW 82/2 TO, OW 82/3 MA and OZ 81/1 MA, registers R1 to R6, of their plants and stores.</summary>
+        private static void Definitions()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DEFPK);
+            Empty("EMATSQL", "defpk", () => new TableDefPk().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            foreach (int plant in new[] { 81, 82 })
+                Row("EMATSQL", "szakl", "SyZak", plant, "NaZak", "T ZAKLAD " + plant);
+            foreach (int[] store in new[] { new[] { 81, 1 }, new[] { 82, 2 }, new[] { 82, 3 } })
+                Row("EMATSQL", "smag", "SyZak", store[0], "SyMag", store[1], "NaMag", "T MAGAZYN " + store[1]);
+            int register = 0;
+            foreach (var d in new[] { "OP 81 1 MA", "OW 81 1 MA", "OW 82 2 MA", "OW 82 2 TO", "OW 82 3 MA", "OZ 81 1 MA" }.Select(d => d.Split(' ')))
+                Row("EMATSQL", "defpk", "SyDok", d[0], "SyZak", int.Parse(d[1]), "SyMag", int.Parse(d[2]), "RoAs", d[3], "Rejestr", "R" + ++register, "Konto1", 310, "Konto2", register);
+        }
+
+        /// <summary>Definicja poleceń księgowania takes each key once: two Downs move two rows, F3 asks once (Nie keeps the row), F7 opens one search.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaTakesEachKeyOnce()
+        {
+            Definitions();
+            var seen = new List<string>();
+            string current = null, others = null;
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Down)), In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Down)),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => { current = list.tableDefPk.Rejestr.Rejestr.Trim(); Key(list, Keys.F3); }),
+                () => Decide(seen, false) && seen.Count > 0,
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.F7)),
+                In<EMat.Def_polecen_ksieg_SL.SearchForm>(search => Key(search, Keys.Escape)),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list =>
+                {
+                    others = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != list && !(f is EMat.App.MainForm)).Select(f => f.Name));
+                    Key(list, Keys.Escape);
+                }));
+
+            Assert.Equal("R3", current);
+            Assert.Equal(new[] { "Skasować pozycję ?" }, seen);
+            Assert.Equal("", others);
+            Assert.Equal(6, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Count);
+        }
+
         /// <summary>
         /// Rodzaje asort. w magazynach, Grupy asortymentowe, Stanowiska kosztów and Kartoteka dostawców' groups (F4 Dopisz): OK in
         /// Nowy writes the row, the list comes back with it and takes the next Nowy, whose row it shows too.

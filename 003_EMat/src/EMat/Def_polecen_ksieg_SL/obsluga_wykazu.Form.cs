@@ -435,7 +435,7 @@ namespace EMat.Def_polecen_ksieg_SL {
       this.Text = "Definicje poleceń księgowania";
       this.Click += new System.EventHandler(this.obsluga_wykazu_Click);
       this.Activated += new System.EventHandler(this.obsluga_wykazu_Activated);
-      this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.obsluga_wykazu_KeyDown);
+      // KeyDown is not wired: ProcessCmdKey has handed each key to the list already.
       this.ResumeLayout(false);
       this.PerformLayout();
     }
