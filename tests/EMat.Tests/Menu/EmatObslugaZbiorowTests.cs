@@ -1007,6 +1007,25 @@ namespace EMat.Tests.Menu
             Assert.Equal(6, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Count);
         }
 
+        /// <summary>After the F7 Szuk button, clicked, and OK on OW 82/2 TO the list stands on that definition: Usuń and Tak delete it.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaDeletesTheDefinitionThatTheSzukButtonFound()
+        {
+            Definitions();
+            var seen = new List<string>();
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Press(list, "ButtonSzukaj")),
+                () => Window("SearchForm") is EMat.Def_polecen_ksieg_SL.SearchForm s && Steps(s, () => Type(s.Editve_Dok_SY_dokumentu_Z, "OW"),
+                    () => Type(s.Editve_Zak_SY_zakladu_Z, "82"), () => Type(s.Editve_Mag_SY_magazynu_Z, "2"), () => Type(s.Editve_RoAs_SY_RD_asortymentu_Z, "TO"),
+                    () => Press(s, "ButtonOK")),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Press(list, "ButtonUsun")),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "R1", "R2", "R3", "R5", "R6" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk ORDER BY Rejestr").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// Rodzaje asort. w magazynach, Grupy asortymentowe, Stanowiska kosztów and Kartoteka dostawców' groups (F4 Dopisz): OK in
         /// Nowy writes the row, the list comes back with it and takes the next Nowy, whose row it shows too.

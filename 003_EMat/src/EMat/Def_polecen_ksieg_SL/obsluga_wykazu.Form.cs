@@ -436,6 +436,8 @@ namespace EMat.Def_polecen_ksieg_SL {
       this.Click += new System.EventHandler(this.obsluga_wykazu_Click);
       this.Activated += new System.EventHandler(this.obsluga_wykazu_Activated);
       // KeyDown is not wired: ProcessCmdKey has handed each key to the list already.
+      // The cursor stands on the row that the list stands on (the one a search found), so that row stays current.
+      this.Shown += delegate { Runtime.Focus(this.Tableobsluga_wykazu.SelectedRow); };
       this.ResumeLayout(false);
       this.PerformLayout();
     }
