@@ -992,6 +992,106 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Skasować pozycję ?" }, seen);
             Assert.Equal(new[] { "TR1" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Select(r => (string)r[0]));
         }
+
+        /// <summary>The definitions OP 81/1 MA, OW 81/1 MA, OW 82/2 MA, OW 82/2 TO, OW 82/3 MA and OZ 81/1 MA, registers R1 to R6, of their plants and stores.</summary>
+        private static void Definitions()
+        {
+            SignIn(EMat.Const.AccessRights.EM_DEFPK);
+            Empty("EMATSQL", "defpk", () => new TableDefPk().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            foreach (int plant in new[] { 81, 82 })
+                Row("EMATSQL", "szakl", "SyZak", plant, "NaZak", "T ZAKLAD " + plant);
+            foreach (int[] store in new[] { new[] { 81, 1 }, new[] { 82, 2 }, new[] { 82, 3 } })
+                Row("EMATSQL", "smag", "SyZak", store[0], "SyMag", store[1], "NaMag", "T MAGAZYN " + store[1]);
+            int register = 0;
+            foreach (var d in new[] { "OP 81 1 MA", "OW 81 1 MA", "OW 82 2 MA", "OW 82 2 TO", "OW 82 3 MA", "OZ 81 1 MA" }.Select(d => d.Split(' ')))
+                Row("EMATSQL", "defpk", "SyDok", d[0], "SyZak", int.Parse(d[1]), "SyMag", int.Parse(d[2]), "RoAs", d[3], "Rejestr", "R" + ++register, "Konto1", 310, "Konto2", register);
+        }
+
+        /// <summary>Definicja poleceń księgowania takes each key once: two Downs move two rows, F3 asks once (Nie keeps the row), F7 opens one search.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaTakesEachKeyOnce()
+        {
+            Definitions();
+            var seen = new List<string>();
+            string current = null, others = null;
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Down)), In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Down)),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => { current = list.tableDefPk.Rejestr.Rejestr.Trim(); Key(list, Keys.F3); }),
+                () => Decide(seen, false) && seen.Count > 0,
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.F7)),
+                In<EMat.Def_polecen_ksieg_SL.SearchForm>(search => Key(search, Keys.Escape)),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list =>
+                {
+                    others = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != list && !(f is EMat.App.MainForm)).Select(f => f.Name));
+                    Key(list, Keys.Escape);
+                }));
+
+            Assert.Equal("R3", current);
+            Assert.Equal(new[] { "Skasować pozycję ?" }, seen);
+            Assert.Equal("", others);
+            Assert.Equal(6, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Count);
+        }
+
+        /// <summary>After the F7 Szuk button, clicked, and OK on OW 82/2 TO the list stands on that definition: Usuń and Tak delete it.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaDeletesTheDefinitionThatTheSzukButtonFound()
+        {
+            Definitions();
+            var seen = new List<string>();
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Press(list, "ButtonSzukaj")),
+                () => Window("SearchForm") is EMat.Def_polecen_ksieg_SL.SearchForm s && Steps(s, () => Type(s.Editve_Dok_SY_dokumentu_Z, "OW"),
+                    () => Type(s.Editve_Zak_SY_zakladu_Z, "82"), () => Type(s.Editve_Mag_SY_magazynu_Z, "2"), () => Type(s.Editve_RoAs_SY_RD_asortymentu_Z, "TO"),
+                    () => Press(s, "ButtonOK")),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Press(list, "ButtonUsun")),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "R1", "R2", "R3", "R5", "R6" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk ORDER BY Rejestr").Select(r => (string)r[0]));
+        }
+
+        /// <summary>
+        /// Rodzaje asort. w magazynach, Grupy asortymentowe, Stanowiska kosztów and Kartoteka dostawców' groups (F4 Dopisz): OK in
+        /// Nowy writes the row, the list comes back with it and takes the next Nowy, whose row it shows too.
+        /// </summary>
+        [Theory]
+        [InlineData("Slowniki_Rodzaje_asort_w_magazynach", "Obsluga_wykazu", "Edycja", "Editve_RoAs_SY_RD_asortymentu_Z", "Editve_Synt_Konto_synt_", "310", "Editve_Subs_Konto_subs_", "9")]
+        [InlineData("Slowniki_Grupy_asortymentowe", "Obsluga_wykazu", "Edycja", "EditV_Symbol_SY_GR_asortymentu_Z", "EditV_Nazwa_nazwa", "T NOWY {0}")]
+        [InlineData("Slowniki_Partnerzy_Stanowiska_kosztow", "Obsluga_wykazu", "Edycja", "EditVE_SyStan_Konto_anal_", "EditVE_NaStan_nazwa", "T NOWY {0}", "EditVE_AdStan_Ulica", "T ULICA")]
+        [InlineData("Kartoteki_Kartoteka_dostawcow", "Grupy_analityk_obs", "ModDop", "Editv_RD_Anal_RD_analityk_P", "Editv_Nazwa_Nazwa_1", "T NOWY {0}", "Editv_Typ_grupy_TP_Grupy_P", "K")]
+        public void SlownikiShowTheirListAgainAfterASaveAndTakeTheNextNowy(string entry, string list, string edit, string key, params string[] fields)
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLRDASM, EMat.Const.AccessRights.EM_SLGRPAS, EMat.Const.AccessRights.EM_SLSTKOS);
+            NewChartOfAccounts(false);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Empty("FKDIR2", "MagicMelletecAnal", () => new ViewMagicMelletecAnal().CreateTable());
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 310");
+            Row("FKDIR", "MagicTPK", "SlSynt", 310, "SlSubs", 9, "SlAnal", 0, "TypKontaTPK", "3", "NzKonta", "T KONTO");
+            foreach (string kind in new[] { "6", "7", "8" })
+                Row("EMATSQL", "sroas", "RoAs", kind, "NaRoAs", "T NOWY " + kind);
+            Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", "6", "Konto1", 310, "Konto2", 9);
+            Row("EMATSQL", "sgrup", "SyGrup", "6", "NaGrup", "T GRUPA 6");
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 6, "NaStan", "T WYDZIAL 6");
+            Row("FKDIR2", "MagicMelletecAnal", "RdAnalityk", "6", "NzGrupy", "T GRUPA 6", "TpGrupy", "K", "KgDl2Ks4J5", " ");
+            List<string> first = null, second = null;
+            Func<string, Func<bool>> nowy = value => () => Window(edit) is Form w && Steps(w, new Action[] { () => Type(Find(w, key), value) }
+                .Concat(Enumerable.Range(0, fields.Length / 2).Select(i => (Action)(() => Type(Find(w, fields[2 * i]), string.Format(fields[2 * i + 1], value)))))
+                .Concat(new Action[] { () => Press(w, "ButtonOK") }).ToArray());
+
+            Run(Entry + entry, In(list, w => Key(w, Keys.F4)), nowy("7"), In(list, w => { first = Texts(w); Key(w, Keys.F4); }), nowy("8"),
+                In(list, w => { second = Texts(w); Key(w, Keys.Escape); }));
+
+            Assert.Contains(first, s => s.Contains("T NOWY 7"));
+            Assert.Contains(second, s => s.Contains("T NOWY 8"));
+        }
     }
 
     /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>

@@ -435,7 +435,9 @@ namespace EMat.Def_polecen_ksieg_SL {
       this.Text = "Definicje poleceń księgowania";
       this.Click += new System.EventHandler(this.obsluga_wykazu_Click);
       this.Activated += new System.EventHandler(this.obsluga_wykazu_Activated);
-      this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.obsluga_wykazu_KeyDown);
+      // KeyDown is not wired: ProcessCmdKey has handed each key to the list already.
+      // The cursor stands on the row that the list stands on (the one a search found), so that row stays current.
+      this.Shown += delegate { Runtime.Focus(this.Tableobsluga_wykazu.SelectedRow); };
       this.ResumeLayout(false);
       this.PerformLayout();
     }
