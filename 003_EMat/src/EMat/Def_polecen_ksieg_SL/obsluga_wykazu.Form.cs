@@ -294,11 +294,6 @@ namespace EMat.Def_polecen_ksieg_SL {
       return true;
     }
 
-    private void obsluga_wykazu_KeyDown(object sender, KeyEventArgs e) {
-      Keyboard.KeyPut(e.KeyData);
-      ProcessKeys(false);
-    }
-
     public virtual void BindControls(object sender, EventArgs e) {
       BindControls();
     }

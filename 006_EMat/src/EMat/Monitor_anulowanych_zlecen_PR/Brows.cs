@@ -307,12 +307,6 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
             Runtime.UpdateActiveControl(this);
         }
 
-        private void Brows_KeyDown(object sender, KeyEventArgs e)
-        {
-            Keyboard.KeyPut(e.KeyData);
-            ProcessKeys(false);
-        }
-
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (Keyboard.IgnoreNextKey(keyData))
