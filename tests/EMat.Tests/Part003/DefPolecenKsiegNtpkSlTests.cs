@@ -35,6 +35,9 @@ namespace EMat.Tests.Part003
                     definition.Konto1.Konto_synt_ = (int)d[3];
                     definition.Insert();
                 }
+                // the settings' date lies in an open period of the ledger, as the new chart needs
+                Operator.Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+                Operator.Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
                 EMat.Const.EventMap.Initialize();
                 MenuJob.RegisterPrograms();
                 var program = (EMat.Def_polecen_ksieg_NTPK_SL.Def_polecen_ksieg_NTPK_SL)Repository.Provide<IDef_polecen_ksieg_NTPK_SL>(null);
