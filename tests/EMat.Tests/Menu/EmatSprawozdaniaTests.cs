@@ -98,6 +98,39 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Opisy G-01 on an empty sg01: the row it opens is written on Down, Ctrl+C opens the next, written on Tab past its
+        /// last field, each whole.
+        /// </summary>
+        [Fact]
+        public void OpisyG01OnAnEmptyTableWritesEachRowLeft()
+        {
+            Empty("EMATSQL", "sg01", () => new TableOpis_G01().CreateTable());
+            Func<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG> list = MenuJob.Window<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG>;
+            Func<string, Control> first = name => list().Controls.Find(name, true).OrderBy(c => c.Parent.Top).First();
+            const string number = "EdittableOpis_G01_NR_wiersza_Il_poz_raport", code = "EdittableOpis_G01_SWW_SWW",
+                name = "EdittableOpis_G01_NZ_wiersza_Komentarz", sum = "EdittableOpis_G01_DoSumy_Tak_Nie_P";
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(Entry + "Opisy_G_01", Steps(
+                    () => list() != null && Ready(list()) && Type(list(), first(number), "7"),
+                    () => Type(list(), first(code), "E-7"),
+                    () => Type(list(), first(name), "E SIEDEM"),
+                    () => Type(list(), first(sum), "T"),
+                    () => Send(list(), Keys.Down),
+                    () => Rows("EMATSQL", "SELECT 1 FROM sg01").Count == 1 && Send(list(), Keys.Control | Keys.C),
+                    () => Type(list(), first(number), "8"),
+                    () => Type(list(), first(code), "E-8"),
+                    () => Type(list(), first(name), "E OSIEM"),
+                    () => Type(list(), first(sum), "N"),
+                    () => { TabOut(first(sum)); return true; },
+                    () => Rows("EMATSQL", "SELECT 1 FROM sg01").Count == 2 && Send(list(), Keys.Escape),
+                    () => false)), At);
+
+            Assert.Equal(new[] { "7|E-7|E SIEDEM|True", "8|E-8|E OSIEM|False" }, Lines("EMATSQL", "SELECT NR_wiersza, SWW, NZ_wiersza, DoSumy FROM sg01 ORDER BY NR_wiersza"));
+            Sql("EMATSQL", "DELETE FROM sg01");
+        }
+
+        /// <summary>
         /// PKWiU dla G-01 on an empty g01: the row it opens is written on Down, Ctrl+C opens the next, written on Tab past its
         /// last field, each whole.
         /// </summary>

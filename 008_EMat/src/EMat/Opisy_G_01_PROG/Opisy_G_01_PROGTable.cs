@@ -248,6 +248,9 @@ namespace EMat.Opisy_G_01_PROG
                 if (!(SetupRowsPosition()) && parentTask != null)
                     parentTask.Terminate();
             }
+            // Down from the new row that an empty list opens leaves the record as Tab past its last field does: it is written.
+            else if (delta > 0 && parentTask != null && parentTask.executionControl.IsCreateMode)
+                parentTask.recordFinalizeControl.Focus();
         }
         public virtual void NextRow()
         {
