@@ -149,6 +149,58 @@ namespace EMat.Tests.Menu
             Assert.Equal("C-OK3", component);
         }
 
+        /// <summary>
+        /// Składnik kompletu (F4) refuses a symbol not in the items' file, writing nothing; a right one left with Tab is written on
+        /// OK, the window closes and the components' list shows the new line.
+        /// </summary>
+        [Fact]
+        public void DefiniowanieKompletowComponentWindowRefusesASymbolNotInTheItemsFileAndClosesOnOk()
+        {
+            new TableParametry().CreateTable();
+            Empty("EMATSQL", "emkpl", () => new TableEMKpl().CreateTable());
+            Empty("EMATSQL", "emskpl", () => new TableEMSKpl().CreateTable());
+            new TableFenrarix().CreateTable();
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "O-01", "NaMat", "O SRUBA");
+            Row("EMATSQL", "fenteren", "FenviVo", "O-03", "NaMat", "O PODKLADKA");
+            Row("EMATSQL", "emkpl", "SyKpl", "O-K5", "NaKpl", "O KOMPLET PIEC");
+            Row("EMATSQL", "emskpl", "SyKpl", "O-K5", "SyPelmevel", "O-01", "NaPelmevel", "O SRUBA", "IloPelmevel", 4m);
+            var seen = new List<string>();
+            string shown = null;
+
+            Run("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Definiowanie_kompletow",
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.F8)),
+                In<EMat.Def_kompletow_SL_PRF5.Brows>(components => Key(components, Keys.F4)),
+                In<EMat.Def_kompletow_SL_PRF5.F4F5>(component =>
+                {
+                    Type(component.Editv_Symbol, "O-99");
+                    TabOut(component.Editv_Symbol);
+                    Click(component.ButtonOK);
+                }),
+                () => Read(seen) && seen.Count > 0,
+                In<EMat.Def_kompletow_SL_PRF5.F4F5>(component =>
+                {
+                    Type(component.Editv_Symbol, "O-03");
+                    TabOut(component.Editv_Symbol);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.F4F5>(component =>
+                {
+                    Type(component.Editv_Ilosc, "2,5");
+                    Click(component.ButtonOK);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows>(components =>
+                {
+                    shown = Shown(components);
+                    Key(components, Keys.Escape);
+                }),
+                In<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "Brak symbolu w kartotece asortymentowej !!!" }, seen);
+            Assert.Contains("O-03 | O PODKLADKA | 2,500", shown);
+            Assert.Equal(new[] { "O-K5|O-01|O SRUBA|4.000", "O-K5|O-03|O PODKLADKA|2.500" },
+                Lines("EMATSQL", "SELECT SyKpl, SyPelmevel, NaPelmevel, IloPelmevel FROM emskpl ORDER BY SyPelmevel"));
+        }
+
         [Theory]
         [InlineData("mainMenuEntryEMAT_Obsluga_zbiorow_Komplety_Wydruk_kompletow")]
         [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Komplety_wydruk_PRPROC")]

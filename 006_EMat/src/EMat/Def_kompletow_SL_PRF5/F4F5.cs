@@ -9,6 +9,7 @@ namespace EMat.Def_kompletow_SL_PRF5
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using EMat.AllPrograms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
@@ -84,30 +85,45 @@ namespace EMat.Def_kompletow_SL_PRF5
         {
             if (!Editv_Symbol.IsUserModified) return;
             v_Symbol.SY_asortymentu_Z = Editv_Symbol.Text;
+            TableFenteren fenteren = Symbol_FENTEREN();
+            if (fenteren != null)
+            {
+                v_Nazwa.NZ_asortymentu = fenteren.NaMat.NZ_asortymentu;
+                Editv_Nazwa.SetTextIfDifferent(v_Nazwa.NZ_asortymentu);
+            }
+        }
+
+        /// <summary>The item of v_Symbol in the catalogue (Fenteren) with its name read, or null when the catalogue has none.</summary>
+        private TableFenteren Symbol_FENTEREN()
+        {
             TableFenteren fenteren = new TableFenteren();
             fenteren.SetFields("FenviVo,NaMat");
             fenteren.CreateTable();
             fenteren.SetWhereFilter("(FenviVo = @FenviVoMin)");
             fenteren.SetOrder(fenteren.GetKey(1, true));
             DataEngine source = fenteren.GetSource();
-            if (source == null) return;
+            if (source == null) return null;
             source.AddQuery("FenviVoMin", fenteren.PrepareFenviVo(v_Symbol.SY_asortymentu_Z));
             source.InitSource();
-            if (source.HasRow(0))
-            {
-                fenteren.ReadNaMat(source.ReadRow(0));
-                v_Nazwa.NZ_asortymentu = fenteren.NaMat.NZ_asortymentu;
-                Editv_Nazwa.SetTextIfDifferent(v_Nazwa.NZ_asortymentu);
-            }
+            if (!source.HasRow(0)) return null;
+            fenteren.ReadNaMat(source.ReadRow(0));
+            return fenteren;
         }
 
-        /// <summary>OK: the values typed are taken, OK marks the entry accepted, Link writes the kit's line and the list is read again.</summary>
+        /// <summary>OK: the values typed are taken, a symbol not in the catalogue is refused, OK marks the entry accepted, Link writes the kit's line and the list is read again.</summary>
         public virtual void Zatwierdz()
         {
             v_Symbol.SY_asortymentu_Z = Editv_Symbol.Text;
             v_Nazwa.NZ_asortymentu = Editv_Nazwa.Text;
             v_Ilosc.ilosc = Editv_Ilosc.Value;
             if (Strings.StrEquals(Strings.STrim(v_Symbol.SY_asortymentu_Z), "")) return;
+            if (Symbol_FENTEREN() == null)
+            {
+                ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this).Run("Brak symbolu w kartotece asortymentowej !!!");
+                FormStack.Stack.MainHandlers.SetStatusMessage("Brak symbolu w kartotece asortymentowej !!!");
+                Runtime.Focus(Editv_Symbol);
+                return;
+            }
             if (TaskOK != null) TaskOK.Terminate();
             TaskOK = OK.Provide(this);
             TaskOK.Run();
@@ -156,20 +172,18 @@ namespace EMat.Def_kompletow_SL_PRF5
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        /// <summary>Close (queued by OK) and Esc close the form; the keys queued after it (the list's refresh) are left for the list.</summary>
+        /// <summary>Close (queued by OK) and Esc close the form, F10 is OK, another key is taken and left to the window; the keys queued after Close (the list's refresh) are left for the list.</summary>
         public virtual bool ProcessKeys(bool sendKeyBack)
         {
-            string key = Keyboard.PeekKeyBuffer();
+            string key = Keyboard.PoolKeyBuffer();
             if (string.IsNullOrEmpty(key)) return false;
             if (Keyboard.IsEventKey(key, EventDefs.EventClose) || key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit))
             {
-                Keyboard.PoolKeyBuffer();
                 CloseForm();
                 return true;
             }
             if (key == EventDefs.KeyF10)
             {
-                Keyboard.PoolKeyBuffer();
                 Zatwierdz();
                 return true;
             }
