@@ -23,8 +23,8 @@ namespace SydaTia
             string[] part = parameters.Split('|');
             new TableFenrarix().CreateTable();
             DataEngine cards = new DataEngine(part[1], "SELECT FenviVo, WyrCen, SyGrup, NaMat, CenaEw FROM [fenrarix] WHERE SyZak = @SyZak AND SyMag = @SyMag ORDER BY FenviVo, WyrCen");
-            cards.Add("SyZak", int.Parse(part[2].Trim()));
-            cards.Add("SyMag", int.Parse(part[3].Trim()));
+            cards.Add("SyZak", (int)KMPRuntime.Lang.Language.Val(part[2]));
+            cards.Add("SyMag", (int)KMPRuntime.Lang.Language.Val(part[3]));
             return KartotekaList.Choose("Kartoteka magazynowa", cards, part[5]);
         }
 
@@ -37,9 +37,9 @@ namespace SydaTia
             string[] part = parameters.Split('|');
             new TableKaWyp().CreateTable();
             DataEngine cards = new DataEngine(part[1], "SELECT FenviVo, WyrCen, SyGrup, NaMat, CenaEw FROM [kawyp] WHERE SyZak = @SyZak AND SyStan = @SyStan AND SyMOd = @SyMOd ORDER BY FenviVo, WyrCen");
-            cards.Add("SyZak", int.Parse(part[2].Trim()));
-            cards.Add("SyStan", long.Parse(part[3].Trim()));
-            cards.Add("SyMOd", long.Parse(part[4].Trim()));
+            cards.Add("SyZak", (int)KMPRuntime.Lang.Language.Val(part[2]));
+            cards.Add("SyStan", (long)KMPRuntime.Lang.Language.Val(part[3]));
+            cards.Add("SyMOd", (long)KMPRuntime.Lang.Language.Val(part[4]));
             return KartotekaList.Choose("Kartoteka wyposażenia", cards, part[6]);
         }
 
