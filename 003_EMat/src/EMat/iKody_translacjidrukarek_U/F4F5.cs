@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using KMPRuntime.Database;
 namespace EMat.iKody_translacjidrukarek_U
 {
     public class F4F5 : Form
@@ -53,7 +54,7 @@ namespace EMat.iKody_translacjidrukarek_U
             ButtonAnuluj.Text = "Anuluj";
             ButtonAnuluj.SetBounds(180, 74, 90, 26);
             Controls.AddRange(new Control[] { Editv_Symbol, Editv_Typ, ButtonOK, ButtonAnuluj });
-            ButtonOK.Click += (s, e) => { Zapisz(); Close(); };
+            ButtonOK.Click += (s, e) => { if (Zapisz()) Close(); };
             ButtonAnuluj.Click += (s, e) => Close();
             AcceptButton = ButtonOK;
             CancelButton = ButtonAnuluj;
@@ -70,18 +71,31 @@ namespace EMat.iKody_translacjidrukarek_U
             Editv_Typ.SelectedItem = Strings.STrim(v_Typ) == "D" ? "D" : "T";
         }
 
-        /// <summary>Writes the code: a new record (mode 'C') or the current one changed, with its definitions renamed (mode 'M').</summary>
-        public virtual void Zapisz()
+        /// <summary>
+        /// Writes the code: a new record (mode 'C') or the current one changed, with its definitions renamed (mode 'M').
+        /// A symbol that another code already has is refused, as Kopia refuses it: false, and the form stays.
+        /// </summary>
+        public virtual bool Zapisz()
         {
             v_Symbol = Editv_Symbol.Text;
             v_Typ = Editv_Typ.SelectedItem as string ?? "T";
             if (Strings.STrim(v_Symbol) == "")
-                return;
+                return true;
+            TableKody_dtran_STER_AK same = new TableKody_dtran_STER_AK();
+            same.SetFields("id_num");
+            same.SetWhereFilter("(Symbol = @SymbolMin)");
+            DataEngine found = same.GetSource();
+            found.AddQuery("SymbolMin", same.PrepareSymbol(v_Symbol));
+            if (found.HasRow(0) && (Tryb == 'C' || Strings.STrim(v_Symbol) != Strings.STrim(parent.tableKody_dtran_STER_AK.Symbol)))
+            {
+                FormStack.Stack.MainHandlers.SetStatusMessage("Taki symbol już istnieje !!!");
+                return false;
+            }
             if (Tryb == 'C')
             {
                 TaskLink_Create_2 = Link_Create_2.Provide(this);
                 TaskLink_Create_2.Run();
-                return;
+                return true;
             }
             // Zmien_SYMBOL selects the definitions by the parent's (old) symbol, so it runs before the record changes.
             TaskZmien_SYMBOL = Zmien_SYMBOL.Provide(this);
@@ -89,6 +103,7 @@ namespace EMat.iKody_translacjidrukarek_U
             parent.tableKody_dtran_STER_AK.Symbol = v_Symbol;
             parent.tableKody_dtran_STER_AK.Typ = v_Typ;
             parent.tableKody_dtran_STER_AK.Update();
+            return true;
         }
 
         public virtual void Run()
