@@ -307,5 +307,38 @@ namespace EMat.Tests.Menu
             Assert.Empty(opened);
             Assert.Empty(FormStack.Stack.Tasks);
         }
+
+        /// <summary>
+        /// Kody translacji/drukarek on EPS (T) and HPL (D): F4 Nowy with HPL and F5 Zmień of EPS to HPL are refused with
+        /// "Taki symbol już istnieje !!!" and the form stays; Zmień of EPS keeping its symbol saves it, typed D.
+        /// </summary>
+        [Fact]
+        public void KodyTranslacjiDrukarekRefusesASymbolThatAnotherCodeHas()
+        {
+            Operator.Empty("INFRA", "ak_tdstr", () => new TableKody_dtran_STER_AK().CreateTable());
+            Operator.Row("INFRA", "ak_tdstr", "Symbol", "EPS", "Typ", "T");
+            Operator.Row("INFRA", "ak_tdstr", "Symbol", "HPL", "Typ", "D");
+            var told = new List<string>();
+            Operator.Run("mainMenuEntryEMAT_Administrator_INFRA_Tools_Kody_translacjidrukarek",
+                Operator.In<EMat.iKody_translacjidrukarek_U.Obsluga_glowna>(list => Operator.Key(list, Keys.F4)),
+                Operator.In<EMat.iKody_translacjidrukarek_U.F4F5>(form => { Operator.Type(form.Editv_Symbol, "HPL"); Operator.Click(form.ButtonOK); }),
+                Operator.In<EMat.iKody_translacjidrukarek_U.F4F5>(form =>
+                {
+                    told.Add(((ToolStripItem)FormStack.Stack.MainHandlers.MessageDisplayControl).Text);
+                    Operator.Click(form.ButtonAnuluj);
+                }),
+                Operator.In<EMat.iKody_translacjidrukarek_U.Obsluga_glowna>(list => Operator.Key(list, Keys.F5)),
+                Operator.In<EMat.iKody_translacjidrukarek_U.F4F5>(form => { Operator.Type(form.Editv_Symbol, "HPL"); Operator.Click(form.ButtonOK); }),
+                Operator.In<EMat.iKody_translacjidrukarek_U.F4F5>(form =>
+                {
+                    Operator.Type(form.Editv_Symbol, "EPS");
+                    Operator.Type(form.Editv_Typ, "D");
+                    Operator.Click(form.ButtonOK);
+                }),
+                Operator.In<EMat.iKody_translacjidrukarek_U.Obsluga_glowna>(list => Operator.Click(list.ButtonKoniec)));
+
+            Assert.Equal(new[] { "Taki symbol już istnieje !!!" }, told);
+            Assert.Equal(new[] { "EPS,D", "HPL,D" }, Operator.Listed("INFRA", "SELECT Symbol, Typ FROM ak_tdstr ORDER BY Symbol"));
+        }
     }
 }

@@ -499,6 +499,45 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Tworzenie arkuszy spisowych on station 2401 of plant 24: in the range window F5 on "od" opens the stock cards' list of
+        /// the station, which reaches it as "**" (store 0, no cards), and Esc leaves it; Esc in the range window ends the job.
+        /// </summary>
+        [Fact]
+        public void TworzenieArkuszySpisowychOpensTheCardsListOfAFourDigitStation()
+        {
+            WorkingMonth(2031, 3);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 24, "NaZak", "ZAKLAD 24");
+            Row("EMATSQL", "stankosz", "SyZak", 24, "SyStan", 2401, "NaStan", "STANOWISKO 2401");
+            var seen = new List<string>();
+            int cards = -1;
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", () =>
+            {
+                var window = MenuJob.Window<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>();
+                var range = MenuJob.Window<EMat.Tworzenie_ark_spisowych_PROG.Przedzial>();
+                var list = MenuJob.Window<SydaTia.KartotekaList>();
+                if (DecideBy(seen, question => true) | Read(seen))
+                    return false;
+                if (list != null)
+                    Steps(list, () => { cards = list.Cards.Rows.Count; Key(list, System.Windows.Forms.Keys.Escape); });
+                else if (range != null)
+                    Steps(range, () => Later(range, () => Type(range.Editve_Asort_od, "W-02")), () => Key(range, System.Windows.Forms.Keys.F5),
+                        () => Key(range, System.Windows.Forms.Keys.Escape));
+                else if (Loaded(window) && Settled(window))
+                    Steps(window, () => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
+                        () => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "2401")), () => TabOut(window.Editve_SyStan_Konto_anal_),
+                        () => Later(window, () => { window.Activate(); window.CheckBoxve_Wszystkie.Focus(); window.CheckBoxve_Wszystkie.Checked = false; }),
+                        () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Utworzyć arkusz spisowy ?" }, seen);
+            Assert.Equal(0, cards);
+        }
+
         [Fact]
         public void PobranieStanuKsiegowegoWritesTheBookStockOfTheCardIntoTheSheetLine()
         {
