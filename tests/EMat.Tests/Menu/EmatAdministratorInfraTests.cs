@@ -957,6 +957,32 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("Q-1", printed);
         }
 
+        /// <summary>Sprawdzenie FenraRix Tran with April taken from the months' list (F5, Down, Enter): OK prints the card that disagrees in April, not the one that disagrees in March.</summary>
+        [Fact]
+        public void SprawdzenieFenraRixTranChecksTheMonthTakenFromTheMonthsList()
+        {
+            Settings2026(20);
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 71");
+            Sql("EMATSQL", "DELETE FROM smag WHERE SyZak = 71");
+            Row("EMATSQL", "szakl", "SyZak", 71, "NaZak", "ZAKLAD 71");
+            Row("EMATSQL", "smag", "SyZak", 71, "SyMag", 1);
+            Row("EMATSQL", "fenrarix", "SyZak", 71, "SyMag", 1, "FenviVo", "M-3", "IPrz03", 3m);
+            Row("EMATSQL", "fenrarix", "SyZak", 71, "SyMag", 1, "FenviVo", "M-4", "IPrz04", 4m);
+
+            Func<Form> months = () => MenuJob.Window<EMat.SL_Miesiac_do_typu_MC_F5.SL_Miesiac_do_typu_MC_F5>();
+            string printed = PrintedFrom<EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG>("mainMenuEntryEMAT_Administrator_systemu_Sprawdzajace_Sprawdzenie_FenraRix_Tran", new List<string>(),
+                w => Key(w, Keys.F5), w => Key(months(), Keys.Down), w => Key(months(), Keys.Enter),
+                w => Type(w.Editve_Zaklad_SY_zakladu_Z, "71"), w => Key(w, Keys.Enter), w => Type(w.Editve_Magazyn_SY_magazynu_Z, "1"), w => Key(w, Keys.Enter),
+                w => Type(w.EditAsort_Do_SY_asortymentu_Z, "ZZZZ"), w => Key(w, Keys.Enter), w => Click(w.ButtonOK));
+
+            Assert.Contains("M-4", printed);
+            Assert.DoesNotContain("M-3", printed);
+        }
+
         [Fact]
         public void CostsExportWritesTheItemsAndTheMonthsCostsOfThePlantsIntoTheFolder()
         {

@@ -106,8 +106,9 @@ using LannoDex;
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        /// <summary>Takes the keys and events waiting in the buffer while the list runs (once closed, they are its caller's); true when one was handled here.</summary>
         public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !FormStack.Stack.Contains(executionControl)) return false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (key == EventDefs.KeyEnter) {
                     Wybierz();
