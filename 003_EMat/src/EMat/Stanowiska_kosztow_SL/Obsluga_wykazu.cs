@@ -84,9 +84,10 @@ using LannoDex;
             }
         }
 
-        /// <summary>Reads the cost centres again and shows them, the cursor on the one last saved, else kept where it was.</summary>
+        /// <summary>Reads the cost centres again and shows them: a list that opens stands on the one last saved, a refresh keeps the cursor where it was.</summary>
         void ViewRefresh() {
-            int current = TableObsluga_wykazu.CurrentRow == null ? 0 : TableObsluga_wykazu.CurrentRow.Index;
+            bool opening = TableObsluga_wykazu.CurrentRow == null;
+            int current = opening ? 0 : TableObsluga_wykazu.CurrentRow.Index;
             TableObsluga_wykazu.Rows.Clear();
             if (DataSourcetableStanKosz == null)
                 return;
@@ -94,7 +95,7 @@ using LannoDex;
             for (int row = 0; DataInitialize(row); row++) {
                 TableObsluga_wykazu.Rows.Add(tableStanKosz.SyZak.SY_zakladu_Z_String.Trim(), tableStanKosz.SyStan.Konto_anal__String.Trim(),
                     tableStanKosz.NaStan.nazwa, tableStanKosz.AdStan.Ulica);
-                if (parent != null && tableStanKosz.SyZak.SY_zakladu_Z == parent.VP_Symb_zakl_.SY_zakladu_Z && tableStanKosz.SyStan.Konto_anal_ == parent.VP_SyStan.Konto_anal_)
+                if (opening && parent != null && tableStanKosz.SyZak.SY_zakladu_Z == parent.VP_Symb_zakl_.SY_zakladu_Z && tableStanKosz.SyStan.Konto_anal_ == parent.VP_SyStan.Konto_anal_)
                     current = row;
                 V_Sa_rekordy.Tak_Nie_P = true;
             }
