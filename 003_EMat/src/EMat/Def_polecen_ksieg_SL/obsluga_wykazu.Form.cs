@@ -233,8 +233,8 @@ namespace EMat.Def_polecen_ksieg_SL {
     public virtual bool ProcessKeys(bool sendKeyBack) {
       try {
         if(TaskKasuj != null) { TaskKasuj.ProcessKeys(sendKeyBack); }
-        if(TaskEdycja != null) { TaskEdycja.ProcessKeys(sendKeyBack); }
-        // The search is not handed the keys: once ended it clears the buffer, and the exit it queues to open the list again on the definition found would be lost.
+        // The edit form and the search are not handed the keys: once ended each clears the buffer, and the Esc that the edit queues
+        // after a save, or the exit that the search queues, to open the list again on the definition saved or found would be lost.
         if(ProgDef_polecen_ksieg_WYDRPROG != null) { ProgDef_polecen_ksieg_WYDRPROG.ProcessKeys(sendKeyBack); }
         if(ProgRejestry_F5 != null) { ProgRejestry_F5.ProcessKeys(sendKeyBack); }
         if(!executionControl.CanAcceptKeys(this, recordInitControl)) { Keyboard.KeyClear(); return false; }
