@@ -205,6 +205,35 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T SZTUKA"));
         }
 
+        /// <summary>After OK in Nowy the units' list has the cursor on the unit saved (TQ), which Usuń and Tak delete.</summary>
+        [Fact]
+        public void JednostkiMiaryHaveTheCursorOnTheUnitSavedWhichUsunDeletes()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLJEMI);
+            Empty("EMATSQL", "sjemi", () => new TableSJemi().CreateTable());
+            Row("EMATSQL", "sjemi", "SyJemi", "TK", "NaJemi", "T KILOGRAM");
+            Row("EMATSQL", "sjemi", "SyJemi", "TS", "NaJemi", "T SZTUKA");
+            var seen = new List<string>();
+            string cursor = null;
+
+            Run(Entry + "Slowniki_Jednostek_miary", In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.F4)),
+                () => Window("Edycja") is EMat.Jednostki_miary_SL.Edycja e && Steps(e, () => Type(e.EditVE_Jedn_Jednostka_miary, "TQ"),
+                    () => Type(e.EditVE_Nazwa_Nazwa_1, "T QUAD"), () => Press(e, "ButtonOK")),
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list =>
+                {
+                    Control focused = list;
+                    while (focused is ContainerControl c && c.ActiveControl != null)
+                        focused = c.ActiveControl;
+                    cursor = focused.Text.Trim();
+                    Key(list, Keys.F3);
+                }),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal("T QUAD", cursor);
+            Assert.Equal(new[] { "TK", "TS" }, Rows("EMATSQL", "SELECT SyJemi FROM sjemi ORDER BY SyJemi").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// Konta MPK (and Administrator INFRA's Konta MPK2 TPK/NTPK, which starts the same program) with the older chart of
         /// accounts: the cost accounts are listed; a new account (F4) 0-0-0, which is not in the chart, is refused by OK, with
@@ -461,6 +490,30 @@ namespace EMat.Tests.Menu
 
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 1"));
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 2"));
+        }
+
+        /// <summary>After Zmień of 6103 and OK, Usuń of 6101, which has an open order, is refused and the cursor stays on 6101.</summary>
+        [Fact]
+        public void StanowiskaKosztowKeepTheCursorOnTheCostCentreWhoseDeletionWasRefused()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLSTKOS);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            foreach (int centre in new[] { 6101, 6103, 6201 })
+                Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", centre, "NaStan", "T WYDZIAL " + centre, "AdStan", "T ULICA");
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZ1", "SyStan", 6101);
+            var seen = new List<string>();
+            object current = null;
+
+            Run(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow", In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F5)),
+                () => Window("Edycja") is Form e && Steps(e, () => Press(e, "ButtonOK")),
+                In("Obsluga_wykazu", w => Key(w, Keys.Up)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In<EMat.Stanowiska_kosztow_SL.Obsluga_wykazu>(list => { current = list.TableObsluga_wykazu.CurrentRow.Cells["SyStan"].Value; Key(list, Keys.Escape); }));
+
+            Assert.Equal("0006101", current);
+            Assert.Contains(seen, s => s.Contains("otwarte zlecenia"));
         }
 
         [Fact]
@@ -1052,6 +1105,36 @@ namespace EMat.Tests.Menu
                 In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Escape)));
 
             Assert.Equal(new[] { "R1", "R2", "R3", "R5", "R6" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk ORDER BY Rejestr").Select(r => (string)r[0]));
+        }
+
+        /// <summary>Nowy OP 82/2 TO, account 300/81, register OR2, and OK: the list comes back standing on the new definition, Down goes on to R2 and Koniec ends it.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaShowsTheNewDefinitionAndTakesTheNextKeys()
+        {
+            Definitions();
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
+            Empty("INFRA", "rejestr", () => new Table_5_Rejestry().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "OP", "NaDok", "T PRZYCHOD", "Przych", "+");
+            Row("EMATSQL", "sroas", "RoAs", "TO", "NaRoAs", "T TOWARY");
+            Row("EMATSQL", "sroasm", "SyZak", 82, "SyMag", 2, "RoAs", "TO", "Konto1", 300, "Konto2", 81);
+            Row("FKDIR", "MagicTPK", "SlSynt", 300, "SlSubs", 81, "SlAnal", 0, "TypKontaTPK", "3", "NzKonta", "T KONTO");
+            Row("INFRA", "rejestr", "Rejestr", "OR2", "NZrejestru", "T REJESTR");
+            string saved = null, next = null;
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania", In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Press(list, "ButtonNowy")),
+                () => Window("Edycja") is EMat.Def_polecen_ksieg_SL.Edycja e && Steps(e, () => Type(e.Editve_SyDok_SY_dokumentu_Z, "OP"),
+                    () => Type(e.Editve_RoAs_SY_RD_asortymentu_Z, "TO"), () => Type(e.Editve_Zak_SY_zakladu_Z, "82"), () => Type(e.Editve_Mag_SY_magazynu_Z, "2"),
+                    () => Type(e.Editve_Konto1_Konto_synt_, "300"), () => Type(e.Editve_Konto2_Konto_subs_, "81"), () => Type(e.Editve_Rejestr_Rejestr, "OR2"),
+                    () => Press(e, "ButtonOK")),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => { saved = list.tableDefPk.Rejestr.Rejestr.Trim(); Key(list, Keys.Down); }),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => { next = list.tableDefPk.Rejestr.Rejestr.Trim(); Press(list, "ButtonKoniec"); }));
+
+            Assert.Equal("OR2", saved);
+            Assert.Equal("R2", next);
+            Assert.Equal(7, Rows("EMATSQL", "SELECT Rejestr FROM defpk").Count);
         }
 
         /// <summary>
