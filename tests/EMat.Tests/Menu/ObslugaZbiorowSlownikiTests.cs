@@ -54,7 +54,7 @@ namespace EMat.Tests.Menu
                 first.Insert();
                 Operator.PrintParameters();
                 int stage = 0;
-                string refused = null, added = null, changed = null, printed = null;
+                string refused = null, added = null, highlighted = null, changed = null, printed = null;
                 bool guarded = MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Zaklady", () =>
                 {
                     var box = Operator.MessageBox();
@@ -82,6 +82,10 @@ namespace EMat.Tests.Menu
                     {
                         stage = 4;
                         added = Value(szakl, "NaZak", "SyZak = 7");
+                        Control focused = list;
+                        while (focused is ContainerControl c && c.ActiveControl != null)
+                            focused = c.ActiveControl;
+                        highlighted = focused.Text.Trim();
                         Operator.Press(list, Keys.F5);
                     }
                     else if (stage == 4 && edit != null && edit.P_Modyfikacja)
@@ -110,6 +114,7 @@ namespace EMat.Tests.Menu
                 Assert.False(guarded);
                 Assert.Equal("Błędny symbol zakładu ...", refused);
                 Assert.Equal("Zaklad testowy", added);
+                Assert.Equal("Zaklad testowy", highlighted);
                 Assert.Equal("Zaklad zmieniony", changed);
                 Assert.Contains("  001   Zaklad pierwszy", printed);
                 Assert.Contains("  007   Zaklad zmieniony               Ulica testowa", printed);
