@@ -568,12 +568,12 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
             this.TableObsluga_wykazu.Size = new System.Drawing.Size(560, 420);
             this.TableObsluga_wykazu.TabIndex = 1;
             // 
-            // recordFinalizeControl
+            // recordFinalizeControl: the stop after the row's fields (1-5), so the flow up to a row's field on opening stops short of it
             // 
             this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
             this.recordFinalizeControl.Name = "recordFinalizeControl";
             this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
-            this.recordFinalizeControl.TabIndex = 2;
+            this.recordFinalizeControl.TabIndex = 6;
             // 
             // recordInitControl
             // 
