@@ -365,6 +365,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "23", "8" }, kept.Select(l => l.Split(' ')[0].Split(',')[0]));
         }
 
+        /// <summary>
+        /// Tabela VAT on an empty tabvat: 23 typed in the row it opens is written on Down, Ctrl+C opens the next, 8 is written
+        /// on Tab past its field, and after Ctrl+C 5 on Down.
+        /// </summary>
+        [Fact]
+        public void TabelaVatOnAnEmptyTableWritesEachRateLeft()
+        {
+            Empty("INFRA", "tabvat", () => new TableTabela_VAT().CreateTable());
+            Func<Form> list = () => Window("Tabela_VAT_EMAT_PROG");
+            Func<Control> rate = () => list().Controls.Find("EdittableTabela_VAT_Wartosc_VAT", true).OrderBy(c => c.Parent.Top).First();
+            Func<int> count = () => Rows("INFRA", "SELECT 1 FROM tabvat").Count;
+
+            Run(Entry + "Tabele_Definicje_Tabela_VAT",
+                In("Tabela_VAT_EMAT_PROG", w => Type(rate(), "23")),
+                () => Send(list(), Keys.Down),
+                () => count() == 1 && Send(list(), Keys.Control | Keys.C),
+                () => Type(list(), rate(), "8"),
+                () => { TabOut(rate()); return true; },
+                () => count() == 2 && Send(list(), Keys.Control | Keys.C),
+                () => Type(list(), rate(), "5"),
+                () => Send(list(), Keys.Down),
+                () => count() == 3 && Send(list(), Keys.Escape));
+
+            Assert.Equal(new[] { "23", "8", "5" }, Lines("INFRA", "SELECT WartoscVAT FROM tabvat ORDER BY WartoscVAT DESC"));
+        }
+
         [Fact]
         public void KontrolerCenListsTheRangesOfTheWorkingYear()
         {

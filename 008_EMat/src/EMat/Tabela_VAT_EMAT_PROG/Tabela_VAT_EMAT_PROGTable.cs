@@ -340,7 +340,8 @@ namespace EMat.Tabela_VAT_EMAT_PROG
     private void ChangeRow(int delta)
     {
       // TableRowChange gives the target position; nothing happens when it equals the current one,
-      // for example at either end.
+      // for example at either end, but Down from the new row that an empty list opens leaves the
+      // record as Tab past its last field does: it is written.
       if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value)
       {
         DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
@@ -348,6 +349,8 @@ namespace EMat.Tabela_VAT_EMAT_PROG
           if (parentTask != null)
             parentTask.Terminate();
       }
+      else if (delta > 0 && parentTask != null && parentTask.executionControl.IsCreateMode)
+        parentTask.recordFinalizeControl.Focus();
     }
 
     public virtual void NextRow()
