@@ -161,7 +161,7 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// Moves to the next shown row after the current one (wrapping round) for which the test, run
-        /// with that row loaded, is true; false when none is.
+        /// with that row loaded, is true, the cursor on that row; false when none is.
         /// </summary>
         public bool FindRow(Func<bool> test)
         {
@@ -173,6 +173,11 @@ namespace KMPRuntime.Flow
                 {
                     scroll.Value = position;
                     Show(position);
+                    // The list takes the cursor back from the search's window, as a dialog that closes gives it, so that the
+                    // row drawn as current takes it (a row takes the cursor only in a window that holds it).
+                    ContainerControl form = scroll.FindForm();
+                    if (form != null)
+                        KMPRuntime.Lang.Runtime.Focus(form.ActiveControl);
                     setupRows();
                     return true;
                 }

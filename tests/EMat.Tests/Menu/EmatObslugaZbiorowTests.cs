@@ -234,6 +234,36 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "TK", "TS" }, Rows("EMATSQL", "SELECT SyJemi FROM sjemi ORDER BY SyJemi").Select(r => (string)r[0]));
         }
 
+        /// <summary>Ctrl+F 'centy' stands the units' list on MC with the cursor, kept after Zmień's Anuluj: Usuń and Tak delete MC.</summary>
+        [Fact]
+        public void JednostkiMiaryHaveTheCursorOnTheUnitSzukajFoundWhichUsunDeletes()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLJEMI);
+            Empty("EMATSQL", "sjemi", () => new TableSJemi().CreateTable());
+            foreach (string unit in new[] { "MA AMPER", "MC CENTYMETR", "MK KILOGRAM", "MS SZTUKA" })
+                Row("EMATSQL", "sjemi", "SyJemi", unit.Substring(0, 2), "NaJemi", "M " + unit.Substring(3));
+            var seen = new List<string>();
+            string cursor = null;
+
+            Run(Entry + "Slowniki_Jednostek_miary", In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.Control | Keys.F)),
+                In("Form", search => { Type(search.Controls.OfType<TextBox>().Single(), "centy"); Click((Button)search.AcceptButton); }),
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.F5)),
+                () => Window("Edycja") is Form e && Steps(e, () => Press(e, "ButtonAnuluj")),
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list =>
+                {
+                    Control focused = list;
+                    while (focused is ContainerControl c && c.ActiveControl != null)
+                        focused = c.ActiveControl;
+                    cursor = focused.Text.Trim();
+                    Key(list, Keys.F3);
+                }),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal("M CENTYMETR", cursor);
+            Assert.Equal(new[] { "MA", "MK", "MS" }, Rows("EMATSQL", "SELECT SyJemi FROM sjemi ORDER BY SyJemi").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// Konta MPK (and Administrator INFRA's Konta MPK2 TPK/NTPK, which starts the same program) with the older chart of
         /// accounts: the cost accounts are listed; a new account (F4) 0-0-0, which is not in the chart, is refused by OK, with
