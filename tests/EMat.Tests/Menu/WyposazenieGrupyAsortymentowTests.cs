@@ -50,5 +50,32 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "Grupa asortymentu DG już istnieje ..." }, seen);
             Assert.Equal(new[] { "DG D GRUPA", "DH D GRUPA DRUGA" }, Rows("EMATSQL", "SELECT SyGrup, NaGrup FROM sgrup ORDER BY SyGrup").Select(r => r[0] + " " + r[1]));
         }
+
+        /// <summary>
+        /// EMAT's Grupy asortymentowe: after Zmień of MG2 and OK, Usuń of MG1, which an item is in, is refused with a message
+        /// and the cursor stays on MG1.
+        /// </summary>
+        [Fact]
+        public void AssortmentGroupsKeepTheCursorOnTheGroupWhoseDeletionWasRefused()
+        {
+            SignIn(AccessRights.EM_SLGRPAS);
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            foreach (string group in new[] { "MG1", "MG2", "MG4" })
+                Row("EMATSQL", "sgrup", "SyGrup", group, "NaGrup", "M GRUPA " + group);
+            Row("EMATSQL", "fenteren", "FenviVo", "M-1", "SyGrup", "MG1", "NaMat", "M SRUBA");
+            var seen = new List<string>();
+            object current = null;
+
+            Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Grupy_asortymentowe", In("Obsluga_wykazu", w => Key(w, Keys.Down)),
+                In("Obsluga_wykazu", w => Key(w, Keys.F5)), () => Window("Edycja") is Form e && Steps(e, () => Press(e, "ButtonOK")),
+                In("Obsluga_wykazu", w => Key(w, Keys.Up)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In<EMat.Grupy_asortymentow_SL.Obsluga_wykazu>(list => { current = list.TableObsluga_wykazu.CurrentRow.Cells["SyGrup"].Value; Key(list, Keys.Escape); }));
+
+            Assert.Equal("MG1", Convert.ToString(current).Trim());
+            Assert.Contains(seen, s => s.Contains("Usuwanie niemożliwe"));
+            Assert.Equal(3, Rows("EMATSQL", "SELECT 1 FROM sgrup").Count);
+        }
     }
 }

@@ -74,9 +74,10 @@ using LannoDex;
                 DataSourcetableSGrup.InitSource();
         }
 
-        /// <summary>Reads the groups again and shows them, the cursor on the group VP_Symbol names when there is one.</summary>
+        /// <summary>Reads the groups again and shows them: a list that opens stands on the group VP_Symbol names when there is one, a refresh keeps the cursor where it was.</summary>
         void ViewRefresh() {
-            int current = TableObsluga_wykazu.CurrentRow == null ? 0 : TableObsluga_wykazu.CurrentRow.Index;
+            bool opening = TableObsluga_wykazu.CurrentRow == null;
+            int current = opening ? 0 : TableObsluga_wykazu.CurrentRow.Index;
             TableObsluga_wykazu.Rows.Clear();
             if (DataSourcetableSGrup == null)
                 return;
@@ -84,7 +85,7 @@ using LannoDex;
             string wanted = parent == null ? "" : parent.VP_Symbol.SY_GR_asortymentu_Z.Trim();
             for (int row = 0; DataInitialize(row); row++) {
                 TableObsluga_wykazu.Rows.Add(tableSGrup.SyGrup.SY_GR_asortymentu_Z, tableSGrup.NaGrup.nazwa);
-                if (wanted.Length > 0 && tableSGrup.SyGrup.SY_GR_asortymentu_Z.Trim() == wanted)
+                if (opening && wanted.Length > 0 && tableSGrup.SyGrup.SY_GR_asortymentu_Z.Trim() == wanted)
                     current = row;
             }
             V_Sa_rekordy.Tak_Nie_P = TableObsluga_wykazu.Rows.Count > 0;
