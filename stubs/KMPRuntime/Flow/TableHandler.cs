@@ -142,12 +142,13 @@ namespace KMPRuntime.Flow
             Show(position);
             for (int r = 0; initializeRow != null && r < rowsCount; r++)
                 initializeRow(r, filter.Index(dataScrollPosition + r));
-            bool loaded = setupRows();
-            // A window that opens (no field has the cursor yet) on a row in another slot than the first, with its first field in the
-            // table, takes the cursor on that row's first field, not the first row's (a button that puts the cursor back on its
-            // field would act on the first row).
+            // A window that opens (no field had the cursor before its row was set up, whose start may have put it on the window's
+            // first field) on a row in another slot than the first, with its first field in the table, takes the cursor on that
+            // row's first field, not the first row's (a button that puts the cursor back on its field would act on the first row).
             ContainerControl form = scroll.FindForm();
-            Control first = form == null || form.ActiveControl != null ? null : ExecutionControl.FirstField(form);
+            bool opening = form != null && form.ActiveControl == null;
+            bool loaded = setupRows();
+            Control first = !opening ? null : ExecutionControl.FirstField(form);
             if (first != null && (first.Contains(scroll) || scroll.Parent.Contains(first)) && position != dataScrollPosition && Field(position) != null)
                 form.ActiveControl = Field(position);
             return loaded;
