@@ -154,6 +154,44 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Globalne stany minim. maksym. on G-71 5/10, G-72 2/4, G-74 1/3, G-75 3/9: Down to G-72, Shift+F5 opens the edit mode
+        /// with the cursor on G-72, where the minimum 3 typed and left with Down is written; Up and Shift+F5 leave the edit mode
+        /// standing on G-72.
+        /// </summary>
+        [Fact]
+        public void GlobalneStanyMinimMaksymShiftF5EntersAndLeavesTheEditModeOnTheItem()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-71", "NaMat", "U G-71", "Min", 5m, "Max", 10m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-72", "NaMat", "U G-72", "Min", 2m, "Max", 4m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-74", "NaMat", "U G-74", "Min", 1m, "Max", 3m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "G-75", "NaMat", "U G-75", "Min", 3m, "Max", 9m);
+            string editing = null, standing = null;
+            Func<Keys, Func<bool>> key = k => In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => Key(w, k));
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_", Steps(
+                key(Keys.Down), key(Keys.Shift | Keys.F5),
+                In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w =>
+                {
+                    Control cursor = w;
+                    while (cursor is ContainerControl c && c.ActiveControl != null)
+                        cursor = c.ActiveControl;
+                    editing = ((EMat.FENTEREN_MinMax_PROG.ObslugaTable_3Row)cursor.Parent).EdittableFENTERENMiMa_FenviVo_SY_asortymentu_Z.Text.Trim();
+                    Type(cursor, "3");
+                    TabOut(cursor);
+                }),
+                key(Keys.Down), key(Keys.Up), key(Keys.Shift | Keys.F5),
+                In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => { standing = w.EdittableFENTERENMiMa_NaMat_NZ_asortymentu.Text.Trim(); Key(w, Keys.Escape); }))), At);
+
+            Assert.Equal("G-72", editing);
+            Assert.Equal("U G-72", standing);
+            Assert.Equal(new[] { "G-71 5 10", "G-72 3 4", "G-74 1 3", "G-75 3 9" }, Rows("EMATSQL", "SELECT FenviVo, Min, Max FROM kaimmima ORDER BY FenviVo").Select(Shown));
+        }
+
+        /// <summary>
         /// Globalne stany minim. maksym., F7: the symbol U187-2 typed and left with Tab greys the name; OK clicked closes the
         /// search and the list is shown again standing on that item.
         /// </summary>

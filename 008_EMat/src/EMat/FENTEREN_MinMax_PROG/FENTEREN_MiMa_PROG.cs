@@ -301,16 +301,17 @@ public static Zmiana_trybu Provide(Obsluga parentControl) {
 return new Zmiana_trybu(parentControl);
 }
 private void TaskFinalize() {
-// Flips edit mode instead of setting it, so each run of this task switches between view and edit.
-// Row editors read this flag to decide whether the limit fields are enabled.
-parent.parent.v_tryb_edycji = !parent.parent.v_tryb_edycji;
-parent.parent.V_Modyfikacja = true;
 // Copies the current item's code, name and grouping keys into the caller's variables so the caller
-// can find the item again after the mode switch.
+// can find the item again after the mode switch. They are copied before the switch, whose binding
+// moves the cursor off the field it disables into the list's rows, which loads another item.
 parent.parent.v_l_fenvivo.SY_asortymentu_Z = parent.tableFENTERENMiMa.FenviVo.SY_asortymentu_Z;
 parent.parent.v_l_namat.NZ_asortymentu = parent.tableFENTERENMiMa.NaMat.NZ_asortymentu;
 parent.parent.v_l_roas.SY_RD_asortymentu_Z = parent.tableFENTERENMiMa.RoAs.SY_RD_asortymentu_Z;
 parent.parent.v_l_sygr.SY_GR_asortymentu_Z = parent.tableFENTERENMiMa.SyGr.SY_GR_asortymentu_Z;
+// Flips edit mode instead of setting it, so each run of this task switches between view and edit.
+// Row editors read this flag to decide whether the limit fields are enabled.
+parent.parent.v_tryb_edycji = !parent.parent.v_tryb_edycji;
+parent.parent.V_Modyfikacja = true;
 // Queues an Esc keystroke so the surrounding screen reacts as if the user had pressed Esc once
 // this task ends.
 KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
