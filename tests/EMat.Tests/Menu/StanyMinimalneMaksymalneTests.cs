@@ -111,8 +111,8 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "kaimmima", "FenviVo", "U186-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
             Form first = null;
             string shown = null;
+            bool saved = false;
             var seen = new List<string>();
-            int step = 0, ticks = 0;
 
             Assert.False(MenuJob.Click(entry, () =>
             {
@@ -120,28 +120,15 @@ namespace EMat.Tests.Menu
                     return false;
                 var card = MenuJob.Window<EMat.FENTEREN_MinMax_PROG.F4F5>();
                 var list = MenuJob.Window<EMat.FENTEREN_MinMax_PROG.Obsluga>();
-                if (card != null && Loaded(card) && Settled(card) && ++ticks > 2)
-                {
-                    ticks = 0;
-                    if (step == 0)
-                    {
-                        // The item, then on to its minimum (leaving the item sets both limits to 0 on a new card).
-                        card.V_FenviVo.SY_asortymentu_Z = "U186-1";
-                        Later(card, () => card.Editv_Min_ilosc.Focus());
-                    }
-                    else if (step == 1)
-                    {
-                        card.v_Min.ilosc = 5m;
-                        card.v_Max.ilosc = 10m;
-                        Click(card.ButtonOK);
-                    }
-                    step++;
-                }
-                else if (card == null && step == 0 && list != null && Loaded(list) && Settled(list) && Ready(list))
+                if (card != null && Loaded(card) && Settled(card))
+                    Steps(card, () => Later(card, () => Type(card.EditV_FenviVo_SY_asortymentu_Z, "U186-1")),
+                        () => TabOut(card.EditV_FenviVo_SY_asortymentu_Z), () => Later(card, () => Type(card.Editv_Min_ilosc, "5")),
+                        () => TabOut(card.Editv_Min_ilosc), () => Later(card, () => Type(card.Editv_Max_ilosc, "10")), () => TabOut(card.Editv_Max_ilosc),
+                        () => { saved = true; Click(card.ButtonOK); });
+                else if (card == null && first == null && list != null && Loaded(list) && Settled(list) && Ready(list))
                     Key(first = list, Keys.F4);
-                else if (card == null && step == 2 && list != null && list != first && Loaded(list) && Settled(list))
+                else if (card == null && saved && shown == null && list != null && list != first && Loaded(list) && Settled(list))
                 {
-                    step++;
                     shown = list.tableFENTERENMiMa.FenviVo.SY_asortymentu_Z.Trim();
                     Key(list, Keys.Escape);
                 }
