@@ -712,6 +712,13 @@ namespace EMat.Tests.Menu
             Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
         }
 
+        /// <summary>Types the value into the field and leaves it with Tab, as the operator does.</summary>
+        private static void Fill(Control editor, string value)
+        {
+            Type(editor, value);
+            TabOut(editor);
+        }
+
         /// <summary>The cards and items in their own tables, whatever name an earlier run left them under.</summary>
         private static void OwnCardTables()
         {
@@ -787,15 +794,9 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U311-3", "NaMat", "U PODKLADKA");
             var seen = new List<string>();
 
-            Operate(entry, "Usuwanie_kart_z_bazy_FENRARIX_PR", seen, w =>
-            {
-                var job = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR)w;
-                job.v_Zaklad_OD.SY_zakladu_Z = 977;
-                job.v_Zaklad_DO.SY_zakladu_Z = 977;
-                job.v_Asortym_OD.SY_asortymentu_Z = "U311";
-                job.v_Asortym_DO.SY_asortymentu_Z = "U311-Z";
-                Click(job.ButtonOK);
-            });
+            Func<Form, EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR> job = w => (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR)w;
+            Operate(entry, "Usuwanie_kart_z_bazy_FENRARIX_PR", seen, w => Fill(job(w).Editv_Zaklad_OD, "977"), w => Fill(job(w).Editv_Zaklad_DO, "977"),
+                w => Fill(job(w).Editv_Asortym_OD, "U311"), w => Fill(job(w).Editv_Asortym_DO, "U311-Z"), w => Click(job(w).ButtonOK));
 
             Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
             Assert.Equal(new[] { "U311-2" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix").Select(r => r[0]));
@@ -1000,14 +1001,9 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "U266-1", "SyGrup", "UA");
             var seen = new List<string>();
 
-            Operate(Entry + "Grupowanie_indeksow", "Grupowanie_indeksow_PR", seen, w =>
-            {
-                var job = (EMat.Grupowanie_indeksow_PR.Grupowanie_indeksow_PR)w;
-                job.v_OD_Fenvivo.SY_asortymentu_Z = "U266-1";
-                job.v_DO_Fenvivo.SY_asortymentu_Z = "U266-2";
-                job.v_Grupa.SY_GR_asortymentu_Z = "UH";
-                Click(job.ButtonOK);
-            });
+            Func<Form, EMat.Grupowanie_indeksow_PR.Grupowanie_indeksow_PR> job = w => (EMat.Grupowanie_indeksow_PR.Grupowanie_indeksow_PR)w;
+            Operate(Entry + "Grupowanie_indeksow", "Grupowanie_indeksow_PR", seen, w => Fill(job(w).Editv_OD_Fenvivo_SY_asortymentu_Z, "U266-1"),
+                w => Fill(job(w).Editv_DO_Fenvivo_SY_asortymentu_Z, "U266-2"), w => Fill(job(w).Editv_Grupa_SY_GR_asortymentu_Z, "UH"), w => Click(job(w).ButtonOK));
 
             Assert.StartsWith("Program wymieni grupę", seen[0]);
             Assert.Equal(new[] { "U266-1 UH", "U266-2 UH", "U266-9 UA" }, Rows("EMATSQL", "SELECT FenviVo, SyGrup FROM fenteren ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
