@@ -281,6 +281,8 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
             tableDefPk.ReadKonto2(row);
             tableDefPk.ReadKonto3(row);
             tableNTpkKonwersjaLink9.ResetIdentity();
+            // the table control looks the row's NTPK account up: it reads this row, not the one it showed last
+            TableObsluga_wykazu.DataInitialize(RowNumber);
             tableNTpkKonwersjaLink9.Konto.NTPK_Konto = TableObsluga_wykazu.tableNTpkKonwersjaLink9.Konto.NTPK_Konto;
             tableNTpkKonwersjaLink9.Nazwa = TableObsluga_wykazu.tableNTpkKonwersjaLink9.Nazwa;
             return true;
