@@ -1138,30 +1138,33 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Under the new chart, definitions OP 81/1 MA on 300-01, OW 82/2 MA on 501-01 and OW 82/3 MA on 501-02: Down and Zmień show
-        /// OW 82/2's own 501-01 and OK untouched leaves the definitions as they were; Zmień, 501-02 and OK write 501/2/4 to OW 82/2 alone.
+        /// Under the new chart, the definitions' accounts 310/R/0 converted to 310-0R: Down and Zmień on OW 81/1 MA (R2) show its own
+        /// 310-02 and OK untouched leaves the definitions as they were; Zmień, 310-05 and OK write 310/5/0 to R2 alone.
         /// </summary>
         [Fact]
         public void DefinicjaPolecenKsiegowaniaUnderTheNewChartChangesTheAccountOfTheDefinitionUnderTheCursor()
         {
             NewChartOfAccounts(true);
-            SignIn(EMat.Const.AccessRights.EM_DEFPK);
-            Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
-            Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
-            Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
-            Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+            Definitions();
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
             Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
-            Empty("EMATSQL", "defpk", () => new TableDefPk().CreateTable());
-            foreach (var d in new[] { "OP 81 1 300 1 1 300-01", "OW 82 2 501 1 3 501-01", "OW 82 3 501 2 4 501-02" }.Select(d => d.Split(' ')))
+            Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+            Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+            Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+            Empty("FKSQL", "FKRejestry", () => new TableFKRejestry().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "OW", "NaDok", "T ROZCHOD");
+            Row("EMATSQL", "sroas", "RoAs", "MA", "NaRoAs", "T MATERIALY");
+            Row("EMATSQL", "sroasm", "SyZak", 81, "SyMag", 1, "RoAs", "MA");
+            Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+            Row("FKSQL", "FKRejestry", "OkresO", 26, "SyRejestru", "R2");
+            for (int r = 1; r <= 6; r++)
             {
-                Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", d[6], "NzKonta", "KONTO " + d[6], "Ksiegowalny", 1);
-                Row("EMATSQL", "ntpkkon", "Sbs", int.Parse(d[4]), "Anal", int.Parse(d[5]), "Konto", d[6]);
-                Row("EMATSQL", "sroasm", "SyZak", int.Parse(d[1]), "SyMag", int.Parse(d[2]), "RoAs", "MA");
-                Row("EMATSQL", "defpk", "SyDok", d[0], "SyZak", int.Parse(d[1]), "SyMag", int.Parse(d[2]), "RoAs", "MA", "Rejestr", "NR1",
-                    "Konto1", int.Parse(d[3]), "Konto2", int.Parse(d[4]), "Konto3", int.Parse(d[5]));
+                Row("EMATSQL", "ntpkkon", "Sbs", r, "Anal", 0, "Konto", "310-0" + r);
+                Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", "310-0" + r, "NzKonta", "T KONTO " + r, "Ksiegowalny", 1);
             }
-            const string definitions = "SELECT SyDok, SyZak, SyMag, Konto1, Konto2, Konto3 FROM defpk ORDER BY SyZak, SyMag";
-            var before = Listed("EMATSQL", definitions);
+            const string accounts = "SELECT Rejestr, Konto1, Konto2, Konto3 FROM defpk ORDER BY Rejestr";
+            var before = Listed("EMATSQL", accounts);
             string shown = null;
             List<string> untouched = null;
             try
@@ -1170,8 +1173,8 @@ namespace EMat.Tests.Menu
                     In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Key(list, Keys.Down)),
                     In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Key(list, Keys.F5)),
                     In<EMat.Def_polecen_ksieg_NTPK_SL.Edycja>(e => { shown = e.Editv_Konto_NTPK_1_NTPK_Konto.Text; Press(e, e.ButtonOK); }),
-                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => { untouched = Listed("EMATSQL", definitions); Key(list, Keys.F5); }),
-                    () => Window("Edycja") is EMat.Def_polecen_ksieg_NTPK_SL.Edycja e && Steps(e, () => Type(e.Editv_Konto_NTPK_1_NTPK_Konto, "501-02"),
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => { untouched = Listed("EMATSQL", accounts); Key(list, Keys.F5); }),
+                    () => Window("Edycja") is EMat.Def_polecen_ksieg_NTPK_SL.Edycja e && Steps(e, () => Type(e.Editv_Konto_NTPK_1_NTPK_Konto, "310-05"),
                         () => Press(e, e.ButtonOK)),
                     In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Press(list, "ButtonKoniec")));
             }
@@ -1180,9 +1183,9 @@ namespace EMat.Tests.Menu
                 Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
             }
 
-            Assert.Equal("501-01", shown.Trim());
+            Assert.Equal("310-02", shown.Trim());
             Assert.Equal(before, untouched);
-            Assert.Equal(new[] { "OP,81,1,300,1,1", "OW,82,2,501,2,4", "OW,82,3,501,2,4" }, Listed("EMATSQL", definitions));
+            Assert.Equal(before.Select(a => a == "R2,310,2,0" ? "R2,310,5,0" : a), Listed("EMATSQL", accounts));
         }
 
         /// <summary>
