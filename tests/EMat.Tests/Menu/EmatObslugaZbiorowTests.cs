@@ -1190,6 +1190,57 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Under the new chart, the definitions' accounts 310/R/0 converted to 310-0R: Down and Zmień on OW 81/1 MA (R2) show its own
+        /// 310-02 and OK untouched leaves the definitions as they were; Zmień, 310-05 and OK write 310/5/0 to R2 alone.
+        /// </summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaUnderTheNewChartChangesTheAccountOfTheDefinitionUnderTheCursor()
+        {
+            NewChartOfAccounts(true);
+            Definitions();
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Empty("EMATSQL", "ntpkkon", () => new TableNTpkKonwersja().CreateTable());
+            Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+            Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+            Empty("FKSQL", "FKRejestry", () => new TableFKRejestry().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "OW", "NaDok", "T ROZCHOD");
+            Row("EMATSQL", "sroas", "RoAs", "MA", "NaRoAs", "T MATERIALY");
+            Row("EMATSQL", "sroasm", "SyZak", 81, "SyMag", 1, "RoAs", "MA");
+            Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+            Row("FKSQL", "FKRejestry", "OkresO", 26, "SyRejestru", "R2");
+            for (int r = 1; r <= 6; r++)
+            {
+                Row("EMATSQL", "ntpkkon", "Sbs", r, "Anal", 0, "Konto", "310-0" + r);
+                Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", "310-0" + r, "NzKonta", "T KONTO " + r, "Ksiegowalny", 1);
+            }
+            const string accounts = "SELECT Rejestr, Konto1, Konto2, Konto3 FROM defpk ORDER BY Rejestr";
+            var before = Listed("EMATSQL", accounts);
+            string shown = null;
+            List<string> untouched = null;
+            try
+            {
+                Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Key(list, Keys.Down)),
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Key(list, Keys.F5)),
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.Edycja>(e => { shown = e.Editv_Konto_NTPK_1_NTPK_Konto.Text; Press(e, e.ButtonOK); }),
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => { untouched = Listed("EMATSQL", accounts); Key(list, Keys.F5); }),
+                    () => Window("Edycja") is EMat.Def_polecen_ksieg_NTPK_SL.Edycja e && Steps(e, () => Type(e.Editv_Konto_NTPK_1_NTPK_Konto, "310-05"),
+                        () => Press(e, e.ButtonOK)),
+                    In<EMat.Def_polecen_ksieg_NTPK_SL.obsluga_wykazu>(list => Press(list, "ButtonKoniec")));
+            }
+            finally
+            {
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            }
+
+            Assert.Equal("310-02", shown.Trim());
+            Assert.Equal(before, untouched);
+            Assert.Equal(before.Select(a => a == "R2,310,2,0" ? "R2,310,5,0" : a), Listed("EMATSQL", accounts));
+        }
+
+        /// <summary>
         /// Rodzaje asort. w magazynach, Grupy asortymentowe, Stanowiska kosztów and Kartoteka dostawców' groups (F4 Dopisz): OK in
         /// Nowy writes the row, the list comes back with it and takes the next Nowy, whose row it shows too.
         /// </summary>
