@@ -604,14 +604,10 @@ namespace EMat.Tests.Menu
 
             try
             {
-                var seen = Job<EMat.Przekazanie_do_FK_III_PROG.Przekazanie_do_FK_III_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_kosztow", null, null, window =>
-                {
-                    window.VE_Numer_dowodu.Dowod = "RK/1";
-                    window.VE_SyRejestru.Rejestr = "RK";
-                    window.VE_Subs.Konto_subs_ = 1;
-                    window.VE_Anal.Konto_anal_ = 1;
-                    Event(window, EventDefs.EventUserAction1);
-                });
+                var seen = Job<EMat.Przekazanie_do_FK_III_PROG.Przekazanie_do_FK_III_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_kosztow", null, null,
+                    window => Later(window, () => Type(window.EditVE_Numer_dowodu_Dowod, "RK/1")), window => Later(window, () => Type(window.EditVE_SyRejestru_Rejestr, "RK")),
+                    window => Later(window, () => Type(window.EditVE_Subs_Konto_subs_, "1")), window => Later(window, () => Type(window.EditVE_Anal_Konto_anal_, "1")),
+                    window => TabOut(window.EditVE_Anal_Konto_anal_), window => Event(window, EventDefs.EventUserAction1));
 
                 Assert.Equal(new[] { "Przekazywać?", "Funkcja przebiegła pomyślnie" }, seen);
                 Assert.Equal(new[] { "RK,RK/1,501,1,3,120.5,0", "RK,RK/1,490,1,1,0,120.5" },

@@ -27,7 +27,7 @@ namespace EMat.Tests.Menu
             new TableNTpkKonwersja().CreateTable();
             new Tabletran().CreateTable();
             new TableRozKosz().CreateTable();
-            new TableSZakl().CreateTable();
+            Operator.Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
             new TableSZlec().CreateTable();
             new TableFenteren().CreateTable();
             new TableXTPKOpis().CreateTable();
@@ -96,15 +96,22 @@ namespace EMat.Tests.Menu
             start.Dispose();
         }
 
-        /// <summary>The job's window of type T, its plant range all plants and what fill sets, confirmed with OK; returns the print.</summary>
-        private string[] Printed<T>(string entry, Action<T> fill = null) where T : Form
+        /// <summary>
+        /// The job's window of type T: the operator types all plants (0 to 999) into its plant range and each text typed into the
+        /// field named before it, leaves the last and confirms with OK; returns the print.
+        /// </summary>
+        private string[] Printed<T>(string entry, params string[] typed) where T : Form
         {
-            return PrintedBy(entry, () => ConfirmSettled(typeof(T).Namespace.Substring(5), window =>
+            typed = new[] { "Editve_SyZak_od_SY_zakladu_Z", "0", "Editve_SyZak_do_SY_zakladu_Z", "999" }.Concat(typed).ToArray();
+            return PrintedBy(entry, () =>
             {
-                Set(window, "ve_SyZak_od.SY_zakladu_Z", 0);
-                Set(window, "ve_SyZak_do.SY_zakladu_Z", 999);
-                fill?.Invoke((T)window);
-            })).Split('\n');
+                var window = MenuJob.Window<T>();
+                Func<int, Control> field = i => window.Controls.Find(typed[2 * i], true).Single();
+                if (Loaded(window) && Settled(window))
+                    Steps(window, Enumerable.Range(0, typed.Length / 2).Select(i => (Action)(() => Later(window, () => Type(field(i), typed[2 * i + 1]))))
+                        .Concat(new Action[] { () => TabOut(field(typed.Length / 2 - 1)), () => RunEvent(window, EventDefs.EventUserAction1) }).ToArray());
+                return false;
+            }).Split('\n');
         }
 
         [Fact]
@@ -122,7 +129,7 @@ namespace EMat.Tests.Menu
         public void RozdzielnikKosztowZuzyciaSumsTheYearsAndTheMonthsUsageByNtpkAccounts()
         {
             string[] lines = Printed<EMat.Rozdzielnik_kosztow_zuz_NTPK.Rozdzielnik_kosztow_zuz_NTPK>("mainMenuEntryEMAT_Rozliczenie_kosztow_Rozdzielnik_kosztow_zuzycia",
-                window => { window.ve_miesiac_od.Miesiac = 5; window.ve_miesiac_do.Miesiac = 5; });
+                "Editve_miesiac_od_Miesiac", "5", "Editve_miesiac_do_Miesiac", "5");
 
             // From the year's start to May: March's 7,50 and May's 12,50; in May alone 12,50; June left out.
             Assert.Contains(lines, l => l.StartsWith("000/0030/0000040") && l.Contains("000/0010/0000020") && l.Contains("20,00") && l.TrimEnd().EndsWith("12,50"));
@@ -141,7 +148,7 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM ntpkkon");
 
             string[] lines = Printed<EMat.Rozdzielnik_kosztow_zuz_NTPK.Rozdzielnik_kosztow_zuz_NTPK>("mainMenuEntryEMAT_Rozliczenie_kosztow_Rozdzielnik_kosztow_zuzycia",
-                window => { window.ve_miesiac_od.Miesiac = 5; window.ve_miesiac_do.Miesiac = 5; });
+                "Editve_miesiac_od_Miesiac", "5", "Editve_miesiac_do_Miesiac", "5");
 
             Assert.Contains(lines, l => l.StartsWith("000/0030/0000040") && l.Contains("000/0010/0000020") && l.Contains("20,00") && l.TrimEnd().EndsWith("12,50"));
             Assert.Contains(lines, l => l.Contains("Ogółem zakład 001") && l.Contains("20,00") && l.Contains("12,50"));
@@ -151,7 +158,7 @@ namespace EMat.Tests.Menu
         public void SpecyfikacjaDokDotZuzyciaPrintsTheDocumentsRealisedInTheMonthByNtpkCostCentre()
         {
             string[] lines = Printed<EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK>("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia",
-                window => { window.ve_FenviVo_od = ""; window.ve_FenviVo_do = "ZZZZZZZZZZ"; });
+                "Editve_FenviVo_od", "", "Editve_FenviVo_do", "ZZZZZZZZZZ");
 
             Assert.True(1 == lines.Count(l => l.Contains(" RW ")), string.Join("\n", lines));
             Assert.Contains(lines, l => l.StartsWith("501-01") && l.Contains("M-1") && l.TrimEnd().EndsWith("12,50"));
