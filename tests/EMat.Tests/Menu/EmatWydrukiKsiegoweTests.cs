@@ -65,6 +65,15 @@ namespace EMat.Tests.Menu
             box.BeginInvoke((Action)(() => box.DialogResult = DialogResult.OK));
         }
 
+        /// <summary>In the print's window the operator chooses Plik, types the file T33.TXT and confirms, one a tick.</summary>
+        internal static void ToFile(EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK print)
+        {
+            Operator.Steps(print,
+                () => Later(print, () => { print.ComboBoxv_PrnPlikView.Focus(); print.ComboBoxv_PrnPlikView.SelectedItem = "Plik"; }),
+                () => Later(print, () => Type(print.EditKrotki_plik_wydruku_Krotki_plik, "T33.TXT")),
+                () => Click(print.ButtonOK));
+        }
+
         /// <summary>Signs in the operator of this login from a users store of the test's own; the action returned signs him out.</summary>
         internal static Action SignIn(string login)
         {
@@ -249,21 +258,13 @@ namespace EMat.Tests.Menu
                         Click(question.ButtonAnuluj);
                     }
                     var statement = MenuJob.Window<EMat.Zestaw_jalbetow_i_stanow_PRP_1.Zestaw_jalbetow_i_stanow_PRP_1>();
-                    if (Ready(statement))
-                    {
-                        statement.ve_Zak.SY_zakladu_Z = 933;
-                        statement.ve_Mag.SY_magazynu_Z = 3;
-                        statement.ve_McOd.Miesiac = 1;
-                        statement.ve_McDo.Miesiac = 3;
-                        Click(statement.ButtonOK);
-                    }
-                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
-                    if (Ready(print))
-                    {
-                        print.v_PrnPlikView = "P";
-                        print.Krotki_plik_wydruku.Krotki_plik = "T33.TXT";
-                        Click(print.ButtonOK);
-                    }
+                    Operator.Steps(statement,
+                        () => Later(statement, () => Type(statement.Editve_Zak_SY_zakladu_Z, "933")),
+                        () => Later(statement, () => Type(statement.Editve_Mag_SY_magazynu_Z, "3")),
+                        () => Later(statement, () => Type(statement.Editve_McOd_Miesiac, "1")),
+                        () => Later(statement, () => Type(statement.Editve_McDo_Miesiac, "3")),
+                        () => Click(statement.ButtonOK));
+                    ToFile(MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>());
                     return false;
                 });
 
@@ -400,14 +401,11 @@ namespace EMat.Tests.Menu
                 Issues();
                 var seen = new List<string>();
                 string printed = Operator.PrintedFrom<EMat.Zestaw_Rozch_wg_StanKoszt_PR.Zestaw_Rozch_wg_StanKoszt_PR>("mainMenuEntryCalneLori_ksiegowe_Rozchody_wg_stanowisk_kosztow", seen,
-                    window =>
-                    {
-                        window.v_Zaklad.SY_zakladu_Z = 937;
-                        window.v_Magazyn.SY_magazynu_Z = 7;
-                        window.v_Od_Daty.Data = new DateTime(2026, 3, 1);
-                        window.v_Do_Daty.Data = new DateTime(2026, 3, 31);
-                        Click(window.ButtonOK);
-                    });
+                    w => Later(w, () => Type(w.Editv_Zaklad_SY_zakladu_Z, "937")),
+                    w => Later(w, () => Type(w.Editv_Magazyn_SY_magazynu_Z, "7")),
+                    w => Later(w, () => Type(w.Editv_Od_Daty_Data, "01/03/2026")),
+                    w => Later(w, () => Type(w.Editv_Do_Daty_Data, "31/03/2026")),
+                    w => Click(w.ButtonOK));
                 Assert.Empty(seen);
             }
         }
@@ -467,17 +465,14 @@ namespace EMat.Tests.Menu
                 var seen = new List<string>();
 
                 string printed = Operator.PrintedFrom<EMat.Syntet_zest_obr_i_stanowPROG.Syntet_zest_obr_i_stanowPROG>("mainMenuEntryCalneLori_ksiegowe_Syntet_zest_obr_i_stanow", seen,
-                    window =>
-                    {
-                        window.ve_Rok.Rok = 2026;
-                        window.ve_Miesiac_od.Miesiac = 3;
-                        window.ve_Miesiac_do.Miesiac = 3;
-                        window.ve_SyZak_od.SY_zakladu_Z = 935;
-                        window.ve_SyZak_do.SY_zakladu_Z = 935;
-                        window.ve_SyMag_od.SY_magazynu_Z = 5;
-                        window.ve_SyMag_do.SY_magazynu_Z = 5;
-                        Click(window.ButtonOK);
-                    });
+                    w => Later(w, () => Type(w.Editve_Rok_Rok, "2026")),
+                    w => Later(w, () => Type(w.Editve_Miesiac_od_Miesiac, "3")),
+                    w => Later(w, () => Type(w.Editve_Miesiac_do_Miesiac, "3")),
+                    w => Later(w, () => Type(w.Editve_SyZak_od_SY_zakladu_Z, "935")),
+                    w => Later(w, () => Type(w.Editve_SyZak_do_SY_zakladu_Z, "935")),
+                    w => Later(w, () => Type(w.Editve_SyMag_od_SY_magazynu_Z, "5")),
+                    w => Later(w, () => Type(w.Editve_SyMag_do_SY_magazynu_Z, "5")),
+                    w => Click(w.ButtonOK));
 
                 Assert.Contains(printed.Split('\n'), l => l.Contains("70,00") && l.Contains("100,00") && l.Contains("30,00"));
             }
@@ -528,13 +523,7 @@ namespace EMat.Tests.Menu
                         Operator.Steps(statement, steps(statement));
                     if (Operator.Decide(new List<string>(), true))
                         return false;
-                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
-                    if (Ready(print))
-                    {
-                        print.v_PrnPlikView = "P";
-                        print.Krotki_plik_wydruku.Krotki_plik = "T33.TXT";
-                        Click(print.ButtonOK);
-                    }
+                    ToFile(MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>());
                     var preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Podgląd wydruku");
                     if (Ready(preview))
                     {
@@ -577,7 +566,13 @@ namespace EMat.Tests.Menu
         public void SkroconeZestawienieStanowPrintsEachCardsStockOnTheDay()
         {
             string[] lines = Statement<EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_magazynowych",
-                w => { w.ve_Dzien.Data = new DateTime(2026, 3, 31); w.VE_fenvivo_do = "ZZZZZZZZZZ"; w.ve_Dokumenty = "W"; });
+                null, w => new Action[]
+                {
+                    () => Later(w, () => Type(w.Editve_Dzien_Data, "31/03/2026")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_do, "ZZZZZZZZZZ")),
+                    () => Later(w, () => Choose(w.RadioPanelve_Dokumenty, 0)),
+                    () => Click(w.ButtonOK),
+                }, new List<string>());
 
             Assert.Contains(lines, l => l.Contains("Na dzień 31/03/2026"));
             Assert.Matches(@"15,000\s.*150,00", lines.Single(l => l.Contains("T33-A")));
@@ -652,7 +647,13 @@ namespace EMat.Tests.Menu
         public void SkroconeZestawienieGraficznePreviewsEachCardsStockOnTheDay()
         {
             string[] lines = Statement<EMat.Skrocone_zest_stanow_Graficzn.Skrocone_zest_stanow_Graficzn>("mainMenuEntryCalneLori_ksiegowe_Skrocone_zest_stanow_mag_",
-                w => { w.ve_Dzien.Data = new DateTime(2026, 3, 31); w.VE_fenvivo_do = "ZZZZZZZZZZ"; w.ve_Dokumenty = "W"; });
+                null, w => new Action[]
+                {
+                    () => Later(w, () => Type(w.Editve_Dzien_Data, "31/03/2026")),
+                    () => Later(w, () => Type(w.EditVE_fenvivo_do, "ZZZZZZZZZZ")),
+                    () => Later(w, () => Choose(w.RadioPanelve_Dokumenty, 0)),
+                    () => Click(w.ButtonOK),
+                }, new List<string>());
 
             Assert.Contains(lines, l => l.Contains("Na dzień 31/03/2026"));
             Assert.Matches(@"15,000\s.*150,00", lines.Single(l => l.Contains("T33 SRUBA")));
@@ -719,7 +720,13 @@ namespace EMat.Tests.Menu
                 document.Insert();
             }
             string[] lines = Statement<CalneLor_kartoteki_magaz_PROG.Wydruk_kartoteki_magaz_PROG>("mainMenuEntryCalneLori_ksiegowe_Kartoteka_magazynowa",
-                w => { w.v_zaklad.SY_zakladu_Z = 933; w.v_magazyn.SY_magazynu_Z = 3; });
+                null, w => new Action[]
+                {
+                    () => Later(w, () => Type(w.Editv_zaklad_SY_zakladu_Z, "933")),
+                    () => Later(w, () => Type(w.Editv_magazyn_SY_magazynu_Z, "3")),
+                    () => TabOut(w.Editv_magazyn_SY_magazynu_Z),
+                    () => Operator.Event(w, EventDefs.EventUserAction1),
+                }, new List<string>());
 
             Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 933");
 
