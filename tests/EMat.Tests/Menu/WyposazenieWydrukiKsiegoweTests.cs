@@ -207,6 +207,14 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"O g ó ł e m\s+wydruk:\s+0,00\s+60,00", printed);
         }
 
+        /// <summary>The operator chooses the panel's choice that starts with the text.</summary>
+        private static void Choose(KMPRuntime.UI.MultiRadioButton panel, string text)
+        {
+            var choice = panel.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith(text));
+            choice.Focus();
+            choice.PerformClick();
+        }
+
         /// <summary>
         /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 on cost-centre account 501/1/3
         /// with one line of IDX-Z (journal number 5); printed from the journal's window with the key given, every document, under
@@ -282,12 +290,12 @@ namespace EMat.Tests.Menu
                 return PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia", () =>
                 {
                     var window = MenuJob.Window<EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK>();
-                    if (Loaded(window) && Settled(window) && Ready(window))
-                    {
-                        window.VE_Klucz = key;
-                        window.VE_Opcja = "W";
-                        RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
-                    }
+                    // The key M (by cost-centre account), which the journal prints, is none of the window's keys to choose.
+                    if (Loaded(window) && Settled(window))
+                        Steps(window,
+                            () => Later(window, () => { if (key == "M") window.VE_Klucz = key; else Choose(window.RadioPanelVE_Klucz, key); }),
+                            () => Later(window, () => Choose(window.RadioPanelVE_Opcja, "W")),
+                            () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                     return false;
                 });
             }
@@ -374,15 +382,15 @@ namespace EMat.Tests.Menu
             string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Kartoteka_wyposazenia", () =>
             {
                 var window = MenuJob.Window<CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia>();
-                if (Loaded(window) && Settled(window) && Ready(window))
-                {
-                    window.v_zaklad.SY_zakladu_Z = 1;
-                    window.v_st_koszt_OD.Konto_anal_ = 5;
-                    window.v_st_koszt_DO.Konto_anal_ = 5;
-                    window.v_mat_odp_OD.Konto_anal_ = 7;
-                    window.v_mat_odp_DO.Konto_anal_ = 7;
-                    RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1);
-                }
+                if (Loaded(window) && Settled(window))
+                    Steps(window,
+                        () => Later(window, () => Type(window.Editv_zaklad_SY_zakladu_Z, "1")),
+                        () => Later(window, () => Type(window.Editv_st_koszt_OD_Konto_anal_, "5")),
+                        () => Later(window, () => Type(window.Editv_st_koszt_DO_Konto_anal_, "5")),
+                        () => Later(window, () => Type(window.Editv_mat_odp_OD_Konto_anal_, "7")),
+                        () => Later(window, () => Type(window.Editv_mat_odp_DO_Konto_anal_, "7")),
+                        () => TabOut(window.Editv_mat_odp_DO_Konto_anal_),
+                        () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                 return false;
             });
 
@@ -469,20 +477,21 @@ namespace EMat.Tests.Menu
             string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruk_dokumentow_zrodlowych", () =>
             {
                 var window = MenuJob.Window<CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum>();
-                if (window == null || window == answered || !Loaded(window) || !Settled(window) || !Ready(window))
+                if (window == null || window == answered || !Loaded(window) || !Settled(window))
                     return false;
                 // After the print the window asks for the next range: the operator leaves it.
                 if (answered != null)
-                    Click(window.ButtonAnuluj);
-                else
                 {
-                    window.ve_SyStan.Konto_anal_ = 20;
-                    window.ve_SyDok.SY_dokumentu_Z = "ZW";
-                    window.ve_NrDok_od.NR_dokumentu = 11;
-                    window.ve_Nrdok_do.NR_dokumentu = 11;
-                    Click(window.ButtonOK);
+                    if (Ready(window))
+                        Click(window.ButtonAnuluj);
                 }
-                answered = window;
+                else if (Steps(window,
+                    () => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "20")),
+                    () => Later(window, () => Type(window.Editve_SyDok_SY_dokumentu_Z, "ZW")),
+                    () => Later(window, () => Type(window.Editve_NrDok_od_NR_dokumentu, "11")),
+                    () => Later(window, () => Type(window.Editve_Nrdok_do_NR_dokumentu, "11")),
+                    () => Click(window.ButtonOK)))
+                    answered = window;
                 return false;
             });
 
