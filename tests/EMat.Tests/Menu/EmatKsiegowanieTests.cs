@@ -333,7 +333,7 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// Wyksięgowanie stanów magaz.: the operator chooses store 1 of plant 4 and types the usage document RW as the document of
         /// the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or other issues) and keeps
-        /// the cursor on the symbol. Then the sale document SP number 9 with contra account 731-0001-0000002, OK, and yes to
+        /// the cursor on the symbol. Then the sale document SP number 9 to partner 5 with contra account 731-0001-0000002, OK, and yes to
         /// "Wyksięgować stany magazynowe?": the document SP/9 of February's last day takes the store's cards that hold stock
         /// 2 x 10,00 = 20,00; A-3: 0 and 0,05), not A-2 (nothing left) nor store 2's card, each card marked written off.
         /// </summary>
@@ -354,6 +354,14 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 4");
             Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 4");
             Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 4");
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            Row("EMATSQL", "sdokm", "SyZak", 4, "SyMag", 1, "SyDok", "SP");
+            Sql("EMATSQL", "UPDATE paremat SET ROAKth = 'K'");
+            Empty("FKDIR2", "MagicSlowKth", () => new ViewMagicSlowKth().CreateTable());
+            Row("FKDIR2", "MagicSlowKth", "RdAnalityk", "K", "Anal", 5, "NzSkr", "ODBIORCA");
+            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
+            foreach (var a in new[] { new object[] { 0, "2" }, new object[] { 2, "3" } })
+                Row("FKDIR", "MagicTPK", "SlSynt", 731, "SlSubs", 1, "SlAnal", a[0], "TypKontaTPK", a[1], "NzKonta", "SPRZEDAZ");
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 4;
             plant.Insert();
@@ -390,14 +398,12 @@ namespace EMat.Tests.Menu
                 window => Later(window, () => Type(window.Editv_SyMag_SY_magazynu_Z, "1")), window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "RW")),
                 window => TabOut(window.Editv_SyDok_SY_dokumentu_Z), window => { },
                 window => stays = window.Editv_SyDok_SY_dokumentu_Z.Focused,
-                window =>
-                {
-                    window.v_SyDok.SY_dokumentu_Z = "SP";
-                    window.v_NrDok.NR_dokumentu = 9;
-                    window.v_KontoP_1.Konto_synt_ = 731;
-                    window.v_KontoP_2.Konto_subs_ = 1;
-                    window.v_KontoP_3.Konto_anal_ = 2;
-                },
+                window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "SP")), window => TabOut(window.Editv_SyDok_SY_dokumentu_Z),
+                window => Later(window, () => Type(window.Editv_NrDok_NR_dokumentu, "9")), window => TabOut(window.Editv_NrDok_NR_dokumentu),
+                window => Later(window, () => Type(window.Editv_Partner_Konto_anal_, "5")), window => TabOut(window.Editv_Partner_Konto_anal_),
+                window => Later(window, () => Type(window.Editv_KontoP_1_Konto_synt_, "731")), window => TabOut(window.Editv_KontoP_1_Konto_synt_),
+                window => Later(window, () => Type(window.Editv_KontoP_2_Konto_subs_, "1")), window => TabOut(window.Editv_KontoP_2_Konto_subs_),
+                window => Later(window, () => Type(window.Editv_KontoP_3_Konto_anal_, "2")), window => TabOut(window.Editv_KontoP_3_Konto_anal_),
                 window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });
 
             var written = Listed("EMATSQL", "SELECT SyMag, SyDok, NrDok, DzWyst, Konto1, Konto2, Konto3 FROM dokoper WHERE SyZak = 4");
@@ -405,6 +411,7 @@ namespace EMat.Tests.Menu
             var cards = Listed("EMATSQL", "SELECT SyMag, FenviVo, IxvaRaR, Bylaoper FROM fenrarix WHERE SyZak = 4 ORDER BY SyMag, FenviVo");
             foreach (string table in new[] { "fenrarix", "dokoper", "tran" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 4");
+            Sql("FKDIR", "DELETE FROM MagicTPK");
             Assert.Equal(new[] { "Dokument może dotyczyć tylko sprzedaży, prot.różnic lub pozostałych rozchodów", "Wyksięgować stany magazynowe?" }, seen);
             Assert.True(stays);
             Assert.Equal(new[] { "1,SP,9,20310228,731,1,2" }, written);
@@ -644,13 +651,13 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "rozkoszf", () => new TableRozKoszFK().CreateTable());
             Row("EMATSQL", "rozkoszf", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyStan", 5, "MPK1", 501, "MPK2", 1, "MPK3", 3, "WarWN", 80m);
 
-            var seen = Job<EMat.Przekazanie_do_FK_II_NTPK_PROG.Przekazanie_do_FK_II_NTPK_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_koszt_PlusUD", null, null, window =>
-            {
-                window.VE_Numer_dowodu.Dowod = "RK/1";
-                window.VE_SyRejestru.Rejestr = "RK";
-                window.v_Konto_NTPK_1.NTPK_Konto = "490-01";
-                Event(window, EventDefs.EventUserAction1);
-            });
+            Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+            Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", "490-01", "NzKonta", "KONTO 490", "Ksiegowalny", 1);
+
+            var seen = Job<EMat.Przekazanie_do_FK_II_NTPK_PROG.Przekazanie_do_FK_II_NTPK_PROG>("mainMenuEntryEMAT_Ksiegowanie_Przekaz_do_FK_rozdz_koszt_PlusUD", null, null,
+                window => Later(window, () => Type(window.EditVE_Numer_dowodu_Dowod, "RK/1")), window => Later(window, () => Type(window.EditVE_SyRejestru_Rejestr, "RK")),
+                window => Later(window, () => Type(window.Editv_Konto_NTPK_1_NTPK_Konto, "490-01")), window => TabOut(window.Editv_Konto_NTPK_1_NTPK_Konto),
+                window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Equal(new[] { "Przekazywać?" }, seen);
             Assert.Equal(new[] { "26,RK/1,501-01,80,,0", "26,RK/1,,0,490-01,80" },

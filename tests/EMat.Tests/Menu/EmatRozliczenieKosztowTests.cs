@@ -31,6 +31,7 @@ namespace EMat.Tests.Menu
             new TableSZlec().CreateTable();
             new TableFenteren().CreateTable();
             new TableXTPKOpis().CreateTable();
+            new TableParametry().CreateTable();
             Empty();
             NewChartOfAccounts();
             new ViewMagicTPK().CreateTable();

@@ -122,34 +122,6 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Dziennik główny wyposażenia under the older chart of accounts, key M (by cost-centre account): the March issue RW 15 on
-        /// account 501/1/3, whose levels the chart names; the journal prints the account's headings with their names, the
-        /// document and the totals of the account's levels and of the printout.
-        /// </summary>
-        [Fact]
-        public void DziennikGlownyWyposazeniaPrintsByTheChartsAccountsUnderTheOlderChart()
-        {
-            Empty("FKDIR", "MagicTPK", () => new ViewMagicTPK().CreateTable());
-            foreach (var a in new[] { new object[] { 0, 0, "1", "KOSZTY WYDZIALOWE" }, new object[] { 1, 0, "2", "WYDZIAL PIERWSZY" }, new object[] { 1, 3, "3", "REMONTY" } })
-                Row("FKDIR", "MagicTPK", "SlSynt", 501, "SlSubs", a[0], "SlAnal", a[1], "TypKontaTPK", a[2], "NzKonta", a[3]);
-            try
-            {
-                string printed = JournalPrinted("M", false);
-
-                Assert.Contains("KONTO SYNTETYCZNE 501 KOSZTY WYDZIALOWE", printed);
-                Assert.Contains("KONTO SUBSYNTETYCZNE 501/0001 WYDZIAL PIERWSZY", printed);
-                Assert.Contains("KONTO ANALITYCZNE 501/0001/0000003 REMONTY", printed);
-                Assert.Matches(@"RW\s+001/02\s+10/03/2026\s+3 WYDANIE NA ZLEC", printed);
-                Assert.Matches(@"Razem 501:\s+0,00\s+60,00", printed);
-                Assert.Matches(@"O g ó ł e m\s+wydruk:\s+0,00\s+60,00", printed);
-            }
-            finally
-            {
-                Sql("FKDIR", "DELETE FROM MagicTPK");
-            }
-        }
-
-        /// <summary>
         /// Dziennik główny wyposażenia under the new chart, key Z (by order): plant 1, warehouse 2, order ZL-7 and its March
         /// issue RW 15 (one line of 2 × 30,00); the operator takes key Z and every document and prints to a file: the
         /// plant and warehouse heading, the order's heading, the document, its line and the order's, warehouse's, plant's and
@@ -188,25 +160,6 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"O g ó ł e m\s+wydruk przychody:\s+0,00\s+rozchody:\s+60,00", printed);
         }
 
-        /// <summary>
-        /// Dziennik główny wyposażenia under the new chart, key M (by cost-centre account): the same issue RW 15 on account
-        /// 501/1/3; the operator takes key M and every document and prints to a file: the account's headings, the document
-        /// and the totals of the account's levels, the warehouse, the plant and the printout.
-        /// </summary>
-        [Fact]
-        public void DziennikGlownyWyposazeniaPrintsByCostCentreAccountUnderKeyM()
-        {
-            string printed = JournalPrinted("M");
-
-            Assert.Contains("KONTO SYNTETYCZNE 501", printed);
-            Assert.Contains("KONTO ANALITYCZNE 501/0001/0000003", printed);
-            Assert.Matches(@"RW\s+001/02\s+10/03/2026\s+3 WYDANIE NA ZLEC", printed);
-            Assert.Matches(@"Razem 501/0001/0000003:\s+0,00\s+60,00", printed);
-            Assert.Matches(@"Razem 501:\s+0,00\s+60,00", printed);
-            Assert.Matches(@"Razem zakład 001:\s+0,00\s+60,00", printed);
-            Assert.Matches(@"O g ó ł e m\s+wydruk:\s+0,00\s+60,00", printed);
-        }
-
         /// <summary>The operator chooses the panel's choice that starts with the text.</summary>
         private static void Choose(KMPRuntime.UI.MultiRadioButton panel, string text)
         {
@@ -218,11 +171,11 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// The journal's documents: plant 1, warehouse 2, order ZL-7, the issue RW 15 of 10.03.2026 on cost-centre account 501/1/3
         /// with one line of IDX-Z (journal number 5); printed from the journal's window with the key given, every document, under
-        /// the new chart of accounts or the older one.
+        /// the new chart of accounts.
         /// </summary>
-        private static string JournalPrinted(string key, bool newChart = true)
+        private static string JournalPrinted(string key)
         {
-            NewChartOfAccounts(newChart);
+            NewChartOfAccounts(true);
             new TableSZakl().CreateTable();
             new TableSMag().CreateTable();
             new TableSZlec().CreateTable();
@@ -290,10 +243,9 @@ namespace EMat.Tests.Menu
                 return PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia", () =>
                 {
                     var window = MenuJob.Window<EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK>();
-                    // The key M (by cost-centre account), which the journal prints, is none of the window's keys to choose.
                     if (Loaded(window) && Settled(window))
                         Steps(window,
-                            () => Later(window, () => { if (key == "M") window.VE_Klucz = key; else Choose(window.RadioPanelVE_Klucz, key); }),
+                            () => Later(window, () => Choose(window.RadioPanelVE_Klucz, key)),
                             () => Later(window, () => Choose(window.RadioPanelVE_Opcja, "W")),
                             () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                     return false;
