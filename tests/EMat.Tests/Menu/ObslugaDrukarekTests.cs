@@ -336,10 +336,11 @@ namespace EMat.Tests.Menu
                 printer.Insert();
             }
             string full = System.IO.Path.GetFullPath(file);
-            print.v_Symb_drukarki = "TXT";
-            print.v_PrnPlikView = "P";
             print.v_Kart_wydrukow.Pelny_plik = System.IO.Path.GetDirectoryName(full) + System.IO.Path.DirectorySeparatorChar;
-            print.Krotki_plik_wydruku.Krotki_plik = System.IO.Path.GetFileName(full);
+            Later(print, () => Type(print.Editv_Symb_drukarki, "TXT"));
+            Later(print, () => Type(print.ComboBoxv_PrnPlikView, "Plik"));
+            Later(print, () => Type(print.EditKrotki_plik_wydruku_Krotki_plik, System.IO.Path.GetFileName(full)));
+            TabOut(print.EditKrotki_plik_wydruku_Krotki_plik);
             Click(print.ButtonOK);
             return true;
         }

@@ -544,11 +544,12 @@ namespace EMat.Tests.Menu
             return print != null && !FormStack.Stack.Contains(print) && File.Exists(file);
         }
 
-        /// <summary>In the print dialog: output to a file of this name, then F6 (print).</summary>
+        /// <summary>In the print dialog: the operator picks the output to a file (Plik), types its name and leaves it, then F6 (print).</summary>
         public static void PrintToFile(EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK dialog, string file)
         {
-            dialog.v_PrnPlikView = "P";
-            dialog.Krotki_plik_wydruku.Krotki_plik = file;
+            Later(dialog, () => Type(dialog.ComboBoxv_PrnPlikView, "Plik"));
+            Later(dialog, () => Type(dialog.EditKrotki_plik_wydruku_Krotki_plik, file));
+            TabOut(dialog.EditKrotki_plik_wydruku_Krotki_plik);
             Press(dialog, Keys.F6);
         }
     }
