@@ -135,14 +135,9 @@ namespace EMat.Tests.Menu
                     Key(list, Keys.F4);
                     step = 1;
                 }
-                else if (step == 1 && add != null)
-                {
-                    add.v_Syzak.SY_zakladu_Z = 2;
-                    add.v_SyMag.SY_magazynu_Z = 3;
-                    add.v_Prefix = "BB";
-                    Click(add.ButtonOK);
+                else if (step == 1 && add != null && Steps(add, () => Type(add, add.Editv_Syzak_SY_zakladu_Z, "2"),
+                    () => Type(add, add.Editv_SyMag_SY_magazynu_Z, "3"), () => Type(add, add.Editv_Prefix, "BB"), () => Click(add.ButtonOK)))
                     step = 3;
-                }
                 else if (step == 3 && add == null && list != null)
                 {
                     Later(list, list.Close);
@@ -221,9 +216,10 @@ namespace EMat.Tests.Menu
                 printer.Opis_definicji = "Wydruk do pliku";
                 printer.Insert();
             }
-            print.v_Symb_drukarki = "TXT";
-            print.v_PrnPlikView = "P";
-            print.Krotki_plik_wydruku.Krotki_plik = file;
+            Later(print, () => Type(print.Editv_Symb_drukarki, "TXT"));
+            Later(print, () => Type(print.ComboBoxv_PrnPlikView, "Plik"));
+            Later(print, () => Type(print.EditKrotki_plik_wydruku_Krotki_plik, file));
+            TabOut(print.EditKrotki_plik_wydruku_Krotki_plik);
             Click(print.ButtonOK);
             return true;
         }
@@ -408,13 +404,11 @@ namespace EMat.Tests.Menu
         public void RemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
         {
             RemovesOnlyTheEmptyCardWithoutDocuments<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2>(
-                "mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kart_z_bazy_FENRARIX_WER2", "T138.TXT", form =>
+                "mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kart_z_bazy_FENRARIX_WER2", "T138.TXT", form => new Action[]
                 {
-                    form.v_Zaklad_OD.SY_zakladu_Z = 81;
-                    form.v_Zaklad_DO.SY_zakladu_Z = 85;
-                    form.v_Asortym_OD.SY_asortymentu_Z = "";
-                    form.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
-                    Click(form.ButtonOK);
+                    () => Type(form.Editv_Zaklad_OD_SY_zakladu_Z, "81"), () => Type(form.Editv_Zaklad_DO_SY_zakladu_Z, "85"),
+                    () => Type(form.Editv_Asortym_OD_SY_asortymentu_Z, ""), () => Type(form.Editv_Asortym_DO_SY_asortymentu_Z, "ZZZZZZZZ"),
+                    () => TabOut(form.Editv_Asortym_DO_SY_asortymentu_Z), () => Click(form.ButtonOK),
                 });
         }
 
@@ -422,13 +416,10 @@ namespace EMat.Tests.Menu
         public void TestRemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
         {
             RemovesOnlyTheEmptyCardWithoutDocuments<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR>(
-                "mainMenuEntryEMAT_Administrator_INFRA_Test_Usuwanie_kart_z_bazy_FENRARIX_PR", "T193.TXT", form =>
+                "mainMenuEntryEMAT_Administrator_INFRA_Test_Usuwanie_kart_z_bazy_FENRARIX_PR", "T193.TXT", form => new Action[]
                 {
-                    form.v_Zaklad_OD.SY_zakladu_Z = 81;
-                    form.v_Zaklad_DO.SY_zakladu_Z = 85;
-                    form.v_Asortym_OD.SY_asortymentu_Z = "";
-                    form.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
-                    Click(form.ButtonOK);
+                    () => Type(form.Editv_Zaklad_OD, "81"), () => Type(form.Editv_Zaklad_DO, "85"), () => Type(form.Editv_Asortym_OD, ""),
+                    () => Type(form.Editv_Asortym_DO, "ZZZZZZZZ"), () => TabOut(form.Editv_Asortym_DO), () => Click(form.ButtonOK),
                 });
         }
 
@@ -437,7 +428,7 @@ namespace EMat.Tests.Menu
         /// (empty, with a document of 2026), USUN-D (empty, plant 87). The operator removes plants 81-85: only USUN-A goes,
         /// out of the cards, archived under the year's first removal number, and printed.
         /// </summary>
-        private static void RemovesOnlyTheEmptyCardWithoutDocuments<T>(string entry, string printed, Action<T> rangesAndOk) where T : Form
+        private static void RemovesOnlyTheEmptyCardWithoutDocuments<T>(string entry, string printed, Func<T, Action[]> rangesAndOk) where T : Form
         {
             string par = OwnTable("paremat"), cards = OwnTable("fenrarix"), tran = OwnTable("tran"), printing = OwnTable("magicadmparam");
             ViewMagicAdmParam.SetSource(printing);
@@ -481,8 +472,7 @@ namespace EMat.Tests.Menu
                 Assert.False(MenuJob.Click(entry, () =>
                 {
                     var form = MenuJob.Window<T>();
-                    if (Ready(form))
-                        rangesAndOk(form);
+                    Steps(form, rangesAndOk(form));
                     return Decide(seen, true) | Read(seen) | PrintToFile(printed) && false;
                 }));
 
@@ -1345,10 +1335,22 @@ namespace EMat.Tests.Menu
         public void ZestawObrIStanNPrintsTheCardsStatesOfThePeriod()
         {
             string[] lines = EmatWydrukiKsiegoweTests.Statement<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>("mainMenuEntryEMAT_Administrator_INFRA_Zestaw_obr_i_stan_N",
-                w => { w.ve_Rok.Rok = 2026; w.ve_Zak.SY_zakladu_Z = 933; w.ve_Mag.SY_magazynu_Z = 3; w.ve_McOd.Miesiac = 1; w.ve_McDo.Miesiac = 3; w.ve_Dokum = "W"; });
+                null, Period933, new List<string>());
 
             Assert.Equal("10,000 100,00 8,000 80,00 3,000 30,00 15,000 150,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
             Assert.Equal("0,000 0,00 4,000 80,00 0,000 0,00 4,000 80,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-B"));
+        }
+
+        /// <summary>The operator types the year 2026, plant 933, store 3, months 1 to 3 and the documents W, and confirms.</summary>
+        private static Action[] Period933(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR w)
+        {
+            return new Action[]
+            {
+                () => Later(w, () => Type(w.Editve_Rok_Rok, "2026")), () => Later(w, () => Type(w.Editve_Zak_SY_zakladu_Z, "933")),
+                () => Later(w, () => Type(w.Editve_Mag_SY_magazynu_Z, "3")), () => Later(w, () => Type(w.Editve_McOd_Miesiac, "1")),
+                () => Later(w, () => Type(w.Editve_McDo_Miesiac, "3")), () => Later(w, () => Type(w.Editve_Dokum, "W")), () => TabOut(w.Editve_Dokum),
+                () => Event(w, KMPRuntime.Lang.EventDefs.EventUserAction1),
+            };
         }
 
         /// <summary>Zestaw.obrotów OLD on the same cards: each card's states of the period from the cards and the lines not yet transferred.</summary>
@@ -1356,7 +1358,7 @@ namespace EMat.Tests.Menu
         public void ZestawObrotowOldPrintsTheCardsStatesOfThePeriod()
         {
             string[] lines = EmatWydrukiKsiegoweTests.Statement<EMat.Zestaw_jalbetow_OLD.Zestaw_jalbetow_OLD_dialog>("mainMenuEntryEMAT_Administrator_INFRA_Zestaw_jalbetow_OLD",
-                w => { w.ve_Rok.Rok = 2026; w.ve_Zak.SY_zakladu_Z = 933; w.ve_Mag.SY_magazynu_Z = 3; w.ve_McOd.Miesiac = 1; w.ve_McDo.Miesiac = 3; w.ve_Dokum = "W"; });
+                null, Period933, new List<string>());
 
             Assert.Equal("10,000 100,00 8,000 80,00 3,000 30,00 15,000 150,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-A"));
             Assert.Equal("0,000 0,00 4,000 80,00 0,000 0,00 4,000 80,00", EmatWydrukiKsiegoweTests.Figures(lines, "T33-B"));
