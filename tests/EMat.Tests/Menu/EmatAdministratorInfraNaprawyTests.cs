@@ -318,8 +318,9 @@ namespace EMat.Tests.Menu
             RunAnsweringYes("mainMenuEntryEMAT_Administrator_INFRA_Naprawcze_Naprawa_ZlecMPK", "Naprawa_ZlecMPK", w =>
             {
                 window = (EMat.Naprawa_ZlecMPK.Naprawa_ZlecMPK)w;
-                window.ROK.Rok = 2026;
-                window.MC.Miesiac = 3;
+                Type(window.EditROK_Rok, "2026");
+                Type(window.EditMC_Miesiac, "3");
+                TabOut(window.EditMC_Miesiac);
             });
 
             Assert.Equal(new[] { "Z-15 500 77" }, Column("SELECT SyZlec, MPK1, SyStan FROM zlecmpk"));
@@ -1054,8 +1055,9 @@ namespace EMat.Tests.Menu
                         {
                             if (Ready(print))
                             {
-                                print.v_PrnPlikView = "P";
-                                print.Krotki_plik_wydruku.Krotki_plik = "WYDRUK.TXT";
+                                Later(print, () => Type(print.ComboBoxv_PrnPlikView, "Plik"));
+                                Later(print, () => Type(print.EditKrotki_plik_wydruku_Krotki_plik, "WYDRUK.TXT"));
+                                TabOut(print.EditKrotki_plik_wydruku_Krotki_plik);
                                 Click(print.ButtonOK);
                             }
                             return false;

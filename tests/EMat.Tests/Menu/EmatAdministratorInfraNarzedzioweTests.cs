@@ -86,8 +86,9 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
 
             string printed = PrintedFrom<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_magazyn_", seen,
-                new Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>[] { window => { window.ve_SyZak_od.SY_zakladu_Z = 1; window.ve_SyZak_do.SY_zakladu_Z = 1; } }
-                    .Concat(Enumerable.Repeat<Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 8)).ToArray());
+                new Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>[] { window => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"),
+                    window => Key(window, System.Windows.Forms.Keys.Enter), window => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1") }
+                    .Concat(Enumerable.Repeat<Action<EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG>>(window => Key(window, System.Windows.Forms.Keys.Enter), 7)).ToArray());
 
             Assert.Equal(new[] { "Z-S", "Z-T" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo").Select(r => r[0]));
             Assert.Contains("KARTA Z-0", printed);
@@ -261,7 +262,8 @@ namespace EMat.Tests.Menu
 
                 // The events' group G1, the key's first two characters, the orders marked modified; the window left.
                 var seen = Job<EMat.SyZlec_SyZdarz_PROG.SyZlec_SyZdarz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_SyZlec_SyZdarz_NEC", null, null,
-                    window => { window.v_GRZD.Symb_GRZ = "G1"; window.v_ile_znakow = 2; window.v_MOD.Tak_Nie_P = true; }, window => Event(window, KMPRuntime.Lang.EventDefs.EventClose));
+                    window => Type(window.Editv_GRZD_Symb_GRZ, "G1"), window => Type(window.Editv_ile_znakow, "2"), window => Type(window.Editv_MOD_Tak_Nie_P, "Tak"),
+                    window => TabOut(window.Editv_MOD_Tak_Nie_P), window => Event(window, KMPRuntime.Lang.EventDefs.EventClose));
                 Assert.Equal("Przepisać?", seen.First());
                 Assert.StartsWith("Wykonane", seen.Last());
 
