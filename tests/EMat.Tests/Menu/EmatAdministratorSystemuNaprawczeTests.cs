@@ -254,7 +254,7 @@ namespace EMat.Tests.Menu
                 {
                     var window = MenuJob.Window<EMat.X_kum_bez_naglowka_PROG.X_kum_bez_naglowka_PROG>();
                     if (Loaded(window) && Settled(window))
-                        Steps(window, () => window.ve_Napraw = true, () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventClose));
+                        Steps(window, () => Tick(window, "CheckBoxve_Napraw", true), () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventClose));
                     return false;
                 });
 

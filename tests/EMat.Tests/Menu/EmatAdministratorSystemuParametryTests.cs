@@ -36,7 +36,7 @@ namespace EMat.Tests.Menu
                     var window = MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>();
                     if (window != null && Settled(window))
                         Steps(window, () => shown = window.v_K_temp.Pelny_plik.Trim() + " " + window.v_System.System_operacyjny,
-                        () => window.v_K_temp.Pelny_plik = "D:\\TMP", () => Click(window.ButtonOK));
+                        () => Type(window.Editv_K_temp_Pelny_plik, "D:\\TMP"), () => TabOut(window.Editv_K_temp_Pelny_plik), () => Click(window.ButtonOK));
                     return false;
                 }));
                 written = System.IO.File.ReadAllText(KMPRuntime.Lang.InitData.FileName);
@@ -90,7 +90,7 @@ namespace EMat.Tests.Menu
 
             // The window shows the year's parameters; the operator sets the SWW position and confirms.
             var seen = Job<EMat.Parametry_EMAT_PROG.Online>("mainMenuEntryEMAT_Administrator_systemu_Parametry_programu_Parametry_EMAT", null, null,
-                window => shown = window.v_SWW + " " + window.v_CPA.Tak_Nie_P, window => window.v_SWW = 7, window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                window => shown = window.v_SWW + " " + window.v_CPA.Tak_Nie_P, window => Type(window.Editv_SWW, "7"), window => TabOut(window.Editv_SWW), window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
 
             Assert.Equal("3 True", shown);
             Assert.Equal("7 True", Shown(Rows("EMATSQL", "SELECT SWW, CPA FROM paremat").Single()));

@@ -140,7 +140,7 @@ namespace EMat.Tests.Menu
                 {
                     var window = MenuJob.Window<EMat.X_kum_bez_naglowka_wyposPROG.X_kum_bez_naglowka_wyposPROG>();
                     if (Loaded(window) && Settled(window))
-                        Steps(window, () => window.ve_Napraw = true, () => RunEvent(window, EventDefs.EventClose));
+                        Steps(window, () => Tick(window, "CheckBoxve_Napraw", true), () => RunEvent(window, EventDefs.EventClose));
                     return false;
                 });
 
