@@ -472,13 +472,9 @@ namespace EMat.Tests.Menu
                 string printed = PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_FENTEREN_MinMax_Wydruk_PROG", () =>
                 {
                     var window = MenuJob.Window<EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG>();
-                    if (Ready(window))
-                    {
-                        window.ve_FenviVo_od = "MINMAX-1";
-                        window.ve_FenviVo_do = "MINMAX-2";
-                        window.VE_Ktore = "A";
-                        Click((Button)window.Controls.Find("ButtonOK", true)[0]);
-                    }
+                    Steps(window, () => Type(Find(window, "Editve_FenviVo_od"), "MINMAX-1"), () => Type(Find(window, "Editve_FenviVo_do"), "MINMAX-2"),
+                        () => Later(window, () => { var a = Find(window, "RadioPanelVE_Ktore").Controls.OfType<RadioButton>().First(); a.Focus(); a.PerformClick(); }),
+                        () => Click((Button)Find(window, "ButtonOK")));
                     return false;
                 });
 
