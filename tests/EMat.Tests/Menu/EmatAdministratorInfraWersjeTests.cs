@@ -207,21 +207,28 @@ namespace EMat.Tests.Menu
                     move.Insert();
                 }
 
-                string printed = PrintedBy(entry, () => ConfirmSettled(program, window =>
+                string printed = PrintedBy(entry, () =>
                 {
+                    var window = Window(program);
+                    if (window == null || !Loaded(window) || !Settled(window))
+                        return false;
                     // domestic purchases, plant 1 and store 1, by item symbol: every item (the other ranges "*", as the key's choice leaves them)
-                    Set(window, "ve_ZakKr", true);
-                    Set(window, "ve_SyZak_od.SY_zakladu_Z", 1);
-                    Set(window, "ve_SyZak_do.SY_zakladu_Z", 1);
-                    Set(window, "ve_SyMag_od.SY_magazynu_Z", 1);
-                    Set(window, "ve_SyMag_do.SY_magazynu_Z", 1);
-                    Set(window, "ve_Klucz", "A");
-                    Set(window, "ve_fenvivo_od", "");
-                    Set(window, "ve_fenvivo_do", "ZZZZZZZZ");
-                    foreach (string range in new[] { "ve_SyGrup_od.SY_GR_asortymentu_Z", "ve_SyGrup_do.SY_GR_asortymentu_Z", "ve_NaMat_od.NZ_asortymentu", "ve_NaMat_do.NZ_asortymentu", "ve_Rodz_od.SY_RD_asortymentu_Z", "ve_Rodz_do.SY_RD_asortymentu_Z" })
-                        if (window.GetType().GetProperty(range.Split('.')[0]) != null)   // version 1.5 has no item kind range
-                            Set(window, range, "*");
-                }));
+                    var steps = new List<Action>
+                    {
+                        () => Tick(window, "CheckBoxve_ZakKr", true),
+                        () => Type(window, "Editve_SyZak_od_SY_zakladu_Z", "1"), () => Type(window, "Editve_SyZak_do_SY_zakladu_Z", "1"),
+                        () => Type(window, "Editve_SyMag_od_SY_magazynu_Z", "1"), () => Type(window, "Editve_SyMag_do_SY_magazynu_Z", "1"),
+                        () => Later(window, () => { var a = Find(window, "RadioPanelve_Klucz").Controls.OfType<RadioButton>().First(); a.Focus(); a.PerformClick(); }),
+                        () => Type(window, "Editve_fenvivo_od", ""), () => Type(window, "Editve_fenvivo_do", "ZZZZZZZZ"),
+                    };
+                    foreach (string range in new[] { "SyGrup_od_SY_GR_asortymentu_Z", "SyGrup_do_SY_GR_asortymentu_Z", "NaMat_od_NZ_asortymentu", "NaMat_do_NZ_asortymentu", "Rodz_od_SY_RD_asortymentu_Z", "Rodz_do_SY_RD_asortymentu_Z" })
+                        if (window.Controls.Find("Editve_" + range, true).Length > 0)   // version 1.5 has no item kind range
+                            steps.Add(() => Type(window, "Editve_" + range, "*"));
+                    steps.Add(() => TabOut(window.ActiveControl));
+                    steps.Add(() => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    Steps(window, steps.ToArray());
+                    return false;
+                });
 
                 string line = printed.Split('\n').Single(l => l.Contains("QQA00001"));
                 // Both receipts from 01/01 to 15/03, only the March one from 01/03.
@@ -249,7 +256,7 @@ namespace EMat.Tests.Menu
         /// <summary>
         /// The consumption of March 2026 (tables of the test's own): two issues of QQA00001 for consumption (RW, 3 and 2 at
         /// 10,00) and a receipt (PZ, 50) that is not consumption; plant 1 the only one. The operator takes the items up to
-        /// ZZZZZZZZ in the job's window, confirms it and prints to a file. Returns the print.
+        /// ZZZZZZZZ in the job's window (version 1.6: in its range panel, F8), confirms it and prints to a file. Returns the print.
         /// </summary>
         internal static string Consumption(string entry, string program)
         {
@@ -304,8 +311,32 @@ namespace EMat.Tests.Menu
                     move.Insert();
                 }
 
-                return PrintedBy(entry, () => Loaded(Window(program)) && Settled(Window(program))
-                    && ConfirmWindowOf(program, window => window.GetType().GetProperty("ve_fenvivo_do").SetValue(window, "ZZZZZZZZ")));
+                // Version 1.6 takes the items' range in its range panel (F8), the earlier one in its window.
+                bool ranged = program == "Zuzycie_materialow_1_6";
+                Form window = null;
+                EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC panel = null;
+                int step = 0;
+                Action[] steps = ranged ? new Action[]
+                {
+                    () => Key(window, Keys.F8),
+                    () => Type(window, panel.EditPAR_Asort_Do, "ZZZZZZZZ"),
+                    () => Later(window, () => { window.Activate(); Find(window, "ButtonOK").Focus(); }),
+                    () => Later(window, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Find(window, "ButtonOK"), new object[] { EventArgs.Empty })),
+                } : new Action[]
+                {
+                    () => Type(window, Find(window, "Editve_fenvivo_do"), "ZZZZZZZZ"),
+                    () => TabOut(Find(window, "Editve_fenvivo_do")),
+                    () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1),
+                };
+                return PrintedBy(entry, () =>
+                {
+                    window = Window(program);
+                    panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                    if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (!ranged || step != 1 || panel != null))
+                        steps[step++]();
+                    return false;
+                });
             }
             finally
             {
