@@ -371,7 +371,13 @@ namespace EMat.Tests.Menu
             UsageOfMarch();
             var seen = new List<string>();
 
-            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () => ConfirmSettled("Polecenia_ksiegowaniaMPR_NTPK", window => Set(window, "ve_Dokumenty", "Z")), seen);
+            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_rozdz_kosztow", () =>
+            {
+                var w = MenuJob.Window<EMat.Polecenia_ksiegowaniaMPR_NTPK.Polecenia_ksiegowaniaMPR_NTPK>();
+                if (w != null && Loaded(w) && Settled(w))
+                    Steps(w, () => Later(w, () => Type(w.Editve_Dokumenty, "Z")), () => TabOut(w.Editve_Dokumenty), () => RunEvent(w, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                return false;
+            }, seen);
             KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
 
             string[] lines = printed.Split('\n');
