@@ -331,11 +331,13 @@ namespace EMat.Tests.Menu
                 if (review != null && Settled(review))
                     Steps(review, () => Later(review, review.Close));
                 else if (kits != null && Settled(kits))
-                    Steps(kits, () => { kits.v_Symbol_kompletu.SY_asortymentu_Z = "KPL1"; kits.v_Ilosc.ilosc = 3m; }, () => Event(kits, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    Steps(kits, () => Later(kits, () => Type(kits.Editv_Symbol_kompletu_SY_asortymentu_Z, "KPL1")), () => TabOut(kits.Editv_Symbol_kompletu_SY_asortymentu_Z),
+                        () => Later(kits, () => Type(kits.Editv_Ilosc_ilosc, "3")), () => TabOut(kits.Editv_Ilosc_ilosc), () => Event(kits, KMPRuntime.Lang.EventDefs.EventUserAction1));
                 else if (kits == null && review == null && window != null && Loaded(window) && Settled(window))
                     Steps(window, () => shown = window.v_P_SyZak.SY_zakladu_Z + "/" + window.v_P_SyMag.SY_magazynu_Z + " " + window.v_P_SyDok.SY_dokumentu_Z.Trim() + " "
                         + window.v_R_SyDok.SY_dokumentu_Z.Trim() + " " + window.v_Rok.Rok + "/" + window.v_Mc.Miesiac,
-                        () => { window.v_P_NrDok.NR_dokumentu = 1; window.v_R_NrDok.NR_dokumentu = 1; }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                        () => Later(window, () => Type(window.Editv_P_NrDok_NR_dokumentu, "1")), () => TabOut(window.Editv_P_NrDok_NR_dokumentu),
+                        () => Later(window, () => Type(window.Editv_R_NrDok_NR_dokumentu, "1")), () => TabOut(window.Editv_R_NrDok_NR_dokumentu), () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                 return false;
             }));
             return shown;

@@ -5,6 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 using Xunit;
+using static EMat.Tests.Menu.Operator;
 
 namespace EMat.Tests.Menu
 {
@@ -84,10 +85,11 @@ namespace EMat.Tests.Menu
                 var choice = MenuJob.Window<EMat.Kartoteka_magazynowa_F5_NEW.ZakladMagazyn>();
                 if (choice != null && !asked)
                 {
-                    asked = true;
-                    choice.v_Magazyn.SY_magazynu_Z = 4;
-                    KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
-                    KMPRuntime.Lang.Runtime.ProcessKeys();
+                    asked = Steps(choice, () => Later(choice, () => Type(choice.Editv_Magazyn_SY_magazynu_Z, "4")), () => TabOut(choice.Editv_Magazyn_SY_magazynu_Z), () =>
+                    {
+                        KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                        KMPRuntime.Lang.Runtime.ProcessKeys();
+                    });
                     return false;
                 }
                 return Answer(listed, "&Anuluj");

@@ -103,12 +103,10 @@ namespace EMat.Tests.Menu
                     Contractor("K", 5, "DOSTAWCA K");
                     Contractor("D", 6, "DOSTAWCA D");
 
-                    var seen = Job<EMat.Parametry_GR_DSLP_PR.EKRAN>("mainMenuEntryEMAT_Administrator_systemu_Polaczony_slownik_kontrahentow_Parametry", null, null, window =>
-                    {
-                        window.parent.v_OD_NUMERU.Konto_anal_ = 9000;
-                        window.parent.v_WYKAZ_GRUP = "K";
-                        Event(window, EventDefs.EventUserAction1);
-                    });
+                    var seen = Job<EMat.Parametry_GR_DSLP_PR.EKRAN>("mainMenuEntryEMAT_Administrator_systemu_Polaczony_slownik_kontrahentow_Parametry", null, null,
+                        window => Later(window, () => Type(window.Editv_OD_NUMERU, "9000")), window => TabOut(window.Editv_OD_NUMERU),
+                        window => Later(window, () => Type(window.Editv_WYKAZ_GRUP, "K")), window => TabOut(window.Editv_WYKAZ_GRUP),
+                        window => Event(window, EventDefs.EventUserAction1));
 
                     Assert.Equal(new[] { "S" }, Rows("EMATSQL", "SELECT RDAKth FROM paremat").Select(Shown));
                     Assert.Equal(new[] { "S 9000 K" }, Rows("EMATSQL", "SELECT Alfa, Numeryczny, Picture FROM paremdod WHERE Parametr = 'GRSLPLDOST'").Select(Shown));

@@ -206,11 +206,9 @@ namespace EMat.Tests.Menu
                 {
                     var window = MenuJob.Window<EMat.Skrocone_zest_stanow_wypPROG.Skrocone_zest_stanow_wypPROG>();
                     if (Loaded(window) && Settled(window))
-                        Steps(window, () =>
-                        {
-                            window.VE_fenvivo_od = "";
-                            window.VE_fenvivo_do = "ZZZZZ";
-                        }, () => RunEvent(window, EventDefs.EventUserAction1));
+                        Steps(window, () => Later(window, () => Type(window.EditVE_fenvivo_od, "")), () => TabOut(window.EditVE_fenvivo_od),
+                            () => Later(window, () => Type(window.EditVE_fenvivo_do, "ZZZZZ")), () => TabOut(window.EditVE_fenvivo_do),
+                            () => RunEvent(window, EventDefs.EventUserAction1));
                     return false;
                 });
 

@@ -84,7 +84,8 @@ namespace EMat.Tests.Menu
                     if (Read(seen) | Decide(seen, false))
                         return false;
                     if (list == null)
-                        Steps(window, () => window.ve_SyStan.Konto_anal_ = 3, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                        Steps(window, () => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "3")), () => TabOut(window.Editve_SyStan_Konto_anal_),
+                            () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                     else if (step == 0 && Ready(list))
                     {
                         step = 1;
