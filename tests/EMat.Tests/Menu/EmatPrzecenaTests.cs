@@ -62,18 +62,19 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", new TableSRoAs().GetName(), "RoAs", "MAT");
             Row("EMATSQL", new TableSRoAsM().GetName(), "SyZak", 1, "SyMag", 2, "RoAs", "MAT");
             Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "T-1", "NaMat", "T SRUBA", "CenaEw", 2.5m, "IBZOO", 4, "WBZOO", 10);
+            new ViewMagicTPK().CreateTable();
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 790");
+            Row("FKDIR", "MagicTPK", "SlSynt", 790, "SlSubs", 1, "SlAnal", 0, "TypKontaTPK", "2", "NzKonta", "T PRZECENA");
+            Row("FKDIR", "MagicTPK", "SlSynt", 790, "SlSubs", 1, "SlAnal", 1, "TypKontaTPK", "3", "NzKonta", "T PRZECENA MAT");
 
             var seen = Job<EMat.Przecena_wlasciwa_PROG.Online>("mainMenuEntryEMAT_Przecena_P_r_z_e_c_e_n_a", null, null,
-                window =>
-                {
-                    window.v_DataPrzec_.Data = new DateTime(2026, 3, 31);
-                    window.v_Tresc_.Tresc = "T PRZECENA SRUB";
-                    window.v_SyDok_EMAT.SY_dokumentu_Z = "PC";
-                    window.v_NrDok_EMAT.NR_dokumentu = 5;
-                    window.v_konto_1_EMAT.Konto_synt_ = 790;
-                    window.v_konto_2_EMAT.Konto_subs_ = 1;
-                    window.v_konto_3_EMAT.Konto_anal_ = 1;
-                },
+                window => Later(window, () => Type(window.Editv_DataPrzec_Data, "31/03/2026")), window => TabOut(window.Editv_DataPrzec_Data),
+                window => Later(window, () => Type(window.Editv_Tresc_Tresc, "T PRZECENA SRUB")), window => TabOut(window.Editv_Tresc_Tresc),
+                window => Later(window, () => Type(window.Editv_SyDok_EMAT_SY_dokumentu_Z, "PC")), window => TabOut(window.Editv_SyDok_EMAT_SY_dokumentu_Z),
+                window => Later(window, () => Type(window.Editv_NrDok_EMAT_NR_dokumentu, "5")), window => TabOut(window.Editv_NrDok_EMAT_NR_dokumentu),
+                window => Later(window, () => Type(window.Editv_konto_1_EMAT_Konto_synt_, "790")), window => TabOut(window.Editv_konto_1_EMAT_Konto_synt_),
+                window => Later(window, () => Type(window.Editv_konto_2_EMAT_Konto_subs_, "1")), window => TabOut(window.Editv_konto_2_EMAT_Konto_subs_),
+                window => Later(window, () => Type(window.Editv_konto_3_EMAT_Konto_anal_, "1")), window => TabOut(window.Editv_konto_3_EMAT_Konto_anal_),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Equal(new[] { "Kontynuować?", "Przeceniać?", "Przecena została zakończona." }, seen);

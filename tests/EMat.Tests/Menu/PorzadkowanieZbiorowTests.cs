@@ -37,6 +37,9 @@ namespace EMat.Tests.Menu
             new TableDokoper().CreateTable();
             foreach (string table in new[] { "szlec", new TableZlecMPK().GetName(), "dokoper" })
                 Sql("EMATSQL", "DELETE FROM " + table);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "T ZAKLAD 1");
+            Row("EMATSQL", "szakl", "SyZak", 2, "NaZak", "T ZAKLAD 2");
             foreach (string code in new[] { "Z80A", "Z80B" })
             {
                 var order = new TableSZlec();
@@ -57,7 +60,9 @@ namespace EMat.Tests.Menu
             var seen = new List<string>();
 
             string printed = PrintedFrom<EMat.Zamykanie_zlecen_PROG.Zamykanie_zlecen_PROG>("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zlecenia_Zamykanie_zlecen", seen,
-                window => { window.v_zaklad_od.SY_zakladu_Z = 1; window.v_zaklad_do.SY_zakladu_Z = 1; Event(window, EventDefs.EventUserAction1); });
+                window => Later(window, () => Type(window.Editv_zaklad_od_SY_zakladu_Z, "1")), window => TabOut(window.Editv_zaklad_od_SY_zakladu_Z),
+                window => Later(window, () => Type(window.Editv_zaklad_do_SY_zakladu_Z, "1")), window => TabOut(window.Editv_zaklad_do_SY_zakladu_Z),
+                window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Equal(new[] { "Zamykać zlecenia?" }, seen);
             Assert.Equal(new[] { "Z80A 20260331", "Z80B 00000000" }, Rows("EMATSQL", "SELECT SyZlec, DzZam FROM szlec ORDER BY SyZlec").Select(r => r[0] + " " + r[1]));
@@ -152,7 +157,8 @@ namespace EMat.Tests.Menu
 
             // The operator gives the old unit 01 and the new one SZT, and leaves the window.
             var seen = Job<EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG>(entry, null, null,
-                window => { window.v_jemi_old.Jednostka_miary = "01"; window.v_jemi_new.Jednostka_miary = "szt"; },
+                window => Later(window, () => Type(window.Editv_jemi_old_Jednostka_miary, "01")), window => TabOut(window.Editv_jemi_old_Jednostka_miary),
+                window => Later(window, () => Type(window.Editv_jemi_new_Jednostka_miary, "szt")), window => TabOut(window.Editv_jemi_new_Jednostka_miary),
                 window => Event(window, KMPRuntime.Lang.EventDefs.EventClose));
 
             Assert.Contains("Wymienić symbol jednostki miary&01 na SZT?", seen.Select(q => q.Replace("\n", "&")));
