@@ -186,10 +186,7 @@ namespace EMat.Tests.Menu
                 string printed = PrintOf<EMat.Asortym_nie_wykaz_ruchu_PROG.Asortym_nie_wykaz_ruchu_PROG>("mainMenuEntryEMAT_Analizy_Asortymenty_niewykaz_ruchu", w =>
                 {
                     month = w.Editv_Naz_mies_obrot_Nazwa_miesiaca.Text.Trim();
-                    w.ve_SyZak.SY_zakladu_Z = 1;
-                    w.ve_SyMag.SY_magazynu_Z = 2;
-                    w.ve_Data_gran.Data = new DateTime(2026, 3, 31);
-                    w.ve_Ilosc_dni = 90;
+                    Typed((w.Editve_SyZak_SY_zakladu_Z, "1"), (w.Editve_SyMag_SY_magazynu_Z, "2"), (w.Editve_Data_gran_Data, "31/03/2026"), (w.Editve_Ilosc_dni, "90"));
                 });
 
                 Assert.Equal("Marzec", month);
@@ -227,12 +224,8 @@ namespace EMat.Tests.Menu
                     "LpDow", 1, "FenviVo", item[0], "Ilo", item[1], "WarEw", item[2], "DzWyst", item[3], "DzReal", item[3]);
             }
 
-            string printed = PrintOf<EMat.Strukt_wiekowa_zapasow_PROG.Strukt_wiekowa_zapasow_PROG>("mainMenuEntryEMAT_Analizy_Struktura_wiekowa_zapasow", w =>
-            {
-                w.ve_SyZak.SY_zakladu_Z = 1;
-                w.ve_SyMag.SY_magazynu_Z = 2;
-                w.ve_Data.Data = new DateTime(2026, 3, 31);
-            });
+            string printed = PrintOf<EMat.Strukt_wiekowa_zapasow_PROG.Strukt_wiekowa_zapasow_PROG>("mainMenuEntryEMAT_Analizy_Struktura_wiekowa_zapasow",
+                w => Typed((w.Editve_SyZak_SY_zakladu_Z, "1"), (w.Editve_SyMag_SY_magazynu_Z, "2"), (w.Editve_Data_Data, "31/03/2026")));
             string[] lines = printed.Split('\n');
 
             // The values by age: up to 3 months, 3 to 6, 6 to 12, 1 to 2 years, over 2 years; the quantity and the value.
@@ -267,11 +260,9 @@ namespace EMat.Tests.Menu
 
                 string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>(entry, w =>
                 {
-                    w.ve_Rodzaj_wydr = "C";
-                    w.ve_SyZak_od.SY_zakladu_Z = 1;
-                    w.ve_SyMag_od.SY_magazynu_Z = 2;
-                    w.ve_Miesiac_od.Miesiac = 3;
-                    w.ve_Miesiac_do.Miesiac = 3;
+                    var one = w.RadioPanelve_Rodzaj_wydr.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("C "));
+                    Later(w, () => { w.Activate(); one.Focus(); one.PerformClick(); });
+                    Typed((w.Editve_SyZak_od_SY_zakladu_Z, "1"), (w.Editve_SyMag_od_SY_magazynu_Z, "2"), (w.Editve_Miesiac_od_Miesiac, "3"), (w.Editve_Miesiac_do_Miesiac, "3"));
                 });
 
                 Assert.Matches(@"TP  T PRZYCHOD\s+120,00\s+120,00", printed);
@@ -319,6 +310,16 @@ namespace EMat.Tests.Menu
 
                 Assert.Equal(totals, System.Text.RegularExpressions.Regex.Matches(printed, @"R a z e m   p r z y c h o d y\s+(\S+)")
                     .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
+        /// <summary>The operator types each text into its field and leaves it with Tab, one after another, after the tick.</summary>
+        public static void Typed(params (Control field, string text)[] fields)
+        {
+            foreach (var given in fields)
+            {
+                Later(given.field, () => Type(given.field, given.text));
+                TabOut(given.field);
             }
         }
 

@@ -45,7 +45,9 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2, "IloIn", 1);
             Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
                 question => question.StartsWith("Utworzyć"), null,
-                window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
+                window => window.VE_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
+                window => Later(window, () => Type(window.EditVE_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.EditVE_SyMag_SY_magazynu_Z),
+                window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
                 window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
             string found = null, first = null;
@@ -121,7 +123,12 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2,1,A-1,1,0,0", "2,2,A-2,4,0,0", "2,3,A-3,3,7,40", "3,1,ZAWOR,2,1,0" },
                 Listed("EMATSQL", "SELECT SyMag, NrPoz, FenviVo, IloKs, IloIn, WarRoz FROM inw ORDER BY SyMag, NrPoz"));
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
-                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; window.ve_NrArk_od.SY_zakladu_Z = 1; window.ve_NrArk_do.SY_zakladu_Z = 1; window.ve_Druk_il_po_spisie = true; });
+                window =>
+                {
+                    window.ve_SyZak.SY_zakladu_Z = 1;
+                    EmatAnalizyTests.Typed((window.Editve_SyMag_SY_magazynu_Z, "2"), (window.Editve_NrArk_od_SY_zakladu_Z, "1"), (window.Editve_NrArk_do_SY_zakladu_Z, "1"));
+                    Later(window, () => { window.CheckBoxve_Druk_il_po_spisie.Focus(); window.CheckBoxve_Druk_il_po_spisie.Checked = true; });
+                });
             Assert.Matches(@"T RURA.* 7,000", printed);
         }
 
@@ -211,7 +218,9 @@ namespace EMat.Tests.Menu
 
             var seen = Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
                 question => question.StartsWith("Utworzyć"), null,
-                window => { window.VE_SyZak.SY_zakladu_Z = 1; window.VE_SyMag.SY_magazynu_Z = 2; window.ve_Asort_0 = false; },
+                window => window.VE_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
+                window => Later(window, () => Type(window.EditVE_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.EditVE_SyMag_SY_magazynu_Z),
+                window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Contains("Utworzyć arkusz spisowy ?", seen);
@@ -227,7 +236,11 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "IloKs", 4, "IloIn", 4, "CenaEw", 1, "WarKs", 4);
 
             string printed = PrintOf<EMat.Zestaw_spisu_z_natury_PROG.Zestaw_spisu_z_natury_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Zestaw_porown_spisu_z_natury",
-                window => window.ve_Pozycje = "P");
+                window =>
+                {
+                    var differing = window.RadioPanelve_Pozycje.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("Pozycje"));
+                    Later(window, () => { differing.Focus(); differing.PerformClick(); });
+                });
 
             Assert.Contains("Pozycje wykazujące różnice", printed);
             Assert.Contains("T RURA", printed);
@@ -242,7 +255,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "IloKs", 2, "IloIn", 2);
 
             var seen = Job<EMat.Usuwanie_arkuszy_spis_PROG.Usuwanie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Usuwanie_arkuszy_spisowych", null, null,
-                window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyMag.SY_magazynu_Z = 2; },
+                window => window.ve_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_SyMag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Contains("Kasować arkusz spisowy ?", seen);
@@ -334,9 +347,9 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "IloKs", 4, "IloIn", 6, "CenaEw", 1, "WarKs", 4);
 
             var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", null, null,
-                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
-                window => Later(window, () => window.PerformGUI(window.Editve_Mag_SY_magazynu_Z.TabIndex + 1, true, true)),
-                window => { window.ve_SyDok_ND.SY_dokumentu_Z = "ND"; window.ve_NrDok_ND.NR_dokumentu = 7; window.ve_SyDok_NW.SY_dokumentu_Z = "NW"; window.ve_NrDok_NW.NR_dokumentu = 8; },
+                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
+                window => EmatAnalizyTests.Typed((window.Editve_SyDok_ND_SY_dokumentu_Z, "ND"), (window.Editve_NrDok_ND_NR_dokumentu, "7"), (window.Editve_SyDok_NW_SY_dokumentu_Z, "NW"),
+                    (window.Editve_NrDok_NW_NR_dokumentu, "8")),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Equal(new[] { "Wyksięgowywać rożnice inwentaryzacyjne ?", "Funkcja zakończona prawidłowo ..." }, seen);
@@ -368,8 +381,7 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "UPDATE nginw SET DzInwR = '20260227', DzInwZ = '20260228' WHERE SyMag = 2");
 
             var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", question => false, null,
-                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
-                window => Later(window, () => window.PerformGUI(window.Editve_Mag_SY_magazynu_Z.TabIndex + 1, true, true)),
+                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventClose));
 
             Assert.Contains("Iwentaryzacja w tym magazynie została rozliczona ...", seen);

@@ -35,6 +35,12 @@ namespace EMat.Tests.Menu
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 1;
             plant.Insert();
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            Sql("EMATSQL", "DELETE FROM stankosz WHERE SyZak = 1");
+            Sql("EMATSQL", "DELETE FROM smod WHERE SyZak = 1");
+            Row("EMATSQL", "stankosz", "SyZak", 1, "SyStan", 20);
+            Row("EMATSQL", "smod", "SyZak", 1, "SyStan", 20, "SyMOd", 30);
             // The sheet of plant 1, station 20, person 30 (two lines), and the sheet of station 21.
             foreach (int station in new[] { 20, 21 })
             {
@@ -68,8 +74,7 @@ namespace EMat.Tests.Menu
                     Steps(window, () =>
                     {
                         window.ve_SyZak.SY_zakladu_Z = 1;
-                        window.ve_SyStan.Konto_anal_ = 20;
-                        window.ve_SyMOd.Konto_anal_ = 30;
+                        EmatAnalizyTests.Typed((window.Editve_SyStan_Konto_anal_, "20"), (window.Editve_SyMOd_Konto_anal_, "30"));
                     }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                     return false;
                 }));
@@ -89,13 +94,9 @@ namespace EMat.Tests.Menu
                 string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych", () =>
                 {
                     var window = MenuJob.Window<CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1>();
-                    return Loaded(window) && Settled(window) && Steps(window, () =>
+                    return Loaded(window) && Settled(window) && Steps(window, () => EmatAnalizyTests.Typed((window.Editve_SyZak_SY_zakladu_Z, "61"), (window.Editve_SyStan_Konto_anal_, "20"),
+                        (window.Editve_SyMOd_Konto_anal_, "30"), (window.Editve_NrArk_od_SY_zakladu_Z, "1"), (window.Editve_NrArk_do_SY_zakladu_Z, "1")), () =>
                     {
-                        window.ve_SyZak.SY_zakladu_Z = 61;
-                        window.ve_SyStan.Konto_anal_ = 20;
-                        window.ve_SyMOd.Konto_anal_ = 30;
-                        window.ve_NrArk_od.SY_zakladu_Z = 1;
-                        window.ve_NrArk_do.SY_zakladu_Z = 1;
                         var counted = window.RadioPanelve_KluczDod.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("B."));
                         counted.Focus();
                         counted.PerformClick();
@@ -180,15 +181,11 @@ namespace EMat.Tests.Menu
                     var window = MenuJob.Window<EMat.Zestaw_spisu_z_natury_PROG_1.Zestaw_spisu_z_natury_PROG_1>();
                     return Loaded(window) && Settled(window) && Steps(window, () =>
                     {
-                        window.ve_Zak_od.SY_zakladu_Z = 61;
-                        window.ve_Zak_do.SY_zakladu_Z = 61;
-                        window.ve_Stn_od.Konto_anal_ = 20;
-                        window.ve_Stn_do.Konto_anal_ = 21;
-                        window.ve_MOd_od.Konto_anal_ = 30;
-                        window.ve_MOd_do.Konto_anal_ = 30;
-                        window.ve_Ark_od.SY_zakladu_Z = 1;
-                        window.ve_Ark_do.SY_zakladu_Z = 1;
-                        window.ve_Pozycje = "P";
+                        EmatAnalizyTests.Typed((window.Editve_Zak_od_SY_zakladu_Z, "61"), (window.Editve_Zak_do_SY_zakladu_Z, "61"), (window.Editve_Stn_od_Konto_anal_, "20"),
+                            (window.Editve_Stn_do_Konto_anal_, "21"), (window.Editve_MOd_od_Konto_anal_, "30"), (window.Editve_MOd_do_Konto_anal_, "30"),
+                            (window.Editve_Ark_od_SY_zakladu_Z, "1"), (window.Editve_Ark_do_SY_zakladu_Z, "1"));
+                        var differing = window.RadioPanelve_Pozycje.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("Pozycje"));
+                        Later(window, () => { differing.Focus(); differing.PerformClick(); });
                     }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
                 });
 
@@ -203,7 +200,7 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The sheets no. 1 of plant 61, person 30: station 20 with WIERTARKA (2 in the books, 2 counted) and KRZESLO (2 in
+        /// The sheets no. 1 of plant 61 (of the plants 61 and 62), person 30: station 20 with WIERTARKA (2 in the books, 2 counted) and KRZESLO (2 in
         /// the books, 1 counted), station 21 with BIURKO (2 and 2), each at 125,00 and worth 250,00 in the books (KRZESLO
         /// 260,00); the operator signed in with the inventory's rights.
         /// </summary>
@@ -216,6 +213,8 @@ namespace EMat.Tests.Menu
             new TableNagInWyp().CreateTable();
             var plant = new TableSZakl();
             plant.SyZak.SY_zakladu_Z = 61;
+            plant.Insert();
+            plant.SyZak.SY_zakladu_Z = 62;
             plant.Insert();
             foreach (int station in new[] { 20, 21 })
             {
@@ -256,7 +255,7 @@ namespace EMat.Tests.Menu
         private static void RemoveInventorySheets()
         {
             foreach (string table in new[] { "szakl", "stankosz", "smod", "inwyp", "nginwyp" })
-                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 61");
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak IN (61, 62)");
         }
 
         [Fact]
@@ -606,7 +605,7 @@ namespace EMat.Tests.Menu
                 line.Insert();
                 // The post is given on the form, then OK.
                 var seen = Job<EMat.Pobranie_stanu_ksieg_PROG_1.Pobranie_stanu_ksieg_PROG_1>("mainMenuEntryWyposazenie_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
-                    window => window.ve_SyStan.Konto_anal_ = 3, window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    window => EmatAnalizyTests.Typed((window.Editve_SyStan_Konto_anal_, "3")), window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                 Assert.Contains(seen, m => m.StartsWith("Stan księgowy został zmodyfikowany"));
                 var read = new DataEngine("EMATSQL", "SELECT IloKs, WarKs, CenaEw FROM " + DataEngine.MakeSafeName(lines));
                 read.InitSource();
