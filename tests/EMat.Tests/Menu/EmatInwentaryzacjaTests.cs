@@ -271,9 +271,11 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
             Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "T RURA", "IBORR", 2, "WBORR", 20, "IPrz01", 1, "WPrz01", 10);
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 1, "FenviVo", "A-1", "NaMat", "T RURA");
+            // The stocktaking of store 2 began in February: leaving the store's field takes the books of that month.
+            Sql("EMATSQL", "UPDATE smag SET DzInwR = '20260227' WHERE SyMag = 2");
 
             var seen = Job<EMat.Pobranie_stanu_ksieg_PROG.Pobranie_stanu_ksieg_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
-                window => { window.ve_Zak.SY_zakladu_Z = 1; window.ve_Mag.SY_magazynu_Z = 2; },
+                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Contains("Modyfikować stan księgowy arkuszy?", seen);

@@ -328,9 +328,15 @@ namespace EMat.Tests.Menu
                     () => new TableTranWyp().CreateTable(), () => new TableSDokW().CreateTable(), () => new TableSZakl().CreateTable(),
                     () => new TableStanKosz().CreateTable(), () => new TableSMod().CreateTable(), () => new TableInw().CreateTable() })
                     create();
+                Row("EMATSQL", plants, "SyZak", 1, "NaZak", "ZAKLAD SPISU");
+                Row("EMATSQL", stations, "SyZak", 1, "SyStan", 10, "NaStan", "STANOWISKO SPISU");
+                Row("EMATSQL", persons, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "NaMOd", "JAN SPISOWY");
 
                 Job<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", question => question.StartsWith("Utworzyć"), null,
-                    window => { window.ve_SyZak.SY_zakladu_Z = 1; window.ve_SyStan.Konto_anal_ = 10; window.ve_SyMOd.Konto_anal_ = 5; window.ve_Asort_0 = false; },
+                    window => window.ve_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
+                    window => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "10")), window => TabOut(window.Editve_SyStan_Konto_anal_),
+                    window => Later(window, () => Type(window.Editve_SyMOd_Konto_anal_, "5")), window => TabOut(window.Editve_SyMOd_Konto_anal_),
+                    window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
                     window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
 
                 Assert.Equal(new[] { "1,10,5,K1,1,1,3,4500" }, Listed("EMATSQL", "SELECT SyZak, SyStan, SyMOd, FenviVo, NrArk, NrPoz, IloKs, WarKs FROM " + DataEngine.MakeSafeName(sheet)));
