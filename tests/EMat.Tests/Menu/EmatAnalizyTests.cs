@@ -50,16 +50,15 @@ namespace EMat.Tests.Menu
             KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 15);
             try
             {
-                string printed = PrintedBy(entry, () => ConfirmSettled("Asortymenty_wg_rodz_obr_1_6", window =>
+                string printed = PrintedBy(entry, () =>
                 {
-                    Set(window, "ve_Przych", false);
-                    Set(window, "ve_Zuz", true);
-                    Set(window, "ve_fenvivo_od", "");
-                    Set(window, "ve_fenvivo_do", "ZZZZZZZZ");
-                    foreach (string range in new[] { "ve_SyGrup_od.SY_GR_asortymentu_Z", "ve_SyGrup_do.SY_GR_asortymentu_Z", "ve_NaMat_od.NZ_asortymentu",
-                        "ve_NaMat_do.NZ_asortymentu", "ve_Rodz_od.SY_RD_asortymentu_Z", "ve_Rodz_do.SY_RD_asortymentu_Z" })
-                        Set(window, range, "*");
-                }));
+                    var window = MenuJob.Window<EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6>();
+                    if (window != null && Loaded(window) && Settled(window))
+                        Steps(window, () => Later(window, () => { window.Activate(); window.CheckBoxve_Przych.Focus(); window.CheckBoxve_Przych.Checked = false; }),
+                            () => Later(window, () => { window.CheckBoxve_Zuz.Focus(); window.CheckBoxve_Zuz.Checked = true; }),
+                            () => Later(window, () => Type(window.Editve_fenvivo_do, "ZZZZZZZZ")), () => Click(window.ButtonOK));
+                    return false;
+                });
 
                 Assert.Contains("Obroty:zużycie", printed);
                 Assert.Matches(@"QQA00001.*SRUBA.*\s7,000\s+70,00\s+2,000\s+20,00\s*$", printed.Split('\n').Single(l => l.Contains("QQA00001")));

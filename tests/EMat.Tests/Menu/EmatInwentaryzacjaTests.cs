@@ -45,7 +45,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "NaMat", "T ZAWOR", "IloKs", 2, "IloIn", 1);
             Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
                 question => question.StartsWith("Utworzyć"), null,
-                window => window.VE_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
+                window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
                 window => Later(window, () => Type(window.EditVE_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.EditVE_SyMag_SY_magazynu_Z),
                 window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
                 window => Event(window, EventDefs.EventUserAction1));
@@ -125,7 +125,6 @@ namespace EMat.Tests.Menu
             string printed = PrintOf<CalneLor_arkuszy_spisowychPROG.Wydruk_arkuszy_spisowychPROG>("mainMenuEntryEMAT_Inwentaryzacja_Wydruk_arkuszy_spisowych",
                 window =>
                 {
-                    window.ve_SyZak.SY_zakladu_Z = 1;
                     EmatAnalizyTests.Typed((window.Editve_SyMag_SY_magazynu_Z, "2"), (window.Editve_NrArk_od_SY_zakladu_Z, "1"), (window.Editve_NrArk_do_SY_zakladu_Z, "1"));
                     Later(window, () => { window.CheckBoxve_Druk_il_po_spisie.Focus(); window.CheckBoxve_Druk_il_po_spisie.Checked = true; });
                 });
@@ -218,7 +217,7 @@ namespace EMat.Tests.Menu
 
             var seen = Job<EMat.Tworzenie_arkuszy_spis_PROG.Tworzenie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Tworzenie_arkuszy_spisowych",
                 question => question.StartsWith("Utworzyć"), null,
-                window => window.VE_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
+                window => Later(window, () => Type(window.Editve_Dzien_Data, "27/02/2026")), window => TabOut(window.Editve_Dzien_Data),
                 window => Later(window, () => Type(window.EditVE_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.EditVE_SyMag_SY_magazynu_Z),
                 window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
                 window => Event(window, EventDefs.EventUserAction1));
@@ -255,7 +254,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 3, "NrArk", 1, "NrPoz", 1, "FenviVo", "ZAWOR", "IloKs", 2, "IloIn", 2);
 
             var seen = Job<EMat.Usuwanie_arkuszy_spis_PROG.Usuwanie_arkuszy_spis_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Usuwanie_arkuszy_spisowych", null, null,
-                window => window.ve_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_SyMag_SY_magazynu_Z),
+                window => Later(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_SyMag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Contains("Kasować arkusz spisowy ?", seen);
@@ -275,7 +274,7 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "UPDATE smag SET DzInwR = '20260227' WHERE SyMag = 2");
 
             var seen = Job<EMat.Pobranie_stanu_ksieg_PROG.Pobranie_stanu_ksieg_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
-                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
+                window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventUserAction1));
 
             Assert.Contains("Modyfikować stan księgowy arkuszy?", seen);
@@ -349,7 +348,7 @@ namespace EMat.Tests.Menu
             Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 2, "NrArk", 1, "NrPoz", 2, "FenviVo", "KLUCZ", "NaMat", "T KLUCZ", "IloKs", 4, "IloIn", 6, "CenaEw", 1, "WarKs", 4);
 
             var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", null, null,
-                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
+                window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
                 window => EmatAnalizyTests.Typed((window.Editve_SyDok_ND_SY_dokumentu_Z, "ND"), (window.Editve_NrDok_ND_NR_dokumentu, "7"), (window.Editve_SyDok_NW_SY_dokumentu_Z, "NW"),
                     (window.Editve_NrDok_NW_NR_dokumentu, "8")),
                 window => Event(window, EventDefs.EventUserAction1));
@@ -383,7 +382,7 @@ namespace EMat.Tests.Menu
             Sql("EMATSQL", "UPDATE nginw SET DzInwR = '20260227', DzInwZ = '20260228' WHERE SyMag = 2");
 
             var seen = Job<EMat.Ksiegow_roznic_inwent_PROG.Ksiegow_roznic_inwent_PROG>("mainMenuEntryEMAT_Inwentaryzacja_Ksiegowanie_roznic_inwent_", question => false, null,
-                window => window.ve_Zak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
+                window => Later(window, () => Type(window.Editve_Mag_SY_magazynu_Z, "2")), window => TabOut(window.Editve_Mag_SY_magazynu_Z),
                 window => Event(window, EventDefs.EventClose));
 
             Assert.Contains("Iwentaryzacja w tym magazynie została rozliczona ...", seen);

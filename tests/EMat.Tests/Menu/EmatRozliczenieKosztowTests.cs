@@ -226,15 +226,5 @@ namespace EMat.Tests.Menu
             RunEvent(window, EventDefs.EventUserAction1);
             return true;
         }
-
-        /// <summary>Sets the window's field of that path (a property, or a model's property: "ve_SyZak_od.SY_zakladu_Z") as the operator types it.</summary>
-        public static void Set(object window, string path, object value)
-        {
-            string[] names = path.Split('.');
-            object owner = window;
-            foreach (string name in names.Take(names.Length - 1))
-                owner = owner.GetType().GetProperty(name).GetValue(owner);
-            owner.GetType().GetProperty(names.Last()).SetValue(owner, value);
-        }
     }
 }

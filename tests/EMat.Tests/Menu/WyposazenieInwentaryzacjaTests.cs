@@ -73,7 +73,6 @@ namespace EMat.Tests.Menu
                         return false;
                     Steps(window, () =>
                     {
-                        window.ve_SyZak.SY_zakladu_Z = 1;
                         EmatAnalizyTests.Typed((window.Editve_SyStan_Konto_anal_, "20"), (window.Editve_SyMOd_Konto_anal_, "30"));
                     }, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
                     return false;
@@ -333,7 +332,7 @@ namespace EMat.Tests.Menu
                 Row("EMATSQL", persons, "SyZak", 1, "SyStan", 10, "SyMOd", 5, "NaMOd", "JAN SPISOWY");
 
                 Job<EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG>("mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych", question => question.StartsWith("Utworzyć"), null,
-                    window => window.ve_SyZak.SY_zakladu_Z = 1, window => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
+                    window => Later(window, () => Type(window.Editve_Dzien_Data, "15/03/2031")),
                     window => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "10")), window => TabOut(window.Editve_SyStan_Konto_anal_),
                     window => Later(window, () => Type(window.Editve_SyMOd_Konto_anal_, "5")), window => TabOut(window.Editve_SyMOd_Konto_anal_),
                     window => Later(window, () => { window.Activate(); window.CheckBoxve_Asort_0.Focus(); window.CheckBoxve_Asort_0.Checked = false; }),
