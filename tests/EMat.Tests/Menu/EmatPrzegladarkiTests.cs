@@ -303,6 +303,118 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown.Split('\n'), line => line.StartsWith("60,"));
         }
 
+        /// <summary>The orders 046 S-Z1..S-Z3 and 047 S-Z0 (MPK 501/1..501/3, 502/1; items S-A1, S-A2, S-A1, S-A3) under Browsers()'s browsers.</summary>
+        private static void Orders()
+        {
+            Operator.SignIn("EM: Osługa zbiorów");
+            Browsers();
+            Operator.Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Operator.Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Operator.Empty("EMATSQL", "kazlec", () => new TableKaZlec().CreateTable());
+            foreach (var o in new[] { new object[] { 46, "S-Z1", 501, 1, "S-A1" }, new object[] { 46, "S-Z2", 501, 2, "S-A2" },
+                new object[] { 46, "S-Z3", 501, 3, "S-A1" }, new object[] { 47, "S-Z0", 502, 1, "S-A3" } })
+            {
+                Operator.Row("EMATSQL", "szlec", "SyZak", o[0], "SyZlec", o[1], "NaZlec", "ZLEC " + o[1]);
+                Operator.Row("EMATSQL", "zlecmpk", "SyZak", o[0], "SyZlec", o[1], "MPK1", o[2], "MPK2", o[3]);
+                Operator.Row("EMATSQL", "kazlec", "SyZak", o[0], "SyZlec", o[1], "FenviVo", o[4], "IKoszt03", 5, "WKoszt03", 50);
+            }
+        }
+
+        /// <summary>The key to the browser, once it stands alone (no search or printer window over it).</summary>
+        private static Func<bool> Key(Keys key)
+        {
+            return () => Operator.Window("Szukaj") == null && Operator.Window("iPobr_PAR_Wydr_WYDRUK") == null && Operator.Window("Bowse") is Form browser
+                && Operator.Send(browser, key);
+        }
+
+        /// <summary>
+        /// The entry in March 2026 under the settings file shipped beside the program (prints into the folder given): its first browser
+        /// opened (Enter on the list, P and OK in the collection window), the steps taken there, the browser and the list left with Esc.
+        /// </summary>
+        private static void InBrowser(string entry, string prints, params Func<bool>[] steps)
+        {
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(EMat.App.Program).Assembly.Location), "MAGIC.INI");
+            using (Operator.Settings(File.ReadAllLines(shipped).Concat(new[] { "[DRUKARKA]", "wydruk=" + prints }).ToArray()))
+                InPeriod(2026, 3, () =>
+                {
+                    Operator.Run(entry, new[] { Operator.In("Obsluga_wykazu", list => Operator.Key(list, Keys.Enter)),
+                        Operator.In("Online", collect => Operator.Type(collect, "EditPAR_WszPrz", "P")), () => Operator.Press(Operator.Window("Online"), "ButtonOK"), () => Operator.Window("Bowse") is Form b && Operator.Settled(b) }
+                        .Concat(steps).Concat(new[] { Key(Keys.Escape), Operator.In("Obsluga_wykazu", list => Operator.Key(list, Keys.Escape)) })
+                        .ToArray());
+                    return true;
+                });
+        }
+
+        /// <summary>
+        /// Zlecenia syntetycznie: on S-Z2 (Down), Szukaj for 49 / S-Z9 / 509/9/9, which no row holds, keeps the browser open on S-Z2;
+        /// Szukaj for 46 / S-Z3 / 501/3 puts the list on S-Z3.
+        /// </summary>
+        [Fact]
+        public void ZleceniaSyntetycznieSzukajStaysOnTheRowWhenNothingIsFoundAndGoesToTheRowFound()
+        {
+            Orders();
+            var stood = new List<string>();
+            Func<string, Func<bool>[]> search = values => new[]
+            {
+                Key(Keys.F7),
+                Operator.In("Szukaj", form =>
+                {
+                    var boxes = form.Controls.OfType<TextBox>().ToList();
+                    foreach (var value in values.Split(' ').Select((text, i) => new { text, i }))
+                        Operator.Type(boxes[value.i], value.text);
+                    Operator.Click(form.Controls.OfType<Button>().Single());
+                }),
+                () =>
+                {
+                    if (!(Operator.Window("Szukaj") == null && Operator.Window("Bowse") is Form browser && Operator.Settled(browser)))
+                        return false;
+                    Control row = browser;
+                    while (row is ContainerControl container && container.ActiveControl != null)
+                        row = container.ActiveControl;
+                    stood.Add(row.Text);
+                    return true;
+                },
+            };
+
+            InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", Path.GetTempPath(), new[] { Key(Keys.Down) }
+                .Concat(search("49 S-Z9 509 9 9")).Concat(search("46 S-Z3 501 3 0")).ToArray());
+
+            Assert.Equal(2, stood.Count);
+            Assert.Contains("S-Z2", stood[0]);
+            Assert.Contains("S-Z3", stood[1]);
+        }
+
+        /// <summary>
+        /// F6 in Zlecenia syntetycznie asks for the printer: sent to a file (TXT), it holds the browser's four orders; Anuluj on the
+        /// printer's next question gives the browser back.
+        /// </summary>
+        [Fact]
+        public void ZleceniaSyntetyczniePrintsTheBrowsersRowsOnF6()
+        {
+            Orders();
+            string admParam = Operator.OwnTable("admpar_t"), folder = Path.Combine(Path.GetTempPath(), Operator.OwnTable("wydruk")) + "/";
+            Directory.CreateDirectory(folder);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                new ViewMagicAdmParam().CreateTable();
+                new ViewMagicAdmParam { KWydruki = folder, DlStrony = 60 }.Insert();
+                Operator.OwnPrinter();
+
+                InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", folder, Key(Keys.F6), () => Operator.PrintInto(folder + "WYDRUK.TXT"),
+                    Operator.In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Operator.Click(print.ButtonAnuluj)));
+
+                string printed = File.ReadAllText(folder + "WYDRUK.TXT");
+                Assert.All(new[] { "046 S-Z1", "046 S-Z2", "046 S-Z3", "047 S-Z0" }, order => Assert.Contains(order, printed));
+            }
+            finally
+            {
+                ViewMagicAdmParam.ResetSource();
+                Operator.DropTable("FKDIR", admParam);
+                Directory.Delete(folder, true);
+            }
+        }
+
         /// <summary>
         /// Opens the ZLECA browser T ANALITYCZNA 1 from the entry (Enter on the list, then the collection window's OK with the
         /// documents' choice typed), under the settings file shipped beside the program, in March 2026, with one order card

@@ -59,6 +59,8 @@ namespace EMat.ZlecA_WYDR
 			FormStack.Stack.Remove(executionControl);
 			if (IODrukarkaEkranPlik != null) { IODrukarkaEkranPlik.Generate(); }
 			IODrukarkaEkranPlik = null;
+			// The print's window has ended: kept, it would clear the keys that the caller hands on (it takes none).
+			TaskWydruk_RANGE = null;
 		}
 
 		public virtual void Terminate()

@@ -2044,7 +2044,8 @@ namespace EMat.ZlecA_WYDR
             // PoolEscKey is evaluated even when e is already true. Do not reorder it into a
             // short-circuit without checking whether polling the key has side effects the next
             // step relies on.
-            e = e || Keyboard.PoolEscKey();
+            // The printer's dialog left with Esc (Anuluj) ends it too: Online, which took that key, has no window here.
+            e = e || Keyboard.PoolEscKey() || v_Czy_nacis_ESC;
             if (executionControl.CurrentDataRow != -1)
             {
                 if (e)

@@ -1,7 +1,8 @@
 // Written from its callers (no file held it): the task Online of ZlecS_WYDR, which the main runs before the
 // print settings (modes blank and "D"), the parent of Wyw_zakres (the range question, which writes the ranges
 // into the main's PAR_* / P_* fields); the main reads the Esc key after it. After FENTEREN_ROB_WYDR's Online
-// (this program has no OK step); the range question is asked once.
+// (this program has no OK step). No caller names what the range question asks (Wyw_zakres' PAR_O_co_pytac), and with
+// nothing to ask it shuts every field and waits, so it is not run: the print takes the main's whole ranges.
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
@@ -40,11 +41,6 @@ namespace EMat.ZlecS_WYDR
         public virtual void Run () {
             executionControl = new ExecutionControl('M',true,true,true,true);
             FormStack.Stack.Add(executionControl);
-            if (TaskWyw_zakres != null) {
-                TaskWyw_zakres.Terminate();
-                }
-            TaskWyw_zakres = Wyw_zakres.Provide(this);
-            TaskWyw_zakres.Run();
             Terminate();
             FormStack.Stack.Remove(executionControl);
             }

@@ -1253,7 +1253,8 @@ namespace EMat.ZlecS_WYDR
 			// (CurrentDataRow is no longer -1) the loop stops, so only the interactive blank mode
 			// keeps looping until Esc is pressed.
 			bool generateExit = !Strings.StrEquals(Strings.STrim(P_Tryb_pracy), "");
-			generateExit = generateExit || Keyboard.PoolEscKey();
+			// The printer's dialog left with Esc (Anuluj) ends it too: Online, which took that key, has no window here.
+			generateExit = generateExit || Keyboard.PoolEscKey() || v_Czy_nacis_ESC;
 			// The first call always runs, whatever the mode or the Esc key, because CurrentDataRow
 			// is still -1, so RowInitialize and RowFinalize execute at least once.
 			if (executionControl.CurrentDataRow != -1)

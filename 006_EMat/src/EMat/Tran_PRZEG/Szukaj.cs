@@ -110,7 +110,7 @@ namespace EMat.Tran_PRZEG
             Editv_WyrCen.Text = v_WyrCen.wyroznik_ceny_Z.ToString();
         }
 
-        /// <summary>OK: the values from the boxes, OK_1 (v_bylo_ok), the search (Szukaj_1), then the form closes.</summary>
+        /// <summary>OK: the values from the boxes, OK_1 (v_bylo_ok and the close it puts), the search (Szukaj_1), then the form closes.</summary>
         public virtual void EventCustomActivationUser_Action_1()
         {
             v_Rok.Rok = (int)Language.Val(Editv_Rok.Text, "####");
@@ -129,7 +129,7 @@ namespace EMat.Tran_PRZEG
                 TaskSzukaj_1 = Szukaj_1.Provide(this);
                 TaskSzukaj_1.Run();
             }
-            CloseForm();
+            ProcessKeys(true);
         }
 
         public virtual void Run()
@@ -138,6 +138,10 @@ namespace EMat.Tran_PRZEG
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
             executionControl.ShowDialog(this);
+            // The close that OK_1 puts is taken by this form; only a row found closes the list too, and the program's loop
+            // opens it again on that row.
+            if (v_bylo_ok && parent.parent.v_modyfikacja)
+                Keyboard.KeyPut(EventDefs.EventClose);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

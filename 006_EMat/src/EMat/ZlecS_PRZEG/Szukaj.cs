@@ -94,7 +94,7 @@ namespace EMat.ZlecS_PRZEG
             Editv_MPK_3.Text = v_MPK_3.Konto_anal_.ToString();
         }
 
-        /// <summary>OK: the values from the boxes, OK_1 (v_bylo_ok), the search (Szukaj_1), then the form closes.</summary>
+        /// <summary>OK: the values from the boxes, OK_1 (v_bylo_ok and the close it puts), the search (Szukaj_1), then the form closes.</summary>
         public virtual void EventCustomActivationUser_Action_1()
         {
             v_Zaklad.SY_zakladu_Z = (int)Language.Val(Editv_Zaklad.Text, "###");
@@ -109,7 +109,7 @@ namespace EMat.ZlecS_PRZEG
                 TaskSzukaj_1 = Szukaj_1.Provide(this);
                 TaskSzukaj_1.Run();
             }
-            CloseForm();
+            ProcessKeys(true);
         }
 
         public virtual void Run()
@@ -118,6 +118,10 @@ namespace EMat.ZlecS_PRZEG
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
             executionControl.ShowDialog(this);
+            // The close that OK_1 puts is taken by this form; only a row found closes the list too, and the program's loop
+            // opens it again on that row.
+            if (v_bylo_ok && parent.parent.v_modyfikacja)
+                Keyboard.KeyPut(EventDefs.EventClose);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
