@@ -184,10 +184,11 @@ namespace KMPRuntime.Lang
             return all.FindLastIndex(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase)) + 1;
         }
 
+        /// <summary>The field's name as the programs compare it: a task's variables are "Virtual." and the registered name.</summary>
         public string FieldName(int number)
         {
             List<Field> all = Numbered();
-            return number >= 1 && number <= all.Count ? all[number - 1].Name : "";
+            return number >= 1 && number <= all.Count ? "Virtual." + all[number - 1].Name : "";
         }
 
         /// <summary>The field's 4GL type: N number, D date, T time, L logical, A alpha.</summary>
