@@ -77,5 +77,25 @@ namespace EMat.Tests.Menu
             Assert.Contains(seen, s => s.Contains("Usuwanie niemożliwe"));
             Assert.Equal(3, Rows("EMATSQL", "SELECT 1 FROM sgrup").Count);
         }
+
+        /// <summary>EMAT's Grupy asortymentowe: after Zmień of MG2 and OK, Zmień of MG3 and Anuluj leave the list on MG3, which Usuń and Tak delete.</summary>
+        [Fact]
+        public void AssortmentGroupsStayOnTheGroupWhoseFormWasCancelled()
+        {
+            SignIn(AccessRights.EM_SLGRPAS);
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            foreach (string group in new[] { "MG1", "MG2", "MG3", "MG4" })
+                Row("EMATSQL", "sgrup", "SyGrup", group, "NaGrup", "M GRUPA " + group);
+            var seen = new List<string>();
+
+            Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Grupy_asortymentowe", In("Obsluga_wykazu", w => Key(w, Keys.Down)),
+                In("Obsluga_wykazu", w => Key(w, Keys.F5)), () => Window("Edycja") is Form e && Steps(e, () => Press(e, "ButtonOK")),
+                In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F5)),
+                () => Window("Edycja") is Form a && Steps(a, () => Press(a, "ButtonAnuluj")), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "MG1", "MG2", "MG4" }, Rows("EMATSQL", "SELECT SyGrup FROM sgrup ORDER BY SyGrup").Select(r => Convert.ToString(r[0]).Trim()));
+        }
     }
 }

@@ -16,8 +16,9 @@ using LannoDex;
     /// The list of assortment groups (SGrup) in symbol order; tableSGrup holds the group under the
     /// cursor. Keys: F4 new group, F5 change the group, F3 delete it (Kasuj), Enter picks it when
     /// the program is a picker (P_Czy_slownik: RET_Symbol, RET_NAZWA), Esc closes. With no group
-    /// at all the list opens the new-group form at once. After a save (parent.V_Modyfikacja) the
-    /// list closes, and the program shows it again positioned on the saved group (VP_Symbol).
+    /// at all the list opens the new-group form at once. When the group form closes over a list with
+    /// groups (parent.V_Modyfikacja) the list closes, and the program shows it again positioned on
+    /// VP_Symbol: the group saved, else the group the form was opened on.
     /// </summary>
     public class Obsluga_wykazu : Form {
 
@@ -128,6 +129,8 @@ using LannoDex;
         void RunEdycja(bool modyfikacja) {
             if (TaskEdycja != null) TaskEdycja.Terminate();
             TaskEdycja = Edycja.Provide(this);
+            // A save puts its group here; after Anuluj or Esc the list comes back on the group it stood on.
+            if (parent != null) parent.VP_Symbol.SY_GR_asortymentu_Z = tableSGrup.SyGrup.SY_GR_asortymentu_Z;
             TaskEdycja.Run(modyfikacja);
             if (parent != null && parent.V_Modyfikacja)
             {
