@@ -62,6 +62,8 @@ namespace EMat.Definicja_przegladarki_PROC
 
         private void InitDatabase()
         {
+            // The work file that Czytaj_pola filled, under the name the program gave it, while the list is open.
+            TableROB_Definicja.SetSource(Strings.STrim(this.parent.v_nazwa_ROB.Pelny_plik));
             this.tableROB_Definicja.SetFields("id_num,Nrkolejny,Nazwa,Picture,Szerokosc,Nrzbazy,Atrybut,Pomin,Sumujjakoczas,Czywyrazenie,Czystala");
             this.tableROB_Definicja.CreateTable();
             this.tableROB_Definicja.SetOrder(this.tableROB_Definicja.GetKey(this.parent.v_klucz.Nr_kolejny == 0 ? 2 : this.parent.v_klucz.Nr_kolejny, true));
@@ -177,6 +179,7 @@ namespace EMat.Definicja_przegladarki_PROC
             if (this.TaskEnter != null) this.TaskEnter.Terminate();
             if (this.TaskWarunek != null) this.TaskWarunek.Terminate();
             this.TableBrows.TerminateTable();
+            TableROB_Definicja.ResetSource();
             this.executionControl.IsActive = false;
             this.CloseForm();
         }
