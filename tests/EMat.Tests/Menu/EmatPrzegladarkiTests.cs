@@ -416,6 +416,41 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// F5 in the operator's own browser of Zlecenia syntetycznie (columns Zak, Zlecenie, Otwarcie) lists the fields with their
+        /// columns; Enter on Dzień otwarcia (column 3), its heading typed anew and OK, then Esc: defprzeg and the browser opened again
+        /// show the new heading.
+        /// </summary>
+        [Fact]
+        public void ZleceniaSyntetycznieF5WritesTheColumnsHeadingChangedInTheDefinition()
+        {
+            Orders();
+            Operator.Sql("EMATSQL", "UPDATE przegl SET Operator = @Operator WHERE Symbol = @Symbol", "Operator", "JAN", "Symbol", "TS1");
+            Operator.Empty("EMATSQL", "defprzeg", () => new TableDefPrzegl().CreateTable());
+            foreach (var c in new[] { new object[] { 1, 1, "#3P0Z0", "Zak", 3 }, new object[] { 2, 2, "", "Zlecenie", 15 }, new object[] { 3, 40, "DD.MM.YYYY", "Otwarcie", 10 } })
+                Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECS", "Symbol", "TS1", "NrKolumny", c[0], "Pole_z_bazy", c[1], "Picture", c[2], "OpisKolumny", c[3], "SzerKolumny", c[4]);
+            string listed = null, heading = null, shown = null;
+            Func<Keys, Func<bool>> inDefinition = key => Operator.In("Browse", list => Operator.Key(list, key));
+
+            InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", Path.GetTempPath(), Key(Keys.F5),
+                Operator.In("Browse", list => listed = Operator.Shown(list)), inDefinition(Keys.Down), inDefinition(Keys.Down), inDefinition(Keys.Down), inDefinition(Keys.Enter),
+                Operator.In<EMat.Definicja_przegladarki_PROC.Enter>(column =>
+                {
+                    heading = column.EditNazwa.Text.Trim();
+                    Operator.Type(column.EditNazwa, "T OTWARTE");
+                    Operator.Click(column.ButtonOK);
+                }),
+                inDefinition(Keys.Escape),
+                () => Operator.Window("Browse") == null && Operator.Window("Bowse") is Form b && Operator.Settled(b) && (shown = Operator.Shown(b)).Contains("T OTWARTE"));
+            var written = Operator.Rows("EMATSQL", "SELECT OpisKolumny FROM defprzeg WHERE Symbol = @Symbol AND Pole_z_bazy = @Pole", "Symbol", "TS1", "Pole", 40);
+            Operator.Sql("EMATSQL", "DELETE FROM defprzeg");
+
+            Assert.Contains("Dzień otwarcia | 3", listed);
+            Assert.Equal("Otwarcie", heading);
+            Assert.Equal("T OTWARTE", written.Single()[0]);
+            Assert.Contains("S-Z1", shown);
+        }
+
+        /// <summary>
         /// Opens the ZLECA browser T ANALITYCZNA 1 from the entry (Enter on the list, then the collection window's OK with the
         /// documents' choice typed), under the settings file shipped beside the program, in March 2026, with one order card
         /// (plant 977, order T42-ZLEC, 5 / 50,00 in March): what the browser shows; the messages go into seen.
