@@ -688,6 +688,30 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T BRANZYSTA 2"));
         }
 
+        /// <summary>After OK in Zmień of 78, past the first screen of 61..80, the list stands on 78: F3 and Tak delete it.</summary>
+        [Fact]
+        public void BranzysciStandOnTheTradeSavedWhichF3Deletes()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            for (int trade = 61; trade <= 80; trade++)
+                Row("EMATSQL", "sbranz", "SyBranz", trade, "Nazwa", "T BRANZYSTA " + trade, "Opis3", "1NN");
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Partnerzy_Branzysci", In<EMat.Branzysci_PROG.Obsluga_wykazu>(list => Key(list, Keys.PageDown)),
+                In<EMat.Branzysci_PROG.Obsluga_wykazu>(list => Key(list, Keys.F5)),
+                () => Window("Edycja") is EMat.Branzysci_PROG.Edycja e && Steps(e, () => Type(e.EditV_Nazwisko_Nazwisko_i_Imie, "T ZMIENIONY"),
+                    () => Press(e, "ButtonOK")),
+                () => Rows("EMATSQL", "SELECT 1 FROM sbranz WHERE Nazwa = 'T ZMIENIONY'").Count == 1,
+                In<EMat.Branzysci_PROG.Obsluga_wykazu>(list => Key(list, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Branzysci_PROG.Obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować branżystę?" }, seen);
+            Assert.Empty(Rows("EMATSQL", "SELECT 1 FROM sbranz WHERE SyBranz = 78"));
+            Assert.Equal(19, Rows("EMATSQL", "SELECT 1 FROM sbranz").Count);
+        }
+
         /// <summary>
         /// Clicks the entry: the operator answers each question yes (taken into seen), confirms each message, leaves a
         /// print dialog with Anuluj, and in the job's window of that type name takes the steps, one a tick.

@@ -265,10 +265,12 @@ namespace EMat.Branzysci_PROG
             return true;
         }
         /// <summary>
-        /// The form positions on no key of its own, so every row is accepted.
+        /// The list stands on the first trade from the one the program names (vl_symbol: the one saved, or the caller's) on.
         /// </summary>
         private bool Locate()
         {
+            if (Language.ObjLess(this.tableSBranz.SyBranz.Konto_anal_, parentTask.parent.vl_symbol.Konto_anal_))
+                return false;
             return true;
         }
         private void Obsluga_wykazuTable_11_Wheel(object sender, MouseEventArgs e)
