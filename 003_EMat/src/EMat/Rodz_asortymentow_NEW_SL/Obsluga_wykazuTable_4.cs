@@ -126,8 +126,9 @@ namespace EMat.Rodz_asortymentow_NEW_SL {
       return true;
     }
 
+    // The list stands on the kind the program names (VP_SY_RD_asort_: the caller's, or the one last saved), else on its first row.
     private bool Locate() {
-      return true;
+      return Strings.StrEquals(tableSRoAs.RoAs.SY_RD_asortymentu_Z, parentTask.parent.VP_SY_RD_asort_.SY_RD_asortymentu_Z);
     }
 
     private void Obsluga_wykazuTable_4_Wheel(object sender, MouseEventArgs e) {
