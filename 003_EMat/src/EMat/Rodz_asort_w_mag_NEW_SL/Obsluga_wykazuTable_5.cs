@@ -159,8 +159,11 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
       tableSRoAsLink14.NaRoAs.Nazwa_1 = "";
     }
 
+    // The list stands on the row the program names (vp_SyZak, vp_SyMag, VP_SY_RD_asort_: the plant, store and kind last saved), else on its first row.
     private bool Locate() {
-      return true;
+      Rodz_asort_w_mag_NEW_SL task = parentTask.parent;
+      return tableSRoAsM.SyZak.SY_zakladu_Z == task.vp_SyZak.SY_zakladu_Z && tableSRoAsM.SyMag.SY_magazynu_Z == task.vp_SyMag.SY_magazynu_Z
+        && Strings.StrEquals(tableSRoAsM.RoAs.SY_RD_asortymentu_Z, task.VP_SY_RD_asort_.SY_RD_asortymentu_Z);
     }
 
     private void Obsluga_wykazuTable_5_Wheel(object sender, MouseEventArgs e) {
