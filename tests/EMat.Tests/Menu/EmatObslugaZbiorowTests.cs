@@ -602,6 +602,59 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("TTO"));
         }
 
+        /// <summary>
+        /// Rodzaje asort. w magazynach, Nowy: F5 on Rodzaj with TTO in it opens the kinds' list on TTO, so Down and Enter there
+        /// give TWY.
+        /// </summary>
+        [Fact]
+        public void RodzajeAsortWMagazynachF5OnRodzajOpensTheKindsOnTheKindInTheField()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLRDASM);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            foreach (string kind in new[] { "TMA", "TTO", "TWY" })
+                Row("EMATSQL", "sroas", "RoAs", kind, "NaRoAs", "T RODZAJ " + kind);
+            Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", "TMA", "Konto1", 310, "Konto2", 9);
+            string picked = null;
+
+            Run(Entry + "Slowniki_Rodzaje_asort_w_magazynach", In("Obsluga_wykazu", w => Key(w, Keys.F4)),
+                () => Window("Edycja") is Form e && Steps(e, () => Type(Find(e, "Editve_RoAs_SY_RD_asortymentu_Z"), "TTO"), () => Key(e, Keys.F5)),
+                () => Window("Obsluga_wykazu") is EMat.Rodz_asortymentow_NEW_SL.Obsluga_wykazu,
+                In<EMat.Rodz_asortymentow_NEW_SL.Obsluga_wykazu>(w => { Key(w, Keys.Down); Key(w, Keys.Enter); }),
+                () => Window("Obsluga_wykazu") is EMat.Rodz_asort_w_mag_NEW_SL.Obsluga_wykazu,
+                In("Edycja", w => { picked = Find(w, "Editve_RoAs_SY_RD_asortymentu_Z").Text; Key(w, Keys.Escape); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal("TWY", picked.Trim());
+        }
+
+        /// <summary>Rodzaje asort. w magazynach: after OK of Nowy the list stands on the row saved, so F3 deletes that one.</summary>
+        [Fact]
+        public void RodzajeAsortWMagazynachStandOnTheRowSaved()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLRDASM);
+            NewChartOfAccounts(false);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Sql("FKDIR", "DELETE FROM MagicTPK WHERE SlSynt = 310");
+            Row("FKDIR", "MagicTPK", "SlSynt", 310, "SlSubs", 9, "SlAnal", 0, "TypKontaTPK", "3", "NzKonta", "T KONTO");
+            foreach (string kind in new[] { "TMA", "TTO", "TWY" })
+                Row("EMATSQL", "sroas", "RoAs", kind, "NaRoAs", "T RODZAJ " + kind);
+            foreach (string kind in new[] { "TMA", "TTO" })
+                Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", kind, "Konto1", 310, "Konto2", 9);
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Rodzaje_asort_w_magazynach", In("Obsluga_wykazu", w => Key(w, Keys.F4)),
+                () => Window("Edycja") is Form e && Steps(e, () => Type(Find(e, "Editve_RoAs_SY_RD_asortymentu_Z"), "TWY"),
+                    () => Type(Find(e, "Editve_Synt_Konto_synt_"), "310"), () => Type(Find(e, "Editve_Subs_Konto_subs_"), "9"), () => Press(e, "ButtonOK")),
+                In("Obsluga_wykazu", w => Key(w, Keys.F3)), () => Decide(seen, true) && seen.Count > 0,
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "TMA", "TTO" }, Rows("EMATSQL", "SELECT RoAs FROM sroasm ORDER BY RoAs").Select(r => Convert.ToString(r[0]).Trim()));
+        }
+
         [Fact]
         public void MagazynyDlaStanKosztowListTheWarehousesOfTheCostCentres()
         {
