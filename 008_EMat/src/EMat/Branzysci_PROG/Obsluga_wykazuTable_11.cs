@@ -265,13 +265,11 @@ namespace EMat.Branzysci_PROG
             return true;
         }
         /// <summary>
-        /// The list stands on the first trade from the one the program names (vl_symbol: the one saved, or the caller's) on.
+        /// The list stands on the trade the program names (vl_symbol: the one saved, or the caller's), else on its first row.
         /// </summary>
         private bool Locate()
         {
-            if (Language.ObjLess(this.tableSBranz.SyBranz.Konto_anal_, parentTask.parent.vl_symbol.Konto_anal_))
-                return false;
-            return true;
+            return this.tableSBranz.SyBranz.Konto_anal_ == parentTask.parent.vl_symbol.Konto_anal_;
         }
         private void Obsluga_wykazuTable_11_Wheel(object sender, MouseEventArgs e)
         {
