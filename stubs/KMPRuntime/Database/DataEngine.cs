@@ -502,6 +502,13 @@ namespace KMPRuntime.Database
                 if (exists == condition.Groups[1].Success) { return null; }
                 statement = statement.Substring(close + 1);
             }
+            // A table made, dropped or altered may come back under its name with other columns (a work table made again
+            // under a name it had before): its columns are asked again.
+            if (Regex.IsMatch(statement, @"^\s*(CREATE|DROP|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase))
+            {
+                columnsOf.Clear();
+                hasIdColumn.Clear();
+            }
             using (OdbcCommand command = Command(connection, statement))
             using (OdbcDataReader reader = Refused(command))
             {
