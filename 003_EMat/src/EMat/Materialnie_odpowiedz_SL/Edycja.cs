@@ -134,7 +134,10 @@ namespace EMat.Materialnie_odpowiedz_SL
 			ve_NaMOd.nazwa = Editve_NaMOd_nazwa.Text;
 		}
 
-		/// <summary>Runs once: with v_bylo_ok the person is saved (Zapisz also tells the program to show the list again).</summary>
+		/// <summary>
+		/// Runs once: with v_bylo_ok the person is saved (Zapisz also tells the program to show the list again) and
+		/// Esc is queued, as the siblings' forms queue it, so that the list ends at once and is shown on the person.
+		/// </summary>
 		public virtual void RowFinalize()
 		{
 			if (executionControl.FinalizeRecord)
@@ -144,6 +147,7 @@ namespace EMat.Materialnie_odpowiedz_SL
 			{
 				TaskZapisz = Zapisz.Provide(this);
 				TaskZapisz.Run();
+				Keyboard.KeyPut(EventDefs.KeyEsc);
 			}
 		}
 
