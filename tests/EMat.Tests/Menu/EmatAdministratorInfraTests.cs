@@ -525,6 +525,56 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "ADAM Adam kierownik", "EWA Ewa z magazynu" }, Rows("INFRA", "SELECT Nazwa, Opis FROM uzytkown ORDER BY Nazwa").Select(r => r[0] + " " + r[1]));
         }
 
+        /// <summary>
+        /// Użytkownicy, F9 (MAGIC.INI): answered Nie, the important entries of [MAGIC_ENV]; the value changed there (F5) is written
+        /// into MAGIC.INI and, answered Tak, shows among all the entries; the work table goes when the program ends.
+        /// </summary>
+        [Fact]
+        public void UsersF9ListsTheEntriesOfMagicIniAndWritesTheValueChangedIntoIt()
+        {
+            byte[] settings = System.IO.File.ReadAllBytes("MAGIC.INI");
+            const string work = "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = 'INFRA_ROB' AND TABLE_NAME LIKE @Nazwa";
+            int tables = Rows("INFRA_ROB", work, "Nazwa", "%.TMP").Count;
+            var lists = new List<List<string>>();
+            int keys = 0;
+            try
+            {
+                System.IO.File.AppendAllLines("MAGIC.INI", new[] { "[MAGIC_ENV]", "InputPassword = N", "InputDate = Y", "ResidentINI = N", "Owner = K FIRMA" });
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Uzytkownicy", () =>
+                {
+                    var users = MenuJob.Window<EMat.Uzytkownicy_PR.Brows>();
+                    var question = MenuJob.Window<EMat.Uzytkownicy_PR.F9>();
+                    var entries = MenuJob.Window<EMat.Uzytkownicy_PR.BROWS_1>();
+                    var value = MenuJob.Window<EMat.Uzytkownicy_PR.F5>();
+                    if (value != null)
+                        Steps(value, () => Type(value.Editv_Wartosc, "J"), () => Key(value, Keys.Enter));
+                    else if (entries != null)
+                        Steps(entries, () =>
+                        {
+                            lists.Add(entries.Controls.Find("EdittableROB_OpisWyborUstaw_Opis", true).Where(e => e.Parent.Visible)
+                                .OrderBy(e => ((EMat.Uzytkownicy_PR.BROWSTable_8Row)e.Parent).RowNumber)
+                                .Select(e => e.Text.Trim() + " " + e.Parent.Controls["EdittableROB_OpisWyborUstaw_Wartosc"].Text.Trim()).ToList());
+                            Key(entries, lists.Count == 1 ? Keys.F5 : Keys.Escape);
+                        }, () => Key(entries, Keys.Escape));
+                    else if (question != null)
+                        Steps(question, () => Type(question.Editv_Czy_wszystkie_Tak_Nie_P, lists.Count == 0 ? "N" : "T"), () => Key(question, Keys.Enter));
+                    else if (users != null && Opened(users) && keys == lists.Count)
+                        Key(users, ++keys < 3 ? Keys.F9 : Keys.Escape);
+                    return false;
+                }));
+                Assert.Contains("InputPassword = J", System.IO.File.ReadAllLines("MAGIC.INI"));
+            }
+            finally
+            {
+                System.IO.File.WriteAllBytes("MAGIC.INI", settings);
+            }
+
+            Assert.Equal(new[] { "InputPassword N", "InputDate Y", "ResidentINI N" }, lists[0]);
+            Assert.Equal(new[] { "InputPassword J", "InputDate Y", "ResidentINI N", "Owner K FIRMA" }, lists[1]);
+            Assert.Equal(tables, Rows("INFRA_ROB", work, "Nazwa", "%.TMP").Count);
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
+
         /// <summary>The settings of the year 2026, month 3, item symbols of 20 characters counted by their first dFenviVo.</summary>
         private static void Settings2026(int dFenviVo)
         {

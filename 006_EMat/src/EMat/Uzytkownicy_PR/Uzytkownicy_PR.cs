@@ -13,8 +13,9 @@ using LannoDex;
 namespace EMat.Uzytkownicy_PR
 {
     /// <summary>
-    /// The users (operator profiles of MAGIC.INI, table uzytkown): takes a work file name, loads the [MAGIC_ENV] group
-    /// and the terminal drivers into it (TW_M_ENV, TW_TERM), shows the list (STER, Brows) and removes the work file.
+    /// The users (operator profiles of MAGIC.INI, table uzytkown): takes a work file name (the work table ROB_OpisWyborUstaw of all
+    /// its tasks while it runs), loads the [MAGIC_ENV] group and the terminal drivers into it (TW_M_ENV, TW_TERM), shows the list
+    /// (STER, Brows) and removes the work file.
     /// </summary>
     public class Uzytkownicy_PR : IUzytkownicy_PR
     {
@@ -97,6 +98,7 @@ namespace EMat.Uzytkownicy_PR
             ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_PLIK_Rob_baza.Pelny_plik);
             v_PLIK_Rob_baza.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+            LannoDex.TableROB_OpisWyborUstaw.SetSource(Strings.STrim(v_PLIK_Rob_baza.Pelny_plik));
             TaskTW_M_ENV = TW_M_ENV.Provide(this);
             TaskTW_M_ENV.Run();
             TaskTW_TERM = TW_TERM.Provide(this);
@@ -111,6 +113,7 @@ namespace EMat.Uzytkownicy_PR
             v_PLIK_Rob_baza.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             Terminate();
             FormStack.Stack.Remove(executionControl);
+            LannoDex.TableROB_OpisWyborUstaw.ResetSource();
         }
 
         public virtual void Terminate()
