@@ -451,6 +451,41 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// F5 in the operator's own browser of Zlecenia syntetycznie: after OK on Dzień otwarcia's column the definition stands on
+        /// that field again, Down and Enter there take Dzień zamknięcia (not shown yet: offered column 4) with its heading typed, OK,
+        /// then Esc: defprzeg and the browser opened again hold both headings.
+        /// </summary>
+        [Fact]
+        public void ZleceniaSyntetycznieF5TakesASecondColumnInTheSameDefinition()
+        {
+            Orders();
+            Operator.Sql("EMATSQL", "UPDATE przegl SET Operator = @Operator WHERE Symbol = @Symbol", "Operator", "JAN", "Symbol", "TS1");
+            Operator.Empty("EMATSQL", "defprzeg", () => new TableDefPrzegl().CreateTable());
+            foreach (var c in new[] { new object[] { 1, 1, "#3P0Z0", "Zak", 3 }, new object[] { 2, 2, "", "Zlecenie", 15 }, new object[] { 3, 40, "DD.MM.YYYY", "Otwarcie", 10 } })
+                Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECS", "Symbol", "TS1", "NrKolumny", c[0], "Pole_z_bazy", c[1], "Picture", c[2], "OpisKolumny", c[3], "SzerKolumny", c[4]);
+            var offered = new List<string>();
+            string shown = null;
+            Func<Keys, Func<bool>> inDefinition = key => Operator.In("Browse", list => Operator.Key(list, key));
+            Func<string, Func<bool>> heading = text => Operator.In<EMat.Definicja_przegladarki_PROC.Enter>(column =>
+            {
+                offered.Add(column.EditNrKolumny.Text.Trim());
+                Operator.Type(column.EditNazwa, text);
+                Operator.Click(column.ButtonOK);
+            });
+
+            InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", Path.GetTempPath(), Key(Keys.F5),
+                inDefinition(Keys.Down), inDefinition(Keys.Down), inDefinition(Keys.Down), inDefinition(Keys.Enter), heading("T OTWARTE"),
+                inDefinition(Keys.Down), inDefinition(Keys.Enter), heading("T ZAMKN"), inDefinition(Keys.Escape),
+                () => Operator.Window("Browse") == null && Operator.Window("Bowse") is Form b && Operator.Settled(b) && (shown = Operator.Shown(b)).Contains("T ZAMKN"));
+            var written = Operator.Rows("EMATSQL", "SELECT NrKolumny, Pole_z_bazy, OpisKolumny FROM defprzeg WHERE Symbol = @Symbol AND Pole_z_bazy > @Pole ORDER BY NrKolumny", "Symbol", "TS1", "Pole", 2);
+            Operator.Sql("EMATSQL", "DELETE FROM defprzeg");
+
+            Assert.Equal(new[] { "3", "4" }, offered);
+            Assert.Equal(new[] { "3 40 T OTWARTE", "4 41 T ZAMKN" }, written.Select(r => string.Join(" ", r.Select(Convert.ToString))));
+            Assert.Contains("T OTWARTE", shown);
+        }
+
+        /// <summary>
         /// Opens the ZLECA browser T ANALITYCZNA 1 from the entry (Enter on the list, then the collection window's OK with the
         /// documents' choice typed), under the settings file shipped beside the program, in March 2026, with one order card
         /// (plant 977, order T42-ZLEC, 5 / 50,00 in March): what the browser shows; the messages go into seen.

@@ -284,7 +284,12 @@ namespace EMat.Definicja_przegladarki_PROC
         private void Browse_KeyDown(object sender, KeyEventArgs e)
         {
             Keyboard.KeyPut(e.KeyData);
-            this.ProcessKeys(false);
+            // The keys that its tasks queued (the Esc after a change) are taken at once.
+            do
+            {
+                this.ProcessKeys(false);
+            }
+            while (Keyboard.PeekKeyBuffer() != null && !this.executionControl.IsTerminating);
         }
 
         private void InitializeComponent()

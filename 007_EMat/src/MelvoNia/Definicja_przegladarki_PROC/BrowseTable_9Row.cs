@@ -9,12 +9,13 @@ namespace EMat.Definicja_przegladarki_PROC
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 
-    /// <summary>One field of the database in the list: its name and the browser column it stands in (0: not shown).</summary>
+    /// <summary>One field of the database in the list: its number, its name and the browser column it stands in (0: not shown).</summary>
     public class BrowseTable_9Row : UserControl
     {
         private BrowseTable_9 parentTable;
         /// <summary>Index of the row in the table, passed to TaskRecordInitialize when the row gains focus.</summary>
         public int RowNumber = 0;
+        public TextEditor EditNrZBazy;
         public TextEditor EditNazwa;
         public TextEditor EditNrKolumny;
         private Label borderLabel;
@@ -47,6 +48,7 @@ namespace EMat.Definicja_przegladarki_PROC
         {
             if (this.Table.DataInitialize(RowNumber))
             {
+                this.EditNrZBazy.SetTextIfDifferent(Language.Str(this.Table.tableROB_Definicja.Nr_z_bazy.Nr_kolejny, "###"));
                 this.EditNazwa.SetTextIfDifferent(this.Table.tableROB_Definicja.Nazwa.Nazwa_1);
                 int kolumna = this.Table.tableDefPrzeglLink10.NrKolumny.Nr_kolejny;
                 this.EditNrKolumny.SetTextIfDifferent(kolumna == 0 ? "" : Language.Str(kolumna, "###"));
@@ -77,12 +79,19 @@ namespace EMat.Definicja_przegladarki_PROC
 
         private void InitializeComponent()
         {
+            this.EditNrZBazy = new TextEditor();
             this.EditNazwa = new TextEditor();
             this.EditNrKolumny = new TextEditor();
             this.borderLabel = new Label();
             this.SuspendLayout();
-            this.EditNazwa.Location = new System.Drawing.Point(4, 3);
-            this.EditNazwa.Size = new System.Drawing.Size(250, 20);
+            this.EditNrZBazy.Location = new System.Drawing.Point(4, 3);
+            this.EditNrZBazy.Size = new System.Drawing.Size(36, 20);
+            this.EditNrZBazy.Mask = "XXX";
+            this.EditNrZBazy.Name = "EditNrZBazy";
+            this.EditNrZBazy.ReadOnly = true;
+            this.EditNrZBazy.TabStop = false;
+            this.EditNazwa.Location = new System.Drawing.Point(44, 3);
+            this.EditNazwa.Size = new System.Drawing.Size(210, 20);
             this.EditNazwa.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
             this.EditNazwa.Name = "EditNazwa";
             this.EditNazwa.ReadOnly = true;
@@ -96,6 +105,7 @@ namespace EMat.Definicja_przegladarki_PROC
             this.borderLabel.Location = new System.Drawing.Point(0, 25);
             this.borderLabel.Size = new System.Drawing.Size(310, 1);
             this.borderLabel.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.EditNrZBazy);
             this.Controls.Add(this.EditNazwa);
             this.Controls.Add(this.EditNrKolumny);
             this.Controls.Add(this.borderLabel);

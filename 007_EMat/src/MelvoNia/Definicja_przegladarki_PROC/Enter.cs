@@ -94,7 +94,6 @@ namespace EMat.Definicja_przegladarki_PROC
         {
             this.v_bylo_ok = false;
             TableROB_Definicja kolumna = this.parent.tableROB_Definicja;
-            this.vs_nr_kolumny_PRZED.Nr_kolejny = kolumna.Nr_kolejny.Nr_kolejny;
             this.v_Nazwa.Nazwa_1 = kolumna.Nazwa.Nazwa_1;
             this.v_Picture.Tresc = kolumna.Picture.Tresc;
             this.v_szerokosc.Nr_kolejny = kolumna.Szerokosc.Nr_kolejny;
@@ -160,7 +159,7 @@ namespace EMat.Definicja_przegladarki_PROC
             this.v_zamrozona.Tak_Nie_P = this.CheckZamrozona.Checked;
             this.TaskOK = OK.Provide(this);
             this.TaskOK.Run();
-            this.Terminate();
+            this.ProcessKeys(true);
         }
 
         public virtual void Terminate()

@@ -12,8 +12,8 @@ namespace EMat.Definicja_przegladarki_PROC
     using LannoDex;
 
     /// <summary>
-    /// The browser's row condition: field 1 within [od, do], relation (I / L: and / or), field 2 within [od, do]
-    /// (fields by their column number, 0: none). OK saves it (Zapisz); Esc / Anuluj leaves it as it was.
+    /// The browser's row condition: field 1 within [od, do], relation (i / l: and / or), field 2 within [od, do]
+    /// (fields by their number in the list, 0: none). OK saves it (Zapisz); Esc / Anuluj leaves it as it was.
     /// </summary>
     public class Warunek : Form
     {
@@ -134,7 +134,7 @@ namespace EMat.Definicja_przegladarki_PROC
             this.v_War2_do.wartosc = this.EditWar2_do.Value;
             this.TaskOK_1 = OK_1.Provide(this);
             this.TaskOK_1.Run();
-            this.Terminate();
+            this.ProcessKeys(true);
         }
 
         public virtual void Terminate()
@@ -220,24 +220,24 @@ namespace EMat.Definicja_przegladarki_PROC
             this.LabelPole1 = new Label();
             this.LabelPole1.Location = new System.Drawing.Point(12, 15);
             this.LabelPole1.Size = new System.Drawing.Size(110, 20);
-            this.LabelPole1.Text = "Kolumna 1, od - do:";
+            this.LabelPole1.Text = "Nr pola 1, od - do:";
             this.EditPole1 = this.Liczba(130, 12, 40, "EditPole1");
             this.EditWar1_od = this.Liczba(180, 12, 110, "EditWar1_od");
             this.EditWar1_do = this.Liczba(300, 12, 110, "EditWar1_do");
             this.LabelRelacja = new Label();
             this.LabelRelacja.Location = new System.Drawing.Point(12, 45);
             this.LabelRelacja.Size = new System.Drawing.Size(110, 20);
-            this.LabelRelacja.Text = "Relacja (I / L):";
+            this.LabelRelacja.Text = "Relacja (i / l):";
             this.EditRelacja = new KMPRuntime.UI.TextEditor();
             this.EditRelacja.Location = new System.Drawing.Point(130, 42);
             this.EditRelacja.Size = new System.Drawing.Size(20, 20);
-            this.EditRelacja.Mask = "U";
+            this.EditRelacja.Mask = "X";
             this.EditRelacja.Name = "EditRelacja";
             this.Controls.Add(this.EditRelacja);
             this.LabelPole2 = new Label();
             this.LabelPole2.Location = new System.Drawing.Point(12, 75);
             this.LabelPole2.Size = new System.Drawing.Size(110, 20);
-            this.LabelPole2.Text = "Kolumna 2, od - do:";
+            this.LabelPole2.Text = "Nr pola 2, od - do:";
             this.EditPole2 = this.Liczba(130, 72, 40, "EditPole2");
             this.EditWar2_od = this.Liczba(180, 72, 110, "EditWar2_od");
             this.EditWar2_do = this.Liczba(300, 72, 110, "EditWar2_do");
