@@ -221,7 +221,7 @@ namespace KMPRuntime.Flow
                 {
                     entering = to;
                     reached = i - 1;
-                    if (!Flow(i, true, keyboard))
+                    if (!Step(i, true, keyboard))
                     {
                         Stay(form, i - 1, to);
                         return;
@@ -233,8 +233,28 @@ namespace KMPRuntime.Flow
             else
             {
                 for (int i = start - 1; i >= end; i--)
-                    if (!Flow(i, false, keyboard))
+                    if (!Step(i, false, keyboard))
                         return;
+            }
+            Runtime.UpdateActiveControl(form);
+        }
+
+        /// <summary>
+        /// The flow's steps running now: a binding that a step causes (a field it sets) moves the cursor off a field
+        /// that it disables only once the move is done (Runtime.UpdateActiveControl), so the step first ends with all it sets.
+        /// </summary>
+        public int RunningSteps { get; private set; }
+
+        private bool Step(int tabIndex, bool direction, bool keyboard)
+        {
+            RunningSteps++;
+            try
+            {
+                return Flow(tabIndex, direction, keyboard);
+            }
+            finally
+            {
+                RunningSteps--;
             }
         }
 

@@ -74,12 +74,13 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// After the fields were bound: when the field that has the cursor may no longer be entered
-        /// (disabled or hidden by the binding), the cursor moves on to the next one that may.
+        /// (disabled or hidden by the binding), the cursor moves on to the next one that may; from a
+        /// step of the task's flow, once the flow's move is done.
         /// </summary>
         public static void UpdateActiveControl(Control form)
         {
             ContainerControl container = form as ContainerControl;
-            if (container == null)
+            if (container == null || Array.Exists(FormStack.Stack.Tasks, t => ReferenceEquals(t.Owner, form) && t.RunningSteps > 0))
                 return;
             Control active = container.ActiveControl;
             while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
