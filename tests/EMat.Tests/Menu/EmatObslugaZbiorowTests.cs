@@ -691,6 +691,37 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ODPOWIEDZIALNY 1"));
         }
 
+        /// <summary>
+        /// Mater.odpow.za magazyny, Nowy: Return on a plant with one warehouse fills that warehouse and takes the cursor on
+        /// to the operator; the person is saved and the list shows it.
+        /// </summary>
+        [Fact]
+        public void MaterOdpowZaMagazynyNowyFillsTheOnlyWarehouseOfThePlant()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            PlantAndDocumentTypes();
+            Row("EMATSQL", "szakl", "SyZak", 978, "NaZak", "T ZAKLAD 2");
+            Row("EMATSQL", "smag", "SyZak", 978, "SyMag", 1, "NaMag", "T MAGAZYN 1");
+            Row("EMATSQL", "smag", "SyZak", 978, "SyMag", 2, "NaMag", "T MAGAZYN 2");
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            Empty("EMATSQL", "smodmag", () => new TableSModMag().CreateTable());
+            Row("EMATSQL", "sbranz", "SyBranz", 55, "Nazwa", "T BRANZYSTA 1");
+            new TableADM_Operator_WYKAZ().CreateTable();
+            Sql("INFRA", "DELETE FROM admoper WHERE Operator = 'TOPER3'");
+            Row("INFRA", "admoper", "Operator", "TOPER3", "Nazwaoperatora", "T OPERATOR 3");
+            List<string> shown = null;
+
+            Run(Entry + "Slowniki_Partnerzy_Mater_odpow_za_magazyny",
+                () => Window("Dopisz") is Form e && Steps(e, () => Type(Find(e, "Editve_zak_SY_zakladu_Z"), "977"), () => Key(e, Keys.Enter),
+                    () => Type(e.ActiveControl, "TOPER3"), () => Key(e, Keys.Enter), () => Type(e.ActiveControl, "55"), () => Key(e, Keys.Enter),
+                    () => Press(e, "ButtonOK")),
+                () => Window("Dopisz") == null, In("Browse", w => { shown = Texts(w); Key(w, Keys.Escape); }));
+
+            Assert.Equal(new[] { "977|1|TOPER3|55|T OPERATOR 3" },
+                Rows("EMATSQL", "SELECT SyZak, SyMag, Operator, SyBranz, Opis1 FROM smodmag").Select(r => string.Join("|", r.Select(v => Convert.ToString(v).Trim()))));
+            Assert.Contains(shown, s => s.Contains("TOPER3"));
+        }
+
         [Fact]
         public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
         {
