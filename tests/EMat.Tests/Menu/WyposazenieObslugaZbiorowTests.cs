@@ -326,6 +326,50 @@ namespace EMat.Tests.Menu
         [Fact]
         public void MaterialnieOdpowiedzialniStandOnThePersonSavedAtOnce()
         {
+            OnPersons44((persons, stood, shown) =>
+            {
+                Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_",
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { Key(list, System.Windows.Forms.Keys.Down); Key(list, System.Windows.Forms.Keys.F5); }),
+                    () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>() is EMat.Materialnie_odpowiedz_SL.Edycja edit
+                        && Steps(edit, () => Type(edit.Editve_NaMOd_nazwa, "ZMIENIONY"), () => Click(edit.ButtonOK)),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.F4); }),
+                    () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>() is EMat.Materialnie_odpowiedz_SL.Edycja edit
+                        && Steps(edit, () => Type(edit.Editve_Zak_SY_zakladu_Z, "44"), () => Type(edit.Editve_Stn_Konto_anal_, "10"),
+                            () => Type(edit.Editve_MOd_Konto_anal_, "4430"), () => Type(edit.Editve_NaMOd_nazwa, "NOWY"), () => Click(edit.ButtonOK)),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Down); }),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Escape); }));
+
+                Assert.Equal(new[] { "44 10 4402 ZMIENIONY", "44 10 4430 NOWY", "44 11 4421 OSOBA 4421" }, stood);
+                Assert.Equal(new[] { "44 10 4402 ZMIENIONY", "44 10 4430 NOWY" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd, NaMOd FROM " + persons + " WHERE SyMOd IN (4402, 4430) ORDER BY SyMOd").Select(Shown));
+            });
+        }
+
+        /// <summary>
+        /// Mater.odpowiedz.za Wyposażen.: F7, "Nazwisko zawiera" LIS and OK put the list at once on 4417 S LIS EWA, past the first
+        /// screen, and Down moves on from there.
+        /// </summary>
+        [Fact]
+        public void MaterialnieOdpowiedzialniSzukajStandsOnThePersonFound()
+        {
+            OnPersons44((persons, stood, shown) =>
+            {
+                Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_",
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => Key(list, System.Windows.Forms.Keys.F7)),
+                    () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Szukaj>() is EMat.Materialnie_odpowiedz_SL.Szukaj search
+                        && Steps(search, () => Type(search.Editv_Nazwa_nazwa, "LIS"), () => Click(search.ButtonOK)),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Down); }),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Escape); }));
+
+                Assert.Equal(new[] { "44 10 4417 S LIS EWA", "44 10 4418 OSOBA 4418" }, stood);
+            });
+        }
+
+        /// <summary>
+        /// The job on plant 44 with posts 10 (persons 4401..4420, 4417 S LIS EWA) and 11 (4421..4425): the persons' table, the
+        /// rows the list showed (each as the focused row's boxes read) and how one is read.
+        /// </summary>
+        private static void OnPersons44(Action<string, List<string>, Func<System.Windows.Forms.Form, string>> job)
+        {
             string persons = OwnTable("smod_t"), posts = OwnTable("stank_t"), plants = OwnTable("szakl_t"), parEmat = OwnTable("parem_t");
             TableParEmat.SetSource(parEmat);
             TableSMod.SetSource(persons);
@@ -341,29 +385,14 @@ namespace EMat.Tests.Menu
                 Row("EMATSQL", posts, "SyZak", 44, "SyStan", 10);
                 Row("EMATSQL", posts, "SyZak", 44, "SyStan", 11);
                 for (int symbol = 4401; symbol <= 4425; symbol++)
-                    Row("EMATSQL", persons, "SyZak", 44, "SyStan", symbol <= 4420 ? 10 : 11, "SyMOd", symbol, "NaMOd", "OSOBA " + symbol);
-                var stood = new List<string>();
-                Func<System.Windows.Forms.Form, string> shown = list =>
+                    Row("EMATSQL", persons, "SyZak", 44, "SyStan", symbol <= 4420 ? 10 : 11, "SyMOd", symbol, "NaMOd", symbol == 4417 ? "S LIS EWA" : "OSOBA " + symbol);
+                job(persons, new List<string>(), list =>
                 {
                     System.Windows.Forms.Control focused = list;
                     while (focused is System.Windows.Forms.ContainerControl c && c.ActiveControl != null)
                         focused = c.ActiveControl;
                     return string.Join(" ", focused.Parent.Controls.Cast<System.Windows.Forms.Control>().OrderBy(c => c.TabIndex).Select(c => c.Text.Trim()).Where(t => t.Length > 0));
-                };
-
-                Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_",
-                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { Key(list, System.Windows.Forms.Keys.Down); Key(list, System.Windows.Forms.Keys.F5); }),
-                    () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>() is EMat.Materialnie_odpowiedz_SL.Edycja edit
-                        && Steps(edit, () => Type(edit.Editve_NaMOd_nazwa, "ZMIENIONY"), () => Click(edit.ButtonOK)),
-                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.F4); }),
-                    () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Edycja>() is EMat.Materialnie_odpowiedz_SL.Edycja edit
-                        && Steps(edit, () => Type(edit.Editve_Zak_SY_zakladu_Z, "44"), () => Type(edit.Editve_Stn_Konto_anal_, "10"),
-                            () => Type(edit.Editve_MOd_Konto_anal_, "4430"), () => Type(edit.Editve_NaMOd_nazwa, "NOWY"), () => Click(edit.ButtonOK)),
-                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Down); }),
-                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Escape); }));
-
-                Assert.Equal(new[] { "44 10 4402 ZMIENIONY", "44 10 4430 NOWY", "44 11 4421 OSOBA 4421" }, stood);
-                Assert.Equal(new[] { "44 10 4402 ZMIENIONY", "44 10 4430 NOWY" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd, NaMOd FROM " + persons + " WHERE SyMOd IN (4402, 4430) ORDER BY SyMOd").Select(Shown));
+                });
             }
             finally
             {

@@ -62,7 +62,10 @@ namespace EMat.Materialnie_odpowiedz_SL
 			Editv_Nazwa_nazwa.Text = v_Nazwa.nazwa.TrimEnd();
 		}
 
-		/// <summary>Runs once: with v_bylo_ok the name is looked up (SzukNazwa).</summary>
+		/// <summary>
+		/// Runs once: with v_bylo_ok the name is looked up (SzukNazwa); a person found tells the program to show the list
+		/// again and queues Esc, as Edycja does after a save, so that the list ends at once and is shown on that person.
+		/// </summary>
 		public virtual void RowFinalize()
 		{
 			if (executionControl.FinalizeRecord)
@@ -72,6 +75,11 @@ namespace EMat.Materialnie_odpowiedz_SL
 			{
 				TaskSzukNazwa = SzukNazwa.Provide(this);
 				TaskSzukNazwa.Run();
+				if (parent.parent.vp_Mod.Konto_anal_ != 0)
+				{
+					parent.parent.v_Modyfikacja = true;
+					Keyboard.KeyPut(EventDefs.KeyEsc);
+				}
 			}
 		}
 
