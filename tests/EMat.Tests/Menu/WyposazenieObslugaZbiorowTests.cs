@@ -345,8 +345,8 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Mater.odpowiedz.za Wyposażen.: F7, "Nazwisko zawiera" LIS and OK put the list at once on 4417 S LIS EWA, past the first
-        /// screen, and Down moves on from there.
+        /// Mater.odpowiedz.za Wyposażen.: standing on 44/11/4422, F7, "Nazwisko zawiera" LIS and OK put the list at once on
+        /// 44/10/4417 S LIS EWA, and Down moves on from there.
         /// </summary>
         [Fact]
         public void MaterialnieOdpowiedzialniSzukajStandsOnThePersonFound()
@@ -354,13 +354,14 @@ namespace EMat.Tests.Menu
             OnPersons44((persons, stood, shown) =>
             {
                 Run("mainMenuEntryEMAT_Obsluga_zbiorow_Slowniki_Partnerzy_Mater_odpowiedz_za_Wyposazen_",
-                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => Key(list, System.Windows.Forms.Keys.F7)),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { for (int row = 4401; row < 4422; row++) Key(list, System.Windows.Forms.Keys.Down); }),
+                    In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.F7); }),
                     () => MenuJob.Window<EMat.Materialnie_odpowiedz_SL.Szukaj>() is EMat.Materialnie_odpowiedz_SL.Szukaj search
                         && Steps(search, () => Type(search.Editv_Nazwa_nazwa, "LIS"), () => Click(search.ButtonOK)),
                     In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Down); }),
                     In<EMat.Materialnie_odpowiedz_SL.Obsluga_wykazu>(list => { stood.Add(shown(list)); Key(list, System.Windows.Forms.Keys.Escape); }));
 
-                Assert.Equal(new[] { "44 10 4417 S LIS EWA", "44 10 4418 OSOBA 4418" }, stood);
+                Assert.Equal(new[] { "44 11 4422 OSOBA 4422", "44 10 4417 S LIS EWA", "44 10 4418 OSOBA 4418" }, stood);
             });
         }
 

@@ -65,11 +65,12 @@ namespace EMat.Materialnie_odpowiedz_SL
     }
     void RowInitialize()
     {			
-      // The result must be greater than 0, so a match at position 0 (name starting with the text)
-      // is not counted. An empty typed text gives no match unless SIndexOf returns more than 0 for
-      // it.
+      // SIndexOf counts from 1, so a name starting with the text is counted too; the person found is
+      // kept with its own plant and stock, as the list locates all three.
       if ( Strings.SIndexOf(tableSMod.NaMOd.nazwa.ToUpper(),Strings.STrim(parent.v_Nazwa.nazwa).ToUpper()) > 0 )
       {
+        parent.parent.parent.vp_Zak.SY_zakladu_Z = tableSMod.SyZak.SY_zakladu_Z;
+        parent.parent.parent.vp_Stn.Konto_anal_ = tableSMod.SyStan.Konto_anal_;
         parent.parent.parent.vp_Mod.Konto_anal_ = tableSMod.SyMOd.Konto_anal_;
       }
     }
