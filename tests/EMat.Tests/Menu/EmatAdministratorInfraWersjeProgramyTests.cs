@@ -92,6 +92,60 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Przegladarka-wyszukiwarka FENTEREN, the word MRURKA: F7 with the symbol M-2 puts the cursor on M-2 (CIENKA) and Down goes
+        /// on to M-4 (GRUBA); in the order of names (F9, 2 Nazwa), F7 with the name's beginning 'M MRURKA MIEDZ G' puts it on
+        /// GRUBA and Down goes on to STAL; Esc leaves.
+        /// </summary>
+        [Fact]
+        public void PrzegladarkaWyszukiwarkaSzukajPutsTheCursorOnTheItemFound()
+        {
+            SignIn(EMat.Const.AccessRights.EM_PRZKAIM);
+            Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableW_Slowa), typeof(TableW_Asortymenty));
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            foreach (string[] i in new[] { new[] { "M-1", "M MRURKA STAL" }, new[] { "M-2", "M MRURKA MIEDZ CIENKA" }, new[] { "M-4", "M MRURKA MIEDZ GRUBA" } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = i[0];
+                item.NaMat.NZ_asortymentu = i[1];
+                item.Insert();
+            }
+            var stood = new List<string>();
+            // The list, once it stands alone (no search or order window over it) and its start is over.
+            Func<Form> list = () => Window("Szukaj") == null && Window("Klucz") == null && Window("Bowse") is Form b && Settled(b) ? b : null;
+            Func<Keys, Func<bool>> key = k => () => list() is Form b && Send(b, k);
+            Func<bool> stand = () =>
+            {
+                Control row = list();
+                if (row == null)
+                    return false;
+                while (row is ContainerControl container && container.ActiveControl != null)
+                    row = container.ActiveControl;
+                stood.Add(row.Text);
+                return true;
+            };
+            Func<string, Func<bool>[]> search = value => new[] { key(Keys.F7),
+                In<EMat.FENTEREN_ROB_PRZEG.Szukaj>(form => { Type(form.Editv_Szukaj, value); Click(form.ButtonOK); }), stand, key(Keys.Down), stand };
+
+            Run("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladarka_wyszukiwarka_FENTEREN", new[] {
+                In<EMat.Wyszukaj_PROG.Wczytaj_Slowo>(word => { Type(word.Editv_slowo_NZ_asortymentu, "MRURKA"); Click(word.ButtonOK); }) }
+                .Concat(search("M-2")).Concat(new[] { key(Keys.F9), In<EMat.FENTEREN_ROB_PRZEG.Klucz>(order => Later(order, () =>
+                {
+                    var name = order.RadioPanelve_Klucz.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith("2"));
+                    name.Focus();
+                    name.PerformClick();
+                    Click(order.ButtonOK);
+                })) }).Concat(search("M MRURKA MIEDZ G")).Concat(new[] { key(Keys.Escape) }).ToArray());
+
+            var names = new[] { "M MRURKA MIEDZ CIENKA ", "M MRURKA MIEDZ GRUBA ", "M MRURKA MIEDZ GRUBA ", "M MRURKA STAL " };
+            Assert.Equal(names.Length, stood.Count);
+            for (int i = 0; i < names.Length; i++)
+                Assert.Contains(names[i], stood[i]);
+        }
+
+        /// <summary>
         /// Tools > Kartoteka asort.(WYDR): W-1 in SZT at its first price marker and in KPL at marker 1, and K-1 in KPL, none on a
         /// card: the print lists the item that it deletes, W-1 of marker 1 (a unit other than its first marker's), and the
         /// catalogue keeps the others.
