@@ -170,7 +170,9 @@ namespace EMat.Tran_PRZEG
 			this.Editv_linia.Name = "Editv_linia";
 			this.Editv_linia.ReadOnly = true;
 			this.Editv_linia.Size = new System.Drawing.Size(682, 21);
-			this.Editv_linia.TabIndex = 140;
+			// Before the record's end (Bowse's recordFinalizeControl, 99), twelve before it as in the twins: a list that opens on a
+			// row past the first runs its flow up to this field, and past the record's end the flow wraps to the first row.
+			this.Editv_linia.TabIndex = 87;
 			this.Editv_linia.TabStop = true;
 			this.Editv_linia.Enter += new EventHandler(this.Editv_linia_Enter);
 			this.Editv_linia.Validated += new EventHandler(this.Editv_linia_Validated);
