@@ -80,6 +80,8 @@ namespace KMPRuntime.Flow
         private bool isActive;
         private Form dialog;
         public bool IsTerminating { get; set; }
+        /// <summary>Whether the task started while the task beneath it was ending (a sub-task of its RowFinalize in Terminate).</summary>
+        internal bool StartedInEnding { get; set; }
         public bool IsOnClosed { get; set; }
         public bool TableWheelLock { get; set; }
         public bool FieldUpdateEvents { get; set; }
@@ -340,9 +342,12 @@ namespace KMPRuntime.Flow
         /// parked before a row that is still being set up. DisableKeys, which the task sets while it
         /// handles a key or loads a row, does not refuse: a handler's own ProcessKeys(true) then takes
         /// the keys that the handler queued (an OK sub-task's close), where a refusal would clear them.
+        /// A task that has ended (a parent hands the keys to its finished sub-tasks first) refuses them
+        /// and leaves them, out of the KeyClear that follows, for the running task that handed them on.
         /// </summary>
         public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
+            Keyboard.KeepOnClear = !IsActive && !FormStack.Stack.Contains(this);
             if (!IsActive || IsTerminating)
                 return false;
             if (recordInitControl != null && recordInitControl.Visible && ReferenceEquals(currentControl, recordInitControl))

@@ -38,8 +38,10 @@ namespace KMPRuntime.Flow
 
             public void Add(ExecutionControl task)
             {
-                if (task != null)
-                    tasks.Add(task);
+                if (task == null)
+                    return;
+                task.StartedInEnding = Top != null && (Top.IsTerminating || Top.StartedInEnding);
+                tasks.Add(task);
             }
 
             /// <summary>Removes the task (its last entry) from the stack.</summary>

@@ -50,9 +50,14 @@ namespace KMPRuntime.Lang
             int length = KeyLength(key);
             if (length < key.Length)
                 return KeyPut(key.Substring(0, length)) & KeyPut(key.Substring(length));
-            // A key that a task queues while it ends (its RowFinalize in Terminate) is for the task beneath it: it
-            // waits, out of the ending task's KeyClear, until that task has left the stack.
-            KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+            // A key that a task queues while it ends (its RowFinalize in Terminate, or a sub-task without a window that
+            // started there) is for the task beneath it: it waits, out of the ending task's KeyClear, until that task has
+            // left the stack.
+            KMPRuntime.Flow.ExecutionControl[] tasks = KMPRuntime.Flow.FormStack.Stack.Tasks;
+            int at = tasks.Length - 1;
+            while (at > 0 && tasks[at].Owner == null && tasks[at].StartedInEnding)
+                at--;
+            KMPRuntime.Flow.ExecutionControl top = at < 0 ? null : tasks[at];
             if (top != null && (top.IsTerminating || !top.IsActive))
                 held.Add(new KeyValuePair<KMPRuntime.Flow.ExecutionControl, string>(top, key));
             else
@@ -147,10 +152,16 @@ namespace KMPRuntime.Lang
             get { return lastKey; }
         }
 
+        /// <summary>Clears the buffer, unless a task that has ended refused the keys just before (ExecutionControl.CanAcceptKeys).</summary>
         public static void KeyClear()
         {
-            buffer.Clear();
+            if (!KeepOnClear)
+                buffer.Clear();
+            KeepOnClear = false;
         }
+
+        /// <summary>Set where a task that has ended refuses keys: the KeyClear that follows leaves them for the running tasks.</summary>
+        internal static bool KeepOnClear { get; set; }
 
         /// <summary>
         /// Whether the control handles this key itself (a multi-line text moves its caret with
