@@ -99,15 +99,40 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie dokumentów on plant 7, store 1: the issue RW with A-1 5 and A-2 2, Anuluj on the third line, then F7 on
+        /// the lines and Tak: the document, its lines and its cards' dispositions are deleted, the lines' window ends and the
+        /// header waits for the next document, where Esc leaves the job.
+        /// </summary>
+        [Fact]
+        public void DysponowanieDokumentowF7DeletesTheDocumentAndGoesBackToTheHeader()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
+            DisposalStore();
+            var shown = new List<string>();
+            var seen = new List<string>();
+
+            Document("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow", new[] { new[] { "RW", "A-1", "5", "A-2", "2" } }, seen, shown, leave: Keys.F7);
+
+            var written = Listed("EMATSQL", "SELECT SyDok FROM dokoper WHERE SyZak = 7 UNION ALL SELECT SyDok FROM tran WHERE SyZak = 7");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, IxvaRaP, IxvaRaR FROM fenrarix ORDER BY FenviVo");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Equal(new[] { "Usunąć dowód?" }, seen);
+            Assert.Equal(new[] { "RW A-1 5,000 A-2 2,000" }, shown);
+            Assert.Empty(written);
+            Assert.Equal(new[] { "A-1,0,0", "A-2,0,0" }, cards);
+        }
+
+        /// <summary>
         /// Runs the documents' disposal from the entry for the documents in turn, in one run: the operator gives each one's
-        /// symbol and text, OK, then each line's item and quantity, OK, Anuluj on the next, Esc on the lines; after the last,
-        /// Esc leaves the job. Where the job asks for the receipt to generate the issue from, gives the receipt's symbol and
+        /// symbol and text, OK, then each line's item and quantity, OK, Anuluj on the next, Esc on the lines (or the key
+        /// leave, pressed there); after the last, Esc leaves the job. Where the job asks for the receipt to generate the issue from, gives the receipt's symbol and
         /// number, OK (Anuluj where none). The lines that the lines' window shows go into shown, the messages into seen. An item
         /// without a quantity is one that the line refuses: the operator types it and leaves it with Tab, and the field that then
         /// holds the cursor goes into stayed.
         /// </summary>
         private static void Document(string entry, string[][] documents, List<string> seen, List<string> shown, string[] receipt = null,
-            List<string> stayed = null)
+            List<string> stayed = null, Keys leave = Keys.None)
         {
             int at = 0, line = 0, given = 0, first = 0, refused = 0;
             Form dialog = null;
@@ -165,7 +190,15 @@ namespace EMat.Tests.Menu
                     // Each line the window shows: its item and quantity.
                     Steps(lines, () => shown.Add(document[0] + string.Concat(lines.Controls.Find("EditV_fenvivo", true).Where(c => c.Parent.Visible)
                             .Select(c => " " + c.Text.Trim() + " " + c.Parent.Controls["Edittabletran_Ilo_ilosc"].Text.Trim()))),
-                        () => { at++; line = 0; Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc); });
+                        () =>
+                        {
+                            at++;
+                            line = 0;
+                            if (leave == Keys.None)
+                                Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc);
+                            else
+                                Key(lines, leave);
+                        });
                 // The header waits for the operator once its cursor stands on a field; back from the lines, the next document
                 // or, after the last, the job is left.
                 else if (lines == null && header != null && Loaded(header) && Settled(header) && header.ActiveControl?.Name.StartsWith("Edit") == true)
@@ -1015,6 +1048,65 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2,MM+,1,1,M-1,4,4,16", "2,MM+,1,2,M-2,2,3,6", "2,MM+,1,3,M-1,1,4,4", "1,MM-,1,1,M-1,4,4,16", "1,MM-,1,2,M-2,2,3,6", "1,MM-,1,3,M-1,1,4,4" }, written);
             Assert.Equal(new[] { "1,M-1,0,6", "1,M-2,0,3", "2,M-1,5,0", "2,M-2,2,0" }, cards);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
+        }
+
+        /// <summary>
+        /// Dyspon.przesunięć min.magaz.: stores 1 and 2, OK, the lines 4 of M-1 at 4,00 and 2 of M-2 at 3,00, Anuluj on the third,
+        /// then F3 on the list's line under the cursor and Tak: the list comes back at once with the other line alone, numbered 1,
+        /// and takes Koniec, and Anuluj leaves the window. Both documents keep that line alone.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMagazF3DeletesTheLineAndTheListTakesTheNextKey()
+        {
+            TransferStores();
+            var seen = new List<string>();
+            var busy = new HashSet<Form>();
+            var lines = new Queue<Dictionary<string, string>>(new[] { new[] { "M-1", "4", "4" }, new[] { "M-2", "2", "3" } }.Select(given =>
+                new Dictionary<string, string> { { "Editve_Asort", given[0] }, { "Editve_Ilo_ilosc", given[1] }, { "Editve_Cena_Cena", given[2] } }));
+            var shown = new List<string>();
+            Form deletedOn = null;
+            var leaveAt = DateTime.Now.AddSeconds(40);
+            string text;
+
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", () =>
+            {
+                var window = MenuJob.Window<Przes.Dyspon_przes_m_magaz_PROG>();
+                var list = MenuJob.Window<Przes.Wydajacy_poz_>();
+                var line = MenuJob.Window<Przes.DopiszModyf>();
+                var focused = Waiting(seen, busy, line, list, window);
+                var typed = lines.Count > 0 ? lines.Peek() : null;
+                if (focused == null)
+                    return false;
+                if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
+                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
+                else if (line != null && typed != null)
+                    Step(busy, line, () => { lines.Dequeue(); Press(line.ButtonOK); });
+                else if (line != null)
+                    Step(busy, line, () => Press(line.ButtonAnuluj));
+                // The lines shown, then F3 on the first list, Koniec on the one opened after it (past its time on the first: closed
+                // from outside, the window would open its lines anew).
+                else if (list != null && deletedOn == null)
+                    Step(busy, list, () => { deletedOn = list; shown.Add(Shown(list)); Key(list, Keys.F3); });
+                else if (list != null && (list != deletedOn || DateTime.Now > leaveAt) && shown.Count == 1)
+                    Step(busy, list, () => { shown.Add(Shown(list)); Press(list.ButtonKoniec); });
+                else if (list == null && shown.Count == 2)
+                    Step(busy, window, () => Press(window.ButtonAnuluj));
+                else if (list == null && focused == window.Editve_MagW_SY_magazynu_Z && window.ve_MagW.SY_magazynu_Z == 0)
+                    Step(busy, window, () => Give(focused, "1"));
+                else if (list == null && focused == window.Editve_MagP_SY_magazynu_Z && window.ve_MagP.SY_magazynu_Z == 0)
+                    Step(busy, window, () => Give(focused, "2"));
+                else if (list == null && window.ve_MagP.SY_magazynu_Z != 0)
+                    Step(busy, window, () => Press(window.ButtonOK));
+                else if (list == null)
+                    Step(busy, window, () => Give(focused, null));
+                return false;
+            }, 60);
+
+            var written = Listed("EMATSQL", "SELECT SyDok, LpDow, FenviVo, Ilo FROM tran WHERE SyZak = 8 ORDER BY SyDok, LpDow");
+            Assert.False(guarded);
+            Assert.Equal(new[] { "Usunąć POZYCJĘ ?" }, seen);
+            Assert.Equal(new[] { "1 2", "1" }, shown);
+            Assert.Equal(new[] { "MM+,1,M-2,2", "MM-,1,M-2,2" }, written);
         }
 
         /// <summary>

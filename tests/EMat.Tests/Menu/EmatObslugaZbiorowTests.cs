@@ -722,6 +722,42 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("TOPER3"));
         }
 
+        /// <summary>
+        /// Mater.odpow.za magazyny, F7 Szukaj on plant 977, warehouse 1, operator TOPER3, OK: the list opens again at once
+        /// standing on TOPER3, below TOPER1 and TOPER2, and the next Esc leaves the job.
+        /// </summary>
+        [Fact]
+        public void MaterOdpowZaMagazynyStandOnThePersonThatSzukajFound()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            Empty("EMATSQL", "smodmag", () => new TableSModMag().CreateTable());
+            Row("EMATSQL", "sbranz", "SyBranz", 55, "Nazwa", "T BRANZYSTA 1");
+            foreach (string person in new[] { "TOPER1", "TOPER2", "TOPER3" })
+                Row("EMATSQL", "smodmag", "SyZak", 977, "SyMag", 1, "Operator", person, "SyBranz", 55, "Opis1", "T " + person);
+            string found = null;
+
+            Run(Entry + "Slowniki_Partnerzy_Mater_odpow_za_magazyny", In("Browse", list => Key(list, Keys.F7)),
+                In("Szukaj", search =>
+                {
+                    Type(Find(search, "Editve_zaklad_SY_zakladu_Z"), "977");
+                    Type(Find(search, "Editve_magazyn_SY_magazynu_Z"), "1");
+                    Type(Find(search, "Editve_Operator_Operator"), "TOPER3");
+                    Press(search, "ButtonOK");
+                }),
+                () => Window("Szukaj") == null,
+                In("Browse", list =>
+                {
+                    var table = list.Controls.Find("TableBrowse", true).Single();
+                    var row = table.GetType().GetField("SelectedRow").GetValue(table);
+                    found = ((Control)row.GetType().GetField("EdittableSModMag_Operator_Operator").GetValue(row)).Text.Trim();
+                    Key(list, Keys.Escape);
+                }));
+
+            Assert.Equal("TOPER3", found);
+        }
+
         [Fact]
         public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
         {
