@@ -1381,6 +1381,7 @@ namespace EMat.FENTEREN_ROB_WYDR {
 			// RowInitialize then reuses that same name on every pass.
 			ProgiNazwa_ROB_losowy.Run(v_plik_na_sumy.Pelny_plik);
 			v_plik_na_sumy.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+			LannoDex.TableROB_Sumy_wydruku.SetSource(Strings.STrim(v_plik_na_sumy.Pelny_plik));
 		}
 
 		/// <summary>
@@ -1530,6 +1531,7 @@ namespace EMat.FENTEREN_ROB_WYDR {
 			TaskFinalize();
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
+			LannoDex.TableROB_Sumy_wydruku.ResetSource();
 			textDataFENTEREN_ROB_WYDR_L1 = null;
 			textDataFENTEREN_ROB_WYDR_L2 = null;
 			textDataFENTEREN_ROB_WYDR_L3 = null;

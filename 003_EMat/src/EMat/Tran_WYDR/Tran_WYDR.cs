@@ -1156,6 +1156,7 @@ namespace EMat.Tran_WYDR
 			// file, which is kept for the rest of the run.
 			ProgiNazwa_ROB_losowy.Run(v_plik_na_sumy.Pelny_plik);
 			v_plik_na_sumy.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+			LannoDex.TableROB_Sumy_wydruku.SetSource(Strings.STrim(v_plik_na_sumy.Pelny_plik));
 			P_W_Edycji = "W";
 			// Open upper bounds: each "to" date is set to the last representable day, so no date
 			// falls outside the range unless the user narrows it.
@@ -1360,6 +1361,7 @@ namespace EMat.Tran_WYDR
 			TaskFinalize();
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
+			LannoDex.TableROB_Sumy_wydruku.ResetSource();
 			// The report writers are dropped after the control is removed, so a later Run builds
 			// fresh instances.
 			textDataTran_WYDR_L1 = null;

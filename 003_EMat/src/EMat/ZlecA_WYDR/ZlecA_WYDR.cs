@@ -1744,6 +1744,7 @@ namespace EMat.ZlecA_WYDR
             // use the generated name.
             ProgiNazwa_ROB_losowy.Run(v_plik_na_sumy.Pelny_plik);
             v_plik_na_sumy.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+            LannoDex.TableROB_Sumy_wydruku.SetSource(Strings.STrim(v_plik_na_sumy.Pelny_plik));
         }
         /// <summary>
         /// Logs the menu stop. It runs only when the main loop ends normally, not if an exception
@@ -1952,6 +1953,7 @@ namespace EMat.ZlecA_WYDR
             // are released only afterwards, because they may still be referenced while closing.
             Terminate();
             FormStack.Stack.Remove(executionControl);
+            LannoDex.TableROB_Sumy_wydruku.ResetSource();
             textDataZlecA_WYDR_L1 = null;
             textDataZlecA_WYDR_L2 = null;
             textDataZlecA_WYDR_L3 = null;

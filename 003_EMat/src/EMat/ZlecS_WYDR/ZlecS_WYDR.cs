@@ -954,6 +954,7 @@ namespace EMat.ZlecS_WYDR
 			this.ProgiNazwa_ROB_losowy.Run((v_plik_na_sumy).Pelny_plik);
 
 			(v_plik_na_sumy).Pelny_plik = (ProgiNazwa_ROB_losowy).RET_Plik_roboczy.Pelny_plik;
+			LannoDex.TableROB_Sumy_wydruku.SetSource(Strings.STrim((v_plik_na_sumy).Pelny_plik));
 		}
 
 		/// <summary>
@@ -1155,6 +1156,7 @@ namespace EMat.ZlecS_WYDR
 			TaskFinalize();
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
+			LannoDex.TableROB_Sumy_wydruku.ResetSource();
 			textDataZlecS_WYDR_L1 = null;
 			textDataZlecS_WYDR_L2 = null;
 			textDataZlecS_WYDR_L3 = null;
