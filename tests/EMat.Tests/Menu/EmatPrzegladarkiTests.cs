@@ -392,6 +392,42 @@ namespace EMat.Tests.Menu
         public void ZleceniaSyntetyczniePrintsTheBrowsersRowsOnF6()
         {
             Orders();
+
+            string printed = Printed("WYDRUK.TXT").Single();
+
+            Assert.All(new[] { "046 S-Z1", "046 S-Z2", "046 S-Z3", "047 S-Z0" }, order => Assert.Contains(order, printed));
+        }
+
+        /// <summary>
+        /// F6 in Zlecenia syntetycznie under a definition that sums Koszt 03 (5, 100, 20 and 300 in the four orders), printed twice in
+        /// one run: each print's "Ogółem wydruk" is 425,00, the total of its own rows, and no work table of the sums is left.
+        /// </summary>
+        [Fact]
+        public void ZleceniaSyntetycznieF6TotalsEachPrintOverItsOwnRows()
+        {
+            Orders();
+            foreach (var o in new[] { new object[] { "S-Z1", 5 }, new object[] { "S-Z2", 100 }, new object[] { "S-Z3", 20 }, new object[] { "S-Z0", 300 } })
+                Operator.Sql("EMATSQL", "UPDATE zlecmpk SET Koszt03 = @Koszt WHERE SyZlec = @Zlecenie", "Koszt", o[1], "Zlecenie", o[0]);
+            Operator.Empty("EMATSQL", "defprzeg", () => new TableDefPrzegl().CreateTable());
+            Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECS", "Symbol", "TS1", "NrKolumny", 1, "Pole_z_bazy", 2, "OpisKolumny", "Zlecenie", "SzerKolumny", 15);
+            Operator.Row("EMATSQL", "defprzeg", "BAZA", "ZLECS", "Symbol", "TS1", "NrKolumny", 2, "Pole_z_bazy", 14, "Picture", "9.2", "OpisKolumny", "Koszt 03", "SzerKolumny", 12, "Podsumowywać", true);
+            const string work = "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = 'INFRA_ROB' AND TABLE_NAME LIKE @Nazwa";
+            int tables = Operator.Rows("INFRA_ROB", work, "Nazwa", "%.TMP").Count;
+
+            var totals = Printed("WYDRUK1.TXT", "WYDRUK2.TXT")
+                .Select(printed => System.Text.RegularExpressions.Regex.Match(printed.Split('\n').Single(line => line.Contains("Ogółem wydruk")), @"[\d.]+,\d\d").Value);
+            Operator.Sql("EMATSQL", "DELETE FROM defprzeg");
+
+            Assert.Equal(new[] { "425,00", "425,00" }, totals);
+            Assert.Equal(tables, Operator.Rows("INFRA_ROB", work, "Nazwa", "%.TMP").Count);
+        }
+
+        /// <summary>
+        /// The prints of one run of Zlecenia syntetycznie's F6 sent to files (TXT) of the names given, each at the printer's question in
+        /// turn, until Anuluj on the next question gives the browser back; the files' texts.
+        /// </summary>
+        private static List<string> Printed(params string[] files)
+        {
             string admParam = Operator.OwnTable("admpar_t"), folder = Path.Combine(Path.GetTempPath(), Operator.OwnTable("wydruk")) + "/";
             Directory.CreateDirectory(folder);
             ViewMagicAdmParam.SetSource(admParam);
@@ -401,11 +437,11 @@ namespace EMat.Tests.Menu
                 new ViewMagicAdmParam { KWydruki = folder, DlStrony = 60 }.Insert();
                 Operator.OwnPrinter();
 
-                InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", folder, Key(Keys.F6), () => Operator.PrintInto(folder + "WYDRUK.TXT"),
-                    Operator.In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Operator.Click(print.ButtonAnuluj)));
+                InBrowser("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", folder, new[] { Key(Keys.F6) }
+                    .Concat(files.Select(file => (Func<bool>)(() => Operator.PrintInto(folder + file))))
+                    .Concat(new[] { Operator.In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Operator.Click(print.ButtonAnuluj)) }).ToArray());
 
-                string printed = File.ReadAllText(folder + "WYDRUK.TXT");
-                Assert.All(new[] { "046 S-Z1", "046 S-Z2", "046 S-Z3", "047 S-Z0" }, order => Assert.Contains(order, printed));
+                return files.Select(file => File.ReadAllText(folder + file)).ToList();
             }
             finally
             {
