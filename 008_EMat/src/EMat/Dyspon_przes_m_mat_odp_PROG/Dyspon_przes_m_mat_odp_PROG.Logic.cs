@@ -507,6 +507,15 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 					this.TaskOdtworz = Odtworz.Provide(this);
 					this.TaskOdtworz.Run();
 					ProcessKeys(true);
+					if (!this.vs_Glowka)
+					{
+						this.TaskSprawdz_DokOper = Sprawdz_DokOper.Provide(this);
+						this.TaskSprawdz_DokOper.Run(true);
+						ProcessKeys(true);
+						this.TaskSprawdz_DokOper = Sprawdz_DokOper.Provide(this);
+						this.TaskSprawdz_DokOper.Run();
+						ProcessKeys(true);
+					}
 					if (this.vs_drukuj)
 					{
 						this.ProgWydruk_dok_zrodl_II_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<IWydruk_dok_zrodl_II_PROG>(this);

@@ -494,7 +494,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
         
         public EMat.AllPrograms.IiCentr ProgiCentr;
         
-        public EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC ProgOddaj_nr_dok_na_stos_PROC;
+        public EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC_1 ProgOddaj_nr_dok_na_stos_PROC;
         
         private void TaskInitialize()
         {
@@ -575,12 +575,12 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
                 // Both use the same year.
                 if (this.PAR_Dokument)
                 {
-                    ProgOddaj_nr_dok_na_stos_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC>(this);
+                    ProgOddaj_nr_dok_na_stos_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC_1>(this);
                     this.ProgOddaj_nr_dok_na_stos_PROC.Run(this.parent.parent.parent.ve_ZakW.SY_zakladu_Z, this.parent.parent.parent.ve_StnW.Konto_anal_, this.parent.parent.parent.ve_SyDokW.SY_dokumentu_Z, this.parent.parent.parent.ve_Rok.Rok, this.parent.parent.parent.ve_NrDokW.NR_dokumentu);
                 }
                 if (this.PAR_Dokument)
                 {
-                    ProgOddaj_nr_dok_na_stos_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC>(this);
+                    ProgOddaj_nr_dok_na_stos_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC_1>(this);
                     this.ProgOddaj_nr_dok_na_stos_PROC.Run(this.parent.parent.parent.ve_ZakP.SY_zakladu_Z, this.parent.parent.parent.ve_StnP.Konto_anal_, this.parent.parent.parent.ve_SyDokP.SY_dokumentu_Z, this.parent.parent.parent.ve_Rok.Rok, this.parent.parent.parent.ve_NrDokP.NR_dokumentu);
                 }
                 // Renumbering is needed only after a single line is removed from a document that
