@@ -354,9 +354,9 @@ namespace EMat.Tests.Menu
             Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
             Row("EMATSQL", "szakl", "SyZak", 7, "NaZak", "ZAKLAD PRZESUNIEC");
             foreach (object table in new object[] { new TableStanKosz(), new TableSMod(), new TableSDokW(), new TableSDokWyp(), new TableFenteren(), new TableKaWyp(),
-                new TableDokOperWyp(), new TableTranWyp(), new TableStosyWyp() })
+                new TableDokOperWyp(), new TableTranWyp(), new TableStosyWyp(), new TableStosy() })
                 table.GetType().GetMethod("CreateTable", System.Type.EmptyTypes).Invoke(table, null);
-            foreach (string table in new[] { "stankosz", "smod", "sdokwyp", "kawyp", "dokoperw", "tranwyp", "stosywyp" })
+            foreach (string table in new[] { "stankosz", "smod", "sdokwyp", "kawyp", "dokoperw", "tranwyp", "stosywyp", "stosy" })
                 Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
             Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok IN ('PW-', 'PW+')");
             Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo = 'E-2'");
@@ -386,15 +386,59 @@ namespace EMat.Tests.Menu
         {
             TransferBetweenPersons();
             var seen = new List<string>();
+            var cursorless = new List<string>();
+
+            Assert.False(TransferBetweenPersons(new[] { "3", "1" }, false, seen, cursorless));
+
+            var documents = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, Rok, Mies, Partner, PartSyStan, PartSyMod, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoperw WHERE SyZak = 7 ORDER BY SyStan");
+            var written = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7 ORDER BY SyStan, LpDow");
+            var cards = Listed("EMATSQL", "SELECT SyStan, SyMOd, FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM kawyp WHERE SyZak = 7 ORDER BY SyStan");
+            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Empty(cursorless);
+            Assert.Equal(new[] { "5,1,PW-,1,2031,5,7,6,2,PW+,000001,400,7,5", "6,2,PW+,1,2031,5,7,5,1,PW-,000001,400,7,5" }, documents);
+            Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "5,1,PW-,1,2,E-2,1,20,20", "6,2,PW+,1,1,E-2,3,20,60", "6,2,PW+,1,2,E-2,1,20,20" }, written);
+            Assert.Equal(new[] { "5,1,E-2,4,0,4", "6,2,E-2,0,4,0" }, cards);
+        }
+
+        /// <summary>
+        /// Dyspon.przesunięć min.mat.odp as above with one line 1 x 20,00, then F9 'Usuń dokument' on the lines' list and Tak:
+        /// neither PW-/1 nor PW+/1 is kept, and each number goes back to its cost centre's equipment stack beside its next
+        /// number 2, none to the stores' stack.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMatOdpF9DeletesBothDocumentsAndGivesTheirNumbersBackToTheEquipmentStacks()
+        {
+            TransferBetweenPersons();
+            var seen = new List<string>();
+
+            Assert.False(TransferBetweenPersons(new[] { "1" }, true, seen, new List<string>()));
+
+            var documents = Listed("EMATSQL", "SELECT SyDok, NrDok FROM dokoperw WHERE SyZak = 7 UNION ALL SELECT SyDok, NrDok FROM tranwyp WHERE SyZak = 7");
+            var stacks = Listed("EMATSQL", "SELECT 'stosy', SyMag, SyDok, NrDok FROM stosy WHERE SyZak = 7 UNION ALL SELECT 'stosywyp', SyStan, SyDok, NrDok FROM stosywyp WHERE SyZak = 7 ORDER BY 1, 2, 4");
+            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Equal(new[] { "Usunąć CAŁY DOKUMENT ?" }, seen);
+            Assert.Empty(documents);
+            Assert.Equal(new[] { "stosywyp,5,PW-,1", "stosywyp,5,PW-,2", "stosywyp,6,PW+,1", "stosywyp,6,PW+,2" }, stacks);
+        }
+
+        /// <summary>
+        /// Runs Dyspon.przesunięć min.mat.odp from its entry as in the tests above, with lines of E-2 at 20,00 of the quantities
+        /// given, and leaves the lines' list with Koniec, or with F9 where deleted; the messages and questions go into seen, a
+        /// field typed without the cursor into cursorless. True where the guard ended the job.
+        /// </summary>
+        private static bool TransferBetweenPersons(string[] quantities, bool deleted, List<string> seen, List<string> cursorless)
+        {
             var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_TrescW_Tresc", "PRZEKAZANIE" },
                 { "Editve_StnP_Konto_anal_", "6" } };
-            var lines = new Queue<Dictionary<string, string>>(new[] { "3", "1" }.Select(quantity =>
+            var lines = new Queue<Dictionary<string, string>>(quantities.Select(quantity =>
                 new Dictionary<string, string> { { "Editve_Asort", "E-2" }, { "Editve_Ilo_ilosc", quantity }, { "Editve_Cena_Cena", "20" } }));
-            var cursorless = new List<string>();
             bool cancelled = false, listed = false, left = false;
             int tick = 0;
 
-            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", () =>
+            return MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", () =>
             {
                 var window = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>();
                 var list = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Wydajacy_poz_>();
@@ -417,11 +461,11 @@ namespace EMat.Tests.Menu
                 // Each next line's dialog opens by itself: the list waits for it, and is left once the last one is cancelled.
                 else if (list != null && adding == null)
                 {
-                    if (cancelled)
-                    {
-                        listed = true;
+                    if (cancelled && deleted && !listed)
+                        Key(list, Keys.F9);
+                    else if (cancelled && !deleted)
                         Click(list.ButtonKoniec);
-                    }
+                    listed |= cancelled;
                 }
                 else if (adding == null && listed)
                 {
@@ -446,18 +490,7 @@ namespace EMat.Tests.Menu
                     Keystroke(focused, Keys.Tab);
                 }
                 return false;
-            }, 90));
-
-            var documents = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, Rok, Mies, Partner, PartSyStan, PartSyMod, PartSyDok, DowodKth, Konto1, Konto2, Konto3 FROM dokoperw WHERE SyZak = 7 ORDER BY SyStan");
-            var written = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 7 ORDER BY SyStan, LpDow");
-            var cards = Listed("EMATSQL", "SELECT SyStan, SyMOd, FenviVo, IBZOO, IxvaRaP, IxvaRaR FROM kawyp WHERE SyZak = 7 ORDER BY SyStan");
-            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
-                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
-            Assert.Empty(seen);
-            Assert.Empty(cursorless);
-            Assert.Equal(new[] { "5,1,PW-,1,2031,5,7,6,2,PW+,000001,400,7,5", "6,2,PW+,1,2031,5,7,5,1,PW-,000001,400,7,5" }, documents);
-            Assert.Equal(new[] { "5,1,PW-,1,1,E-2,3,20,60", "5,1,PW-,1,2,E-2,1,20,20", "6,2,PW+,1,1,E-2,3,20,60", "6,2,PW+,1,2,E-2,1,20,20" }, written);
-            Assert.Equal(new[] { "5,1,E-2,4,0,4", "6,2,E-2,0,4,0" }, cards);
+            }, 90);
         }
     }
 }
