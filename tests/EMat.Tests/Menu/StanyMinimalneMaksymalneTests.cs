@@ -179,6 +179,45 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Magazynowe stany minim. maks. on 71/1 G-71 1/3, G-74 1/2, G-75 2/4 and 71/2 G-74 3/5: Down, Down to G-75, Shift+F5 opens
+        /// the edit mode with the cursor on G-75, where the minimum 3 typed and left with Down is written; Up and Shift+F5 leave
+        /// the edit mode standing on G-75.
+        /// </summary>
+        [Fact]
+        public void MagazynoweStanyMinimMaksShiftF5EntersAndLeavesTheEditModeOnTheRow()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 1, "FenviVo", "G-71", "NaMat", "G SRUBA M6", "Min", 1m, "Max", 3m);
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 1, "FenviVo", "G-74", "NaMat", "G PODKLADKA", "Min", 1m, "Max", 2m);
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 1, "FenviVo", "G-75", "NaMat", "G ZAWLECZKA", "Min", 2m, "Max", 4m);
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 2, "FenviVo", "G-74", "NaMat", "G PODKLADKA", "Min", 3m, "Max", 5m);
+            string editing = null, standing = null;
+            Func<Keys, Func<bool>> key = k => In<EMat.FENRARIX_MinMax_PROG.Obsluga>(w => Key(w, k));
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_", Steps(
+                key(Keys.Down), key(Keys.Down), key(Keys.Shift | Keys.F5),
+                In<EMat.FENRARIX_MinMax_PROG.Obsluga>(w =>
+                {
+                    Control cursor = w;
+                    while (cursor is ContainerControl c && c.ActiveControl != null)
+                        cursor = c.ActiveControl;
+                    editing = ((EMat.FENRARIX_MinMax_PROG.ObslugaTable_4Row)cursor.Parent).EdittableFENRARIXMiMa_FenviVo_SY_asortymentu_Z.Text.Trim();
+                    Type(cursor, "3");
+                    TabOut(cursor);
+                }),
+                key(Keys.Down), key(Keys.Up), key(Keys.Shift | Keys.F5),
+                In<EMat.FENRARIX_MinMax_PROG.Obsluga>(w => { standing = w.EdittableFENRARIXMiMa_NaMat_NZ_asortymentu.Text.Trim(); Key(w, Keys.Escape); }))), At);
+
+            Assert.Equal("G-75", editing);
+            Assert.Equal("G ZAWLECZKA", standing);
+            Assert.Equal(new[] { "1 G-71 1 3", "1 G-74 1 2", "1 G-75 3 4", "2 G-74 3 5" },
+                Rows("EMATSQL", "SELECT SyMag, FenviVo, Min, Max FROM kamamima ORDER BY SyMag, FenviVo").Select(Shown));
+        }
+
+        /// <summary>
         /// Globalne stany minim. maksym., F7: the symbol U187-2 typed and left with Tab greys the name; OK clicked closes the
         /// search and the list is shown again standing on that item.
         /// </summary>

@@ -46,15 +46,17 @@ namespace EMat.FENRARIX_MinMax_PROG
 		
 		private void TaskFinalize()
 		{
-		  // Flips rather than sets, so each run alternates between edit and view mode.
-		  parent.parent.v_tryb_edycji = !parent.parent.v_tryb_edycji;
-		  parent.parent.V_Modyfikacja = true;
+		  // The row's keys are copied before the switch, whose binding moves the cursor off the field it
+		  // disables into the list's rows, which loads another row.
 		  parent.parent.v_l_syzak.SY_zakladu_Z = parent.tableFENRARIXMiMa.SyZak.SY_zakladu_Z;
 		  parent.parent.v_l_symag.SY_magazynu_Z = parent.tableFENRARIXMiMa.SyMag.SY_magazynu_Z;
 		  parent.parent.v_l_fenvivo.SY_asortymentu_Z = parent.tableFENRARIXMiMa.FenviVo.SY_asortymentu_Z;
 		  parent.parent.v_l_namat.NZ_asortymentu = parent.tableFENRARIXMiMa.NaMat.NZ_asortymentu;
 		  parent.parent.v_l_roas.SY_RD_asortymentu_Z = parent.tableFENRARIXMiMa.RoAs.SY_RD_asortymentu_Z;
 		  parent.parent.v_l_sygr.SY_GR_asortymentu_Z = parent.tableFENRARIXMiMa.SyGrup.SY_GR_asortymentu_Z;
+		  // Flips rather than sets, so each run alternates between edit and view mode.
+		  parent.parent.v_tryb_edycji = !parent.parent.v_tryb_edycji;
+		  parent.parent.V_Modyfikacja = true;
 		  // Esc is queued after the values are copied, so the caller sees the new selection when
 		  // it processes the key.
 		  Keyboard.KeyPut(EventDefs.KeyEsc);
