@@ -339,6 +339,83 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon. zwrotów do magazynu: the header as above, the lines 2, 3 and 1 of E-1 (the person holding 6), Anuluj on the
+        /// next, then F3 on line 1 and Tak, Koniec, and closes the next header: both ZW- and ZW+ keep the lines 3 and 1, numbered
+        /// 1 and 2.
+        /// </summary>
+        [Fact]
+        public void DysponZwrotowDoMagazynuF3RenumbersTheLinesOfBothSidesAlike()
+        {
+            ReturnToStore();
+            Sql("EMATSQL", "UPDATE kawyp SET IBZOO = 6, WBZOO = 300 WHERE SyZak = 7");
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
+                { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
+            var lines = new Queue<Dictionary<string, string>>(new[] { "2", "3", "1" }.Select(quantity =>
+                new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", quantity } }));
+            Form deletedOn = null;
+            bool listed = false, left = false;
+            int tick = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
+                if (Read(seen) || Decide(seen, true) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (Form)list ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                var given = adding == null ? header : lines.Count > 0 ? lines.Peek() : null;
+                string value;
+                if (adding != null && given == null)
+                    Click(adding.ButtonAnuluj);
+                // Up to line 1 and F3 there; Koniec on the list that comes back.
+                else if (adding == null && list != null && deletedOn == null)
+                {
+                    deletedOn = list.tableTranWyp.LpDow.Nr_kolejny == 1 ? list : null;
+                    Key(list, deletedOn != null ? Keys.F3 : Keys.Up);
+                }
+                else if (adding == null && list != null && list != deletedOn)
+                {
+                    listed = true;
+                    Click(list.ButtonKoniec);
+                }
+                else if (adding == null && listed)
+                {
+                    left = true;
+                    Later(window, window.Close);
+                }
+                else if (focused is Button)
+                {
+                    if (adding != null)
+                        lines.Dequeue();
+                    Click((Button)focused);
+                }
+                else
+                {
+                    if (given.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        given.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var written = Listed("EMATSQL", "SELECT SyDok, LpDow, Ilo FROM tranwyp WHERE SyZak = 7 UNION ALL SELECT SyDok, LpDow, Ilo FROM tran WHERE SyZak = 7 ORDER BY 1, 2");
+            foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Equal(new[] { "Usunąć POZYCJĘ ?" }, seen);
+            Assert.Equal(new[] { "ZW+,1,3", "ZW+,2,1", "ZW-,1,3", "ZW-,2,1" }, written);
+        }
+
+        /// <summary>
         /// May 2031, plant 7 alone: person 1 of cost centre 5 holds 4 of E-2 worth 80,00 on the cards; person 2 of cost centre 6;
         /// PW- issues a transfer from a person (numbered per cost centre, paired with PW+), PW+ receives it at the other; both cost
         /// centres post to 400/7/5. No documents.

@@ -141,8 +141,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
         {
             // Shifts this line's sequence number down by one so the sequence closes the gap left
             // by the removed line. Every row the filter returns is at or after the removed
-            // position, so each one moves exactly one place; running this step twice for one
-            // removal shifts them twice.
+            // position, so each one moves exactly one place.
             tabletran.LpDow.Nr_kolejny = tabletran.LpDow.Nr_kolejny - 1;
         }
 

@@ -284,8 +284,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
                     TaskPrzen_Lp_WYDAJACEGO = Przen_Lp_WYDAJACEGO.Provide(this);
                     TaskPrzen_Lp_WYDAJACEGO.Run();
 
-                    TaskPrzen_Lp_WYDAJACEGO = Przen_Lp_WYDAJACEGO.Provide(this);
-                    TaskPrzen_Lp_WYDAJACEGO.Run();
+                    TaskPrzen_Lp_PRZYJMUJACEGO = Przen_Lp_PRZYJMUJACEGO.Provide(this);
+                    TaskPrzen_Lp_PRZYJMUJACEGO.Run();
                 }
 
                 // The line count drops by one for a single line and becomes 0 for a whole
