@@ -66,7 +66,8 @@ namespace KMPRuntime.Flow
         /// Keeps the task on the record it is at, whose writing the data engine refused: the record is to be written again
         /// (FinalizeRecord cleared), its grid goes back to its row from the one the move had gone to, and the record's fields
         /// keep what the operator typed (marked changed) over the row drawn again, which shows them (the task's BindControls,
-        /// as their update events call it) with the cursor on the row's first field, its key.
+        /// as their update events call it) with the cursor on the row's first field, its key. A task that was ending (the
+        /// record written in its Terminate) is kept running.
         /// </summary>
         internal static void KeepRecord(ExecutionControl task)
         {
@@ -74,6 +75,7 @@ namespace KMPRuntime.Flow
             if (task == null)
                 return;
             task.FinalizeRecord = false;
+            task.IsTerminating = false;
             if (!handlers.TryGetValue(task, out handler))
                 return;
             KMPRuntime.Lang.FieldStack fields = KMPRuntime.Lang.FieldStack.Of(task.Owner);

@@ -98,6 +98,36 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Opisy G-01: a new row numbered 8, a number there, refused on Down and again on Esc, stays on the list, which
+        /// takes keys: renumbered 9, Down writes it and Esc leaves.
+        /// </summary>
+        [Fact]
+        public void OpisyG01KeepsTheRowRefusedOnEscForCorrection()
+        {
+            Empty("EMATSQL", "sg01", () => new TableOpis_G01().CreateTable());
+            Row("EMATSQL", "sg01", "NR_wiersza", 7, "SWW", "E-7", "NZ_wiersza", "E SIEDEM");
+            Row("EMATSQL", "sg01", "NR_wiersza", 8, "SWW", "E-8", "NZ_wiersza", "E OSIEM");
+            Func<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG> list = MenuJob.Window<EMat.Opisy_G_01_PROG.Opisy_G_01_PROG>;
+            Func<string, Control> first = name => list().Controls.Find(name, true).OrderBy(c => c.Parent.Top).First();
+            const string number = "EdittableOpis_G01_NR_wiersza_Il_poz_raport";
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click(Entry + "Opisy_G_01", Steps(
+                    () => list() != null && Ready(list()) && Send(list(), Keys.Control | Keys.C),
+                    () => Type(list(), first(number), "8"),
+                    () => Type(list(), first("EdittableOpis_G01_NZ_wiersza_Komentarz"), "E DZIEWIEC"),
+                    () => Send(list(), Keys.Down),
+                    () => Messages.Count > 0 && Send(list(), Keys.Escape),
+                    () => Messages.Count > 1 && Type(list(), first(number), "9"),
+                    () => Send(list(), Keys.Down),
+                    () => Rows("EMATSQL", "SELECT 1 FROM sg01").Count == 3 && Send(list(), Keys.Escape),
+                    () => false)), At);
+
+            Assert.Equal(new[] { "7|E SIEDEM", "8|E OSIEM", "9|E DZIEWIEC" }, Lines("EMATSQL", "SELECT NR_wiersza, NZ_wiersza FROM sg01 ORDER BY NR_wiersza"));
+            Sql("EMATSQL", "DELETE FROM sg01");
+        }
+
+        /// <summary>
         /// Opisy G-01 on an empty sg01: the row it opens is written on Down, Ctrl+C opens the next, written on Tab past its
         /// last field, each whole.
         /// </summary>
