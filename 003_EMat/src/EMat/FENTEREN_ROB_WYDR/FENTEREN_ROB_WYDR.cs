@@ -1610,9 +1610,10 @@ namespace EMat.FENTEREN_ROB_WYDR {
 			executionControl.DisableKeys = true;
 			// In every mode except the interactive one (blank P_Tryb_pracy) the loop stops after
 			// the first row, because StopLoop is already true once CurrentDataRow has left -1. In
-			// the blank mode the loop repeats until Esc is pooled, so each pass offers the
-			// operator a fresh report run.
-			bool StopLoop = !Strings.StrEquals(P_Tryb_pracy.STrim(), "") || Keyboard.PoolEscKey();
+			// the blank mode the loop repeats until Esc is pooled or the printer's dialog is left
+			// with Esc (Anuluj), which that dialog takes itself, so each pass offers the operator a
+			// fresh report run.
+			bool StopLoop = !Strings.StrEquals(P_Tryb_pracy.STrim(), "") || Keyboard.PoolEscKey() || v_Czy_nacis_ESC;
 			// The very first call always loads a row, whatever StopLoop says, because
 			// CurrentDataRow is still -1. So a batch mode ("D", "W" or any other non-blank value)
 			// runs RowInitialize and RowFinalize exactly once.
