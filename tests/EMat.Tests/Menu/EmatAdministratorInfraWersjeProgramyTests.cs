@@ -146,6 +146,44 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Przegladarka-wyszukiwarka FENTEREN, the word MRURKA: F6 prints the items found to a file and Anuluj at the printer's next
+        /// question gives the list back; F6 there prints again and Esc at the question gives it back too; Esc leaves.
+        /// </summary>
+        [Fact]
+        public void PrzegladarkaWyszukiwarkaF6PrintsAndTheListTakesKeysAfterAnulujOrEsc()
+        {
+            SignIn(EMat.Const.AccessRights.EM_PRZKAIM);
+            Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableW_Slowa), typeof(TableW_Asortymenty), typeof(ViewMagicAdmParam), typeof(TableDrukarki));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), OwnTable("wydruk")) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            undo.Add(Settings("[PARAMETRY]", "temp=" + System.IO.Path.GetTempPath()));
+            new ViewMagicAdmParam { KWydruki = folder, DlStrony = 60 }.Insert();
+            OwnPrinter();
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            foreach (string[] i in new[] { new[] { "M-1", "M MRURKA STAL" }, new[] { "M-2", "M MRURKA MIEDZ CIENKA" } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = i[0];
+                item.NaMat.NZ_asortymentu = i[1];
+                item.Insert();
+            }
+            Func<Keys, Func<bool>> key = k => () => Window("iPobr_PAR_Wydr_WYDRUK") == null && Window("Bowse") is Form b && Settled(b) && Send(b, k);
+
+            Run("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladarka_wyszukiwarka_FENTEREN",
+                In<EMat.Wyszukaj_PROG.Wczytaj_Slowo>(word => { Type(word.Editv_slowo_NZ_asortymentu, "MRURKA"); Click(word.ButtonOK); }),
+                key(Keys.F6), () => PrintInto(folder + "WYDRUK1.TXT"), In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Click(print.ButtonAnuluj)),
+                key(Keys.F6), () => PrintInto(folder + "WYDRUK2.TXT"), In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Key(print, Keys.Escape)),
+                key(Keys.Escape));
+
+            var printed = new[] { "WYDRUK1.TXT", "WYDRUK2.TXT" }.Select(file => System.IO.File.ReadAllText(folder + file)).ToList();
+            System.IO.Directory.Delete(folder, true);
+            Assert.All(printed, text => Assert.Contains("M MRURKA STAL", text));
+        }
+
+        /// <summary>
         /// Tools > Kartoteka asort.(WYDR): W-1 in SZT at its first price marker and in KPL at marker 1, and K-1 in KPL, none on a
         /// card: the print lists the item that it deletes, W-1 of marker 1 (a unit other than its first marker's), and the
         /// catalogue keeps the others.
