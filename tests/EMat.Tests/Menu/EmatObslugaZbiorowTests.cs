@@ -126,6 +126,31 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
         }
 
+        /// <summary>Dokumenty źródłowe: F3 and Tak on OW delete it; the list, read again, stands on OZ below it, which F5 opens.</summary>
+        [Fact]
+        public void DokumentyZrodloweStandOnTheNextTypeAfterF3DeletesOne()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLDOK);
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            foreach (string type in new[] { "OP", "OW", "OZ" })
+                Row("EMATSQL", "sdok", "SyDok", type, "NaDok", "T DOKUMENT " + type, "Przych", "+");
+            var seen = new List<string>();
+            List<string> shown = null, opened = null;
+            string current = null;
+
+            Run(Entry + "Slowniki_Dokumenty_zrodlowe", In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Dokumenty_zrodlowe_SL.Obsluga_wykazu>(list => { shown = Texts(list); current = list.tableSDok.SyDok.SY_dokumentu_Z; Key(list, Keys.F5); }),
+                In<EMat.Dokumenty_zrodlowe_SL.Edycja>(edit => { opened = Texts(edit); Key(edit, Keys.Escape); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować dokument?" }, seen);
+            Assert.DoesNotContain("T DOKUMENT OW", shown);
+            Assert.Equal("OZ", current.Trim());
+            Assert.Contains("T DOKUMENT OZ", opened);
+            Assert.Equal(new[] { "OP", "OZ" }, Rows("EMATSQL", "SELECT SyDok FROM sdok ORDER BY SyDok").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// The kinds are listed; a new kind (F4) whose account 0-0-0 is in no chart of accounts is refused by OK, with the
         /// message that leaving the account field gives, and is not written.

@@ -96,6 +96,9 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 					tableSDokWyp.Delete();
 				executionControl.ApplicationEvents();
 			}
+			// A yes asks the list to be read again (F2).
+			if (V_Odpowiedz)
+				Keyboard.KeyPut(EventDefs.KeyF2);
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}

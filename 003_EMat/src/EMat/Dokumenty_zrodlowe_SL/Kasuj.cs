@@ -92,6 +92,9 @@ namespace EMat.Dokumenty_zrodlowe_SL
 					tableSDok.Delete();
 				executionControl.ApplicationEvents();
 			}
+			// A yes asks the list to be read again (F2).
+			if (V_Odpowiedz)
+				Keyboard.KeyPut(EventDefs.KeyF2);
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
