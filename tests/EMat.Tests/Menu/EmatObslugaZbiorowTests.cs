@@ -557,6 +557,30 @@ namespace EMat.Tests.Menu
             Assert.Equal("TZL2", found);
         }
 
+        /// <summary>Słownik zleceń: Nowy with TZL2, already in the plant, is refused as the cursor leaves the symbol and stays there; TZL2 stays as it was.</summary>
+        [Fact]
+        public void SlownikZlecenRefuseANewOrderWhoseSymbolIsInThePlant()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLZLEC);
+            NewChartOfAccounts(false);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL1", "NaZlec", "T ZLECENIE 1", "DzOtw", "20260301");
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL2", "NaZlec", "T ZLECENIE 2", "DzOtw", "20260302");
+            var seen = new List<string>();
+            string cursor = null;
+
+            Run(Entry + "Slowniki_Slownik_zlecen", In("Obsluga_wykazu", w => Key(w, Keys.F4)),
+                () => !Read(seen) && Window("Edycja") is EMat.Slownik_zlecen_SL.Edycja e && Steps(e, () => Type(e.EditVE_SyZlec_Zlecenie_Z, "TZL2"),
+                    () => TabOut(e.EditVE_SyZlec_Zlecenie_Z), () => { cursor = e.ActiveControl.Name; Press(e, e.ButtonAnuluj); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "Zlecenie o podanym symbolu jużwystępuje w tym zakładzie ..." }, seen);
+            Assert.Equal("EditVE_SyZlec_Zlecenie_Z", cursor);
+            Assert.Equal(new[] { "TZL1 T ZLECENIE 1 20260301", "TZL2 T ZLECENIE 2 20260302" },
+                Rows("EMATSQL", "SELECT SyZlec, NaZlec, DzOtw FROM szlec ORDER BY SyZlec").Select(r => string.Join(" ", r)));
+        }
+
         [Theory]
         [InlineData(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow")]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Stanowiska_kosztow")]

@@ -71,7 +71,8 @@ namespace EMat.Slownik_zlecen_SL
             if (DataSource82tableSZlec != null)
             {
                 // Keyed by plant and order number together, so both VE_SyZak and VE_SyZlec must be
-                // set. No existence flag is kept for this lookup.
+                // set. Its flag V_Zlec_istn_ is set where the operator types the symbol
+                // (LoadTableRow82tableSZlec), not here, so Zmiana's own order is no repeat.
                 DataSource82tableSZlec.AddQuery("SyZakMin", tableSZlecLink82.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 DataSource82tableSZlec.AddQuery("SyZakMax", tableSZlecLink82.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 DataSource82tableSZlec.AddQuery("SyZlecMin", tableSZlecLink82.PrepareSyZlec(VE_SyZlec.Zlecenie_Z));

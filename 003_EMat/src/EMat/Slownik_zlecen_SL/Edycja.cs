@@ -132,8 +132,8 @@ namespace EMat.Slownik_zlecen_SL
 		}
 		
 		/// <summary>
-		/// Looks up the order by plant and order number. When no row matches, both key fields in
-		/// the link are cleared to 0 and an empty string.
+		/// Looks up the order by plant and order number; V_Zlec_istn_ records whether it matched. When
+		/// no row matches, both key fields in the link are cleared to 0 and an empty string.
 		/// </summary>
 		private void LoadTableRow82tableSZlec()
 		{
@@ -155,12 +155,14 @@ namespace EMat.Slownik_zlecen_SL
 					tableSZlecLink82.ReadIdentity( r82tableSZlec );
 					tableSZlecLink82.ReadSyZak( r82tableSZlec );
 					tableSZlecLink82.ReadSyZlec( r82tableSZlec );
+					V_Zlec_istn_ = (bool)true;
 				}
 				else
 				{
 					tableSZlecLink82.ResetIdentity();
 					tableSZlecLink82.SyZak.SY_zakladu_Z = (int)0;
 					tableSZlecLink82.SyZlec.Zlecenie_Z = "";
+					V_Zlec_istn_ = (bool)false;
 				}
 			}
 		}
