@@ -126,6 +126,31 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
         }
 
+        /// <summary>Dokumenty źródłowe: F3 and Tak on OW delete it; the list, read again, stands on OZ below it, which F5 opens.</summary>
+        [Fact]
+        public void DokumentyZrodloweStandOnTheNextTypeAfterF3DeletesOne()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLDOK);
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            foreach (string type in new[] { "OP", "OW", "OZ" })
+                Row("EMATSQL", "sdok", "SyDok", type, "NaDok", "T DOKUMENT " + type, "Przych", "+");
+            var seen = new List<string>();
+            List<string> shown = null, opened = null;
+            string current = null;
+
+            Run(Entry + "Slowniki_Dokumenty_zrodlowe", In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0,
+                In<EMat.Dokumenty_zrodlowe_SL.Obsluga_wykazu>(list => { shown = Texts(list); current = list.tableSDok.SyDok.SY_dokumentu_Z; Key(list, Keys.F5); }),
+                In<EMat.Dokumenty_zrodlowe_SL.Edycja>(edit => { opened = Texts(edit); Key(edit, Keys.Escape); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować dokument?" }, seen);
+            Assert.DoesNotContain("T DOKUMENT OW", shown);
+            Assert.Equal("OZ", current.Trim());
+            Assert.Contains("T DOKUMENT OZ", opened);
+            Assert.Equal(new[] { "OP", "OZ" }, Rows("EMATSQL", "SELECT SyDok FROM sdok ORDER BY SyDok").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// The kinds are listed; a new kind (F4) whose account 0-0-0 is in no chart of accounts is refused by OK, with the
         /// message that leaving the account field gives, and is not written.
@@ -530,6 +555,30 @@ namespace EMat.Tests.Menu
                 }));
 
             Assert.Equal("TZL2", found);
+        }
+
+        /// <summary>Słownik zleceń: Nowy with TZL2, already in the plant, is refused as the cursor leaves the symbol and stays there; TZL2 stays as it was.</summary>
+        [Fact]
+        public void SlownikZlecenRefuseANewOrderWhoseSymbolIsInThePlant()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLZLEC);
+            NewChartOfAccounts(false);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL1", "NaZlec", "T ZLECENIE 1", "DzOtw", "20260301");
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL2", "NaZlec", "T ZLECENIE 2", "DzOtw", "20260302");
+            var seen = new List<string>();
+            string cursor = null;
+
+            Run(Entry + "Slowniki_Slownik_zlecen", In("Obsluga_wykazu", w => Key(w, Keys.F4)),
+                () => !Read(seen) && Window("Edycja") is EMat.Slownik_zlecen_SL.Edycja e && Steps(e, () => Type(e.EditVE_SyZlec_Zlecenie_Z, "TZL2"),
+                    () => TabOut(e.EditVE_SyZlec_Zlecenie_Z), () => { cursor = e.ActiveControl.Name; Press(e, e.ButtonAnuluj); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "Zlecenie o podanym symbolu jużwystępuje w tym zakładzie ..." }, seen);
+            Assert.Equal("EditVE_SyZlec_Zlecenie_Z", cursor);
+            Assert.Equal(new[] { "TZL1 T ZLECENIE 1 20260301", "TZL2 T ZLECENIE 2 20260302" },
+                Rows("EMATSQL", "SELECT SyZlec, NaZlec, DzOtw FROM szlec ORDER BY SyZlec").Select(r => string.Join(" ", r)));
         }
 
         [Theory]
