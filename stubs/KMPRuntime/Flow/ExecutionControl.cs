@@ -553,9 +553,9 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// Shows a task that is a control inside its parent's window (or the main window) and runs it
-        /// until it leaves its parent or ends, or the cursor, once in it, leaves it for another control of
-        /// the window: the caller then reads the values that the operator gave it.
+        /// Shows a task that is a control inside its parent's window (or the main window), with the cursor on its first
+        /// field, as a window that opens gives it, and runs it until it leaves its parent or ends, or the cursor, once in
+        /// it, leaves it for another control of the window: the caller then reads the values that the operator gave it.
         /// </summary>
         public void ShowControl(Control task, object parent)
         {
@@ -576,6 +576,9 @@ namespace KMPRuntime.Flow
                 bool shown = window != null && window.Visible;
                 if (FormInitMethod != null)
                     FormInitMethod();
+                Control first = IsActive ? FirstField(task) : null;
+                if (first != null && !task.ContainsFocus)
+                    first.Focus();
                 bool entered = false;
                 while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0
                     && !(shown && (window.IsDisposed || !window.Visible)))

@@ -247,6 +247,70 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie dok. Kompletów, F6 in the review: the range panel of the print shows with the cursor in it, Enter
+        /// goes through its fields to the printer's question, and the print holds the issue KP-/1 and its two lines; Esc
+        /// at the panel, asked again, ends the print and the review leaves.
+        /// </summary>
+        [Fact]
+        public void DysponowanieDokKompletowPrintsTheIssueOfTheReviewOnF6()
+        {
+            KitStore(10m);
+            Empty("EMATSQL", "defprzeg", () => new TableDefPrzegl().CreateTable());
+            // The range panel puts the only plant into both ends of the plants' range.
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Plant(7, "ZAKLAD KOMPLETOW");
+            string parameters = OwnTable("madm_"), file = "kp" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt";
+            ViewMagicAdmParam.SetSource(parameters);
+            var seen = new List<string>();
+            int step = 0, ticks = 0;
+            try
+            {
+                PrintParameters();
+                GenerateKits("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dok_Kompletow", seen, review =>
+                {
+                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+                    if (print != null && Ready(print))
+                        PrintToFile(print, file);
+                    if (print != null)
+                        return false;
+                    Control at = review.ActiveControl;
+                    while (at is ContainerControl && ((ContainerControl)at).ActiveControl != null)
+                        at = ((ContainerControl)at).ActiveControl;
+                    bool inPanel = false;
+                    for (Control c = at; c != null; c = c.Parent)
+                        inPanel |= c is EMat.Zakres_PROC.Zakres_PROC;
+                    if (++ticks % 4 != 0)
+                        return false;
+                    if (step == 0)
+                        Key(review, Keys.F6);
+                    else if (inPanel && !System.IO.File.Exists(file))
+                        Key(review, Keys.Return);
+                    else if (inPanel)
+                        Key(review, Keys.Escape);
+                    else
+                        return step > 1;
+                    step = inPanel && System.IO.File.Exists(file) ? 2 : 1;
+                    return false;
+                });
+            }
+            finally
+            {
+                ViewMagicAdmParam.ResetSource();
+                DropTable("FKDIR", parameters);
+                ClearKitStore();
+                Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 7");
+            }
+            string printed = System.IO.File.Exists(file) ? System.IO.File.ReadAllText(file) : "";
+            System.IO.File.Delete(file);
+            Assert.Empty(seen);
+            // With no print definition the lines show their numbers only.
+            var lines = printed.Split('\n').Select(line => line.Trim()).ToList();
+            Assert.Contains("Dokument KP-/1", lines);
+            Assert.Contains("1", lines);
+            Assert.Contains("2", lines);
+        }
+
+        /// <summary>
         /// Dysp kompletacji wersja PR: 3 kits KPL1 asked where the store's cards hold 5 of A-1 (2 a kit: enough for 2) and 10 of
         /// A-2 (1 a kit): "Brak ilości składników: A-1" shows, and neither document is written nor a card disposed of.
         /// </summary>
@@ -348,10 +412,10 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// The operator gives the receipt KP+ 1 and the issue KP- 1, OK, then 3 kits KPL1, OK, and leaves the review; the
-        /// messages shown are taken into seen. Returns the plant/store, symbols and period that the window showed.
+        /// The operator gives the receipt KP+ 1 and the issue KP- 1, OK, then 3 kits KPL1, OK, and leaves the review (once
+        /// inReview, where given, says that its steps there are done); the messages shown are taken into seen. Returns the plant/store, symbols and period that the window showed.
         /// </summary>
-        private static string GenerateKits(string entry, List<string> seen)
+        private static string GenerateKits(string entry, List<string> seen, Func<Dysp.Dokumenty_Ogladaj, bool> inReview = null)
         {
             string shown = null;
             Assert.False(MenuJob.Click(entry, () =>
@@ -362,7 +426,10 @@ namespace EMat.Tests.Menu
                 if (Read(seen) | Decide(seen, true))
                     return false;
                 if (review != null && Settled(review))
-                    Steps(review, () => Later(review, review.Close));
+                {
+                    if (inReview == null || inReview(review))
+                        Steps(review, () => Later(review, review.Close));
+                }
                 else if (kits != null && Settled(kits))
                     Steps(kits, () => Later(kits, () => Type(kits.Editv_Symbol_kompletu_SY_asortymentu_Z, "KPL1")), () => TabOut(kits.Editv_Symbol_kompletu_SY_asortymentu_Z),
                         () => Later(kits, () => Type(kits.Editv_Ilosc_ilosc, "3")), () => TabOut(kits.Editv_Ilosc_ilosc), () => Event(kits, KMPRuntime.Lang.EventDefs.EventUserAction1));

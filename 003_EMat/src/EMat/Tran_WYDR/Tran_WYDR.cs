@@ -1549,7 +1549,8 @@ namespace EMat.Tran_WYDR
 		
 		/// <summary>
 		/// Decides whether another pass runs. Any mode that is not blank stops after the first
-		/// pass; a blank mode keeps repeating until Esc is pressed.
+		/// pass; a blank mode keeps repeating until Esc is pressed, at the range panel or at the
+		/// printer's question (v_Czy_nacis_ESC) as well.
 		/// </summary>
 		public virtual bool RowLoadData(int RowNumber)
 		{
@@ -1557,7 +1558,7 @@ namespace EMat.Tran_WYDR
 			executionControl.DisableKeys = true;
 			bool result;
 			bool stop = !Strings.StrEquals(Strings.STrim(P_Tryb_pracy), "");
-			stop = stop || Keyboard.PoolEscKey();
+			stop = stop || Keyboard.PoolEscKey() || Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") || v_Czy_nacis_ESC;
 			
 			// The first call has CurrentDataRow at -1, so one pass always runs even if the stop
 			// condition already holds.
@@ -1621,14 +1622,18 @@ namespace EMat.Tran_WYDR
 		}
 
 		/// <summary>
-		/// Passes the key to each child that exists and always returns false. TaskOnline and the
-		/// settings dialog are not among the children called here.
+		/// Passes the key to each child that exists, the range panel (TaskOnline) among them, and
+		/// always returns false. The settings dialog is not among the children called here.
 		/// </summary>
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
 			if (TaskSelekcja != null)
 			{
 				TaskSelekcja.ProcessKeys(sendKeyBack);
+			}
+			if (TaskOnline != null)
+			{
+				TaskOnline.ProcessKeys(sendKeyBack);
 			}
 			if (TaskSzer_Wydruku != null)
 			{
