@@ -151,6 +151,30 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "OP", "OZ" }, Rows("EMATSQL", "SELECT SyDok FROM sdok ORDER BY SyDok").Select(r => (string)r[0]));
         }
 
+        /// <summary>Dokumenty źródłowe: F3 and Tak on OB, with which operations were made, are refused and delete nothing; the list stays on OB, which F5 opens.</summary>
+        [Fact]
+        public void DokumentyZrodloweRefuseF3OnATypeWithOperations()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLDOK);
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            foreach (string type in new[] { "OA", "OB", "OD" })
+                Row("EMATSQL", "sdok", "SyDok", type, "NaDok", "T DOKUMENT " + type, "Przych", "+", "BylaOper", type == "OB");
+            var seen = new List<string>();
+            List<string> opened = null;
+            string current = null;
+
+            Run(Entry + "Slowniki_Dokumenty_zrodlowe", In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In<EMat.Dokumenty_zrodlowe_SL.Obsluga_wykazu>(list => { current = list.tableSDok.SyDok.SY_dokumentu_Z; Key(list, Keys.F5); }),
+                In<EMat.Dokumenty_zrodlowe_SL.Edycja>(edit => { opened = Texts(edit); Key(edit, Keys.Escape); }),
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować dokument?", "Były operacje tym dokumentem w magazynach.\nUsuwanie niemożliwe ..." }, seen);
+            Assert.Equal("OB", current.Trim());
+            Assert.Contains("T DOKUMENT OB", opened);
+            Assert.Equal(new[] { "OA", "OB", "OD" }, Rows("EMATSQL", "SELECT SyDok FROM sdok ORDER BY SyDok").Select(r => (string)r[0]));
+        }
+
         /// <summary>
         /// The kinds are listed; a new kind (F4) whose account 0-0-0 is in no chart of accounts is refused by OK, with the
         /// message that leaving the account field gives, and is not written.

@@ -1,6 +1,7 @@
 // Written from its callers (Obsluga_wykazu runs it on F3 / the "Usuń" button); a copy of Dok_zrodlowe_w_magazynach_SL's Kasuj for
 // the document types themselves: the rights check (EM_SLDOK, the right this program's edit form checks), then the question; the
-// list's current document type (SDok) goes only when both allow it.
+// list's current document type (SDok) goes only when both allow it and no operations were made with it (BylaOper): such a type is
+// refused, after the yes, with Dokumenty_zrodlowe_wypos_SL's message, and stays; a yes still asks the list to be read again.
 using System;
 using System.Data;
 using EMat.AllPrograms;
@@ -28,6 +29,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 		public Obsluga_wykazu parent;
 		public ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 		public IiTN_decyzja ProgiTN_decyzja;
+		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
 		public Kasuj()
 		{
@@ -44,6 +46,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 		{
 			reflect = new FieldStack(this, false);
 			tableSDok.RegisterSyDok(reflect);
+			tableSDok.RegisterBylaOper(reflect);
 			data_V_Koniec.Register(reflect, "V Koniec");
 		}
 
@@ -68,7 +71,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 
 		private void InitDatabase()
 		{
-			tableSDok.SetFields("SyDok");
+			tableSDok.SetFields("SyDok,BylaOper");
 			tableSDok.CreateTable();
 			tableSDok.SetWhereFilter("(SyDok = @SyDokMin)");
 			tableSDok.SetOrder(tableSDok.GetKey(1, true));
@@ -88,7 +91,12 @@ namespace EMat.Dokumenty_zrodlowe_SL
 			InitDatabase();
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 			{
-				if (V_Odpowiedz && !V_Koniec.Tak_Nie_P)
+				if (tableSDok.BylaOper.Tak_Nie_P)
+				{
+					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_.Run("Były operacje tym dokumentem w magazynach.&Usuwanie niemożliwe ...", true);
+				}
+				if (V_Odpowiedz && !V_Koniec.Tak_Nie_P && !tableSDok.BylaOper.Tak_Nie_P)
 					tableSDok.Delete();
 				executionControl.ApplicationEvents();
 			}
@@ -103,6 +111,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 		{
 			if (ProgCzy_moze_modyfikowac != null) ProgCzy_moze_modyfikowac.Terminate();
 			if (ProgiTN_decyzja != null) ProgiTN_decyzja.Terminate();
+			if (ProgiKomunikat_Plus_zabezp_ != null) ProgiKomunikat_Plus_zabezp_.Terminate();
 			CloseForm();
 			DataSourcetableSDok = null;
 			tableSDok.ResetIdentity();
@@ -112,6 +121,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 		{
 			if (ProgCzy_moze_modyfikowac != null) ProgCzy_moze_modyfikowac.CloseForm();
 			if (ProgiTN_decyzja != null) ProgiTN_decyzja.CloseForm();
+			if (ProgiKomunikat_Plus_zabezp_ != null) ProgiKomunikat_Plus_zabezp_.CloseForm();
 		}
 
 		/// <summary>One pass, on the list's current row, and only when there is something to delete.</summary>
@@ -132,6 +142,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 			DataRowView row = DataSourcetableSDok.ReadRow(RowNumber);
 			tableSDok.ReadIdentity(row);
 			tableSDok.ReadSyDok(row);
+			tableSDok.ReadBylaOper(row);
 			return true;
 		}
 
