@@ -75,19 +75,32 @@ namespace KMPRuntime.Lang
         /// <summary>
         /// After the fields were bound: when the field that has the cursor may no longer be entered
         /// (disabled or hidden by the binding), the cursor moves on to the next one that may; from a
-        /// step of the task's flow, once the flow's move is done.
+        /// step of the task's flow, once the flow's move is done. The field left is validated on that move, and the flow
+        /// that its check runs asks for no move of its own while this one is under way.
         /// </summary>
         public static void UpdateActiveControl(Control form)
         {
             ContainerControl container = form as ContainerControl;
-            if (container == null || Array.Exists(FormStack.Stack.Tasks, t => ReferenceEquals(t.Owner, form) && t.RunningSteps > 0))
+            if (container == null || moving || Array.Exists(FormStack.Stack.Tasks, t => ReferenceEquals(t.Owner, form) && t.RunningSteps > 0))
                 return;
             Control active = container.ActiveControl;
             while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
                 active = ((ContainerControl)active).ActiveControl;
             if (active != null && (!active.Enabled || !active.Visible))
-                container.SelectNextControl(active, true, true, true, true);
+            {
+                moving = true;
+                try
+                {
+                    container.SelectNextControl(active, true, true, true, true);
+                }
+                finally
+                {
+                    moving = false;
+                }
+            }
         }
+
+        private static bool moving;
 
         /// <summary>Hands the key buffer to the innermost running task that shows a window (its ProcessKeys).</summary>
         public static void ProcessKeys()

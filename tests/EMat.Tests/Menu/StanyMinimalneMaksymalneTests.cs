@@ -179,6 +179,30 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Globalne stany minim. maksym. on G-71, G-72, G-74, G-75: Down, Down, Shift+F5 and Shift+F5 again on G-74 leave the edit
+        /// mode standing on G-74, and the list takes keys: Down moves to G-75, Esc leaves.
+        /// </summary>
+        [Fact]
+        public void GlobalneStanyMinimMaksymShiftF5TwiceOnTheRowLeavesTheEditModeThere()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            foreach (string item in new[] { "G-71", "G-72", "G-74", "G-75" })
+                Row("EMATSQL", "kaimmima", "FenviVo", item, "NaMat", "U " + item, "Min", 1m, "Max", 3m);
+            var standing = new List<string>();
+            Func<Keys, Func<bool>> key = k => In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => Key(w, k));
+            Func<Func<bool>> read = () => In<EMat.FENTEREN_MinMax_PROG.Obsluga>(w => standing.Add(w.EdittableFENTERENMiMa_NaMat_NZ_asortymentu.Text.Trim()));
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Globalne_stany_minim_maksym_", Steps(
+                key(Keys.Down), key(Keys.Down), key(Keys.Shift | Keys.F5), key(Keys.Shift | Keys.F5), read(), key(Keys.Down), read(),
+                key(Keys.Escape))), At);
+
+            Assert.Equal(new[] { "U G-74", "U G-75" }, standing);
+        }
+
+        /// <summary>
         /// Magazynowe stany minim. maks. on 71/1 G-71 1/3, G-74 1/2, G-75 2/4 and 71/2 G-74 3/5: Down, Down to G-75, Shift+F5 opens
         /// the edit mode with the cursor on G-75, where the minimum 3 typed and left with Down is written; Up and Shift+F5 leave
         /// the edit mode standing on G-75.
