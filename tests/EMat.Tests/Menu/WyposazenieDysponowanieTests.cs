@@ -339,6 +339,77 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon. zwrotów do magazynu: the header as above, then in the line E-1 and 5 of it (the person holds 3) and OK: the
+        /// question of the card's negative balance, Tak, "Popraw ilość ..." and the cursor back on the quantity; 4 and OK, the
+        /// question again, Nie: the line is written with the 4 on both sides.
+        /// </summary>
+        [Fact]
+        public void DysponZwrotowDoMagazynuAsksBeforeReturningMoreThanThePersonHolds()
+        {
+            ReturnToStore();
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
+                { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
+            string kept = null;
+            bool written = false, left = false;
+            int tick = 0, step = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
+                if (Read(seen) || Decide(seen, seen.Count == 0) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (Form)list ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                string value;
+                if (adding != null && written)
+                    Click(adding.ButtonAnuluj);
+                else if (adding != null)
+                {
+                    if (step == 4)
+                        kept = focused.Name;
+                    var line = new Action[] { () => Type(adding.Editve_Asort, "E-1"), () => Keystroke(adding.Editve_Asort, Keys.Tab),
+                        () => Type(adding.Editve_Ilo, "5"), () => Click(adding.ButtonOK), () => Type(adding.Editve_Ilo, "4"),
+                        () => { written = true; Click(adding.ButtonOK); } };
+                    line[step++]();
+                }
+                else if (list != null && written)
+                    Click(list.ButtonKoniec);
+                else if (written)
+                {
+                    left = true;
+                    Later(window, window.Close);
+                }
+                else if (focused is Button)
+                    Click((Button)focused);
+                else
+                {
+                    if (header.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        header.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var lines = Listed("EMATSQL", "SELECT SyDok, FenviVo, Ilo FROM tranwyp WHERE SyZak = 7 UNION ALL SELECT SyDok, FenviVo, Ilo FROM tran WHERE SyZak = 7 ORDER BY 1");
+            foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            string asked = "Zadysponowana ilość spowoduje stan ujemny kartoteki ..." + Environment.NewLine + "Zmieniasz ilość ?";
+            Assert.Equal(new[] { asked, "Popraw ilość ...", asked }, seen);
+            Assert.Equal("Editve_Ilo", kept);
+            Assert.Equal(new[] { "ZW+,E-1,4", "ZW-,E-1,4" }, lines);
+        }
+
+        /// <summary>
         /// Dyspon. zwrotów do magazynu: the header as above, the lines 2, 3 and 1 of E-1 (the person holding 6), Anuluj on the
         /// next, then F3 on line 1 and Tak, Koniec, and closes the next header: both ZW- and ZW+ keep the lines 3 and 1, numbered
         /// 1 and 2.

@@ -3,7 +3,10 @@
 // ve_War, PAR_F5, tableFenterenLink133 (StoVAT, RoAs) and tableKaWypLink120 (CenaEw); OK_1 sets v_bylo_ok. The position is the item
 // (symbol + price distinguisher as Pobierz_KAWYP composes it, F9 browses the issuing person's cards through Pobierz_KAWYP), its quantity,
 // price (for a new item the card's average, Cztac_wart_) and value; on OK Szukaj_cene finds the receiving store's distinguisher and
-// Zapisz_Poz writes the pair of rows. "Stan" (user action 3) shows Stan_wydjacego. Layout mine, on the model of the dialogs beside it.
+// Zapisz_Poz writes the pair of rows. Leaving the quantity, a return that leaves the issuing person's card (IBZOO + IxvaRaP - IxvaRaR,
+// a changed position's stored quantity counted out) below zero asks whether to change it, or with STAN>=0 (the program's v_Stan0)
+// is refused; "Popraw ilość ..." puts the cursor back on the quantity. "Stan" (user action 3) shows Stan_wydjacego. Layout mine,
+// on the model of the dialogs beside it.
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -95,6 +98,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 		public Pobierz_KAWYP TaskPobierz_KAWYP;
 		public Stan_wydjacego TaskStan_wydjacego;
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public IiTN_decyzja ProgiTN_decyzja;
+		public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
 		private void RegisterUpdateHandlers()
 		{
 			v_FenviVo.eventUpdate_SY_asortymentu_Z += BindControls;
@@ -218,7 +223,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			tableFenterenLink133.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableFenterenLink133.SetOrder(tableFenterenLink133.GetKey(2, true));
 			DataSource133tableFenteren = tableFenterenLink133.GetSource();
-			tableKaWypLink120.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,CenaEw,IBZOO,WBZOO");
+			tableKaWypLink120.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,CenaEw,IBZOO,WBZOO,IxvaRaP,IxvaRaR");
 			tableKaWypLink120.CreateTable();
 			tableKaWypLink120.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableKaWypLink120.SetOrder(tableKaWypLink120.GetKey(1, true));
@@ -274,12 +279,16 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 				tableKaWypLink120.ReadCenaEw(row);
 				tableKaWypLink120.ReadIBZOO(row);
 				tableKaWypLink120.ReadWBZOO(row);
+				tableKaWypLink120.ReadIxvaRaP(row);
+				tableKaWypLink120.ReadIxvaRaR(row);
 			}
 			else
 			{
 				tableKaWypLink120.CenaEw.Cena = 0;
 				tableKaWypLink120.IBZOO.ilosc = 0;
 				tableKaWypLink120.WBZOO.wartosc = 0;
+				tableKaWypLink120.IxvaRaP.ilosc = 0;
+				tableKaWypLink120.IxvaRaR.ilosc = 0;
 			}
 			if (cena && v_jest_KaWyp)
 			{
@@ -370,6 +379,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			if (TaskOK_1 != null) { TaskOK_1.Terminate(); }
 			if (ProgiNacisnij_klawisz != null) { ProgiNacisnij_klawisz.Terminate(); }
 			if (ProgiKomunikat_Plus_zabezp_ != null) { ProgiKomunikat_Plus_zabezp_.Terminate(); }
+			if (ProgiTN_decyzja != null) { ProgiTN_decyzja.Terminate(); }
+			if (ProgiKomunikatVerify_PROC != null) { ProgiKomunikatVerify_PROC.Terminate(); }
 			if (TaskStan_wydjacego != null) { TaskStan_wydjacego.Terminate(); }
 			if (TaskPobierz_KAWYP != null) { TaskPobierz_KAWYP.Terminate(); }
 			if (TaskSzukaj_cene != null) { TaskSzukaj_cene.Terminate(); }
@@ -391,6 +402,8 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			if (TaskOK_1 != null) { TaskOK_1.CloseForm(); }
 			if (ProgiNacisnij_klawisz != null) { ProgiNacisnij_klawisz.CloseForm(); }
 			if (ProgiKomunikat_Plus_zabezp_ != null) { ProgiKomunikat_Plus_zabezp_.CloseForm(); }
+			if (ProgiTN_decyzja != null) { ProgiTN_decyzja.CloseForm(); }
+			if (ProgiKomunikatVerify_PROC != null) { ProgiKomunikatVerify_PROC.CloseForm(); }
 			if (TaskStan_wydjacego != null) { TaskStan_wydjacego.CloseForm(); }
 			if (TaskPobierz_KAWYP != null) { TaskPobierz_KAWYP.CloseForm(); }
 			if (TaskSzukaj_cene != null) { TaskSzukaj_cene.CloseForm(); }
@@ -521,6 +534,38 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 				ProgiKomunikat_Plus_zabezp_.Run("Nie podano ilości !!!", true);
 				ProcessKeys(true);
 				return false;
+			}
+			// Leaving the quantity forward: the issuing person's card after the line (a changed line's stored quantity counted out)
+			// below zero asks whether to change the quantity, or with STAN>=0 is refused; both send the cursor back to it.
+			if (tabIndex == Editve_Ilo.TabIndex + 1 && direction && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)
+				&& tableKaWypLink120.IBZOO.ilosc + tableKaWypLink120.IxvaRaP.ilosc - tableKaWypLink120.IxvaRaR.ilosc - (ve_Ilo.ilosc - (PAR_F5 ? parent.tableTranWyp.Ilo.ilosc : 0)) < 0)
+			{
+				bool v_Odp = false;
+				if (!Main.v_Stan0)
+				{
+					ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+					ProgiTN_decyzja.Run("Zadysponowana ilość spowoduje stan ujemny kartoteki ...&Zmieniasz ilość ?", v_Odp, false, true);
+					v_Odp = ProgiTN_decyzja.Odpowiedz;
+					ProcessKeys(true);
+				}
+				else
+				{
+					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_.Run("Zadysponowana ilość spowoduje stan ujemny kartoteki. Popraw.");
+					ProcessKeys(true);
+				}
+				// Esc on the refusal still reaches the window.
+				if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && Main.v_Stan0)
+					Keyboard.KeyPut(EventDefs.KeyEsc);
+				if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (v_Odp || Main.v_Stan0))
+				{
+					ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+					ProgiKomunikatVerify_PROC.Run("Popraw ilość ...");
+					ProcessKeys(true);
+					FormStack.Stack.MainHandlers.SetStatusMessage("Popraw ilość ...");
+					Runtime.Focus(Editve_Ilo);
+					return false;
+				}
 			}
 			if (tabIndex == recordFinalizeControl.TabIndex)
 			{
