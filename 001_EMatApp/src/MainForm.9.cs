@@ -398,7 +398,7 @@ namespace EMat.App
             // mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK
             // 
             this.mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK.Name = "mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK";
-            this.mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK.Text = "Konta &MPK";
+            this.mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK.Text = "&Konta MPK";
             this.mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK.Click += new System.EventHandler(this.mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK_Click);
             // 
             // mainMenuEntryWyposazenie_Obsluga_zbiorow_Przegl_kartoteki_wyposazenia
