@@ -470,9 +470,12 @@ public class Kartoteka_asortymentowa_F5_NEW : EMat.AllPrograms.IKartoteka_asorty
           ProgKartoteka_asort_WYDR_PROG = (EMat.AllPrograms.IKartoteka_asort_WYDR_PROG)KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asort_WYDR_PROG>(this);
           ProgKartoteka_asort_WYDR_PROG.Run();
         }
-        // "ZP" files a request for a new item code. Unlike the other branches it does not
-        // terminate an earlier instance first.
+        // "ZP" files a request for a new item code. Like the other branches it terminates an
+        // earlier instance first.
         if (KMPRuntime.Lang.Strings.StrEquals(v_Dwa_znaki, @"ZP")) {
+          if ((object)ProgWniosek_o_dop_indeksu_PRPROC != null) {
+            ProgWniosek_o_dop_indeksu_PRPROC.Terminate();
+          }
           ProgWniosek_o_dop_indeksu_PRPROC = (EMat.AllPrograms.IWniosek_o_dop_indeksu_PRPROC)KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IWniosek_o_dop_indeksu_PRPROC>(this);
           ProgWniosek_o_dop_indeksu_PRPROC.Run();
         }
