@@ -843,7 +843,7 @@ namespace EMat.Kartoteka_magazynWYP_F5_NEW {
 					// right-trimmed item, and N when WyrCenFenteren.Tak_Nie_P is set or T when it is
 					// not. Its reply is read by fixed one-based positions below, so a change to
 					// the reply layout must be matched in every SSubstring on this path.
-					v_Wynik=(string)External.ExecuteUserFunction("SydaTia.KAMAWYPHelp",new object[]{"EMAT|EMATSQL|"+Language.Str(ve_SyZak.SY_zakladu_Z,"###")+"|"+Strings.STrim(Language.Str(RET_SyStan.Konto_anal_,"7"))+"|"+Strings.STrim(Language.Str(RET_SyMOd.Konto_anal_,"7"))+"|T|"+Strings.RightTrim(RET_FenviVo.SY_asortymentu_Z)+"|"+(((tableParEmatLink23.WyrCenFenteren.Tak_Nie_P)?"N":"T"))});
+					v_Wynik=(string)External.ExecuteUserFunction("SydaTia.KAMAWYPHelp",new object[]{"EMAT|EMATSQL|"+Language.Str(ve_SyZak.SY_zakladu_Z,"###")+"|"+Strings.STrim(Language.Str(v_SyStan.Konto_anal_,"7"))+"|"+Strings.STrim(Language.Str(v_SyMod.Konto_anal_,"7"))+"|T|"+Strings.RightTrim(RET_FenviVo.SY_asortymentu_Z)+"|"+(((tableParEmatLink23.WyrCenFenteren.Tak_Nie_P)?"N":"T"))});
 					// Reply layout, one-based: 1-2 reply code (F4, F5, OK or blank), 3-22 item,
 					// 23-24 price marker, 25-30 item group, 31-65 item name. That is 65
 					// characters, the width of format_v_Wynik.
@@ -895,6 +895,9 @@ namespace EMat.Kartoteka_magazynWYP_F5_NEW {
 					// SetLinkQuery runs only when a caller item is present; a blank or all-space
 					// item skips it.
 					if (!(Strings.StrEquals(Strings.STrim(RET_FenviVo.SY_asortymentu_Z),""))) {
+						if ((TaskSetLinkQuery!=null)) {
+							TaskSetLinkQuery.Terminate();
+						}
 						TaskSetLinkQuery=SetLinkQuery.Provide(this);
 						TaskSetLinkQuery.Run();
 					}
