@@ -151,8 +151,8 @@ namespace EMat.NumerZam_F5Zaznacz
          */
                 private void TaskFinalize()
         {
-            // Passes the item of the last line loaded back to the grandparent as its start point.
-            // When no line loaded, it passes the parent's own FenviVo.
+            // Passes the item of the parent's current line back to the grandparent as its start
+            // point, as Zaznacz and Odznacz do.
             parent.parent.v_POCZ_FenviVo.SY_asortymentu_Z = parent.tableAnalizy.FenviVo;
 
             // Marks the order as changed so that the owning screen knows it must be saved or
