@@ -1417,7 +1417,6 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
 			this.MouseWheel += BrowsTable_21_Wheel;
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
