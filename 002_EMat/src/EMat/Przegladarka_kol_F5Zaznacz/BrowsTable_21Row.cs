@@ -672,6 +672,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
 			this.borderLabelTop.Size = new System.Drawing.Size(1048, 2);
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelTop);
 			// 
 			// borderLabelBottom
@@ -682,6 +683,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 28);
 			this.borderLabelBottom.Size = new System.Drawing.Size(1048, 2);
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelBottom);
 			// 
 			// borderLabel49
@@ -693,6 +695,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
 			this.borderLabel49.Location = new System.Drawing.Point(0, 0);
 			this.borderLabel49.Size = new System.Drawing.Size(2, 29);
 			this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel49);
 			// 
 			// borderLabel50
@@ -704,6 +707,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
 			this.borderLabel50.Location = new System.Drawing.Point(32, 0);
 			this.borderLabel50.Size = new System.Drawing.Size(2, 29);
 			this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel50);
 			this.Controls.Add(this.EditEmpty_Name_6);
 			this.Controls.Add(this.EdittableKolejkaZap_SyStanKolejki_Konto_anal_);
