@@ -74,11 +74,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 				{
 					parent.parent.v_Nagl3.Linia_wydruku = (parent.parent.parent.ve_ZakKr ? ",zakup karj." : "") + (parent.parent.parent.ve_ZakIm ? ",zakup imp." : "") + (parent.parent.parent.ve_Prod ? ",produkcja" : "") + (parent.parent.parent.ve_MFP ? ",przes.z filli" : "") + (parent.parent.parent.ve_MMP ? ",przes.z magaz." : "") + (parent.parent.parent.ve_Nadw ? ",nadwyżka inw." : "") + (parent.parent.parent.ve_PRP ? ",protokół różn." : "") + (parent.parent.parent.ve_PPP ? ",pozostałe przych." : "");
 				}
-				// When any issue kind is selected, this list replaces the receipt list built above
-				// rather than being appended to it.
+				// When any issue kind is selected, this list is appended to the receipt list built
+				// above.
 				if (parent.parent.parent.ve_SprzKr || parent.parent.parent.ve_SprzEx || parent.parent.parent.ve_Zuz || parent.parent.parent.ve_MFR || parent.parent.parent.ve_MMR || parent.parent.parent.ve_Nied || parent.parent.parent.ve_PRR || parent.parent.parent.ve_PPR)
 				{
-					parent.parent.v_Nagl3.Linia_wydruku = (parent.parent.parent.ve_SprzKr ? ",sprzedaż karj." : "") + (parent.parent.parent.ve_SprzEx ? ",sprzedaż eksp." : "") + (parent.parent.parent.ve_Zuz ? ",zużycie" : "") + (parent.parent.parent.ve_MFR ? ",przes.do filli" : "") + (parent.parent.parent.ve_MMR ? ",przes.do magaz." : "") + (parent.parent.parent.ve_Nied ? ",niedobór inw." : "") + (parent.parent.parent.ve_PRR ? ",protokół różn." : "") + (parent.parent.parent.ve_PPR ? ",pozostałe rozch." : "");
+					parent.parent.v_Nagl3.Linia_wydruku = ((parent.parent.parent.ve_ZakKr || parent.parent.parent.ve_ZakIm || parent.parent.parent.ve_Prod || parent.parent.parent.ve_MFP || parent.parent.parent.ve_MMP || parent.parent.parent.ve_Nadw || parent.parent.parent.ve_PRP || parent.parent.parent.ve_PPP) ? Strings.RightTrim(parent.parent.v_Nagl3.Linia_wydruku) : "") + (parent.parent.parent.ve_SprzKr ? ",sprzedaż karj." : "") + (parent.parent.parent.ve_SprzEx ? ",sprzedaż eksp." : "") + (parent.parent.parent.ve_Zuz ? ",zużycie" : "") + (parent.parent.parent.ve_MFR ? ",przes.do filli" : "") + (parent.parent.parent.ve_MMR ? ",przes.do magaz." : "") + (parent.parent.parent.ve_Nied ? ",niedobór inw." : "") + (parent.parent.parent.ve_PRR ? ",protokół różn." : "") + (parent.parent.parent.ve_PPR ? ",pozostałe rozch." : "");
 				}
 				// Every item in the lists begins with a comma. Taking all but the first character
 				// drops the leading comma before the "Obroty:" prefix is added.
