@@ -112,15 +112,16 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                         IOWydruk.Append(typeof(Report_Wydruk_Razem_ASO_3), new object[] { Language.Str(vs_asortyment, Strings.STrim(parent.parent.parent.v_FenviVo_pic)), Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Language.Str(v_1_ASO_IL.ilosc, "N10.3C") : "", "XXXXXXXXXXXXXXXXXX"), Language.Str(v_1_ASO_WA.wartosc, "N############.##C"), Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Language.Str(v_2_ASO_IL.ilosc, "N10.3C") : "", "XXXXXXXXXXXXXXXXXX"), Language.Str(v_2_ASO_WA.wartosc, "N############.##C") }, new object[0], new object[0]);
                     }
 
-                    // The line count and document lines depend on the same flag as the total line,
-                    // so the counter matches what was actually written.
+                    // The line count depends on the same flag as the total line, so the counter
+                    // matches what was actually written. Document lines follow only when the
+                    // document specification was asked for.
                     if (!parent.parent.parent.ve_TylkoSumy)
                     {
                         parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii + 1;
                     }
 
                     vs_pocz_str = false;
-                    if (!parent.parent.parent.ve_TylkoSumy)
+                    if (parent.parent.parent.ve_SpecDok && !parent.parent.parent.ve_TylkoSumy)
                     {
                         TaskDruk_Dok = Druk_Dok.Provide(this);
                         TaskDruk_Dok.Run();
