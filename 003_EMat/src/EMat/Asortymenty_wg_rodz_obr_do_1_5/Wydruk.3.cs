@@ -142,15 +142,15 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                                                 Strings.STrim(parent.parent.parent.ve_fenvivo_od)+
                                                 " do "+
                                                 Strings.STrim(parent.parent.parent.ve_fenvivo_do);
-      // In the group variant the separator before the upper bound is "do " with no leading space,
-      // unlike the other variants.
+      // In the group variant the separator before the upper bound is " do ", the same as in the
+      // other variants.
       if(Strings.StrEquals(parent.parent.parent.ve_Klucz,"G"))
          parent.parent.v_Nagl4.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+
                                                 " grupami asortymentu od "+
                                                 Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)+
                                                 " "+
                                                 Strings.STrim(parent.parent.parent.ve_fenvivo_od)+
-                                                "do "+
+                                                " do "+
                                                 Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)+
                                                 " "+
                                                 Strings.STrim(parent.parent.parent.ve_fenvivo_do);
