@@ -125,8 +125,8 @@ namespace EMat.BELMEVEL
         {
             // A blank sign on the document type means receipts leave IxvaRaP alone. For example, a
             // quantity of 5 with sign "+" adds 5, and with any other non-blank sign subtracts 5.
-            // After an empty SDok row the sign is "", not " ", so the adjustment still runs and
-            // takes the minus branch.
+            // An empty sign, as left after an empty SDok row, counts as blank too: StrEquals ignores
+            // trailing blanks.
             if (!Strings.StrEquals(tableSDokLink12.Przych.Plus_minus_P, " "))
             {
                 tableFenrarixLink0.IxvaRaP.ilosc = tableFenrarixLink0.IxvaRaP.ilosc + (Strings.StrEquals(tableSDokLink12.Przych.Plus_minus_P, "+") ? parent.tabletranLink0.Ilo.ilosc : -parent.tabletranLink0.Ilo.ilosc);
