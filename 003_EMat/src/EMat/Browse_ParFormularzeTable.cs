@@ -2332,7 +2332,6 @@ public class Browse_ParFormularzeTable: UserControl{
 		this.MouseWheel += new MouseEventHandler(this.Browse_ParFormularzeTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }
