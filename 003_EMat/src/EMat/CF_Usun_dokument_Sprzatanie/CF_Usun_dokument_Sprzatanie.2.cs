@@ -150,9 +150,9 @@ namespace EMat.CF_Usun_dokument_Sprzatanie
                 P_STan.field_Konto_anal_ = ParamP_STan.Value;
             if (ParamP_Mod != null)
                 P_Mod.field_Konto_anal_ = ParamP_Mod.Value;
-            {
-			    // The document type is always overwritten, even when no value is given.
-			    // Language.ZeroStr decides the value stored for null.
+            if (ParamP_SyDok != null) {
+			    // The document type is overwritten only when a value is given.
+			    // Language.ZeroStr formats the given value.
 			    P_SyDok.field_SY_dokumentu_Z = Language.ZeroStr(ParamP_SyDok, P_SyDok.FormatSY_dokumentu_Z);
 			}
             if (ParamP_NrDok != null)
