@@ -806,7 +806,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 	            
 	          if (tableSDokWLink20.SprzEx.Tak_Nie_P)
 	          {
-	            V_RD_dokum_ = "Sprzedaż importowa";
+	            V_RD_dokum_ = "Sprzedaż eksportowa";
               }
 	            
 	          if (tableSDokWLink20.Likw.Tak_Nie_P)
