@@ -341,10 +341,9 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 				VE_NrStart.NR_dokumentu = parent.tableSDokWyp.NrStart.NR_dokumentu;
 				// The movement label is picked by the first flag that is set, in this order; a
 				// transfer flag (ZWmag, MM, Poz) counts only when its Przych or Rozch sign is not
-				// a single space. Both ZWmag branches give the same label, so a ZWmag document
-				// reads "Przesunięcie do filii" whichever side is signed. With no match the result
-				// is an empty string.
-				v_RD_dokum = tableSDokWLink29.ZakupKr.Tak_Nie_P ? "Zakup krajowy" : tableSDokWLink29.ZakupIm.Tak_Nie_P ? "Zakup importowy" : tableSDokWLink29.Prod.Tak_Nie_P ? "Produkcja" : tableSDokWLink29.SprzKr.Tak_Nie_P ? "Sprzedaż krajowa" : tableSDokWLink29.SprzEx.Tak_Nie_P ? "Sprzedaż eksportowa" : tableSDokWLink29.Likw.Tak_Nie_P ? "Zużycie wewnętrzne" : tableSDokWLink29.ZWmag.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Przych.Plus_minus_P, " ") ? "Przesunięcie do filii" : tableSDokWLink29.ZWmag.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Rozch.Plus_minus_P, " ") ? "Przesunięcie do filii" : tableSDokWLink29.MM.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Przych.Plus_minus_P, " ") ? "Przesunięcie do magazynu" : "";
+				// a single space. A ZWmag document signed on the Rozch side reads
+				// "Przesunięcie z filii". With no match the result is an empty string.
+				v_RD_dokum = tableSDokWLink29.ZakupKr.Tak_Nie_P ? "Zakup krajowy" : tableSDokWLink29.ZakupIm.Tak_Nie_P ? "Zakup importowy" : tableSDokWLink29.Prod.Tak_Nie_P ? "Produkcja" : tableSDokWLink29.SprzKr.Tak_Nie_P ? "Sprzedaż krajowa" : tableSDokWLink29.SprzEx.Tak_Nie_P ? "Sprzedaż eksportowa" : tableSDokWLink29.Likw.Tak_Nie_P ? "Zużycie wewnętrzne" : tableSDokWLink29.ZWmag.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Przych.Plus_minus_P, " ") ? "Przesunięcie do filii" : tableSDokWLink29.ZWmag.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Rozch.Plus_minus_P, " ") ? "Przesunięcie z filii" : tableSDokWLink29.MM.Tak_Nie_P && !Strings.StrEquals(tableSDokWLink29.Przych.Plus_minus_P, " ") ? "Przesunięcie do magazynu" : "";
 				if (Strings.SLength(Strings.STrim(v_RD_dokum)) == 0)
 				{
 					// Second half of the label chain, reached only when the first half left the
