@@ -365,6 +365,11 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL {
             this.Controls.Add(this.EdittableSDokWyp_SyStan_Konto_anal_);
             this.Controls.Add(this.EdittableSDokWyp_SyDok_SY_dokumentu_Z);
             this.Size = new System.Drawing.Size(198, 26);
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.Enter += new System.EventHandler(this.Obsluga_wykazuTable_16Row_Enter);
             this.ResumeLayout(false);
             this.PerformLayout();
