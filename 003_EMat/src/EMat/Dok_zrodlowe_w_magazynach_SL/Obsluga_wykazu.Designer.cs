@@ -647,7 +647,7 @@ public class Obsluga_wykazu: Form
         if (tableSDokLink20.ZakupIm.Tak_Nie_P) V_RD_dokum_ = "Zakupy importowe";
         if (tableSDokLink20.Prod.Tak_Nie_P) V_RD_dokum_ = "Przyjęcie z produkcjii";
         if (tableSDokLink20.SprzKr.Tak_Nie_P) V_RD_dokum_ = "Sprzedaż krajowa";
-        if (tableSDokLink20.SprzEx.Tak_Nie_P) V_RD_dokum_ = "Sprzedaż importowa";
+        if (tableSDokLink20.SprzEx.Tak_Nie_P) V_RD_dokum_ = "Sprzedaż eksportowa";
         if (tableSDokLink20.Zuz.Tak_Nie_P) V_RD_dokum_ = "Zużycie wewnętrzne";
         if (tableSDokLink20.MF.Tak_Nie_P && !Strings.StrEquals(tableSDokLink20.Przych.Plus_minus_P, " ")) V_RD_dokum_ = "Przesunięcie z filii";
         if (tableSDokLink20.MF.Tak_Nie_P && !Strings.StrEquals(tableSDokLink20.Rozch.Plus_minus_P, " ")) V_RD_dokum_ = "Przesunięcie do filii";
