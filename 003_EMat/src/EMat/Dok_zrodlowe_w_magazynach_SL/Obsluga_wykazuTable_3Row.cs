@@ -277,6 +277,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 			this.borderLabelTop.Location = new Point(0, -1);
 			this.borderLabelTop.Size = new Size(180, 2);
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelTop.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabelTop);
 			//
 			// borderLabelBottom
@@ -287,6 +288,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 			this.borderLabelBottom.Location = new Point(0, 25);
 			this.borderLabelBottom.Size = new Size(180, 2);
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelBottom.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabelBottom);
 			//
 			// borderLabel46
@@ -298,6 +300,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 			this.borderLabel46.Location = new Point(0, 0);
 			this.borderLabel46.Size = new Size(2, 26);
 			this.borderLabel46.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel46.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel46);
 			//
 			// borderLabel47
@@ -309,6 +312,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 			this.borderLabel47.Location = new Point(49, 0);
 			this.borderLabel47.Size = new Size(2, 26);
 			this.borderLabel47.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel47.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel47);
 			//
 			// borderLabel48
@@ -320,6 +324,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 			this.borderLabel48.Location = new Point(106, 0);
 			this.borderLabel48.Size = new Size(2, 26);
 			this.borderLabel48.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel48.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel48);
 			//
 			// Obsluga_wykazuTable_3Row
