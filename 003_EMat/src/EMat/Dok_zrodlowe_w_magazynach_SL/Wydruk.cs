@@ -557,7 +557,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 				Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 			}, new object[0], new object[0]);
 			// Header rows 5 and 6 are printed only when the header program reports enough rows.
-			// With 4 or fewer rows, row 5 is skipped; with 2 or fewer rows, row 6 is skipped as
+			// With 4 or fewer rows, row 5 is skipped; with 5 or fewer rows, row 6 is skipped as
 			// well.
 			if (V_Dl_ngl_wydr > 4)
 			{
@@ -566,7 +566,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL
 					Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 				}, new object[0], new object[0]);
 			}
-			if (V_Dl_ngl_wydr > 2)
+			if (V_Dl_ngl_wydr > 5)
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_8), new object[]
 				{
