@@ -200,7 +200,7 @@ namespace EMat.Dokumenty_rochodu_do_Excela
            // Only months 1 to 12 reach the export. A missing parameters row leaves Miesiac at 0
            // and skips the call, and so does a bad value left by the dialog, leaving wynik
            // unchanged.
-           if (vMiesOd.Miesiac > 0 && vMiesOd.Miesiac < 13)
+           if (vMiesOd.Miesiac > 0 && vMiesOd.Miesiac < 13 && vMiesDo.Miesiac > 0 && vMiesDo.Miesiac < 13)
            {
                 // The argument is one pipe-separated string: fixed prefix, month from, month to,
                 // year, then the trimmed assortment range. With months 3 and 5 and year 2024 the
