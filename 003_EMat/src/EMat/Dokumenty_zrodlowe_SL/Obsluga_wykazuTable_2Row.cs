@@ -228,6 +228,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
             borderLabelTop.Size = new System.Drawing.Size(254, 2);
+            borderLabelTop.Click += new EventHandler(borderLabel_Click);
             borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
             Controls.Add(borderLabelTop);
             //  
@@ -238,6 +239,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 25);
             borderLabelBottom.Size = new System.Drawing.Size(254, 2);
+            borderLabelBottom.Click += new EventHandler(borderLabel_Click);
             borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
             Controls.Add(borderLabelBottom);  
             //  
@@ -249,6 +251,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
             borderLabel68.Text = "";
             borderLabel68.Location = new System.Drawing.Point(0, 0);
             borderLabel68.Size = new System.Drawing.Size(2, 26);
+            borderLabel68.Click += new EventHandler(borderLabel_Click);
             borderLabel68.BorderStyle = BorderStyle.Fixed3D;
             Controls.Add(borderLabel68);  
             //  
@@ -260,6 +263,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
             borderLabel69.Text = "";
             borderLabel69.Location = new System.Drawing.Point(49, 0);
             borderLabel69.Size = new System.Drawing.Size(2, 26);
+            borderLabel69.Click += new EventHandler(borderLabel_Click);
             borderLabel69.BorderStyle = BorderStyle.Fixed3D;
             Controls.Add(borderLabel69); 
             //
