@@ -1342,6 +1342,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			v_razem_dokument.wartosc = new decimal(0);
 			v_il_poz = 0;
 			V_ile_w_kluczu = 0;
+			V_Frs = true;
 			ProcessKeys(true);
 			return;
 		}
