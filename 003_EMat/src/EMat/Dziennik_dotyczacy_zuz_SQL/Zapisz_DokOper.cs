@@ -59,8 +59,8 @@ tableROB_DokOperDoWydrukuSQLLink0.DzWyst = parent.tableDokoper.DzWyst;
 // A realisation date of zero ticks counts as unset, so the issue date is copied in its place and
 // the queued row always carries a usable date.
 tableROB_DokOperDoWydrukuSQLLink0.DzReal = parent.tableDokoper.DzReal == new System.DateTime(0L) ? parent.tableDokoper.DzWyst : parent.tableDokoper.DzReal;
-tableROB_DokOperDoWydrukuSQLLink0.Tresc.Tresc = tableROB_DokOperDoWydrukuSQLLink0.Tresc.Tresc;
-tableROB_DokOperDoWydrukuSQLLink0.SyStan.Konto_anal_ = tableROB_DokOperDoWydrukuSQLLink0.SyStan.Konto_anal_;
+tableROB_DokOperDoWydrukuSQLLink0.Tresc.Tresc = parent.tableDokoper.Tresc.Tresc;
+tableROB_DokOperDoWydrukuSQLLink0.SyStan.Konto_anal_ = parent.tableDokoper.SyStan.Konto_anal_;
 tableROB_DokOperDoWydrukuSQLLink0.MPK1.Konto_synt_ = parent.tableDokoper.MPK1.Konto_synt_;
 tableROB_DokOperDoWydrukuSQLLink0.MPK2.Konto_subs_ = parent.tableDokoper.MPK2.Konto_subs_;
 tableROB_DokOperDoWydrukuSQLLink0.MPK3.Konto_anal_ = parent.tableDokoper.MPK3.Konto_anal_;
