@@ -93,7 +93,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             // instead, so the saved row always has a realisation date.
             tableROB_DokOperLink0.DzReal.Data = (parent.tableDokoper.DzReal == DateTime.MinValue ? parent.tableDokoper.DzWyst : parent.tableDokoper.DzReal);
             tableROB_DokOperLink0.Tresc.Tresc = parent.tableDokoper.Tresc.Tresc;
-            tableROB_DokOperLink0.SyStan.Konto_anal_ = tableROB_DokOperLink0.SyStan.Konto_anal_;
+            tableROB_DokOperLink0.SyStan.Konto_anal_ = parent.tableDokoper.SyStan.Konto_anal_;
             tableROB_DokOperLink0.MPK1.Konto_synt_ = parent.tableDokoper.MPK1.Konto_synt_;
             tableROB_DokOperLink0.MPK2.Konto_subs_ = parent.tableDokoper.MPK2.Konto_subs_;
             tableROB_DokOperLink0.MPK3.Konto_anal_ = parent.tableDokoper.MPK3.Konto_anal_;
