@@ -204,9 +204,9 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
               if (direction)
               {
                 ProgiKomunikatVerify_PROC = (IiKomunikatVerify_PROC)ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
-                ProgiKomunikatVerify_PROC.Run("Daty powinny dotyczyć tego samego miesiąca");
+                ProgiKomunikatVerify_PROC.Run("Daty powinny dotyczyć tego samego roku");
                 ProcessKeys(true);
-                FormStack.Stack.MainHandlers.SetStatusMessage("Daty powinny dotyczyć tego samego miesiąca");
+                FormStack.Stack.MainHandlers.SetStatusMessage("Daty powinny dotyczyć tego samego roku");
                 Runtime.Focus(EditVE_data_do_Data);
                 return false;
               }
