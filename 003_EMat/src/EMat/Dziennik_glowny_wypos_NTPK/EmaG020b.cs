@@ -246,10 +246,10 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 			TextField(183, 11, 1, 1, "€");
 			TextField(192, 11, 2, 1, "16");
 			TextField(203, 11, 1, 1, "€");
-			// The label on the numbered column at 212 is "16", unlike "17" in the continuation
+			// The label on the numbered column at 212 is "17", as in the continuation
 			// headers. Column numbers in the first-page and continuation headers are meant to line
 			// up.
-			TextField(212, 11, 2, 1, "16");
+			TextField(212, 11, 2, 1, "17");
 			TextField(223, 11, 7, 1, "€7€8€9€");
 			TextField(248, 11, 2, 1, "20");
 			TextField(269, 11, 1, 1, "‡");
