@@ -337,7 +337,7 @@ ProcessKeys(true);
             
             }/*LogicNode:4739*/
             /*LogicNode:4727*//*v_nr_linii INPUT EXPRESSION*/
-            V_Nr_linii = (this.V_Nr_linii + 1);
+            V_Nr_linii = (this.V_Nr_linii + 2);
             /*LogicNode:4742*//*v_il_anal INPUT NONPARAM ASSIGN CONST_DEC*/
             v_Il_anal = 0;
             /*LogicNode:4751*//*v_Roz_SUBS INPUT ASSIGN Record 84344898*/
