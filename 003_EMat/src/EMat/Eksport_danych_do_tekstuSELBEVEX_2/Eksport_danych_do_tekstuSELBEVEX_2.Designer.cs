@@ -1041,7 +1041,7 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 			{
 				this.RowFinalize();
 			}
-			if (this.executionControl.CurrentDataRow != -1)
+			if (RowNumber != 0 && this.executionControl.CurrentDataRow != -1)
 			{
 				this.executionControl.DisableKeys = false;
 				return false;
