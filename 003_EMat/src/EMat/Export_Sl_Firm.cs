@@ -528,6 +528,7 @@ namespace EMat
 				InitDatabase();
 				// RowNumber starts at 0, and the loop ends on the first RowLoadData that returns
 				// false. With no source or an empty table, no row is written.
+				executionControl.FinalizeRecord = true;
 				for (int rowIndex = 0; RowLoadData(rowIndex); rowIndex = rowIndex + 1)
 				{ 
 					RowInitialize();
