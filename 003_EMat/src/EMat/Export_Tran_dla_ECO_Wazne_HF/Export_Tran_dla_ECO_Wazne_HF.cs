@@ -695,6 +695,8 @@ private void InitDatabase()
 public virtual void Run()
 {
 	executionControl = new ExecutionControl('Q', true, true, true, true);
+	// No row is loaded yet, so there is nothing for RowFinalize to append until RowInitialize runs.
+	executionControl.FinalizeRecord = true;
 
 	executionControl.Flow = this.PerformGUI;
 	executionControl.FormInitMethod = this.InitializeForm;
