@@ -995,6 +995,19 @@ namespace EMat.Export_Tran_dla_ECO_Wazne_HF {
             this.borderLabel55.Size = new System.Drawing.Size(2, 16);
             this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel55);
+            this.borderLabelTop.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabelBottom.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel45.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel46.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel47.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel48.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel49.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel50.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel51.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel52.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel53.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel54.Click += new System.EventHandler(borderLabel_Click);
+            this.borderLabel55.Click += new System.EventHandler(borderLabel_Click);
             #line hidden
             #line default
             // 
