@@ -245,8 +245,8 @@ namespace EMat.Jednostki_miary_SL
   private void RowInitialize()
   {
     {
-     // Shown on the row pass, which RowLoadData does not allow while v_jest_w_FENTEREN is set, so this
-     // message is reached only if the flag is cleared again in between.
+     // Shown on the row pass when the catalogue scan found the unit in use; the delete in Run is
+     // then skipped.
      if(v_jest_w_FENTEREN == true)
      {
       ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
@@ -379,9 +379,9 @@ namespace EMat.Jednostki_miary_SL
    doRet = DataInitialize(RowNumber);
  
    executionControl.CurrentDataRow = RowNumber;
-   // Any refusal, a no answer or a catalogue hit ends the loop before the row is touched; an Esc
+   // Any refusal or a no answer ends the loop before the row is touched; an Esc
    // press does the same.
-   bool stopCondition = V_Koniec.Tak_Nie_P || v_jest_w_FENTEREN || (V_Odpowiedz == false);
+   bool stopCondition = V_Koniec.Tak_Nie_P || (V_Odpowiedz == false);
    done = done || stopCondition;
 
    done = done || Keyboard.PoolEscKey();
