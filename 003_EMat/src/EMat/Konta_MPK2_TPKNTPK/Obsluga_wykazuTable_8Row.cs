@@ -298,6 +298,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 			borderLabelTop.Location = new Point(0, -1);
 			borderLabelTop.Size = new Size(646, 2);
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+			borderLabelTop.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelTop);
 			// 
 			// borderLabelBottom
@@ -308,6 +309,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 			borderLabelBottom.Location = new Point(0, 27);
 			borderLabelBottom.Size = new Size(646, 2);
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+			borderLabelBottom.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelBottom);
 			// borderLabel26
 			this.borderLabel26 = new System.Windows.Forms.Label();
@@ -317,6 +319,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 			this.borderLabel26.Location = new System.Drawing.Point(0, 0);
 			this.borderLabel26.Size = new System.Drawing.Size(2, 28);
 			this.borderLabel26.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabel26.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel26);
 			// borderLabel27
 			this.borderLabel27 = new System.Windows.Forms.Label();
@@ -326,6 +329,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 			this.borderLabel27.Location = new System.Drawing.Point(285, 0);
 			this.borderLabel27.Size = new System.Drawing.Size(2, 28);
 			this.borderLabel27.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabel27.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel27);
 			// borderLabel28
 			this.borderLabel28 = new System.Windows.Forms.Label();
@@ -335,6 +339,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 			this.borderLabel28.Location = new System.Drawing.Point(571, 0);
 			this.borderLabel28.Size = new System.Drawing.Size(2, 28);
 			this.borderLabel28.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.borderLabel28.Click += new EventHandler(this.borderLabel_Click);
 			this.Controls.Add(this.borderLabel28);
 			//
 			// Controls
