@@ -481,8 +481,8 @@ namespace EMat.Konta_MPK2_TPKNTPK
 ,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 }, new object[0], new object[0]); 
 			// Header line 5 is printed only when the header is longer than 4 lines. Line 6 is
-			// printed when it is longer than 2. With a header length of 3, lines 1–4 and 6 are
-			// printed and line 5 is skipped.
+			// printed when it is longer than 5. With a header length of 3, lines 1–4 are
+			// printed and lines 5 and 6 are skipped.
 			if	( V_Dl_ngl_wydr > 4 )
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_12),
@@ -491,7 +491,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
 ,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 }, new object[0], new object[0]); 
 			}
-			if	( V_Dl_ngl_wydr > 2 )
+			if	( V_Dl_ngl_wydr > 5 )
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_12),
 	new object[]{
