@@ -830,7 +830,6 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Konwersja_BROWS_Uzup_NTPK_UTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 } // namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
