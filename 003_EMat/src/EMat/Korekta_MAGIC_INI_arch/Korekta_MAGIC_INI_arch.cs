@@ -512,9 +512,6 @@ namespace EMat.Korekta_MAGIC_INI_arch
                 new object[] { KMPRuntime.Lang.Language.Str(PAR_Nazwa_arch, format_PAR_Nazwa_arch), KMPRuntime.Lang.Language.Str(v_polecenie_cp_CTL.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
                 new object[] { KMPRuntime.Lang.Language.Str(PAR_Nazwa_arch, format_PAR_Nazwa_arch), KMPRuntime.Lang.Language.Str(v_polecenie_cp_CTL.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
                 new object[] { }); // Prosze czekac
-            // Step 2.1.2.3 - Setup
-            if (KMPRuntime.Lang.Strings.StrEquals(viewMagicAdmParamLink17._System, "U"))
-                KMPRuntime.Lang.External.ExternalProgramCall("chmod 777 jeden.bat", true);
         }
 
         /// <summary>
@@ -631,6 +628,9 @@ namespace EMat.Korekta_MAGIC_INI_arch
             // The script is written out only here, after Terminate. The engine is then cleared, so
             // a later Append in this run would hit a null reference.
             if (IOJEDEN_BAT != null) IOJEDEN_BAT.Generate();IOJEDEN_BAT = null;
+            // Step 2.1.2.3 - Setup
+            if (KMPRuntime.Lang.Strings.StrEquals(viewMagicAdmParamLink17._System, "U"))
+                KMPRuntime.Lang.External.ExternalProgramCall("chmod 777 jeden.bat", true);
             textDataKorekta_MAGIC_INI_arch_echo_off = null;
             textDataKorekta_MAGIC_INI_arch_Kopiuj_plik_ini = null;
             textDataKorekta_MAGIC_INI_arch_Prosze_czekac = null;
