@@ -271,10 +271,13 @@ namespace EMat.Magazyny_SL
 				TaskKasuj_SRoAsM = Kasuj_SRoAsM.Provide(this);
 				TaskKasuj_SRoAsM.Run();
 			}
-			// The plant's warehouse count is recomputed from the parent's value on every row, even
-			// when nothing was deleted, and is floored at zero so a count of 0 stays 0 rather than
+			// The plant's warehouse count is recomputed from the parent's value only when the
+			// warehouse is deleted, and is floored at zero so a count of 0 stays 0 rather than
 			// going to -1 (e.g. 3 becomes 2, 0 stays 0).
-			tableSZaklLink10.IlMag = Numbers.Max(0, parent.tableSZaklLink9.IlMag - 1);
+			if (V_Odpowiedz && !V_Koniec.Tak_Nie_P && !v_jest_w_Fenrarix)
+			{
+				tableSZaklLink10.IlMag = Numbers.Max(0, parent.tableSZaklLink9.IlMag - 1);
+			}
 		}
 
 		void InitDatabase()
