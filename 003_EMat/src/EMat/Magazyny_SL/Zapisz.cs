@@ -166,10 +166,13 @@ namespace EMat.Magazyny_SL
     tableSMagLink0.DzInwR = parent.V_D_rozp_inw_.Data;
     tableSMagLink0.DzInwZ = parent.V_D_zak_inw.Data;
     tableSMagLink0.Etapy.Tak_Nie_P = parent.V_Etapy.Tak_Nie_P;
-    // Adds one on every pass through RowFinalize, whatever the mode. Example: a plant row read
+    // Adds one only when P_Modyfikacja is false, that is for a new warehouse. Example: a plant row read
     // with IlMag 4 is updated to 5. If no plant row exists, the reset sets it to 0, so 1 is
     // stored.
-    tableSZaklLink86.IlMag = tableSZaklLink86.IlMag+1;
+    if(parent.P_Modyfikacja==false)
+      {
+      tableSZaklLink86.IlMag = tableSZaklLink86.IlMag+1;
+      }
     // Three levels up, the grandparent of Edycja receives the plant and warehouse codes it should
     // show. V_Modyfikacja tells it a change was saved.
     parent.parent.parent.VP_Symb_zakl_.SY_zakladu_Z = parent.V_Symb_zakl_.SY_zakladu_Z;
