@@ -804,8 +804,6 @@ public class Obsluga_wykazuTable_10:UserControl {
 
 		ResumeLayout(false);
 		PerformLayout();
-
-		SuspendLayout();
 	}
 }
 }
