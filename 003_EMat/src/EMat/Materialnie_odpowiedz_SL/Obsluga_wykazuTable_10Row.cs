@@ -397,6 +397,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabelTop.Size = new System.Drawing.Size(482, 2);
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabelTop.Text = "";
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // borderLabelBottom
             // 
@@ -405,6 +406,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabelBottom.Size = new System.Drawing.Size(482, 2);
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabelBottom.Text = "";
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // borderLabel23
             // 
@@ -414,6 +416,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabel23.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // borderLabel24
             // 
@@ -423,6 +426,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabel24.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // borderLabel25
             // 
@@ -432,6 +436,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabel25.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // borderLabel26
             // 
@@ -441,6 +446,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.borderLabel26.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             // 
             // this
             // 
