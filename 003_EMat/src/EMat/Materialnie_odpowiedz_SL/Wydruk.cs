@@ -398,7 +398,7 @@ executionControl.BindControls = false;
     Language.Str(V_Nagl_5.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
   }, new object[0], new object[0]);
   }
-  if (HeaderLineCount > 2) {
+  if (HeaderLineCount > 5) {
   PrintOutput.Append(typeof(Report_Wydruk_Naglowek_6_15), new object[] {
     Language.Str(V_Nagl_6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
   }, new object[0], new object[0]);
@@ -436,7 +436,7 @@ executionControl.BindControls = false;
   }// TaskFinalize()
   public virtual void ChangeInitialize_field_SyZakPREFIX()
   {
-  { PrintOutput.Append(typeof(Report_Wydruk_Nastepny_zaklad_1), new object[] { Language.Str(parent.parent.tableSMod.SyZak.SY_zakladu_Z,"##P0Z0"),Language.Str(tableSZaklLink5.NaZak.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(tableSZaklLink5.AdZak.Ulica,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+  { PrintOutput.Append(typeof(Report_Wydruk_Nastepny_zaklad_1), new object[] { Language.Str(tableSMod.SyZak.SY_zakladu_Z,"##P0Z0"),Language.Str(tableSZaklLink5.NaZak.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(tableSZaklLink5.AdZak.Ulica,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
     // The plant heading uses three lines of the page budget.
     V_Nr_linii = V_Nr_linii + 3;
         ProcessKeys(true);
