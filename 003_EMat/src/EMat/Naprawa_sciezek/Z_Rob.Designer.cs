@@ -487,6 +487,7 @@ namespace EMat.Naprawa_sciezek
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
+			this.recordInitControl.Validated += new System.EventHandler(this.recordInitControl_Validated);
 			// 
 			// Z_Rob
 			// 
