@@ -53,10 +53,13 @@ namespace EMat.PKWIU_Wymiana
 		}
 		private void RowInitialize()
 		{
-			// Assign fields.
-			tableInWyp.FenviVo.SY_asortymentu_Z = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-			// Set update flag.
-			parent.parent.v_sa_zmiany = true;
+			if(tableInWyp.FenviVo.SY_asortymentu_Z != parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+			{
+				// Assign fields.
+				tableInWyp.FenviVo.SY_asortymentu_Z = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+				// Set update flag.
+				parent.parent.v_sa_zmiany = true;
+			}
 		}
 		private void InitDatabase()
 		{
