@@ -332,6 +332,12 @@ namespace EMat.PKWiU_SL {
 			this.Controls.Add(this.EdittablePKWiULink7_PKWiU_SY_asortymentu_Z);
 			this.Size=new System.Drawing.Size(728, 26);
 			this.Enter+=new System.EventHandler(BrowseTableRow_Enter);
+			this.borderLabelTop.Click+=new System.EventHandler(borderLabel_Click);
+			this.borderLabelBottom.Click+=new System.EventHandler(borderLabel_Click);
+			this.borderLabel15.Click+=new System.EventHandler(borderLabel_Click);
+			this.borderLabel16.Click+=new System.EventHandler(borderLabel_Click);
+			this.borderLabel17.Click+=new System.EventHandler(borderLabel_Click);
+			this.borderLabel18.Click+=new System.EventHandler(borderLabel_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
