@@ -562,7 +562,6 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO {
             this.MouseWheel += new MouseEventHandler(X_BrowseTable_Wheel);
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
     }
 }
