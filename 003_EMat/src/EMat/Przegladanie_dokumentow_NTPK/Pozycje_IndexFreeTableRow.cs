@@ -480,6 +480,15 @@ namespace EMat.Przegladanie_dokumentow_NTPK
 			borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel80);
 			
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
+			borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
+			
 			this.Controls.Add(this.Edittabletran_FenviVo_SY_asortymentu_Z);
 			this.Controls.Add(this.Edittabletran_WyrCen_wyroznik_ceny_Z);
 			this.Controls.Add(this.EditEmpty_Name_13);
