@@ -185,10 +185,10 @@ namespace EMat.Przekazanie_dok_obr_do_FK_SELBEVEX {
         // would use the previous query.
         DataSource0tableXIDokDoD.ReinitSource();
       }
-      if (DataSource0tableXIDokDoD != null) {
+      {
         // Only the first match is read. If several records share the key, the others are left
         // untouched.
-        if (DataSource0tableXIDokDoD.HasRow(0)) {
+        if (DataSource0tableXIDokDoD != null && DataSource0tableXIDokDoD.HasRow(0)) {
           DataRowView infDataSource0tableXIDokDoD = DataSource0tableXIDokDoD.ReadRow(0);
           // Reading the identity ties the later Write to this existing record.
           tableXIDokDoDLink0.ReadIdentity(infDataSource0tableXIDokDoD);  
