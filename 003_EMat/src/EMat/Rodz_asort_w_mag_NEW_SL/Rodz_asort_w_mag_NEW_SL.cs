@@ -257,9 +257,9 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
 		private void RowFinalize()
 		{
 			// On a modification the plant key keeps the value read from the stored record, so only
-			// warehouse, goods type and the three accounts are overwritten. On a new entry the
-			// plant comes from the edit screen.
-			if (!parent.P_Modyfikacja)
+			// warehouse, goods type and the three accounts are overwritten. On a new entry, or when
+			// no stored row was found and the plant was reset, the plant comes from the edit screen.
+			if (!parent.P_Modyfikacja || tableSRoAsMLink0.SyZak.SY_zakladu_Z == 0)
 			{
 				tableSRoAsMLink0.SyZak.SY_zakladu_Z = parent.ve_SyZak.SY_zakladu_Z;
 			}
