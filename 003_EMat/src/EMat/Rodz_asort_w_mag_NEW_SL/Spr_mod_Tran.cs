@@ -83,7 +83,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         {
             // v_Koniec belongs to the parent. RowLoadData reads it before the next row, so the
             // value written here decides whether the scan continues.
-            parent.v_Koniec.Tak_Nie_P = !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>");
+            parent.v_Koniec.Tak_Nie_P = Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>");
         }
 
         private void InitDatabase()
