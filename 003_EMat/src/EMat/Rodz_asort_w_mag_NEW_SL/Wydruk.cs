@@ -600,7 +600,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
                 new Object[0]
             );
             // Header line 5 is printed only when the header has more than 4 lines, and line 6 only
-            // when it has more than 2. So a 3- or 4-line header gets line 6 but not line 5.
+            // when it has more than 5. So a 3- or 4-line header gets neither line 5 nor line 6.
             if (V_Dl_ngl_wydr > 4)
             {
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_10),
@@ -611,7 +611,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
                     new Object[0]
                 );
             }
-            if (V_Dl_ngl_wydr > 2)
+            if (V_Dl_ngl_wydr > 5)
             {
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_10),
                     new Object[] {
