@@ -547,8 +547,8 @@ namespace EMat.Rodz_asortymentow_NEW_SL
                 }
             );
             // Header lines 5 and 6 are printed only when the header program reports enough header
-            // lines: more than 4 adds line 5, and more than 2 adds line 6. With a count of 3 or 4
-            // only line 6 is added.
+            // lines: more than 4 adds line 5, and more than 5 adds line 6. With a count of 3 or 4
+            // neither is added.
             if (V_Dl_ngl_wydr > 4)
             {
                 IOWydruk.Append
@@ -559,7 +559,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
                     }
                 );
             }
-            if (V_Dl_ngl_wydr > 2)
+            if (V_Dl_ngl_wydr > 5)
             {
                 IOWydruk.Append
                 (
