@@ -733,7 +733,6 @@ private void InitializeData()
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROBTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
     }
 }
 }
