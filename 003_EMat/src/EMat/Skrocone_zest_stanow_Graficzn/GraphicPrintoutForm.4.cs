@@ -249,6 +249,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
             this.recordInitControl.Name = "recordInitControl";
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
+            this.recordInitControl.Validated += new System.EventHandler(this.recordInitControl_Validated);
             // 
             // Wydruk_graficzny
             // 
