@@ -118,7 +118,7 @@ public partial class Wydruk_graficzny : System.Windows.Forms.Form
             {
                 // In group mode the range shows both the group code and the item symbol for each
                 // bound.
-                parent.parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od " + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.VE_fenvivo_od) + "do " + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.VE_fenvivo_do);
+                parent.parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od " + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.VE_fenvivo_od) + " do " + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.VE_fenvivo_do);
             }
             if (Strings.StrEquals(parent.parent.parent.VE_Klucz, "N"))
             {
