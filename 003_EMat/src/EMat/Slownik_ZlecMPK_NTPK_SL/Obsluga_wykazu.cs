@@ -356,7 +356,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.V_Usun = "&Usuń    ";
 			this.V_Dopisz = "&Nowy    ";
 			this.V_Modyfikuj_1 = "F5 Modyf.";
-			this.V_Drukuj = "&Drukujuj";
+			this.V_Drukuj = "&Drukuj  ";
 			this.vk_Szukaj = "&Szukaj  ";
 			// The caption is built from two characters produced by Language.ToOldChar followed by
 			// the text " Wybór".
