@@ -361,6 +361,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
 			this.borderLabelTop.Size = new System.Drawing.Size(568, 2);
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelTop);
 
 			// 
@@ -372,6 +373,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
 			this.borderLabelBottom.Size = new System.Drawing.Size(568, 2);
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabelBottom);
 
 			//
@@ -384,6 +386,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabel44.Location = new System.Drawing.Point(0, 0);
 			this.borderLabel44.Size = new System.Drawing.Size(2, 26);
 			this.borderLabel44.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel44);
 
 			//
@@ -396,6 +399,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabel45.Location = new System.Drawing.Point(40, 0);
 			this.borderLabel45.Size = new System.Drawing.Size(2, 26);
 			this.borderLabel45.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel45);
 
 			//
@@ -408,6 +412,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabel46.Location = new System.Drawing.Point(185, 0);
 			this.borderLabel46.Size = new System.Drawing.Size(2, 26);
 			this.borderLabel46.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel46);
 			//
 			// borderLabel47
@@ -419,6 +424,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			this.borderLabel47.Location = new System.Drawing.Point(260, 0);
 			this.borderLabel47.Size = new System.Drawing.Size(2, 26);
 			this.borderLabel47.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.Controls.Add(borderLabel47);
 			// 
 			// Obsluga_wykazuTable_23Row
