@@ -1683,7 +1683,6 @@ namespace EMat.Slownik_ZlecMPK_SL
             this.MouseWheel += new MouseEventHandler(Obsluga_wykazuTable_24_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         /// <summary>
