@@ -788,6 +788,8 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         this.ProgCzy_moze_modyfikowac.ProcessKeys(sendKeyBack);
       if (this.ProgiTN_decyzja != null)
         this.ProgiTN_decyzja.ProcessKeys(sendKeyBack);
+      if (this.ProgiCentr != null)
+        this.ProgiCentr.ProcessKeys(sendKeyBack);
       if (this.ProgiKomunikat_Plus_zabezp_ != null)
         this.ProgiKomunikat_Plus_zabezp_.ProcessKeys(sendKeyBack);
       if (this.ProgGrupy_Zdarzen_F5 != null)
