@@ -744,6 +744,11 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         TaskParEmat.ProcessKeys(sendKeyBack);
       }
 
+      if (TaskObsluga_wykazu != null)
+      {
+        TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
+      }
+
       if (ProgiZapisz_START_pozycja_menu_PR != null)
       {
         ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
