@@ -412,10 +412,6 @@ namespace EMat.Slownik_zlecen_SL {
 				ProgiCentr = (IiCentr)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
 				ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
 			}
-			if ((V_Odpowiedz && !(V_Koniec.Tak_Nie_P))) {
-                TaskKasuj_MPK = Kasuj_MPK.Provide(this);
-                TaskKasuj_MPK.Run();
-			}
 			
 		}
 
@@ -461,13 +457,16 @@ namespace EMat.Slownik_zlecen_SL {
 
 
 		/// <summary>
-		/// Runs Kasuj_MPK for every processed row, before the mode-specific writes in Run.
+		/// Runs Kasuj_MPK for every confirmed row that is not blocked, before the mode-specific writes in Run.
 		/// </summary>
 		private void RowFinalize()
 		{
 			// >PiScript
-			TaskKasuj_MPK = Kasuj_MPK.Provide(this);
-			TaskKasuj_MPK.Run();
+			if ((V_Odpowiedz && !(V_Koniec.Tak_Nie_P))) {
+				if ((TaskKasuj_MPK != null)) TaskKasuj_MPK.Terminate();
+				TaskKasuj_MPK = Kasuj_MPK.Provide(this);
+				TaskKasuj_MPK.Run();
+			}
 			// <PiScript
 		}
 
