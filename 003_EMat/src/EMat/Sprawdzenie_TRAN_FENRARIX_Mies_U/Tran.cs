@@ -1987,11 +1987,15 @@ public class Tran : Form
         // Closes the groups still open after the loop. CurrentDataRow holds the number of the last
         // row RowLoadData tried, so it is 0 only when the very first load failed and no group was
         // ever opened.
-        if (executionControl.CurrentDataRow > 0)
+        // After a stop the next row is already loaded, so the last processed row is restored
+        // before its groups are closed.
+        if (parent.v_ESC && executionControl.CurrentDataRow > 0 && !executionControl.IsTerminating)
+            reflect.UndoRecordData();
+        if (executionControl.CurrentDataRow > 0 && !executionControl.IsTerminating)
         {
             ChangeFinalize_field_v_ZmianaSUFIX();
         }
-        if (executionControl.CurrentDataRow > 0)
+        if (executionControl.CurrentDataRow > 0 && !executionControl.IsTerminating)
         {
             ChangeFinalize_field_SyMagSUFIX();
         }
