@@ -1034,6 +1034,9 @@ tableFenrarixLink17.Update();
 		// is no open group to close.
 		if (executionControl.CurrentDataRow > 0)
 		{
+			// Brings back the last processed row's values, since a stopped load may already have
+			// read the next row.
+			reflect.UndoRecordData();
 			ChangeFinalize_field_v_ZmianaSUFIX();
 		}
 		Terminate();
