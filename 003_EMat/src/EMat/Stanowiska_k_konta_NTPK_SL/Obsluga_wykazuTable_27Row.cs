@@ -383,6 +383,12 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
             this.borderLabel28.Size = new System.Drawing.Size(2,26);
             this.borderLabel28.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel28);
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.Controls.Add(this.EdittableStanKoszMPK_SyZak_SY_zakladu_Z);
             this.Controls.Add(this.EdittableStanKoszMPK_SyStan_Konto_anal_);
             this.Controls.Add(this.EditEmpty_Name_2);
