@@ -1593,7 +1593,6 @@ namespace EMat.Stanowiska_k_konta_SL {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_28_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }
