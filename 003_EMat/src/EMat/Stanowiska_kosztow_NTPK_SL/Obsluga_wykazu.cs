@@ -1009,14 +1009,6 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL
             // protect against repetitive calling
             executionControl.DisableKeys = true;
 
-            // backup data in the current row
-            if (executionControl.CurrentDataRow != -1)
-            {
-                // The row being left is saved before its fields are overwritten. -1 means no row
-                // has been loaded yet, so the first load saves nothing.
-                RowFinalize();
-            }
-
             // prevent modification of the current data row underneath an active edit task
             bool taskEdytujRunning = parent.V_Modyfikacja;
             // While the parent reports V_Modyfikacja, moving off a loaded row is refused and the
@@ -1028,6 +1020,14 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL
                     executionControl.DisableKeys = false;
                     return false;
                 }
+            }
+
+            // backup data in the current row
+            if (executionControl.CurrentDataRow != -1)
+            {
+                // The row being left is saved before its fields are overwritten. -1 means no row
+                // has been loaded yet, so the first load saves nothing.
+                RowFinalize();
             }
 
             // load new row contents
