@@ -360,11 +360,11 @@ namespace EMat.Startowy_C_SHARP_ustaw_wersje
 				#endregion
 				#region Task: Ustaw_KOD initialization
 				TaskUstaw_KOD = Ustaw_KOD.Provide(this);
-				TaskUstaw_KOD.Run(tableDodatkowe_kody_DRLink14.Line_spacing_16, "27,48"); tableDodatkowe_kody_DRLink14.Line_spacing_16 = TaskUstaw_KOD.P_Pole_w_bazie;
+				TaskUstaw_KOD.Run(tableDodatkowe_kody_DRLink14.Line_spacing_16, "27,50"); tableDodatkowe_kody_DRLink14.Line_spacing_16 = TaskUstaw_KOD.P_Pole_w_bazie;
 				#endregion
 				#region Task: Ustaw_KOD initialization
 				TaskUstaw_KOD = Ustaw_KOD.Provide(this);
-				TaskUstaw_KOD.Run(tableDodatkowe_kody_DRLink14.Line_spacing_18, "27,50"); tableDodatkowe_kody_DRLink14.Line_spacing_18 = TaskUstaw_KOD.P_Pole_w_bazie;
+				TaskUstaw_KOD.Run(tableDodatkowe_kody_DRLink14.Line_spacing_18, "27,48"); tableDodatkowe_kody_DRLink14.Line_spacing_18 = TaskUstaw_KOD.P_Pole_w_bazie;
 				#endregion
 			}
 		}
