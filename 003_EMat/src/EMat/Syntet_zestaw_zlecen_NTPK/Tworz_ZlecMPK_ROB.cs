@@ -472,7 +472,7 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
 
         /// <summary>
         /// Keys are disabled while a row loads and enabled again on both return paths. A pending
-        /// Escape ends the loop even when the row loaded successfully.
+        /// Escape, or a stop confirmed in RowFinalize, ends the loop even when the row loaded successfully.
         /// </summary>
         public virtual bool RowLoadData(int RowNumber)
         {
@@ -482,7 +482,7 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
 
             executionControl.CurrentDataRow = RowNumber;
 
-            bool condition1 = false;
+            bool condition1 = parent.vs_Nacisnieto_ESC.Tak_Nie_P;
 
             condition1 = condition1 || Keyboard.PoolEscKey();
 
