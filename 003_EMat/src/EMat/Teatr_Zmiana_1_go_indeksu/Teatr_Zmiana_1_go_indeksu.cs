@@ -701,10 +701,10 @@ key = null;
 			// control vWyrCenNew.wyroznik_ceny_Z
 			if (tabIndex == EditvWyrCenNew_wyroznik_ceny_Z.TabIndex + 1) {
 			// Runs when the flow moves past the new-index editors. If the old pair was not found,
-			// a status message is shown, focus goes back to the new symbol editor, and returning
+			// a status message is shown, focus goes back to the old symbol editor, and returning
 			// false stops the flow there.
 			if (!this.vJestOld.Tak_Nie_P) { FormStack.Stack.MainHandlers.SetStatusMessage("Brak indeksu zmienianego");
-			Runtime.Focus(EditvFenviVoNew_SY_asortymentu_Z);
+			Runtime.Focus(EditvFenviVoOld_SY_asortymentu_Z);
 				return false;
 			}
 			// A new pair that already exists is refused the same way. The flow only goes on from
