@@ -754,6 +754,8 @@ public partial class Test_FENRARIX_Valtanex
     TaskWyczyscROB.ProcessKeys(sendKeyBack);
    if (TaskWyczysctranFenraRix != null)
     TaskWyczysctranFenraRix.ProcessKeys(sendKeyBack);
+   if (TaskKopiujPZdoTest != null)
+    TaskKopiujPZdoTest.ProcessKeys(sendKeyBack);
    if (ProgiTN_decyzja != null)
     ProgiTN_decyzja.ProcessKeys(sendKeyBack);
    if (ProgSL_Miesiac_do_typu_MC_F5 != null)
