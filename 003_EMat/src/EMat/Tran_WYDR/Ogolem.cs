@@ -387,10 +387,9 @@ namespace EMat.Tran_WYDR {
                 this.parent.v_podsumowanie.Linia_wydruku = KMPRuntime.Lang.Strings.SSubstring(this.parent.v_podsumowanie.Linia_wydruku, 1, (Int32)(vi.Nr_kolejny)) + (tableDefPrzegl.Pole_z_bazy.Nr_kolejny == -1 ? KMPRuntime.Lang.Strings.SSubstring("", 1, (Int32)(tableDefPrzegl.SzerKolumny.Nr_kolejny)) : tableDefPrzegl.Podsumowywac.Tak_Nie_P ? KMPRuntime.Lang.Language.Str((tableROB_Sumy_wydrukuLink11.Wartosc), KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picture.Tresc)) : KMPRuntime.Lang.Strings.SSubstring(this.parent.v_podsumowanie.Linia_wydruku, (Int32)(vi.Nr_kolejny + 1), (Int32)(tableDefPrzegl.SzerKolumny.Nr_kolejny + KMPRuntime.Lang.Strings.SLength(this.parent.v_podsumowanie.Linia_wydruku)))) + " ";
                 vi.Nr_kolejny += tableDefPrzegl.SzerKolumny.Nr_kolejny + 1;
             }
-            // For MAT this block runs right after the one above. The line it built is replaced
-            // with an empty string, and vi moves forward a second time by the column width plus
-            // one.
-            if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(PAR_OnChange), "MAT")) {
+            // This block is the else branch of the MAT block above, so it never runs after it and
+            // the MAT line built there is kept.
+            else if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(PAR_OnChange), "MAT")) {
                 if (vs_pierwszy_raz) {
                     this.parent.v_podsumowanie.Linia_wydruku = "";
                 }
