@@ -1277,8 +1277,16 @@ namespace EMat.Tran_WYDR
 							// DEF runs before Selekcja, so the column layout is in place before
 							// the rows are chosen. Swapping these two calls would select rows
 							// against an undefined layout.
+							if (TaskDEF != null)
+							{
+								TaskDEF.Terminate();
+							}
 							TaskDEF = DEF.Provide(this);
 							TaskDEF.Run();
+							if (TaskSelekcja != null)
+							{
+								TaskSelekcja.Terminate();
+							}
 							TaskSelekcja = Selekcja.Provide(this);
 							TaskSelekcja.Run();
 							// Only a blank mode hands the result to the print handler; "W" builds
