@@ -134,7 +134,7 @@ namespace EMat.Tran_WYDR {
 			// whole condition, false. The document flags come from the row last loaded by
 			// LoadTableRow37tableDokoper.
 			this.v_warunek_akcept = (
-				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && tableDokoperLink37.Akcept.Tak_Nie_P) &&
+				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && !tableDokoperLink37.Potw.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Akc,"W") || Strings.StrEquals(parent.parent.PAR_Akc,"T") && tableDokoperLink37.Akcept.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Akc,"N") && !tableDokoperLink37.Akcept.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Przek,"W") || Strings.StrEquals(parent.parent.PAR_Przek,"T") && tabletran.PrzeTran.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Przek,"N") && !tabletran.PrzeTran.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.P_W_Edycji,"W") || Strings.StrEquals(parent.parent.P_W_Edycji,"T") && tableDokoperLink37.Wedycji.Tak_Nie_P || Strings.StrEquals(parent.parent.P_W_Edycji,"N") && !tableDokoperLink37.Wedycji.Tak_Nie_P)
@@ -147,7 +147,7 @@ namespace EMat.Tran_WYDR {
 			// This must stay identical to the condition in Update_PrzeTranTabletran, because any
 			// of these handlers may be the last one to set v_warunek_akcept.
 			this.v_warunek_akcept = (
-				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && tableDokoperLink37.Akcept.Tak_Nie_P) &&
+				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && !tableDokoperLink37.Potw.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Akc,"W") || Strings.StrEquals(parent.parent.PAR_Akc,"T") && tableDokoperLink37.Akcept.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Akc,"N") && !tableDokoperLink37.Akcept.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Przek,"W") || Strings.StrEquals(parent.parent.PAR_Przek,"T") && tabletran.PrzeTran.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Przek,"N") && !tabletran.PrzeTran.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.P_W_Edycji,"W") || Strings.StrEquals(parent.parent.P_W_Edycji,"T") && tableDokoperLink37.Wedycji.Tak_Nie_P || Strings.StrEquals(parent.parent.P_W_Edycji,"N") && !tableDokoperLink37.Wedycji.Tak_Nie_P)
@@ -158,7 +158,7 @@ namespace EMat.Tran_WYDR {
 		void Update_AkceptTableDokoperLink37( object sender, EventArgs e )
 		{
 			this.v_warunek_akcept = (
-				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && tableDokoperLink37.Akcept.Tak_Nie_P) &&
+				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && !tableDokoperLink37.Potw.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Akc,"W") || Strings.StrEquals(parent.parent.PAR_Akc,"T") && tableDokoperLink37.Akcept.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Akc,"N") && !tableDokoperLink37.Akcept.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Przek,"W") || Strings.StrEquals(parent.parent.PAR_Przek,"T") && tabletran.PrzeTran.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Przek,"N") && !tabletran.PrzeTran.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.P_W_Edycji,"W") || Strings.StrEquals(parent.parent.P_W_Edycji,"T") && tableDokoperLink37.Wedycji.Tak_Nie_P || Strings.StrEquals(parent.parent.P_W_Edycji,"N") && !tableDokoperLink37.Wedycji.Tak_Nie_P)
@@ -169,7 +169,7 @@ namespace EMat.Tran_WYDR {
 		void Update_WedycjiTableDokoperLink37( object sender, EventArgs e )
 		{
 			this.v_warunek_akcept = (
-				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && tableDokoperLink37.Akcept.Tak_Nie_P) &&
+				(Strings.StrEquals(parent.parent.PAR_Potw,"W") || Strings.StrEquals(parent.parent.PAR_Potw,"T") && tableDokoperLink37.Potw.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Potw,"N") && !tableDokoperLink37.Potw.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Akc,"W") || Strings.StrEquals(parent.parent.PAR_Akc,"T") && tableDokoperLink37.Akcept.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Akc,"N") && !tableDokoperLink37.Akcept.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.PAR_Przek,"W") || Strings.StrEquals(parent.parent.PAR_Przek,"T") && tabletran.PrzeTran.Tak_Nie_P || Strings.StrEquals(parent.parent.PAR_Przek,"N") && !tabletran.PrzeTran.Tak_Nie_P) &&
 				(Strings.StrEquals(parent.parent.P_W_Edycji,"W") || Strings.StrEquals(parent.parent.P_W_Edycji,"T") && tableDokoperLink37.Wedycji.Tak_Nie_P || Strings.StrEquals(parent.parent.P_W_Edycji,"N") && !tableDokoperLink37.Wedycji.Tak_Nie_P)
