@@ -594,6 +594,11 @@ namespace EMat.Tworz_TRAN_FIFOLIFO
 			{
 				// In create mode the FIFOLIFO fields start blank: zeros, an empty material code
 				// and Dates.InitialDate. The check record is then looked up with that blank key.
+				if(RowNumber > 0)
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
 				tableFIFOLIFO.ResetIdentity();
 				tableROB_SprawdzenieLink12.ResetIdentity();
 				tableFIFOLIFO.SyZak.SY_zakladu_Z = 0;
