@@ -130,10 +130,16 @@ namespace EMat.WYPOSStanyMagazNaKoniecMiesiac
                     // 0 if that row is absent.
                     vRok.Rok             = tableParEmatLink3.Rok.Rok;
                     vMies.Miesiac        = tableParEmatLink3.Miesiac;
-                    // Only months above 1 are stepped back; for example, 5 becomes 4.
+                    // Months above 1 are stepped back, for example 5 becomes 4; month 1 becomes
+                    // month 12 of the previous year.
                     if (vMies.Miesiac > 1)
                     {
                         vMies.Miesiac -= 1;
+                    }
+                    else if (vMies.Miesiac == 1)
+                    {
+                        vMies.Miesiac = 12;
+                        vRok.Rok -= 1;
                     }
 
                     // Any earlier instance is terminated before a new one replaces it, so repeated
