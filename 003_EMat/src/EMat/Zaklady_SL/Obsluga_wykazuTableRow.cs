@@ -377,6 +377,7 @@ namespace EMat.Zaklady_SL
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
             borderLabelTop.Size = new System.Drawing.Size(649, 2);
             borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabelTop.Click += borderLabel_Click;
             Controls.Add(borderLabelTop);
             // 
             // borderLabelBottom
@@ -387,6 +388,7 @@ namespace EMat.Zaklady_SL
             borderLabelBottom.Location = new System.Drawing.Point(0, 25);
             borderLabelBottom.Size = new System.Drawing.Size(649, 2);
             borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabelBottom.Click += borderLabel_Click;
             Controls.Add(borderLabelBottom);
             // 
             // borderLabel16
@@ -398,6 +400,7 @@ namespace EMat.Zaklady_SL
             borderLabel16.Location = new System.Drawing.Point(0, 0);
             borderLabel16.Size = new System.Drawing.Size(2, 26);
             borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabel16.Click += borderLabel_Click;
             Controls.Add(borderLabel16);
             // 
             // borderLabel17
@@ -409,6 +412,7 @@ namespace EMat.Zaklady_SL
             borderLabel17.Location = new System.Drawing.Point(49, 0);
             borderLabel17.Size = new System.Drawing.Size(2, 26);
             borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabel17.Click += borderLabel_Click;
             Controls.Add(borderLabel17);
             // 
             // borderLabel18
@@ -420,6 +424,7 @@ namespace EMat.Zaklady_SL
             borderLabel18.Location = new System.Drawing.Point(325, 0);
             borderLabel18.Size = new System.Drawing.Size(2, 26);
             borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabel18.Click += borderLabel_Click;
             Controls.Add(borderLabel18);
             // 
             // borderLabel19
@@ -431,6 +436,7 @@ namespace EMat.Zaklady_SL
             borderLabel19.Location = new System.Drawing.Point(601, 0);
             borderLabel19.Size = new System.Drawing.Size(2, 26);
             borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            borderLabel19.Click += borderLabel_Click;
             Controls.Add(borderLabel19);
             // 
             // Obsluga_wykazuTableRow
