@@ -203,8 +203,8 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 				  Language.Str(this.tableROB_ZRKLink19.IOBRB.ilosc,
 				"N10.3C");
 			// Sort key segment 2 uses the same VE_Uporz codes. "1", "2", "7" and "8" give the item
-			// symbol. "3" gives the account from the customer card (KarOd), whatever the partner
-			// direction. "4" gives the item name. "5" gives the value total. Any other value gives
+			// symbol. "3" gives the partner account padded to 7 digits with zeros. "4" gives the
+			// item name. "5" gives the value total. Any other value gives
 			// the quantity total.
 			this.tableROB_ZRKLink19.Klucz_Segm_2 = 
 				  Strings.StrEquals(this.parent.parent.parent.parent.parent.VE_Uporz,
@@ -218,7 +218,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 				  this.tableROB_ZRKLink19.Mat.SY_asortymentu_Z:
 				  Strings.StrEquals(this.parent.parent.parent.parent.parent.VE_Uporz,
 				"3")?
-				  Language.Str(this.tableKarOdLink11.SyKth.Konto_anal_,
+				  Language.Str(this.tableROB_ZRKLink19.Kth.Konto_anal_,
 				"#7P0Z0"):
 				  Strings.StrEquals(this.parent.parent.parent.parent.parent.VE_Uporz,
 				"4")?this.tableROB_ZRKLink19.NaMat.NZ_asortymentu:
