@@ -1262,9 +1262,9 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 			// CurrentDataRow holds the last number RowLoadData passed on to DataInitialize. After
 			// a normal end it equals the row count, and 0 means no rows and no open group. When
 			// Esc stops the loop, RowLoadData returns before updating it, so it keeps the index of
-			// the last printed row. Stopping right after row 0 therefore leaves 0, and no trailing
-			// subtotal is written.
-			if (executionControl.CurrentDataRow > 0)
+			// the last printed row. Stopping right after row 0 therefore leaves 0, so the item
+			// count of the open group is checked as well.
+			if (executionControl.CurrentDataRow > 0 || v_ile_poz_do_pods_ > 0)
 			{
 				ChangeFinalize_field_v_OnChangeSUFIX();
 			}
