@@ -698,6 +698,8 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 			// Cleared here so the next RowFinalize does its work once; RowFinalize sets it back to
 			// true.
 			executionControl.FinalizeRecord = false;
+			if (ProgiDaj_nazwe_miesiaca_nr != null)
+				ProgiDaj_nazwe_miesiaca_nr.Terminate();
 			ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
 			ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink43.Miesiac, VE_Nz_Mies.Nazwa_miesiaca, true);
 			VE_Nz_Mies.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
