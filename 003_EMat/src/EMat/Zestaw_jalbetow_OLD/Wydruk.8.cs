@@ -69,9 +69,9 @@ public partial class Wydruk : Form
 					// price by the unit conversion factor; "E" uses CenaEw divided by the factor
 					// when MetodyWyc is 1, the ratio of the auxiliary running totals when
 					// MetodyWyc is 2, and 0 otherwise; any other value gives 0. In the MetodyWyc 2
-					// branch, closing quantity is divided by closing value, the reverse of the
+					// branch, closing value is divided by closing quantity, as in the
 					// price on the line above.
-					v_cena_2_na_wydruk.Cena = (KMPRuntime.Lang.Strings.StrEquals(parent.parent.ve_cena_2, "S") ? KMPRuntime.Lang.Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary) : (KMPRuntime.Lang.Strings.StrEquals(parent.parent.ve_cena_2, "E") ? ((parent.parent.tableParEmatLink124.MetodyWyc != 1) ? ((parent.parent.tableParEmatLink124.MetodyWyc != 2) ? 0m : KMPRuntime.Lang.Numbers.div(v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc, v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc)) : KMPRuntime.Lang.Numbers.div(tableFenrarix.CenaEw.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)) : 0m));
+					v_cena_2_na_wydruk.Cena = (KMPRuntime.Lang.Strings.StrEquals(parent.parent.ve_cena_2, "S") ? KMPRuntime.Lang.Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary) : (KMPRuntime.Lang.Strings.StrEquals(parent.parent.ve_cena_2, "E") ? ((parent.parent.tableParEmatLink124.MetodyWyc != 1) ? ((parent.parent.tableParEmatLink124.MetodyWyc != 2) ? 0m : KMPRuntime.Lang.Numbers.div(v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc, v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc)) : KMPRuntime.Lang.Numbers.div(tableFenrarix.CenaEw.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)) : 0m));
 					if (parent.parent.ve_bezWYR)
 					{
 						IOWydruk.Append(typeof(EMat.Zestaw_jalbetow_OLD.Report_Wydruk_Pozycja_bez_WyrCen_1), new object[9]
