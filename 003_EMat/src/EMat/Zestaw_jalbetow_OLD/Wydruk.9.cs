@@ -241,10 +241,10 @@ namespace EMat.Zestaw_jalbetow_OLD
 									v_Cena_na_wydruk.Cena = tableFenrarix.CenaUm_Fabr.Cena;
 								}
 								// The price in the second unit divides the first price by the
-								// conversion factor. Under MetodyWyc 2 the quotient is quantity
-								// divided by value, which is the inverse of the ratio used above.
+								// conversion factor. Under MetodyWyc 2 the first price is closing
+								// value divided by closing quantity, the same ratio used above.
 								// Any other setting leaves this price at 0.
-								v_cena_2_na_wydruk.Cena = Strings.StrEquals(parent.parent.ve_cena_2, "S") ? Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)  : (Strings.StrEquals(parent.parent.ve_cena_2, "E") ? (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Numbers.div(tableFenrarix.CenaEw.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)  : (parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Numbers.div(v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc, v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc)  : 0) ) : 0) ;
+								v_cena_2_na_wydruk.Cena = Strings.StrEquals(parent.parent.ve_cena_2, "S") ? Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)  : (Strings.StrEquals(parent.parent.ve_cena_2, "E") ? (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Numbers.div(tableFenrarix.CenaEw.Cena, tableFenterenLink64.Przel2.Przel_jedn_miary)  : (parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Numbers.div(Numbers.div(v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc, v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc), tableFenterenLink64.Przel2.Przel_jedn_miary)  : 0) ) : 0) ;
 									// Only the columns for the printed measures are concatenated,
 									// so the column layout shifts when ve_ILO or ve_WAR is off.
 									// The price marker is added to the code only under MetodyWyc
