@@ -65,9 +65,9 @@ namespace EMat.Zestaw_obr_i_stan_N
 						// The second-unit price depends on ve_cena_2. "S" divides the factory
 						// price by the conversion factor. "E" under method 1 divides the record
 						// price by the factor, and under method 2 divides the auxiliary closing
-						// quantity by the auxiliary closing value. Any other setting or method
+						// value by the auxiliary closing quantity. Any other setting or method
 						// gives 0.
-						v_cena_2_na_wydruk.Cena = (Lang.Strings.StrEquals(parent.parent.ve_cena_2, "S") ? Lang.Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : (Lang.Strings.StrEquals(parent.parent.ve_cena_2, "E") ? (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Lang.Numbers.div(tableFenrarix.CenaEw.Cena, tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : (parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Lang.Numbers.div(((v_BOPomIL.ilosc + v_PrPomIL.ilosc) - v_RoPomIL.ilosc), ((v_BOPomWA.wartosc + v_PrPomWA.wartosc) - v_RoPomWA.wartosc)) : 0)) : 0));
+						v_cena_2_na_wydruk.Cena = (Lang.Strings.StrEquals(parent.parent.ve_cena_2, "S") ? Lang.Numbers.div(tableFenrarix.CenaUm_Fabr.Cena, tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : (Lang.Strings.StrEquals(parent.parent.ve_cena_2, "E") ? (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Lang.Numbers.div(tableFenrarix.CenaEw.Cena, tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : (parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Lang.Numbers.div(((v_BOPomWA.wartosc + v_PrPomWA.wartosc) - v_RoPomWA.wartosc), ((v_BOPomIL.ilosc + v_PrPomIL.ilosc) - v_RoPomIL.ilosc)) : 0)) : 0));
 						if (parent.parent.ve_bezWYR)
 						{
 							//Print in Pozycja-bez_WyrCen:
