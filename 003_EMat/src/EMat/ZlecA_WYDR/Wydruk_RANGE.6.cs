@@ -349,8 +349,7 @@ namespace EMat.ZlecA_WYDR
 				parent.parent.P_szerokosc_wydruku = ProgiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
 				parent.parent.P_kody_dla_drukarki.Kody_ster_drukarki = ProgiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
 				// From here on, v_NR_Lini first holds the number of header lines returned by the
-				// header program. The checks against 4 and 5 below rely on this value, so they
-				// must stay before the full header length is added.
+				// header program; the full header length is added to it below.
 				parent.parent.v_NR_Lini = ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy;
 				parent.parent.v_CzasData.CzasData_wydruk = ProgiNaglowek_wydruku_WYDRUK.RET_CzasData;
 				parent.parent.L1.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L1.Linia_wydruku;
@@ -385,17 +384,16 @@ namespace EMat.ZlecA_WYDR
 				        Language.Str(parent.parent.L4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
                     }, new object[0], new object[0]);
                 // L5 is printed only when the returned line count is above 4, and L6 only when it
-                // is above 5. A count of 4 or less prints just L1 to L4. The comparison runs after
-                // the full header length has been added, so that length also counts towards the
-                // limit.
-                if (parent.parent.v_NR_Lini > (long) 4)
+                // is above 5. A count of 4 or less prints just L1 to L4. The comparison uses the
+                // count returned by the header program, without the full header length.
+                if (ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > (long) 4)
 				{
                     parent.IODrukarkaEkranPlik.Append(typeof(Report_ZlecA_WYDR_L5), new object[]
 					    {
 					        Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
                         }, new object[0], new object[0]);
                 }
-				if (parent.parent.v_NR_Lini > (long) 5)
+				if (ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > (long) 5)
 				{
                     parent.IODrukarkaEkranPlik.Append(typeof(Report_ZlecA_WYDR_L6), new object[]
 					    {
