@@ -544,11 +544,11 @@ namespace EMat.ZlecS_WYDR {
 
 					// Header lines five and six are optional; they are appended only when the
 					// returned line count shows the header used more than four or five lines.
-					if (parent.parent.v_NR_Lini > 4L) {
+					if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_pelnego > 4L) {
 						parent.IODrukarkaEkranPlik.Append(typeof(Report_ZlecS_WYDR_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] {}, new object[] {});
 					}
 
-					if (parent.parent.v_NR_Lini > 5L) {
+					if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_pelnego > 5L) {
 						parent.IODrukarkaEkranPlik.Append(typeof(Report_ZlecS_WYDR_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] {}, new object[] {});
 					}
 		
