@@ -158,10 +158,9 @@ namespace EMat.ZlecS_WYDR
                 this.vs_4_czl_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "A") || Strings.StrEquals(this.parent.parent.P_Klucz, "B")) ? Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0"));
                 this.vs_3_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? this.tableROB_ZlecMPK.SyZlec.Zlecenie_Z : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0")));
                 this.vs_2_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#7P0Z0")));
-                // Under "B", MPK3 is formatted here with "#3P0Z0", while everywhere else it uses
-                // "#7P0Z0". The text of this key part therefore differs from the MPK3 part built
-                // for other keys.
-                this.vs_1_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0")));
+                // Under "B", MPK3 is formatted here with "#7P0Z0", as everywhere else. The text
+                // of this key part therefore matches the MPK3 part built for other keys.
+                this.vs_1_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#7P0Z0") : Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0")));
                 // True only when the opening date is within the P_Data_O range and the closing
                 // date is within the P_Data_Z range. When the order was not found, both dates are
                 // Dates.InitialDate. Whether such a row passes depends on whether that initial
@@ -311,7 +310,7 @@ namespace EMat.ZlecS_WYDR
                 this.vs_4_czl_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "A") || Strings.StrEquals(this.parent.parent.P_Klucz, "B")) ? Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0"));
                 this.vs_3_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? this.tableROB_ZlecMPK.SyZlec.Zlecenie_Z : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0")));
                 this.vs_2_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK1.Konto_synt_, "#3P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#7P0Z0")));
-                this.vs_1_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#3P0Z0") : Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0")));
+                this.vs_1_czl_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "A") ? Language.Str(this.tableROB_ZlecMPK.MPK2.Konto_subs_, "#4P0Z0") : (Strings.StrEquals(this.parent.parent.P_Klucz, "B") ? Language.Str(this.tableROB_ZlecMPK.MPK3.Konto_anal_, "#7P0Z0") : Language.Str(this.tableROB_ZlecMPK.SyZak.SY_zakladu_Z, "#3P0Z0")));
                 this.vs_warunek_daty = (Numbers.IsInRange(this.tableSZlecLink41.DzOtw, this.parent.parent.P_Data_O_Od.Data, this.parent.parent.P_Data_O_Do.Data) && Numbers.IsInRange(this.tableSZlecLink41.DzZam, this.parent.parent.P_Data_Z_Od.Data, this.parent.parent.P_Data_Z_Do.Data));
                 // The filter-condition lookup does not depend on the row, so in create mode it
                 // gives the same result as when an existing row is loaded.
