@@ -349,21 +349,21 @@ namespace EMat.Zwroty_glowka_AZW
       EdittableSZlecLink428_NaZlec_nazwa.SetTextIfDifferent(tableSZlecLink428_NaZlec_nazwa_CtrlValue);
       
       // EnabledLook shows the event-group field as active only when all of these hold: the chosen
-      // cost centre has equipment (v_MPK_ma_urzadzZwr), the ZD_Puste setting is off, the event is
-      // not being modified, and both a group and an event are already present. Enabled and TabStop
+      // cost centre has equipment (v_MPK_ma_urzadzZwr), the ZD_Puste setting is off, and either the
+      // event is being modified or a group or an event is still missing. Enabled and TabStop
       // combine further conditions on top of that same test.
-      EditVE_GrZd_Zwr_Symb_GRZ.Enabled = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
-      EditVE_GrZd_Zwr_Symb_GRZ.TabStop = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
-      EditVE_GrZd_Zwr_Symb_GRZ.EnabledLook = (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_GrZd_Zwr_Symb_GRZ.Enabled = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_GrZd_Zwr_Symb_GRZ.TabStop = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_GrZd_Zwr_Symb_GRZ.EnabledLook = (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
       EditVE_GrZd_Zwr_Symb_GRZ.ReadOnly = executionControl.IsSelectMode;
       var VE_GrZd_Zwr_Symb_GRZ_CtrlValue = VE_GrZd_Zwr.Symb_GRZ;
       EditVE_GrZd_Zwr_Symb_GRZ.SetTextIfDifferent(VE_GrZd_Zwr_Symb_GRZ_CtrlValue);
       
       // The event-symbol field uses exactly the same conditions as the event-group field above.
       // Change both together so the group and its event are locked or unlocked as a pair.
-      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.Enabled = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
-      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.TabStop = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
-      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.EnabledLook = (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && !v_mod_zdarz_Zwr && v_jest_GrZd_Zwr && v_jest_Zd_Zwr ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.Enabled = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.TabStop = (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) && v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
+      EditVE_Zdarz_Zwr_SYMB_Zdarzenia.EnabledLook = (v_MPK_ma_urzadzZwr && !tableParEmatLink217.ZD_Puste.Tak_Nie_P && (v_mod_zdarz_Zwr || !v_jest_GrZd_Zwr || !v_jest_Zd_Zwr) ? (Int64)5 : (Int64)32) == (Int64)5;
       EditVE_Zdarz_Zwr_SYMB_Zdarzenia.ReadOnly = executionControl.IsSelectMode;
       var VE_Zdarz_Zwr_SYMB_Zdarzenia_CtrlValue = VE_Zdarz_Zwr.SYMB_Zdarzenia;
       EditVE_Zdarz_Zwr_SYMB_Zdarzenia.SetTextIfDifferent(VE_Zdarz_Zwr_SYMB_Zdarzenia_CtrlValue);
