@@ -1353,7 +1353,6 @@ namespace EMat.Zwroty_pozycje_AZW
 			this.MouseWheel += new MouseEventHandler( TRAN_RTable_Wheel );
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		#endregion
