@@ -351,6 +351,14 @@ namespace EMat.Zwroty_pozycje_AZW
 				this.borderLabel47.Size = new System.Drawing.Size(2, 28);
 				this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 				this.Controls.Add(this.borderLabel47);
+				this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
+				this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 				this.Controls.Add(this.Edittabletran_LpDow_Nr_kolejny);
 				this.Controls.Add(this.Editv_asortyment);
 				this.Controls.Add(this.EdittableFenterenLink26_Jemi1_Jednostka_miary);
