@@ -653,6 +653,11 @@ namespace EMat.Zwroty_pozycje_AZW
 
         DataSourcetabletran = parentTask.DataSourcetabletran;
 
+        tableFenrarixLink25.SetFields ("SyZak,SyMag,FenviVo,WyrCen,IBZOO,IxvaRaP,IxvaRaR,NaMat,SyGrup");
+        tableFenrarixLink25.CreateTable ();
+        tableFenrarixLink25.SetWhereFilter ("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
+        DataSource25tableFenrarix = tableFenrarixLink25.GetSource ();
+
         tableFenterenLink36.SetFields ("FenviVo,WyrCen,Jemi1");
         tableFenterenLink36.CreateTable ();
         tableFenterenLink36.SetWhereFilter ("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
@@ -1019,6 +1024,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.PerformLayout();   
 
       this.SuspendLayout();
+      this.ResumeLayout(false);
 
     }
   }
