@@ -1137,7 +1137,6 @@ public class TRAN_ZW_KtoTable_1 : System.Windows.Forms.UserControl
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TRAN_ZW_KtoTable_1_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }
