@@ -140,6 +140,9 @@ public class TRAN_ZW_KtoTable_1Row : System.Windows.Forms.UserControl
 		Controls.Add(this.borderLabel47);
 		this.Size = new System.Drawing.Size( 20, 26 );
 		this.Enter += new System.EventHandler(TRAN_ZW_KtoTable_1Row_Enter);
+		this.borderLabelTop.Click += new System.EventHandler(borderLabel_Click);
+		this.borderLabelBottom.Click += new System.EventHandler(borderLabel_Click);
+		this.borderLabel47.Click += new System.EventHandler(borderLabel_Click);
 		ResumeLayout(false);
 		PerformLayout();
 	}
