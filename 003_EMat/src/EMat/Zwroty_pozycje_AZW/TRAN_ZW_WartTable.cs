@@ -1048,8 +1048,6 @@ namespace EMat.Zwroty_pozycje_AZW
 			MouseWheel +=new MouseEventHandler(TRAN_ZW_WartTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-
-			SuspendLayout();
 		}
 	}
 }
