@@ -676,7 +676,6 @@ namespace EMat.Zwroty_pozycje_AZW {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.X_TRAN_ZW_WartTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
