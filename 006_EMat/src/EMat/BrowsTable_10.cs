@@ -588,7 +588,6 @@ namespace EMat
 				this.MouseWheel += new MouseEventHandler(BrowsTable_10_Wheel);
 				this.ResumeLayout(false);
 				this.PerformLayout();
-				this.SuspendLayout();
 			}
 		}
 	}

@@ -396,7 +396,6 @@ namespace EMat.FenrarixRezerwacja_F5Zaznacz
             this.MouseWheel += new MouseEventHandler(this.FenrarixRezerwacja_F5ZaznaczTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

@@ -445,7 +445,6 @@ namespace EMat.NFK_NKonto_MAGIC_F5
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 
 			}
 		#endregion

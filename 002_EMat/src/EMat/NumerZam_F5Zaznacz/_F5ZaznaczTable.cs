@@ -411,7 +411,6 @@ namespace EMat.NumerZam_F5Zaznacz
             this.MouseWheel += new MouseEventHandler(this._F5ZaznaczTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

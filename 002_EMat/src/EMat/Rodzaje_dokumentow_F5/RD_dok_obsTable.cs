@@ -443,7 +443,6 @@ namespace EMat.Rodzaje_dokumentow_F5
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 
 			}
 		#endregion

@@ -386,7 +386,6 @@ namespace EMat.Auto_dekrety_F5
             this.MouseWheel += new MouseEventHandler(this.Auto_dekrety_F5Table_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

@@ -559,7 +559,6 @@ namespace EMat.NumerZam_Analizy_F5
 	
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 	}

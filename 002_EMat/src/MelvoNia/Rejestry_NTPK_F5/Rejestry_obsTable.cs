@@ -440,7 +440,6 @@ namespace EMat.Rejestry_NTPK_F5
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 
 			}
 		#endregion

@@ -367,7 +367,6 @@ namespace EMat.iWybor_operatora_F5
             this.MouseWheel += new MouseEventHandler(this.iWybor_operatora_F5Table_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

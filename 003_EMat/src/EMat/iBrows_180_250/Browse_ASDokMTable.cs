@@ -973,7 +973,6 @@ namespace EMat.iBrows_180_250
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 		#endregion

@@ -1399,7 +1399,6 @@ namespace EMat.iBrows_180_250
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_DalriZaTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }

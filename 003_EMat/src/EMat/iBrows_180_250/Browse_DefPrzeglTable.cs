@@ -1695,7 +1695,6 @@ namespace EMat.iBrows_180_250
             this.MouseWheel += new MouseEventHandler(Browse_DefPrzeglTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -775,7 +775,6 @@ namespace EMat.iBrows_180_250
 			this.MouseWheel += new MouseEventHandler(this.Browse_Info_o_dokumentachTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1467,7 +1467,6 @@ namespace EMat.iBrows_180_250
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Browse_KaKonPTable_Wheel );
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -2089,7 +2089,6 @@ namespace EMat.iBrows_180_250 {
       this.MouseWheel += new MouseEventHandler(this.Browse_KaZlecTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 } 

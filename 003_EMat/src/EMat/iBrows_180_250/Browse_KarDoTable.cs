@@ -1323,7 +1323,6 @@ namespace EMat.iBrows_180_250
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KarDoTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
          }
    }

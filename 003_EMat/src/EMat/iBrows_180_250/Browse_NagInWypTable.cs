@@ -1340,7 +1340,6 @@ namespace EMat.iBrows_180_250 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_NagInWypTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

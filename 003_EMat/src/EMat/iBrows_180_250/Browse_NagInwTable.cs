@@ -1855,7 +1855,6 @@ namespace EMat.iBrows_180_250 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_NagInwTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 	}

@@ -415,7 +415,6 @@ public TablePrzegladarki tablePrzegladarki = new TablePrzegladarki();
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_PrzegladarkiTable_Wheel);
 		this.ResumeLayout(false);
         this.PerformLayout();
-		this.SuspendLayout();
 	}
 #endregion
 }

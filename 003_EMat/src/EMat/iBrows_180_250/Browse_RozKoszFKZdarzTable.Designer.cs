@@ -431,7 +431,6 @@ namespace EMat.iBrows_180_250
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_RozKoszFKZdarzTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

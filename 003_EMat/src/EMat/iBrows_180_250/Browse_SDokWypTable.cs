@@ -1416,7 +1416,6 @@ namespace EMat.iBrows_180_250
 			this.MouseWheel += new MouseEventHandler(this.Browse_SDokWypTable_Wheel);
 			this.ResumeLayout(false);
             this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 

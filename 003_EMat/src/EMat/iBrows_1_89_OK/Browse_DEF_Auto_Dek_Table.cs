@@ -775,7 +775,6 @@ namespace EMat.iBrows_1_89_OK
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_DEF_Auto_Dek_Table_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

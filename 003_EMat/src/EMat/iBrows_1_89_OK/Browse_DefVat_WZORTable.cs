@@ -672,7 +672,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += Browse_DefVat_WZORTable_Wheel;
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 		#endregion

@@ -832,7 +832,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_DekVat_TabelaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion VCB Generated Component Initialization Code
 

@@ -558,7 +558,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_ROB_Wybor_bazypolaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
         }
     }
 }

@@ -851,7 +851,6 @@ DataSourcetableSL_masek = parentTask.DataSourcetableSL_masek;
             this.MouseWheel +=new System.Windows.Forms.MouseEventHandler(this.Browse_SL_masekTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

@@ -619,7 +619,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Par_procedur_dla_STable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

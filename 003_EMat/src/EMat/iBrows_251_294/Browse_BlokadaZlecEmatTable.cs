@@ -749,7 +749,6 @@ DataScroll.Scroll +=new ScrollEventHandler(DataScroll_Scroll);
 this.MouseWheel+=new MouseEventHandler(Browse_BlokadaZlecEmatTable_Wheel);
 this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 }
 }
 }

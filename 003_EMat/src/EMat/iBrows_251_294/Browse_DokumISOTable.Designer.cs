@@ -451,7 +451,6 @@ namespace EMat.iBrows_251_294
 			
 			ResumeLayout(false);
 			PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -624,7 +624,6 @@ namespace EMat.iBrows_251_294
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_FILINFOTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -597,7 +597,6 @@ private void InitializeComponent() {
 	this.MouseWheel+=new System.Windows.Forms.MouseEventHandler(this.Browse_KaKonPFKTable_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
 }
 }

@@ -1028,7 +1028,6 @@ namespace EMat.iBrows_251_294
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_KomPZPETable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		#endregion

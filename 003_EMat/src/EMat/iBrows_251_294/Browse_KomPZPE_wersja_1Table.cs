@@ -1015,7 +1015,6 @@ namespace EMat.iBrows_251_294
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KomPZPE_wersja_1Table_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

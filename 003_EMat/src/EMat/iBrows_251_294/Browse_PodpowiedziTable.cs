@@ -428,7 +428,6 @@ namespace EMat.iBrows_251_294
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PodpowiedziTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

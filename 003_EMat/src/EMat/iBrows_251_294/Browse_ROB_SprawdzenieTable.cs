@@ -910,7 +910,6 @@ namespace EMat.iBrows_251_294
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler ( Browse_ROB_SprawdzenieTable_Wheel );
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

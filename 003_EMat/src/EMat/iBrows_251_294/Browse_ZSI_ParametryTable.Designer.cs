@@ -917,7 +917,6 @@ if(dbInit)
 		this.ResumeLayout(false);
 		this.PerformLayout();
 
-		this.SuspendLayout();
 
 	}
 

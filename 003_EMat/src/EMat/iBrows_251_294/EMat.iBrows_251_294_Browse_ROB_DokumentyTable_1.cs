@@ -543,7 +543,6 @@ public class Browse_ROB_DokumentyTable_1 : UserControl{
     this.MouseWheel += new MouseEventHandler(Browse_ROB_DokumentyTable_1_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
   }
 } // Browse_ROB_DokumentyTable_1
 }

@@ -1102,7 +1102,6 @@ namespace EMat.iBrows_295_315 {
       this.MouseWheel += new MouseEventHandler(this.Browse_FKDekretyPomTable_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

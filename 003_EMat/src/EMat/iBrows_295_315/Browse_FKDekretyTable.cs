@@ -1132,7 +1132,6 @@ namespace EMat.iBrows_295_315
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_FKDekretyTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout(); 
         }
     }
 }

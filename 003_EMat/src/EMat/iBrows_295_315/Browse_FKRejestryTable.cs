@@ -1346,7 +1346,6 @@ namespace EMat.iBrows_295_315
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 		}
 	}
 }

@@ -452,7 +452,6 @@ namespace EMat.iBrows_295_315 {
             this.MouseWheel += new MouseEventHandler(Browse_POM_tpk_ntpkTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

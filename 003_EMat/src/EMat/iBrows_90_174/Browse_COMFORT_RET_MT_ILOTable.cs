@@ -860,7 +860,6 @@ this.tableCOMFORT_RET_MT_ILO.ReadSyOper_New(DataRow);
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_COMFORT_RET_MT_ILOTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

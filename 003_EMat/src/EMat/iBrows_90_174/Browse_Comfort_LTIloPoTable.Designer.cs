@@ -328,7 +328,6 @@ namespace EMat.iBrows_90_174
             this.ResumeLayout(false);
             this.PerformLayout();
 
-            this.SuspendLayout();
         }
     }
 }

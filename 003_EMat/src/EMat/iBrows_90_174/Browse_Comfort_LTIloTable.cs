@@ -1058,7 +1058,6 @@ namespace EMat.iBrows_90_174 {
             this.MouseWheel += new MouseEventHandler(this.Browse_Comfort_LTIloTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -888,7 +888,6 @@ namespace EMat.iBrows_90_174 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Comfort_MT_IloPozTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

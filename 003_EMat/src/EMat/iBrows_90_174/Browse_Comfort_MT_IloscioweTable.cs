@@ -1614,7 +1614,6 @@ public class Browse_Comfort_MT_IloscioweTable:
 				Browse_Comfort_MT_IloscioweTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }

@@ -1411,7 +1411,6 @@ namespace EMat.iBrows_90_174 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Dzienna_KP_korektyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1476,7 +1476,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_I_Pozycje_dok_dekretTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }

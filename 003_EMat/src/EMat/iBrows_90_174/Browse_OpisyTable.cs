@@ -493,7 +493,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new MouseEventHandler(this.Browse_OpisyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

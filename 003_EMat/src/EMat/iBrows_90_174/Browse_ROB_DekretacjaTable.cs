@@ -671,7 +671,6 @@ namespace EMat.iBrows_90_174
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		
-			this.SuspendLayout();
 		}
 		#endregion
 	}

@@ -620,7 +620,6 @@ namespace EMat.iBrows_90_174
 			this.Size = new System.Drawing.Size(862, 578);
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		#endregion

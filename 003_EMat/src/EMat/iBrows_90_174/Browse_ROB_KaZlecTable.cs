@@ -2492,7 +2492,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_ROB_KaZlecTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -801,7 +801,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new MouseEventHandler(Browse_ROB_PKTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
 

@@ -790,7 +790,6 @@ namespace EMat.iBrows_90_174
             this.Size = new System.Drawing.Size(1038, 578);
             this.ResumeLayout(false);
 			this.PerformLayout();
-            this.SuspendLayout();
         }
 #endregion
     }

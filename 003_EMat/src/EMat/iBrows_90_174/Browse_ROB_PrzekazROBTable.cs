@@ -633,7 +633,6 @@ namespace EMat.iBrows_90_174
             ResumeLayout(false);
             PerformLayout();
 
-            SuspendLayout();
         }
     }
 }

@@ -713,7 +713,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_Rozdzieln_kosztTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
 #endregion 

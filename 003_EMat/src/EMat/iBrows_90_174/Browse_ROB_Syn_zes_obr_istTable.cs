@@ -768,7 +768,6 @@ namespace EMat.iBrows_90_174
 			MouseWheel += new MouseEventHandler(Browse_ROB_Syn_zes_obr_istTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -1267,7 +1267,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_Wyp_Synt_zes_obrTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

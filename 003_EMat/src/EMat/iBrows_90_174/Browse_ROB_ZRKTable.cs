@@ -1340,7 +1340,6 @@ namespace EMat.iBrows_90_174
 			this.MouseWheel +=  Browse_ROB_ZRKTable_Wheel;
 			ResumeLayout(false);
 			PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -737,7 +737,6 @@ namespace EMat.iBrows_90_174
 			this.MouseWheel += new MouseEventHandler(this.Browse_Sl_FirmTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

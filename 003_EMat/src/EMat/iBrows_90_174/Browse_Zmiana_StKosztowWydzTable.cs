@@ -1154,7 +1154,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Zmiana_StKosztowWydzTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

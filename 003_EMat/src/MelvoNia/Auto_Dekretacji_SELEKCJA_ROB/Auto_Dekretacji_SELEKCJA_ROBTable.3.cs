@@ -730,7 +730,6 @@ namespace EMat.Auto_Dekretacji_SELEKCJA_ROB
             this.MouseWheel += Auto_Dekretacji_SELEKCJA_ROBTable_Wheel;
             ResumeLayout(false);
             PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

@@ -871,7 +871,6 @@ namespace EMat.iBrows_180_250
 			MouseWheel += new MouseEventHandler(Browse_DefPkVATTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		#endregion

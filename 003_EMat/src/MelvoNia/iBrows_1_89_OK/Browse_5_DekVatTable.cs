@@ -1191,7 +1191,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += new MouseEventHandler(this.Browse_5_DekVatTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

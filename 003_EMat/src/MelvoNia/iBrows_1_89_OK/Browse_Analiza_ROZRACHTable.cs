@@ -1089,7 +1089,6 @@ namespace EMat.iBrows_1_89_OK
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Analiza_ROZRACHTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 	}
 }

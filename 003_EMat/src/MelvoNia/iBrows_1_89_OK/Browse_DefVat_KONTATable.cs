@@ -656,7 +656,6 @@ namespace EMat.iBrows_1_89_OK {
       this.MouseWheel += new MouseEventHandler(Browse_DefVat_KONTATable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -802,7 +802,6 @@ namespace EMat.iBrows_1_89_OK
             this.ResumeLayout(false);
             this.PerformLayout();
 
-            this.SuspendLayout();
         }
 
 

@@ -2001,7 +2001,6 @@ namespace EMat.iBrows_1_89_OK {
 			this.MouseWheel += new MouseEventHandler( this.Browse_LibTable_Wheel );
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

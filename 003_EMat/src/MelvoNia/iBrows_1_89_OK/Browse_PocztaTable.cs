@@ -546,7 +546,6 @@ namespace EMat.iBrows_1_89_OK
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_PocztaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 	}

@@ -1161,7 +1161,6 @@ namespace EMat.iBrows_1_89_OK
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_DekVatTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

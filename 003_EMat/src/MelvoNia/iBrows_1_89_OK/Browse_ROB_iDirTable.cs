@@ -861,7 +861,6 @@ namespace EMat.iBrows_1_89_OK
             this.MouseWheel += new MouseEventHandler(Browse_ROB_iDirTable_Wheel);
             this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1840,7 +1840,6 @@ private void InitializeComponent() {
   this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Scheduler_STERTable_Wheel);
   this.ResumeLayout(false); 
   this.PerformLayout();
-  this.SuspendLayout();
 }
 }
 }

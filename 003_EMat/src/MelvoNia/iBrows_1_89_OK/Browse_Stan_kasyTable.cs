@@ -803,7 +803,6 @@ public class Browse_Stan_kasyTable : System.Windows.Forms.UserControl {
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Stan_kasyTable_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-      SuspendLayout();
     }
   }
 }

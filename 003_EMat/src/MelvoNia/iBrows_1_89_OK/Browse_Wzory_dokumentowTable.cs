@@ -1179,7 +1179,6 @@ namespace EMat.iBrows_1_89_OK
             // 
             this.ResumeLayout(false);
             this.PerformLayout();
-			this.SuspendLayout();
         }
         #endregion
     }

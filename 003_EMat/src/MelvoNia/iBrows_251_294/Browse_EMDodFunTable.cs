@@ -642,7 +642,6 @@ public class Browse_EMDodFunTable : UserControl
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_EMDodFunTable_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
 
 

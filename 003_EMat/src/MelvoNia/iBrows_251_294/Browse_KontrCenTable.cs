@@ -1030,7 +1030,6 @@ namespace EMat.iBrows_251_294 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KontrCenTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1487,7 +1487,6 @@ namespace EMat.iBrows_295_315
 			this.MouseWheel += new MouseEventHandler(this.Browse_FKDowNagPomTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

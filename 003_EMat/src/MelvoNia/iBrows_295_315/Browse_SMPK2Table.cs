@@ -764,7 +764,6 @@ namespace EMat.iBrows_295_315
             // Zakończ inicjalizację formularza
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 		}
 
 	}

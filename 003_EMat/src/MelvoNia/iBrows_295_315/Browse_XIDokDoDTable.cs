@@ -1806,7 +1806,6 @@ namespace EMat.iBrows_295_315 {
 
       this.ResumeLayout(false);   
       this.PerformLayout();       
-      this.SuspendLayout();       
     }
   }
 }

@@ -733,7 +733,6 @@ namespace EMat.iBrows_295_315 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_XIDokNagDoDTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
     }
 }
 }

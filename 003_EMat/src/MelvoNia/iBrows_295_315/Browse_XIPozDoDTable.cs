@@ -1694,7 +1694,6 @@ namespace EMat.iBrows_295_315
 			MouseWheel += new MouseEventHandler(Browse_XIPozDoDTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -412,7 +412,6 @@ return dataFilter.IndexSize() > 0;
 			MouseWheel += new MouseEventHandler(Browse_XOkresyTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 
 }

@@ -1271,7 +1271,6 @@ public class Browse_XTPKOpisTable : System.Windows.Forms.UserControl
         this.PerformLayout();
 		
 		
-		SuspendLayout();
 
     }
 }

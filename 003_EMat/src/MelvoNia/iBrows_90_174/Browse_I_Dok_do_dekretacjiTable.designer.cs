@@ -1625,7 +1625,6 @@ namespace EMat.iBrows_90_174 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_I_Dok_do_dekretacjiTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;

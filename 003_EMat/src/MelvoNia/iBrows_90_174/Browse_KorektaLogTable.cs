@@ -472,7 +472,6 @@ public class Browse_KorektaLogTable : System.Windows.Forms.UserControl
     MouseWheel += Browse_KorektaLogTable_Wheel;
     ResumeLayout(false);
     PerformLayout();
-    SuspendLayout();
 
   }
   // Etykiety

@@ -118,7 +118,6 @@ namespace EMat.iBrows_90_174
           this.MouseWheel += new MouseEventHandler(this.Browse_Nazwy_plikow_roboczTable_Wheel);
           this.ResumeLayout(false);
           this.PerformLayout();
-          this.SuspendLayout();
 
     }
   }

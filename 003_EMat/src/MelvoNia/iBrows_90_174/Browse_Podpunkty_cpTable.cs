@@ -714,7 +714,6 @@ namespace EMat.iBrows_90_174
             this.MouseWheel   += new System.Windows.Forms.MouseEventHandler(Browse_Podpunkty_cpTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

@@ -1131,7 +1131,6 @@ void InitializeComponent()
 	this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_ROB_CzasTable_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
 } // iBrows_90_174
 } // MelvoNia

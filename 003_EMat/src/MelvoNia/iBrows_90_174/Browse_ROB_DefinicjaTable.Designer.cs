@@ -301,7 +301,6 @@ namespace EMat.iBrows_90_174
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_DefinicjaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -796,7 +796,6 @@ parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionCont
 	this.MouseWheel += new MouseEventHandler(Browse_ROB_PotwierdzWypTable_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 	
 	}
 	}

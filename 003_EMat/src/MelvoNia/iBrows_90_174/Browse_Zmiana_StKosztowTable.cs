@@ -1958,7 +1958,6 @@ namespace EMat.iBrows_90_174
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Zmiana_StKosztowTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -926,7 +926,6 @@ namespace EMat.iKody_translacjidrukarek_U
 			MouseWheel += new System.Windows.Forms.MouseEventHandler(Obsluga_TTable_Wheel);
       ResumeLayout(false);
       PerformLayout();
-			this.SuspendLayout();
 		}
     #endregion
   }

@@ -446,7 +446,6 @@ namespace EMat.Przegladarki_MENU
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 
 			}
 		#endregion

@@ -712,7 +712,6 @@ namespace EMat.Auto_Dekretacja_PR
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Auto_DekretacjaTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
     #endregion
   }

@@ -546,7 +546,6 @@ public class Rodzaj_SZTable : System.Windows.Forms.UserControl {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Rodzaj_SZTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
   }
 }
 }

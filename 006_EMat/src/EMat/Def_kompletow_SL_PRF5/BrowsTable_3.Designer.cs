@@ -71,7 +71,6 @@ private void InitializeComponent()
     this.ResumeLayout(false);
     this.PerformLayout();
 
-    this.SuspendLayout();
 }
 }
 }

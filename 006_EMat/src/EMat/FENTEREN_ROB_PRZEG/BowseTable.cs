@@ -1751,7 +1751,6 @@ namespace EMat.FENTEREN_ROB_PRZEG
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BowseTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

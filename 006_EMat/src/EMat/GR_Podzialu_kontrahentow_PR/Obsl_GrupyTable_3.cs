@@ -340,7 +340,6 @@ namespace EMat.GR_Podzialu_kontrahentow_PR
             this.MouseWheel += new MouseEventHandler(this.Obsl_GrupyTable_3_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

@@ -603,7 +603,6 @@ namespace EMat.Grupy_sald_PRF5 {
 		this.MouseWheel += new MouseEventHandler(Obsl_GrupyTable_1_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 
 		}
 	}

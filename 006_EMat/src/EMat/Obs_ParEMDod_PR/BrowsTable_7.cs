@@ -340,7 +340,6 @@ namespace EMat.Obs_ParEMDod_PR
             this.MouseWheel += new MouseEventHandler(this.BrowsTable_7_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

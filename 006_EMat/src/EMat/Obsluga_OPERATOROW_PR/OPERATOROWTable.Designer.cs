@@ -370,7 +370,6 @@ namespace EMat.Obsluga_OPERATOROW_PR
             this.MouseWheel += new MouseEventHandler(this.OPERATORTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

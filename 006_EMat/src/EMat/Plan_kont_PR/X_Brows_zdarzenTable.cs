@@ -1443,7 +1443,6 @@ namespace EMat.Plan_kont_PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.X_Brows_zdarzenTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		private System.Windows.Forms.Label borderLabel6;
 		private System.Windows.Forms.Label borderLabel7;

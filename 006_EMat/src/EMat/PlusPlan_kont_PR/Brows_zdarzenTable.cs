@@ -1445,7 +1445,6 @@ namespace EMat.PlusPlan_kont_PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Brows_zdarzenTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		private System.Windows.Forms.Label borderLabel6;
 		private System.Windows.Forms.Label borderLabel7;

@@ -409,7 +409,6 @@ namespace EMat.SL_Podzialu_kontrahentow_PR
             this.MouseWheel += new MouseEventHandler(this.Obsl_SlownikaTable_1_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

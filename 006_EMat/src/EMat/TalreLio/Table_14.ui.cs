@@ -1397,7 +1397,6 @@ namespace EMat.TalreLio
 	    	this.MouseWheel += new MouseEventHandler(this.Obsluga_wykazuTable_14_Wheel);
 	    	this.ResumeLayout(false);
 	    	this.PerformLayout();
-	    	this.SuspendLayout();
 	    }
 	}
 }

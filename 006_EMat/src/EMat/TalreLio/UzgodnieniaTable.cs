@@ -727,7 +727,6 @@ public class UzgodnieniaTable : System.Windows.Forms.UserControl
     this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
     this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.UzgodnieniaTable_Wheel);  this.ResumeLayout(false);
   this.PerformLayout();
-    this.SuspendLayout();
   }
   #endregion
 }

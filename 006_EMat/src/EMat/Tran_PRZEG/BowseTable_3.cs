@@ -429,7 +429,6 @@ namespace EMat.Tran_PRZEG
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BowseTable_3_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

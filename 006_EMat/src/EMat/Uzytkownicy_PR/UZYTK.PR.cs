@@ -799,7 +799,6 @@ namespace EMat.Uzytkownicy_PR {
 
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 
 	}
     }

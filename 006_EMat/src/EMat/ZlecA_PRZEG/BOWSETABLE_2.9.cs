@@ -531,7 +531,6 @@ namespace EMat.ZlecA_PRZEG
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		
-		this.SuspendLayout();
 		}
 	}
 }

@@ -360,7 +360,6 @@ namespace EMat.ZlecS_PRZEG {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BowseTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 	

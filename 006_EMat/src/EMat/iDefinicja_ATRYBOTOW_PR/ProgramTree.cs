@@ -439,7 +439,6 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 			this.MouseWheel += new MouseEventHandler(POLETable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion InitializeComponent
 	}

@@ -78,7 +78,6 @@ namespace EMat.iDefinicja_DR_PR {
             this.MouseWheel += new MouseEventHandler(BROWSTable_24_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -343,7 +343,6 @@ namespace EMat.iGR_Slownik_wlasny_PR
             this.MouseWheel += new MouseEventHandler(this.Obsl_GrupyTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

@@ -379,7 +379,6 @@ namespace EMat.iObsluga_zbiorow_OLD_PR
             this.MouseWheel += new MouseEventHandler(this.Przeglad_kataloguTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

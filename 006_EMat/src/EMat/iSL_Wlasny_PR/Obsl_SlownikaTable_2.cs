@@ -343,7 +343,6 @@ namespace EMat.iSL_Wlasny_PR
             this.MouseWheel += new MouseEventHandler(this.Obsl_SlownikaTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     
     }

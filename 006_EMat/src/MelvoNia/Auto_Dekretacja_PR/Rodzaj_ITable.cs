@@ -551,7 +551,6 @@ public class Rodzaj_ITable : System.Windows.Forms.UserControl {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Rodzaj_ITable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
   }
 }
 }

@@ -742,7 +742,6 @@ namespace EMat.Dodatkowe_Analityki_PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.X_Grupy_analitykTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 #endregion
 

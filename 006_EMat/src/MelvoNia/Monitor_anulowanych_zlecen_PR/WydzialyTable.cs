@@ -644,7 +644,6 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
       this.MouseWheel += new MouseEventHandler(WydzialyTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
     #endregion
     #endregion

@@ -1590,7 +1590,6 @@ namespace EMat.PlusPlan_kont_PR
             //
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

@@ -508,7 +508,6 @@ namespace EMat.Uzytkownicy_PR
             this.MouseWheel += new MouseEventHandler(this.TerminalTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 } //end of root namespace scope

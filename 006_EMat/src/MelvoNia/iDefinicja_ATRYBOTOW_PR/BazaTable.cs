@@ -428,7 +428,6 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 		    
 		    this.ResumeLayout(false);
 		    this.PerformLayout();
-		    this.SuspendLayout();
 		  
 		}
 	}

@@ -867,7 +867,6 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler( Obsl_GrupyTable_4_Wheel);
 	this.ResumeLayout( false);
             this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 		#endregion "Designer generated code"

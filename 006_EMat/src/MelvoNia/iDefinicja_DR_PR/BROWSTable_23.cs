@@ -95,7 +95,6 @@ namespace EMat.iDefinicja_DR_PR
 			this.MouseWheel+=new MouseEventHandler(BROWSTable_23_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		public virtual string Formatv_Sa_rekordy { get { return format_v_Sa_rekordy; } }
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]

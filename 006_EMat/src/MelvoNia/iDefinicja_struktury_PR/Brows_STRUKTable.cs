@@ -736,7 +736,6 @@ namespace EMat.iDefinicja_struktury_PR
             this.MouseWheel += Brows_STRUKTable_Wheel;
             this.ResumeLayout(false);
 			this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }

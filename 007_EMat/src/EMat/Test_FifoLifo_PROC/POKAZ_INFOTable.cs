@@ -626,7 +626,6 @@ namespace EMat.Test_FifoLifo_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_FILINFOTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

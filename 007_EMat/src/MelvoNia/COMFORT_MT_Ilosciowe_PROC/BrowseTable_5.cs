@@ -1208,7 +1208,6 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
             this.MouseWheel += new MouseEventHandler(this.BrowseTable_5_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

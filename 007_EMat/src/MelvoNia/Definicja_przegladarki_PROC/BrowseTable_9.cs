@@ -1309,7 +1309,6 @@ public class BrowseTable_9 : UserControl
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_9_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
 #endregion
 

@@ -862,7 +862,6 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
             this.MouseWheel += new MouseEventHandler(this.BrowsTable_21_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1121,7 +1121,6 @@ namespace EMat.Przegladarka_PROC {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_15_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

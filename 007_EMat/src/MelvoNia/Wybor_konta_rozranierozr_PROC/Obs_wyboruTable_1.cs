@@ -820,7 +820,6 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Obs_wyboruTable_1_Wheel );
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

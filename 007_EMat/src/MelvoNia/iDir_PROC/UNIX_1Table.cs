@@ -762,7 +762,6 @@ namespace EMat.iDir_PROC
 					this.MouseWheel += this.UNIX_1Table_Wheel;
 					this.ResumeLayout(false);
 					this.PerformLayout();
-					this.SuspendLayout();
 		}
 	}
 }

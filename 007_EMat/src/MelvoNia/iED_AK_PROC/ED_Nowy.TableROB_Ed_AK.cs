@@ -428,7 +428,6 @@ namespace EMat.iED_AK_PROC {
       this.ResumeLayout(false);
       this.PerformLayout();
 
-      this.SuspendLayout();
     }
     private System.Windows.Forms.Label borderLabel2;
   }

@@ -566,7 +566,6 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowsTable_25_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

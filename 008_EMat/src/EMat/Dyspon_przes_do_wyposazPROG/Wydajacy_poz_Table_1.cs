@@ -1494,7 +1494,6 @@ public class Wydajacy_poz_Table_1: UserControl
 		base.MouseWheel += this.Wydajacy_poz_Table_1_Wheel;
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }

@@ -864,7 +864,6 @@ public class Wydajacy_poz_Table: UserControl
 		base.MouseWheel += this.Wydajacy_poz_Table_Wheel;
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }

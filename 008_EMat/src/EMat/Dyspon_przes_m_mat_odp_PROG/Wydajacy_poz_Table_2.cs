@@ -1596,7 +1596,6 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
             this.MouseWheel += new MouseEventHandler(this.Wydajacy_poz_Table_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1517,7 +1517,6 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Wydajacy_poz_Table_3_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
     #pragma warning restore

@@ -1312,7 +1312,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.AsortymentyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

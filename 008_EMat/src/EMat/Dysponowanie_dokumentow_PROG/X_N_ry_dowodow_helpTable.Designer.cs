@@ -84,6 +84,5 @@ partial class X_N_ry_dowodow_helpTable
         this.ResumeLayout(false);
         this.PerformLayout();
 
-        this.SuspendLayout();
     }
 }

@@ -1312,7 +1312,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.AsortymentyTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

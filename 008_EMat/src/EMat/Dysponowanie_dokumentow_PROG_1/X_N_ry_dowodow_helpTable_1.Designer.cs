@@ -86,6 +86,5 @@ partial class X_N_ry_dowodow_helpTable_1
         this.ResumeLayout(false);
         this.PerformLayout();
 
-        this.SuspendLayout();
     }
 }

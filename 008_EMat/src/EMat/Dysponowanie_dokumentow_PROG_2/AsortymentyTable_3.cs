@@ -1294,7 +1294,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
             MouseWheel += new MouseEventHandler(AsortymentyTable_3_Wheel);
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
     }
 }

@@ -619,7 +619,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			this.SuspendLayout();
 		}
 	}
 }

@@ -112,7 +112,6 @@ namespace EMat.FENRARIX_MinMax_PROG
             this.ResumeLayout(false);
             this.PerformLayout();
 
-            this.SuspendLayout();
         }
     }
 }

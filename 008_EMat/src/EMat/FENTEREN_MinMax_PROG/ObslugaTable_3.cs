@@ -1169,7 +1169,6 @@ namespace EMat.FENTEREN_MinMax_PROG
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ObslugaTable_3_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         
         private System.Windows.Forms.Label borderLabel32;

@@ -70,7 +70,6 @@ namespace EMat.HELP_n_row_dokumentow_PROG
                 this.ResumeLayout(false);
 				this.PerformLayout();
 
-			this.SuspendLayout();
 		}
 
 				private System.Windows.Forms.Panel DataPanel;

@@ -105,7 +105,6 @@ namespace EMat.HELP_n_row_dokumentow_PROG_1
                 this.ResumeLayout(false);
 				this.PerformLayout();
 
-			this.SuspendLayout();
 		}
 
 				private System.Windows.Forms.Panel DataPanel;

@@ -693,7 +693,6 @@ return true;
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.HELP_n_row_dokumentow_PROGTable_2_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-            this.SuspendLayout();
     }
     private System.Windows.Forms.Label borderLabel11;
     private System.Windows.Forms.Label borderLabel12;

@@ -2122,7 +2122,6 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			this.MouseWheel += this.Obsluga_wykazuTable_19_Wheel;
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1200,7 +1200,6 @@ namespace EMat.Mater_Odpow_za_Magazyny_PROG
 			this.MouseWheel += new MouseEventHandler(BrowseTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1402,7 +1402,6 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.MouseWheel += ObslugaTable_1_Wheel;
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -916,7 +916,6 @@ namespace EMat.PKWIU_WYDR_PROG
 			this.MouseWheel += new MouseEventHandler(Wydruk_FENTERENTable_Wheel);
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 	

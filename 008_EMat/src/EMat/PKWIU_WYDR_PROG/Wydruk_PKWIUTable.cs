@@ -1094,7 +1094,6 @@ namespace EMat.PKWIU_WYDR_PROG
 			this.MouseWheel += new MouseEventHandler(Wydruk_PKWIUTable_Wheel);
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 	

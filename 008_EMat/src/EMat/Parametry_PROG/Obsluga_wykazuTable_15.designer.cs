@@ -72,7 +72,6 @@ namespace EMat.Parametry_PROG
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_15_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

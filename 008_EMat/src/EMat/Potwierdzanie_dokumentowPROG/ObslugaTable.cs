@@ -1250,7 +1250,6 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
             MouseWheel += ObslugaTable_Wheel;
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
 
         #endregion Windows Form Designer generated code

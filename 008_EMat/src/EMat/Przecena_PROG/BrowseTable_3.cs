@@ -1485,7 +1485,6 @@ namespace EMat.Przecena_PROG
                         
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
         private System.Windows.Forms.Label borderLabel72;

@@ -1508,7 +1508,6 @@ namespace EMat.Przegl_kartoteki_asort_PROG
             this.MouseWheel += new MouseEventHandler(this._Obsluga_wykazuTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -824,7 +824,6 @@ namespace EMat.Przegladanie_dokumentow_PROG
             this.MouseWheel += this.PozycjeTable_1_Wheel;
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         System.Windows.Forms.Label borderLabel73;
         System.Windows.Forms.Label borderLabel74;

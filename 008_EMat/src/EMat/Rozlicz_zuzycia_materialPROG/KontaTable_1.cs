@@ -566,7 +566,6 @@ borderLabel13 = new System.Windows.Forms.Label();
 				this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.KontaTable_1_Wheel);
 	this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 		}
 		#endregion
 	}

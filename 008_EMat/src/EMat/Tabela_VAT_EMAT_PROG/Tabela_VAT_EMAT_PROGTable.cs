@@ -462,7 +462,6 @@ namespace EMat.Tabela_VAT_EMAT_PROG
       this.ResumeLayout(false);
       this.PerformLayout();
 
-      this.SuspendLayout();
     }
   }
 }

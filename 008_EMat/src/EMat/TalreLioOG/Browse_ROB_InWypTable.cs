@@ -728,7 +728,6 @@ public class Browse_ROB_InWypTable : System.Windows.Forms.UserControl
     this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
     this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_InWypTable_Wheel);  this.ResumeLayout(false);
   this.PerformLayout();
-    this.SuspendLayout();
   }
   #endregion
 }

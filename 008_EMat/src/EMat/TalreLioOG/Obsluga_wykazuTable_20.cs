@@ -1399,7 +1399,6 @@ namespace EMat.TalreLioOG
 	    	this.MouseWheel += new MouseEventHandler(this.Obsluga_wykazuTable_20_Wheel);
 	    	this.ResumeLayout(false);
 	    	this.PerformLayout();
-	    	this.SuspendLayout();
 	    }
 	}
 }

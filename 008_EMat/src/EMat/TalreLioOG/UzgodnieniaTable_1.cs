@@ -731,7 +731,6 @@ public class UzgodnieniaTable_1 : System.Windows.Forms.UserControl
     this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
     this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.UzgodnieniaTable_1_Wheel);  this.ResumeLayout(false);
   this.PerformLayout();
-    this.SuspendLayout();
   }
   #endregion
 }

@@ -789,7 +789,6 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Wybor_MPKTable_1_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -466,7 +466,6 @@ public class Help_ark_inw_wyposazeniaPROGTable : UserControl {
         MouseWheel += new MouseEventHandler(Help_ark_inw_wyposazeniaPROGTable_Wheel);
         ResumeLayout(false);
         PerformLayout();
-        SuspendLayout();
     }
 }
 
