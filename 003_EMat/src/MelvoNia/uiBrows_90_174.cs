@@ -431,6 +431,7 @@ public class Browse_ROB_Scheduler_BROWSTableRow : UserControl
 		EdittableROB_Scheduler_BROWS_Czy_wymaga_par_.Validated += new EventHandler(EdittableROB_Scheduler_BROWS_Czy_wymaga_par__Validated);
 		
 		borderLabelTop = new System.Windows.Forms.Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
@@ -440,6 +441,7 @@ public class Browse_ROB_Scheduler_BROWSTableRow : UserControl
 		Controls.Add(borderLabelTop);
 		
 		borderLabelBottom = new System.Windows.Forms.Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
@@ -449,6 +451,7 @@ public class Browse_ROB_Scheduler_BROWSTableRow : UserControl
 		Controls.Add(borderLabelBottom);
 		
 		borderLabel7 = new System.Windows.Forms.Label();
+		borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
 
 		borderLabel7.Name = "borderLabel7";
 		borderLabel7.AutoSize = false;
@@ -459,6 +462,7 @@ public class Browse_ROB_Scheduler_BROWSTableRow : UserControl
 		Controls.Add(borderLabel7);
 		
 		borderLabel8 = new System.Windows.Forms.Label();
+		borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
 
 		borderLabel8.Name = "borderLabel8";
 		borderLabel8.AutoSize = false;
@@ -469,6 +473,7 @@ public class Browse_ROB_Scheduler_BROWSTableRow : UserControl
 		Controls.Add(borderLabel8);
 		
 		borderLabel9 = new System.Windows.Forms.Label();
+		borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 
 		borderLabel9.Name = "borderLabel9";
 		borderLabel9.AutoSize = false;

@@ -362,6 +362,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, - 1);
@@ -372,6 +373,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -382,6 +384,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabel16
 			//
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel16.Name = "borderLabel16";
 			this.borderLabel16.AutoSize = false;
 			this.borderLabel16.Text = "";
@@ -393,6 +396,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabel17
 			//
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";
@@ -404,6 +408,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabel18
 			//
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -415,6 +420,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabel19
 			//
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -426,6 +432,7 @@ namespace EMat.NumerZam_F5Zaznacz
 			// borderLabel20
 			//
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";

@@ -326,6 +326,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.EdittableRodzaj_dok_Ilosc_dni_Ilosc_dni.Validated += new System.EventHandler(this.EdittableRodzaj_dok_Ilosc_dni_Ilosc_dni_Validated);
 
       borderLabelTop = new System.Windows.Forms.Label();
+      borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabelTop.Name = "borderLabelTop";
       borderLabelTop.Text = "";
       borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -335,6 +336,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
 
 
       borderLabelBottom = new System.Windows.Forms.Label();
+      borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabelBottom.Name = "borderLabelBottom";
       borderLabelBottom.Text = "";
       borderLabelBottom.Location = new System.Drawing.Point(0,15);
@@ -343,6 +345,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.Controls.Add(borderLabelBottom);
 
       borderLabel15 = new System.Windows.Forms.Label();
+      borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel15.Name = "borderLabel15";
       borderLabel15.AutoSize = false;
       borderLabel15.Text = "";
@@ -352,6 +355,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.Controls.Add(borderLabel15);
 
       borderLabel16 = new System.Windows.Forms.Label();
+      borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel16.Name = "borderLabel16";
       borderLabel16.AutoSize = false;
       borderLabel16.Text = "";
@@ -361,6 +365,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.Controls.Add(borderLabel16);
 
       borderLabel17 = new System.Windows.Forms.Label();
+      borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel17.Name = "borderLabel17";
       borderLabel17.AutoSize = false;
       borderLabel17.Text = "";
@@ -370,6 +375,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.Controls.Add(borderLabel17);
 
       borderLabel18 = new System.Windows.Forms.Label();
+      borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel18.Name = "borderLabel18";
       borderLabel18.AutoSize = false;
       borderLabel18.Text = "";
@@ -379,6 +385,7 @@ namespace EMat.Rodzaje_dokumentow_F5 {
       this.Controls.Add(borderLabel18);
 
       borderLabel19 = new System.Windows.Forms.Label();
+      borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel19.Name = "borderLabel19";
       borderLabel19.AutoSize = false;
       borderLabel19.Text = "";

@@ -609,6 +609,7 @@ namespace EMat.Auto_dekrety_F5
             this.EdittableAuto_Dek_RD_dokumentu_RD_Dokumentu_P.Enter += new System.EventHandler(this.EdittableAuto_Dek_RD_dokumentu_RD_Dokumentu_P_Enter);
             this.EdittableAuto_Dek_RD_dokumentu_RD_Dokumentu_P.Validated += new System.EventHandler(this.EdittableAuto_Dek_RD_dokumentu_RD_Dokumentu_P_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -616,6 +617,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -623,6 +625,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel7 = new System.Windows.Forms.Label();
+            this.borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel7.Name = "borderLabel7";
             this.borderLabel7.AutoSize = false;
             this.borderLabel7.Text = "";
@@ -631,6 +634,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabel7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel7);
             this.borderLabel8 = new System.Windows.Forms.Label();
+            this.borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel8.Name = "borderLabel8";
             this.borderLabel8.AutoSize = false;
             this.borderLabel8.Text = "";
@@ -639,6 +643,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabel8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel8);
             this.borderLabel9 = new System.Windows.Forms.Label();
+            this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel9.Name = "borderLabel9";
             this.borderLabel9.AutoSize = false;
             this.borderLabel9.Text = "";
@@ -647,6 +652,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabel9.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel9);
             this.borderLabel10 = new System.Windows.Forms.Label();
+            this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel10.Name = "borderLabel10";
             this.borderLabel10.AutoSize = false;
             this.borderLabel10.Text = "";
@@ -655,6 +661,7 @@ namespace EMat.Auto_dekrety_F5
             this.borderLabel10.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel10);
             this.borderLabel11 = new System.Windows.Forms.Label();
+            this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel11.Name = "borderLabel11";
             this.borderLabel11.AutoSize = false;
             this.borderLabel11.Text = "";

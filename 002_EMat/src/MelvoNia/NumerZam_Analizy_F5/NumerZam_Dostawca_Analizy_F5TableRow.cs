@@ -271,6 +271,7 @@ namespace EMat.NumerZam_Analizy_F5
             // borderLabelTop
             // 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new Point(0, -1);
@@ -281,6 +282,7 @@ namespace EMat.NumerZam_Analizy_F5
             // borderLabelBottom
             // 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new Point(0, 25);
@@ -291,6 +293,7 @@ namespace EMat.NumerZam_Analizy_F5
             // borderLabel9
             // 
             this.borderLabel9 = new Label();
+            this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel9.Name = "borderLabel9";
             this.borderLabel9.AutoSize = false;
             this.borderLabel9.Text = "";
@@ -302,6 +305,7 @@ namespace EMat.NumerZam_Analizy_F5
             // borderLabel10
             // 
             this.borderLabel10 = new Label();
+            this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel10.Name = "borderLabel10";
             this.borderLabel10.AutoSize = false;
             this.borderLabel10.Text = "";
@@ -313,6 +317,7 @@ namespace EMat.NumerZam_Analizy_F5
             // borderLabel11
             // 
             this.borderLabel11 = new Label();
+            this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel11.Name = "borderLabel11";
             this.borderLabel11.AutoSize = false;
             this.borderLabel11.Text = "";

@@ -201,6 +201,7 @@ namespace EMat.Rejestry_NTPK_F5 {
 			this.EditEmpty_Name.Validated += new EventHandler(this.EditEmpty_Name_Validated);
 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -208,6 +209,7 @@ namespace EMat.Rejestry_NTPK_F5 {
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 22);
@@ -215,6 +217,7 @@ namespace EMat.Rejestry_NTPK_F5 {
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel7 = new System.Windows.Forms.Label();
+			this.borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel7.Name = "borderLabel7";
 			this.borderLabel7.AutoSize = false;
 			this.borderLabel7.Text = "";
@@ -223,6 +226,7 @@ namespace EMat.Rejestry_NTPK_F5 {
 			this.borderLabel7.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel7);
 			this.borderLabel8 = new System.Windows.Forms.Label();
+			this.borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel8.Name = "borderLabel8";
 			this.borderLabel8.AutoSize = false;
 			this.borderLabel8.Text = "";
@@ -231,6 +235,7 @@ namespace EMat.Rejestry_NTPK_F5 {
 			this.borderLabel8.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel8);
 			this.borderLabel9 = new System.Windows.Forms.Label();
+			this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel9.Name = "borderLabel9";
 			this.borderLabel9.AutoSize = false;
 			this.borderLabel9.Text = "";

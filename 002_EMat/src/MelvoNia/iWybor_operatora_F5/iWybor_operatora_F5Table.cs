@@ -521,6 +521,7 @@ namespace EMat.iWybor_operatora_F5
             this.EdittableADM_Operator_WYKAZ_Nazwa_operatora.Enter += new System.EventHandler(this.EdittableADM_Operator_WYKAZ_Nazwa_operatora_Enter);
             this.EdittableADM_Operator_WYKAZ_Nazwa_operatora.Validated += new System.EventHandler(this.EdittableADM_Operator_WYKAZ_Nazwa_operatora_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -528,6 +529,7 @@ namespace EMat.iWybor_operatora_F5
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -535,6 +537,7 @@ namespace EMat.iWybor_operatora_F5
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel7 = new System.Windows.Forms.Label();
+            this.borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel7.Name = "borderLabel7";
             this.borderLabel7.AutoSize = false;
             this.borderLabel7.Text = "";
@@ -543,6 +546,7 @@ namespace EMat.iWybor_operatora_F5
             this.borderLabel7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel7);
             this.borderLabel8 = new System.Windows.Forms.Label();
+            this.borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel8.Name = "borderLabel8";
             this.borderLabel8.AutoSize = false;
             this.borderLabel8.Text = "";
@@ -551,6 +555,7 @@ namespace EMat.iWybor_operatora_F5
             this.borderLabel8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel8);
             this.borderLabel9 = new System.Windows.Forms.Label();
+            this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel9.Name = "borderLabel9";
             this.borderLabel9.AutoSize = false;
             this.borderLabel9.Text = "";

@@ -361,6 +361,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -371,6 +372,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -381,6 +383,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel42
 			// 
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -392,6 +395,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel43
 			// 
 			this.borderLabel43 = new System.Windows.Forms.Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -403,6 +407,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel44
 			// 
 			this.borderLabel44 = new System.Windows.Forms.Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -414,6 +419,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel45
 			// 
 			this.borderLabel45 = new System.Windows.Forms.Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";
@@ -425,6 +431,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel46
 			// 
 			this.borderLabel46 = new System.Windows.Forms.Label();
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel46.Name = "borderLabel46";
 			this.borderLabel46.AutoSize = false;
 			this.borderLabel46.Text = "";
@@ -436,6 +443,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL {
 			// borderLabel47
 			// 
 			this.borderLabel47 = new System.Windows.Forms.Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";

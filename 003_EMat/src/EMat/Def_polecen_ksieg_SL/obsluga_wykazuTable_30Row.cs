@@ -349,6 +349,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.EdittableDefPk_Rejestr_Rejestr = new KMPRuntime.UI.TextEditor();
             this.SuspendLayout();
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -356,6 +357,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -363,6 +365,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel46 = new System.Windows.Forms.Label();
+            this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel46.Name = "borderLabel46";
             this.borderLabel46.AutoSize = false;
             this.borderLabel46.Text = "";
@@ -371,6 +374,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabel46.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel46);
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -379,6 +383,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel47);
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -387,6 +392,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel48);
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -395,6 +401,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel49);
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";
@@ -403,6 +410,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel50);
             this.borderLabel51 = new System.Windows.Forms.Label();
+            this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel51.Name = "borderLabel51";
             this.borderLabel51.AutoSize = false;
             this.borderLabel51.Text = "";

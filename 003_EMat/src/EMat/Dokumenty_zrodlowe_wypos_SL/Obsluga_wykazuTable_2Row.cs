@@ -224,6 +224,7 @@ namespace EMat.Dokumenty_zrodlowe_wypos_SL
             //borderLabelTop
             //
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -234,6 +235,7 @@ namespace EMat.Dokumenty_zrodlowe_wypos_SL
             //borderLabelBottom
             //
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -244,6 +246,7 @@ namespace EMat.Dokumenty_zrodlowe_wypos_SL
             //borderLabel68
             //
             borderLabel68 = new Label();
+            borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel68.Name = "borderLabel68";
             borderLabel68.AutoSize = false;
             borderLabel68.Text = "";
@@ -255,6 +258,7 @@ namespace EMat.Dokumenty_zrodlowe_wypos_SL
             //borderLabel69
             //
             borderLabel69 = new Label();
+            borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel69.Name = "borderLabel69";
             borderLabel69.AutoSize = false;
             borderLabel69.Text = "";

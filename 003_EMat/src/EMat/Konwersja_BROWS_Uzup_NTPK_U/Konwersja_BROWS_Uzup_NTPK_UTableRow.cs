@@ -515,6 +515,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.EdittablePOM_tpk_ntpk_Klucz_DOD.Enter += new EventHandler(EdittablePOM_tpk_ntpk_Klucz_DOD_Enter);
             this.EdittablePOM_tpk_ntpk_Klucz_DOD.Validated += new EventHandler(EdittablePOM_tpk_ntpk_Klucz_DOD_Validated);
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new Point(0, -1);
@@ -522,6 +523,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			base.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new Point(0, 20);
@@ -529,6 +531,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabelBottom);
             this.borderLabel18 = new Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";
@@ -537,6 +540,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel18.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel18);
             this.borderLabel19 = new Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -545,6 +549,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel19.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel19);
             this.borderLabel20 = new Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -553,6 +558,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel20.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel20);
             this.borderLabel21 = new Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -561,6 +567,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel21.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel21);
             this.borderLabel22 = new Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -569,6 +576,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel22.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel22);
             this.borderLabel23 = new Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -577,6 +585,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel23.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel23);
             this.borderLabel24 = new Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -585,6 +594,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
             this.borderLabel24.BorderStyle = BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel24);
             this.borderLabel25 = new Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";

@@ -527,6 +527,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabelTop
 			//
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -537,6 +538,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 22);
@@ -547,6 +549,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel32
 			//
 			this.borderLabel32 = new Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -558,6 +561,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel33
 			//
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -569,6 +573,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel34
 			//
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -580,6 +585,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel35
 			//
 			this.borderLabel35 = new Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -591,6 +597,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel36
 			//
 			this.borderLabel36 = new Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -602,6 +609,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel37
 			//
 			this.borderLabel37 = new Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -613,6 +621,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel38
 			//
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -624,6 +633,7 @@ EdittableFenrarixRezerwacja_Ilosc_ilosc.SetValueIfDifferent(tmpvar_7p);
 			// borderLabel39
 			//
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";

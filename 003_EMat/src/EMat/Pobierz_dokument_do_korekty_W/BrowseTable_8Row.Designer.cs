@@ -526,6 +526,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.EdittableTranWyp_Ilo_ilosc.Validated += new System.EventHandler(this.EdittableTranWyp_Ilo_ilosc_Validated);
 		
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
@@ -537,6 +538,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
@@ -548,6 +550,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -559,6 +562,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel20);
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";
@@ -570,6 +574,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel21.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel21);
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
 			this.borderLabel22.Text = "";
@@ -581,6 +586,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel22.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel22);
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";
@@ -592,6 +598,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel23.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel23);
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";
@@ -603,6 +610,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel24.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel24);
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -614,6 +622,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel25.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel25);
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -625,6 +634,7 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 			this.borderLabel26.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel26);
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";

@@ -688,6 +688,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			
 			// Record border:
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -700,6 +701,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			
 			// Record border:
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -714,6 +716,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel24
 			// 
 			this.borderLabel24 = new Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";
@@ -725,6 +728,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel25
 			// 
 			this.borderLabel25 = new Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -736,6 +740,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel26
 			// 
 			this.borderLabel26 = new Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -747,6 +752,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel27
 			// 
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -758,6 +764,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel28
 			// 
 			this.borderLabel28 = new Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -769,6 +776,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel29
 			// 
 			this.borderLabel29 = new Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -780,6 +788,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel30
 			// 
 			this.borderLabel30 = new Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -791,6 +800,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel31
 			// 
 			this.borderLabel31 = new Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -802,6 +812,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel32
 			// 
 			this.borderLabel32 = new Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -813,6 +824,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel33
 			// 
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -824,6 +836,7 @@ namespace EMat.Pokaz_TRAN_FIFOLIFO
 			// borderLabel34
 			// 
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";

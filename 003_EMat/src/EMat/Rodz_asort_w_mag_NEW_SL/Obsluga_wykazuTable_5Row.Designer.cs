@@ -85,6 +85,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			EdittableSRoAsLink14_NaRoAs_Nazwa_1.Enter += new System.EventHandler(EdittableSRoAsLink14_NaRoAs_Nazwa_1_Enter);
 			EdittableSRoAsLink14_NaRoAs_Nazwa_1.Validated += new System.EventHandler(EdittableSRoAsLink14_NaRoAs_Nazwa_1_Validated);
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -93,6 +94,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			Controls.Add(borderLabelTop);
 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -101,6 +103,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			Controls.Add(borderLabelBottom);
 
 			borderLabel39 = new System.Windows.Forms.Label();
+			borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel39.Name = "borderLabel39";
 			borderLabel39.AutoSize = false;
 			borderLabel39.Text = "";
@@ -109,6 +112,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			borderLabel39.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel39);
 			borderLabel40 = new System.Windows.Forms.Label();
+			borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel40.Name = "borderLabel40";
 			borderLabel40.AutoSize = false;
 			borderLabel40.Text = "";
@@ -117,6 +121,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			borderLabel40.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel40);
 			borderLabel41 = new System.Windows.Forms.Label();
+			borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel41.Name = "borderLabel41";
 			borderLabel41.AutoSize = false;
 			borderLabel41.Text = "";
@@ -125,6 +130,7 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL {
 			borderLabel41.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel41);
 			borderLabel42 = new System.Windows.Forms.Label();
+			borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel42.Name = "borderLabel42";
 			borderLabel42.AutoSize = false;
 			borderLabel42.Text = "";

@@ -877,6 +877,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label ();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			// Placed at y = -1 with height 2 so the top line sits on the row's upper edge; the
@@ -889,6 +890,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label ();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point ( 0, 19);
@@ -899,6 +901,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel29
 			// 
 			this.borderLabel29 = new System.Windows.Forms.Label ();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -910,6 +913,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel30
 			// 
 			this.borderLabel30 = new System.Windows.Forms.Label ();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -923,6 +927,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel31
 			// 
 			this.borderLabel31 = new System.Windows.Forms.Label ();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -934,6 +939,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel32
 			// 
 			this.borderLabel32 = new System.Windows.Forms.Label ();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -945,6 +951,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel33
 			// 
 			this.borderLabel33 = new System.Windows.Forms.Label ();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -956,6 +963,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel34
 			// 
 			this.borderLabel34 = new System.Windows.Forms.Label ();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -967,6 +975,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel35
 			// 
 			this.borderLabel35 = new System.Windows.Forms.Label ();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -978,6 +987,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel36
 			// 
 			this.borderLabel36 = new System.Windows.Forms.Label ();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -989,6 +999,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel37
 			// 
 			this.borderLabel37 = new System.Windows.Forms.Label ();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -1000,6 +1011,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel38
 			// 
 			this.borderLabel38 = new System.Windows.Forms.Label ();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -1011,6 +1023,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel39
 			// 
 			this.borderLabel39 = new System.Windows.Forms.Label ();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -1022,6 +1035,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel40
 			// 
 			this.borderLabel40 = new System.Windows.Forms.Label ();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -1033,6 +1047,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel41
 			// 
 			this.borderLabel41 = new System.Windows.Forms.Label ();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -1044,6 +1059,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 			// borderLabel42
 			// 
 			this.borderLabel42 = new System.Windows.Forms.Label ();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";

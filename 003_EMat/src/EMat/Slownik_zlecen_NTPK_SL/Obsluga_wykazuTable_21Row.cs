@@ -213,6 +213,7 @@ namespace EMat {
 			this.EdittableSZlec_NaZlec_nazwa.Enter += new EventHandler(EdittableSZlec_NaZlec_nazwa_Enter);
 			this.EdittableSZlec_NaZlec_nazwa.Validated += new EventHandler(EdittableSZlec_NaZlec_nazwa_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -220,6 +221,7 @@ namespace EMat {
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -227,6 +229,7 @@ namespace EMat {
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -235,6 +238,7 @@ namespace EMat {
 			this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel56);
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -243,6 +247,7 @@ namespace EMat {
 			this.borderLabel57.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel57);
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";

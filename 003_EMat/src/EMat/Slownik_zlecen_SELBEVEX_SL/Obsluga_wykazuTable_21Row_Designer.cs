@@ -95,6 +95,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
             this.EdittableSZlec_NaZlec_nazwa.Enter += new System.EventHandler(this.EdittableSZlec_NaZlec_nazwa_Enter);
             this.EdittableSZlec_NaZlec_nazwa.Validated += new System.EventHandler(this.EdittableSZlec_NaZlec_nazwa_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -102,6 +103,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0,25);
@@ -109,6 +111,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
             this.borderLabelBottom.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -117,6 +120,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
             this.borderLabel48.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel48);
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -125,6 +129,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
             this.borderLabel49.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel49);
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";

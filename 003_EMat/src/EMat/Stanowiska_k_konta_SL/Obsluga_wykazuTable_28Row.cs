@@ -344,6 +344,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.EdittableStanKoszMPK_Zdarz_MPK_SYMB_Zdarzenia.Enter += new System.EventHandler(EdittableStanKoszMPK_Zdarz_MPK_SYMB_Zdarzenia_Enter);
 			this.EdittableStanKoszMPK_Zdarz_MPK_SYMB_Zdarzenia.Validated += new System.EventHandler(EdittableStanKoszMPK_Zdarz_MPK_SYMB_Zdarzenia_Validated);
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -351,6 +352,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 45);
@@ -358,6 +360,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel42 = new Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -366,6 +369,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.borderLabel42.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel42);
 			this.borderLabel43 = new Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -374,6 +378,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.borderLabel43.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel43);
 			this.borderLabel44 = new Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -382,6 +387,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			this.borderLabel44.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel44);
 			this.borderLabel45 = new Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";

@@ -519,6 +519,7 @@ namespace EMat.Zwroty_pozycje_AZW
 			 this.Edittabletran_Konto3_Konto_anal_.Enter += new System.EventHandler(this.Edittabletran_Konto3_Konto_anal__Enter);
 			 this.Edittabletran_Konto3_Konto_anal_.Validated += new System.EventHandler(this.Edittabletran_Konto3_Konto_anal__Validated);
 			 this.borderLabelTop = new System.Windows.Forms.Label();
+			 this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabelTop.Name = "borderLabelTop";
 			 this.borderLabelTop.Text = "";
 			 this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -527,6 +528,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabelTop); 
 			 this.borderLabelBottom = new System.Windows.Forms.Label();
+			 this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabelBottom.Name = "borderLabelBottom";
 			 this.borderLabelBottom.Text = "";
 			 this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -535,6 +537,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabelBottom); 
 			 this.borderLabel47 = new System.Windows.Forms.Label();
+			 this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel47.Name = "borderLabel47";
 			 this.borderLabel47.AutoSize = false;
 			 this.borderLabel47.Text = "";
@@ -544,6 +547,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabel47); 
 			 this.borderLabel48 = new System.Windows.Forms.Label();
+			 this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel48.Name = "borderLabel48";
 			 this.borderLabel48.AutoSize = false;
 			 this.borderLabel48.Text = "";
@@ -553,6 +557,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabel48); 
 			 this.borderLabel49 = new System.Windows.Forms.Label();
+			 this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel49.Name = "borderLabel49";
 			 this.borderLabel49.AutoSize = false;
 			 this.borderLabel49.Text = "";
@@ -562,6 +567,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabel49); 
 			 this.borderLabel50 = new System.Windows.Forms.Label();
+			 this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel50.Name = "borderLabel50";
 			 this.borderLabel50.AutoSize = false;
 			 this.borderLabel50.Text = "";
@@ -571,6 +577,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabel50); 
 			 this.borderLabel51 = new System.Windows.Forms.Label();
+			 this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel51.Name = "borderLabel51";
 			 this.borderLabel51.AutoSize = false;
 			 this.borderLabel51.Text = "";
@@ -580,6 +587,7 @@ namespace EMat.Zwroty_pozycje_AZW
 
 			 this.Controls.Add(this.borderLabel51); 
 			 this.borderLabel52 = new System.Windows.Forms.Label();
+			 this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			 this.borderLabel52.Name = "borderLabel52";
 			 this.borderLabel52.AutoSize = false;
 			 this.borderLabel52.Text = "";

@@ -448,6 +448,7 @@ namespace EMat.Zwroty_pozycje_AZW
       Edittabletran_WarEw_wartosc.Enter += new System.EventHandler(Edittabletran_WarEw_wartosc_Enter);
       Edittabletran_WarEw_wartosc.Validated += new System.EventHandler(Edittabletran_WarEw_wartosc_Validated);
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -455,6 +456,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabelTop);
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -462,6 +464,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabelBottom);
       this.borderLabel45 = new System.Windows.Forms.Label();
+      this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel45.Name = "borderLabel45";
       this.borderLabel45.AutoSize = false;
       this.borderLabel45.Text = "";
@@ -470,6 +473,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabel45.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabel45);
       this.borderLabel46 = new System.Windows.Forms.Label();
+      this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel46.Name = "borderLabel46";
       this.borderLabel46.AutoSize = false;
       this.borderLabel46.Text = "";
@@ -478,6 +482,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabel46.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabel46);
       this.borderLabel47 = new System.Windows.Forms.Label();
+      this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel47.Name = "borderLabel47";
       this.borderLabel47.AutoSize = false;
       this.borderLabel47.Text = "";
@@ -486,6 +491,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabel47);
       this.borderLabel48 = new System.Windows.Forms.Label();
+      this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel48.Name = "borderLabel48";
       this.borderLabel48.AutoSize = false;
       this.borderLabel48.Text = "";
@@ -494,6 +500,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabel48);
       this.borderLabel49 = new System.Windows.Forms.Label();
+      this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel49.Name = "borderLabel49";
       this.borderLabel49.AutoSize = false;
       this.borderLabel49.Text = "";
@@ -502,6 +509,7 @@ namespace EMat.Zwroty_pozycje_AZW
       this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(this.borderLabel49);
       this.borderLabel50 = new System.Windows.Forms.Label();
+      this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel50.Name = "borderLabel50";
       this.borderLabel50.AutoSize = false;
       this.borderLabel50.Text = "";

@@ -97,6 +97,7 @@ namespace EMat.Zwroty_pozycje_AZW {
 			// borderLabelTop
 			// 
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -107,6 +108,7 @@ namespace EMat.Zwroty_pozycje_AZW {
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -117,6 +119,7 @@ namespace EMat.Zwroty_pozycje_AZW {
 			// borderLabel44
 			// 
 			borderLabel44 = new Label();
+			borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel44.Name = "borderLabel44";
 			borderLabel44.AutoSize = false;
 			borderLabel44.Text = "";

@@ -2239,6 +2239,7 @@ namespace EMat.iBrows_180_250
             this.EdittableASMag_WSprS12_wartosc.Validated += new System.EventHandler(this.EdittableASMag_WSprS12_wartosc_Validated);
             // label borders
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -2246,6 +2247,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -2253,6 +2255,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel155 = new System.Windows.Forms.Label();
+            this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel155.Name = "borderLabel155";
             this.borderLabel155.AutoSize = false;
             this.borderLabel155.Text = "";
@@ -2261,6 +2264,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel155.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel155);
             this.borderLabel156 = new System.Windows.Forms.Label();
+            this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel156.Name = "borderLabel156";
             this.borderLabel156.AutoSize = false;
             this.borderLabel156.Text = "";
@@ -2269,6 +2273,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel156.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel156);
             this.borderLabel157 = new System.Windows.Forms.Label();
+            this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel157.Name = "borderLabel157";
             this.borderLabel157.AutoSize = false;
             this.borderLabel157.Text = "";
@@ -2277,6 +2282,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel157.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel157);
             this.borderLabel158 = new System.Windows.Forms.Label();
+            this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel158.Name = "borderLabel158";
             this.borderLabel158.AutoSize = false;
             this.borderLabel158.Text = "";
@@ -2285,6 +2291,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel158.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel158);
             this.borderLabel159 = new System.Windows.Forms.Label();
+            this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel159.Name = "borderLabel159";
             this.borderLabel159.AutoSize = false;
             this.borderLabel159.Text = "";
@@ -2293,6 +2300,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel159.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel159);
             this.borderLabel160 = new System.Windows.Forms.Label();
+            this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel160.Name = "borderLabel160";
             this.borderLabel160.AutoSize = false;
             this.borderLabel160.Text = "";
@@ -2301,6 +2309,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel160.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel160);
             this.borderLabel161 = new System.Windows.Forms.Label();
+            this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel161.Name = "borderLabel161";
             this.borderLabel161.AutoSize = false;
             this.borderLabel161.Text = "";
@@ -2309,6 +2318,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel161.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel161);
             this.borderLabel162 = new System.Windows.Forms.Label();
+            this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel162.Name = "borderLabel162";
             this.borderLabel162.AutoSize = false;
             this.borderLabel162.Text = "";
@@ -2317,6 +2327,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel162.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel162);
             this.borderLabel163 = new System.Windows.Forms.Label();
+            this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel163.Name = "borderLabel163";
             this.borderLabel163.AutoSize = false;
             this.borderLabel163.Text = "";
@@ -2325,6 +2336,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel163.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel163);
             this.borderLabel164 = new System.Windows.Forms.Label();
+            this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel164.Name = "borderLabel164";
             this.borderLabel164.AutoSize = false;
             this.borderLabel164.Text = "";
@@ -2333,6 +2345,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel164.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel164);
             this.borderLabel165 = new System.Windows.Forms.Label();
+            this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel165.Name = "borderLabel165";
             this.borderLabel165.AutoSize = false;
             this.borderLabel165.Text = "";
@@ -2341,6 +2354,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel165.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel165);
             this.borderLabel166 = new System.Windows.Forms.Label();
+            this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel166.Name = "borderLabel166";
             this.borderLabel166.AutoSize = false;
             this.borderLabel166.Text = "";
@@ -2349,6 +2363,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel166.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel166);
             this.borderLabel167 = new System.Windows.Forms.Label();
+            this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel167.Name = "borderLabel167";
             this.borderLabel167.AutoSize = false;
             this.borderLabel167.Text = "";
@@ -2357,6 +2372,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel167.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel167);
             this.borderLabel168 = new System.Windows.Forms.Label();
+            this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel168.Name = "borderLabel168";
             this.borderLabel168.AutoSize = false;
             this.borderLabel168.Text = "";
@@ -2365,6 +2381,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel168.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel168);
             this.borderLabel169 = new System.Windows.Forms.Label();
+            this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel169.Name = "borderLabel169";
             this.borderLabel169.AutoSize = false;
             this.borderLabel169.Text = "";
@@ -2373,6 +2390,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel169.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel169);
             this.borderLabel170 = new System.Windows.Forms.Label();
+            this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel170.Name = "borderLabel170";
             this.borderLabel170.AutoSize = false;
             this.borderLabel170.Text = "";
@@ -2381,6 +2399,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel170.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel170);
             this.borderLabel171 = new System.Windows.Forms.Label();
+            this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel171.Name = "borderLabel171";
             this.borderLabel171.AutoSize = false;
             this.borderLabel171.Text = "";
@@ -2389,6 +2408,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel171.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel171);
             this.borderLabel172 = new System.Windows.Forms.Label();
+            this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel172.Name = "borderLabel172";
             this.borderLabel172.AutoSize = false;
             this.borderLabel172.Text = "";
@@ -2397,6 +2417,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel172.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel172);
             this.borderLabel173 = new System.Windows.Forms.Label();
+            this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel173.Name = "borderLabel173";
             this.borderLabel173.AutoSize = false;
             this.borderLabel173.Text = "";
@@ -2405,6 +2426,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel173.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel173);
             this.borderLabel174 = new System.Windows.Forms.Label();
+            this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel174.Name = "borderLabel174";
             this.borderLabel174.AutoSize = false;
             this.borderLabel174.Text = "";
@@ -2413,6 +2435,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel174.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel174);
             this.borderLabel175 = new System.Windows.Forms.Label();
+            this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel175.Name = "borderLabel175";
             this.borderLabel175.AutoSize = false;
             this.borderLabel175.Text = "";
@@ -2421,6 +2444,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel175.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel175);
             this.borderLabel176 = new System.Windows.Forms.Label();
+            this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel176.Name = "borderLabel176";
             this.borderLabel176.AutoSize = false;
             this.borderLabel176.Text = "";
@@ -2429,6 +2453,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel176.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel176);
             this.borderLabel177 = new System.Windows.Forms.Label();
+            this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel177.Name = "borderLabel177";
             this.borderLabel177.AutoSize = false;
             this.borderLabel177.Text = "";
@@ -2437,6 +2462,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel177.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel177);
             this.borderLabel178 = new System.Windows.Forms.Label();
+            this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel178.Name = "borderLabel178";
             this.borderLabel178.AutoSize = false;
             this.borderLabel178.Text = "";
@@ -2445,6 +2471,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel178.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel178);
             this.borderLabel179 = new System.Windows.Forms.Label();
+            this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel179.Name = "borderLabel179";
             this.borderLabel179.AutoSize = false;
             this.borderLabel179.Text = "";
@@ -2453,6 +2480,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel179.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel179);
             this.borderLabel180 = new System.Windows.Forms.Label();
+            this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel180.Name = "borderLabel180";
             this.borderLabel180.AutoSize = false;
             this.borderLabel180.Text = "";
@@ -2461,6 +2489,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel180.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel180);
             this.borderLabel181 = new System.Windows.Forms.Label();
+            this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel181.Name = "borderLabel181";
             this.borderLabel181.AutoSize = false;
             this.borderLabel181.Text = "";
@@ -2469,6 +2498,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel181.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel181);
             this.borderLabel182 = new System.Windows.Forms.Label();
+            this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel182.Name = "borderLabel182";
             this.borderLabel182.AutoSize = false;
             this.borderLabel182.Text = "";
@@ -2477,6 +2507,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel182.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel182);
             this.borderLabel183 = new System.Windows.Forms.Label();
+            this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel183.Name = "borderLabel183";
             this.borderLabel183.AutoSize = false;
             this.borderLabel183.Text = "";
@@ -2485,6 +2516,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel183.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel183);
             this.borderLabel184 = new System.Windows.Forms.Label();
+            this.borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel184.Name = "borderLabel184";
             this.borderLabel184.AutoSize = false;
             this.borderLabel184.Text = "";
@@ -2493,6 +2525,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel184.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel184);
             this.borderLabel185 = new System.Windows.Forms.Label();
+            this.borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel185.Name = "borderLabel185";
             this.borderLabel185.AutoSize = false;
             this.borderLabel185.Text = "";
@@ -2501,6 +2534,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel185.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel185);
             this.borderLabel186 = new System.Windows.Forms.Label();
+            this.borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel186.Name = "borderLabel186";
             this.borderLabel186.AutoSize = false;
             this.borderLabel186.Text = "";
@@ -2509,6 +2543,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel186.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel186);
             this.borderLabel187 = new System.Windows.Forms.Label();
+            this.borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel187.Name = "borderLabel187";
             this.borderLabel187.AutoSize = false;
             this.borderLabel187.Text = "";
@@ -2517,6 +2552,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel187.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel187);
             this.borderLabel188 = new System.Windows.Forms.Label();
+            this.borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel188.Name = "borderLabel188";
             this.borderLabel188.AutoSize = false;
             this.borderLabel188.Text = "";
@@ -2525,6 +2561,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel188.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel188);
             this.borderLabel189 = new System.Windows.Forms.Label();
+            this.borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel189.Name = "borderLabel189";
             this.borderLabel189.AutoSize = false;
             this.borderLabel189.Text = "";
@@ -2533,6 +2570,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel189.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel189);
             this.borderLabel190 = new System.Windows.Forms.Label();
+            this.borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel190.Name = "borderLabel190";
             this.borderLabel190.AutoSize = false;
             this.borderLabel190.Text = "";
@@ -2541,6 +2579,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel190.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel190);
             this.borderLabel191 = new System.Windows.Forms.Label();
+            this.borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel191.Name = "borderLabel191";
             this.borderLabel191.AutoSize = false;
             this.borderLabel191.Text = "";
@@ -2549,6 +2588,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel191.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel191);
             this.borderLabel192 = new System.Windows.Forms.Label();
+            this.borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel192.Name = "borderLabel192";
             this.borderLabel192.AutoSize = false;
             this.borderLabel192.Text = "";
@@ -2557,6 +2597,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel192.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel192);
             this.borderLabel193 = new System.Windows.Forms.Label();
+            this.borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel193.Name = "borderLabel193";
             this.borderLabel193.AutoSize = false;
             this.borderLabel193.Text = "";
@@ -2565,6 +2606,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel193.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel193);
             this.borderLabel194 = new System.Windows.Forms.Label();
+            this.borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel194.Name = "borderLabel194";
             this.borderLabel194.AutoSize = false;
             this.borderLabel194.Text = "";
@@ -2573,6 +2615,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel194.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel194);
             this.borderLabel195 = new System.Windows.Forms.Label();
+            this.borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel195.Name = "borderLabel195";
             this.borderLabel195.AutoSize = false;
             this.borderLabel195.Text = "";
@@ -2581,6 +2624,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel195.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel195);
             this.borderLabel196 = new System.Windows.Forms.Label();
+            this.borderLabel196.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel196.Name = "borderLabel196";
             this.borderLabel196.AutoSize = false;
             this.borderLabel196.Text = "";
@@ -2589,6 +2633,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel196.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel196);
             this.borderLabel197 = new System.Windows.Forms.Label();
+            this.borderLabel197.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel197.Name = "borderLabel197";
             this.borderLabel197.AutoSize = false;
             this.borderLabel197.Text = "";
@@ -2597,6 +2642,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel197.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel197);
             this.borderLabel198 = new System.Windows.Forms.Label();
+            this.borderLabel198.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel198.Name = "borderLabel198";
             this.borderLabel198.AutoSize = false;
             this.borderLabel198.Text = "";
@@ -2605,6 +2651,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel198.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel198);
             this.borderLabel199 = new System.Windows.Forms.Label();
+            this.borderLabel199.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel199.Name = "borderLabel199";
             this.borderLabel199.AutoSize = false;
             this.borderLabel199.Text = "";
@@ -2613,6 +2660,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel199.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel199);
             this.borderLabel200 = new System.Windows.Forms.Label();
+            this.borderLabel200.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel200.Name = "borderLabel200";
             this.borderLabel200.AutoSize = false;
             this.borderLabel200.Text = "";
@@ -2621,6 +2669,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel200.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel200);
             this.borderLabel201 = new System.Windows.Forms.Label();
+            this.borderLabel201.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel201.Name = "borderLabel201";
             this.borderLabel201.AutoSize = false;
             this.borderLabel201.Text = "";
@@ -2629,6 +2678,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel201.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel201);
             this.borderLabel202 = new System.Windows.Forms.Label();
+            this.borderLabel202.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel202.Name = "borderLabel202";
             this.borderLabel202.AutoSize = false;
             this.borderLabel202.Text = "";
@@ -2637,6 +2687,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel202.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel202);
             this.borderLabel203 = new System.Windows.Forms.Label();
+            this.borderLabel203.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel203.Name = "borderLabel203";
             this.borderLabel203.AutoSize = false;
             this.borderLabel203.Text = "";
@@ -2645,6 +2696,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel203.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel203);
             this.borderLabel204 = new System.Windows.Forms.Label();
+            this.borderLabel204.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel204.Name = "borderLabel204";
             this.borderLabel204.AutoSize = false;
             this.borderLabel204.Text = "";
@@ -2653,6 +2705,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel204.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel204);
             this.borderLabel205 = new System.Windows.Forms.Label();
+            this.borderLabel205.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel205.Name = "borderLabel205";
             this.borderLabel205.AutoSize = false;
             this.borderLabel205.Text = "";
@@ -2661,6 +2714,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel205.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel205);
             this.borderLabel206 = new System.Windows.Forms.Label();
+            this.borderLabel206.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel206.Name = "borderLabel206";
             this.borderLabel206.AutoSize = false;
             this.borderLabel206.Text = "";
@@ -2669,6 +2723,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel206.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel206);
             this.borderLabel207 = new System.Windows.Forms.Label();
+            this.borderLabel207.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel207.Name = "borderLabel207";
             this.borderLabel207.AutoSize = false;
             this.borderLabel207.Text = "";
@@ -2677,6 +2732,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel207.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel207);
             this.borderLabel208 = new System.Windows.Forms.Label();
+            this.borderLabel208.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel208.Name = "borderLabel208";
             this.borderLabel208.AutoSize = false;
             this.borderLabel208.Text = "";
@@ -2685,6 +2741,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel208.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel208);
             this.borderLabel209 = new System.Windows.Forms.Label();
+            this.borderLabel209.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel209.Name = "borderLabel209";
             this.borderLabel209.AutoSize = false;
             this.borderLabel209.Text = "";
@@ -2693,6 +2750,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel209.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel209);
             this.borderLabel210 = new System.Windows.Forms.Label();
+            this.borderLabel210.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel210.Name = "borderLabel210";
             this.borderLabel210.AutoSize = false;
             this.borderLabel210.Text = "";
@@ -2701,6 +2759,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel210.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel210);
             this.borderLabel211 = new System.Windows.Forms.Label();
+            this.borderLabel211.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel211.Name = "borderLabel211";
             this.borderLabel211.AutoSize = false;
             this.borderLabel211.Text = "";
@@ -2709,6 +2768,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel211.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel211);
             this.borderLabel212 = new System.Windows.Forms.Label();
+            this.borderLabel212.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel212.Name = "borderLabel212";
             this.borderLabel212.AutoSize = false;
             this.borderLabel212.Text = "";
@@ -2717,6 +2777,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel212.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel212);
             this.borderLabel213 = new System.Windows.Forms.Label();
+            this.borderLabel213.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel213.Name = "borderLabel213";
             this.borderLabel213.AutoSize = false;
             this.borderLabel213.Text = "";
@@ -2725,6 +2786,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel213.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel213);
             this.borderLabel214 = new System.Windows.Forms.Label();
+            this.borderLabel214.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel214.Name = "borderLabel214";
             this.borderLabel214.AutoSize = false;
             this.borderLabel214.Text = "";
@@ -2733,6 +2795,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel214.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel214);
             this.borderLabel215 = new System.Windows.Forms.Label();
+            this.borderLabel215.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel215.Name = "borderLabel215";
             this.borderLabel215.AutoSize = false;
             this.borderLabel215.Text = "";
@@ -2741,6 +2804,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel215.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel215);
             this.borderLabel216 = new System.Windows.Forms.Label();
+            this.borderLabel216.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel216.Name = "borderLabel216";
             this.borderLabel216.AutoSize = false;
             this.borderLabel216.Text = "";
@@ -2749,6 +2813,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel216.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel216);
             this.borderLabel217 = new System.Windows.Forms.Label();
+            this.borderLabel217.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel217.Name = "borderLabel217";
             this.borderLabel217.AutoSize = false;
             this.borderLabel217.Text = "";
@@ -2757,6 +2822,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel217.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel217);
             this.borderLabel218 = new System.Windows.Forms.Label();
+            this.borderLabel218.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel218.Name = "borderLabel218";
             this.borderLabel218.AutoSize = false;
             this.borderLabel218.Text = "";
@@ -2765,6 +2831,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel218.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel218);
             this.borderLabel219 = new System.Windows.Forms.Label();
+            this.borderLabel219.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel219.Name = "borderLabel219";
             this.borderLabel219.AutoSize = false;
             this.borderLabel219.Text = "";
@@ -2773,6 +2840,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel219.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel219);
             this.borderLabel220 = new System.Windows.Forms.Label();
+            this.borderLabel220.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel220.Name = "borderLabel220";
             this.borderLabel220.AutoSize = false;
             this.borderLabel220.Text = "";
@@ -2781,6 +2849,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel220.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel220);
             this.borderLabel221 = new System.Windows.Forms.Label();
+            this.borderLabel221.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel221.Name = "borderLabel221";
             this.borderLabel221.AutoSize = false;
             this.borderLabel221.Text = "";
@@ -2789,6 +2858,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel221.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel221);
             this.borderLabel222 = new System.Windows.Forms.Label();
+            this.borderLabel222.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel222.Name = "borderLabel222";
             this.borderLabel222.AutoSize = false;
             this.borderLabel222.Text = "";
@@ -2797,6 +2867,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel222.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel222);
             this.borderLabel223 = new System.Windows.Forms.Label();
+            this.borderLabel223.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel223.Name = "borderLabel223";
             this.borderLabel223.AutoSize = false;
             this.borderLabel223.Text = "";
@@ -2805,6 +2876,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel223.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel223);
             this.borderLabel224 = new System.Windows.Forms.Label();
+            this.borderLabel224.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel224.Name = "borderLabel224";
             this.borderLabel224.AutoSize = false;
             this.borderLabel224.Text = "";
@@ -2813,6 +2885,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel224.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel224);
             this.borderLabel225 = new System.Windows.Forms.Label();
+            this.borderLabel225.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel225.Name = "borderLabel225";
             this.borderLabel225.AutoSize = false;
             this.borderLabel225.Text = "";
@@ -2821,6 +2894,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel225.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel225);
             this.borderLabel226 = new System.Windows.Forms.Label();
+            this.borderLabel226.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel226.Name = "borderLabel226";
             this.borderLabel226.AutoSize = false;
             this.borderLabel226.Text = "";
@@ -2829,6 +2903,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel226.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel226);
             this.borderLabel227 = new System.Windows.Forms.Label();
+            this.borderLabel227.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel227.Name = "borderLabel227";
             this.borderLabel227.AutoSize = false;
             this.borderLabel227.Text = "";
@@ -2837,6 +2912,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel227.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel227);
             this.borderLabel228 = new System.Windows.Forms.Label();
+            this.borderLabel228.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel228.Name = "borderLabel228";
             this.borderLabel228.AutoSize = false;
             this.borderLabel228.Text = "";
@@ -2845,6 +2921,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel228.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel228);
             this.borderLabel229 = new System.Windows.Forms.Label();
+            this.borderLabel229.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel229.Name = "borderLabel229";
             this.borderLabel229.AutoSize = false;
             this.borderLabel229.Text = "";
@@ -2853,6 +2930,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel229.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel229);
             this.borderLabel230 = new System.Windows.Forms.Label();
+            this.borderLabel230.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel230.Name = "borderLabel230";
             this.borderLabel230.AutoSize = false;
             this.borderLabel230.Text = "";
@@ -2861,6 +2939,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel230.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel230);
             this.borderLabel231 = new System.Windows.Forms.Label();
+            this.borderLabel231.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel231.Name = "borderLabel231";
             this.borderLabel231.AutoSize = false;
             this.borderLabel231.Text = "";

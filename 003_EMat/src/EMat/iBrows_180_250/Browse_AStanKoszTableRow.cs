@@ -1759,6 +1759,7 @@ namespace EMat.iBrows_180_250
             this.EdittableAStanKosz_Przych12_wartosc.Enter += new System.EventHandler(this.EdittableAStanKosz_Przych12_wartosc_Enter);
             this.EdittableAStanKosz_Przych12_wartosc.Validated += new System.EventHandler(this.EdittableAStanKosz_Przych12_wartosc_Validated);
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1766,6 +1767,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1773,6 +1775,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel55 = new Label();
+            this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel55.Name = "borderLabel55";
             this.borderLabel55.AutoSize = false;
             this.borderLabel55.Text = "";
@@ -1781,6 +1784,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel55.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel55);
             this.borderLabel56 = new Label();
+            this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel56.Name = "borderLabel56";
             this.borderLabel56.AutoSize = false;
             this.borderLabel56.Text = "";
@@ -1789,6 +1793,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel56.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel56);
             this.borderLabel57 = new Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";
@@ -1797,6 +1802,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel57.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel57);
             this.borderLabel58 = new Label();
+            this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel58.Name = "borderLabel58";
             this.borderLabel58.AutoSize = false;
             this.borderLabel58.Text = "";
@@ -1805,6 +1811,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel58.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel58);
             this.borderLabel59 = new Label();
+            this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel59.Name = "borderLabel59";
             this.borderLabel59.AutoSize = false;
             this.borderLabel59.Text = "";
@@ -1813,6 +1820,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel59.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel59);
             this.borderLabel60 = new Label();
+            this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel60.Name = "borderLabel60";
             this.borderLabel60.AutoSize = false;
             this.borderLabel60.Text = "";
@@ -1821,6 +1829,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel60.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel60);
             this.borderLabel61 = new Label();
+            this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel61.Name = "borderLabel61";
             this.borderLabel61.AutoSize = false;
             this.borderLabel61.Text = "";
@@ -1829,6 +1838,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel61.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel61);
             this.borderLabel62 = new Label();
+            this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel62.Name = "borderLabel62";
             this.borderLabel62.AutoSize = false;
             this.borderLabel62.Text = "";
@@ -1837,6 +1847,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel62.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel62);
             this.borderLabel63 = new Label();
+            this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel63.Name = "borderLabel63";
             this.borderLabel63.AutoSize = false;
             this.borderLabel63.Text = "";
@@ -1845,6 +1856,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel63.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel63);
             this.borderLabel64 = new Label();
+            this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel64.Name = "borderLabel64";
             this.borderLabel64.AutoSize = false;
             this.borderLabel64.Text = "";
@@ -1853,6 +1865,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel64.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel64);
             this.borderLabel65 = new Label();
+            this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel65.Name = "borderLabel65";
             this.borderLabel65.AutoSize = false;
             this.borderLabel65.Text = "";
@@ -1861,6 +1874,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel65.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel65);
             this.borderLabel66 = new Label();
+            this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel66.Name = "borderLabel66";
             this.borderLabel66.AutoSize = false;
             this.borderLabel66.Text = "";
@@ -1869,6 +1883,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel66.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel66);
             this.borderLabel67 = new Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1877,6 +1892,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel67.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel67);
             this.borderLabel68 = new Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1885,6 +1901,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel68.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel68);
             this.borderLabel69 = new Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -1893,6 +1910,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel69.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel69);
             this.borderLabel70 = new Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -1901,6 +1919,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel70.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel70);
             this.borderLabel71 = new Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1909,6 +1928,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel71.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel71);
             this.borderLabel72 = new Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1917,6 +1937,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel72.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel72);
             this.borderLabel73 = new Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1925,6 +1946,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel73.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel73);
             this.borderLabel74 = new Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1933,6 +1955,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel74.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel74);
             this.borderLabel75 = new Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -1941,6 +1964,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel75.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel75);
             this.borderLabel76 = new Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -1949,6 +1973,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel76.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel76);
             this.borderLabel77 = new Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -1957,6 +1982,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel77.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel77);
             this.borderLabel78 = new Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -1965,6 +1991,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel78.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel78);
             this.borderLabel79 = new Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -1973,6 +2000,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel79.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel79);
             this.borderLabel80 = new Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -1981,6 +2009,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel80.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel80);
             this.borderLabel81 = new Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";

@@ -846,6 +846,7 @@ namespace EMat.iBrows_180_250
 			this.EdittableDefPrzegl_Numeric_46_Obroty.Validated += new System.EventHandler(this.EdittableDefPrzegl_Numeric_46_Obroty_Validated);
 			// borders section
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -853,6 +854,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -860,6 +862,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -868,6 +871,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel93);
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -876,6 +880,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -884,6 +889,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel95);
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -892,6 +898,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel96.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel96);
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -900,6 +907,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel97.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel97);
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -908,6 +916,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel98.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel98);
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -916,6 +925,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel99.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel99);
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -924,6 +934,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel100.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel100);
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -932,6 +943,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel101.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel101);
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -940,6 +952,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel102.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel102);
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -948,6 +961,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel103.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel103);
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -956,6 +970,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel104.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel104);
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -964,6 +979,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel105.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel105);
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -972,6 +988,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel106.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel106);
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -980,6 +997,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel107.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel107);
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -988,6 +1006,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel108.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel108);
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -996,6 +1015,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel109.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel109);
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -1004,6 +1024,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel110.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel110);
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -1012,6 +1033,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel111.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel111);
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -1020,6 +1042,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel112.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel112);
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -1028,6 +1051,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel113.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel113);
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -1036,6 +1060,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel114.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel114);
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1044,6 +1069,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel115.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel115);
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1052,6 +1078,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel116.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel116);
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1060,6 +1087,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel117.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel117);
 			this.borderLabel118 = new System.Windows.Forms.Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1068,6 +1096,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel118.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel118);
 			this.borderLabel119 = new System.Windows.Forms.Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1076,6 +1105,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel119.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel119);
 			this.borderLabel120 = new System.Windows.Forms.Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1084,6 +1114,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel120.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel120);
 			this.borderLabel121 = new System.Windows.Forms.Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1092,6 +1123,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel121.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel121);
 			this.borderLabel122 = new System.Windows.Forms.Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1100,6 +1132,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel122.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel122);
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1108,6 +1141,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel123.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel123);
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1116,6 +1150,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel124.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel124);
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1124,6 +1159,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel125.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel125);
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1132,6 +1168,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel126.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel126);
 			this.borderLabel127 = new System.Windows.Forms.Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1140,6 +1177,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel127.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel127);
 			this.borderLabel128 = new System.Windows.Forms.Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1148,6 +1186,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel128.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel128);
 			this.borderLabel129 = new System.Windows.Forms.Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1156,6 +1195,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel129.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel129);
 			this.borderLabel130 = new System.Windows.Forms.Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1164,6 +1204,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel130.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel130);
 			this.borderLabel131 = new System.Windows.Forms.Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1172,6 +1213,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel131.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel131);
 			this.borderLabel132 = new System.Windows.Forms.Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1180,6 +1222,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel132.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel132);
 			this.borderLabel133 = new System.Windows.Forms.Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1188,6 +1231,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel133.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel133);
 			this.borderLabel134 = new System.Windows.Forms.Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1196,6 +1240,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel134.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel134);
 			this.borderLabel135 = new System.Windows.Forms.Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";
@@ -1204,6 +1249,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel135.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel135);
 			this.borderLabel136 = new System.Windows.Forms.Label();
+			this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel136.Name = "borderLabel136";
 			this.borderLabel136.AutoSize = false;
 			this.borderLabel136.Text = "";
@@ -1212,6 +1258,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel136.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel136);
 			this.borderLabel137 = new System.Windows.Forms.Label();
+			this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel137.Name = "borderLabel137";
 			this.borderLabel137.AutoSize = false;
 			this.borderLabel137.Text = "";
@@ -1220,6 +1267,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel137.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel137);
 			this.borderLabel138 = new System.Windows.Forms.Label();
+			this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel138.Name = "borderLabel138";
 			this.borderLabel138.AutoSize = false;
 			this.borderLabel138.Text = "";

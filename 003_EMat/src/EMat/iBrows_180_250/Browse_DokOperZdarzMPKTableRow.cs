@@ -750,6 +750,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabelTop
 		// 
 		this.borderLabelTop = new System.Windows.Forms.Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		// The top border starts one pixel above the row, at y = -1, so it meets the bottom border
@@ -764,6 +765,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabelBottom
 		// 
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		// The bottom border sits at y = 19, the last pixel pair of the 20-high row.
@@ -775,6 +777,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel25
 		// 
 		this.borderLabel25 = new System.Windows.Forms.Label();
+		this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel25.Name = "borderLabel25";
 		this.borderLabel25.AutoSize = false;
 		this.borderLabel25.Text = "";
@@ -788,6 +791,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel26
 		// 
 		this.borderLabel26 = new System.Windows.Forms.Label();
+		this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel26.Name = "borderLabel26";
 		this.borderLabel26.AutoSize = false;
 		this.borderLabel26.Text = "";
@@ -799,6 +803,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel27
 		// 
 		this.borderLabel27 = new System.Windows.Forms.Label();
+		this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel27.Name = "borderLabel27";
 		this.borderLabel27.AutoSize = false;
 		this.borderLabel27.Text = "";
@@ -810,6 +815,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel28
 		// 
 		this.borderLabel28 = new System.Windows.Forms.Label();
+		this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel28.Name = "borderLabel28";
 		this.borderLabel28.AutoSize = false;
 		this.borderLabel28.Text = "";
@@ -821,6 +827,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel29
 		// 
 		this.borderLabel29 = new System.Windows.Forms.Label();
+		this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel29.Name = "borderLabel29";
 		this.borderLabel29.AutoSize = false;
 		this.borderLabel29.Text = "";
@@ -832,6 +839,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel30
 		// 
 		this.borderLabel30 = new System.Windows.Forms.Label();
+		this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel30.Name = "borderLabel30";
 		this.borderLabel30.AutoSize = false;
 		this.borderLabel30.Text = "";
@@ -843,6 +851,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel31
 		// 
 		this.borderLabel31 = new System.Windows.Forms.Label();
+		this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel31.Name = "borderLabel31";
 		this.borderLabel31.AutoSize = false;
 		this.borderLabel31.Text = "";
@@ -854,6 +863,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel32
 		// 
 		this.borderLabel32 = new System.Windows.Forms.Label();
+		this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel32.Name = "borderLabel32";
 		this.borderLabel32.AutoSize = false;
 		this.borderLabel32.Text = "";
@@ -865,6 +875,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel33
 		// 
 		this.borderLabel33 = new System.Windows.Forms.Label();
+		this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel33.Name = "borderLabel33";
 		this.borderLabel33.AutoSize = false;
 		this.borderLabel33.Text = "";
@@ -876,6 +887,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel34
 		// 
 		this.borderLabel34 = new System.Windows.Forms.Label();
+		this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel34.Name = "borderLabel34";
 		this.borderLabel34.AutoSize = false;
 		this.borderLabel34.Text = "";
@@ -887,6 +899,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel35
 		// 
 		this.borderLabel35 = new System.Windows.Forms.Label();
+		this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel35.Name = "borderLabel35";
 		this.borderLabel35.AutoSize = false;
 		this.borderLabel35.Text = "";
@@ -898,6 +911,7 @@ public class Browse_DokOperZdarzMPKTableRow : System.Windows.Forms.UserControl {
 		// borderLabel36
 		// 
 		this.borderLabel36 = new System.Windows.Forms.Label();
+		this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel36.Name = "borderLabel36";
 		this.borderLabel36.AutoSize = false;
 		this.borderLabel36.Text = "";

@@ -616,6 +616,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabelTop
       // 
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -626,6 +627,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabelBottom
       // 
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -636,6 +638,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel21
       // 
       this.borderLabel21 = new System.Windows.Forms.Label();
+      this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel21.Name = "borderLabel21";
       this.borderLabel21.AutoSize = false;
       this.borderLabel21.Text = "";
@@ -647,6 +650,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel22
       // 
       this.borderLabel22 = new System.Windows.Forms.Label();
+      this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel22.Name = "borderLabel22";
       this.borderLabel22.AutoSize = false;
       this.borderLabel22.Text = "";
@@ -658,6 +662,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel23
       // 
       this.borderLabel23 = new System.Windows.Forms.Label();
+      this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel23.Name = "borderLabel23";
       this.borderLabel23.AutoSize = false;
       this.borderLabel23.Text = "";
@@ -669,6 +674,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel24
       // 
       this.borderLabel24 = new System.Windows.Forms.Label();
+      this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel24.Name = "borderLabel24";
       this.borderLabel24.AutoSize = false;
       this.borderLabel24.Text = "";
@@ -680,6 +686,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel25
       // 
       this.borderLabel25 = new System.Windows.Forms.Label();
+      this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel25.Name = "borderLabel25";
       this.borderLabel25.AutoSize = false;
       this.borderLabel25.Text = "";
@@ -691,6 +698,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel26
       // 
       this.borderLabel26 = new System.Windows.Forms.Label();
+      this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel26.Name = "borderLabel26";
       this.borderLabel26.AutoSize = false;
       this.borderLabel26.Text = "";
@@ -702,6 +710,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel27
       // 
       this.borderLabel27 = new System.Windows.Forms.Label();
+      this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel27.Name = "borderLabel27";
       this.borderLabel27.AutoSize = false;
       this.borderLabel27.Text = "";
@@ -713,6 +722,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel28
       // 
       this.borderLabel28 = new System.Windows.Forms.Label();
+      this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel28.Name = "borderLabel28";
       this.borderLabel28.AutoSize = false;
       this.borderLabel28.Text = "";
@@ -724,6 +734,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel29
       // 
       this.borderLabel29 = new System.Windows.Forms.Label();
+      this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel29.Name = "borderLabel29";
       this.borderLabel29.AutoSize = false;
       this.borderLabel29.Text = "";
@@ -735,6 +746,7 @@ namespace EMat.iBrows_180_250 {
       // borderLabel30
       // 
       this.borderLabel30 = new System.Windows.Forms.Label();
+      this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel30.Name = "borderLabel30";
       this.borderLabel30.AutoSize = false;
       this.borderLabel30.Text = "";

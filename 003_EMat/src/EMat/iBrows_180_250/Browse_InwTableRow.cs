@@ -1885,6 +1885,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1895,6 +1896,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1905,6 +1907,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel77
 			// 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1916,6 +1919,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel78
 			// 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -1927,6 +1931,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel79
 			// 
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1938,6 +1943,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel80
 			// 
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1949,6 +1955,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel81
 			// 
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -1960,6 +1967,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel82
 			// 
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -1971,6 +1979,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel83
 			// 
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -1982,6 +1991,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel84
 			// 
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -1993,6 +2003,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel85
 			// 
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -2004,6 +2015,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel86
 			// 
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -2015,6 +2027,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel87
 			// 
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -2026,6 +2039,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel88
 			// 
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -2037,6 +2051,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel89
 			// 
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -2048,6 +2063,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel90
 			// 
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -2059,6 +2075,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel91
 			// 
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -2070,6 +2087,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel92
 			// 
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -2081,6 +2099,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel93
 			// 
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -2092,6 +2111,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel94
 			// 
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -2103,6 +2123,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel95
 			// 
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -2114,6 +2135,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel96
 			// 
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -2125,6 +2147,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel97
 			// 
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -2136,6 +2159,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel98
 			// 
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -2147,6 +2171,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel99
 			// 
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -2158,6 +2183,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel100
 			// 
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -2169,6 +2195,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel101
 			// 
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -2180,6 +2207,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel102
 			// 
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -2191,6 +2219,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel103
 			// 
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -2202,6 +2231,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel104
 			// 
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -2213,6 +2243,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel105
 			// 
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -2224,6 +2255,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel106
 			// 
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -2235,6 +2267,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel107
 			// 
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -2246,6 +2279,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel108
 			// 
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -2257,6 +2291,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel109
 			// 
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -2268,6 +2303,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel110
 			// 
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -2279,6 +2315,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel111
 			// 
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -2290,6 +2327,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel112
 			// 
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -2301,6 +2339,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel113
 			// 
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -2312,6 +2351,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel114
 			// 
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";

@@ -1261,6 +1261,7 @@ namespace EMat.iBrows_180_250
 		this.EdittableKaKonP_Alpha_51.Enter += new System.EventHandler(this.EdittableKaKonP_Alpha_51_Enter);
 		this.EdittableKaKonP_Alpha_51.Validated += new System.EventHandler(this.EdittableKaKonP_Alpha_51_Validated);
         borderLabelTop = new System.Windows.Forms.Label();
+        borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelTop.Name = "borderLabelTop";
         borderLabelTop.Text = "";
         borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1268,6 +1269,7 @@ namespace EMat.iBrows_180_250
         borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabelTop);
         borderLabelBottom = new System.Windows.Forms.Label();
+        borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelBottom.Name = "borderLabelBottom";
         borderLabelBottom.Text = "";
         borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1275,6 +1277,7 @@ namespace EMat.iBrows_180_250
         borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabelBottom);
         borderLabel103 = new System.Windows.Forms.Label();
+        borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel103.Name = "borderLabel103";
         borderLabel103.AutoSize = false;
         borderLabel103.Text = "";
@@ -1283,6 +1286,7 @@ namespace EMat.iBrows_180_250
         borderLabel103.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel103);
         borderLabel104 = new System.Windows.Forms.Label();
+        borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel104.Name = "borderLabel104";
         borderLabel104.AutoSize = false;
         borderLabel104.Text = "";
@@ -1291,6 +1295,7 @@ namespace EMat.iBrows_180_250
         borderLabel104.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel104);
         borderLabel105 = new System.Windows.Forms.Label();
+        borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel105.Name = "borderLabel105";
         borderLabel105.AutoSize = false;
         borderLabel105.Text = "";
@@ -1299,6 +1304,7 @@ namespace EMat.iBrows_180_250
         borderLabel105.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel105);
         borderLabel106 = new System.Windows.Forms.Label();
+        borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel106.Name = "borderLabel106";
         borderLabel106.AutoSize = false;
         borderLabel106.Text = "";
@@ -1307,6 +1313,7 @@ namespace EMat.iBrows_180_250
         borderLabel106.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel106);
         borderLabel107 = new System.Windows.Forms.Label();
+        borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel107.Name = "borderLabel107";
         borderLabel107.AutoSize = false;
         borderLabel107.Text = "";
@@ -1315,6 +1322,7 @@ namespace EMat.iBrows_180_250
         borderLabel107.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel107);
         borderLabel108 = new System.Windows.Forms.Label();
+        borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel108.Name = "borderLabel108";
         borderLabel108.AutoSize = false;
         borderLabel108.Text = "";
@@ -1323,6 +1331,7 @@ namespace EMat.iBrows_180_250
         borderLabel108.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel108);
         borderLabel109 = new System.Windows.Forms.Label();
+        borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel109.Name = "borderLabel109";
         borderLabel109.AutoSize = false;
         borderLabel109.Text = "";
@@ -1331,6 +1340,7 @@ namespace EMat.iBrows_180_250
         borderLabel109.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel109);
         borderLabel110 = new System.Windows.Forms.Label();
+        borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel110.Name = "borderLabel110";
         borderLabel110.AutoSize = false;
         borderLabel110.Text = "";
@@ -1339,6 +1349,7 @@ namespace EMat.iBrows_180_250
         borderLabel110.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel110);
         borderLabel111 = new System.Windows.Forms.Label();
+        borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel111.Name = "borderLabel111";
         borderLabel111.AutoSize = false;
         borderLabel111.Text = "";
@@ -1347,6 +1358,7 @@ namespace EMat.iBrows_180_250
         borderLabel111.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel111);
         borderLabel112 = new System.Windows.Forms.Label();
+        borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel112.Name = "borderLabel112";
         borderLabel112.AutoSize = false;
         borderLabel112.Text = "";
@@ -1355,6 +1367,7 @@ namespace EMat.iBrows_180_250
         borderLabel112.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel112);
         borderLabel113 = new System.Windows.Forms.Label();
+        borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel113.Name = "borderLabel113";
         borderLabel113.AutoSize = false;
         borderLabel113.Text = "";
@@ -1363,6 +1376,7 @@ namespace EMat.iBrows_180_250
         borderLabel113.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel113);
         borderLabel114 = new System.Windows.Forms.Label();
+        borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel114.Name = "borderLabel114";
         borderLabel114.AutoSize = false;
         borderLabel114.Text = "";
@@ -1371,6 +1385,7 @@ namespace EMat.iBrows_180_250
         borderLabel114.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel114);
         borderLabel115 = new System.Windows.Forms.Label();
+        borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel115.Name = "borderLabel115";
         borderLabel115.AutoSize = false;
         borderLabel115.Text = "";
@@ -1379,6 +1394,7 @@ namespace EMat.iBrows_180_250
         borderLabel115.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel115);
         borderLabel116 = new System.Windows.Forms.Label();
+        borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel116.Name = "borderLabel116";
         borderLabel116.AutoSize = false;
         borderLabel116.Text = "";
@@ -1387,6 +1403,7 @@ namespace EMat.iBrows_180_250
         borderLabel116.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel116);
         borderLabel117 = new System.Windows.Forms.Label();
+        borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel117.Name = "borderLabel117";
         borderLabel117.AutoSize = false;
         borderLabel117.Text = "";
@@ -1395,6 +1412,7 @@ namespace EMat.iBrows_180_250
         borderLabel117.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel117);
         borderLabel118 = new System.Windows.Forms.Label();
+        borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel118.Name = "borderLabel118";
         borderLabel118.AutoSize = false;
         borderLabel118.Text = "";
@@ -1403,6 +1421,7 @@ namespace EMat.iBrows_180_250
         borderLabel118.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel118);
         borderLabel119 = new System.Windows.Forms.Label();
+        borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel119.Name = "borderLabel119";
         borderLabel119.AutoSize = false;
         borderLabel119.Text = "";
@@ -1411,6 +1430,7 @@ namespace EMat.iBrows_180_250
         borderLabel119.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel119);
         borderLabel120 = new System.Windows.Forms.Label();
+        borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel120.Name = "borderLabel120";
         borderLabel120.AutoSize = false;
         borderLabel120.Text = "";
@@ -1419,6 +1439,7 @@ namespace EMat.iBrows_180_250
         borderLabel120.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel120);
         borderLabel121 = new System.Windows.Forms.Label();
+        borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel121.Name = "borderLabel121";
         borderLabel121.AutoSize = false;
         borderLabel121.Text = "";
@@ -1427,6 +1448,7 @@ namespace EMat.iBrows_180_250
         borderLabel121.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel121);
         borderLabel122 = new System.Windows.Forms.Label();
+        borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel122.Name = "borderLabel122";
         borderLabel122.AutoSize = false;
         borderLabel122.Text = "";
@@ -1435,6 +1457,7 @@ namespace EMat.iBrows_180_250
         borderLabel122.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel122);
         borderLabel123 = new System.Windows.Forms.Label();
+        borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel123.Name = "borderLabel123";
         borderLabel123.AutoSize = false;
         borderLabel123.Text = "";
@@ -1443,6 +1466,7 @@ namespace EMat.iBrows_180_250
         borderLabel123.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel123);
         borderLabel124 = new System.Windows.Forms.Label();
+        borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel124.Name = "borderLabel124";
         borderLabel124.AutoSize = false;
         borderLabel124.Text = "";
@@ -1451,6 +1475,7 @@ namespace EMat.iBrows_180_250
         borderLabel124.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel124);
         borderLabel125 = new System.Windows.Forms.Label();
+        borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel125.Name = "borderLabel125";
         borderLabel125.AutoSize = false;
         borderLabel125.Text = "";
@@ -1459,6 +1484,7 @@ namespace EMat.iBrows_180_250
         borderLabel125.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel125);
         borderLabel126 = new System.Windows.Forms.Label();
+        borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel126.Name = "borderLabel126";
         borderLabel126.AutoSize = false;
         borderLabel126.Text = "";
@@ -1467,6 +1493,7 @@ namespace EMat.iBrows_180_250
         borderLabel126.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel126);
         borderLabel127 = new System.Windows.Forms.Label();
+        borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel127.Name = "borderLabel127";
         borderLabel127.AutoSize = false;
         borderLabel127.Text = "";
@@ -1475,6 +1502,7 @@ namespace EMat.iBrows_180_250
         borderLabel127.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel127);
         borderLabel128 = new System.Windows.Forms.Label();
+        borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel128.Name = "borderLabel128";
         borderLabel128.AutoSize = false;
         borderLabel128.Text = "";
@@ -1483,6 +1511,7 @@ namespace EMat.iBrows_180_250
         borderLabel128.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel128);
         borderLabel129 = new System.Windows.Forms.Label();
+        borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel129.Name = "borderLabel129";
         borderLabel129.AutoSize = false;
         borderLabel129.Text = "";
@@ -1491,6 +1520,7 @@ namespace EMat.iBrows_180_250
         borderLabel129.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel129);
         borderLabel130 = new System.Windows.Forms.Label();
+        borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel130.Name = "borderLabel130";
         borderLabel130.AutoSize = false;
         borderLabel130.Text = "";
@@ -1499,6 +1529,7 @@ namespace EMat.iBrows_180_250
         borderLabel130.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel130);
         borderLabel131 = new System.Windows.Forms.Label();
+        borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel131.Name = "borderLabel131";
         borderLabel131.AutoSize = false;
         borderLabel131.Text = "";
@@ -1507,6 +1538,7 @@ namespace EMat.iBrows_180_250
         borderLabel131.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel131);
         borderLabel132 = new System.Windows.Forms.Label();
+        borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel132.Name = "borderLabel132";
         borderLabel132.AutoSize = false;
         borderLabel132.Text = "";
@@ -1515,6 +1547,7 @@ namespace EMat.iBrows_180_250
         borderLabel132.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel132);
         borderLabel133 = new System.Windows.Forms.Label();
+        borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel133.Name = "borderLabel133";
         borderLabel133.AutoSize = false;
         borderLabel133.Text = "";
@@ -1523,6 +1556,7 @@ namespace EMat.iBrows_180_250
         borderLabel133.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel133);
         borderLabel134 = new System.Windows.Forms.Label();
+        borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel134.Name = "borderLabel134";
         borderLabel134.AutoSize = false;
         borderLabel134.Text = "";
@@ -1531,6 +1565,7 @@ namespace EMat.iBrows_180_250
         borderLabel134.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel134);
         borderLabel135 = new System.Windows.Forms.Label();
+        borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel135.Name = "borderLabel135";
         borderLabel135.AutoSize = false;
         borderLabel135.Text = "";
@@ -1539,6 +1574,7 @@ namespace EMat.iBrows_180_250
         borderLabel135.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel135);
         borderLabel136 = new System.Windows.Forms.Label();
+        borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel136.Name = "borderLabel136";
         borderLabel136.AutoSize = false;
         borderLabel136.Text = "";
@@ -1547,6 +1583,7 @@ namespace EMat.iBrows_180_250
         borderLabel136.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel136);
         borderLabel137 = new System.Windows.Forms.Label();
+        borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel137.Name = "borderLabel137";
         borderLabel137.AutoSize = false;
         borderLabel137.Text = "";
@@ -1555,6 +1592,7 @@ namespace EMat.iBrows_180_250
         borderLabel137.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel137);
         borderLabel138 = new System.Windows.Forms.Label();
+        borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel138.Name = "borderLabel138";
         borderLabel138.AutoSize = false;
         borderLabel138.Text = "";
@@ -1563,6 +1601,7 @@ namespace EMat.iBrows_180_250
         borderLabel138.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel138);
         borderLabel139 = new System.Windows.Forms.Label();
+        borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel139.Name = "borderLabel139";
         borderLabel139.AutoSize = false;
         borderLabel139.Text = "";
@@ -1571,6 +1610,7 @@ namespace EMat.iBrows_180_250
         borderLabel139.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel139);
         borderLabel140 = new System.Windows.Forms.Label();
+        borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel140.Name = "borderLabel140";
         borderLabel140.AutoSize = false;
         borderLabel140.Text = "";
@@ -1579,6 +1619,7 @@ namespace EMat.iBrows_180_250
         borderLabel140.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel140);
         borderLabel141 = new System.Windows.Forms.Label();
+        borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel141.Name = "borderLabel141";
         borderLabel141.AutoSize = false;
         borderLabel141.Text = "";
@@ -1587,6 +1628,7 @@ namespace EMat.iBrows_180_250
         borderLabel141.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel141);
         borderLabel142 = new System.Windows.Forms.Label();
+        borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel142.Name = "borderLabel142";
         borderLabel142.AutoSize = false;
         borderLabel142.Text = "";
@@ -1595,6 +1637,7 @@ namespace EMat.iBrows_180_250
         borderLabel142.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel142);
         borderLabel143 = new System.Windows.Forms.Label();
+        borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel143.Name = "borderLabel143";
         borderLabel143.AutoSize = false;
         borderLabel143.Text = "";
@@ -1603,6 +1646,7 @@ namespace EMat.iBrows_180_250
         borderLabel143.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel143);
         borderLabel144 = new System.Windows.Forms.Label();
+        borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel144.Name = "borderLabel144";
         borderLabel144.AutoSize = false;
         borderLabel144.Text = "";
@@ -1611,6 +1655,7 @@ namespace EMat.iBrows_180_250
         borderLabel144.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel144);
         borderLabel145 = new System.Windows.Forms.Label();
+        borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel145.Name = "borderLabel145";
         borderLabel145.AutoSize = false;
         borderLabel145.Text = "";
@@ -1619,6 +1664,7 @@ namespace EMat.iBrows_180_250
         borderLabel145.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel145);
         borderLabel146 = new System.Windows.Forms.Label();
+        borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel146.Name = "borderLabel146";
         borderLabel146.AutoSize = false;
         borderLabel146.Text = "";
@@ -1627,6 +1673,7 @@ namespace EMat.iBrows_180_250
         borderLabel146.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel146);
         borderLabel147 = new System.Windows.Forms.Label();
+        borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel147.Name = "borderLabel147";
         borderLabel147.AutoSize = false;
         borderLabel147.Text = "";
@@ -1635,6 +1682,7 @@ namespace EMat.iBrows_180_250
         borderLabel147.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel147);
         borderLabel148 = new System.Windows.Forms.Label();
+        borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel148.Name = "borderLabel148";
         borderLabel148.AutoSize = false;
         borderLabel148.Text = "";
@@ -1643,6 +1691,7 @@ namespace EMat.iBrows_180_250
         borderLabel148.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel148);
         borderLabel149 = new System.Windows.Forms.Label();
+        borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel149.Name = "borderLabel149";
         borderLabel149.AutoSize = false;
         borderLabel149.Text = "";
@@ -1651,6 +1700,7 @@ namespace EMat.iBrows_180_250
         borderLabel149.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel149);
         borderLabel150 = new System.Windows.Forms.Label();
+        borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel150.Name = "borderLabel150";
         borderLabel150.AutoSize = false;
         borderLabel150.Text = "";
@@ -1659,6 +1709,7 @@ namespace EMat.iBrows_180_250
         borderLabel150.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel150);
         borderLabel151 = new System.Windows.Forms.Label();
+        borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel151.Name = "borderLabel151";
         borderLabel151.AutoSize = false;
         borderLabel151.Text = "";
@@ -1667,6 +1718,7 @@ namespace EMat.iBrows_180_250
         borderLabel151.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel151);
         borderLabel152 = new System.Windows.Forms.Label();
+        borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel152.Name = "borderLabel152";
         borderLabel152.AutoSize = false;
         borderLabel152.Text = "";
@@ -1675,6 +1727,7 @@ namespace EMat.iBrows_180_250
         borderLabel152.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.Controls.Add(borderLabel152);
         borderLabel153 = new System.Windows.Forms.Label();
+        borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel153.Name = "borderLabel153";
         borderLabel153.AutoSize = false;
         borderLabel153.Text = "";

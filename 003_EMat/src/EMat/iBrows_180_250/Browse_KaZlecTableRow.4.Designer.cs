@@ -434,6 +434,7 @@ namespace EMat.iBrows_180_250
 			((Control)this.EdittableKaZlec_Alpha_79).Enter += new EventHandler(this.EdittableKaZlec_Alpha_79_Enter);
 			((Control)this.EdittableKaZlec_Alpha_79).Validated += new EventHandler(this.EdittableKaZlec_Alpha_79_Validated);
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -441,6 +442,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -448,6 +450,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabelBottom);
 			this.borderLabel159 = new Label();
+			this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel159.Name = "borderLabel159";
 			this.borderLabel159.AutoSize = false;
 			this.borderLabel159.Text = "";
@@ -456,6 +459,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel159.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel159);
 			this.borderLabel160 = new Label();
+			this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel160.Name = "borderLabel160";
 			this.borderLabel160.AutoSize = false;
 			this.borderLabel160.Text = "";
@@ -464,6 +468,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel160.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel160);
 			this.borderLabel161 = new Label();
+			this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel161.Name = "borderLabel161";
 			this.borderLabel161.AutoSize = false;
 			this.borderLabel161.Text = "";
@@ -472,6 +477,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel161.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel161);
 			this.borderLabel162 = new Label();
+			this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel162.Name = "borderLabel162";
 			this.borderLabel162.AutoSize = false;
 			this.borderLabel162.Text = "";
@@ -480,6 +486,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel162.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel162);
 			this.borderLabel163 = new Label();
+			this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel163.Name = "borderLabel163";
 			this.borderLabel163.AutoSize = false;
 			this.borderLabel163.Text = "";
@@ -488,6 +495,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel163.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel163);
 			this.borderLabel164 = new Label();
+			this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel164.Name = "borderLabel164";
 			this.borderLabel164.AutoSize = false;
 			this.borderLabel164.Text = "";
@@ -496,6 +504,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel164.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel164);
 			this.borderLabel165 = new Label();
+			this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel165.Name = "borderLabel165";
 			this.borderLabel165.AutoSize = false;
 			this.borderLabel165.Text = "";
@@ -504,6 +513,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel165.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel165);
 			this.borderLabel166 = new Label();
+			this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel166.Name = "borderLabel166";
 			this.borderLabel166.AutoSize = false;
 			this.borderLabel166.Text = "";
@@ -512,6 +522,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel166.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel166);
 			this.borderLabel167 = new Label();
+			this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel167.Name = "borderLabel167";
 			this.borderLabel167.AutoSize = false;
 			this.borderLabel167.Text = "";
@@ -520,6 +531,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel167.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel167);
 			this.borderLabel168 = new Label();
+			this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel168.Name = "borderLabel168";
 			this.borderLabel168.AutoSize = false;
 			this.borderLabel168.Text = "";
@@ -528,6 +540,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel168.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel168);
 			this.borderLabel169 = new Label();
+			this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel169.Name = "borderLabel169";
 			this.borderLabel169.AutoSize = false;
 			this.borderLabel169.Text = "";
@@ -536,6 +549,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel169.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel169);
 			this.borderLabel170 = new Label();
+			this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel170.Name = "borderLabel170";
 			this.borderLabel170.AutoSize = false;
 			this.borderLabel170.Text = "";
@@ -544,6 +558,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel170.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel170);
 			this.borderLabel171 = new Label();
+			this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel171.Name = "borderLabel171";
 			this.borderLabel171.AutoSize = false;
 			this.borderLabel171.Text = "";
@@ -552,6 +567,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel171.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel171);
 			this.borderLabel172 = new Label();
+			this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel172.Name = "borderLabel172";
 			this.borderLabel172.AutoSize = false;
 			this.borderLabel172.Text = "";
@@ -560,6 +576,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel172.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel172);
 			this.borderLabel173 = new Label();
+			this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel173.Name = "borderLabel173";
 			this.borderLabel173.AutoSize = false;
 			this.borderLabel173.Text = "";
@@ -568,6 +585,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel173.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel173);
 			this.borderLabel174 = new Label();
+			this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel174.Name = "borderLabel174";
 			this.borderLabel174.AutoSize = false;
 			this.borderLabel174.Text = "";
@@ -576,6 +594,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel174.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel174);
 			this.borderLabel175 = new Label();
+			this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel175.Name = "borderLabel175";
 			this.borderLabel175.AutoSize = false;
 			this.borderLabel175.Text = "";
@@ -584,6 +603,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel175.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel175);
 			this.borderLabel176 = new Label();
+			this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel176.Name = "borderLabel176";
 			this.borderLabel176.AutoSize = false;
 			this.borderLabel176.Text = "";
@@ -592,6 +612,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel176.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel176);
 			this.borderLabel177 = new Label();
+			this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel177.Name = "borderLabel177";
 			this.borderLabel177.AutoSize = false;
 			this.borderLabel177.Text = "";
@@ -600,6 +621,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel177.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel177);
 			this.borderLabel178 = new Label();
+			this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel178.Name = "borderLabel178";
 			this.borderLabel178.AutoSize = false;
 			this.borderLabel178.Text = "";
@@ -608,6 +630,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel178.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel178);
 			this.borderLabel179 = new Label();
+			this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel179.Name = "borderLabel179";
 			this.borderLabel179.AutoSize = false;
 			this.borderLabel179.Text = "";
@@ -616,6 +639,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel179.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel179);
 			this.borderLabel180 = new Label();
+			this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel180.Name = "borderLabel180";
 			this.borderLabel180.AutoSize = false;
 			this.borderLabel180.Text = "";
@@ -624,6 +648,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel180.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel180);
 			this.borderLabel181 = new Label();
+			this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel181.Name = "borderLabel181";
 			this.borderLabel181.AutoSize = false;
 			this.borderLabel181.Text = "";
@@ -632,6 +657,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel181.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel181);
 			this.borderLabel182 = new Label();
+			this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel182.Name = "borderLabel182";
 			this.borderLabel182.AutoSize = false;
 			this.borderLabel182.Text = "";
@@ -640,6 +666,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel182.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel182);
 			this.borderLabel183 = new Label();
+			this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel183.Name = "borderLabel183";
 			this.borderLabel183.AutoSize = false;
 			this.borderLabel183.Text = "";
@@ -648,6 +675,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel183.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel183);
 			this.borderLabel184 = new Label();
+			this.borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel184.Name = "borderLabel184";
 			this.borderLabel184.AutoSize = false;
 			this.borderLabel184.Text = "";
@@ -656,6 +684,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel184.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel184);
 			this.borderLabel185 = new Label();
+			this.borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel185.Name = "borderLabel185";
 			this.borderLabel185.AutoSize = false;
 			this.borderLabel185.Text = "";
@@ -664,6 +693,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel185.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel185);
 			this.borderLabel186 = new Label();
+			this.borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel186.Name = "borderLabel186";
 			this.borderLabel186.AutoSize = false;
 			this.borderLabel186.Text = "";
@@ -672,6 +702,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel186.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel186);
 			this.borderLabel187 = new Label();
+			this.borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel187.Name = "borderLabel187";
 			this.borderLabel187.AutoSize = false;
 			this.borderLabel187.Text = "";
@@ -680,6 +711,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel187.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add((Control) this.borderLabel187);
 			this.borderLabel188 = new Label();
+			this.borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel188.Name = "borderLabel188";
 			this.borderLabel188.AutoSize = false;
 			this.borderLabel188.Text = "";

@@ -7,6 +7,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel188);
 
             borderLabel189 = new System.Windows.Forms.Label();
+            borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel189.Name = "borderLabel189";
             borderLabel189.AutoSize = false;
             borderLabel189.Text = "";
@@ -16,6 +17,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel189);
 
             borderLabel190 = new System.Windows.Forms.Label();
+            borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel190.Name = "borderLabel190";
             borderLabel190.AutoSize = false;
             borderLabel190.Text = "";
@@ -25,6 +27,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel190);
 
             borderLabel191 = new System.Windows.Forms.Label();
+            borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel191.Name = "borderLabel191";
             borderLabel191.AutoSize = false;
             borderLabel191.Text = "";
@@ -34,6 +37,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel191);
 
             borderLabel192 = new System.Windows.Forms.Label();
+            borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel192.Name = "borderLabel192";
             borderLabel192.AutoSize = false;
             borderLabel192.Text = "";
@@ -43,6 +47,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel192);
 
             borderLabel193 = new System.Windows.Forms.Label();
+            borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel193.Name = "borderLabel193";
             borderLabel193.AutoSize = false;
             borderLabel193.Text = "";
@@ -52,6 +57,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel193);
 
             borderLabel194 = new System.Windows.Forms.Label();
+            borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel194.Name = "borderLabel194";
             borderLabel194.AutoSize = false;
             borderLabel194.Text = "";
@@ -61,6 +67,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel194);
 
             borderLabel195 = new System.Windows.Forms.Label();
+            borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel195.Name = "borderLabel195";
             borderLabel195.AutoSize = false;
             borderLabel195.Text = "";
@@ -70,6 +77,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel195);
 
             borderLabel196 = new System.Windows.Forms.Label();
+            borderLabel196.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel196.Name = "borderLabel196";
             borderLabel196.AutoSize = false;
             borderLabel196.Text = "";
@@ -79,6 +87,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel196);
 
             borderLabel197 = new System.Windows.Forms.Label();
+            borderLabel197.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel197.Name = "borderLabel197";
             borderLabel197.AutoSize = false;
             borderLabel197.Text = "";
@@ -88,6 +97,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel197);
 
             borderLabel198 = new System.Windows.Forms.Label();
+            borderLabel198.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel198.Name = "borderLabel198";
             borderLabel198.AutoSize = false;
             borderLabel198.Text = "";
@@ -97,6 +107,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel198);
 
             borderLabel199 = new System.Windows.Forms.Label();
+            borderLabel199.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel199.Name = "borderLabel199";
             borderLabel199.AutoSize = false;
             borderLabel199.Text = "";
@@ -106,6 +117,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel199);
 
             borderLabel200 = new System.Windows.Forms.Label();
+            borderLabel200.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel200.Name = "borderLabel200";
             borderLabel200.AutoSize = false;
             borderLabel200.Text = "";
@@ -115,6 +127,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel200);
 
             borderLabel201 = new System.Windows.Forms.Label();
+            borderLabel201.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel201.Name = "borderLabel201";
             borderLabel201.AutoSize = false;
             borderLabel201.Text = "";
@@ -124,6 +137,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel201);
 
             borderLabel202 = new System.Windows.Forms.Label();
+            borderLabel202.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel202.Name = "borderLabel202";
             borderLabel202.AutoSize = false;
             borderLabel202.Text = "";
@@ -133,6 +147,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel202);
 
             borderLabel203 = new System.Windows.Forms.Label();
+            borderLabel203.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel203.Name = "borderLabel203";
             borderLabel203.AutoSize = false;
             borderLabel203.Text = "";
@@ -142,6 +157,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel203);
 
             borderLabel204 = new System.Windows.Forms.Label();
+            borderLabel204.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel204.Name = "borderLabel204";
             borderLabel204.AutoSize = false;
             borderLabel204.Text = "";
@@ -151,6 +167,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel204);
 
             borderLabel205 = new System.Windows.Forms.Label();
+            borderLabel205.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel205.Name = "borderLabel205";
             borderLabel205.AutoSize = false;
             borderLabel205.Text = "";
@@ -160,6 +177,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel205);
 
             borderLabel206 = new System.Windows.Forms.Label();
+            borderLabel206.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel206.Name = "borderLabel206";
             borderLabel206.AutoSize = false;
             borderLabel206.Text = "";
@@ -169,6 +187,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel206);
 
             borderLabel207 = new System.Windows.Forms.Label();
+            borderLabel207.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel207.Name = "borderLabel207";
             borderLabel207.AutoSize = false;
             borderLabel207.Text = "";
@@ -178,6 +197,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel207);
 
             borderLabel208 = new System.Windows.Forms.Label();
+            borderLabel208.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel208.Name = "borderLabel208";
             borderLabel208.AutoSize = false;
             borderLabel208.Text = "";
@@ -187,6 +207,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel208);
 
             borderLabel209 = new System.Windows.Forms.Label();
+            borderLabel209.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel209.Name = "borderLabel209";
             borderLabel209.AutoSize = false;
             borderLabel209.Text = "";
@@ -196,6 +217,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel209);
 
             borderLabel210 = new System.Windows.Forms.Label();
+            borderLabel210.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel210.Name = "borderLabel210";
             borderLabel210.AutoSize = false;
             borderLabel210.Text = "";
@@ -205,6 +227,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel210);
 
             borderLabel211 = new System.Windows.Forms.Label();
+            borderLabel211.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel211.Name = "borderLabel211";
             borderLabel211.AutoSize = false;
             borderLabel211.Text = "";
@@ -214,6 +237,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel211);
 
             borderLabel212 = new System.Windows.Forms.Label();
+            borderLabel212.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel212.Name = "borderLabel212";
             borderLabel212.AutoSize = false;
             borderLabel212.Text = "";
@@ -223,6 +247,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel212);
 
             borderLabel213 = new System.Windows.Forms.Label();
+            borderLabel213.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel213.Name = "borderLabel213";
             borderLabel213.AutoSize = false;
             borderLabel213.Text = "";
@@ -232,6 +257,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel213);
 
             borderLabel214 = new System.Windows.Forms.Label();
+            borderLabel214.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel214.Name = "borderLabel214";
             borderLabel214.AutoSize = false;
             borderLabel214.Text = "";
@@ -241,6 +267,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel214);
 
             borderLabel215 = new System.Windows.Forms.Label();
+            borderLabel215.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel215.Name = "borderLabel215";
             borderLabel215.AutoSize = false;
             borderLabel215.Text = "";
@@ -250,6 +277,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel215);
 
             borderLabel216 = new System.Windows.Forms.Label();
+            borderLabel216.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel216.Name = "borderLabel216";
             borderLabel216.AutoSize = false;
             borderLabel216.Text = "";
@@ -259,6 +287,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel216);
 
             borderLabel217 = new System.Windows.Forms.Label();
+            borderLabel217.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel217.Name = "borderLabel217";
             borderLabel217.AutoSize = false;
             borderLabel217.Text = "";
@@ -268,6 +297,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel217);
 
             borderLabel218 = new System.Windows.Forms.Label();
+            borderLabel218.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel218.Name = "borderLabel218";
             borderLabel218.AutoSize = false;
             borderLabel218.Text = "";
@@ -277,6 +307,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel218);
 
             borderLabel219 = new System.Windows.Forms.Label();
+            borderLabel219.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel219.Name = "borderLabel219";
             borderLabel219.AutoSize = false;
             borderLabel219.Text = "";
@@ -286,6 +317,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel219);
 
             borderLabel220 = new System.Windows.Forms.Label();
+            borderLabel220.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel220.Name = "borderLabel220";
             borderLabel220.AutoSize = false;
             borderLabel220.Text = "";
@@ -295,6 +327,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel220);
 
             borderLabel221 = new System.Windows.Forms.Label();
+            borderLabel221.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel221.Name = "borderLabel221";
             borderLabel221.AutoSize = false;
             borderLabel221.Text = "";
@@ -304,6 +337,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel221);
 
             borderLabel222 = new System.Windows.Forms.Label();
+            borderLabel222.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel222.Name = "borderLabel222";
             borderLabel222.AutoSize = false;
             borderLabel222.Text = "";
@@ -313,6 +347,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel222);
 
             borderLabel223 = new System.Windows.Forms.Label();
+            borderLabel223.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel223.Name = "borderLabel223";
             borderLabel223.AutoSize = false;
             borderLabel223.Text = "";
@@ -322,6 +357,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel223);
 
             borderLabel224 = new System.Windows.Forms.Label();
+            borderLabel224.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel224.Name = "borderLabel224";
             borderLabel224.AutoSize = false;
             borderLabel224.Text = "";
@@ -331,6 +367,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel224);
 
             borderLabel225 = new System.Windows.Forms.Label();
+            borderLabel225.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel225.Name = "borderLabel225";
             borderLabel225.AutoSize = false;
             borderLabel225.Text = "";
@@ -340,6 +377,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel225);
 
             borderLabel226 = new System.Windows.Forms.Label();
+            borderLabel226.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel226.Name = "borderLabel226";
             borderLabel226.AutoSize = false;
             borderLabel226.Text = "";
@@ -349,6 +387,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel226);
 
             borderLabel227 = new System.Windows.Forms.Label();
+            borderLabel227.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel227.Name = "borderLabel227";
             borderLabel227.AutoSize = false;
             borderLabel227.Text = "";
@@ -358,6 +397,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel227);
 
             borderLabel228 = new System.Windows.Forms.Label();
+            borderLabel228.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel228.Name = "borderLabel228";
             borderLabel228.AutoSize = false;
             borderLabel228.Text = "";
@@ -367,6 +407,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel228);
 
             borderLabel229 = new System.Windows.Forms.Label();
+            borderLabel229.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel229.Name = "borderLabel229";
             borderLabel229.AutoSize = false;
             borderLabel229.Text = "";
@@ -376,6 +417,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel229);
 
             borderLabel230 = new System.Windows.Forms.Label();
+            borderLabel230.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel230.Name = "borderLabel230";
             borderLabel230.AutoSize = false;
             borderLabel230.Text = "";
@@ -385,6 +427,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel230);
 
             borderLabel231 = new System.Windows.Forms.Label();
+            borderLabel231.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel231.Name = "borderLabel231";
             borderLabel231.AutoSize = false;
             borderLabel231.Text = "";
@@ -394,6 +437,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel231);
 
             borderLabel232 = new System.Windows.Forms.Label();
+            borderLabel232.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel232.Name = "borderLabel232";
             borderLabel232.AutoSize = false;
             borderLabel232.Text = "";
@@ -403,6 +447,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel232);
 
             borderLabel233 = new System.Windows.Forms.Label();
+            borderLabel233.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel233.Name = "borderLabel233";
             borderLabel233.AutoSize = false;
             borderLabel233.Text = "";
@@ -412,6 +457,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel233);
 
             borderLabel234 = new System.Windows.Forms.Label();
+            borderLabel234.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel234.Name = "borderLabel234";
             borderLabel234.AutoSize = false;
             borderLabel234.Text = "";
@@ -421,6 +467,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel234);
 
             borderLabel235 = new System.Windows.Forms.Label();
+            borderLabel235.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel235.Name = "borderLabel235";
             borderLabel235.AutoSize = false;
             borderLabel235.Text = "";
@@ -430,6 +477,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel235);
 
             borderLabel236 = new System.Windows.Forms.Label();
+            borderLabel236.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel236.Name = "borderLabel236";
             borderLabel236.AutoSize = false;
             borderLabel236.Text = "";
@@ -439,6 +487,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add((System.Windows.Forms.Control)borderLabel236);
 
             borderLabel237 = new System.Windows.Forms.Label();
+            borderLabel237.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel237.Name = "borderLabel237";
             borderLabel237.AutoSize = false;
             borderLabel237.Text = "";

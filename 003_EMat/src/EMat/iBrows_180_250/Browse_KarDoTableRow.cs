@@ -1450,6 +1450,7 @@ namespace EMat.iBrows_180_250
             this.EdittableKarDo_Alpha_24.Validated += new System.EventHandler(this.EdittableKarDo_Alpha_24_Validated);
             // borderLabelTop
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new Point(0, -1);
@@ -1458,6 +1459,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabelTop);
             // borderLabelBottom
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new Point(0, 19);
@@ -1466,6 +1468,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabelBottom);
             // borderLabel49
             borderLabel49 = new Label();
+            borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel49.Name = "borderLabel49";
             borderLabel49.AutoSize = false;
             borderLabel49.Text = "";
@@ -1475,6 +1478,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel49);
             // borderLabel50
             borderLabel50 = new Label();
+            borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel50.Name = "borderLabel50";
             borderLabel50.AutoSize = false;
             borderLabel50.Text = "";
@@ -1484,6 +1488,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel50);
             // borderLabel51
             borderLabel51 = new Label();
+            borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel51.Name = "borderLabel51";
             borderLabel51.AutoSize = false;
             borderLabel51.Text = "";
@@ -1493,6 +1498,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel51);
             // borderLabel52
             borderLabel52 = new Label();
+            borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel52.Name = "borderLabel52";
             borderLabel52.AutoSize = false;
             borderLabel52.Text = "";
@@ -1502,6 +1508,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel52);
             // borderLabel53
             borderLabel53 = new Label();
+            borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel53.Name = "borderLabel53";
             borderLabel53.AutoSize = false;
             borderLabel53.Text = "";
@@ -1511,6 +1518,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel53);
             // borderLabel54
             borderLabel54 = new Label();
+            borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel54.Name = "borderLabel54";
             borderLabel54.AutoSize = false;
             borderLabel54.Text = "";
@@ -1520,6 +1528,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel54);
             // borderLabel55
             borderLabel55 = new Label();
+            borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel55.Name = "borderLabel55";
             borderLabel55.AutoSize = false;
             borderLabel55.Text = "";
@@ -1529,6 +1538,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel55);
             // borderLabel56
             borderLabel56 = new Label();
+            borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel56.Name = "borderLabel56";
             borderLabel56.AutoSize = false;
             borderLabel56.Text = "";
@@ -1538,6 +1548,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel56);
             // borderLabel57
             borderLabel57 = new Label();
+            borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel57.Name = "borderLabel57";
             borderLabel57.AutoSize = false;
             borderLabel57.Text = "";
@@ -1547,6 +1558,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel57);
             // borderLabel58
             borderLabel58 = new Label();
+            borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel58.Name = "borderLabel58";
             borderLabel58.AutoSize = false;
             borderLabel58.Text = "";
@@ -1556,6 +1568,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel58);
             // borderLabel59
             borderLabel59 = new Label();
+            borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel59.Name = "borderLabel59";
             borderLabel59.AutoSize = false;
             borderLabel59.Text = "";
@@ -1565,6 +1578,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel59);
             // borderLabel60
             borderLabel60 = new Label();
+            borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel60.Name = "borderLabel60";
             borderLabel60.AutoSize = false;
             borderLabel60.Text = "";
@@ -1574,6 +1588,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel60);
             // borderLabel61
             borderLabel61 = new Label();
+            borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel61.Name = "borderLabel61";
             borderLabel61.AutoSize = false;
             borderLabel61.Text = "";
@@ -1583,6 +1598,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel61);
             // borderLabel62
             borderLabel62 = new Label();
+            borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel62.Name = "borderLabel62";
             borderLabel62.AutoSize = false;
             borderLabel62.Text = "";
@@ -1592,6 +1608,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel62);
             // borderLabel63
             borderLabel63 = new Label();
+            borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel63.Name = "borderLabel63";
             borderLabel63.AutoSize = false;
             borderLabel63.Text = "";
@@ -1601,6 +1618,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel63);
             // borderLabel64
             borderLabel64 = new Label();
+            borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel64.Name = "borderLabel64";
             borderLabel64.AutoSize = false;
             borderLabel64.Text = "";
@@ -1610,6 +1628,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel64);
             // borderLabel65
             borderLabel65 = new Label();
+            borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel65.Name = "borderLabel65";
             borderLabel65.AutoSize = false;
             borderLabel65.Text = "";
@@ -1619,6 +1638,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel65);
             // borderLabel66
             borderLabel66 = new Label();
+            borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel66.Name = "borderLabel66";
             borderLabel66.AutoSize = false;
             borderLabel66.Text = "";
@@ -1628,6 +1648,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel66);
             // borderLabel67
             borderLabel67 = new Label();
+            borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel67.Name = "borderLabel67";
             borderLabel67.AutoSize = false;
             borderLabel67.Text = "";
@@ -1637,6 +1658,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel67);
             // borderLabel68
             borderLabel68 = new Label();
+            borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel68.Name = "borderLabel68";
             borderLabel68.AutoSize = false;
             borderLabel68.Text = "";
@@ -1646,6 +1668,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel68);
             // borderLabel69
             borderLabel69 = new Label();
+            borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel69.Name = "borderLabel69";
             borderLabel69.AutoSize = false;
             borderLabel69.Text = "";
@@ -1655,6 +1678,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel69);
             // borderLabel70
             borderLabel70 = new Label();
+            borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel70.Name = "borderLabel70";
             borderLabel70.AutoSize = false;
             borderLabel70.Text = "";
@@ -1664,6 +1688,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel70);
             // borderLabel71
             borderLabel71 = new Label();
+            borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel71.Name = "borderLabel71";
             borderLabel71.AutoSize = false;
             borderLabel71.Text = "";
@@ -1673,6 +1698,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel71);
             // borderLabel72
             borderLabel72 = new Label();
+            borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel72.Name = "borderLabel72";
             borderLabel72.AutoSize = false;
             borderLabel72.Text = "";

@@ -458,6 +458,7 @@ namespace EMat.iBrows_180_250 {
 			this.EdittableKonwFenviVoPKWIU_Oper_Operator.Validated += new System.EventHandler(this.EdittableKonwFenviVoPKWIU_Oper_Operator_Validated);
 			// borderLabelTop
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";			
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -466,6 +467,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabelTop);
 			// borderLabelBottom
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";			
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -474,6 +476,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabelBottom);
 			// borderLabel17
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false; 
 			this.borderLabel17.Text = "";			
@@ -483,6 +486,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel17);
 			// borderLabel18
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false; 
 			this.borderLabel18.Text = "";			
@@ -492,6 +496,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel18);
 			// borderLabel19
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false; 
 			this.borderLabel19.Text = "";			
@@ -501,6 +506,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel19);
 			// borderLabel20
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false; 
 			this.borderLabel20.Text = "";			
@@ -510,6 +516,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel20);
 			// borderLabel21
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false; 
 			this.borderLabel21.Text = "";			
@@ -519,6 +526,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel21);
 			// borderLabel22
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false; 
 			this.borderLabel22.Text = "";			
@@ -528,6 +536,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel22);
 			// borderLabel23
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false; 
 			this.borderLabel23.Text = "";			
@@ -537,6 +546,7 @@ namespace EMat.iBrows_180_250 {
 			this.Controls.Add(this.borderLabel23);
 			// borderLabel24
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false; 
 			this.borderLabel24.Text = "";			

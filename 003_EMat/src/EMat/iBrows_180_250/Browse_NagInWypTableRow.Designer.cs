@@ -1620,6 +1620,7 @@ namespace EMat.iBrows_180_250
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1630,6 +1631,7 @@ namespace EMat.iBrows_180_250
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1640,6 +1642,7 @@ namespace EMat.iBrows_180_250
             // borderLabel57
             // 
             this.borderLabel57 = new System.Windows.Forms.Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";
@@ -1651,6 +1654,7 @@ namespace EMat.iBrows_180_250
             // borderLabel58
             // 
             this.borderLabel58 = new System.Windows.Forms.Label();
+            this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel58.Name = "borderLabel58";
             this.borderLabel58.AutoSize = false;
             this.borderLabel58.Text = "";
@@ -1662,6 +1666,7 @@ namespace EMat.iBrows_180_250
             // borderLabel59
             // 
             this.borderLabel59 = new System.Windows.Forms.Label();
+            this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel59.Name = "borderLabel59";
             this.borderLabel59.AutoSize = false;
             this.borderLabel59.Text = "";
@@ -1673,6 +1678,7 @@ namespace EMat.iBrows_180_250
             // borderLabel60
             // 
             this.borderLabel60 = new System.Windows.Forms.Label();
+            this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel60.Name = "borderLabel60";
             this.borderLabel60.AutoSize = false;
             this.borderLabel60.Text = "";
@@ -1684,6 +1690,7 @@ namespace EMat.iBrows_180_250
             // borderLabel61
             // 
             this.borderLabel61 = new System.Windows.Forms.Label();
+            this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel61.Name = "borderLabel61";
             this.borderLabel61.AutoSize = false;
             this.borderLabel61.Text = "";
@@ -1695,6 +1702,7 @@ namespace EMat.iBrows_180_250
             // borderLabel62
             // 
             this.borderLabel62 = new System.Windows.Forms.Label();
+            this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel62.Name = "borderLabel62";
             this.borderLabel62.AutoSize = false;
             this.borderLabel62.Text = "";
@@ -1706,6 +1714,7 @@ namespace EMat.iBrows_180_250
             // borderLabel63
             // 
             this.borderLabel63 = new System.Windows.Forms.Label();
+            this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel63.Name = "borderLabel63";
             this.borderLabel63.AutoSize = false;
             this.borderLabel63.Text = "";
@@ -1717,6 +1726,7 @@ namespace EMat.iBrows_180_250
             // borderLabel64
             // 
             this.borderLabel64 = new System.Windows.Forms.Label();
+            this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel64.Name = "borderLabel64";
             this.borderLabel64.AutoSize = false;
             this.borderLabel64.Text = "";
@@ -1728,6 +1738,7 @@ namespace EMat.iBrows_180_250
             // borderLabel65
             // 
             this.borderLabel65 = new System.Windows.Forms.Label();
+            this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel65.Name = "borderLabel65";
             this.borderLabel65.AutoSize = false;
             this.borderLabel65.Text = "";
@@ -1739,6 +1750,7 @@ namespace EMat.iBrows_180_250
             // borderLabel66
             // 
             this.borderLabel66 = new System.Windows.Forms.Label();
+            this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel66.Name = "borderLabel66";
             this.borderLabel66.AutoSize = false;
             this.borderLabel66.Text = "";
@@ -1750,6 +1762,7 @@ namespace EMat.iBrows_180_250
             // borderLabel67
             // 
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1761,6 +1774,7 @@ namespace EMat.iBrows_180_250
             // borderLabel68
             // 
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1772,6 +1786,7 @@ namespace EMat.iBrows_180_250
             // borderLabel69
             // 
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -1783,6 +1798,7 @@ namespace EMat.iBrows_180_250
             // borderLabel70
             // 
             this.borderLabel70 = new System.Windows.Forms.Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -1794,6 +1810,7 @@ namespace EMat.iBrows_180_250
             // borderLabel71
             // 
             this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1805,6 +1822,7 @@ namespace EMat.iBrows_180_250
             // borderLabel72
             // 
             this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1816,6 +1834,7 @@ namespace EMat.iBrows_180_250
             // borderLabel73
             // 
             this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1827,6 +1846,7 @@ namespace EMat.iBrows_180_250
             // borderLabel74
             // 
             this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1838,6 +1858,7 @@ namespace EMat.iBrows_180_250
             // borderLabel75
             // 
             this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -1849,6 +1870,7 @@ namespace EMat.iBrows_180_250
             // borderLabel76
             // 
             this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -1860,6 +1882,7 @@ namespace EMat.iBrows_180_250
             // borderLabel77
             // 
             this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -1871,6 +1894,7 @@ namespace EMat.iBrows_180_250
             // borderLabel78
             // 
             this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -1882,6 +1906,7 @@ namespace EMat.iBrows_180_250
             // borderLabel79
             // 
             this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -1893,6 +1918,7 @@ namespace EMat.iBrows_180_250
             // borderLabel80
             // 
             this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -1904,6 +1930,7 @@ namespace EMat.iBrows_180_250
             // borderLabel81
             // 
             this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -1915,6 +1942,7 @@ namespace EMat.iBrows_180_250
             // borderLabel82
             // 
             this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -1926,6 +1954,7 @@ namespace EMat.iBrows_180_250
             // borderLabel83
             // 
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -1937,6 +1966,7 @@ namespace EMat.iBrows_180_250
             // borderLabel84
             // 
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";

@@ -401,6 +401,7 @@ namespace EMat.iBrows_180_250
 			this.EdittablePrzecena_Cena_Po_Cena.Validated += new System.EventHandler(this.EdittablePrzecena_Cena_Po_Cena_Validated);
 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -408,6 +409,7 @@ namespace EMat.iBrows_180_250
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -415,6 +417,7 @@ namespace EMat.iBrows_180_250
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel15 = new System.Windows.Forms.Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -423,6 +426,7 @@ namespace EMat.iBrows_180_250
 			borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel15);
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -431,6 +435,7 @@ namespace EMat.iBrows_180_250
 			borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel16);
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -439,6 +444,7 @@ namespace EMat.iBrows_180_250
 			borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel17);
 			borderLabel18 = new System.Windows.Forms.Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";
@@ -447,6 +453,7 @@ namespace EMat.iBrows_180_250
 			borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel18);
 			borderLabel19 = new System.Windows.Forms.Label();
+			borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = "";
@@ -455,6 +462,7 @@ namespace EMat.iBrows_180_250
 			borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel19);
 			borderLabel20 = new System.Windows.Forms.Label();
+			borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = "";
@@ -463,6 +471,7 @@ namespace EMat.iBrows_180_250
 			borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel20);
 			borderLabel21 = new System.Windows.Forms.Label();
+			borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = "";

@@ -355,6 +355,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			//
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -366,6 +367,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -377,6 +379,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel11
 			//
 			this.borderLabel11 = new Label();
+			this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel11.Name = "borderLabel11";
 			this.borderLabel11.AutoSize = false;
 			this.borderLabel11.Text = "";
@@ -389,6 +392,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel12
 			//
 			this.borderLabel12 = new Label();
+			this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel12.Name = "borderLabel12";
 			this.borderLabel12.AutoSize = false;
 			this.borderLabel12.Text = "";
@@ -401,6 +405,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel13
 			//
 			this.borderLabel13 = new Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";
@@ -413,6 +418,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel14
 			//
 			this.borderLabel14 = new Label();
+			this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel14.Name = "borderLabel14";
 			this.borderLabel14.AutoSize = false;
 			this.borderLabel14.Text = "";
@@ -425,6 +431,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel15
 			//
 			this.borderLabel15 = new Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";

@@ -789,6 +789,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -799,6 +800,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -809,6 +811,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel27
 			// 
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -820,6 +823,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel28
 			// 
 			this.borderLabel28 = new Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -831,6 +835,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel29
 			// 
 			this.borderLabel29 = new Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -842,6 +847,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel30
 			// 
 			this.borderLabel30 = new Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -853,6 +859,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel31
 			// 
 			this.borderLabel31 = new Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -864,6 +871,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel32
 			// 
 			this.borderLabel32 = new Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -875,6 +883,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel33
 			// 
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -886,6 +895,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel34
 			// 
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -897,6 +907,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel35
 			// 
 			this.borderLabel35 = new Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -908,6 +919,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel36
 			// 
 			this.borderLabel36 = new Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -919,6 +931,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel37
 			// 
 			this.borderLabel37 = new Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -930,6 +943,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel38
 			// 
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -941,6 +955,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel39
 			// 
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";

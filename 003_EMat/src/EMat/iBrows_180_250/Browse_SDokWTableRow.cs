@@ -1353,6 +1353,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
       this.EdittableSDokW_Logical_27_Tak_Nie_P.Validated += new EventHandler(EdittableSDokW_Logical_27_Tak_Nie_P_Validated);
       // borderLabelTop
       this.borderLabelTop = new Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -1362,6 +1363,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabelBottom
       this.borderLabelBottom = new Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -1371,6 +1373,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel55
       this.borderLabel55 = new Label();
+      this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel55.Name = "borderLabel55";
       this.borderLabel55.AutoSize = false;
       this.borderLabel55.Text = "";
@@ -1381,6 +1384,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel56
       this.borderLabel56 = new Label();
+      this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel56.Name = "borderLabel56";
       this.borderLabel56.AutoSize = false;
       this.borderLabel56.Text = "";
@@ -1391,6 +1395,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel57
       this.borderLabel57 = new Label();
+      this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel57.Name = "borderLabel57";
       this.borderLabel57.AutoSize = false;
       this.borderLabel57.Text = "";
@@ -1401,6 +1406,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel58
       this.borderLabel58 = new Label();
+      this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel58.Name = "borderLabel58";
       this.borderLabel58.AutoSize = false;
       this.borderLabel58.Text = "";
@@ -1411,6 +1417,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel59
       this.borderLabel59 = new Label();
+      this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel59.Name = "borderLabel59";
       this.borderLabel59.AutoSize = false;
       this.borderLabel59.Text = "";
@@ -1421,6 +1428,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel60
       this.borderLabel60 = new Label();
+      this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel60.Name = "borderLabel60";
       this.borderLabel60.AutoSize = false;
       this.borderLabel60.Text = "";
@@ -1431,6 +1439,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel61
       this.borderLabel61 = new Label();
+      this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel61.Name = "borderLabel61";
       this.borderLabel61.AutoSize = false;
       this.borderLabel61.Text = "";
@@ -1441,6 +1450,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel62
       this.borderLabel62 = new Label();
+      this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel62.Name = "borderLabel62";
       this.borderLabel62.AutoSize = false;
       this.borderLabel62.Text = "";
@@ -1451,6 +1461,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel63
       this.borderLabel63 = new Label();
+      this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel63.Name = "borderLabel63";
       this.borderLabel63.AutoSize = false;
       this.borderLabel63.Text = "";
@@ -1461,6 +1472,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel64
       this.borderLabel64 = new Label();
+      this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel64.Name = "borderLabel64";
       this.borderLabel64.AutoSize = false;
       this.borderLabel64.Text = "";
@@ -1471,6 +1483,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel65
       this.borderLabel65 = new Label();
+      this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel65.Name = "borderLabel65";
       this.borderLabel65.AutoSize = false;
       this.borderLabel65.Text = "";
@@ -1481,6 +1494,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel66
       this.borderLabel66 = new Label();
+      this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel66.Name = "borderLabel66";
       this.borderLabel66.AutoSize = false;
       this.borderLabel66.Text = "";
@@ -1491,6 +1505,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel67
       this.borderLabel67 = new Label();
+      this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel67.Name = "borderLabel67";
       this.borderLabel67.AutoSize = false;
       this.borderLabel67.Text = "";
@@ -1501,6 +1516,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel68
       this.borderLabel68 = new Label();
+      this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel68.Name = "borderLabel68";
       this.borderLabel68.AutoSize = false;
       this.borderLabel68.Text = "";
@@ -1511,6 +1527,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel69
       this.borderLabel69 = new Label();
+      this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel69.Name = "borderLabel69";
       this.borderLabel69.AutoSize = false;
       this.borderLabel69.Text = "";
@@ -1521,6 +1538,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel70
       this.borderLabel70 = new Label();
+      this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel70.Name = "borderLabel70";
       this.borderLabel70.AutoSize = false;
       this.borderLabel70.Text = "";
@@ -1531,6 +1549,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel71
       this.borderLabel71 = new Label();
+      this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel71.Name = "borderLabel71";
       this.borderLabel71.AutoSize = false;
       this.borderLabel71.Text = "";
@@ -1541,6 +1560,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel72
       this.borderLabel72 = new Label();
+      this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel72.Name = "borderLabel72";
       this.borderLabel72.AutoSize = false;
       this.borderLabel72.Text = "";
@@ -1551,6 +1571,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel73
       this.borderLabel73 = new Label();
+      this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel73.Name = "borderLabel73";
       this.borderLabel73.AutoSize = false;
       this.borderLabel73.Text = "";
@@ -1561,6 +1582,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel74
       this.borderLabel74 = new Label();
+      this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel74.Name = "borderLabel74";
       this.borderLabel74.AutoSize = false;
       this.borderLabel74.Text = "";
@@ -1571,6 +1593,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel75
       this.borderLabel75 = new Label();
+      this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel75.Name = "borderLabel75";
       this.borderLabel75.AutoSize = false;
       this.borderLabel75.Text = "";
@@ -1581,6 +1604,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel76
       this.borderLabel76 = new Label();
+      this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel76.Name = "borderLabel76";
       this.borderLabel76.AutoSize = false;
       this.borderLabel76.Text = "";
@@ -1591,6 +1615,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel77
       this.borderLabel77 = new Label();
+      this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel77.Name = "borderLabel77";
       this.borderLabel77.AutoSize = false;
       this.borderLabel77.Text = "";
@@ -1601,6 +1626,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel78
       this.borderLabel78 = new Label();
+      this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel78.Name = "borderLabel78";
       this.borderLabel78.AutoSize = false;
       this.borderLabel78.Text = "";
@@ -1611,6 +1637,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel79
       this.borderLabel79 = new Label();
+      this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel79.Name = "borderLabel79";
       this.borderLabel79.AutoSize = false;
       this.borderLabel79.Text = "";
@@ -1621,6 +1648,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel80
       this.borderLabel80 = new Label();
+      this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel80.Name = "borderLabel80";
       this.borderLabel80.AutoSize = false;
       this.borderLabel80.Text = "";
@@ -1631,6 +1659,7 @@ public class Browse_SDokWTableRow : System.Windows.Forms.UserControl
 
       // borderLabel81
       this.borderLabel81 = new Label();
+      this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel81.Name = "borderLabel81";
       this.borderLabel81.AutoSize = false;
       this.borderLabel81.Text = "";

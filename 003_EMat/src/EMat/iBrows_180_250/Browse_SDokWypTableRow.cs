@@ -1875,6 +1875,7 @@ namespace EMat.iBrows_180_250
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1886,6 +1887,7 @@ namespace EMat.iBrows_180_250
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1897,6 +1899,7 @@ namespace EMat.iBrows_180_250
             // borderLabel67
             //
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1909,6 +1912,7 @@ namespace EMat.iBrows_180_250
             // borderLabel68
             //
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1921,6 +1925,7 @@ namespace EMat.iBrows_180_250
             // borderLabel69
             //
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -1933,6 +1938,7 @@ namespace EMat.iBrows_180_250
             // borderLabel70
             //
             this.borderLabel70 = new System.Windows.Forms.Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -1945,6 +1951,7 @@ namespace EMat.iBrows_180_250
             // borderLabel71
             //
             this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1957,6 +1964,7 @@ namespace EMat.iBrows_180_250
             // borderLabel72
             //
             this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1969,6 +1977,7 @@ namespace EMat.iBrows_180_250
             // borderLabel73
             //
             this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1981,6 +1990,7 @@ namespace EMat.iBrows_180_250
             // borderLabel74
             //
             this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1993,6 +2003,7 @@ namespace EMat.iBrows_180_250
             // borderLabel75
             //
             this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -2005,6 +2016,7 @@ namespace EMat.iBrows_180_250
             // borderLabel76
             //
             this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -2017,6 +2029,7 @@ namespace EMat.iBrows_180_250
             // borderLabel77
             //
             this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -2029,6 +2042,7 @@ namespace EMat.iBrows_180_250
             // borderLabel78
             //
             this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -2041,6 +2055,7 @@ namespace EMat.iBrows_180_250
             // borderLabel79
             //
             this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -2053,6 +2068,7 @@ namespace EMat.iBrows_180_250
             // borderLabel80
             //
             this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -2065,6 +2081,7 @@ namespace EMat.iBrows_180_250
             // borderLabel81
             //
             this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -2077,6 +2094,7 @@ namespace EMat.iBrows_180_250
             // borderLabel82
             //
             this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -2089,6 +2107,7 @@ namespace EMat.iBrows_180_250
             // borderLabel83
             //
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -2101,6 +2120,7 @@ namespace EMat.iBrows_180_250
             // borderLabel84
             //
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -2113,6 +2133,7 @@ namespace EMat.iBrows_180_250
             // borderLabel85
             //
             this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -2125,6 +2146,7 @@ namespace EMat.iBrows_180_250
             // borderLabel86
             //
             this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -2137,6 +2159,7 @@ namespace EMat.iBrows_180_250
             // borderLabel87
             //
             this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -2149,6 +2172,7 @@ namespace EMat.iBrows_180_250
             // borderLabel88
             //
             this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -2161,6 +2185,7 @@ namespace EMat.iBrows_180_250
             // borderLabel89
             //
             this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -2173,6 +2198,7 @@ namespace EMat.iBrows_180_250
             // borderLabel90
             //
             this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -2185,6 +2211,7 @@ namespace EMat.iBrows_180_250
             // borderLabel91
             //
             this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -2197,6 +2224,7 @@ namespace EMat.iBrows_180_250
             // borderLabel92
             //
             this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -2209,6 +2237,7 @@ namespace EMat.iBrows_180_250
             // borderLabel93
             //
             this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -2221,6 +2250,7 @@ namespace EMat.iBrows_180_250
             // borderLabel94
             //
             this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -2233,6 +2263,7 @@ namespace EMat.iBrows_180_250
             // borderLabel95
             //
             this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -2245,6 +2276,7 @@ namespace EMat.iBrows_180_250
             // borderLabel96
             //
             this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";
@@ -2257,6 +2289,7 @@ namespace EMat.iBrows_180_250
             // borderLabel97
             //
             this.borderLabel97 = new System.Windows.Forms.Label();
+            this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel97.Name = "borderLabel97";
             this.borderLabel97.AutoSize = false;
             this.borderLabel97.Text = "";
@@ -2269,6 +2302,7 @@ namespace EMat.iBrows_180_250
             // borderLabel98
             //
             this.borderLabel98 = new System.Windows.Forms.Label();
+            this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel98.Name = "borderLabel98";
             this.borderLabel98.AutoSize = false;
             this.borderLabel98.Text = "";
@@ -2281,6 +2315,7 @@ namespace EMat.iBrows_180_250
             // borderLabel99
             //
             this.borderLabel99 = new System.Windows.Forms.Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";

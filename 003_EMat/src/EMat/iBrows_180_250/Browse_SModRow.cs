@@ -361,6 +361,7 @@ namespace EMat.iBrows_180_250
 			// Borders
 			//
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0,-1);
@@ -369,6 +370,7 @@ namespace EMat.iBrows_180_250
 			Controls.Add(this.borderLabelTop);
 			//
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0,19);
@@ -377,6 +379,7 @@ namespace EMat.iBrows_180_250
 			Controls.Add(this.borderLabelBottom);
 			//
 			borderLabel9 = new Label();
+			borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel9.Name = "borderLabel9";
 			borderLabel9.AutoSize = false;
 			borderLabel9.Text = "";
@@ -386,6 +389,7 @@ namespace EMat.iBrows_180_250
 			Controls.Add(this.borderLabel9);
 			//
 			borderLabel10 = new Label();
+			borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel10.Name = "borderLabel10";
 			borderLabel10.AutoSize = false;
 			borderLabel10.Text = "";
@@ -395,6 +399,7 @@ namespace EMat.iBrows_180_250
 			Controls.Add(this.borderLabel10);
 			//
 			borderLabel11 = new Label();
+			borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel11.Name = "borderLabel11";
 			borderLabel11.AutoSize = false;
 			borderLabel11.Text = "";
@@ -404,6 +409,7 @@ namespace EMat.iBrows_180_250
 			Controls.Add(this.borderLabel11);
 			//
 			borderLabel12 = new Label();
+			borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel12.Name = "borderLabel12";
 			borderLabel12.AutoSize = false;
 			borderLabel12.Text = "";

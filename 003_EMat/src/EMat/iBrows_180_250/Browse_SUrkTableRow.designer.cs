@@ -546,6 +546,7 @@ namespace EMat.iBrows_180_250
 
             #region custom initialization
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -554,6 +555,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabelTop);
 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -562,6 +564,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabelBottom);
 
             borderLabel55 = new System.Windows.Forms.Label();
+            borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel55.Name = "borderLabel55";
             borderLabel55.AutoSize = false;
             borderLabel55.Text = "";
@@ -571,6 +574,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel55);
 
             borderLabel56 = new System.Windows.Forms.Label();
+            borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel56.Name = "borderLabel56";
             borderLabel56.AutoSize = false;
             borderLabel56.Text = "";
@@ -580,6 +584,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel56);
 
             borderLabel57 = new System.Windows.Forms.Label();
+            borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel57.Name = "borderLabel57";
             borderLabel57.AutoSize = false;
             borderLabel57.Text = "";
@@ -589,6 +594,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel57);
 
             borderLabel58 = new System.Windows.Forms.Label();
+            borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel58.Name = "borderLabel58";
             borderLabel58.AutoSize = false;
             borderLabel58.Text = "";
@@ -598,6 +604,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel58);
 
             borderLabel59 = new System.Windows.Forms.Label();
+            borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel59.Name = "borderLabel59";
             borderLabel59.AutoSize = false;
             borderLabel59.Text = "";
@@ -607,6 +614,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel59);
 
             borderLabel60 = new System.Windows.Forms.Label();
+            borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel60.Name = "borderLabel60";
             borderLabel60.AutoSize = false;
             borderLabel60.Text = "";
@@ -616,6 +624,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel60);
 
             borderLabel61 = new System.Windows.Forms.Label();
+            borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel61.Name = "borderLabel61";
             borderLabel61.AutoSize = false;
             borderLabel61.Text = "";
@@ -625,6 +634,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel61);
 
             borderLabel62 = new System.Windows.Forms.Label();
+            borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel62.Name = "borderLabel62";
             borderLabel62.AutoSize = false;
             borderLabel62.Text = "";
@@ -634,6 +644,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel62);
 
             borderLabel63 = new System.Windows.Forms.Label();
+            borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel63.Name = "borderLabel63";
             borderLabel63.AutoSize = false;
             borderLabel63.Text = "";
@@ -643,6 +654,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel63);
 
             borderLabel64 = new System.Windows.Forms.Label();
+            borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel64.Name = "borderLabel64";
             borderLabel64.AutoSize = false;
             borderLabel64.Text = "";
@@ -652,6 +664,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel64);
 
             borderLabel65 = new System.Windows.Forms.Label();
+            borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel65.Name = "borderLabel65";
             borderLabel65.AutoSize = false;
             borderLabel65.Text = "";
@@ -661,6 +674,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel65);
 
             borderLabel66 = new System.Windows.Forms.Label();
+            borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel66.Name = "borderLabel66";
             borderLabel66.AutoSize = false;
             borderLabel66.Text = "";
@@ -670,6 +684,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel66);
 
             borderLabel67 = new System.Windows.Forms.Label();
+            borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel67.Name = "borderLabel67";
             borderLabel67.AutoSize = false;
             borderLabel67.Text = "";
@@ -679,6 +694,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel67);
 
             borderLabel68 = new System.Windows.Forms.Label();
+            borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel68.Name = "borderLabel68";
             borderLabel68.AutoSize = false;
             borderLabel68.Text = "";
@@ -688,6 +704,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel68);
 
             borderLabel69 = new System.Windows.Forms.Label();
+            borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel69.Name = "borderLabel69";
             borderLabel69.AutoSize = false;
             borderLabel69.Text = "";
@@ -697,6 +714,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel69);
 
             borderLabel70 = new System.Windows.Forms.Label();
+            borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel70.Name = "borderLabel70";
             borderLabel70.AutoSize = false;
             borderLabel70.Text = "";
@@ -706,6 +724,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel70);
 
             borderLabel71 = new System.Windows.Forms.Label();
+            borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel71.Name = "borderLabel71";
             borderLabel71.AutoSize = false;
             borderLabel71.Text = "";
@@ -715,6 +734,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel71);
 
             borderLabel72 = new System.Windows.Forms.Label();
+            borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel72.Name = "borderLabel72";
             borderLabel72.AutoSize = false;
             borderLabel72.Text = "";
@@ -724,6 +744,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel72);
 
             borderLabel73 = new System.Windows.Forms.Label();
+            borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel73.Name = "borderLabel73";
             borderLabel73.AutoSize = false;
             borderLabel73.Text = "";
@@ -733,6 +754,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel73);
 
             borderLabel74 = new System.Windows.Forms.Label();
+            borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel74.Name = "borderLabel74";
             borderLabel74.AutoSize = false;
             borderLabel74.Text = "";
@@ -742,6 +764,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel74);
 
             borderLabel75 = new System.Windows.Forms.Label();
+            borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel75.Name = "borderLabel75";
             borderLabel75.AutoSize = false;
             borderLabel75.Text = "";
@@ -751,6 +774,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel75);
 
             borderLabel76 = new System.Windows.Forms.Label();
+            borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel76.Name = "borderLabel76";
             borderLabel76.AutoSize = false;
             borderLabel76.Text = "";
@@ -760,6 +784,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel76);
 
             borderLabel77 = new System.Windows.Forms.Label();
+            borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel77.Name = "borderLabel77";
             borderLabel77.AutoSize = false;
             borderLabel77.Text = "";
@@ -769,6 +794,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel77);
 
             borderLabel78 = new System.Windows.Forms.Label();
+            borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel78.Name = "borderLabel78";
             borderLabel78.AutoSize = false;
             borderLabel78.Text = "";
@@ -778,6 +804,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel78);
 
             borderLabel79 = new System.Windows.Forms.Label();
+            borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel79.Name = "borderLabel79";
             borderLabel79.AutoSize = false;
             borderLabel79.Text = "";
@@ -787,6 +814,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel79);
 
             borderLabel80 = new System.Windows.Forms.Label();
+            borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel80.Name = "borderLabel80";
             borderLabel80.AutoSize = false;
             borderLabel80.Text = "";
@@ -796,6 +824,7 @@ namespace EMat.iBrows_180_250
             this.Controls.Add(borderLabel80);
 
             borderLabel81 = new System.Windows.Forms.Label();
+            borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel81.Name = "borderLabel81";
             borderLabel81.AutoSize = false;
             borderLabel81.Text = "";

@@ -1025,6 +1025,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1032,6 +1033,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1039,6 +1041,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -1047,6 +1050,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel85.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel85);
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -1055,6 +1059,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel86.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel86);
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -1063,6 +1068,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel87.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel87);
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -1071,6 +1077,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel88.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel88);
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -1079,6 +1086,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel89.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel89);
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -1087,6 +1095,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel90);
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -1095,6 +1104,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel91.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel91);
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -1103,6 +1113,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel92.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel92);
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -1111,6 +1122,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel93);
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -1119,6 +1131,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -1127,6 +1140,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel95);
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -1135,6 +1149,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel96.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel96);
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -1143,6 +1158,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel97.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel97);
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -1151,6 +1167,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel98.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel98);
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -1159,6 +1176,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel99.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel99);
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -1167,6 +1185,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel100.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel100);
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -1175,6 +1194,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel101.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel101);
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -1183,6 +1203,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel102.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel102);
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -1191,6 +1212,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel103.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel103);
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -1199,6 +1221,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel104.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel104);
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -1207,6 +1230,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel105.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel105);
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -1215,6 +1239,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel106.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel106);
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -1223,6 +1248,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel107.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel107);
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -1231,6 +1257,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel108.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel108);
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -1239,6 +1266,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel109.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel109);
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -1247,6 +1275,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel110.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel110);
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -1255,6 +1284,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel111.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel111);
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -1263,6 +1293,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel112.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel112);
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -1271,6 +1302,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel113.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel113);
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -1279,6 +1311,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel114.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel114);
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1287,6 +1320,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel115.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel115);
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1295,6 +1329,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel116.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel116);
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1303,6 +1338,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel117.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel117);
 			this.borderLabel118 = new System.Windows.Forms.Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1311,6 +1347,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel118.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel118);
 			this.borderLabel119 = new System.Windows.Forms.Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1319,6 +1356,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel119.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel119);
 			this.borderLabel120 = new System.Windows.Forms.Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1327,6 +1365,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel120.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel120);
 			this.borderLabel121 = new System.Windows.Forms.Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1335,6 +1374,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel121.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel121);
 			this.borderLabel122 = new System.Windows.Forms.Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1343,6 +1383,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel122.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel122);
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1351,6 +1392,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel123.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel123);
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1359,6 +1401,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel124.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel124);
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1367,6 +1410,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel125.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel125);
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";

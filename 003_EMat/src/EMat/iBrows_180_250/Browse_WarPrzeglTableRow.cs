@@ -582,6 +582,7 @@ namespace EMat.iBrows_180_250
 			//borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -592,6 +593,7 @@ namespace EMat.iBrows_180_250
 			//borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -602,6 +604,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel19
 			//
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = "";
@@ -613,6 +616,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel20
 			//
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = "";
@@ -624,6 +628,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel21
 			//
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = "";
@@ -635,6 +640,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel22
 			//
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel22.Name = "borderLabel22";
 			borderLabel22.AutoSize = false;
 			borderLabel22.Text = "";
@@ -646,6 +652,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel23
 			//
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel23.Name = "borderLabel23";
 			borderLabel23.AutoSize = false;
 			borderLabel23.Text = "";
@@ -657,6 +664,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel24
 			//
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel24.Name = "borderLabel24";
 			borderLabel24.AutoSize = false;
 			borderLabel24.Text = "";
@@ -668,6 +676,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel25
 			//
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel25.Name = "borderLabel25";
 			borderLabel25.AutoSize = false;
 			borderLabel25.Text = "";
@@ -679,6 +688,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel26
 			//
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel26.Name = "borderLabel26";
 			borderLabel26.AutoSize = false;
 			borderLabel26.Text = "";
@@ -690,6 +700,7 @@ namespace EMat.iBrows_180_250
 			//borderLabel27
 			//
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel27.Name = "borderLabel27";
 			borderLabel27.AutoSize = false;
 			borderLabel27.Text = "";

@@ -725,6 +725,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -736,6 +737,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -748,6 +750,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel19
 			// 
 			this.borderLabel19 = new Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
@@ -762,6 +765,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel20
 			// 
 			this.borderLabel20 = new Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
@@ -776,6 +780,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel21
 			// 
 			this.borderLabel21 = new Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
@@ -790,6 +795,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel22
 			// 
 			this.borderLabel22 = new Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
@@ -804,6 +810,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel23
 			// 
 			this.borderLabel23 = new Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
@@ -818,6 +825,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel24
 			// 
 			this.borderLabel24 = new Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
@@ -832,6 +840,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel25
 			// 
 			this.borderLabel25 = new Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
@@ -846,6 +855,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel26
 			// 
 			this.borderLabel26 = new Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
@@ -860,6 +870,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel27
 			// 
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;

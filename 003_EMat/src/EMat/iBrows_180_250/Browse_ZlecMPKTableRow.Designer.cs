@@ -1405,6 +1405,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1415,6 +1416,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1425,6 +1427,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel115
 			//
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1436,6 +1439,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel116
 			//
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1447,6 +1451,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel117
 			//
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1458,6 +1463,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel118
 			//
 			this.borderLabel118 = new System.Windows.Forms.Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1469,6 +1475,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel119
 			//
 			this.borderLabel119 = new System.Windows.Forms.Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1480,6 +1487,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel120
 			//
 			this.borderLabel120 = new System.Windows.Forms.Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1491,6 +1499,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel121
 			//
 			this.borderLabel121 = new System.Windows.Forms.Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1502,6 +1511,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel122
 			//
 			this.borderLabel122 = new System.Windows.Forms.Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1513,6 +1523,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel123
 			//
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1524,6 +1535,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel124
 			//
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1535,6 +1547,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel125
 			//
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1546,6 +1559,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel126
 			//
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1557,6 +1571,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel127
 			//
 			this.borderLabel127 = new System.Windows.Forms.Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1568,6 +1583,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel128
 			//
 			this.borderLabel128 = new System.Windows.Forms.Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1579,6 +1595,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel129
 			//
 			this.borderLabel129 = new System.Windows.Forms.Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1590,6 +1607,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel130
 			//
 			this.borderLabel130 = new System.Windows.Forms.Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1601,6 +1619,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel131
 			//
 			this.borderLabel131 = new System.Windows.Forms.Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1612,6 +1631,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel132
 			//
 			this.borderLabel132 = new System.Windows.Forms.Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1623,6 +1643,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel133
 			//
 			this.borderLabel133 = new System.Windows.Forms.Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1634,6 +1655,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel134
 			//
 			this.borderLabel134 = new System.Windows.Forms.Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1645,6 +1667,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel135
 			//
 			this.borderLabel135 = new System.Windows.Forms.Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";
@@ -1656,6 +1679,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel136
 			//
 			this.borderLabel136 = new System.Windows.Forms.Label();
+			this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel136.Name = "borderLabel136";
 			this.borderLabel136.AutoSize = false;
 			this.borderLabel136.Text = "";
@@ -1667,6 +1691,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel137
 			//
 			this.borderLabel137 = new System.Windows.Forms.Label();
+			this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel137.Name = "borderLabel137";
 			this.borderLabel137.AutoSize = false;
 			this.borderLabel137.Text = "";
@@ -1678,6 +1703,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel138
 			//
 			this.borderLabel138 = new System.Windows.Forms.Label();
+			this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel138.Name = "borderLabel138";
 			this.borderLabel138.AutoSize = false;
 			this.borderLabel138.Text = "";
@@ -1689,6 +1715,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel139
 			//
 			this.borderLabel139 = new System.Windows.Forms.Label();
+			this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel139.Name = "borderLabel139";
 			this.borderLabel139.AutoSize = false;
 			this.borderLabel139.Text = "";
@@ -1700,6 +1727,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel140
 			//
 			this.borderLabel140 = new System.Windows.Forms.Label();
+			this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel140.Name = "borderLabel140";
 			this.borderLabel140.AutoSize = false;
 			this.borderLabel140.Text = "";
@@ -1711,6 +1739,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel141
 			//
 			this.borderLabel141 = new System.Windows.Forms.Label();
+			this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel141.Name = "borderLabel141";
 			this.borderLabel141.AutoSize = false;
 			this.borderLabel141.Text = "";
@@ -1722,6 +1751,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel142
 			//
 			this.borderLabel142 = new System.Windows.Forms.Label();
+			this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel142.Name = "borderLabel142";
 			this.borderLabel142.AutoSize = false;
 			this.borderLabel142.Text = "";
@@ -1733,6 +1763,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel143
 			//
 			this.borderLabel143 = new System.Windows.Forms.Label();
+			this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel143.Name = "borderLabel143";
 			this.borderLabel143.AutoSize = false;
 			this.borderLabel143.Text = "";
@@ -1744,6 +1775,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel144
 			//
 			this.borderLabel144 = new System.Windows.Forms.Label();
+			this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel144.Name = "borderLabel144";
 			this.borderLabel144.AutoSize = false;
 			this.borderLabel144.Text = "";
@@ -1755,6 +1787,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel145
 			//
 			this.borderLabel145 = new System.Windows.Forms.Label();
+			this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel145.Name = "borderLabel145";
 			this.borderLabel145.AutoSize = false;
 			this.borderLabel145.Text = "";
@@ -1766,6 +1799,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel146
 			//
 			this.borderLabel146 = new System.Windows.Forms.Label();
+			this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel146.Name = "borderLabel146";
 			this.borderLabel146.AutoSize = false;
 			this.borderLabel146.Text = "";
@@ -1777,6 +1811,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel147
 			//
 			this.borderLabel147 = new System.Windows.Forms.Label();
+			this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel147.Name = "borderLabel147";
 			this.borderLabel147.AutoSize = false;
 			this.borderLabel147.Text = "";
@@ -1788,6 +1823,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel148
 			//
 			this.borderLabel148 = new System.Windows.Forms.Label();
+			this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel148.Name = "borderLabel148";
 			this.borderLabel148.AutoSize = false;
 			this.borderLabel148.Text = "";
@@ -1799,6 +1835,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel149
 			//
 			this.borderLabel149 = new System.Windows.Forms.Label();
+			this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel149.Name = "borderLabel149";
 			this.borderLabel149.AutoSize = false;
 			this.borderLabel149.Text = "";
@@ -1810,6 +1847,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel150
 			//
 			this.borderLabel150 = new System.Windows.Forms.Label();
+			this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel150.Name = "borderLabel150";
 			this.borderLabel150.AutoSize = false;
 			this.borderLabel150.Text = "";
@@ -1821,6 +1859,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel151
 			//
 			this.borderLabel151 = new System.Windows.Forms.Label();
+			this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel151.Name = "borderLabel151";
 			this.borderLabel151.AutoSize = false;
 			this.borderLabel151.Text = "";
@@ -1832,6 +1871,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel152
 			//
 			this.borderLabel152 = new System.Windows.Forms.Label();
+			this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel152.Name = "borderLabel152";
 			this.borderLabel152.AutoSize = false;
 			this.borderLabel152.Text = "";
@@ -1843,6 +1883,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel153
 			//
 			this.borderLabel153 = new System.Windows.Forms.Label();
+			this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel153.Name = "borderLabel153";
 			this.borderLabel153.AutoSize = false;
 			this.borderLabel153.Text = "";
@@ -1854,6 +1895,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel154
 			//
 			this.borderLabel154 = new System.Windows.Forms.Label();
+			this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel154.Name = "borderLabel154";
 			this.borderLabel154.AutoSize = false;
 			this.borderLabel154.Text = "";
@@ -1865,6 +1907,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel155
 			//
 			this.borderLabel155 = new System.Windows.Forms.Label();
+			this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel155.Name = "borderLabel155";
 			this.borderLabel155.AutoSize = false;
 			this.borderLabel155.Text = "";
@@ -1876,6 +1919,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel156
 			//
 			this.borderLabel156 = new System.Windows.Forms.Label();
+			this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel156.Name = "borderLabel156";
 			this.borderLabel156.AutoSize = false;
 			this.borderLabel156.Text = "";
@@ -1887,6 +1931,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel157
 			//
 			this.borderLabel157 = new System.Windows.Forms.Label();
+			this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel157.Name = "borderLabel157";
 			this.borderLabel157.AutoSize = false;
 			this.borderLabel157.Text = "";
@@ -1898,6 +1943,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel158
 			//
 			this.borderLabel158 = new System.Windows.Forms.Label();
+			this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel158.Name = "borderLabel158";
 			this.borderLabel158.AutoSize = false;
 			this.borderLabel158.Text = "";
@@ -1909,6 +1955,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel159
 			//
 			this.borderLabel159 = new System.Windows.Forms.Label();
+			this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel159.Name = "borderLabel159";
 			this.borderLabel159.AutoSize = false;
 			this.borderLabel159.Text = "";
@@ -1920,6 +1967,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel160
 			//
 			this.borderLabel160 = new System.Windows.Forms.Label();
+			this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel160.Name = "borderLabel160";
 			this.borderLabel160.AutoSize = false;
 			this.borderLabel160.Text = "";
@@ -1931,6 +1979,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel161
 			//
 			this.borderLabel161 = new System.Windows.Forms.Label();
+			this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel161.Name = "borderLabel161";
 			this.borderLabel161.AutoSize = false;
 			this.borderLabel161.Text = "";
@@ -1942,6 +1991,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel162
 			//
 			this.borderLabel162 = new System.Windows.Forms.Label();
+			this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel162.Name = "borderLabel162";
 			this.borderLabel162.AutoSize = false;
 			this.borderLabel162.Text = "";
@@ -1953,6 +2003,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel163
 			//
 			this.borderLabel163 = new System.Windows.Forms.Label();
+			this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel163.Name = "borderLabel163";
 			this.borderLabel163.AutoSize = false;
 			this.borderLabel163.Text = "";
@@ -1964,6 +2015,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel164
 			//
 			this.borderLabel164 = new System.Windows.Forms.Label();
+			this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel164.Name = "borderLabel164";
 			this.borderLabel164.AutoSize = false;
 			this.borderLabel164.Text = "";
@@ -1975,6 +2027,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel165
 			//
 			this.borderLabel165 = new System.Windows.Forms.Label();
+			this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel165.Name = "borderLabel165";
 			this.borderLabel165.AutoSize = false;
 			this.borderLabel165.Text = "";
@@ -1986,6 +2039,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel166
 			//
 			this.borderLabel166 = new System.Windows.Forms.Label();
+			this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel166.Name = "borderLabel166";
 			this.borderLabel166.AutoSize = false;
 			this.borderLabel166.Text = "";
@@ -1997,6 +2051,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel167
 			//
 			this.borderLabel167 = new System.Windows.Forms.Label();
+			this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel167.Name = "borderLabel167";
 			this.borderLabel167.AutoSize = false;
 			this.borderLabel167.Text = "";
@@ -2008,6 +2063,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel168
 			//
 			this.borderLabel168 = new System.Windows.Forms.Label();
+			this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel168.Name = "borderLabel168";
 			this.borderLabel168.AutoSize = false;
 			this.borderLabel168.Text = "";
@@ -2019,6 +2075,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel169
 			//
 			this.borderLabel169 = new System.Windows.Forms.Label();
+			this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel169.Name = "borderLabel169";
 			this.borderLabel169.AutoSize = false;
 			this.borderLabel169.Text = "";
@@ -2030,6 +2087,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel170
 			//
 			this.borderLabel170 = new System.Windows.Forms.Label();
+			this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel170.Name = "borderLabel170";
 			this.borderLabel170.AutoSize = false;
 			this.borderLabel170.Text = "";
@@ -2041,6 +2099,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel171
 			//
 			this.borderLabel171 = new System.Windows.Forms.Label();
+			this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel171.Name = "borderLabel171";
 			this.borderLabel171.AutoSize = false;
 			this.borderLabel171.Text = "";

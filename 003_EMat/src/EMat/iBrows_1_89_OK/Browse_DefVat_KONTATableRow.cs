@@ -738,6 +738,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -748,6 +749,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -758,6 +760,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel23
             // 
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -769,6 +772,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel24
             // 
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -780,6 +784,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel25
             // 
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -791,6 +796,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel26
             // 
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -802,6 +808,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel27
             // 
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -813,6 +820,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel28
             // 
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -824,6 +832,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel29
             // 
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -835,6 +844,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel30
             // 
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";
@@ -846,6 +856,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel31
             // 
             this.borderLabel31 = new System.Windows.Forms.Label();
+            this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel31.Name = "borderLabel31";
             this.borderLabel31.AutoSize = false;
             this.borderLabel31.Text = "";
@@ -857,6 +868,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel32
             // 
             this.borderLabel32 = new System.Windows.Forms.Label();
+            this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel32.Name = "borderLabel32";
             this.borderLabel32.AutoSize = false;
             this.borderLabel32.Text = "";
@@ -868,6 +880,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel33
             // 
             this.borderLabel33 = new System.Windows.Forms.Label();
+            this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel33.Name = "borderLabel33";
             this.borderLabel33.AutoSize = false;
             this.borderLabel33.Text = "";

@@ -935,6 +935,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -945,6 +946,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -955,6 +957,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel105
             // 
             this.borderLabel105 = new System.Windows.Forms.Label();
+            this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel105.Name = "borderLabel105";
             this.borderLabel105.AutoSize = false;
             this.borderLabel105.Text = "";
@@ -963,6 +966,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel105.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel105);
             this.borderLabel106 = new System.Windows.Forms.Label();
+            this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel106.Name = "borderLabel106";
             this.borderLabel106.AutoSize = false;
             this.borderLabel106.Text = "";
@@ -971,6 +975,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel106.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel106);
             this.borderLabel107 = new System.Windows.Forms.Label();
+            this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel107.Name = "borderLabel107";
             this.borderLabel107.AutoSize = false;
             this.borderLabel107.Text = "";
@@ -979,6 +984,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel107.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel107);
             this.borderLabel108 = new System.Windows.Forms.Label();
+            this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel108.Name = "borderLabel108";
             this.borderLabel108.AutoSize = false;
             this.borderLabel108.Text = "";
@@ -987,6 +993,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel108.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel108);
             this.borderLabel109 = new System.Windows.Forms.Label();
+            this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel109.Name = "borderLabel109";
             this.borderLabel109.AutoSize = false;
             this.borderLabel109.Text = "";
@@ -995,6 +1002,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel109.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel109);
             this.borderLabel110 = new System.Windows.Forms.Label();
+            this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel110.Name = "borderLabel110";
             this.borderLabel110.AutoSize = false;
             this.borderLabel110.Text = "";
@@ -1003,6 +1011,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel110.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel110);
             this.borderLabel111 = new System.Windows.Forms.Label();
+            this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel111.Name = "borderLabel111";
             this.borderLabel111.AutoSize = false;
             this.borderLabel111.Text = "";
@@ -1011,6 +1020,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel111.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel111);
             this.borderLabel112 = new System.Windows.Forms.Label();
+            this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel112.Name = "borderLabel112";
             this.borderLabel112.AutoSize = false;
             this.borderLabel112.Text = "";
@@ -1019,6 +1029,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel112.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel112);
             this.borderLabel113 = new System.Windows.Forms.Label();
+            this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel113.Name = "borderLabel113";
             this.borderLabel113.AutoSize = false;
             this.borderLabel113.Text = "";
@@ -1027,6 +1038,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel113.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel113);
             this.borderLabel114 = new System.Windows.Forms.Label();
+            this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel114.Name = "borderLabel114";
             this.borderLabel114.AutoSize = false;
             this.borderLabel114.Text = "";
@@ -1035,6 +1047,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel114.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel114);
             this.borderLabel115 = new System.Windows.Forms.Label();
+            this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel115.Name = "borderLabel115";
             this.borderLabel115.AutoSize = false;
             this.borderLabel115.Text = "";
@@ -1043,6 +1056,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel115.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel115);
             this.borderLabel116 = new System.Windows.Forms.Label();
+            this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel116.Name = "borderLabel116";
             this.borderLabel116.AutoSize = false;
             this.borderLabel116.Text = "";
@@ -1051,6 +1065,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel116.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel116);
             this.borderLabel117 = new System.Windows.Forms.Label();
+            this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel117.Name = "borderLabel117";
             this.borderLabel117.AutoSize = false;
             this.borderLabel117.Text = "";
@@ -1059,6 +1074,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel117.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel117);
             this.borderLabel118 = new System.Windows.Forms.Label();
+            this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel118.Name = "borderLabel118";
             this.borderLabel118.AutoSize = false;
             this.borderLabel118.Text = "";
@@ -1067,6 +1083,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel118.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel118);
             this.borderLabel119 = new System.Windows.Forms.Label();
+            this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel119.Name = "borderLabel119";
             this.borderLabel119.AutoSize = false;
             this.borderLabel119.Text = "";
@@ -1075,6 +1092,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel119.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel119);
             this.borderLabel120 = new System.Windows.Forms.Label();
+            this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel120.Name = "borderLabel120";
             this.borderLabel120.AutoSize = false;
             this.borderLabel120.Text = "";
@@ -1083,6 +1101,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel120.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel120);
             this.borderLabel121 = new System.Windows.Forms.Label();
+            this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel121.Name = "borderLabel121";
             this.borderLabel121.AutoSize = false;
             this.borderLabel121.Text = "";
@@ -1091,6 +1110,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel121.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel121);
             this.borderLabel122 = new System.Windows.Forms.Label();
+            this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel122.Name = "borderLabel122";
             this.borderLabel122.AutoSize = false;
             this.borderLabel122.Text = "";
@@ -1099,6 +1119,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel122.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel122);
             this.borderLabel123 = new System.Windows.Forms.Label();
+            this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel123.Name = "borderLabel123";
             this.borderLabel123.AutoSize = false;
             this.borderLabel123.Text = "";
@@ -1107,6 +1128,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel123.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel123);
             this.borderLabel124 = new System.Windows.Forms.Label();
+            this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel124.Name = "borderLabel124";
             this.borderLabel124.AutoSize = false;
             this.borderLabel124.Text = "";
@@ -1115,6 +1137,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel124.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel124);
             this.borderLabel125 = new System.Windows.Forms.Label();
+            this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel125.Name = "borderLabel125";
             this.borderLabel125.AutoSize = false;
             this.borderLabel125.Text = "";
@@ -1123,6 +1146,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel125.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel125);
             this.borderLabel126 = new System.Windows.Forms.Label();
+            this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel126.Name = "borderLabel126";
             this.borderLabel126.AutoSize = false;
             this.borderLabel126.Text = "";
@@ -1131,6 +1155,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel126.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel126);
             this.borderLabel127 = new System.Windows.Forms.Label();
+            this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel127.Name = "borderLabel127";
             this.borderLabel127.AutoSize = false;
             this.borderLabel127.Text = "";
@@ -1139,6 +1164,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel127.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel127);
             this.borderLabel128 = new System.Windows.Forms.Label();
+            this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel128.Name = "borderLabel128";
             this.borderLabel128.AutoSize = false;
             this.borderLabel128.Text = "";
@@ -1147,6 +1173,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel128.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel128);
             this.borderLabel129 = new System.Windows.Forms.Label();
+            this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel129.Name = "borderLabel129";
             this.borderLabel129.AutoSize = false;
             this.borderLabel129.Text = "";
@@ -1155,6 +1182,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel129.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel129);
             this.borderLabel130 = new System.Windows.Forms.Label();
+            this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel130.Name = "borderLabel130";
             this.borderLabel130.AutoSize = false;
             this.borderLabel130.Text = "";
@@ -1163,6 +1191,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel130.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel130);
             this.borderLabel131 = new System.Windows.Forms.Label();
+            this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel131.Name = "borderLabel131";
             this.borderLabel131.AutoSize = false;
             this.borderLabel131.Text = "";
@@ -1171,6 +1200,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel131.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel131);
             this.borderLabel132 = new System.Windows.Forms.Label();
+            this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel132.Name = "borderLabel132";
             this.borderLabel132.AutoSize = false;
             this.borderLabel132.Text = "";
@@ -1179,6 +1209,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel132.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel132);
             this.borderLabel133 = new System.Windows.Forms.Label();
+            this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel133.Name = "borderLabel133";
             this.borderLabel133.AutoSize = false;
             this.borderLabel133.Text = "";
@@ -1187,6 +1218,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel133.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel133);
             this.borderLabel134 = new System.Windows.Forms.Label();
+            this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel134.Name = "borderLabel134";
             this.borderLabel134.AutoSize = false;
             this.borderLabel134.Text = "";
@@ -1195,6 +1227,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel134.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel134);
             this.borderLabel135 = new System.Windows.Forms.Label();
+            this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel135.Name = "borderLabel135";
             this.borderLabel135.AutoSize = false;
             this.borderLabel135.Text = "";
@@ -1203,6 +1236,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel135.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel135);
             this.borderLabel136 = new System.Windows.Forms.Label();
+            this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel136.Name = "borderLabel136";
             this.borderLabel136.AutoSize = false;
             this.borderLabel136.Text = "";
@@ -1211,6 +1245,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel136.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel136);
             this.borderLabel137 = new System.Windows.Forms.Label();
+            this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel137.Name = "borderLabel137";
             this.borderLabel137.AutoSize = false;
             this.borderLabel137.Text = "";
@@ -1219,6 +1254,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel137.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel137);
             this.borderLabel138 = new System.Windows.Forms.Label();
+            this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel138.Name = "borderLabel138";
             this.borderLabel138.AutoSize = false;
             this.borderLabel138.Text = "";
@@ -1227,6 +1263,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel138.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel138);
             this.borderLabel139 = new System.Windows.Forms.Label();
+            this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel139.Name = "borderLabel139";
             this.borderLabel139.AutoSize = false;
             this.borderLabel139.Text = "";
@@ -1235,6 +1272,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel139.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel139);
             this.borderLabel140 = new System.Windows.Forms.Label();
+            this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel140.Name = "borderLabel140";
             this.borderLabel140.AutoSize = false;
             this.borderLabel140.Text = "";
@@ -1243,6 +1281,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel140.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel140);
             this.borderLabel141 = new System.Windows.Forms.Label();
+            this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel141.Name = "borderLabel141";
             this.borderLabel141.AutoSize = false;
             this.borderLabel141.Text = "";
@@ -1251,6 +1290,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel141.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel141);
             this.borderLabel142 = new System.Windows.Forms.Label();
+            this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel142.Name = "borderLabel142";
             this.borderLabel142.AutoSize = false;
             this.borderLabel142.Text = "";
@@ -1259,6 +1299,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel142.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel142);
             this.borderLabel143 = new System.Windows.Forms.Label();
+            this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel143.Name = "borderLabel143";
             this.borderLabel143.AutoSize = false;
             this.borderLabel143.Text = "";
@@ -1267,6 +1308,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel143.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel143);
             this.borderLabel144 = new System.Windows.Forms.Label();
+            this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel144.Name = "borderLabel144";
             this.borderLabel144.AutoSize = false;
             this.borderLabel144.Text = "";
@@ -1275,6 +1317,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel144.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel144);
             this.borderLabel145 = new System.Windows.Forms.Label();
+            this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel145.Name = "borderLabel145";
             this.borderLabel145.AutoSize = false;
             this.borderLabel145.Text = "";
@@ -1283,6 +1326,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel145.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel145);
             this.borderLabel146 = new System.Windows.Forms.Label();
+            this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel146.Name = "borderLabel146";
             this.borderLabel146.AutoSize = false;
             this.borderLabel146.Text = "";
@@ -1291,6 +1335,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel146.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel146);
             this.borderLabel147 = new System.Windows.Forms.Label();
+            this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel147.Name = "borderLabel147";
             this.borderLabel147.AutoSize = false;
             this.borderLabel147.Text = "";
@@ -1299,6 +1344,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel147.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel147);
             this.borderLabel148 = new System.Windows.Forms.Label();
+            this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel148.Name = "borderLabel148";
             this.borderLabel148.AutoSize = false;
             this.borderLabel148.Text = "";
@@ -1307,6 +1353,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel148.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel148);
             this.borderLabel149 = new System.Windows.Forms.Label();
+            this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel149.Name = "borderLabel149";
             this.borderLabel149.AutoSize = false;
             this.borderLabel149.Text = "";
@@ -1315,6 +1362,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel149.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel149);
             this.borderLabel150 = new System.Windows.Forms.Label();
+            this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel150.Name = "borderLabel150";
             this.borderLabel150.AutoSize = false;
             this.borderLabel150.Text = "";
@@ -1323,6 +1371,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel150.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel150);
             this.borderLabel151 = new System.Windows.Forms.Label();
+            this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel151.Name = "borderLabel151";
             this.borderLabel151.AutoSize = false;
             this.borderLabel151.Text = "";
@@ -1331,6 +1380,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel151.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel151);
             this.borderLabel152 = new System.Windows.Forms.Label();
+            this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel152.Name = "borderLabel152";
             this.borderLabel152.AutoSize = false;
             this.borderLabel152.Text = "";
@@ -1339,6 +1389,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel152.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel152);
             this.borderLabel153 = new System.Windows.Forms.Label();
+            this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel153.Name = "borderLabel153";
             this.borderLabel153.AutoSize = false;
             this.borderLabel153.Text = "";
@@ -1347,6 +1398,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel153.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel153);
             this.borderLabel154 = new System.Windows.Forms.Label();
+            this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel154.Name = "borderLabel154";
             this.borderLabel154.AutoSize = false;
             this.borderLabel154.Text = "";
@@ -1355,6 +1407,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel154.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel154);
             this.borderLabel155 = new System.Windows.Forms.Label();
+            this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel155.Name = "borderLabel155";
             this.borderLabel155.AutoSize = false;
             this.borderLabel155.Text = "";
@@ -1363,6 +1416,7 @@ namespace EMat.iBrows_1_89_OK
             this.borderLabel155.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel155);
             this.borderLabel156 = new System.Windows.Forms.Label();
+            this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel156.Name = "borderLabel156";
             this.borderLabel156.AutoSize = false;
             this.borderLabel156.Text = "";

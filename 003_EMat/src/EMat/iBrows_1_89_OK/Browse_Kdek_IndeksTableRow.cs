@@ -445,6 +445,7 @@ namespace EMat.iBrows_1_89_OK
 			#endregion
 			
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -452,6 +453,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -459,6 +461,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";
@@ -467,6 +470,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel15);
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel16.Name = "borderLabel16";
 			this.borderLabel16.AutoSize = false;
 			this.borderLabel16.Text = "";
@@ -475,6 +479,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel16);
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";
@@ -483,6 +488,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel17);
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -491,6 +497,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel18);
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -499,6 +506,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel19);
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -507,6 +515,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel20);
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";

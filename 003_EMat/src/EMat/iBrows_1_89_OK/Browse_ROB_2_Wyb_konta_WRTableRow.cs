@@ -428,6 +428,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -438,6 +439,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -448,6 +450,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel13
             // 
             this.borderLabel13 = new System.Windows.Forms.Label();
+            this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel13.Name = "borderLabel13";
             this.borderLabel13.AutoSize = false;
             this.borderLabel13.Text = "";
@@ -459,6 +462,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel14
             // 
             this.borderLabel14 = new System.Windows.Forms.Label();
+            this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel14.Name = "borderLabel14";
             this.borderLabel14.AutoSize = false;
             this.borderLabel14.Text = "";
@@ -470,6 +474,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel15
             // 
             this.borderLabel15 = new System.Windows.Forms.Label();
+            this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel15.Name = "borderLabel15";
             this.borderLabel15.AutoSize = false;
             this.borderLabel15.Text = "";
@@ -481,6 +486,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel16
             // 
             this.borderLabel16 = new System.Windows.Forms.Label();
+            this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel16.Name = "borderLabel16";
             this.borderLabel16.AutoSize = false;
             this.borderLabel16.Text = "";
@@ -492,6 +498,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel17
             // 
             this.borderLabel17 = new System.Windows.Forms.Label();
+            this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel17.Name = "borderLabel17";
             this.borderLabel17.AutoSize = false;
             this.borderLabel17.Text = "";
@@ -503,6 +510,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel18
             // 
             this.borderLabel18 = new System.Windows.Forms.Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";

@@ -671,6 +671,7 @@ namespace EMat.iBrows_1_89_OK
 
 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -679,6 +680,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabelTop);
 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -687,6 +689,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabelBottom);
 
 			borderLabel79 = new System.Windows.Forms.Label();
+			borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel79.Name = "borderLabel79";
 			borderLabel79.AutoSize = false;
 			borderLabel79.Text = "";
@@ -696,6 +699,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel79);
 
 			borderLabel80 = new System.Windows.Forms.Label();
+			borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel80.Name = "borderLabel80";
 			borderLabel80.AutoSize = false;
 			borderLabel80.Text = "";
@@ -705,6 +709,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel80);
 
 			borderLabel81 = new System.Windows.Forms.Label();
+			borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel81.Name = "borderLabel81";
 			borderLabel81.AutoSize = false;
 			borderLabel81.Text = "";
@@ -714,6 +719,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel81);
 
 			borderLabel82 = new System.Windows.Forms.Label();
+			borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel82.Name = "borderLabel82";
 			borderLabel82.AutoSize = false;
 			borderLabel82.Text = "";
@@ -723,6 +729,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel82);
 
 			borderLabel83 = new System.Windows.Forms.Label();
+			borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel83.Name = "borderLabel83";
 			borderLabel83.AutoSize = false;
 			borderLabel83.Text = "";
@@ -732,6 +739,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel83);
 
 			borderLabel84 = new System.Windows.Forms.Label();
+			borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel84.Name = "borderLabel84";
 			borderLabel84.AutoSize = false;
 			borderLabel84.Text = "";
@@ -741,6 +749,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel84);
 
 			borderLabel85 = new System.Windows.Forms.Label();
+			borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel85.Name = "borderLabel85";
 			borderLabel85.AutoSize = false;
 			borderLabel85.Text = "";
@@ -750,6 +759,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel85);
 
 			borderLabel86 = new System.Windows.Forms.Label();
+			borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel86.Name = "borderLabel86";
 			borderLabel86.AutoSize = false;
 			borderLabel86.Text = "";
@@ -759,6 +769,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel86);
 
 			borderLabel87 = new System.Windows.Forms.Label();
+			borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel87.Name = "borderLabel87";
 			borderLabel87.AutoSize = false;
 			borderLabel87.Text = "";
@@ -768,6 +779,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel87);
 
 			borderLabel88 = new System.Windows.Forms.Label();
+			borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel88.Name = "borderLabel88";
 			borderLabel88.AutoSize = false;
 			borderLabel88.Text = "";
@@ -777,6 +789,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel88);
 
 			borderLabel89 = new System.Windows.Forms.Label();
+			borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel89.Name = "borderLabel89";
 			borderLabel89.AutoSize = false;
 			borderLabel89.Text = "";
@@ -786,6 +799,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel89);
 
 			borderLabel90 = new System.Windows.Forms.Label();
+			borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel90.Name = "borderLabel90";
 			borderLabel90.AutoSize = false;
 			borderLabel90.Text = "";
@@ -795,6 +809,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel90);
 
 			borderLabel91 = new System.Windows.Forms.Label();
+			borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel91.Name = "borderLabel91";
 			borderLabel91.AutoSize = false;
 			borderLabel91.Text = "";
@@ -804,6 +819,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel91);
 
 			borderLabel92 = new System.Windows.Forms.Label();
+			borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel92.Name = "borderLabel92";
 			borderLabel92.AutoSize = false;
 			borderLabel92.Text = "";
@@ -813,6 +829,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel92);
 
 			borderLabel93 = new System.Windows.Forms.Label();
+			borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel93.Name = "borderLabel93";
 			borderLabel93.AutoSize = false;
 			borderLabel93.Text = "";
@@ -822,6 +839,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel93);
 
 			borderLabel94 = new System.Windows.Forms.Label();
+			borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel94.Name = "borderLabel94";
 			borderLabel94.AutoSize = false;
 			borderLabel94.Text = "";
@@ -831,6 +849,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel94);
 
 			borderLabel95 = new System.Windows.Forms.Label();
+			borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel95.Name = "borderLabel95";
 			borderLabel95.AutoSize = false;
 			borderLabel95.Text = "";
@@ -840,6 +859,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel95);
 
 			borderLabel96 = new System.Windows.Forms.Label();
+			borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel96.Name = "borderLabel96";
 			borderLabel96.AutoSize = false;
 			borderLabel96.Text = "";
@@ -849,6 +869,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel96);
 
 			borderLabel97 = new System.Windows.Forms.Label();
+			borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel97.Name = "borderLabel97";
 			borderLabel97.AutoSize = false;
 			borderLabel97.Text = "";
@@ -858,6 +879,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel97);
 
 			borderLabel98 = new System.Windows.Forms.Label();
+			borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel98.Name = "borderLabel98";
 			borderLabel98.AutoSize = false;
 			borderLabel98.Text = "";
@@ -867,6 +889,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel98);
 
 			borderLabel99 = new System.Windows.Forms.Label();
+			borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel99.Name = "borderLabel99";
 			borderLabel99.AutoSize = false;
 			borderLabel99.Text = "";
@@ -876,6 +899,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel99);
 
 			borderLabel100 = new System.Windows.Forms.Label();
+			borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel100.Name = "borderLabel100";
 			borderLabel100.AutoSize = false;
 			borderLabel100.Text = "";
@@ -885,6 +909,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel100);
 
 			borderLabel101 = new System.Windows.Forms.Label();
+			borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel101.Name = "borderLabel101";
 			borderLabel101.AutoSize = false;
 			borderLabel101.Text = "";
@@ -894,6 +919,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel101);
 
 			borderLabel102 = new System.Windows.Forms.Label();
+			borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel102.Name = "borderLabel102";
 			borderLabel102.AutoSize = false;
 			borderLabel102.Text = "";
@@ -903,6 +929,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel102);
 
 			borderLabel103 = new System.Windows.Forms.Label();
+			borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel103.Name = "borderLabel103";
 			borderLabel103.AutoSize = false;
 			borderLabel103.Text = "";
@@ -912,6 +939,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel103);
 
 			borderLabel104 = new System.Windows.Forms.Label();
+			borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel104.Name = "borderLabel104";
 			borderLabel104.AutoSize = false;
 			borderLabel104.Text = "";
@@ -921,6 +949,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel104);
 
 			borderLabel105 = new System.Windows.Forms.Label();
+			borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel105.Name = "borderLabel105";
 			borderLabel105.AutoSize = false;
 			borderLabel105.Text = "";
@@ -930,6 +959,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel105);
 
 			borderLabel106 = new System.Windows.Forms.Label();
+			borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel106.Name = "borderLabel106";
 			borderLabel106.AutoSize = false;
 			borderLabel106.Text = "";
@@ -939,6 +969,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel106);
 
 			borderLabel107 = new System.Windows.Forms.Label();
+			borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel107.Name = "borderLabel107";
 			borderLabel107.AutoSize = false;
 			borderLabel107.Text = "";
@@ -948,6 +979,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel107);
 
 			borderLabel108 = new System.Windows.Forms.Label();
+			borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel108.Name = "borderLabel108";
 			borderLabel108.AutoSize = false;
 			borderLabel108.Text = "";
@@ -957,6 +989,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel108);
 
 			borderLabel109 = new System.Windows.Forms.Label();
+			borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel109.Name = "borderLabel109";
 			borderLabel109.AutoSize = false;
 			borderLabel109.Text = "";
@@ -966,6 +999,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel109);
 
 			borderLabel110 = new System.Windows.Forms.Label();
+			borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel110.Name = "borderLabel110";
 			borderLabel110.AutoSize = false;
 			borderLabel110.Text = "";
@@ -975,6 +1009,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel110);
 
 			borderLabel111 = new System.Windows.Forms.Label();
+			borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel111.Name = "borderLabel111";
 			borderLabel111.AutoSize = false;
 			borderLabel111.Text = "";
@@ -984,6 +1019,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel111);
 
 			borderLabel112 = new System.Windows.Forms.Label();
+			borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel112.Name = "borderLabel112";
 			borderLabel112.AutoSize = false;
 			borderLabel112.Text = "";
@@ -993,6 +1029,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel112);
 
 			borderLabel113 = new System.Windows.Forms.Label();
+			borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel113.Name = "borderLabel113";
 			borderLabel113.AutoSize = false;
 			borderLabel113.Text = "";
@@ -1002,6 +1039,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel113);
 
 			borderLabel114 = new System.Windows.Forms.Label();
+			borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel114.Name = "borderLabel114";
 			borderLabel114.AutoSize = false;
 			borderLabel114.Text = "";
@@ -1011,6 +1049,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel114);
 
 			borderLabel115 = new System.Windows.Forms.Label();
+			borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel115.Name = "borderLabel115";
 			borderLabel115.AutoSize = false;
 			borderLabel115.Text = "";
@@ -1020,6 +1059,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel115);
 
 			borderLabel116 = new System.Windows.Forms.Label();
+			borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel116.Name = "borderLabel116";
 			borderLabel116.AutoSize = false;
 			borderLabel116.Text = "";
@@ -1029,6 +1069,7 @@ namespace EMat.iBrows_1_89_OK
 			this.Controls.Add(borderLabel116);
 
 			borderLabel117 = new System.Windows.Forms.Label();
+			borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel117.Name = "borderLabel117";
 			borderLabel117.AutoSize = false;
 			borderLabel117.Text = "";

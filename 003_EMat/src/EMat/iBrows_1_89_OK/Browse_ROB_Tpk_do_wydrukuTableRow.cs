@@ -1485,6 +1485,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new  System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1495,6 +1496,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new  System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1505,6 +1507,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel47
 			// 
 			this.borderLabel47 = new  System.Windows.Forms.Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -1516,6 +1519,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel48
 			// 
 			this.borderLabel48 = new  System.Windows.Forms.Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";
@@ -1527,6 +1531,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel49
 			// 
 			this.borderLabel49 = new  System.Windows.Forms.Label();
+			this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel49.Name = "borderLabel49";
 			this.borderLabel49.AutoSize = false;
 			this.borderLabel49.Text = "";
@@ -1538,6 +1543,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel50
 			// 
 			this.borderLabel50 = new  System.Windows.Forms.Label();
+			this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel50.Name = "borderLabel50";
 			this.borderLabel50.AutoSize = false;
 			this.borderLabel50.Text = "";
@@ -1549,6 +1555,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel51
 			// 
 			this.borderLabel51 = new  System.Windows.Forms.Label();
+			this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel51.Name = "borderLabel51";
 			this.borderLabel51.AutoSize = false;
 			this.borderLabel51.Text = "";
@@ -1560,6 +1567,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel52
 			// 
 			this.borderLabel52 = new  System.Windows.Forms.Label();
+			this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel52.Name = "borderLabel52";
 			this.borderLabel52.AutoSize = false;
 			this.borderLabel52.Text = "";
@@ -1571,6 +1579,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel53
 			// 
 			this.borderLabel53 = new  System.Windows.Forms.Label();
+			this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel53.Name = "borderLabel53";
 			this.borderLabel53.AutoSize = false;
 			this.borderLabel53.Text = "";
@@ -1582,6 +1591,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel54
 			// 
 			this.borderLabel54 = new  System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -1593,6 +1603,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel55
 			// 
 			this.borderLabel55 = new  System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -1604,6 +1615,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel56
 			// 
 			this.borderLabel56 = new  System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -1615,6 +1627,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel57
 			// 
 			this.borderLabel57 = new  System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1626,6 +1639,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel58
 			// 
 			this.borderLabel58 = new  System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1637,6 +1651,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel59
 			// 
 			this.borderLabel59 = new  System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";
 			this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1648,6 +1663,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel60
 			// 
 			this.borderLabel60 = new  System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";
 			this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1659,6 +1675,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel61
 			// 
 			this.borderLabel61 = new  System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1670,6 +1687,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel62
 			// 
 			this.borderLabel62 = new  System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1681,6 +1699,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel63
 			// 
 			this.borderLabel63 = new  System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1692,6 +1711,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel64
 			// 
 			this.borderLabel64 = new  System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1703,6 +1723,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel65
 			// 
 			this.borderLabel65 = new  System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1714,6 +1735,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel66
 			// 
 			this.borderLabel66 = new  System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1725,6 +1747,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel67
 			// 
 			this.borderLabel67 = new  System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1736,6 +1759,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel68
 			// 
 			this.borderLabel68 = new  System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1747,6 +1771,7 @@ this.EdittableROB_Tpk_do_wydruku_Anal_Konto_anal_.Minimum = new decimal(new int[
 			// borderLabel69
 			// 
 			this.borderLabel69 = new  System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";

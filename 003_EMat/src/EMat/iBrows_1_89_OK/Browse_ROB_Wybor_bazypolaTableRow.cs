@@ -415,6 +415,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelTop
 			// 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -425,6 +426,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -435,6 +437,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel13
 			// 
 			borderLabel13 = new System.Windows.Forms.Label();
+			borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -446,6 +449,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel14
 			// 
 			borderLabel14 = new System.Windows.Forms.Label();
+			borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -457,6 +461,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel15
 			// 
 			borderLabel15 = new System.Windows.Forms.Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -468,6 +473,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel16
 			// 
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -479,6 +485,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel17
 			// 
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -490,6 +497,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel18
 			// 
 			borderLabel18 = new System.Windows.Forms.Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";

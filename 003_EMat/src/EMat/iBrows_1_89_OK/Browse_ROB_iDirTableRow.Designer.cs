@@ -680,6 +680,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelTop
 			
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
@@ -691,6 +692,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelBottom
 			
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
@@ -702,6 +704,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel23
 			
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
@@ -714,6 +717,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel24
 			
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
@@ -726,6 +730,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel25
 			
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
@@ -738,6 +743,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel26
 			
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
@@ -750,6 +756,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel27
 			
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
@@ -762,6 +769,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel28
 			
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
@@ -774,6 +782,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel29
 			
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
@@ -786,6 +795,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel30
 			
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
@@ -798,6 +808,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel31
 			
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
@@ -810,6 +821,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel32
 			
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
@@ -822,6 +834,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel33
 			
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;

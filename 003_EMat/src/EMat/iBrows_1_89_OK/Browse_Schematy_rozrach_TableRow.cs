@@ -384,6 +384,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0,  -1);
@@ -394,6 +395,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0,  19);
@@ -404,6 +406,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel11
             // 
             this.borderLabel11 = new System.Windows.Forms.Label();
+            this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel11.Name = "borderLabel11";
             this.borderLabel11.AutoSize = false;
             this.borderLabel11.Text = "";
@@ -415,6 +418,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel12
             // 
             this.borderLabel12 = new System.Windows.Forms.Label();
+            this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel12.Name = "borderLabel12";
             this.borderLabel12.AutoSize = false;
             this.borderLabel12.Text = "";
@@ -426,6 +430,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel13
             // 
             this.borderLabel13 = new System.Windows.Forms.Label();
+            this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel13.Name = "borderLabel13";
             this.borderLabel13.AutoSize = false;
             this.borderLabel13.Text = "";
@@ -437,6 +442,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel14
             // 
             this.borderLabel14 = new System.Windows.Forms.Label();
+            this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel14.Name = "borderLabel14";
             this.borderLabel14.AutoSize = false;
             this.borderLabel14.Text = "";
@@ -448,6 +454,7 @@ namespace EMat.iBrows_1_89_OK
             // borderLabel15
             // 
             this.borderLabel15 = new System.Windows.Forms.Label();
+            this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel15.Name = "borderLabel15";
             this.borderLabel15.AutoSize = false;
             this.borderLabel15.Text = "";

@@ -1486,6 +1486,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location=new System.Drawing.Point(0, -1);
@@ -1496,6 +1497,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location=new System.Drawing.Point(0, 19);
@@ -1506,6 +1508,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel51
 			// 
 			this.borderLabel51 = new System.Windows.Forms.Label();
+			this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel51.Name = "borderLabel51";
 			this.borderLabel51.AutoSize = false;
 			this.borderLabel51.Text = "";
@@ -1517,6 +1520,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel52
 			// 
 			this.borderLabel52 = new System.Windows.Forms.Label();
+			this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel52.Name = "borderLabel52";
 			this.borderLabel52.AutoSize = false;
 			this.borderLabel52.Text = "";
@@ -1528,6 +1532,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel53
 			// 
 			this.borderLabel53 = new System.Windows.Forms.Label();
+			this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel53.Name = "borderLabel53";
 			this.borderLabel53.AutoSize = false;
 			this.borderLabel53.Text = "";
@@ -1539,6 +1544,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel54
 			// 
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -1550,6 +1556,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel55
 			// 
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -1561,6 +1568,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel56
 			// 
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -1572,6 +1580,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel57
 			// 
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1583,6 +1592,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel58
 			// 
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1594,6 +1604,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel59
 			// 
 			this.borderLabel59 = new System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";
 			this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1605,6 +1616,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel60
 			// 
 			this.borderLabel60 = new System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";
 			this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1616,6 +1628,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel61
 			// 
 			this.borderLabel61 = new System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1627,6 +1640,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel62
 			// 
 			this.borderLabel62 = new System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1638,6 +1652,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel63
 			// 
 			this.borderLabel63 = new System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1649,6 +1664,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel64
 			// 
 			this.borderLabel64 = new System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1660,6 +1676,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel65
 			// 
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1671,6 +1688,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel66
 			// 
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1682,6 +1700,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel67
 			// 
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1693,6 +1712,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel68
 			// 
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1704,6 +1724,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel69
 			// 
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1715,6 +1736,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel70
 			// 
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1726,6 +1748,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel71
 			// 
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1737,6 +1760,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel72
 			// 
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1748,6 +1772,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel73
 			// 
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1759,6 +1784,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel74
 			// 
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1770,6 +1796,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel75
 			// 
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";

@@ -912,6 +912,7 @@ namespace EMat.iBrows_251_294
             //
             // Top and bottom borders
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new Point(0, -1);
@@ -920,6 +921,7 @@ namespace EMat.iBrows_251_294
             this.Controls.Add(borderLabelTop);
 
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new Point(0, 19);
@@ -928,6 +930,7 @@ namespace EMat.iBrows_251_294
             this.Controls.Add(borderLabelBottom);
             // Column borders (vertical lines at separator positions)
             borderLabel93 = new Label();
+            borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel93.Name = "borderLabel93";
             borderLabel93.AutoSize = false;
             borderLabel93.Text = "";
@@ -938,6 +941,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel94 = new Label();
+            borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel94.Name = "borderLabel94";
             borderLabel94.AutoSize = false;
             borderLabel94.Text = "";
@@ -948,6 +952,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel95 = new Label();
+            borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel95.Name = "borderLabel95";
             borderLabel95.AutoSize = false;
             borderLabel95.Text = "";
@@ -958,6 +963,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel96 = new Label();
+            borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel96.Name = "borderLabel96";
             borderLabel96.AutoSize = false;
             borderLabel96.Text = "";
@@ -968,6 +974,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel97 = new Label();
+            borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel97.Name = "borderLabel97";
             borderLabel97.AutoSize = false;
             borderLabel97.Text = "";
@@ -978,6 +985,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel98 = new Label();
+            borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel98.Name = "borderLabel98";
             borderLabel98.AutoSize = false;
             borderLabel98.Text = "";
@@ -988,6 +996,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel99 = new Label();
+            borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel99.Name = "borderLabel99";
             borderLabel99.AutoSize = false;
             borderLabel99.Text = "";
@@ -998,6 +1007,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel100 = new Label();
+            borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel100.Name = "borderLabel100";
             borderLabel100.AutoSize = false;
             borderLabel100.Text = "";
@@ -1008,6 +1018,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel101 = new Label();
+            borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel101.Name = "borderLabel101";
             borderLabel101.AutoSize = false;
             borderLabel101.Text = "";
@@ -1018,6 +1029,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel102 = new Label();
+            borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel102.Name = "borderLabel102";
             borderLabel102.AutoSize = false;
             borderLabel102.Text = "";
@@ -1028,6 +1040,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel103 = new Label();
+            borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel103.Name = "borderLabel103";
             borderLabel103.AutoSize = false;
             borderLabel103.Text = "";
@@ -1038,6 +1051,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel104 = new Label();
+            borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel104.Name = "borderLabel104";
             borderLabel104.AutoSize = false;
             borderLabel104.Text = "";
@@ -1048,6 +1062,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel105 = new Label();
+            borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel105.Name = "borderLabel105";
             borderLabel105.AutoSize = false;
             borderLabel105.Text = "";
@@ -1058,6 +1073,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel106 = new Label();
+            borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel106.Name = "borderLabel106";
             borderLabel106.AutoSize = false;
             borderLabel106.Text = "";
@@ -1068,6 +1084,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel107 = new Label();
+            borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel107.Name = "borderLabel107";
             borderLabel107.AutoSize = false;
             borderLabel107.Text = "";
@@ -1078,6 +1095,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel108 = new Label();
+            borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel108.Name = "borderLabel108";
             borderLabel108.AutoSize = false;
             borderLabel108.Text = "";
@@ -1088,6 +1106,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel109 = new Label();
+            borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel109.Name = "borderLabel109";
             borderLabel109.AutoSize = false;
             borderLabel109.Text = "";
@@ -1098,6 +1117,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel110 = new Label();
+            borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel110.Name = "borderLabel110";
             borderLabel110.AutoSize = false;
             borderLabel110.Text = "";
@@ -1108,6 +1128,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel111 = new Label();
+            borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel111.Name = "borderLabel111";
             borderLabel111.AutoSize = false;
             borderLabel111.Text = "";
@@ -1118,6 +1139,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel112 = new Label();
+            borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel112.Name = "borderLabel112";
             borderLabel112.AutoSize = false;
             borderLabel112.Text = "";
@@ -1128,6 +1150,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel113 = new Label();
+            borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel113.Name = "borderLabel113";
             borderLabel113.AutoSize = false;
             borderLabel113.Text = "";
@@ -1138,6 +1161,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel114 = new Label();
+            borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel114.Name = "borderLabel114";
             borderLabel114.AutoSize = false;
             borderLabel114.Text = "";
@@ -1148,6 +1172,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel115 = new Label();
+            borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel115.Name = "borderLabel115";
             borderLabel115.AutoSize = false;
             borderLabel115.Text = "";
@@ -1158,6 +1183,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel116 = new Label();
+            borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel116.Name = "borderLabel116";
             borderLabel116.AutoSize = false;
             borderLabel116.Text = "";
@@ -1168,6 +1194,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel117 = new Label();
+            borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel117.Name = "borderLabel117";
             borderLabel117.AutoSize = false;
             borderLabel117.Text = "";
@@ -1178,6 +1205,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel118 = new Label();
+            borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel118.Name = "borderLabel118";
             borderLabel118.AutoSize = false;
             borderLabel118.Text = "";
@@ -1188,6 +1216,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel119 = new Label();
+            borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel119.Name = "borderLabel119";
             borderLabel119.AutoSize = false;
             borderLabel119.Text = "";
@@ -1198,6 +1227,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel120 = new Label();
+            borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel120.Name = "borderLabel120";
             borderLabel120.AutoSize = false;
             borderLabel120.Text = "";
@@ -1208,6 +1238,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel121 = new Label();
+            borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel121.Name = "borderLabel121";
             borderLabel121.AutoSize = false;
             borderLabel121.Text = "";
@@ -1218,6 +1249,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel122 = new Label();
+            borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel122.Name = "borderLabel122";
             borderLabel122.AutoSize = false;
             borderLabel122.Text = "";
@@ -1228,6 +1260,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel123 = new Label();
+            borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel123.Name = "borderLabel123";
             borderLabel123.AutoSize = false;
             borderLabel123.Text = "";
@@ -1238,6 +1271,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel124 = new Label();
+            borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel124.Name = "borderLabel124";
             borderLabel124.AutoSize = false;
             borderLabel124.Text = "";
@@ -1248,6 +1282,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel125 = new Label();
+            borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel125.Name = "borderLabel125";
             borderLabel125.AutoSize = false;
             borderLabel125.Text = "";
@@ -1258,6 +1293,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel126 = new Label();
+            borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel126.Name = "borderLabel126";
             borderLabel126.AutoSize = false;
             borderLabel126.Text = "";
@@ -1268,6 +1304,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel127 = new Label();
+            borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel127.Name = "borderLabel127";
             borderLabel127.AutoSize = false;
             borderLabel127.Text = "";
@@ -1278,6 +1315,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel128 = new Label();
+            borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel128.Name = "borderLabel128";
             borderLabel128.AutoSize = false;
             borderLabel128.Text = "";
@@ -1288,6 +1326,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel129 = new Label();
+            borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel129.Name = "borderLabel129";
             borderLabel129.AutoSize = false;
             borderLabel129.Text = "";
@@ -1298,6 +1337,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel130 = new Label();
+            borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel130.Name = "borderLabel130";
             borderLabel130.AutoSize = false;
             borderLabel130.Text = "";
@@ -1308,6 +1348,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel131 = new Label();
+            borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel131.Name = "borderLabel131";
             borderLabel131.AutoSize = false;
             borderLabel131.Text = "";
@@ -1318,6 +1359,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel132 = new Label();
+            borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel132.Name = "borderLabel132";
             borderLabel132.AutoSize = false;
             borderLabel132.Text = "";
@@ -1328,6 +1370,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel133 = new Label();
+            borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel133.Name = "borderLabel133";
             borderLabel133.AutoSize = false;
             borderLabel133.Text = "";
@@ -1338,6 +1381,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel134 = new Label();
+            borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel134.Name = "borderLabel134";
             borderLabel134.AutoSize = false;
             borderLabel134.Text = "";
@@ -1348,6 +1392,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel135 = new Label();
+            borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel135.Name = "borderLabel135";
             borderLabel135.AutoSize = false;
             borderLabel135.Text = "";
@@ -1358,6 +1403,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel136 = new Label();
+            borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel136.Name = "borderLabel136";
             borderLabel136.AutoSize = false;
             borderLabel136.Text = "";
@@ -1368,6 +1414,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel137 = new Label();
+            borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel137.Name = "borderLabel137";
             borderLabel137.AutoSize = false;
             borderLabel137.Text = "";
@@ -1378,6 +1425,7 @@ namespace EMat.iBrows_251_294
 
 
             borderLabel138 = new Label();
+            borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel138.Name = "borderLabel138";
             borderLabel138.AutoSize = false;
             borderLabel138.Text = "";

@@ -644,6 +644,7 @@ namespace EMat.iBrows_251_294 {
 			this.EdittableBlokadaZlecEmat_Operator.Enter += new System.EventHandler(this.EdittableBlokadaZlecEmat_Operator_Enter);
 			this.EdittableBlokadaZlecEmat_Operator.Validated += new System.EventHandler(this.EdittableBlokadaZlecEmat_Operator_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -651,6 +652,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -658,6 +660,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -666,6 +669,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel25.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel25);
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -674,6 +678,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel26.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel26);
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -682,6 +687,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel27.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel27);
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -690,6 +696,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel28.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel28);
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -698,6 +705,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel29.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel29);
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -706,6 +714,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel30.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel30);
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -714,6 +723,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel31.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel31);
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -722,6 +732,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel32.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel32);
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -730,6 +741,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel33.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel33);
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -738,6 +750,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel34.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel34);
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -746,6 +759,7 @@ namespace EMat.iBrows_251_294 {
 			this.borderLabel35.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel35);
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";

@@ -717,6 +717,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -727,6 +728,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -737,6 +739,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel27
 			//
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -748,6 +751,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel28
 			//
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -759,6 +763,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel29
 			//
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -770,6 +775,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel30
 			//
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -781,6 +787,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel31
 			//
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -792,6 +799,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel32
 			//
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -803,6 +811,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel33
 			//
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -814,6 +823,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel34
 			//
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -825,6 +835,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel35
 			//
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -836,6 +847,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel36
 			//
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -847,6 +859,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel37
 			//
 			this.borderLabel37 = new System.Windows.Forms.Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -858,6 +871,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel38
 			//
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -869,6 +883,7 @@ namespace EMat.iBrows_251_294 {
 			// borderLabel39
 			//
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";

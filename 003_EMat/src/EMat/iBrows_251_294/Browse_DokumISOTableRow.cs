@@ -808,6 +808,7 @@ private void InitializeComponent()
 	this.EdittableDokumISO_Cena_Cena.Enter += new System.EventHandler(this.EdittableDokumISO_Cena_Cena_Enter);
 	this.EdittableDokumISO_Cena_Cena.Validated += new System.EventHandler(this.EdittableDokumISO_Cena_Cena_Validated);
 	this.borderLabelTop = new Label();
+	this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabelTop.Name = "borderLabelTop";
 	this.borderLabelTop.Text = "";
 	this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -815,6 +816,7 @@ private void InitializeComponent()
 	this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabelTop);
 	this.borderLabelBottom = new Label();
+	this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabelBottom.Name = "borderLabelBottom";
 	this.borderLabelBottom.Text = "";
 	this.borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -822,6 +824,7 @@ private void InitializeComponent()
 	this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabelBottom);
 	this.borderLabel29 = new Label();
+	this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel29.Name = "borderLabel29";
 	this.borderLabel29.AutoSize = false;
 	this.borderLabel29.Text = "";
@@ -830,6 +833,7 @@ private void InitializeComponent()
 	this.borderLabel29.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel29);
 	this.borderLabel30 = new Label();
+	this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel30.Name = "borderLabel30";
 	this.borderLabel30.AutoSize = false;
 	this.borderLabel30.Text = "";
@@ -838,6 +842,7 @@ private void InitializeComponent()
 	this.borderLabel30.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel30);
 	this.borderLabel31 = new Label();
+	this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel31.Name = "borderLabel31";
 	this.borderLabel31.AutoSize = false;
 	this.borderLabel31.Text = "";
@@ -846,6 +851,7 @@ private void InitializeComponent()
 	this.borderLabel31.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel31);
 	this.borderLabel32 = new Label();
+	this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel32.Name = "borderLabel32";
 	this.borderLabel32.AutoSize = false;
 	this.borderLabel32.Text = "";
@@ -854,6 +860,7 @@ private void InitializeComponent()
 	this.borderLabel32.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel32);
 	this.borderLabel33 = new Label();
+	this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel33.Name = "borderLabel33";
 	this.borderLabel33.AutoSize = false;
 	this.borderLabel33.Text = "";
@@ -862,6 +869,7 @@ private void InitializeComponent()
 	this.borderLabel33.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel33);
 	this.borderLabel34 = new Label();
+	this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel34.Name = "borderLabel34";
 	this.borderLabel34.AutoSize = false;
 	this.borderLabel34.Text = "";
@@ -870,6 +878,7 @@ private void InitializeComponent()
 	this.borderLabel34.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel34);
 	this.borderLabel35 = new Label();
+	this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel35.Name = "borderLabel35";
 	this.borderLabel35.AutoSize = false;
 	this.borderLabel35.Text = "";
@@ -878,6 +887,7 @@ private void InitializeComponent()
 	this.borderLabel35.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel35);
 	this.borderLabel36 = new Label();
+	this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel36.Name = "borderLabel36";
 	this.borderLabel36.AutoSize = false;
 	this.borderLabel36.Text = "";
@@ -886,6 +896,7 @@ private void InitializeComponent()
 	this.borderLabel36.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel36);
 	this.borderLabel37 = new Label();
+	this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel37.Name = "borderLabel37";
 	this.borderLabel37.AutoSize = false;
 	this.borderLabel37.Text = "";
@@ -894,6 +905,7 @@ private void InitializeComponent()
 	this.borderLabel37.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel37);
 	this.borderLabel38 = new Label();
+	this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel38.Name = "borderLabel38";
 	this.borderLabel38.AutoSize = false;
 	this.borderLabel38.Text = "";
@@ -902,6 +914,7 @@ private void InitializeComponent()
 	this.borderLabel38.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel38);
 	this.borderLabel39 = new Label();
+	this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel39.Name = "borderLabel39";
 	this.borderLabel39.AutoSize = false;
 	this.borderLabel39.Text = "";
@@ -910,6 +923,7 @@ private void InitializeComponent()
 	this.borderLabel39.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel39);
 	this.borderLabel40 = new Label();
+	this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel40.Name = "borderLabel40";
 	this.borderLabel40.AutoSize = false;
 	this.borderLabel40.Text = "";
@@ -918,6 +932,7 @@ private void InitializeComponent()
 	this.borderLabel40.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel40);
 	this.borderLabel41 = new Label();
+	this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel41.Name = "borderLabel41";
 	this.borderLabel41.AutoSize = false;
 	this.borderLabel41.Text = "";
@@ -926,6 +941,7 @@ private void InitializeComponent()
 	this.borderLabel41.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 	this.Controls.Add(this.borderLabel41);
 	this.borderLabel42 = new Label();
+	this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel42.Name = "borderLabel42";
 	this.borderLabel42.AutoSize = false;
 	this.borderLabel42.Text = "";

@@ -612,6 +612,7 @@ private void InitializeComponent() {
 	// borderLabelTop
 	//
 	this.borderLabelTop = new System.Windows.Forms.Label();
+	this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabelTop.Name = "borderLabelTop";
 	this.borderLabelTop.Text = "";
 	this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -622,6 +623,7 @@ private void InitializeComponent() {
 	// borderLabelBottom
 	//
 	this.borderLabelBottom = new System.Windows.Forms.Label();
+	this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabelBottom.Name = "borderLabelBottom";
 	this.borderLabelBottom.Text = "";
 	this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -632,6 +634,7 @@ private void InitializeComponent() {
 	// borderLabel17
 	//
 	this.borderLabel17 = new System.Windows.Forms.Label();
+	this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel17.Name = "borderLabel17";
 	this.borderLabel17.AutoSize = false;
 	this.borderLabel17.Text = "";
@@ -643,6 +646,7 @@ private void InitializeComponent() {
 	// borderLabel18
 	//
 	this.borderLabel18 = new System.Windows.Forms.Label();
+	this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel18.Name = "borderLabel18";
 	this.borderLabel18.AutoSize = false;
 	this.borderLabel18.Text = "";
@@ -654,6 +658,7 @@ private void InitializeComponent() {
 	// borderLabel19
 	//
 	this.borderLabel19 = new System.Windows.Forms.Label();
+	this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel19.Name = "borderLabel19";
 	this.borderLabel19.AutoSize = false;
 	this.borderLabel19.Text = "";
@@ -665,6 +670,7 @@ private void InitializeComponent() {
 	// borderLabel20
 	//
 	this.borderLabel20 = new System.Windows.Forms.Label();
+	this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel20.Name = "borderLabel20";
 	this.borderLabel20.AutoSize = false;
 	this.borderLabel20.Text = "";
@@ -676,6 +682,7 @@ private void InitializeComponent() {
 	// borderLabel21
 	//
 	this.borderLabel21 = new System.Windows.Forms.Label();
+	this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel21.Name = "borderLabel21";
 	this.borderLabel21.AutoSize = false;
 	this.borderLabel21.Text = "";
@@ -687,6 +694,7 @@ private void InitializeComponent() {
 	// borderLabel22
 	//
 	this.borderLabel22 = new System.Windows.Forms.Label();
+	this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel22.Name = "borderLabel22";
 	this.borderLabel22.AutoSize = false;
 	this.borderLabel22.Text = "";
@@ -698,6 +706,7 @@ private void InitializeComponent() {
 	// borderLabel23
 	//
 	this.borderLabel23 = new System.Windows.Forms.Label();
+	this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel23.Name = "borderLabel23";
 	this.borderLabel23.AutoSize = false;
 	this.borderLabel23.Text = "";
@@ -709,6 +718,7 @@ private void InitializeComponent() {
 	// borderLabel24
 	//
 	this.borderLabel24 = new System.Windows.Forms.Label();
+	this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 	this.borderLabel24.Name = "borderLabel24";
 	this.borderLabel24.AutoSize = false;
 	this.borderLabel24.Text = "";

@@ -1154,6 +1154,7 @@ namespace EMat.iBrows_251_294
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1164,6 +1165,7 @@ namespace EMat.iBrows_251_294
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1174,6 +1176,7 @@ namespace EMat.iBrows_251_294
             // borderLabel99
             //
             this.borderLabel99 = new System.Windows.Forms.Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";
@@ -1185,6 +1188,7 @@ namespace EMat.iBrows_251_294
             // borderLabel100
             //
             this.borderLabel100 = new System.Windows.Forms.Label();
+            this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel100.Name = "borderLabel100";
             this.borderLabel100.AutoSize = false;
             this.borderLabel100.Text = "";
@@ -1196,6 +1200,7 @@ namespace EMat.iBrows_251_294
             // borderLabel101
             //
             this.borderLabel101 = new System.Windows.Forms.Label();
+            this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel101.Name = "borderLabel101";
             this.borderLabel101.AutoSize = false;
             this.borderLabel101.Text = "";
@@ -1207,6 +1212,7 @@ namespace EMat.iBrows_251_294
             // borderLabel102
             //
             this.borderLabel102 = new System.Windows.Forms.Label();
+            this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel102.Name = "borderLabel102";
             this.borderLabel102.AutoSize = false;
             this.borderLabel102.Text = "";
@@ -1218,6 +1224,7 @@ namespace EMat.iBrows_251_294
             // borderLabel103
             //
             this.borderLabel103 = new System.Windows.Forms.Label();
+            this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel103.Name = "borderLabel103";
             this.borderLabel103.AutoSize = false;
             this.borderLabel103.Text = "";
@@ -1229,6 +1236,7 @@ namespace EMat.iBrows_251_294
             // borderLabel104
             //
             this.borderLabel104 = new System.Windows.Forms.Label();
+            this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel104.Name = "borderLabel104";
             this.borderLabel104.AutoSize = false;
             this.borderLabel104.Text = "";
@@ -1240,6 +1248,7 @@ namespace EMat.iBrows_251_294
             // borderLabel105
             //
             this.borderLabel105 = new System.Windows.Forms.Label();
+            this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel105.Name = "borderLabel105";
             this.borderLabel105.AutoSize = false;
             this.borderLabel105.Text = "";
@@ -1251,6 +1260,7 @@ namespace EMat.iBrows_251_294
             // borderLabel106
             //
             this.borderLabel106 = new System.Windows.Forms.Label();
+            this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel106.Name = "borderLabel106";
             this.borderLabel106.AutoSize = false;
             this.borderLabel106.Text = "";
@@ -1262,6 +1272,7 @@ namespace EMat.iBrows_251_294
             // borderLabel107
             //
             this.borderLabel107 = new System.Windows.Forms.Label();
+            this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel107.Name = "borderLabel107";
             this.borderLabel107.AutoSize = false;
             this.borderLabel107.Text = "";
@@ -1273,6 +1284,7 @@ namespace EMat.iBrows_251_294
             // borderLabel108
             //
             this.borderLabel108 = new System.Windows.Forms.Label();
+            this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel108.Name = "borderLabel108";
             this.borderLabel108.AutoSize = false;
             this.borderLabel108.Text = "";
@@ -1284,6 +1296,7 @@ namespace EMat.iBrows_251_294
             // borderLabel109
             //
             this.borderLabel109 = new System.Windows.Forms.Label();
+            this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel109.Name = "borderLabel109";
             this.borderLabel109.AutoSize = false;
             this.borderLabel109.Text = "";
@@ -1295,6 +1308,7 @@ namespace EMat.iBrows_251_294
             // borderLabel110
             //
             this.borderLabel110 = new System.Windows.Forms.Label();
+            this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel110.Name = "borderLabel110";
             this.borderLabel110.AutoSize = false;
             this.borderLabel110.Text = "";
@@ -1306,6 +1320,7 @@ namespace EMat.iBrows_251_294
             // borderLabel111
             //
             this.borderLabel111 = new System.Windows.Forms.Label();
+            this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel111.Name = "borderLabel111";
             this.borderLabel111.AutoSize = false;
             this.borderLabel111.Text = "";
@@ -1317,6 +1332,7 @@ namespace EMat.iBrows_251_294
             // borderLabel112
             //
             this.borderLabel112 = new System.Windows.Forms.Label();
+            this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel112.Name = "borderLabel112";
             this.borderLabel112.AutoSize = false;
             this.borderLabel112.Text = "";
@@ -1328,6 +1344,7 @@ namespace EMat.iBrows_251_294
             // borderLabel113
             //
             this.borderLabel113 = new System.Windows.Forms.Label();
+            this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel113.Name = "borderLabel113";
             this.borderLabel113.AutoSize = false;
             this.borderLabel113.Text = "";
@@ -1339,6 +1356,7 @@ namespace EMat.iBrows_251_294
             // borderLabel114
             //
             this.borderLabel114 = new System.Windows.Forms.Label();
+            this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel114.Name = "borderLabel114";
             this.borderLabel114.AutoSize = false;
             this.borderLabel114.Text = "";
@@ -1350,6 +1368,7 @@ namespace EMat.iBrows_251_294
             // borderLabel115
             //
             this.borderLabel115 = new System.Windows.Forms.Label();
+            this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel115.Name = "borderLabel115";
             this.borderLabel115.AutoSize = false;
             this.borderLabel115.Text = "";
@@ -1361,6 +1380,7 @@ namespace EMat.iBrows_251_294
             // borderLabel116
             //
             this.borderLabel116 = new System.Windows.Forms.Label();
+            this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel116.Name = "borderLabel116";
             this.borderLabel116.AutoSize = false;
             this.borderLabel116.Text = "";
@@ -1372,6 +1392,7 @@ namespace EMat.iBrows_251_294
             // borderLabel117
             //
             this.borderLabel117 = new System.Windows.Forms.Label();
+            this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel117.Name = "borderLabel117";
             this.borderLabel117.AutoSize = false;
             this.borderLabel117.Text = "";
@@ -1383,6 +1404,7 @@ namespace EMat.iBrows_251_294
             // borderLabel118
             //
             this.borderLabel118 = new System.Windows.Forms.Label();
+            this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel118.Name = "borderLabel118";
             this.borderLabel118.AutoSize = false;
             this.borderLabel118.Text = "";
@@ -1394,6 +1416,7 @@ namespace EMat.iBrows_251_294
             // borderLabel119
             //
             this.borderLabel119 = new System.Windows.Forms.Label();
+            this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel119.Name = "borderLabel119";
             this.borderLabel119.AutoSize = false;
             this.borderLabel119.Text = "";
@@ -1405,6 +1428,7 @@ namespace EMat.iBrows_251_294
             // borderLabel120
             //
             this.borderLabel120 = new System.Windows.Forms.Label();
+            this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel120.Name = "borderLabel120";
             this.borderLabel120.AutoSize = false;
             this.borderLabel120.Text = "";
@@ -1416,6 +1440,7 @@ namespace EMat.iBrows_251_294
             // borderLabel121
             //
             this.borderLabel121 = new System.Windows.Forms.Label();
+            this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel121.Name = "borderLabel121";
             this.borderLabel121.AutoSize = false;
             this.borderLabel121.Text = "";
@@ -1427,6 +1452,7 @@ namespace EMat.iBrows_251_294
             // borderLabel122
             //
             this.borderLabel122 = new System.Windows.Forms.Label();
+            this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel122.Name = "borderLabel122";
             this.borderLabel122.AutoSize = false;
             this.borderLabel122.Text = "";
@@ -1438,6 +1464,7 @@ namespace EMat.iBrows_251_294
             // borderLabel123
             //
             this.borderLabel123 = new System.Windows.Forms.Label();
+            this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel123.Name = "borderLabel123";
             this.borderLabel123.AutoSize = false;
             this.borderLabel123.Text = "";
@@ -1449,6 +1476,7 @@ namespace EMat.iBrows_251_294
             // borderLabel124
             //
             this.borderLabel124 = new System.Windows.Forms.Label();
+            this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel124.Name = "borderLabel124";
             this.borderLabel124.AutoSize = false;
             this.borderLabel124.Text = "";
@@ -1460,6 +1488,7 @@ namespace EMat.iBrows_251_294
             // borderLabel125
             //
             this.borderLabel125 = new System.Windows.Forms.Label();
+            this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel125.Name = "borderLabel125";
             this.borderLabel125.AutoSize = false;
             this.borderLabel125.Text = "";
@@ -1471,6 +1500,7 @@ namespace EMat.iBrows_251_294
             // borderLabel126
             //
             this.borderLabel126 = new System.Windows.Forms.Label();
+            this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel126.Name = "borderLabel126";
             this.borderLabel126.AutoSize = false;
             this.borderLabel126.Text = "";
@@ -1482,6 +1512,7 @@ namespace EMat.iBrows_251_294
             // borderLabel127
             //
             this.borderLabel127 = new System.Windows.Forms.Label();
+            this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel127.Name = "borderLabel127";
             this.borderLabel127.AutoSize = false;
             this.borderLabel127.Text = "";
@@ -1493,6 +1524,7 @@ namespace EMat.iBrows_251_294
             // borderLabel128
             //
             this.borderLabel128 = new System.Windows.Forms.Label();
+            this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel128.Name = "borderLabel128";
             this.borderLabel128.AutoSize = false;
             this.borderLabel128.Text = "";
@@ -1504,6 +1536,7 @@ namespace EMat.iBrows_251_294
             // borderLabel129
             //
             this.borderLabel129 = new System.Windows.Forms.Label();
+            this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel129.Name = "borderLabel129";
             this.borderLabel129.AutoSize = false;
             this.borderLabel129.Text = "";
@@ -1515,6 +1548,7 @@ namespace EMat.iBrows_251_294
             // borderLabel130
             //
             this.borderLabel130 = new System.Windows.Forms.Label();
+            this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel130.Name = "borderLabel130";
             this.borderLabel130.AutoSize = false;
             this.borderLabel130.Text = "";
@@ -1526,6 +1560,7 @@ namespace EMat.iBrows_251_294
             // borderLabel131
             //
             this.borderLabel131 = new System.Windows.Forms.Label();
+            this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel131.Name = "borderLabel131";
             this.borderLabel131.AutoSize = false;
             this.borderLabel131.Text = "";
@@ -1537,6 +1572,7 @@ namespace EMat.iBrows_251_294
             // borderLabel132
             //
             this.borderLabel132 = new System.Windows.Forms.Label();
+            this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel132.Name = "borderLabel132";
             this.borderLabel132.AutoSize = false;
             this.borderLabel132.Text = "";
@@ -1548,6 +1584,7 @@ namespace EMat.iBrows_251_294
             // borderLabel133
             //
             this.borderLabel133 = new System.Windows.Forms.Label();
+            this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel133.Name = "borderLabel133";
             this.borderLabel133.AutoSize = false;
             this.borderLabel133.Text = "";
@@ -1559,6 +1596,7 @@ namespace EMat.iBrows_251_294
             // borderLabel134
             //
             this.borderLabel134 = new System.Windows.Forms.Label();
+            this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel134.Name = "borderLabel134";
             this.borderLabel134.AutoSize = false;
             this.borderLabel134.Text = "";
@@ -1570,6 +1608,7 @@ namespace EMat.iBrows_251_294
             // borderLabel135
             //
             this.borderLabel135 = new System.Windows.Forms.Label();
+            this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel135.Name = "borderLabel135";
             this.borderLabel135.AutoSize = false;
             this.borderLabel135.Text = "";
@@ -1581,6 +1620,7 @@ namespace EMat.iBrows_251_294
             // borderLabel136
             //
             this.borderLabel136 = new System.Windows.Forms.Label();
+            this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel136.Name = "borderLabel136";
             this.borderLabel136.AutoSize = false;
             this.borderLabel136.Text = "";
@@ -1592,6 +1632,7 @@ namespace EMat.iBrows_251_294
             // borderLabel137
             //
             this.borderLabel137 = new System.Windows.Forms.Label();
+            this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel137.Name = "borderLabel137";
             this.borderLabel137.AutoSize = false;
             this.borderLabel137.Text = "";
@@ -1603,6 +1644,7 @@ namespace EMat.iBrows_251_294
             // borderLabel138
             //
             this.borderLabel138 = new System.Windows.Forms.Label();
+            this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel138.Name = "borderLabel138";
             this.borderLabel138.AutoSize = false;
             this.borderLabel138.Text = "";
@@ -1614,6 +1656,7 @@ namespace EMat.iBrows_251_294
             // borderLabel139
             //
             this.borderLabel139 = new System.Windows.Forms.Label();
+            this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel139.Name = "borderLabel139";
             this.borderLabel139.AutoSize = false;
             this.borderLabel139.Text = "";
@@ -1625,6 +1668,7 @@ namespace EMat.iBrows_251_294
             // borderLabel140
             //
             this.borderLabel140 = new System.Windows.Forms.Label();
+            this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel140.Name = "borderLabel140";
             this.borderLabel140.AutoSize = false;
             this.borderLabel140.Text = "";
@@ -1636,6 +1680,7 @@ namespace EMat.iBrows_251_294
             // borderLabel141
             //
             this.borderLabel141 = new System.Windows.Forms.Label();
+            this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel141.Name = "borderLabel141";
             this.borderLabel141.AutoSize = false;
             this.borderLabel141.Text = "";
@@ -1647,6 +1692,7 @@ namespace EMat.iBrows_251_294
             // borderLabel142
             //
             this.borderLabel142 = new System.Windows.Forms.Label();
+            this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel142.Name = "borderLabel142";
             this.borderLabel142.AutoSize = false;
             this.borderLabel142.Text = "";
@@ -1658,6 +1704,7 @@ namespace EMat.iBrows_251_294
             // borderLabel143
             //
             this.borderLabel143 = new System.Windows.Forms.Label();
+            this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel143.Name = "borderLabel143";
             this.borderLabel143.AutoSize = false;
             this.borderLabel143.Text = "";
@@ -1669,6 +1716,7 @@ namespace EMat.iBrows_251_294
             // borderLabel144
             //
             this.borderLabel144 = new System.Windows.Forms.Label();
+            this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel144.Name = "borderLabel144";
             this.borderLabel144.AutoSize = false;
             this.borderLabel144.Text = "";
@@ -1680,6 +1728,7 @@ namespace EMat.iBrows_251_294
             // borderLabel145
             //
             this.borderLabel145 = new System.Windows.Forms.Label();
+            this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel145.Name = "borderLabel145";
             this.borderLabel145.AutoSize = false;
             this.borderLabel145.Text = "";
@@ -1691,6 +1740,7 @@ namespace EMat.iBrows_251_294
             // borderLabel146
             //
             this.borderLabel146 = new System.Windows.Forms.Label();
+            this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel146.Name = "borderLabel146";
             this.borderLabel146.AutoSize = false;
             this.borderLabel146.Text = "";
@@ -1702,6 +1752,7 @@ namespace EMat.iBrows_251_294
             // borderLabel147
             //
             this.borderLabel147 = new System.Windows.Forms.Label();
+            this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel147.Name = "borderLabel147";
             this.borderLabel147.AutoSize = false;
             this.borderLabel147.Text = "";

@@ -635,6 +635,7 @@ using KMPRuntime.Lang;
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -648,6 +649,7 @@ using KMPRuntime.Lang;
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -661,6 +663,7 @@ using KMPRuntime.Lang;
             // borderLabel21
             //
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -675,6 +678,7 @@ using KMPRuntime.Lang;
             // borderLabel22
             //
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -689,6 +693,7 @@ using KMPRuntime.Lang;
             // borderLabel23
             //
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -703,6 +708,7 @@ using KMPRuntime.Lang;
             // borderLabel24
             //
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -717,6 +723,7 @@ using KMPRuntime.Lang;
             // borderLabel25
             //
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -731,6 +738,7 @@ using KMPRuntime.Lang;
             // borderLabel26
             //
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -745,6 +753,7 @@ using KMPRuntime.Lang;
             // borderLabel27
             //
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -759,6 +768,7 @@ using KMPRuntime.Lang;
             // borderLabel28
             //
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -773,6 +783,7 @@ using KMPRuntime.Lang;
             // borderLabel29
             //
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -787,6 +798,7 @@ using KMPRuntime.Lang;
             // borderLabel30
             //
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";

@@ -793,6 +793,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, (-1));
@@ -803,6 +804,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -813,6 +815,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel25
             // 
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -824,6 +827,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel26
             // 
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -835,6 +839,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel27
             // 
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -846,6 +851,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel28
             // 
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -857,6 +863,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel29
             // 
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -868,6 +875,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel30
             // 
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";
@@ -879,6 +887,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel31
             // 
             this.borderLabel31 = new System.Windows.Forms.Label();
+            this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel31.Name = "borderLabel31";
             this.borderLabel31.AutoSize = false;
             this.borderLabel31.Text = "";
@@ -890,6 +899,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel32
             // 
             this.borderLabel32 = new System.Windows.Forms.Label();
+            this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel32.Name = "borderLabel32";
             this.borderLabel32.AutoSize = false;
             this.borderLabel32.Text = "";
@@ -901,6 +911,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel33
             // 
             this.borderLabel33 = new System.Windows.Forms.Label();
+            this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel33.Name = "borderLabel33";
             this.borderLabel33.AutoSize = false;
             this.borderLabel33.Text = "";
@@ -912,6 +923,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel34
             // 
             this.borderLabel34 = new System.Windows.Forms.Label();
+            this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel34.Name = "borderLabel34";
             this.borderLabel34.AutoSize = false;
             this.borderLabel34.Text = "";
@@ -923,6 +935,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel35
             // 
             this.borderLabel35 = new System.Windows.Forms.Label();
+            this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel35.Name = "borderLabel35";
             this.borderLabel35.AutoSize = false;
             this.borderLabel35.Text = "";
@@ -934,6 +947,7 @@ namespace EMat.iBrows_251_294 {
             // borderLabel36
             // 
             this.borderLabel36 = new System.Windows.Forms.Label();
+            this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel36.Name = "borderLabel36";
             this.borderLabel36.AutoSize = false;
             this.borderLabel36.Text = "";

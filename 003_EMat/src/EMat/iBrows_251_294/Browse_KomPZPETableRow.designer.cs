@@ -896,6 +896,7 @@ namespace EMat.iBrows_251_294
 			this.EdittableKomPZPE_iloscKilo_ilosc.Enter += new System.EventHandler(this.EdittableKomPZPE_iloscKilo_ilosc_Enter);
 			this.EdittableKomPZPE_iloscKilo_ilosc.Validated += new System.EventHandler(this.EdittableKomPZPE_iloscKilo_ilosc_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -903,6 +904,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -910,6 +912,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel37 = new System.Windows.Forms.Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -918,6 +921,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel37.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel37);
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -926,6 +930,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel38.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel38);
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -934,6 +939,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel39.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel39);
 			this.borderLabel40 = new System.Windows.Forms.Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -942,6 +948,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel40.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel40);
 			this.borderLabel41 = new System.Windows.Forms.Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -950,6 +957,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel41.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel41);
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -958,6 +966,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel42.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel42);
 			this.borderLabel43 = new System.Windows.Forms.Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -966,6 +975,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel43.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel43);
 			this.borderLabel44 = new System.Windows.Forms.Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -974,6 +984,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel44.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel44);
 			this.borderLabel45 = new System.Windows.Forms.Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";
@@ -982,6 +993,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel45.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel45);
 			this.borderLabel46 = new System.Windows.Forms.Label();
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel46.Name = "borderLabel46";
 			this.borderLabel46.AutoSize = false;
 			this.borderLabel46.Text = "";
@@ -990,6 +1002,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel46.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel46);
 			this.borderLabel47 = new System.Windows.Forms.Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -998,6 +1011,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel47.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel47);
 			this.borderLabel48 = new System.Windows.Forms.Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";
@@ -1006,6 +1020,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel48.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel48);
 			this.borderLabel49 = new System.Windows.Forms.Label();
+			this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel49.Name = "borderLabel49";
 			this.borderLabel49.AutoSize = false;
 			this.borderLabel49.Text = "";
@@ -1014,6 +1029,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel49.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel49);
 			this.borderLabel50 = new System.Windows.Forms.Label();
+			this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel50.Name = "borderLabel50";
 			this.borderLabel50.AutoSize = false;
 			this.borderLabel50.Text = "";
@@ -1022,6 +1038,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel50.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel50);
 			this.borderLabel51 = new System.Windows.Forms.Label();
+			this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel51.Name = "borderLabel51";
 			this.borderLabel51.AutoSize = false;
 			this.borderLabel51.Text = "";
@@ -1030,6 +1047,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel51.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel51);
 			this.borderLabel52 = new System.Windows.Forms.Label();
+			this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel52.Name = "borderLabel52";
 			this.borderLabel52.AutoSize = false;
 			this.borderLabel52.Text = "";
@@ -1038,6 +1056,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel52.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel52);
 			this.borderLabel53 = new System.Windows.Forms.Label();
+			this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel53.Name = "borderLabel53";
 			this.borderLabel53.AutoSize = false;
 			this.borderLabel53.Text = "";
@@ -1046,6 +1065,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel53.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel53);
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";

@@ -325,6 +325,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -335,6 +336,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -345,6 +347,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel29
 			//
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -356,6 +359,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel30
 			//
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -367,6 +371,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel31
 			//
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -378,6 +383,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel32
 			//
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -389,6 +395,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel33
 			//
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -400,6 +407,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel34
 			//
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -411,6 +419,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel35
 			//
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -422,6 +431,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel36
 			//
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -433,6 +443,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel37
 			//
 			this.borderLabel37 = new System.Windows.Forms.Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -444,6 +455,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel38
 			//
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -455,6 +467,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel39
 			//
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -466,6 +479,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel40
 			//
 			this.borderLabel40 = new System.Windows.Forms.Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -477,6 +491,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel41
 			//
 			this.borderLabel41 = new System.Windows.Forms.Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -488,6 +503,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel42
 			//
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";

@@ -765,6 +765,7 @@ namespace EMat.iBrows_251_294
 			this.EdittableKontrCen_Opis2.Enter += new System.EventHandler(EdittableKontrCen_Opis2_Enter);
 			this.EdittableKontrCen_Opis2.Validated += new System.EventHandler(EdittableKontrCen_Opis2_Validated);
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -772,6 +773,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -779,6 +781,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabelBottom);
 			this.borderLabel31 = new Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -787,6 +790,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel31.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel31);
 			this.borderLabel32 = new Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -795,6 +799,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel32.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel32);
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -803,6 +808,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel33.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel33);
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -811,6 +817,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel34.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel34);
 			this.borderLabel35 = new Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -819,6 +826,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel35.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel35);
 			this.borderLabel36 = new Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -827,6 +835,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel36.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel36);
 			this.borderLabel37 = new Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -835,6 +844,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel37.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel37);
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -843,6 +853,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel38.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel38);
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -851,6 +862,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel39.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel39);
 			this.borderLabel40 = new Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -859,6 +871,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel40.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel40);
 			this.borderLabel41 = new Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -867,6 +880,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel41.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel41);
 			this.borderLabel42 = new Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -875,6 +889,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel42.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel42);
 			this.borderLabel43 = new Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -883,6 +898,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel43.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel43);
 			this.borderLabel44 = new Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -891,6 +907,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel44.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel44);
 			this.borderLabel45 = new Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";

@@ -457,6 +457,7 @@ namespace EMat.iBrows_251_294
             this.EdittableNumeryISO_NrDok_NR_dokumentu.Enter += new System.EventHandler(this.EdittableNumeryISO_NrDok_NR_dokumentu_Enter);
             this.EdittableNumeryISO_NrDok_NR_dokumentu.Validated += new System.EventHandler(this.EdittableNumeryISO_NrDok_NR_dokumentu_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -464,6 +465,7 @@ namespace EMat.iBrows_251_294
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -471,6 +473,7 @@ namespace EMat.iBrows_251_294
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabelBottom);
             this.borderLabel15 = new System.Windows.Forms.Label();
+            this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel15.Name = "borderLabel15";
             this.borderLabel15.AutoSize = false;
             this.borderLabel15.Text = "";
@@ -479,6 +482,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel15);
             this.borderLabel16 = new System.Windows.Forms.Label();
+            this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel16.Name = "borderLabel16";
             this.borderLabel16.AutoSize = false;
             this.borderLabel16.Text = "";
@@ -487,6 +491,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel16);
             this.borderLabel17 = new System.Windows.Forms.Label();
+            this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel17.Name = "borderLabel17";
             this.borderLabel17.AutoSize = false;
             this.borderLabel17.Text = "";
@@ -495,6 +500,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel17);
             this.borderLabel18 = new System.Windows.Forms.Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";
@@ -503,6 +509,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel18);
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -511,6 +518,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel19);
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -519,6 +527,7 @@ namespace EMat.iBrows_251_294
             this.borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             base.Controls.Add(this.borderLabel20);
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";

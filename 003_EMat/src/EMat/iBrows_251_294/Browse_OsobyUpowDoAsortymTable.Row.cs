@@ -1703,6 +1703,7 @@ namespace EMat.iBrows_251_294
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1713,6 +1714,7 @@ namespace EMat.iBrows_251_294
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1723,6 +1725,7 @@ namespace EMat.iBrows_251_294
             // borderLabel71
             // 
             this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1734,6 +1737,7 @@ namespace EMat.iBrows_251_294
             // borderLabel72
             // 
             this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1745,6 +1749,7 @@ namespace EMat.iBrows_251_294
             // borderLabel73
             // 
             this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1756,6 +1761,7 @@ namespace EMat.iBrows_251_294
             // borderLabel74
             // 
             this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1767,6 +1773,7 @@ namespace EMat.iBrows_251_294
             // borderLabel75
             // 
             this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -1778,6 +1785,7 @@ namespace EMat.iBrows_251_294
             // borderLabel76
             // 
             this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -1789,6 +1797,7 @@ namespace EMat.iBrows_251_294
             // borderLabel77
             // 
             this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -1800,6 +1809,7 @@ namespace EMat.iBrows_251_294
             // borderLabel78
             // 
             this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -1811,6 +1821,7 @@ namespace EMat.iBrows_251_294
             // borderLabel79
             // 
             this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -1822,6 +1833,7 @@ namespace EMat.iBrows_251_294
             // borderLabel80
             // 
             this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -1833,6 +1845,7 @@ namespace EMat.iBrows_251_294
             // borderLabel81
             // 
             this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -1844,6 +1857,7 @@ namespace EMat.iBrows_251_294
             // borderLabel82
             // 
             this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -1855,6 +1869,7 @@ namespace EMat.iBrows_251_294
             // borderLabel83
             // 
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -1866,6 +1881,7 @@ namespace EMat.iBrows_251_294
             // borderLabel84
             // 
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -1877,6 +1893,7 @@ namespace EMat.iBrows_251_294
             // borderLabel85
             // 
             this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -1888,6 +1905,7 @@ namespace EMat.iBrows_251_294
             // borderLabel86
             // 
             this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -1899,6 +1917,7 @@ namespace EMat.iBrows_251_294
             // borderLabel87
             // 
             this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -1910,6 +1929,7 @@ namespace EMat.iBrows_251_294
             // borderLabel88
             // 
             this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -1921,6 +1941,7 @@ namespace EMat.iBrows_251_294
             // borderLabel89
             // 
             this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -1932,6 +1953,7 @@ namespace EMat.iBrows_251_294
             // borderLabel90
             // 
             this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -1943,6 +1965,7 @@ namespace EMat.iBrows_251_294
             // borderLabel91
             // 
             this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -1954,6 +1977,7 @@ namespace EMat.iBrows_251_294
             // borderLabel92
             // 
             this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -1965,6 +1989,7 @@ namespace EMat.iBrows_251_294
             // borderLabel93
             // 
             this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -1976,6 +2001,7 @@ namespace EMat.iBrows_251_294
             // borderLabel94
             // 
             this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -1987,6 +2013,7 @@ namespace EMat.iBrows_251_294
             // borderLabel95
             // 
             this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -1998,6 +2025,7 @@ namespace EMat.iBrows_251_294
             // borderLabel96
             // 
             this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";
@@ -2009,6 +2037,7 @@ namespace EMat.iBrows_251_294
             // borderLabel97
             // 
             this.borderLabel97 = new System.Windows.Forms.Label();
+            this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel97.Name = "borderLabel97";
             this.borderLabel97.AutoSize = false;
             this.borderLabel97.Text = "";
@@ -2020,6 +2049,7 @@ namespace EMat.iBrows_251_294
             // borderLabel98
             // 
             this.borderLabel98 = new System.Windows.Forms.Label();
+            this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel98.Name = "borderLabel98";
             this.borderLabel98.AutoSize = false;
             this.borderLabel98.Text = "";
@@ -2031,6 +2061,7 @@ namespace EMat.iBrows_251_294
             // borderLabel99
             // 
             this.borderLabel99 = new System.Windows.Forms.Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";
@@ -2042,6 +2073,7 @@ namespace EMat.iBrows_251_294
             // borderLabel100
             // 
             this.borderLabel100 = new System.Windows.Forms.Label();
+            this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel100.Name = "borderLabel100";
             this.borderLabel100.AutoSize = false;
             this.borderLabel100.Text = "";
@@ -2053,6 +2085,7 @@ namespace EMat.iBrows_251_294
             // borderLabel101
             // 
             this.borderLabel101 = new System.Windows.Forms.Label();
+            this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel101.Name = "borderLabel101";
             this.borderLabel101.AutoSize = false;
             this.borderLabel101.Text = "";
@@ -2064,6 +2097,7 @@ namespace EMat.iBrows_251_294
             // borderLabel102
             // 
             this.borderLabel102 = new System.Windows.Forms.Label();
+            this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel102.Name = "borderLabel102";
             this.borderLabel102.AutoSize = false;
             this.borderLabel102.Text = "";
@@ -2075,6 +2109,7 @@ namespace EMat.iBrows_251_294
             // borderLabel103
             // 
             this.borderLabel103 = new System.Windows.Forms.Label();
+            this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel103.Name = "borderLabel103";
             this.borderLabel103.AutoSize = false;
             this.borderLabel103.Text = "";
@@ -2086,6 +2121,7 @@ namespace EMat.iBrows_251_294
             // borderLabel104
             // 
             this.borderLabel104 = new System.Windows.Forms.Label();
+            this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel104.Name = "borderLabel104";
             this.borderLabel104.AutoSize = false;
             this.borderLabel104.Text = "";
@@ -2097,6 +2133,7 @@ namespace EMat.iBrows_251_294
             // borderLabel105
             // 
             this.borderLabel105 = new System.Windows.Forms.Label();
+            this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel105.Name = "borderLabel105";
             this.borderLabel105.AutoSize = false;
             this.borderLabel105.Text = "";

@@ -139,6 +139,7 @@ namespace EMat.iBrows_251_294
             this.EdittablePodpowiedzi_COS.Enter += new System.EventHandler(this.EdittablePodpowiedzi_COS_Enter);
             this.EdittablePodpowiedzi_COS.Validated += new System.EventHandler(this.EdittablePodpowiedzi_COS_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -146,6 +147,7 @@ namespace EMat.iBrows_251_294
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -153,6 +155,7 @@ namespace EMat.iBrows_251_294
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel3 = new System.Windows.Forms.Label();
+            this.borderLabel3.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel3.Name = "borderLabel3";
             this.borderLabel3.AutoSize = false;
             this.borderLabel3.Text = "";

@@ -507,6 +507,7 @@ namespace EMat.iBrows_251_294 {
             this.EdittableROB_Dokumenty_Blad_Wartosci.Validated += new System.EventHandler(this.EdittableROB_Dokumenty_Blad_Wartosci_Validated);
             // borderLabelTop
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -515,6 +516,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabelTop);
             // borderLabelBottom
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -523,6 +525,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabelBottom);
             // borderLabel19
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -532,6 +535,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel19);
             // borderLabel20
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -541,6 +545,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel20);
             // borderLabel21
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -550,6 +555,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel21);
             // borderLabel22
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -559,6 +565,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel22);
             // borderLabel23
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -568,6 +575,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel23);
             // borderLabel24
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -577,6 +585,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel24);
             // borderLabel25
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -586,6 +595,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel25);
             // borderLabel26
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -595,6 +605,7 @@ namespace EMat.iBrows_251_294 {
             this.Controls.Add(this.borderLabel26);
             // borderLabel27
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";

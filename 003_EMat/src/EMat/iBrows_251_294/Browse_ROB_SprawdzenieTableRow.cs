@@ -1005,6 +1005,7 @@ namespace EMat.iBrows_251_294 {
             this.EdittableROB_Sprawdzenie_T_BladWartosc.Enter += new System.EventHandler(this.EdittableROB_Sprawdzenie_T_BladWartosc_Enter);
             this.EdittableROB_Sprawdzenie_T_BladWartosc.Validated += new System.EventHandler(this.EdittableROB_Sprawdzenie_T_BladWartosc_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1012,6 +1013,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1019,6 +1021,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel39 = new System.Windows.Forms.Label();
+            this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel39.Name = "borderLabel39";
             this.borderLabel39.AutoSize = false;
             this.borderLabel39.Text = "";
@@ -1027,6 +1030,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel39.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel39);
             this.borderLabel40 = new System.Windows.Forms.Label();
+            this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel40.Name = "borderLabel40";
             this.borderLabel40.AutoSize = false;
             this.borderLabel40.Text = "";
@@ -1035,6 +1039,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel40.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel40);
             this.borderLabel41 = new System.Windows.Forms.Label();
+            this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel41.Name = "borderLabel41";
             this.borderLabel41.AutoSize = false;
             this.borderLabel41.Text = "";
@@ -1043,6 +1048,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel41.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel41);
             this.borderLabel42 = new System.Windows.Forms.Label();
+            this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel42.Name = "borderLabel42";
             this.borderLabel42.AutoSize = false;
             this.borderLabel42.Text = "";
@@ -1051,6 +1057,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel42.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel42);
             this.borderLabel43 = new System.Windows.Forms.Label();
+            this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel43.Name = "borderLabel43";
             this.borderLabel43.AutoSize = false;
             this.borderLabel43.Text = "";
@@ -1059,6 +1066,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel43.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel43);
             this.borderLabel44 = new System.Windows.Forms.Label();
+            this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel44.Name = "borderLabel44";
             this.borderLabel44.AutoSize = false;
             this.borderLabel44.Text = "";
@@ -1067,6 +1075,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel44.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel44);
             this.borderLabel45 = new System.Windows.Forms.Label();
+            this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel45.Name = "borderLabel45";
             this.borderLabel45.AutoSize = false;
             this.borderLabel45.Text = "";
@@ -1075,6 +1084,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel45.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel45);
             this.borderLabel46 = new System.Windows.Forms.Label();
+            this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel46.Name = "borderLabel46";
             this.borderLabel46.AutoSize = false;
             this.borderLabel46.Text = "";
@@ -1083,6 +1093,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel46.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel46);
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -1091,6 +1102,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel47);
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -1099,6 +1111,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel48);
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -1107,6 +1120,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel49);
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";
@@ -1115,6 +1129,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel50);
             this.borderLabel51 = new System.Windows.Forms.Label();
+            this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel51.Name = "borderLabel51";
             this.borderLabel51.AutoSize = false;
             this.borderLabel51.Text = "";
@@ -1123,6 +1138,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel51.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel51);
             this.borderLabel52 = new System.Windows.Forms.Label();
+            this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel52.Name = "borderLabel52";
             this.borderLabel52.AutoSize = false;
             this.borderLabel52.Text = "";
@@ -1131,6 +1147,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel52.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel52);
             this.borderLabel53 = new System.Windows.Forms.Label();
+            this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel53.Name = "borderLabel53";
             this.borderLabel53.AutoSize = false;
             this.borderLabel53.Text = "";
@@ -1139,6 +1156,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel53.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel53);
             this.borderLabel54 = new System.Windows.Forms.Label();
+            this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel54.Name = "borderLabel54";
             this.borderLabel54.AutoSize = false;
             this.borderLabel54.Text = "";
@@ -1147,6 +1165,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel54.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel54);
             this.borderLabel55 = new System.Windows.Forms.Label();
+            this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel55.Name = "borderLabel55";
             this.borderLabel55.AutoSize = false;
             this.borderLabel55.Text = "";
@@ -1155,6 +1174,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel55);
             this.borderLabel56 = new System.Windows.Forms.Label();
+            this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel56.Name = "borderLabel56";
             this.borderLabel56.AutoSize = false;
             this.borderLabel56.Text = "";
@@ -1163,6 +1183,7 @@ namespace EMat.iBrows_251_294 {
             this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel56);
             this.borderLabel57 = new System.Windows.Forms.Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";

@@ -542,6 +542,7 @@ namespace EMat.iBrows_251_294
 			this.EdittableStanyISO_Cena_Cena.Validated += new System.EventHandler(this.EdittableStanyISO_Cena_Cena_Validated);
 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -550,6 +551,7 @@ namespace EMat.iBrows_251_294
 			Controls.Add(this.borderLabelTop);
 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -558,6 +560,7 @@ namespace EMat.iBrows_251_294
 			Controls.Add(this.borderLabelBottom);
 
 			this.borderLabel17 = new Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";
@@ -566,6 +569,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel17.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel17);
 			this.borderLabel18 = new Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -574,6 +578,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel18.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel18);
 			this.borderLabel19 = new Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -582,6 +587,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel19.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel19);
 			this.borderLabel20 = new Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -590,6 +596,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel20.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel20);
 			this.borderLabel21 = new Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";
@@ -598,6 +605,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel21.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel21);
 			this.borderLabel22 = new Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
 			this.borderLabel22.Text = "";
@@ -606,6 +614,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel22.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel22);
 			this.borderLabel23 = new Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";
@@ -614,6 +623,7 @@ namespace EMat.iBrows_251_294
 			this.borderLabel23.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(this.borderLabel23);
 			this.borderLabel24 = new Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";

@@ -1000,6 +1000,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabelTop
     // 
     this.borderLabelTop = new System.Windows.Forms.Label();
+    this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabelTop.Name = "borderLabelTop";
     this.borderLabelTop.Text = "";
     this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1010,6 +1011,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabelBottom
     // 
     this.borderLabelBottom = new System.Windows.Forms.Label();
+    this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabelBottom.Name = "borderLabelBottom";
     this.borderLabelBottom.Text = "";
     this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1020,6 +1022,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel23
     // 
     this.borderLabel23 = new System.Windows.Forms.Label();
+    this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel23.Name = "borderLabel23";
     this.borderLabel23.AutoSize = false;
     this.borderLabel23.Text = "";
@@ -1031,6 +1034,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel24
     // 
     this.borderLabel24 = new System.Windows.Forms.Label();
+    this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel24.Name = "borderLabel24";
     this.borderLabel24.AutoSize = false;
     this.borderLabel24.Text = "";
@@ -1042,6 +1046,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel25
     // 
     this.borderLabel25 = new System.Windows.Forms.Label();
+    this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel25.Name = "borderLabel25";
     this.borderLabel25.AutoSize = false;
     this.borderLabel25.Text = "";
@@ -1053,6 +1058,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel26
     // 
     this.borderLabel26 = new System.Windows.Forms.Label();
+    this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel26.Name = "borderLabel26";
     this.borderLabel26.AutoSize = false;
     this.borderLabel26.Text = "";
@@ -1064,6 +1070,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel27
     // 
     this.borderLabel27 = new System.Windows.Forms.Label();
+    this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel27.Name = "borderLabel27";
     this.borderLabel27.AutoSize = false;
     this.borderLabel27.Text = "";
@@ -1075,6 +1082,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel28
     // 
     this.borderLabel28 = new System.Windows.Forms.Label();
+    this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel28.Name = "borderLabel28";
     this.borderLabel28.AutoSize = false;
     this.borderLabel28.Text = "";
@@ -1086,6 +1094,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel29
     // 
     this.borderLabel29 = new System.Windows.Forms.Label();
+    this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel29.Name = "borderLabel29";
     this.borderLabel29.AutoSize = false;
     this.borderLabel29.Text = "";
@@ -1097,6 +1106,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel30
     // 
     this.borderLabel30 = new System.Windows.Forms.Label();
+    this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel30.Name = "borderLabel30";
     this.borderLabel30.AutoSize = false;
     this.borderLabel30.Text = "";
@@ -1108,6 +1118,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel31
     // 
     this.borderLabel31 = new System.Windows.Forms.Label();
+    this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel31.Name = "borderLabel31";
     this.borderLabel31.AutoSize = false;
     this.borderLabel31.Text = "";
@@ -1119,6 +1130,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel32
     // 
     this.borderLabel32 = new System.Windows.Forms.Label();
+    this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel32.Name = "borderLabel32";
     this.borderLabel32.AutoSize = false;
     this.borderLabel32.Text = "";
@@ -1130,6 +1142,7 @@ public class Browse_SugeracjaTableRow : System.Windows.Forms.UserControl
     // borderLabel33
     // 
     this.borderLabel33 = new System.Windows.Forms.Label();
+    this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
     this.borderLabel33.Name = "borderLabel33";
     this.borderLabel33.AutoSize = false;
     this.borderLabel33.Text = "";

@@ -485,6 +485,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelTop
 			// 
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -495,6 +496,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -505,6 +507,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel17
 			// 
 			borderLabel17 = new Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -516,6 +519,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel18
 			// 
 			borderLabel18 = new Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";
@@ -527,6 +531,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel19
 			// 
 			borderLabel19 = new Label();
+			borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = "";
@@ -538,6 +543,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel20
 			// 
 			borderLabel20 = new Label();
+			borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = "";
@@ -549,6 +555,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel21
 			// 
 			borderLabel21 = new Label();
+			borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = "";
@@ -560,6 +567,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel22
 			// 
 			borderLabel22 = new Label();
+			borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel22.Name = "borderLabel22";
 			borderLabel22.AutoSize = false;
 			borderLabel22.Text = "";
@@ -571,6 +579,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel23
 			// 
 			borderLabel23 = new Label();
+			borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel23.Name = "borderLabel23";
 			borderLabel23.AutoSize = false;
 			borderLabel23.Text = "";
@@ -582,6 +591,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel24
 			// 
 			borderLabel24 = new Label();
+			borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel24.Name = "borderLabel24";
 			borderLabel24.AutoSize = false;
 			borderLabel24.Text = "";

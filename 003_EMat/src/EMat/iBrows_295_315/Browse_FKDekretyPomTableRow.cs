@@ -1799,6 +1799,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1809,6 +1810,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1819,6 +1821,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel57
 			// 
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";			
             this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1830,6 +1833,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel58
 			// 
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";			
             this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1841,6 +1845,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel59
 			// 
 			this.borderLabel59 = new System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";			
             this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1852,6 +1857,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel60
 			// 
 			this.borderLabel60 = new System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";			
             this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1863,6 +1869,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel61
 			// 
 			this.borderLabel61 = new System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";			
             this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1874,6 +1881,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel62
 			// 
 			this.borderLabel62 = new System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";			
             this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1885,6 +1893,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel63
 			// 
 			this.borderLabel63 = new System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";			
             this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1896,6 +1905,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel64
 			// 
 			this.borderLabel64 = new System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";			
             this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1907,6 +1917,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel65
 			// 
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";			
             this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1918,6 +1929,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel66
 			// 
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";			
             this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1929,6 +1941,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel67
 			// 
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";			
             this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1940,6 +1953,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel68
 			// 
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";			
             this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1951,6 +1965,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel69
 			// 
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";			
             this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1962,6 +1977,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel70
 			// 
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";			
             this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1973,6 +1989,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel71
 			// 
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";			
             this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1984,6 +2001,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel72
 			// 
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";			
             this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1995,6 +2013,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel73
 			// 
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";			
             this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -2006,6 +2025,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel74
 			// 
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";			
             this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -2017,6 +2037,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel75
 			// 
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";			
             this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -2028,6 +2049,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel76
 			// 
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";			
             this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -2039,6 +2061,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel77
 			// 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";			
             this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -2050,6 +2073,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel78
 			// 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";			
             this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -2061,6 +2085,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel79
 			// 
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";			
             this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -2072,6 +2097,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel80
 			// 
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";			
             this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -2083,6 +2109,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel81
 			// 
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";			
             this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -2094,6 +2121,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel82
 			// 
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";			
             this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -2105,6 +2133,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel83
 			// 
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";			
             this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -2116,6 +2145,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel84
 			// 
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";			
             this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";

@@ -1514,6 +1514,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1524,6 +1525,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1534,6 +1536,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel61
 			// 
 			this.borderLabel61 = new Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name ="borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1545,6 +1548,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel62
 			// 
 			this.borderLabel62 = new Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name ="borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1556,6 +1560,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel63
 			// 
 			this.borderLabel63 = new Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name ="borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1567,6 +1572,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel64
 			// 
 			this.borderLabel64 = new Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name ="borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1578,6 +1584,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel65
 			// 
 			this.borderLabel65 = new Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name ="borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1589,6 +1596,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel66
 			// 
 			this.borderLabel66 = new Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name ="borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1600,6 +1608,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel67
 			// 
 			this.borderLabel67 = new Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name ="borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1611,6 +1620,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel68
 			// 
 			this.borderLabel68 = new Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name ="borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1622,6 +1632,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel69
 			// 
 			this.borderLabel69 = new Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name ="borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1633,6 +1644,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel70
 			// 
 			this.borderLabel70 = new Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name ="borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1644,6 +1656,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel71
 			// 
 			this.borderLabel71 = new Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name ="borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1655,6 +1668,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel72
 			// 
 			this.borderLabel72 = new Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name ="borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1666,6 +1680,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel73
 			// 
 			this.borderLabel73 = new Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name ="borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1677,6 +1692,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel74
 			// 
 			this.borderLabel74 = new Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name ="borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1688,6 +1704,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel75
 			// 
 			this.borderLabel75 = new Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name ="borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -1699,6 +1716,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel76
 			// 
 			this.borderLabel76 = new Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name ="borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -1710,6 +1728,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel77
 			// 
 			this.borderLabel77 = new Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name ="borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1721,6 +1740,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel78
 			// 
 			this.borderLabel78 = new Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name ="borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -1732,6 +1752,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel79
 			// 
 			this.borderLabel79 = new Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name ="borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1743,6 +1764,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel80
 			// 
 			this.borderLabel80 = new Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name ="borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1754,6 +1776,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel81
 			// 
 			this.borderLabel81 = new Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name ="borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -1765,6 +1788,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel82
 			// 
 			this.borderLabel82 = new Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name ="borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -1776,6 +1800,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel83
 			// 
 			this.borderLabel83 = new Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name ="borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -1787,6 +1812,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel84
 			// 
 			this.borderLabel84 = new Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name ="borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -1798,6 +1824,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel85
 			// 
 			this.borderLabel85 = new Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name ="borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -1809,6 +1836,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel86
 			// 
 			this.borderLabel86 = new Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name ="borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -1820,6 +1848,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel87
 			// 
 			this.borderLabel87 = new Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name ="borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -1831,6 +1860,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel88
 			// 
 			this.borderLabel88 = new Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name ="borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -1842,6 +1872,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel89
 			// 
 			this.borderLabel89 = new Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name ="borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -1853,6 +1884,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel90
 			// 
 			this.borderLabel90 = new Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name ="borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";

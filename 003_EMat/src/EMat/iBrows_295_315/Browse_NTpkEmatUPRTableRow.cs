@@ -1489,6 +1489,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1499,6 +1500,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1509,6 +1511,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel65
             //
             this.borderLabel65 = new System.Windows.Forms.Label();
+            this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel65.Name = "borderLabel65";
             this.borderLabel65.AutoSize = false;
             this.borderLabel65.Text = "";
@@ -1520,6 +1523,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel66
             //
             this.borderLabel66 = new System.Windows.Forms.Label();
+            this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel66.Name = "borderLabel66";
             this.borderLabel66.AutoSize = false;
             this.borderLabel66.Text = "";
@@ -1531,6 +1535,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel67
             //
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1542,6 +1547,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel68
             //
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1553,6 +1559,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel69
             //
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -1564,6 +1571,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel70
             //
             this.borderLabel70 = new System.Windows.Forms.Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -1575,6 +1583,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel71
             //
             this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1586,6 +1595,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel72
             //
             this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1597,6 +1607,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel73
             //
             this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1608,6 +1619,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel74
             //
             this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1619,6 +1631,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel75
             //
             this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -1630,6 +1643,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel76
             //
             this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -1641,6 +1655,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel77
             //
             this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -1652,6 +1667,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel78
             //
             this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -1663,6 +1679,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel79
             //
             this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -1674,6 +1691,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel80
             //
             this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -1685,6 +1703,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel81
             //
             this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -1696,6 +1715,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel82
             //
             this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -1707,6 +1727,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel83
             //
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -1718,6 +1739,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel84
             //
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -1729,6 +1751,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel85
             //
             this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -1740,6 +1763,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel86
             //
             this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -1751,6 +1775,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel87
             //
             this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -1762,6 +1787,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel88
             //
             this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -1773,6 +1799,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel89
             //
             this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -1784,6 +1811,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel90
             //
             this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -1795,6 +1823,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel91
             //
             this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -1806,6 +1835,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel92
             //
             this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -1817,6 +1847,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel93
             //
             this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -1828,6 +1859,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel94
             //
             this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -1839,6 +1871,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel95
             //
             this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -1850,6 +1883,7 @@ namespace EMat.iBrows_295_315 {
             // borderLabel96
             //
             this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";

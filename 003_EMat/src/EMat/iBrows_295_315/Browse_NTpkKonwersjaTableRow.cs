@@ -1815,6 +1815,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1825,6 +1826,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1835,6 +1837,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel71
 			// 
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1846,6 +1849,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel72
 			// 
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1857,6 +1861,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel73
 			// 
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1868,6 +1873,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel74
 			// 
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1879,6 +1885,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel75
 			// 
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -1890,6 +1897,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel76
 			// 
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -1901,6 +1909,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel77
 			// 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1912,6 +1921,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel78
 			// 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -1923,6 +1933,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel79
 			// 
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1934,6 +1945,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel80
 			// 
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1945,6 +1957,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel81
 			// 
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -1956,6 +1969,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel82
 			// 
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -1967,6 +1981,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel83
 			// 
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -1978,6 +1993,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel84
 			// 
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -1989,6 +2005,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel85
 			// 
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -2000,6 +2017,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel86
 			// 
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -2011,6 +2029,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel87
 			// 
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -2022,6 +2041,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel88
 			// 
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -2033,6 +2053,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel89
 			// 
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -2044,6 +2065,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel90
 			// 
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -2055,6 +2077,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel91
 			// 
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -2066,6 +2089,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel92
 			// 
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -2077,6 +2101,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel93
 			// 
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -2088,6 +2113,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel94
 			// 
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -2099,6 +2125,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel95
 			// 
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -2110,6 +2137,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel96
 			// 
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -2121,6 +2149,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel97
 			// 
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -2132,6 +2161,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel98
 			// 
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -2143,6 +2173,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel99
 			// 
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -2154,6 +2185,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel100
 			// 
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -2165,6 +2197,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel101
 			// 
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -2176,6 +2209,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel102
 			// 
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -2187,6 +2221,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel103
 			// 
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -2198,6 +2233,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel104
 			// 
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -2209,6 +2245,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel105
 			// 
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";

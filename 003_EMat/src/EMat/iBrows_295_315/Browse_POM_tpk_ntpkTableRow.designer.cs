@@ -166,6 +166,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
       
       
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location =  new System.Drawing.Point(0,  -1);
@@ -173,6 +174,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabelTop.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location =  new System.Drawing.Point(0,  19);
@@ -180,6 +182,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabelBottom.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";
@@ -188,6 +191,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel17.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel17);
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -196,6 +200,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel18.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel18);
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -204,6 +209,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel19.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel19);
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -212,6 +218,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel20.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel20);
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";
@@ -220,6 +227,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel21.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel21);
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
 			this.borderLabel22.Text = "";
@@ -228,6 +236,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel22.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel22);
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";
@@ -236,6 +245,7 @@ public partial class Browse_POM_tpk_ntpkTableRow : System.Windows.Forms.UserCont
 			this.borderLabel23.BorderStyle =  System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel23);
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";

@@ -1173,6 +1173,7 @@ namespace EMat.iBrows_295_315
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1183,6 +1184,7 @@ namespace EMat.iBrows_295_315
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1193,6 +1195,7 @@ namespace EMat.iBrows_295_315
             // borderLabel135
             // 
             borderLabel135 = new System.Windows.Forms.Label();
+            borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel135.Name = "borderLabel135";
             borderLabel135.AutoSize = false;
             borderLabel135.Text = "";
@@ -1204,6 +1207,7 @@ namespace EMat.iBrows_295_315
             // borderLabel136
             // 
             borderLabel136 = new System.Windows.Forms.Label();
+            borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel136.Name = "borderLabel136";
             borderLabel136.AutoSize = false;
             borderLabel136.Text = "";
@@ -1215,6 +1219,7 @@ namespace EMat.iBrows_295_315
             // borderLabel137
             // 
             borderLabel137 = new System.Windows.Forms.Label();
+            borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel137.Name = "borderLabel137";
             borderLabel137.AutoSize = false;
             borderLabel137.Text = "";
@@ -1226,6 +1231,7 @@ namespace EMat.iBrows_295_315
             // borderLabel138
             // 
             borderLabel138 = new System.Windows.Forms.Label();
+            borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel138.Name = "borderLabel138";
             borderLabel138.AutoSize = false;
             borderLabel138.Text = "";
@@ -1237,6 +1243,7 @@ namespace EMat.iBrows_295_315
             // borderLabel139
             // 
             borderLabel139 = new System.Windows.Forms.Label();
+            borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel139.Name = "borderLabel139";
             borderLabel139.AutoSize = false;
             borderLabel139.Text = "";
@@ -1248,6 +1255,7 @@ namespace EMat.iBrows_295_315
             // borderLabel140
             // 
             borderLabel140 = new System.Windows.Forms.Label();
+            borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel140.Name = "borderLabel140";
             borderLabel140.AutoSize = false;
             borderLabel140.Text = "";
@@ -1259,6 +1267,7 @@ namespace EMat.iBrows_295_315
             // borderLabel141
             // 
             borderLabel141 = new System.Windows.Forms.Label();
+            borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel141.Name = "borderLabel141";
             borderLabel141.AutoSize = false;
             borderLabel141.Text = "";
@@ -1270,6 +1279,7 @@ namespace EMat.iBrows_295_315
             // borderLabel142
             // 
             borderLabel142 = new System.Windows.Forms.Label();
+            borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel142.Name = "borderLabel142";
             borderLabel142.AutoSize = false;
             borderLabel142.Text = "";
@@ -1281,6 +1291,7 @@ namespace EMat.iBrows_295_315
             // borderLabel143
             // 
             borderLabel143 = new System.Windows.Forms.Label();
+            borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel143.Name = "borderLabel143";
             borderLabel143.AutoSize = false;
             borderLabel143.Text = "";
@@ -1292,6 +1303,7 @@ namespace EMat.iBrows_295_315
             // borderLabel144
             // 
             borderLabel144 = new System.Windows.Forms.Label();
+            borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel144.Name = "borderLabel144";
             borderLabel144.AutoSize = false;
             borderLabel144.Text = "";
@@ -1303,6 +1315,7 @@ namespace EMat.iBrows_295_315
             // borderLabel145
             // 
             borderLabel145 = new System.Windows.Forms.Label();
+            borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel145.Name = "borderLabel145";
             borderLabel145.AutoSize = false;
             borderLabel145.Text = "";
@@ -1314,6 +1327,7 @@ namespace EMat.iBrows_295_315
             // borderLabel146
             // 
             borderLabel146 = new System.Windows.Forms.Label();
+            borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel146.Name = "borderLabel146";
             borderLabel146.AutoSize = false;
             borderLabel146.Text = "";
@@ -1325,6 +1339,7 @@ namespace EMat.iBrows_295_315
             // borderLabel147
             // 
             borderLabel147 = new System.Windows.Forms.Label();
+            borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel147.Name = "borderLabel147";
             borderLabel147.AutoSize = false;
             borderLabel147.Text = "";
@@ -1336,6 +1351,7 @@ namespace EMat.iBrows_295_315
             // borderLabel148
             // 
             borderLabel148 = new System.Windows.Forms.Label();
+            borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel148.Name = "borderLabel148";
             borderLabel148.AutoSize = false;
             borderLabel148.Text = "";
@@ -1347,6 +1363,7 @@ namespace EMat.iBrows_295_315
             // borderLabel149
             // 
             borderLabel149 = new System.Windows.Forms.Label();
+            borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel149.Name = "borderLabel149";
             borderLabel149.AutoSize = false;
             borderLabel149.Text = "";
@@ -1358,6 +1375,7 @@ namespace EMat.iBrows_295_315
             // borderLabel150
             // 
             borderLabel150 = new System.Windows.Forms.Label();
+            borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel150.Name = "borderLabel150";
             borderLabel150.AutoSize = false;
             borderLabel150.Text = "";
@@ -1369,6 +1387,7 @@ namespace EMat.iBrows_295_315
             // borderLabel151
             // 
             borderLabel151 = new System.Windows.Forms.Label();
+            borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel151.Name = "borderLabel151";
             borderLabel151.AutoSize = false;
             borderLabel151.Text = "";
@@ -1380,6 +1399,7 @@ namespace EMat.iBrows_295_315
             // borderLabel152
             // 
             borderLabel152 = new System.Windows.Forms.Label();
+            borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel152.Name = "borderLabel152";
             borderLabel152.AutoSize = false;
             borderLabel152.Text = "";
@@ -1391,6 +1411,7 @@ namespace EMat.iBrows_295_315
             // borderLabel153
             // 
             borderLabel153 = new System.Windows.Forms.Label();
+            borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel153.Name = "borderLabel153";
             borderLabel153.AutoSize = false;
             borderLabel153.Text = "";
@@ -1402,6 +1423,7 @@ namespace EMat.iBrows_295_315
             // borderLabel154
             // 
             borderLabel154 = new System.Windows.Forms.Label();
+            borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel154.Name = "borderLabel154";
             borderLabel154.AutoSize = false;
             borderLabel154.Text = "";
@@ -1413,6 +1435,7 @@ namespace EMat.iBrows_295_315
             // borderLabel155
             // 
             borderLabel155 = new System.Windows.Forms.Label();
+            borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel155.Name = "borderLabel155";
             borderLabel155.AutoSize = false;
             borderLabel155.Text = "";
@@ -1424,6 +1447,7 @@ namespace EMat.iBrows_295_315
             // borderLabel156
             // 
             borderLabel156 = new System.Windows.Forms.Label();
+            borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel156.Name = "borderLabel156";
             borderLabel156.AutoSize = false;
             borderLabel156.Text = "";
@@ -1435,6 +1459,7 @@ namespace EMat.iBrows_295_315
             // borderLabel157
             // 
             borderLabel157 = new System.Windows.Forms.Label();
+            borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel157.Name = "borderLabel157";
             borderLabel157.AutoSize = false;
             borderLabel157.Text = "";
@@ -1446,6 +1471,7 @@ namespace EMat.iBrows_295_315
             // borderLabel158
             // 
             borderLabel158 = new System.Windows.Forms.Label();
+            borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel158.Name = "borderLabel158";
             borderLabel158.AutoSize = false;
             borderLabel158.Text = "";
@@ -1457,6 +1483,7 @@ namespace EMat.iBrows_295_315
             // borderLabel159
             // 
             borderLabel159 = new System.Windows.Forms.Label();
+            borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel159.Name = "borderLabel159";
             borderLabel159.AutoSize = false;
             borderLabel159.Text = "";
@@ -1468,6 +1495,7 @@ namespace EMat.iBrows_295_315
             // borderLabel160
             // 
             borderLabel160 = new System.Windows.Forms.Label();
+            borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel160.Name = "borderLabel160";
             borderLabel160.AutoSize = false;
             borderLabel160.Text = "";
@@ -1479,6 +1507,7 @@ namespace EMat.iBrows_295_315
             // borderLabel161
             // 
             borderLabel161 = new System.Windows.Forms.Label();
+            borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel161.Name = "borderLabel161";
             borderLabel161.AutoSize = false;
             borderLabel161.Text = "";
@@ -1490,6 +1519,7 @@ namespace EMat.iBrows_295_315
             // borderLabel162
             // 
             borderLabel162 = new System.Windows.Forms.Label();
+            borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel162.Name = "borderLabel162";
             borderLabel162.AutoSize = false;
             borderLabel162.Text = "";
@@ -1501,6 +1531,7 @@ namespace EMat.iBrows_295_315
             // borderLabel163
             // 
             borderLabel163 = new System.Windows.Forms.Label();
+            borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel163.Name = "borderLabel163";
             borderLabel163.AutoSize = false;
             borderLabel163.Text = "";
@@ -1512,6 +1543,7 @@ namespace EMat.iBrows_295_315
             // borderLabel164
             // 
             borderLabel164 = new System.Windows.Forms.Label();
+            borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel164.Name = "borderLabel164";
             borderLabel164.AutoSize = false;
             borderLabel164.Text = "";
@@ -1523,6 +1555,7 @@ namespace EMat.iBrows_295_315
             // borderLabel165
             // 
             borderLabel165 = new System.Windows.Forms.Label();
+            borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel165.Name = "borderLabel165";
             borderLabel165.AutoSize = false;
             borderLabel165.Text = "";
@@ -1534,6 +1567,7 @@ namespace EMat.iBrows_295_315
             // borderLabel166
             // 
             borderLabel166 = new System.Windows.Forms.Label();
+            borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel166.Name = "borderLabel166";
             borderLabel166.AutoSize = false;
             borderLabel166.Text = "";
@@ -1545,6 +1579,7 @@ namespace EMat.iBrows_295_315
             // borderLabel167
             // 
             borderLabel167 = new System.Windows.Forms.Label();
+            borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel167.Name = "borderLabel167";
             borderLabel167.AutoSize = false;
             borderLabel167.Text = "";
@@ -1556,6 +1591,7 @@ namespace EMat.iBrows_295_315
             // borderLabel168
             // 
             borderLabel168 = new System.Windows.Forms.Label();
+            borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel168.Name = "borderLabel168";
             borderLabel168.AutoSize = false;
             borderLabel168.Text = "";
@@ -1567,6 +1603,7 @@ namespace EMat.iBrows_295_315
             // borderLabel169
             // 
             borderLabel169 = new System.Windows.Forms.Label();
+            borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel169.Name = "borderLabel169";
             borderLabel169.AutoSize = false;
             borderLabel169.Text = "";
@@ -1578,6 +1615,7 @@ namespace EMat.iBrows_295_315
             // borderLabel170
             // 
             borderLabel170 = new System.Windows.Forms.Label();
+            borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel170.Name = "borderLabel170";
             borderLabel170.AutoSize = false;
             borderLabel170.Text = "";
@@ -1589,6 +1627,7 @@ namespace EMat.iBrows_295_315
             // borderLabel171
             // 
             borderLabel171 = new System.Windows.Forms.Label();
+            borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel171.Name = "borderLabel171";
             borderLabel171.AutoSize = false;
             borderLabel171.Text = "";
@@ -1600,6 +1639,7 @@ namespace EMat.iBrows_295_315
             // borderLabel172
             // 
             borderLabel172 = new System.Windows.Forms.Label();
+            borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel172.Name = "borderLabel172";
             borderLabel172.AutoSize = false;
             borderLabel172.Text = "";
@@ -1611,6 +1651,7 @@ namespace EMat.iBrows_295_315
             // borderLabel173
             // 
             borderLabel173 = new System.Windows.Forms.Label();
+            borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel173.Name = "borderLabel173";
             borderLabel173.AutoSize = false;
             borderLabel173.Text = "";
@@ -1622,6 +1663,7 @@ namespace EMat.iBrows_295_315
             // borderLabel174
             // 
             borderLabel174 = new System.Windows.Forms.Label();
+            borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel174.Name = "borderLabel174";
             borderLabel174.AutoSize = false;
             borderLabel174.Text = "";
@@ -1633,6 +1675,7 @@ namespace EMat.iBrows_295_315
             // borderLabel175
             // 
             borderLabel175 = new System.Windows.Forms.Label();
+            borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel175.Name = "borderLabel175";
             borderLabel175.AutoSize = false;
             borderLabel175.Text = "";
@@ -1644,6 +1687,7 @@ namespace EMat.iBrows_295_315
             // borderLabel176
             // 
             borderLabel176 = new System.Windows.Forms.Label();
+            borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel176.Name = "borderLabel176";
             borderLabel176.AutoSize = false;
             borderLabel176.Text = "";
@@ -1655,6 +1699,7 @@ namespace EMat.iBrows_295_315
             // borderLabel177
             // 
             borderLabel177 = new System.Windows.Forms.Label();
+            borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel177.Name = "borderLabel177";
             borderLabel177.AutoSize = false;
             borderLabel177.Text = "";
@@ -1666,6 +1711,7 @@ namespace EMat.iBrows_295_315
             // borderLabel178
             // 
             borderLabel178 = new System.Windows.Forms.Label();
+            borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel178.Name = "borderLabel178";
             borderLabel178.AutoSize = false;
             borderLabel178.Text = "";
@@ -1677,6 +1723,7 @@ namespace EMat.iBrows_295_315
             // borderLabel179
             // 
             borderLabel179 = new System.Windows.Forms.Label();
+            borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel179.Name = "borderLabel179";
             borderLabel179.AutoSize = false;
             borderLabel179.Text = "";
@@ -1688,6 +1735,7 @@ namespace EMat.iBrows_295_315
             // borderLabel180
             // 
             borderLabel180 = new System.Windows.Forms.Label();
+            borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel180.Name = "borderLabel180";
             borderLabel180.AutoSize = false;
             borderLabel180.Text = "";
@@ -1699,6 +1747,7 @@ namespace EMat.iBrows_295_315
             // borderLabel181
             // 
             borderLabel181 = new System.Windows.Forms.Label();
+            borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel181.Name = "borderLabel181";
             borderLabel181.AutoSize = false;
             borderLabel181.Text = "";
@@ -1710,6 +1759,7 @@ namespace EMat.iBrows_295_315
             // borderLabel182
             // 
             borderLabel182 = new System.Windows.Forms.Label();
+            borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel182.Name = "borderLabel182";
             borderLabel182.AutoSize = false;
             borderLabel182.Text = "";
@@ -1721,6 +1771,7 @@ namespace EMat.iBrows_295_315
             // borderLabel183
             // 
             borderLabel183 = new System.Windows.Forms.Label();
+            borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel183.Name = "borderLabel183";
             borderLabel183.AutoSize = false;
             borderLabel183.Text = "";
@@ -1732,6 +1783,7 @@ namespace EMat.iBrows_295_315
             // borderLabel184
             // 
             borderLabel184 = new System.Windows.Forms.Label();
+            borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel184.Name = "borderLabel184";
             borderLabel184.AutoSize = false;
             borderLabel184.Text = "";
@@ -1743,6 +1795,7 @@ namespace EMat.iBrows_295_315
             // borderLabel185
             // 
             borderLabel185 = new System.Windows.Forms.Label();
+            borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel185.Name = "borderLabel185";
             borderLabel185.AutoSize = false;
             borderLabel185.Text = "";
@@ -1754,6 +1807,7 @@ namespace EMat.iBrows_295_315
             // borderLabel186
             // 
             borderLabel186 = new System.Windows.Forms.Label();
+            borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel186.Name = "borderLabel186";
             borderLabel186.AutoSize = false;
             borderLabel186.Text = "";
@@ -1765,6 +1819,7 @@ namespace EMat.iBrows_295_315
             // borderLabel187
             // 
             borderLabel187 = new System.Windows.Forms.Label();
+            borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel187.Name = "borderLabel187";
             borderLabel187.AutoSize = false;
             borderLabel187.Text = "";
@@ -1776,6 +1831,7 @@ namespace EMat.iBrows_295_315
             // borderLabel188
             // 
             borderLabel188 = new System.Windows.Forms.Label();
+            borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel188.Name = "borderLabel188";
             borderLabel188.AutoSize = false;
             borderLabel188.Text = "";
@@ -1787,6 +1843,7 @@ namespace EMat.iBrows_295_315
             // borderLabel189
             // 
             borderLabel189 = new System.Windows.Forms.Label();
+            borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel189.Name = "borderLabel189";
             borderLabel189.AutoSize = false;
             borderLabel189.Text = "";
@@ -1798,6 +1855,7 @@ namespace EMat.iBrows_295_315
             // borderLabel190
             // 
             borderLabel190 = new System.Windows.Forms.Label();
+            borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel190.Name = "borderLabel190";
             borderLabel190.AutoSize = false;
             borderLabel190.Text = "";
@@ -1809,6 +1867,7 @@ namespace EMat.iBrows_295_315
             // borderLabel191
             // 
             borderLabel191 = new System.Windows.Forms.Label();
+            borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel191.Name = "borderLabel191";
             borderLabel191.AutoSize = false;
             borderLabel191.Text = "";
@@ -1820,6 +1879,7 @@ namespace EMat.iBrows_295_315
             // borderLabel192
             // 
             borderLabel192 = new System.Windows.Forms.Label();
+            borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel192.Name = "borderLabel192";
             borderLabel192.AutoSize = false;
             borderLabel192.Text = "";
@@ -1831,6 +1891,7 @@ namespace EMat.iBrows_295_315
             // borderLabel193
             // 
             borderLabel193 = new System.Windows.Forms.Label();
+            borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel193.Name = "borderLabel193";
             borderLabel193.AutoSize = false;
             borderLabel193.Text = "";
@@ -1842,6 +1903,7 @@ namespace EMat.iBrows_295_315
             // borderLabel194
             // 
             borderLabel194 = new System.Windows.Forms.Label();
+            borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel194.Name = "borderLabel194";
             borderLabel194.AutoSize = false;
             borderLabel194.Text = "";
@@ -1853,6 +1915,7 @@ namespace EMat.iBrows_295_315
             // borderLabel195
             // 
             borderLabel195 = new System.Windows.Forms.Label();
+            borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel195.Name = "borderLabel195";
             borderLabel195.AutoSize = false;
             borderLabel195.Text = "";
@@ -1864,6 +1927,7 @@ namespace EMat.iBrows_295_315
             // borderLabel196
             // 
             borderLabel196 = new System.Windows.Forms.Label();
+            borderLabel196.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel196.Name = "borderLabel196";
             borderLabel196.AutoSize = false;
             borderLabel196.Text = "";
@@ -1875,6 +1939,7 @@ namespace EMat.iBrows_295_315
             // borderLabel197
             // 
             borderLabel197 = new System.Windows.Forms.Label();
+            borderLabel197.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel197.Name = "borderLabel197";
             borderLabel197.AutoSize = false;
             borderLabel197.Text = "";
@@ -1886,6 +1951,7 @@ namespace EMat.iBrows_295_315
             // borderLabel198
             // 
             borderLabel198 = new System.Windows.Forms.Label();
+            borderLabel198.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel198.Name = "borderLabel198";
             borderLabel198.AutoSize = false;
             borderLabel198.Text = "";
@@ -1897,6 +1963,7 @@ namespace EMat.iBrows_295_315
             // borderLabel199
             // 
             borderLabel199 = new System.Windows.Forms.Label();
+            borderLabel199.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel199.Name = "borderLabel199";
             borderLabel199.AutoSize = false;
             borderLabel199.Text = "";
@@ -1908,6 +1975,7 @@ namespace EMat.iBrows_295_315
             // borderLabel200
             // 
             borderLabel200 = new System.Windows.Forms.Label();
+            borderLabel200.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel200.Name = "borderLabel200";
             borderLabel200.AutoSize = false;
             borderLabel200.Text = "";
@@ -1919,6 +1987,7 @@ namespace EMat.iBrows_295_315
             // borderLabel201
             // 
             borderLabel201 = new System.Windows.Forms.Label();
+            borderLabel201.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel201.Name = "borderLabel201";
             borderLabel201.AutoSize = false;
             borderLabel201.Text = "";

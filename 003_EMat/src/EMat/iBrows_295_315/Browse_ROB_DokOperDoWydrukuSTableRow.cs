@@ -1659,6 +1659,7 @@ namespace EMat.iBrows_295_315
 			this.EdittableROB_DokOperDoWydrukuSQL_Konto_NTPK_Konto.Enter+=new System.EventHandler(EdittableROB_DokOperDoWydrukuSQL_Konto_NTPK_Konto_Enter);
 			this.EdittableROB_DokOperDoWydrukuSQL_Konto_NTPK_Konto.Validated+=new System.EventHandler(EdittableROB_DokOperDoWydrukuSQL_Konto_NTPK_Konto_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -1666,6 +1667,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -1673,6 +1675,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1681,6 +1684,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel65.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel65);
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1689,6 +1693,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel66.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel66);
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1697,6 +1702,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel67);
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1705,6 +1711,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel68);
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1713,6 +1720,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel69.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel69);
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1721,6 +1729,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel70.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel70);
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1729,6 +1738,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel71.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel71);
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1737,6 +1747,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel72.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel72);
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1745,6 +1756,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel73.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel73);
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1753,6 +1765,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel74.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel74);
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -1761,6 +1774,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel75.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel75);
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -1769,6 +1783,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel76.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel76);
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1777,6 +1792,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel77.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel77);
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -1785,6 +1801,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel78.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel78);
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1793,6 +1810,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel79.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel79);
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1801,6 +1819,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel80);
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -1809,6 +1828,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel81.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel81);
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -1817,6 +1837,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel82.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel82);
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -1825,6 +1846,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel83.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel83);
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -1833,6 +1855,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel84.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel84);
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -1841,6 +1864,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel85.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel85);
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -1849,6 +1873,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel86.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel86);
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -1857,6 +1882,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel87.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel87);
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -1865,6 +1891,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel88.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel88);
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -1873,6 +1900,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel89.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel89);
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -1881,6 +1909,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel90);
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -1889,6 +1918,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel91.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel91);
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -1897,6 +1927,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel92.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel92);
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -1905,6 +1936,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel93);
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -1913,6 +1945,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -1921,6 +1954,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel95);
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";

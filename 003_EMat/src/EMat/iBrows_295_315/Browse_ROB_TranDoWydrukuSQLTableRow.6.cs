@@ -1458,6 +1458,7 @@ namespace EMat.iBrows_295_315
             this.EdittableROB_TranDoWydrukuSQL_Konto_NTPK_Konto.Validated += new System.EventHandler(this.EdittableROB_TranDoWydrukuSQL_Konto_NTPK_Konto_Validated);
             // borderLabelTop
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1466,6 +1467,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabelTop);
             // borderLabelBottom
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1474,6 +1476,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabelBottom);
             // borderLabel131
             this.borderLabel131 = new System.Windows.Forms.Label();
+            this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel131.Name = "borderLabel131";
             this.borderLabel131.AutoSize = false;
             this.borderLabel131.Text = "";
@@ -1483,6 +1486,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel131);
             // borderLabel132
             this.borderLabel132 = new System.Windows.Forms.Label();
+            this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel132.Name = "borderLabel132";
             this.borderLabel132.AutoSize = false;
             this.borderLabel132.Text = "";
@@ -1492,6 +1496,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel132);
             // borderLabel133
             this.borderLabel133 = new System.Windows.Forms.Label();
+            this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel133.Name = "borderLabel133";
             this.borderLabel133.AutoSize = false;
             this.borderLabel133.Text = "";
@@ -1501,6 +1506,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel133);
             // borderLabel134
             this.borderLabel134 = new System.Windows.Forms.Label();
+            this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel134.Name = "borderLabel134";
             this.borderLabel134.AutoSize = false;
             this.borderLabel134.Text = "";
@@ -1510,6 +1516,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel134);
             // borderLabel135
             this.borderLabel135 = new System.Windows.Forms.Label();
+            this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel135.Name = "borderLabel135";
             this.borderLabel135.AutoSize = false;
             this.borderLabel135.Text = "";
@@ -1519,6 +1526,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel135);
             // borderLabel136
             this.borderLabel136 = new System.Windows.Forms.Label();
+            this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel136.Name = "borderLabel136";
             this.borderLabel136.AutoSize = false;
             this.borderLabel136.Text = "";
@@ -1528,6 +1536,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel136);
             // borderLabel137
             this.borderLabel137 = new System.Windows.Forms.Label();
+            this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel137.Name = "borderLabel137";
             this.borderLabel137.AutoSize = false;
             this.borderLabel137.Text = "";
@@ -1537,6 +1546,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel137);
             // borderLabel138
             this.borderLabel138 = new System.Windows.Forms.Label();
+            this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel138.Name = "borderLabel138";
             this.borderLabel138.AutoSize = false;
             this.borderLabel138.Text = "";
@@ -1546,6 +1556,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel138);
             // borderLabel139
             this.borderLabel139 = new System.Windows.Forms.Label();
+            this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel139.Name = "borderLabel139";
             this.borderLabel139.AutoSize = false;
             this.borderLabel139.Text = "";
@@ -1555,6 +1566,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel139);
             // borderLabel140
             this.borderLabel140 = new System.Windows.Forms.Label();
+            this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel140.Name = "borderLabel140";
             this.borderLabel140.AutoSize = false;
             this.borderLabel140.Text = "";
@@ -1564,6 +1576,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel140);
             // borderLabel141
             this.borderLabel141 = new System.Windows.Forms.Label();
+            this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel141.Name = "borderLabel141";
             this.borderLabel141.AutoSize = false;
             this.borderLabel141.Text = "";
@@ -1573,6 +1586,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel141);
             // borderLabel142
             this.borderLabel142 = new System.Windows.Forms.Label();
+            this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel142.Name = "borderLabel142";
             this.borderLabel142.AutoSize = false;
             this.borderLabel142.Text = "";
@@ -1582,6 +1596,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel142);
             // borderLabel143
             this.borderLabel143 = new System.Windows.Forms.Label();
+            this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel143.Name = "borderLabel143";
             this.borderLabel143.AutoSize = false;
             this.borderLabel143.Text = "";
@@ -1591,6 +1606,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel143);
             // borderLabel144
             this.borderLabel144 = new System.Windows.Forms.Label();
+            this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel144.Name = "borderLabel144";
             this.borderLabel144.AutoSize = false;
             this.borderLabel144.Text = "";
@@ -1600,6 +1616,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel144);
             // borderLabel145
             this.borderLabel145 = new System.Windows.Forms.Label();
+            this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel145.Name = "borderLabel145";
             this.borderLabel145.AutoSize = false;
             this.borderLabel145.Text = "";
@@ -1609,6 +1626,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel145);
             // borderLabel146
             this.borderLabel146 = new System.Windows.Forms.Label();
+            this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel146.Name = "borderLabel146";
             this.borderLabel146.AutoSize = false;
             this.borderLabel146.Text = "";
@@ -1618,6 +1636,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel146);
             // borderLabel147
             this.borderLabel147 = new System.Windows.Forms.Label();
+            this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel147.Name = "borderLabel147";
             this.borderLabel147.AutoSize = false;
             this.borderLabel147.Text = "";
@@ -1627,6 +1646,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel147);
             // borderLabel148
             this.borderLabel148 = new System.Windows.Forms.Label();
+            this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel148.Name = "borderLabel148";
             this.borderLabel148.AutoSize = false;
             this.borderLabel148.Text = "";
@@ -1636,6 +1656,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel148);
             // borderLabel149
             this.borderLabel149 = new System.Windows.Forms.Label();
+            this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel149.Name = "borderLabel149";
             this.borderLabel149.AutoSize = false;
             this.borderLabel149.Text = "";
@@ -1645,6 +1666,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel149);
             // borderLabel150
             this.borderLabel150 = new System.Windows.Forms.Label();
+            this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel150.Name = "borderLabel150";
             this.borderLabel150.AutoSize = false;
             this.borderLabel150.Text = "";
@@ -1654,6 +1676,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel150);
             // borderLabel151
             this.borderLabel151 = new System.Windows.Forms.Label();
+            this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel151.Name = "borderLabel151";
             this.borderLabel151.AutoSize = false;
             this.borderLabel151.Text = "";
@@ -1663,6 +1686,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel151);
             // borderLabel152
             this.borderLabel152 = new System.Windows.Forms.Label();
+            this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel152.Name = "borderLabel152";
             this.borderLabel152.AutoSize = false;
             this.borderLabel152.Text = "";
@@ -1672,6 +1696,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel152);
             // borderLabel153
             this.borderLabel153 = new System.Windows.Forms.Label();
+            this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel153.Name = "borderLabel153";
             this.borderLabel153.AutoSize = false;
             this.borderLabel153.Text = "";
@@ -1681,6 +1706,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel153);
             // borderLabel154
             this.borderLabel154 = new System.Windows.Forms.Label();
+            this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel154.Name = "borderLabel154";
             this.borderLabel154.AutoSize = false;
             this.borderLabel154.Text = "";
@@ -1690,6 +1716,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel154);
             // borderLabel155
             this.borderLabel155 = new System.Windows.Forms.Label();
+            this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel155.Name = "borderLabel155";
             this.borderLabel155.AutoSize = false;
             this.borderLabel155.Text = "";
@@ -1699,6 +1726,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel155);
             // borderLabel156
             this.borderLabel156 = new System.Windows.Forms.Label();
+            this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel156.Name = "borderLabel156";
             this.borderLabel156.AutoSize = false;
             this.borderLabel156.Text = "";
@@ -1708,6 +1736,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel156);
             // borderLabel157
             this.borderLabel157 = new System.Windows.Forms.Label();
+            this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel157.Name = "borderLabel157";
             this.borderLabel157.AutoSize = false;
             this.borderLabel157.Text = "";
@@ -1717,6 +1746,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel157);
             // borderLabel158
             this.borderLabel158 = new System.Windows.Forms.Label();
+            this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel158.Name = "borderLabel158";
             this.borderLabel158.AutoSize = false;
             this.borderLabel158.Text = "";
@@ -1726,6 +1756,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel158);
             // borderLabel159
             this.borderLabel159 = new System.Windows.Forms.Label();
+            this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel159.Name = "borderLabel159";
             this.borderLabel159.AutoSize = false;
             this.borderLabel159.Text = "";
@@ -1735,6 +1766,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel159);
             // borderLabel160
             this.borderLabel160 = new System.Windows.Forms.Label();
+            this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel160.Name = "borderLabel160";
             this.borderLabel160.AutoSize = false;
             this.borderLabel160.Text = "";
@@ -1744,6 +1776,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel160);
             // borderLabel161
             this.borderLabel161 = new System.Windows.Forms.Label();
+            this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel161.Name = "borderLabel161";
             this.borderLabel161.AutoSize = false;
             this.borderLabel161.Text = "";
@@ -1753,6 +1786,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel161);
             // borderLabel162
             this.borderLabel162 = new System.Windows.Forms.Label();
+            this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel162.Name = "borderLabel162";
             this.borderLabel162.AutoSize = false;
             this.borderLabel162.Text = "";
@@ -1762,6 +1796,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel162);
             // borderLabel163
             this.borderLabel163 = new System.Windows.Forms.Label();
+            this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel163.Name = "borderLabel163";
             this.borderLabel163.AutoSize = false;
             this.borderLabel163.Text = "";
@@ -1771,6 +1806,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel163);
             // borderLabel164
             this.borderLabel164 = new System.Windows.Forms.Label();
+            this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel164.Name = "borderLabel164";
             this.borderLabel164.AutoSize = false;
             this.borderLabel164.Text = "";
@@ -1780,6 +1816,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel164);
             // borderLabel165
             this.borderLabel165 = new System.Windows.Forms.Label();
+            this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel165.Name = "borderLabel165";
             this.borderLabel165.AutoSize = false;
             this.borderLabel165.Text = "";
@@ -1789,6 +1826,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel165);
             // borderLabel166
             this.borderLabel166 = new System.Windows.Forms.Label();
+            this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel166.Name = "borderLabel166";
             this.borderLabel166.AutoSize = false;
             this.borderLabel166.Text = "";
@@ -1798,6 +1836,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel166);
             // borderLabel167
             this.borderLabel167 = new System.Windows.Forms.Label();
+            this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel167.Name = "borderLabel167";
             this.borderLabel167.AutoSize = false;
             this.borderLabel167.Text = "";
@@ -1807,6 +1846,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel167);
             // borderLabel168
             this.borderLabel168 = new System.Windows.Forms.Label();
+            this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel168.Name = "borderLabel168";
             this.borderLabel168.AutoSize = false;
             this.borderLabel168.Text = "";
@@ -1816,6 +1856,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel168);
             // borderLabel169
             this.borderLabel169 = new System.Windows.Forms.Label();
+            this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel169.Name = "borderLabel169";
             this.borderLabel169.AutoSize = false;
             this.borderLabel169.Text = "";
@@ -1825,6 +1866,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel169);
             // borderLabel170
             this.borderLabel170 = new System.Windows.Forms.Label();
+            this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel170.Name = "borderLabel170";
             this.borderLabel170.AutoSize = false;
             this.borderLabel170.Text = "";
@@ -1834,6 +1876,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel170);
             // borderLabel171
             this.borderLabel171 = new System.Windows.Forms.Label();
+            this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel171.Name = "borderLabel171";
             this.borderLabel171.AutoSize = false;
             this.borderLabel171.Text = "";
@@ -1843,6 +1886,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel171);
             // borderLabel172
             this.borderLabel172 = new System.Windows.Forms.Label();
+            this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel172.Name = "borderLabel172";
             this.borderLabel172.AutoSize = false;
             this.borderLabel172.Text = "";
@@ -1852,6 +1896,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel172);
             // borderLabel173
             this.borderLabel173 = new System.Windows.Forms.Label();
+            this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel173.Name = "borderLabel173";
             this.borderLabel173.AutoSize = false;
             this.borderLabel173.Text = "";
@@ -1861,6 +1906,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel173);
             // borderLabel174
             this.borderLabel174 = new System.Windows.Forms.Label();
+            this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel174.Name = "borderLabel174";
             this.borderLabel174.AutoSize = false;
             this.borderLabel174.Text = "";
@@ -1870,6 +1916,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel174);
             // borderLabel175
             this.borderLabel175 = new System.Windows.Forms.Label();
+            this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel175.Name = "borderLabel175";
             this.borderLabel175.AutoSize = false;
             this.borderLabel175.Text = "";
@@ -1879,6 +1926,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel175);
             // borderLabel176
             this.borderLabel176 = new System.Windows.Forms.Label();
+            this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel176.Name = "borderLabel176";
             this.borderLabel176.AutoSize = false;
             this.borderLabel176.Text = "";
@@ -1888,6 +1936,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel176);
             // borderLabel177
             this.borderLabel177 = new System.Windows.Forms.Label();
+            this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel177.Name = "borderLabel177";
             this.borderLabel177.AutoSize = false;
             this.borderLabel177.Text = "";
@@ -1897,6 +1946,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel177);
             // borderLabel178
             this.borderLabel178 = new System.Windows.Forms.Label();
+            this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel178.Name = "borderLabel178";
             this.borderLabel178.AutoSize = false;
             this.borderLabel178.Text = "";
@@ -1906,6 +1956,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel178);
             // borderLabel179
             this.borderLabel179 = new System.Windows.Forms.Label();
+            this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel179.Name = "borderLabel179";
             this.borderLabel179.AutoSize = false;
             this.borderLabel179.Text = "";
@@ -1915,6 +1966,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel179);
             // borderLabel180
             this.borderLabel180 = new System.Windows.Forms.Label();
+            this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel180.Name = "borderLabel180";
             this.borderLabel180.AutoSize = false;
             this.borderLabel180.Text = "";
@@ -1924,6 +1976,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel180);
             // borderLabel181
             this.borderLabel181 = new System.Windows.Forms.Label();
+            this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel181.Name = "borderLabel181";
             this.borderLabel181.AutoSize = false;
             this.borderLabel181.Text = "";
@@ -1933,6 +1986,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel181);
             // borderLabel182
             this.borderLabel182 = new System.Windows.Forms.Label();
+            this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel182.Name = "borderLabel182";
             this.borderLabel182.AutoSize = false;
             this.borderLabel182.Text = "";
@@ -1942,6 +1996,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel182);
             // borderLabel183
             this.borderLabel183 = new System.Windows.Forms.Label();
+            this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel183.Name = "borderLabel183";
             this.borderLabel183.AutoSize = false;
             this.borderLabel183.Text = "";
@@ -1951,6 +2006,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel183);
             // borderLabel184
             this.borderLabel184 = new System.Windows.Forms.Label();
+            this.borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel184.Name = "borderLabel184";
             this.borderLabel184.AutoSize = false;
             this.borderLabel184.Text = "";
@@ -1960,6 +2016,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel184);
             // borderLabel185
             this.borderLabel185 = new System.Windows.Forms.Label();
+            this.borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel185.Name = "borderLabel185";
             this.borderLabel185.AutoSize = false;
             this.borderLabel185.Text = "";
@@ -1969,6 +2026,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel185);
             // borderLabel186
             this.borderLabel186 = new System.Windows.Forms.Label();
+            this.borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel186.Name = "borderLabel186";
             this.borderLabel186.AutoSize = false;
             this.borderLabel186.Text = "";
@@ -1978,6 +2036,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel186);
             // borderLabel187
             this.borderLabel187 = new System.Windows.Forms.Label();
+            this.borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel187.Name = "borderLabel187";
             this.borderLabel187.AutoSize = false;
             this.borderLabel187.Text = "";
@@ -1987,6 +2046,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel187);
             // borderLabel188
             this.borderLabel188 = new System.Windows.Forms.Label();
+            this.borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel188.Name = "borderLabel188";
             this.borderLabel188.AutoSize = false;
             this.borderLabel188.Text = "";
@@ -1996,6 +2056,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel188);
             // borderLabel189
             this.borderLabel189 = new System.Windows.Forms.Label();
+            this.borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel189.Name = "borderLabel189";
             this.borderLabel189.AutoSize = false;
             this.borderLabel189.Text = "";
@@ -2005,6 +2066,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel189);
             // borderLabel190
             this.borderLabel190 = new System.Windows.Forms.Label();
+            this.borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel190.Name = "borderLabel190";
             this.borderLabel190.AutoSize = false;
             this.borderLabel190.Text = "";
@@ -2014,6 +2076,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel190);
             // borderLabel191
             this.borderLabel191 = new System.Windows.Forms.Label();
+            this.borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel191.Name = "borderLabel191";
             this.borderLabel191.AutoSize = false;
             this.borderLabel191.Text = "";
@@ -2023,6 +2086,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel191);
             // borderLabel192
             this.borderLabel192 = new System.Windows.Forms.Label();
+            this.borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel192.Name = "borderLabel192";
             this.borderLabel192.AutoSize = false;
             this.borderLabel192.Text = "";
@@ -2032,6 +2096,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel192);
             // borderLabel193
             this.borderLabel193 = new System.Windows.Forms.Label();
+            this.borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel193.Name = "borderLabel193";
             this.borderLabel193.AutoSize = false;
             this.borderLabel193.Text = "";
@@ -2041,6 +2106,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel193);
             // borderLabel194
             this.borderLabel194 = new System.Windows.Forms.Label();
+            this.borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel194.Name = "borderLabel194";
             this.borderLabel194.AutoSize = false;
             this.borderLabel194.Text = "";
@@ -2050,6 +2116,7 @@ namespace EMat.iBrows_295_315
             this.Controls.Add(this.borderLabel194);
             // borderLabel195
             this.borderLabel195 = new System.Windows.Forms.Label();
+            this.borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel195.Name = "borderLabel195";
             this.borderLabel195.AutoSize = false;
             this.borderLabel195.Text = "";

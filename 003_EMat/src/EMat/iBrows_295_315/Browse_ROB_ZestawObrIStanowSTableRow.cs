@@ -1417,6 +1417,7 @@ namespace EMat.iBrows_295_315
       this.EdittableROB_ZestawObrIStanowSQL_Opis.Validated += new EventHandler(this.EdittableROB_ZestawObrIStanowSQL_Opis_Validated);
       
       this.borderLabelTop = new Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1425,6 +1426,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabelTop);
       
       this.borderLabelBottom = new Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1433,6 +1435,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabelBottom);
       
       this.borderLabel49 = new Label();
+      this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel49.Name = "borderLabel49";
       this.borderLabel49.AutoSize = false;
       this.borderLabel49.Text = "";
@@ -1442,6 +1445,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel49);
       
       this.borderLabel50 = new Label();
+      this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel50.Name = "borderLabel50";
       this.borderLabel50.AutoSize = false;
       this.borderLabel50.Text = "";
@@ -1451,6 +1455,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel50);
       
       this.borderLabel51 = new Label();
+      this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel51.Name = "borderLabel51";
       this.borderLabel51.AutoSize = false;
       this.borderLabel51.Text = "";
@@ -1460,6 +1465,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel51);
       
       this.borderLabel52 = new Label();
+      this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel52.Name = "borderLabel52";
       this.borderLabel52.AutoSize = false;
       this.borderLabel52.Text = "";
@@ -1469,6 +1475,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel52);
       
       this.borderLabel53 = new Label();
+      this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel53.Name = "borderLabel53";
       this.borderLabel53.AutoSize = false;
       this.borderLabel53.Text = "";
@@ -1478,6 +1485,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel53);
       
       this.borderLabel54 = new Label();
+      this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel54.Name = "borderLabel54";
       this.borderLabel54.AutoSize = false;
       this.borderLabel54.Text = "";
@@ -1487,6 +1495,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel54);
       
       this.borderLabel55 = new Label();
+      this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel55.Name = "borderLabel55";
       this.borderLabel55.AutoSize = false;
       this.borderLabel55.Text = "";
@@ -1496,6 +1505,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel55);
       
       this.borderLabel56 = new Label();
+      this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel56.Name = "borderLabel56";
       this.borderLabel56.AutoSize = false;
       this.borderLabel56.Text = "";
@@ -1505,6 +1515,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel56);
       
       this.borderLabel57 = new Label();
+      this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel57.Name = "borderLabel57";
       this.borderLabel57.AutoSize = false;
       this.borderLabel57.Text = "";
@@ -1514,6 +1525,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel57);
       
       this.borderLabel58 = new Label();
+      this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel58.Name = "borderLabel58";
       this.borderLabel58.AutoSize = false;
       this.borderLabel58.Text = "";
@@ -1523,6 +1535,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel58);
       
       this.borderLabel59 = new Label();
+      this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel59.Name = "borderLabel59";
       this.borderLabel59.AutoSize = false;
       this.borderLabel59.Text = "";
@@ -1532,6 +1545,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel59);
       
       this.borderLabel60 = new Label();
+      this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel60.Name = "borderLabel60";
       this.borderLabel60.AutoSize = false;
       this.borderLabel60.Text = "";
@@ -1541,6 +1555,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel60);
       
       this.borderLabel61 = new Label();
+      this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel61.Name = "borderLabel61";
       this.borderLabel61.AutoSize = false;
       this.borderLabel61.Text = "";
@@ -1550,6 +1565,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel61);
       
       this.borderLabel62 = new Label();
+      this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel62.Name = "borderLabel62";
       this.borderLabel62.AutoSize = false;
       this.borderLabel62.Text = "";
@@ -1559,6 +1575,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel62);
       
       this.borderLabel63 = new Label();
+      this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel63.Name = "borderLabel63";
       this.borderLabel63.AutoSize = false;
       this.borderLabel63.Text = "";
@@ -1568,6 +1585,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel63);
       
       this.borderLabel64 = new Label();
+      this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel64.Name = "borderLabel64";
       this.borderLabel64.AutoSize = false;
       this.borderLabel64.Text = "";
@@ -1577,6 +1595,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel64);
       
       this.borderLabel65 = new Label();
+      this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel65.Name = "borderLabel65";
       this.borderLabel65.AutoSize = false;
       this.borderLabel65.Text = "";
@@ -1586,6 +1605,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel65);
       
       this.borderLabel66 = new Label();
+      this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel66.Name = "borderLabel66";
       this.borderLabel66.AutoSize = false;
       this.borderLabel66.Text = "";
@@ -1595,6 +1615,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel66);
       
       this.borderLabel67 = new Label();
+      this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel67.Name = "borderLabel67";
       this.borderLabel67.AutoSize = false;
       this.borderLabel67.Text = "";
@@ -1604,6 +1625,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel67);
       
       this.borderLabel68 = new Label();
+      this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel68.Name = "borderLabel68";
       this.borderLabel68.AutoSize = false;
       this.borderLabel68.Text = "";
@@ -1613,6 +1635,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel68);
       
       this.borderLabel69 = new Label();
+      this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel69.Name = "borderLabel69";
       this.borderLabel69.AutoSize = false;
       this.borderLabel69.Text = "";
@@ -1622,6 +1645,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel69);
       
       this.borderLabel70 = new Label();
+      this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel70.Name = "borderLabel70";
       this.borderLabel70.AutoSize = false;
       this.borderLabel70.Text = "";
@@ -1631,6 +1655,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel70);
       
       this.borderLabel71 = new Label();
+      this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel71.Name = "borderLabel71";
       this.borderLabel71.AutoSize = false;
       this.borderLabel71.Text = "";
@@ -1640,6 +1665,7 @@ namespace EMat.iBrows_295_315
       this.Controls.Add(this.borderLabel71);
       
       this.borderLabel72 = new Label();
+      this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel72.Name = "borderLabel72";
       this.borderLabel72.AutoSize = false;
       this.borderLabel72.Text = "";

@@ -1415,6 +1415,7 @@ namespace EMat.iBrows_295_315
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1427,6 +1428,7 @@ namespace EMat.iBrows_295_315
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1439,6 +1441,7 @@ namespace EMat.iBrows_295_315
             // borderLabel153
             // 
             this.borderLabel153 = new System.Windows.Forms.Label();
+            this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel153.Name = "borderLabel153";
             this.borderLabel153.AutoSize = false;
             this.borderLabel153.Text = "";
@@ -1452,6 +1455,7 @@ namespace EMat.iBrows_295_315
             // borderLabel154
             // 
             this.borderLabel154 = new System.Windows.Forms.Label();
+            this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel154.Name = "borderLabel154";
             this.borderLabel154.AutoSize = false;
             this.borderLabel154.Text = "";
@@ -1465,6 +1469,7 @@ namespace EMat.iBrows_295_315
             // borderLabel155
             // 
             this.borderLabel155 = new System.Windows.Forms.Label();
+            this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel155.Name = "borderLabel155";
             this.borderLabel155.AutoSize = false;
             this.borderLabel155.Text = "";
@@ -1478,6 +1483,7 @@ namespace EMat.iBrows_295_315
             // borderLabel156
             // 
             this.borderLabel156 = new System.Windows.Forms.Label();
+            this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel156.Name = "borderLabel156";
             this.borderLabel156.AutoSize = false;
             this.borderLabel156.Text = "";
@@ -1491,6 +1497,7 @@ namespace EMat.iBrows_295_315
             // borderLabel157
             // 
             this.borderLabel157 = new System.Windows.Forms.Label();
+            this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel157.Name = "borderLabel157";
             this.borderLabel157.AutoSize = false;
             this.borderLabel157.Text = "";
@@ -1504,6 +1511,7 @@ namespace EMat.iBrows_295_315
             // borderLabel158
             // 
             this.borderLabel158 = new System.Windows.Forms.Label();
+            this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel158.Name = "borderLabel158";
             this.borderLabel158.AutoSize = false;
             this.borderLabel158.Text = "";
@@ -1517,6 +1525,7 @@ namespace EMat.iBrows_295_315
             // borderLabel159
             // 
             this.borderLabel159 = new System.Windows.Forms.Label();
+            this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel159.Name = "borderLabel159";
             this.borderLabel159.AutoSize = false;
             this.borderLabel159.Text = "";
@@ -1530,6 +1539,7 @@ namespace EMat.iBrows_295_315
             // borderLabel160
             // 
             this.borderLabel160 = new System.Windows.Forms.Label();
+            this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel160.Name = "borderLabel160";
             this.borderLabel160.AutoSize = false;
             this.borderLabel160.Text = "";
@@ -1543,6 +1553,7 @@ namespace EMat.iBrows_295_315
             // borderLabel161
             // 
             this.borderLabel161 = new System.Windows.Forms.Label();
+            this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel161.Name = "borderLabel161";
             this.borderLabel161.AutoSize = false;
             this.borderLabel161.Text = "";
@@ -1556,6 +1567,7 @@ namespace EMat.iBrows_295_315
             // borderLabel162
             // 
             this.borderLabel162 = new System.Windows.Forms.Label();
+            this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel162.Name = "borderLabel162";
             this.borderLabel162.AutoSize = false;
             this.borderLabel162.Text = "";
@@ -1569,6 +1581,7 @@ namespace EMat.iBrows_295_315
             // borderLabel163
             // 
             this.borderLabel163 = new System.Windows.Forms.Label();
+            this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel163.Name = "borderLabel163";
             this.borderLabel163.AutoSize = false;
             this.borderLabel163.Text = "";
@@ -1582,6 +1595,7 @@ namespace EMat.iBrows_295_315
             // borderLabel164
             // 
             this.borderLabel164 = new System.Windows.Forms.Label();
+            this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel164.Name = "borderLabel164";
             this.borderLabel164.AutoSize = false;
             this.borderLabel164.Text = "";
@@ -1595,6 +1609,7 @@ namespace EMat.iBrows_295_315
             // borderLabel165
             // 
             this.borderLabel165 = new System.Windows.Forms.Label();
+            this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel165.Name = "borderLabel165";
             this.borderLabel165.AutoSize = false;
             this.borderLabel165.Text = "";
@@ -1608,6 +1623,7 @@ namespace EMat.iBrows_295_315
             // borderLabel166
             // 
             this.borderLabel166 = new System.Windows.Forms.Label();
+            this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel166.Name = "borderLabel166";
             this.borderLabel166.AutoSize = false;
             this.borderLabel166.Text = "";
@@ -1621,6 +1637,7 @@ namespace EMat.iBrows_295_315
             // borderLabel167
             // 
             this.borderLabel167 = new System.Windows.Forms.Label();
+            this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel167.Name = "borderLabel167";
             this.borderLabel167.AutoSize = false;
             this.borderLabel167.Text = "";
@@ -1634,6 +1651,7 @@ namespace EMat.iBrows_295_315
             // borderLabel168
             // 
             this.borderLabel168 = new System.Windows.Forms.Label();
+            this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel168.Name = "borderLabel168";
             this.borderLabel168.AutoSize = false;
             this.borderLabel168.Text = "";
@@ -1647,6 +1665,7 @@ namespace EMat.iBrows_295_315
             // borderLabel169
             // 
             this.borderLabel169 = new System.Windows.Forms.Label();
+            this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel169.Name = "borderLabel169";
             this.borderLabel169.AutoSize = false;
             this.borderLabel169.Text = "";
@@ -1660,6 +1679,7 @@ namespace EMat.iBrows_295_315
             // borderLabel170
             // 
             this.borderLabel170 = new System.Windows.Forms.Label();
+            this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel170.Name = "borderLabel170";
             this.borderLabel170.AutoSize = false;
             this.borderLabel170.Text = "";
@@ -1673,6 +1693,7 @@ namespace EMat.iBrows_295_315
             // borderLabel171
             // 
             this.borderLabel171 = new System.Windows.Forms.Label();
+            this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel171.Name = "borderLabel171";
             this.borderLabel171.AutoSize = false;
             this.borderLabel171.Text = "";
@@ -1686,6 +1707,7 @@ namespace EMat.iBrows_295_315
             // borderLabel172
             // 
             this.borderLabel172 = new System.Windows.Forms.Label();
+            this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel172.Name = "borderLabel172";
             this.borderLabel172.AutoSize = false;
             this.borderLabel172.Text = "";
@@ -1699,6 +1721,7 @@ namespace EMat.iBrows_295_315
             // borderLabel173
             // 
             this.borderLabel173 = new System.Windows.Forms.Label();
+            this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel173.Name = "borderLabel173";
             this.borderLabel173.AutoSize = false;
             this.borderLabel173.Text = "";
@@ -1712,6 +1735,7 @@ namespace EMat.iBrows_295_315
             // borderLabel174
             // 
             this.borderLabel174 = new System.Windows.Forms.Label();
+            this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel174.Name = "borderLabel174";
             this.borderLabel174.AutoSize = false;
             this.borderLabel174.Text = "";
@@ -1725,6 +1749,7 @@ namespace EMat.iBrows_295_315
             // borderLabel175
             // 
             this.borderLabel175 = new System.Windows.Forms.Label();
+            this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel175.Name = "borderLabel175";
             this.borderLabel175.AutoSize = false;
             this.borderLabel175.Text = "";
@@ -1738,6 +1763,7 @@ namespace EMat.iBrows_295_315
             // borderLabel176
             // 
             this.borderLabel176 = new System.Windows.Forms.Label();
+            this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel176.Name = "borderLabel176";
             this.borderLabel176.AutoSize = false;
             this.borderLabel176.Text = "";
@@ -1751,6 +1777,7 @@ namespace EMat.iBrows_295_315
             // borderLabel177
             // 
             this.borderLabel177 = new System.Windows.Forms.Label();
+            this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel177.Name = "borderLabel177";
             this.borderLabel177.AutoSize = false;
             this.borderLabel177.Text = "";
@@ -1764,6 +1791,7 @@ namespace EMat.iBrows_295_315
             // borderLabel178
             // 
             this.borderLabel178 = new System.Windows.Forms.Label();
+            this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel178.Name = "borderLabel178";
             this.borderLabel178.AutoSize = false;
             this.borderLabel178.Text = "";
@@ -1777,6 +1805,7 @@ namespace EMat.iBrows_295_315
             // borderLabel179
             // 
             this.borderLabel179 = new System.Windows.Forms.Label();
+            this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel179.Name = "borderLabel179";
             this.borderLabel179.AutoSize = false;
             this.borderLabel179.Text = "";
@@ -1790,6 +1819,7 @@ namespace EMat.iBrows_295_315
             // borderLabel180
             // 
             this.borderLabel180 = new System.Windows.Forms.Label();
+            this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel180.Name = "borderLabel180";
             this.borderLabel180.AutoSize = false;
             this.borderLabel180.Text = "";
@@ -1803,6 +1833,7 @@ namespace EMat.iBrows_295_315
             // borderLabel181
             // 
             this.borderLabel181 = new System.Windows.Forms.Label();
+            this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel181.Name = "borderLabel181";
             this.borderLabel181.AutoSize = false;
             this.borderLabel181.Text = "";
@@ -1816,6 +1847,7 @@ namespace EMat.iBrows_295_315
             // borderLabel182
             // 
             this.borderLabel182 = new System.Windows.Forms.Label();
+            this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel182.Name = "borderLabel182";
             this.borderLabel182.AutoSize = false;
             this.borderLabel182.Text = "";
@@ -1829,6 +1861,7 @@ namespace EMat.iBrows_295_315
             // borderLabel183
             // 
             this.borderLabel183 = new System.Windows.Forms.Label();
+            this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel183.Name = "borderLabel183";
             this.borderLabel183.AutoSize = false;
             this.borderLabel183.Text = "";
@@ -1842,6 +1875,7 @@ namespace EMat.iBrows_295_315
             // borderLabel184
             // 
             this.borderLabel184 = new System.Windows.Forms.Label();
+            this.borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel184.Name = "borderLabel184";
             this.borderLabel184.AutoSize = false;
             this.borderLabel184.Text = "";
@@ -1855,6 +1889,7 @@ namespace EMat.iBrows_295_315
             // borderLabel185
             // 
             this.borderLabel185 = new System.Windows.Forms.Label();
+            this.borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel185.Name = "borderLabel185";
             this.borderLabel185.AutoSize = false;
             this.borderLabel185.Text = "";
@@ -1868,6 +1903,7 @@ namespace EMat.iBrows_295_315
             // borderLabel186
             // 
             this.borderLabel186 = new System.Windows.Forms.Label();
+            this.borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel186.Name = "borderLabel186";
             this.borderLabel186.AutoSize = false;
             this.borderLabel186.Text = "";
@@ -1881,6 +1917,7 @@ namespace EMat.iBrows_295_315
             // borderLabel187
             // 
             this.borderLabel187 = new System.Windows.Forms.Label();
+            this.borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel187.Name = "borderLabel187";
             this.borderLabel187.AutoSize = false;
             this.borderLabel187.Text = "";
@@ -1894,6 +1931,7 @@ namespace EMat.iBrows_295_315
             // borderLabel188
             // 
             this.borderLabel188 = new System.Windows.Forms.Label();
+            this.borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel188.Name = "borderLabel188";
             this.borderLabel188.AutoSize = false;
             this.borderLabel188.Text = "";
@@ -1907,6 +1945,7 @@ namespace EMat.iBrows_295_315
             // borderLabel189
             // 
             this.borderLabel189 = new System.Windows.Forms.Label();
+            this.borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel189.Name = "borderLabel189";
             this.borderLabel189.AutoSize = false;
             this.borderLabel189.Text = "";
@@ -1920,6 +1959,7 @@ namespace EMat.iBrows_295_315
             // borderLabel190
             // 
             this.borderLabel190 = new System.Windows.Forms.Label();
+            this.borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel190.Name = "borderLabel190";
             this.borderLabel190.AutoSize = false;
             this.borderLabel190.Text = "";
@@ -1933,6 +1973,7 @@ namespace EMat.iBrows_295_315
             // borderLabel191
             // 
             this.borderLabel191 = new System.Windows.Forms.Label();
+            this.borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel191.Name = "borderLabel191";
             this.borderLabel191.AutoSize = false;
             this.borderLabel191.Text = "";
@@ -1946,6 +1987,7 @@ namespace EMat.iBrows_295_315
             // borderLabel192
             // 
             this.borderLabel192 = new System.Windows.Forms.Label();
+            this.borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel192.Name = "borderLabel192";
             this.borderLabel192.AutoSize = false;
             this.borderLabel192.Text = "";
@@ -1959,6 +2001,7 @@ namespace EMat.iBrows_295_315
             // borderLabel193
             // 
             this.borderLabel193 = new System.Windows.Forms.Label();
+            this.borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel193.Name = "borderLabel193";
             this.borderLabel193.AutoSize = false;
             this.borderLabel193.Text = "";
@@ -1972,6 +2015,7 @@ namespace EMat.iBrows_295_315
             // borderLabel194
             // 
             this.borderLabel194 = new System.Windows.Forms.Label();
+            this.borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel194.Name = "borderLabel194";
             this.borderLabel194.AutoSize = false;
             this.borderLabel194.Text = "";
@@ -1985,6 +2029,7 @@ namespace EMat.iBrows_295_315
             // borderLabel195
             // 
             this.borderLabel195 = new System.Windows.Forms.Label();
+            this.borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel195.Name = "borderLabel195";
             this.borderLabel195.AutoSize = false;
             this.borderLabel195.Text = "";
@@ -1998,6 +2043,7 @@ namespace EMat.iBrows_295_315
             // borderLabel196
             // 
             this.borderLabel196 = new System.Windows.Forms.Label();
+            this.borderLabel196.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel196.Name = "borderLabel196";
             this.borderLabel196.AutoSize = false;
             this.borderLabel196.Text = "";
@@ -2011,6 +2057,7 @@ namespace EMat.iBrows_295_315
             // borderLabel197
             // 
             this.borderLabel197 = new System.Windows.Forms.Label();
+            this.borderLabel197.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel197.Name = "borderLabel197";
             this.borderLabel197.AutoSize = false;
             this.borderLabel197.Text = "";
@@ -2024,6 +2071,7 @@ namespace EMat.iBrows_295_315
             // borderLabel198
             // 
             this.borderLabel198 = new System.Windows.Forms.Label();
+            this.borderLabel198.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel198.Name = "borderLabel198";
             this.borderLabel198.AutoSize = false;
             this.borderLabel198.Text = "";
@@ -2037,6 +2085,7 @@ namespace EMat.iBrows_295_315
             // borderLabel199
             // 
             this.borderLabel199 = new System.Windows.Forms.Label();
+            this.borderLabel199.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel199.Name = "borderLabel199";
             this.borderLabel199.AutoSize = false;
             this.borderLabel199.Text = "";
@@ -2050,6 +2099,7 @@ namespace EMat.iBrows_295_315
             // borderLabel200
             // 
             this.borderLabel200 = new System.Windows.Forms.Label();
+            this.borderLabel200.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel200.Name = "borderLabel200";
             this.borderLabel200.AutoSize = false;
             this.borderLabel200.Text = "";
@@ -2063,6 +2113,7 @@ namespace EMat.iBrows_295_315
             // borderLabel201
             // 
             this.borderLabel201 = new System.Windows.Forms.Label();
+            this.borderLabel201.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel201.Name = "borderLabel201";
             this.borderLabel201.AutoSize = false;
             this.borderLabel201.Text = "";
@@ -2076,6 +2127,7 @@ namespace EMat.iBrows_295_315
             // borderLabel202
             // 
             this.borderLabel202 = new System.Windows.Forms.Label();
+            this.borderLabel202.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel202.Name = "borderLabel202";
             this.borderLabel202.AutoSize = false;
             this.borderLabel202.Text = "";
@@ -2089,6 +2141,7 @@ namespace EMat.iBrows_295_315
             // borderLabel203
             // 
             this.borderLabel203 = new System.Windows.Forms.Label();
+            this.borderLabel203.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel203.Name = "borderLabel203";
             this.borderLabel203.AutoSize = false;
             this.borderLabel203.Text = "";
@@ -2102,6 +2155,7 @@ namespace EMat.iBrows_295_315
             // borderLabel204
             // 
             this.borderLabel204 = new System.Windows.Forms.Label();
+            this.borderLabel204.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel204.Name = "borderLabel204";
             this.borderLabel204.AutoSize = false;
             this.borderLabel204.Text = "";
@@ -2115,6 +2169,7 @@ namespace EMat.iBrows_295_315
             // borderLabel205
             // 
             this.borderLabel205 = new System.Windows.Forms.Label();
+            this.borderLabel205.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel205.Name = "borderLabel205";
             this.borderLabel205.AutoSize = false;
             this.borderLabel205.Text = "";
@@ -2128,6 +2183,7 @@ namespace EMat.iBrows_295_315
             // borderLabel206
             // 
             this.borderLabel206 = new System.Windows.Forms.Label();
+            this.borderLabel206.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel206.Name = "borderLabel206";
             this.borderLabel206.AutoSize = false;
             this.borderLabel206.Text = "";
@@ -2141,6 +2197,7 @@ namespace EMat.iBrows_295_315
             // borderLabel207
             // 
             this.borderLabel207 = new System.Windows.Forms.Label();
+            this.borderLabel207.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel207.Name = "borderLabel207";
             this.borderLabel207.AutoSize = false;
             this.borderLabel207.Text = "";
@@ -2154,6 +2211,7 @@ namespace EMat.iBrows_295_315
             // borderLabel208
             // 
             this.borderLabel208 = new System.Windows.Forms.Label();
+            this.borderLabel208.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel208.Name = "borderLabel208";
             this.borderLabel208.AutoSize = false;
             this.borderLabel208.Text = "";
@@ -2167,6 +2225,7 @@ namespace EMat.iBrows_295_315
             // borderLabel209
             // 
             this.borderLabel209 = new System.Windows.Forms.Label();
+            this.borderLabel209.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel209.Name = "borderLabel209";
             this.borderLabel209.AutoSize = false;
             this.borderLabel209.Text = "";
@@ -2180,6 +2239,7 @@ namespace EMat.iBrows_295_315
             // borderLabel210
             // 
             this.borderLabel210 = new System.Windows.Forms.Label();
+            this.borderLabel210.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel210.Name = "borderLabel210";
             this.borderLabel210.AutoSize = false;
             this.borderLabel210.Text = "";
@@ -2193,6 +2253,7 @@ namespace EMat.iBrows_295_315
             // borderLabel211
             // 
             this.borderLabel211 = new System.Windows.Forms.Label();
+            this.borderLabel211.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel211.Name = "borderLabel211";
             this.borderLabel211.AutoSize = false;
             this.borderLabel211.Text = "";
@@ -2206,6 +2267,7 @@ namespace EMat.iBrows_295_315
             // borderLabel212
             // 
             this.borderLabel212 = new System.Windows.Forms.Label();
+            this.borderLabel212.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel212.Name = "borderLabel212";
             this.borderLabel212.AutoSize = false;
             this.borderLabel212.Text = "";
@@ -2219,6 +2281,7 @@ namespace EMat.iBrows_295_315
             // borderLabel213
             // 
             this.borderLabel213 = new System.Windows.Forms.Label();
+            this.borderLabel213.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel213.Name = "borderLabel213";
             this.borderLabel213.AutoSize = false;
             this.borderLabel213.Text = "";
@@ -2232,6 +2295,7 @@ namespace EMat.iBrows_295_315
             // borderLabel214
             // 
             this.borderLabel214 = new System.Windows.Forms.Label();
+            this.borderLabel214.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel214.Name = "borderLabel214";
             this.borderLabel214.AutoSize = false;
             this.borderLabel214.Text = "";
@@ -2245,6 +2309,7 @@ namespace EMat.iBrows_295_315
             // borderLabel215
             // 
             this.borderLabel215 = new System.Windows.Forms.Label();
+            this.borderLabel215.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel215.Name = "borderLabel215";
             this.borderLabel215.AutoSize = false;
             this.borderLabel215.Text = "";
@@ -2258,6 +2323,7 @@ namespace EMat.iBrows_295_315
             // borderLabel216
             // 
             this.borderLabel216 = new System.Windows.Forms.Label();
+            this.borderLabel216.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel216.Name = "borderLabel216";
             this.borderLabel216.AutoSize = false;
             this.borderLabel216.Text = "";
@@ -2271,6 +2337,7 @@ namespace EMat.iBrows_295_315
             // borderLabel217
             // 
             this.borderLabel217 = new System.Windows.Forms.Label();
+            this.borderLabel217.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel217.Name = "borderLabel217";
             this.borderLabel217.AutoSize = false;
             this.borderLabel217.Text = "";
@@ -2284,6 +2351,7 @@ namespace EMat.iBrows_295_315
             // borderLabel218
             // 
             this.borderLabel218 = new System.Windows.Forms.Label();
+            this.borderLabel218.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel218.Name = "borderLabel218";
             this.borderLabel218.AutoSize = false;
             this.borderLabel218.Text = "";
@@ -2297,6 +2365,7 @@ namespace EMat.iBrows_295_315
             // borderLabel219
             // 
             this.borderLabel219 = new System.Windows.Forms.Label();
+            this.borderLabel219.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel219.Name = "borderLabel219";
             this.borderLabel219.AutoSize = false;
             this.borderLabel219.Text = "";
@@ -2310,6 +2379,7 @@ namespace EMat.iBrows_295_315
             // borderLabel220
             // 
             this.borderLabel220 = new System.Windows.Forms.Label();
+            this.borderLabel220.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel220.Name = "borderLabel220";
             this.borderLabel220.AutoSize = false;
             this.borderLabel220.Text = "";
@@ -2323,6 +2393,7 @@ namespace EMat.iBrows_295_315
             // borderLabel221
             // 
             this.borderLabel221 = new System.Windows.Forms.Label();
+            this.borderLabel221.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel221.Name = "borderLabel221";
             this.borderLabel221.AutoSize = false;
             this.borderLabel221.Text = "";
@@ -2336,6 +2407,7 @@ namespace EMat.iBrows_295_315
             // borderLabel222
             // 
             this.borderLabel222 = new System.Windows.Forms.Label();
+            this.borderLabel222.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel222.Name = "borderLabel222";
             this.borderLabel222.AutoSize = false;
             this.borderLabel222.Text = "";
@@ -2349,6 +2421,7 @@ namespace EMat.iBrows_295_315
             // borderLabel223
             // 
             this.borderLabel223 = new System.Windows.Forms.Label();
+            this.borderLabel223.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel223.Name = "borderLabel223";
             this.borderLabel223.AutoSize = false;
             this.borderLabel223.Text = "";
@@ -2362,6 +2435,7 @@ namespace EMat.iBrows_295_315
             // borderLabel224
             // 
             this.borderLabel224 = new System.Windows.Forms.Label();
+            this.borderLabel224.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel224.Name = "borderLabel224";
             this.borderLabel224.AutoSize = false;
             this.borderLabel224.Text = "";
@@ -2375,6 +2449,7 @@ namespace EMat.iBrows_295_315
             // borderLabel225
             // 
             this.borderLabel225 = new System.Windows.Forms.Label();
+            this.borderLabel225.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel225.Name = "borderLabel225";
             this.borderLabel225.AutoSize = false;
             this.borderLabel225.Text = "";
@@ -2388,6 +2463,7 @@ namespace EMat.iBrows_295_315
             // borderLabel226
             // 
             this.borderLabel226 = new System.Windows.Forms.Label();
+            this.borderLabel226.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel226.Name = "borderLabel226";
             this.borderLabel226.AutoSize = false;
             this.borderLabel226.Text = "";
@@ -2401,6 +2477,7 @@ namespace EMat.iBrows_295_315
             // borderLabel227
             // 
             this.borderLabel227 = new System.Windows.Forms.Label();
+            this.borderLabel227.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel227.Name = "borderLabel227";
             this.borderLabel227.AutoSize = false;
             this.borderLabel227.Text = "";
@@ -2414,6 +2491,7 @@ namespace EMat.iBrows_295_315
             // borderLabel228
             // 
             this.borderLabel228 = new System.Windows.Forms.Label();
+            this.borderLabel228.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel228.Name = "borderLabel228";
             this.borderLabel228.AutoSize = false;
             this.borderLabel228.Text = "";

@@ -977,6 +977,7 @@ this.EdittableXIDokNagDoD_DataCzas.Validated += new System.EventHandler(this.Edi
 //borderLabelTop
 //
 this.borderLabelTop = new System.Windows.Forms.Label();
+this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabelTop.Name = "borderLabelTop";
 this.borderLabelTop.Text = "";
 this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -987,6 +988,7 @@ this.Controls.Add(this.borderLabelTop);
 //borderLabelBottom
 //
 this.borderLabelBottom = new System.Windows.Forms.Label();
+this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabelBottom.Name = "borderLabelBottom";
 this.borderLabelBottom.Text = "";
 this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -997,6 +999,7 @@ this.Controls.Add(this.borderLabelBottom);
 //borderLabel31
 //
 this.borderLabel31 = new System.Windows.Forms.Label();
+this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel31.Name = "borderLabel31";
 this.borderLabel31.AutoSize = false;
 this.borderLabel31.Text = "";
@@ -1008,6 +1011,7 @@ this.Controls.Add(this.borderLabel31);
 //borderLabel32
 //
 this.borderLabel32 = new System.Windows.Forms.Label();
+this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel32.Name = "borderLabel32";
 this.borderLabel32.AutoSize = false;
 this.borderLabel32.Text = "";
@@ -1019,6 +1023,7 @@ this.Controls.Add(this.borderLabel32);
 //borderLabel33
 //
 this.borderLabel33 = new System.Windows.Forms.Label();
+this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel33.Name = "borderLabel33";
 this.borderLabel33.AutoSize = false;
 this.borderLabel33.Text = "";
@@ -1030,6 +1035,7 @@ this.Controls.Add(this.borderLabel33);
 //borderLabel34
 //
 this.borderLabel34 = new System.Windows.Forms.Label();
+this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel34.Name = "borderLabel34";
 this.borderLabel34.AutoSize = false;
 this.borderLabel34.Text = "";
@@ -1041,6 +1047,7 @@ this.Controls.Add(this.borderLabel34);
 //borderLabel35
 //
 this.borderLabel35 = new System.Windows.Forms.Label();
+this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel35.Name = "borderLabel35";
 this.borderLabel35.AutoSize = false;
 this.borderLabel35.Text = "";
@@ -1052,6 +1059,7 @@ this.Controls.Add(this.borderLabel35);
 //borderLabel36
 //
 this.borderLabel36 = new System.Windows.Forms.Label();
+this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel36.Name = "borderLabel36";
 this.borderLabel36.AutoSize = false;
 this.borderLabel36.Text = "";
@@ -1063,6 +1071,7 @@ this.Controls.Add(this.borderLabel36);
 //borderLabel37
 //
 this.borderLabel37 = new System.Windows.Forms.Label();
+this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel37.Name = "borderLabel37";
 this.borderLabel37.AutoSize = false;
 this.borderLabel37.Text = "";
@@ -1074,6 +1083,7 @@ this.Controls.Add(this.borderLabel37);
 //borderLabel38
 //
 this.borderLabel38 = new System.Windows.Forms.Label();
+this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel38.Name = "borderLabel38";
 this.borderLabel38.AutoSize = false;
 this.borderLabel38.Text = "";
@@ -1085,6 +1095,7 @@ this.Controls.Add(this.borderLabel38);
 //borderLabel39
 //
 this.borderLabel39 = new System.Windows.Forms.Label();
+this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel39.Name = "borderLabel39";
 this.borderLabel39.AutoSize = false;
 this.borderLabel39.Text = "";
@@ -1096,6 +1107,7 @@ this.Controls.Add(this.borderLabel39);
 //borderLabel40
 //
 this.borderLabel40 = new System.Windows.Forms.Label();
+this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel40.Name = "borderLabel40";
 this.borderLabel40.AutoSize = false;
 this.borderLabel40.Text = "";
@@ -1107,6 +1119,7 @@ this.Controls.Add(this.borderLabel40);
 //borderLabel41
 //
 this.borderLabel41 = new System.Windows.Forms.Label();
+this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel41.Name = "borderLabel41";
 this.borderLabel41.AutoSize = false;
 this.borderLabel41.Text = "";
@@ -1118,6 +1131,7 @@ this.Controls.Add(this.borderLabel41);
 //borderLabel42
 //
 this.borderLabel42 = new System.Windows.Forms.Label();
+this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel42.Name = "borderLabel42";
 this.borderLabel42.AutoSize = false;
 this.borderLabel42.Text = "";
@@ -1129,6 +1143,7 @@ this.Controls.Add(this.borderLabel42);
 //borderLabel43
 //
 this.borderLabel43 = new System.Windows.Forms.Label();
+this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel43.Name = "borderLabel43";
 this.borderLabel43.AutoSize = false;
 this.borderLabel43.Text = "";
@@ -1140,6 +1155,7 @@ this.Controls.Add(this.borderLabel43);
 //borderLabel44
 //
 this.borderLabel44 = new System.Windows.Forms.Label();
+this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel44.Name = "borderLabel44";
 this.borderLabel44.AutoSize = false;
 this.borderLabel44.Text = "";
@@ -1151,6 +1167,7 @@ this.Controls.Add(this.borderLabel44);
 //borderLabel45
 //
 this.borderLabel45 = new System.Windows.Forms.Label();
+this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 this.borderLabel45.Name = "borderLabel45";
 this.borderLabel45.AutoSize = false;
 this.borderLabel45.Text = "";

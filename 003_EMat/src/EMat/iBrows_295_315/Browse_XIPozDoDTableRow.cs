@@ -1916,6 +1916,7 @@ namespace EMat.iBrows_295_315
 			this.EdittableXIPozDoD_DataCzas.Enter += new System.EventHandler(this.EdittableXIPozDoD_DataCzas_Enter);
 			this.EdittableXIPozDoD_DataCzas.Validated += new System.EventHandler(this.EdittableXIPozDoD_DataCzas_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1924,6 +1925,7 @@ namespace EMat.iBrows_295_315
 			this.Controls.Add(this.borderLabelTop);
 			
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1932,6 +1934,7 @@ namespace EMat.iBrows_295_315
 			this.Controls.Add(this.borderLabelBottom);
 			
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1940,6 +1943,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel79.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel79);
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1948,6 +1952,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel80);
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -1956,6 +1961,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel81.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel81);
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -1964,6 +1970,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel82.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel82);
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -1972,6 +1979,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel83.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel83);
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -1980,6 +1988,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel84.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel84);
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -1988,6 +1997,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel85.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel85);
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -1996,6 +2006,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel86.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel86);
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -2004,6 +2015,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel87.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel87);
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -2012,6 +2024,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel88.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel88);
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -2020,6 +2033,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel89.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel89);
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -2028,6 +2042,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel90);
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -2036,6 +2051,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel91.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel91);
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -2044,6 +2060,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel92.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel92);
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -2052,6 +2069,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel93);
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -2060,6 +2078,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -2068,6 +2087,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel95);
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -2076,6 +2096,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel96.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel96);
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -2084,6 +2105,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel97.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel97);
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -2092,6 +2114,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel98.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel98);
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -2100,6 +2123,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel99.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel99);
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -2108,6 +2132,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel100.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel100);
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -2116,6 +2141,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel101.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel101);
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -2124,6 +2150,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel102.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel102);
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -2132,6 +2159,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel103.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel103);
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -2140,6 +2168,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel104.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel104);
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -2148,6 +2177,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel105.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel105);
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -2156,6 +2186,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel106.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel106);
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -2164,6 +2195,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel107.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel107);
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -2172,6 +2204,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel108.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel108);
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -2180,6 +2213,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel109.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel109);
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -2188,6 +2222,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel110.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel110);
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -2196,6 +2231,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel111.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel111);
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -2204,6 +2240,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel112.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel112);
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -2212,6 +2249,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel113.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel113);
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -2220,6 +2258,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel114.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel114);
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -2228,6 +2267,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel115.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel115);
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -2236,6 +2276,7 @@ namespace EMat.iBrows_295_315
 			this.borderLabel116.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel116);
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";

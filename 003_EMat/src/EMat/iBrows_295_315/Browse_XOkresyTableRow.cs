@@ -509,6 +509,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			EdittableXOkresy_DataCzas.Validated += new System.EventHandler(EdittableXOkresy_DataCzas_Validated);
 			
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -516,6 +517,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelTop);
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -523,6 +525,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelBottom);
 			borderLabel17 = new Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -531,6 +534,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel17.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel17);
 			borderLabel18 = new Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";
@@ -539,6 +543,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel18.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel18);
 			borderLabel19 = new Label();
+			borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = "";
@@ -547,6 +552,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel19.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel19);
 			borderLabel20 = new Label();
+			borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = "";
@@ -555,6 +561,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel20.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel20);
 			borderLabel21 = new Label();
+			borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = "";
@@ -563,6 +570,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel21.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel21);
 			borderLabel22 = new Label();
+			borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel22.Name = "borderLabel22";
 			borderLabel22.AutoSize = false;
 			borderLabel22.Text = "";
@@ -571,6 +579,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel22.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel22);
 			borderLabel23 = new Label();
+			borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel23.Name = "borderLabel23";
 			borderLabel23.AutoSize = false;
 			borderLabel23.Text = "";
@@ -579,6 +588,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveContr
 			borderLabel23.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel23);
 			borderLabel24 = new Label();
+			borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel24.Name = "borderLabel24";
 			borderLabel24.AutoSize = false;
 			borderLabel24.Text = "";

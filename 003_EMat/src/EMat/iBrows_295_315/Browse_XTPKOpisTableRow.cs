@@ -1674,6 +1674,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -1684,6 +1685,7 @@ namespace EMat.iBrows_295_315
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -1694,6 +1696,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel53
 			// 
 			this.borderLabel53 = new System.Windows.Forms.Label();
+			this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel53.Name = "borderLabel53";
 			this.borderLabel53.AutoSize = false;
 			this.borderLabel53.Text = "";
@@ -1705,6 +1708,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel54
 			// 
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -1716,6 +1720,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel55
 			// 
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -1727,6 +1732,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel56
 			// 
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -1738,6 +1744,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel57
 			// 
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1749,6 +1756,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel58
 			// 
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1760,6 +1768,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel59
 			// 
 			this.borderLabel59 = new System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";
 			this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1771,6 +1780,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel60
 			// 
 			this.borderLabel60 = new System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";
 			this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1782,6 +1792,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel61
 			// 
 			this.borderLabel61 = new System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1793,6 +1804,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel62
 			// 
 			this.borderLabel62 = new System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1804,6 +1816,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel63
 			// 
 			this.borderLabel63 = new System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1815,6 +1828,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel64
 			// 
 			this.borderLabel64 = new System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1826,6 +1840,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel65
 			// 
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1837,6 +1852,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel66
 			// 
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1848,6 +1864,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel67
 			// 
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1859,6 +1876,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel68
 			// 
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1870,6 +1888,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel69
 			// 
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1881,6 +1900,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel70
 			// 
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1892,6 +1912,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel71
 			// 
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1903,6 +1924,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel72
 			// 
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1914,6 +1936,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel73
 			// 
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1925,6 +1948,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel74
 			// 
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1936,6 +1960,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel75
 			// 
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -1947,6 +1972,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel76
 			// 
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -1958,6 +1984,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel77
 			// 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1969,6 +1996,7 @@ namespace EMat.iBrows_295_315
 			// borderLabel78
 			// 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";

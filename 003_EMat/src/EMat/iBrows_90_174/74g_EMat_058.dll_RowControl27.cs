@@ -485,6 +485,7 @@ namespace EMat.iBrows_90_174
 			EdittableROB_Wart_G01_NR_wiersz_Il_poz_raport.Enter += EdittableROB_Wart_G01_NR_wiersz_Il_poz_raport_Enter;
 			EdittableROB_Wart_G01_NR_wiersz_Il_poz_raport.Validated += EdittableROB_Wart_G01_NR_wiersz_Il_poz_raport_Validated;
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0, -1);
@@ -492,6 +493,7 @@ namespace EMat.iBrows_90_174
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelTop);
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0, 19);
@@ -499,6 +501,7 @@ namespace EMat.iBrows_90_174
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelBottom);
 			borderLabel15 = new Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -507,6 +510,7 @@ namespace EMat.iBrows_90_174
 			borderLabel15.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel15);
 			borderLabel16 = new Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -515,6 +519,7 @@ namespace EMat.iBrows_90_174
 			borderLabel16.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel16);
 			borderLabel17 = new Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -523,6 +528,7 @@ namespace EMat.iBrows_90_174
 			borderLabel17.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel17);
 			borderLabel18 = new Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";
@@ -531,6 +537,7 @@ namespace EMat.iBrows_90_174
 			borderLabel18.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel18);
 			borderLabel19 = new Label();
+			borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = "";
@@ -539,6 +546,7 @@ namespace EMat.iBrows_90_174
 			borderLabel19.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel19);
 			borderLabel20 = new Label();
+			borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = "";
@@ -547,6 +555,7 @@ namespace EMat.iBrows_90_174
 			borderLabel20.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel20);
 			borderLabel21 = new Label();
+			borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = "";

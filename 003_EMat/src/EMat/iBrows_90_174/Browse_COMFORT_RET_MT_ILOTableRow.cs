@@ -1084,6 +1084,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1094,6 +1095,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1104,6 +1106,7 @@ namespace EMat.iBrows_90_174
             // borderLabel41
             // 
             this.borderLabel41 = new System.Windows.Forms.Label();
+            this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel41.Name = "borderLabel41";
             this.borderLabel41.AutoSize = false;
             this.borderLabel41.Text = "";
@@ -1115,6 +1118,7 @@ namespace EMat.iBrows_90_174
             // borderLabel42
             // 
             this.borderLabel42 = new System.Windows.Forms.Label();
+            this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel42.Name = "borderLabel42";
             this.borderLabel42.AutoSize = false;
             this.borderLabel42.Text = "";
@@ -1126,6 +1130,7 @@ namespace EMat.iBrows_90_174
             // borderLabel43
             // 
             this.borderLabel43 = new System.Windows.Forms.Label();
+            this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel43.Name = "borderLabel43";
             this.borderLabel43.AutoSize = false;
             this.borderLabel43.Text = "";
@@ -1137,6 +1142,7 @@ namespace EMat.iBrows_90_174
             // borderLabel44
             // 
             this.borderLabel44 = new System.Windows.Forms.Label();
+            this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel44.Name = "borderLabel44";
             this.borderLabel44.AutoSize = false;
             this.borderLabel44.Text = "";
@@ -1148,6 +1154,7 @@ namespace EMat.iBrows_90_174
             // borderLabel45
             // 
             this.borderLabel45 = new System.Windows.Forms.Label();
+            this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel45.Name = "borderLabel45";
             this.borderLabel45.AutoSize = false;
             this.borderLabel45.Text = "";
@@ -1159,6 +1166,7 @@ namespace EMat.iBrows_90_174
             // borderLabel46
             // 
             this.borderLabel46 = new System.Windows.Forms.Label();
+            this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel46.Name = "borderLabel46";
             this.borderLabel46.AutoSize = false;
             this.borderLabel46.Text = "";
@@ -1170,6 +1178,7 @@ namespace EMat.iBrows_90_174
             // borderLabel47
             // 
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -1181,6 +1190,7 @@ namespace EMat.iBrows_90_174
             // borderLabel48
             // 
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -1192,6 +1202,7 @@ namespace EMat.iBrows_90_174
             // borderLabel49
             // 
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -1203,6 +1214,7 @@ namespace EMat.iBrows_90_174
             // borderLabel50
             // 
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";
@@ -1214,6 +1226,7 @@ namespace EMat.iBrows_90_174
             // borderLabel51
             // 
             this.borderLabel51 = new System.Windows.Forms.Label();
+            this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel51.Name = "borderLabel51";
             this.borderLabel51.AutoSize = false;
             this.borderLabel51.Text = "";
@@ -1225,6 +1238,7 @@ namespace EMat.iBrows_90_174
             // borderLabel52
             // 
             this.borderLabel52 = new System.Windows.Forms.Label();
+            this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel52.Name = "borderLabel52";
             this.borderLabel52.AutoSize = false;
             this.borderLabel52.Text = "";
@@ -1236,6 +1250,7 @@ namespace EMat.iBrows_90_174
             // borderLabel53
             // 
             this.borderLabel53 = new System.Windows.Forms.Label();
+            this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel53.Name = "borderLabel53";
             this.borderLabel53.AutoSize = false;
             this.borderLabel53.Text = "";
@@ -1247,6 +1262,7 @@ namespace EMat.iBrows_90_174
             // borderLabel54
             // 
             this.borderLabel54 = new System.Windows.Forms.Label();
+            this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel54.Name = "borderLabel54";
             this.borderLabel54.AutoSize = false;
             this.borderLabel54.Text = "";
@@ -1258,6 +1274,7 @@ namespace EMat.iBrows_90_174
             // borderLabel55
             // 
             this.borderLabel55 = new System.Windows.Forms.Label();
+            this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel55.Name = "borderLabel55";
             this.borderLabel55.AutoSize = false;
             this.borderLabel55.Text = "";
@@ -1269,6 +1286,7 @@ namespace EMat.iBrows_90_174
             // borderLabel56
             // 
             this.borderLabel56 = new System.Windows.Forms.Label();
+            this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel56.Name = "borderLabel56";
             this.borderLabel56.AutoSize = false;
             this.borderLabel56.Text = "";
@@ -1280,6 +1298,7 @@ namespace EMat.iBrows_90_174
             // borderLabel57
             // 
             this.borderLabel57 = new System.Windows.Forms.Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";
@@ -1291,6 +1310,7 @@ namespace EMat.iBrows_90_174
             // borderLabel58
             // 
             this.borderLabel58 = new System.Windows.Forms.Label();
+            this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel58.Name = "borderLabel58";
             this.borderLabel58.AutoSize = false;
             this.borderLabel58.Text = "";
@@ -1302,6 +1322,7 @@ namespace EMat.iBrows_90_174
             // borderLabel59
             // 
             this.borderLabel59 = new System.Windows.Forms.Label();
+            this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel59.Name = "borderLabel59";
             this.borderLabel59.AutoSize = false;
             this.borderLabel59.Text = "";
@@ -1313,6 +1334,7 @@ namespace EMat.iBrows_90_174
             // borderLabel60
             // 
             this.borderLabel60 = new System.Windows.Forms.Label();
+            this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel60.Name = "borderLabel60";
             this.borderLabel60.AutoSize = false;
             this.borderLabel60.Text = "";

@@ -776,6 +776,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         // borderLabelTop
         //
         borderLabelTop = new Label();
+        borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelTop.Name = "borderLabelTop";
         borderLabelTop.Text = "";
         borderLabelTop.Location = new Point(0, -1);
@@ -784,6 +785,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabelTop);
 
         borderLabelBottom = new Label();
+        borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelBottom.Name = "borderLabelBottom";
         borderLabelBottom.Text = "";
         borderLabelBottom.Location = new Point(0, 19);
@@ -792,6 +794,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabelBottom);
 
         borderLabel27 = new Label();
+        borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel27.Name = "borderLabel27";
         borderLabel27.AutoSize = false;
         borderLabel27.Text = "";
@@ -801,6 +804,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel27);
 
         borderLabel28 = new Label();
+        borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel28.Name = "borderLabel28";
         borderLabel28.AutoSize = false;
         borderLabel28.Text = "";
@@ -810,6 +814,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel28);
 
         borderLabel29 = new Label();
+        borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel29.Name = "borderLabel29";
         borderLabel29.AutoSize = false;
         borderLabel29.Text = "";
@@ -819,6 +824,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel29);
 
         borderLabel30 = new Label();
+        borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel30.Name = "borderLabel30";
         borderLabel30.AutoSize = false;
         borderLabel30.Text = "";
@@ -828,6 +834,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel30);
 
         borderLabel31 = new Label();
+        borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel31.Name = "borderLabel31";
         borderLabel31.AutoSize = false;
         borderLabel31.Text = "";
@@ -837,6 +844,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel31);
 
         borderLabel32 = new Label();
+        borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel32.Name = "borderLabel32";
         borderLabel32.AutoSize = false;
         borderLabel32.Text = "";
@@ -846,6 +854,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel32);
 
         borderLabel33 = new Label();
+        borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel33.Name = "borderLabel33";
         borderLabel33.AutoSize = false;
         borderLabel33.Text = "";
@@ -855,6 +864,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel33);
 
         borderLabel34 = new Label();
+        borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel34.Name = "borderLabel34";
         borderLabel34.AutoSize = false;
         borderLabel34.Text = "";
@@ -864,6 +874,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel34);
 
         borderLabel35 = new Label();
+        borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel35.Name = "borderLabel35";
         borderLabel35.AutoSize = false;
         borderLabel35.Text = "";
@@ -873,6 +884,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel35);
 
         borderLabel36 = new Label();
+        borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel36.Name = "borderLabel36";
         borderLabel36.AutoSize = false;
         borderLabel36.Text = "";
@@ -882,6 +894,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel36);
 
         borderLabel37 = new Label();
+        borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel37.Name = "borderLabel37";
         borderLabel37.AutoSize = false;
         borderLabel37.Text = "";
@@ -891,6 +904,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel37);
 
         borderLabel38 = new Label();
+        borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel38.Name = "borderLabel38";
         borderLabel38.AutoSize = false;
         borderLabel38.Text = "";
@@ -900,6 +914,7 @@ public class Browse_Comfort_MT_IloPozTableRow : System.Windows.Forms.UserControl
         this.Controls.Add(borderLabel38);
 
         borderLabel39 = new Label();
+        borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel39.Name = "borderLabel39";
         borderLabel39.AutoSize = false;
         borderLabel39.Text = "";

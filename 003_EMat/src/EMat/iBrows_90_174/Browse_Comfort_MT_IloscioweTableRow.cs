@@ -1390,6 +1390,7 @@ EdittableComfort_MT_Ilosciowe_MT_Przyjm_Zaakc_Data.Validated += new System.Event
 //  borderLabelTop
 // 
 borderLabelTop = new System.Windows.Forms.Label();
+borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabelTop.Name = "borderLabelTop";
 borderLabelTop.Text = "";
 borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1400,6 +1401,7 @@ this.Controls.Add(borderLabelTop);
 //  borderLabelBottom
 // 
 borderLabelBottom = new System.Windows.Forms.Label();
+borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabelBottom.Name = "borderLabelBottom";
 borderLabelBottom.Text = "";
 borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1410,6 +1412,7 @@ this.Controls.Add(borderLabelBottom);
 //  borderLabel65
 // 
 borderLabel65 = new System.Windows.Forms.Label();
+borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel65.Name = "borderLabel65";
 borderLabel65.AutoSize = false;
 borderLabel65.Text = "";
@@ -1421,6 +1424,7 @@ this.Controls.Add(borderLabel65);
 //  borderLabel66
 // 
 borderLabel66 = new System.Windows.Forms.Label();
+borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel66.Name = "borderLabel66";
 borderLabel66.AutoSize = false;
 borderLabel66.Text = "";
@@ -1432,6 +1436,7 @@ this.Controls.Add(borderLabel66);
 //  borderLabel67
 // 
 borderLabel67 = new System.Windows.Forms.Label();
+borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel67.Name = "borderLabel67";
 borderLabel67.AutoSize = false;
 borderLabel67.Text = "";
@@ -1443,6 +1448,7 @@ this.Controls.Add(borderLabel67);
 //  borderLabel68
 // 
 borderLabel68 = new System.Windows.Forms.Label();
+borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel68.Name = "borderLabel68";
 borderLabel68.AutoSize = false;
 borderLabel68.Text = "";
@@ -1454,6 +1460,7 @@ this.Controls.Add(borderLabel68);
 //  borderLabel69
 // 
 borderLabel69 = new System.Windows.Forms.Label();
+borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel69.Name = "borderLabel69";
 borderLabel69.AutoSize = false;
 borderLabel69.Text = "";
@@ -1465,6 +1472,7 @@ this.Controls.Add(borderLabel69);
 //  borderLabel70
 // 
 borderLabel70 = new System.Windows.Forms.Label();
+borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel70.Name = "borderLabel70";
 borderLabel70.AutoSize = false;
 borderLabel70.Text = "";
@@ -1476,6 +1484,7 @@ this.Controls.Add(borderLabel70);
 //  borderLabel71
 // 
 borderLabel71 = new System.Windows.Forms.Label();
+borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel71.Name = "borderLabel71";
 borderLabel71.AutoSize = false;
 borderLabel71.Text = "";
@@ -1487,6 +1496,7 @@ this.Controls.Add(borderLabel71);
 //  borderLabel72
 // 
 borderLabel72 = new System.Windows.Forms.Label();
+borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel72.Name = "borderLabel72";
 borderLabel72.AutoSize = false;
 borderLabel72.Text = "";
@@ -1498,6 +1508,7 @@ this.Controls.Add(borderLabel72);
 //  borderLabel73
 // 
 borderLabel73 = new System.Windows.Forms.Label();
+borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel73.Name = "borderLabel73";
 borderLabel73.AutoSize = false;
 borderLabel73.Text = "";
@@ -1509,6 +1520,7 @@ this.Controls.Add(borderLabel73);
 //  borderLabel74
 // 
 borderLabel74 = new System.Windows.Forms.Label();
+borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel74.Name = "borderLabel74";
 borderLabel74.AutoSize = false;
 borderLabel74.Text = "";
@@ -1520,6 +1532,7 @@ this.Controls.Add(borderLabel74);
 //  borderLabel75
 // 
 borderLabel75 = new System.Windows.Forms.Label();
+borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel75.Name = "borderLabel75";
 borderLabel75.AutoSize = false;
 borderLabel75.Text = "";
@@ -1531,6 +1544,7 @@ this.Controls.Add(borderLabel75);
 //  borderLabel76
 // 
 borderLabel76 = new System.Windows.Forms.Label();
+borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel76.Name = "borderLabel76";
 borderLabel76.AutoSize = false;
 borderLabel76.Text = "";
@@ -1542,6 +1556,7 @@ this.Controls.Add(borderLabel76);
 //  borderLabel77
 // 
 borderLabel77 = new System.Windows.Forms.Label();
+borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel77.Name = "borderLabel77";
 borderLabel77.AutoSize = false;
 borderLabel77.Text = "";
@@ -1553,6 +1568,7 @@ this.Controls.Add(borderLabel77);
 //  borderLabel78
 // 
 borderLabel78 = new System.Windows.Forms.Label();
+borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel78.Name = "borderLabel78";
 borderLabel78.AutoSize = false;
 borderLabel78.Text = "";
@@ -1564,6 +1580,7 @@ this.Controls.Add(borderLabel78);
 //  borderLabel79
 // 
 borderLabel79 = new System.Windows.Forms.Label();
+borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel79.Name = "borderLabel79";
 borderLabel79.AutoSize = false;
 borderLabel79.Text = "";
@@ -1575,6 +1592,7 @@ this.Controls.Add(borderLabel79);
 //  borderLabel80
 // 
 borderLabel80 = new System.Windows.Forms.Label();
+borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel80.Name = "borderLabel80";
 borderLabel80.AutoSize = false;
 borderLabel80.Text = "";
@@ -1586,6 +1604,7 @@ this.Controls.Add(borderLabel80);
 //  borderLabel81
 // 
 borderLabel81 = new System.Windows.Forms.Label();
+borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel81.Name = "borderLabel81";
 borderLabel81.AutoSize = false;
 borderLabel81.Text = "";
@@ -1597,6 +1616,7 @@ this.Controls.Add(borderLabel81);
 //  borderLabel82
 // 
 borderLabel82 = new System.Windows.Forms.Label();
+borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel82.Name = "borderLabel82";
 borderLabel82.AutoSize = false;
 borderLabel82.Text = "";
@@ -1608,6 +1628,7 @@ this.Controls.Add(borderLabel82);
 //  borderLabel83
 // 
 borderLabel83 = new System.Windows.Forms.Label();
+borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel83.Name = "borderLabel83";
 borderLabel83.AutoSize = false;
 borderLabel83.Text = "";
@@ -1619,6 +1640,7 @@ this.Controls.Add(borderLabel83);
 //  borderLabel84
 // 
 borderLabel84 = new System.Windows.Forms.Label();
+borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel84.Name = "borderLabel84";
 borderLabel84.AutoSize = false;
 borderLabel84.Text = "";
@@ -1630,6 +1652,7 @@ this.Controls.Add(borderLabel84);
 //  borderLabel85
 // 
 borderLabel85 = new System.Windows.Forms.Label();
+borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel85.Name = "borderLabel85";
 borderLabel85.AutoSize = false;
 borderLabel85.Text = "";
@@ -1641,6 +1664,7 @@ this.Controls.Add(borderLabel85);
 //  borderLabel86
 // 
 borderLabel86 = new System.Windows.Forms.Label();
+borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel86.Name = "borderLabel86";
 borderLabel86.AutoSize = false;
 borderLabel86.Text = "";
@@ -1652,6 +1676,7 @@ this.Controls.Add(borderLabel86);
 //  borderLabel87
 // 
 borderLabel87 = new System.Windows.Forms.Label();
+borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel87.Name = "borderLabel87";
 borderLabel87.AutoSize = false;
 borderLabel87.Text = "";
@@ -1663,6 +1688,7 @@ this.Controls.Add(borderLabel87);
 //  borderLabel88
 // 
 borderLabel88 = new System.Windows.Forms.Label();
+borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel88.Name = "borderLabel88";
 borderLabel88.AutoSize = false;
 borderLabel88.Text = "";
@@ -1674,6 +1700,7 @@ this.Controls.Add(borderLabel88);
 //  borderLabel89
 // 
 borderLabel89 = new System.Windows.Forms.Label();
+borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel89.Name = "borderLabel89";
 borderLabel89.AutoSize = false;
 borderLabel89.Text = "";
@@ -1685,6 +1712,7 @@ this.Controls.Add(borderLabel89);
 //  borderLabel90
 // 
 borderLabel90 = new System.Windows.Forms.Label();
+borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel90.Name = "borderLabel90";
 borderLabel90.AutoSize = false;
 borderLabel90.Text = "";
@@ -1696,6 +1724,7 @@ this.Controls.Add(borderLabel90);
 //  borderLabel91
 // 
 borderLabel91 = new System.Windows.Forms.Label();
+borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel91.Name = "borderLabel91";
 borderLabel91.AutoSize = false;
 borderLabel91.Text = "";
@@ -1707,6 +1736,7 @@ this.Controls.Add(borderLabel91);
 //  borderLabel92
 // 
 borderLabel92 = new System.Windows.Forms.Label();
+borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel92.Name = "borderLabel92";
 borderLabel92.AutoSize = false;
 borderLabel92.Text = "";
@@ -1718,6 +1748,7 @@ this.Controls.Add(borderLabel92);
 //  borderLabel93
 // 
 borderLabel93 = new System.Windows.Forms.Label();
+borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel93.Name = "borderLabel93";
 borderLabel93.AutoSize = false;
 borderLabel93.Text = "";
@@ -1729,6 +1760,7 @@ this.Controls.Add(borderLabel93);
 //  borderLabel94
 // 
 borderLabel94 = new System.Windows.Forms.Label();
+borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel94.Name = "borderLabel94";
 borderLabel94.AutoSize = false;
 borderLabel94.Text = "";
@@ -1740,6 +1772,7 @@ this.Controls.Add(borderLabel94);
 //  borderLabel95
 // 
 borderLabel95 = new System.Windows.Forms.Label();
+borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel95.Name = "borderLabel95";
 borderLabel95.AutoSize = false;
 borderLabel95.Text = "";
@@ -1751,6 +1784,7 @@ this.Controls.Add(borderLabel95);
 //  borderLabel96
 // 
 borderLabel96 = new System.Windows.Forms.Label();
+borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 borderLabel96.Name = "borderLabel96";
 borderLabel96.AutoSize = false;
 borderLabel96.Text = "";

@@ -830,6 +830,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -837,6 +838,7 @@ namespace EMat.iBrows_90_174
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -847,6 +849,7 @@ namespace EMat.iBrows_90_174
             // borderLabel83 (Border)
             // 
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -859,6 +862,7 @@ namespace EMat.iBrows_90_174
             // borderLabel84 (Border)
             // 
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -871,6 +875,7 @@ namespace EMat.iBrows_90_174
             // borderLabel85 (Border)
             // 
             this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -883,6 +888,7 @@ namespace EMat.iBrows_90_174
             // borderLabel86 (Border)
             // 
             this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -895,6 +901,7 @@ namespace EMat.iBrows_90_174
             // borderLabel87 (Border)
             // 
             this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -907,6 +914,7 @@ namespace EMat.iBrows_90_174
             // borderLabel88 (Border)
             // 
             this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -919,6 +927,7 @@ namespace EMat.iBrows_90_174
             // borderLabel89 (Border)
             // 
             this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -931,6 +940,7 @@ namespace EMat.iBrows_90_174
             // borderLabel90 (Border)
             // 
             this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -943,6 +953,7 @@ namespace EMat.iBrows_90_174
             // borderLabel91 (Border)
             // 
             this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -955,6 +966,7 @@ namespace EMat.iBrows_90_174
             // borderLabel92 (Border)
             // 
             this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -967,6 +979,7 @@ namespace EMat.iBrows_90_174
             // borderLabel93 (Border)
             // 
             this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -979,6 +992,7 @@ namespace EMat.iBrows_90_174
             // borderLabel94 (Border)
             // 
             this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -991,6 +1005,7 @@ namespace EMat.iBrows_90_174
             // borderLabel95 (Border)
             // 
             this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -1003,6 +1018,7 @@ namespace EMat.iBrows_90_174
             // borderLabel96 (Border)
             // 
             this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";
@@ -1015,6 +1031,7 @@ namespace EMat.iBrows_90_174
             // borderLabel97 (Border)
             // 
             this.borderLabel97 = new System.Windows.Forms.Label();
+            this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel97.Name = "borderLabel97";
             this.borderLabel97.AutoSize = false;
             this.borderLabel97.Text = "";
@@ -1027,6 +1044,7 @@ namespace EMat.iBrows_90_174
             // borderLabel98 (Border)
             // 
             this.borderLabel98 = new System.Windows.Forms.Label();
+            this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel98.Name = "borderLabel98";
             this.borderLabel98.AutoSize = false;
             this.borderLabel98.Text = "";
@@ -1039,6 +1057,7 @@ namespace EMat.iBrows_90_174
             // borderLabel99 (Border)
             // 
             this.borderLabel99 = new System.Windows.Forms.Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";
@@ -1051,6 +1070,7 @@ namespace EMat.iBrows_90_174
             // borderLabel100 (Border)
             // 
             this.borderLabel100 = new System.Windows.Forms.Label();
+            this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel100.Name = "borderLabel100";
             this.borderLabel100.AutoSize = false;
             this.borderLabel100.Text = "";
@@ -1063,6 +1083,7 @@ namespace EMat.iBrows_90_174
             // borderLabel101 (Border)
             // 
             this.borderLabel101 = new System.Windows.Forms.Label();
+            this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel101.Name = "borderLabel101";
             this.borderLabel101.AutoSize = false;
             this.borderLabel101.Text = "";
@@ -1075,6 +1096,7 @@ namespace EMat.iBrows_90_174
             // borderLabel102 (Border)
             // 
             this.borderLabel102 = new System.Windows.Forms.Label();
+            this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel102.Name = "borderLabel102";
             this.borderLabel102.AutoSize = false;
             this.borderLabel102.Text = "";
@@ -1087,6 +1109,7 @@ namespace EMat.iBrows_90_174
             // borderLabel103 (Border)
             // 
             this.borderLabel103 = new System.Windows.Forms.Label();
+            this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel103.Name = "borderLabel103";
             this.borderLabel103.AutoSize = false;
             this.borderLabel103.Text = "";
@@ -1099,6 +1122,7 @@ namespace EMat.iBrows_90_174
             // borderLabel104 (Border)
             // 
             this.borderLabel104 = new System.Windows.Forms.Label();
+            this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel104.Name = "borderLabel104";
             this.borderLabel104.AutoSize = false;
             this.borderLabel104.Text = "";
@@ -1111,6 +1135,7 @@ namespace EMat.iBrows_90_174
             // borderLabel105 (Border)
             // 
             this.borderLabel105 = new System.Windows.Forms.Label();
+            this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel105.Name = "borderLabel105";
             this.borderLabel105.AutoSize = false;
             this.borderLabel105.Text = "";
@@ -1123,6 +1148,7 @@ namespace EMat.iBrows_90_174
             // borderLabel106 (Border)
             // 
             this.borderLabel106 = new System.Windows.Forms.Label();
+            this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel106.Name = "borderLabel106";
             this.borderLabel106.AutoSize = false;
             this.borderLabel106.Text = "";
@@ -1135,6 +1161,7 @@ namespace EMat.iBrows_90_174
             // borderLabel107 (Border)
             // 
             this.borderLabel107 = new System.Windows.Forms.Label();
+            this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel107.Name = "borderLabel107";
             this.borderLabel107.AutoSize = false;
             this.borderLabel107.Text = "";
@@ -1147,6 +1174,7 @@ namespace EMat.iBrows_90_174
             // borderLabel108 (Border)
             // 
             this.borderLabel108 = new System.Windows.Forms.Label();
+            this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel108.Name = "borderLabel108";
             this.borderLabel108.AutoSize = false;
             this.borderLabel108.Text = "";
@@ -1159,6 +1187,7 @@ namespace EMat.iBrows_90_174
             // borderLabel109 (Border)
             // 
             this.borderLabel109 = new System.Windows.Forms.Label();
+            this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel109.Name = "borderLabel109";
             this.borderLabel109.AutoSize = false;
             this.borderLabel109.Text = "";
@@ -1171,6 +1200,7 @@ namespace EMat.iBrows_90_174
             // borderLabel110 (Border)
             // 
             this.borderLabel110 = new System.Windows.Forms.Label();
+            this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel110.Name = "borderLabel110";
             this.borderLabel110.AutoSize = false;
             this.borderLabel110.Text = "";
@@ -1183,6 +1213,7 @@ namespace EMat.iBrows_90_174
             // borderLabel111 (Border)
             // 
             this.borderLabel111 = new System.Windows.Forms.Label();
+            this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel111.Name = "borderLabel111";
             this.borderLabel111.AutoSize = false;
             this.borderLabel111.Text = "";
@@ -1195,6 +1226,7 @@ namespace EMat.iBrows_90_174
             // borderLabel112 (Border)
             // 
             this.borderLabel112 = new System.Windows.Forms.Label();
+            this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel112.Name = "borderLabel112";
             this.borderLabel112.AutoSize = false;
             this.borderLabel112.Text = "";
@@ -1207,6 +1239,7 @@ namespace EMat.iBrows_90_174
             // borderLabel113 (Border)
             // 
             this.borderLabel113 = new System.Windows.Forms.Label();
+            this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel113.Name = "borderLabel113";
             this.borderLabel113.AutoSize = false;
             this.borderLabel113.Text = "";
@@ -1219,6 +1252,7 @@ namespace EMat.iBrows_90_174
             // borderLabel114 (Border)
             // 
             this.borderLabel114 = new System.Windows.Forms.Label();
+            this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel114.Name = "borderLabel114";
             this.borderLabel114.AutoSize = false;
             this.borderLabel114.Text = "";
@@ -1231,6 +1265,7 @@ namespace EMat.iBrows_90_174
             // borderLabel115 (Border)
             // 
             this.borderLabel115 = new System.Windows.Forms.Label();
+            this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel115.Name = "borderLabel115";
             this.borderLabel115.AutoSize = false;
             this.borderLabel115.Text = "";
@@ -1243,6 +1278,7 @@ namespace EMat.iBrows_90_174
             // borderLabel116 (Border)
             // 
             this.borderLabel116 = new System.Windows.Forms.Label();
+            this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel116.Name = "borderLabel116";
             this.borderLabel116.AutoSize = false;
             this.borderLabel116.Text = "";
@@ -1255,6 +1291,7 @@ namespace EMat.iBrows_90_174
             // borderLabel117 (Border)
             // 
             this.borderLabel117 = new System.Windows.Forms.Label();
+            this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel117.Name = "borderLabel117";
             this.borderLabel117.AutoSize = false;
             this.borderLabel117.Text = "";
@@ -1267,6 +1304,7 @@ namespace EMat.iBrows_90_174
             // borderLabel118 (Border)
             // 
             this.borderLabel118 = new System.Windows.Forms.Label();
+            this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel118.Name = "borderLabel118";
             this.borderLabel118.AutoSize = false;
             this.borderLabel118.Text = "";
@@ -1279,6 +1317,7 @@ namespace EMat.iBrows_90_174
             // borderLabel119 (Border)
             // 
             this.borderLabel119 = new System.Windows.Forms.Label();
+            this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel119.Name = "borderLabel119";
             this.borderLabel119.AutoSize = false;
             this.borderLabel119.Text = "";
@@ -1291,6 +1330,7 @@ namespace EMat.iBrows_90_174
             // borderLabel120 (Border)
             // 
             this.borderLabel120 = new System.Windows.Forms.Label();
+            this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel120.Name = "borderLabel120";
             this.borderLabel120.AutoSize = false;
             this.borderLabel120.Text = "";
@@ -1303,6 +1343,7 @@ namespace EMat.iBrows_90_174
             // borderLabel121 (Border)
             // 
             this.borderLabel121 = new System.Windows.Forms.Label();
+            this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel121.Name = "borderLabel121";
             this.borderLabel121.AutoSize = false;
             this.borderLabel121.Text = "";
@@ -1315,6 +1356,7 @@ namespace EMat.iBrows_90_174
             // borderLabel122 (Border)
             // 
             this.borderLabel122 = new System.Windows.Forms.Label();
+            this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel122.Name = "borderLabel122";
             this.borderLabel122.AutoSize = false;
             this.borderLabel122.Text = "";
@@ -1327,6 +1369,7 @@ namespace EMat.iBrows_90_174
             // borderLabel123 (Border)
             // 
             this.borderLabel123 = new System.Windows.Forms.Label();
+            this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel123.Name = "borderLabel123";
             this.borderLabel123.AutoSize = false;
             this.borderLabel123.Text = "";

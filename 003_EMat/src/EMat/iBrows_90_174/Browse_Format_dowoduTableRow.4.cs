@@ -937,6 +937,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -947,6 +948,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -957,6 +959,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel91
 			// 
 			this.borderLabel91 = new Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -968,6 +971,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel92
 			// 
 			this.borderLabel92 = new Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -979,6 +983,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel93
 			// 
 			this.borderLabel93 = new Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -990,6 +995,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel94
 			// 
 			this.borderLabel94 = new Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -1001,6 +1007,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel95
 			// 
 			this.borderLabel95 = new Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -1012,6 +1019,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel96
 			// 
 			this.borderLabel96 = new Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -1023,6 +1031,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel97
 			// 
 			this.borderLabel97 = new Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -1034,6 +1043,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel98
 			// 
 			this.borderLabel98 = new Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -1045,6 +1055,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel99
 			// 
 			this.borderLabel99 = new Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -1056,6 +1067,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel100
 			// 
 			this.borderLabel100 = new Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -1067,6 +1079,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel101
 			// 
 			this.borderLabel101 = new Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -1078,6 +1091,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel102
 			// 
 			this.borderLabel102 = new Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -1089,6 +1103,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel103
 			// 
 			this.borderLabel103 = new Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -1100,6 +1115,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel104
 			// 
 			this.borderLabel104 = new Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -1111,6 +1127,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel105
 			// 
 			this.borderLabel105 = new Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -1122,6 +1139,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel106
 			// 
 			this.borderLabel106 = new Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -1133,6 +1151,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel107
 			// 
 			this.borderLabel107 = new Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -1144,6 +1163,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel108
 			// 
 			this.borderLabel108 = new Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -1155,6 +1175,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel109
 			// 
 			this.borderLabel109 = new Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -1166,6 +1187,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel110
 			// 
 			this.borderLabel110 = new Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -1177,6 +1199,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel111
 			// 
 			this.borderLabel111 = new Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -1188,6 +1211,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel112
 			// 
 			this.borderLabel112 = new Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -1199,6 +1223,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel113
 			// 
 			this.borderLabel113 = new Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -1210,6 +1235,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel114
 			// 
 			this.borderLabel114 = new Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -1221,6 +1247,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel115
 			// 
 			this.borderLabel115 = new Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1232,6 +1259,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel116
 			// 
 			this.borderLabel116 = new Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1243,6 +1271,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel117
 			// 
 			this.borderLabel117 = new Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1254,6 +1283,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel118
 			// 
 			this.borderLabel118 = new Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1265,6 +1295,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel119
 			// 
 			this.borderLabel119 = new Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1276,6 +1307,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel120
 			// 
 			this.borderLabel120 = new Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1287,6 +1319,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel121
 			// 
 			this.borderLabel121 = new Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1298,6 +1331,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel122
 			// 
 			this.borderLabel122 = new Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1309,6 +1343,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel123
 			// 
 			this.borderLabel123 = new Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1320,6 +1355,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel124
 			// 
 			this.borderLabel124 = new Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1331,6 +1367,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel125
 			// 
 			this.borderLabel125 = new Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1342,6 +1379,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel126
 			// 
 			this.borderLabel126 = new Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1353,6 +1391,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel127
 			// 
 			this.borderLabel127 = new Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1364,6 +1403,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel128
 			// 
 			this.borderLabel128 = new Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1375,6 +1415,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel129
 			// 
 			this.borderLabel129 = new Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1386,6 +1427,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel130
 			// 
 			this.borderLabel130 = new Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1397,6 +1439,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel131
 			// 
 			this.borderLabel131 = new Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1408,6 +1451,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel132
 			// 
 			this.borderLabel132 = new Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1419,6 +1463,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel133
 			// 
 			this.borderLabel133 = new Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1430,6 +1475,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel134
 			// 
 			this.borderLabel134 = new Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1441,6 +1487,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel135
 			// 
 			this.borderLabel135 = new Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";

@@ -1567,6 +1567,7 @@ private void InitializeComponent() {
 	// borderLabelTop
 	//
 	borderLabelTop = new System.Windows.Forms.Label();
+	borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabelTop.Name = "borderLabelTop";
 	borderLabelTop.Text = "";
 	borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1577,6 +1578,7 @@ private void InitializeComponent() {
 	// borderLabelBottom
 	//
 	borderLabelBottom = new System.Windows.Forms.Label();
+	borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabelBottom.Name = "borderLabelBottom";
 	borderLabelBottom.Text = "";
 	borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1587,6 +1589,7 @@ private void InitializeComponent() {
 	// borderLabel67
 	//
 	borderLabel67 = new System.Windows.Forms.Label();
+	borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel67.Name = "borderLabel67";
 	borderLabel67.AutoSize = false;
 	borderLabel67.Text = "";
@@ -1598,6 +1601,7 @@ private void InitializeComponent() {
 	// borderLabel68
 	//
 	borderLabel68 = new System.Windows.Forms.Label();
+	borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel68.Name = "borderLabel68";
 	borderLabel68.AutoSize = false;
 	borderLabel68.Text = "";
@@ -1609,6 +1613,7 @@ private void InitializeComponent() {
 	// borderLabel69
 	//
 	borderLabel69 = new System.Windows.Forms.Label();
+	borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel69.Name = "borderLabel69";
 	borderLabel69.AutoSize = false;
 	borderLabel69.Text = "";
@@ -1620,6 +1625,7 @@ private void InitializeComponent() {
 	// borderLabel70
 	//
 	borderLabel70 = new System.Windows.Forms.Label();
+	borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel70.Name = "borderLabel70";
 	borderLabel70.AutoSize = false;
 	borderLabel70.Text = "";
@@ -1631,6 +1637,7 @@ private void InitializeComponent() {
 	// borderLabel71
 	//
 	borderLabel71 = new System.Windows.Forms.Label();
+	borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel71.Name = "borderLabel71";
 	borderLabel71.AutoSize = false;
 	borderLabel71.Text = "";
@@ -1642,6 +1649,7 @@ private void InitializeComponent() {
 	// borderLabel72
 	//
 	borderLabel72 = new System.Windows.Forms.Label();
+	borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel72.Name = "borderLabel72";
 	borderLabel72.AutoSize = false;
 	borderLabel72.Text = "";
@@ -1653,6 +1661,7 @@ private void InitializeComponent() {
 	// borderLabel73
 	//
 	borderLabel73 = new System.Windows.Forms.Label();
+	borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel73.Name = "borderLabel73";
 	borderLabel73.AutoSize = false;
 	borderLabel73.Text = "";
@@ -1664,6 +1673,7 @@ private void InitializeComponent() {
 	// borderLabel74
 	//
 	borderLabel74 = new System.Windows.Forms.Label();
+	borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel74.Name = "borderLabel74";
 	borderLabel74.AutoSize = false;
 	borderLabel74.Text = "";
@@ -1675,6 +1685,7 @@ private void InitializeComponent() {
 	// borderLabel75
 	//
 	borderLabel75 = new System.Windows.Forms.Label();
+	borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel75.Name = "borderLabel75";
 	borderLabel75.AutoSize = false;
 	borderLabel75.Text = "";
@@ -1686,6 +1697,7 @@ private void InitializeComponent() {
 	// borderLabel76
 	//
 	borderLabel76 = new System.Windows.Forms.Label();
+	borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel76.Name = "borderLabel76";
 	borderLabel76.AutoSize = false;
 	borderLabel76.Text = "";
@@ -1697,6 +1709,7 @@ private void InitializeComponent() {
 	// borderLabel77
 	//
 	borderLabel77 = new System.Windows.Forms.Label();
+	borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel77.Name = "borderLabel77";
 	borderLabel77.AutoSize = false;
 	borderLabel77.Text = "";
@@ -1708,6 +1721,7 @@ private void InitializeComponent() {
 	// borderLabel78
 	//
 	borderLabel78 = new System.Windows.Forms.Label();
+	borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel78.Name = "borderLabel78";
 	borderLabel78.AutoSize = false;
 	borderLabel78.Text = "";
@@ -1719,6 +1733,7 @@ private void InitializeComponent() {
 	// borderLabel79
 	//
 	borderLabel79 = new System.Windows.Forms.Label();
+	borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel79.Name = "borderLabel79";
 	borderLabel79.AutoSize = false;
 	borderLabel79.Text = "";
@@ -1730,6 +1745,7 @@ private void InitializeComponent() {
 	// borderLabel80
 	//
 	borderLabel80 = new System.Windows.Forms.Label();
+	borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel80.Name = "borderLabel80";
 	borderLabel80.AutoSize = false;
 	borderLabel80.Text = "";
@@ -1741,6 +1757,7 @@ private void InitializeComponent() {
 	// borderLabel81
 	//
 	borderLabel81 = new System.Windows.Forms.Label();
+	borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel81.Name = "borderLabel81";
 	borderLabel81.AutoSize = false;
 	borderLabel81.Text = "";
@@ -1752,6 +1769,7 @@ private void InitializeComponent() {
 	// borderLabel82
 	//
 	borderLabel82 = new System.Windows.Forms.Label();
+	borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel82.Name = "borderLabel82";
 	borderLabel82.AutoSize = false;
 	borderLabel82.Text = "";
@@ -1763,6 +1781,7 @@ private void InitializeComponent() {
 	// borderLabel83
 	//
 	borderLabel83 = new System.Windows.Forms.Label();
+	borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel83.Name = "borderLabel83";
 	borderLabel83.AutoSize = false;
 	borderLabel83.Text = "";
@@ -1774,6 +1793,7 @@ private void InitializeComponent() {
 	// borderLabel84
 	//
 	borderLabel84 = new System.Windows.Forms.Label();
+	borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel84.Name = "borderLabel84";
 	borderLabel84.AutoSize = false;
 	borderLabel84.Text = "";
@@ -1785,6 +1805,7 @@ private void InitializeComponent() {
 	// borderLabel85
 	//
 	borderLabel85 = new System.Windows.Forms.Label();
+	borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel85.Name = "borderLabel85";
 	borderLabel85.AutoSize = false;
 	borderLabel85.Text = "";
@@ -1796,6 +1817,7 @@ private void InitializeComponent() {
 	// borderLabel86
 	//
 	borderLabel86 = new System.Windows.Forms.Label();
+	borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel86.Name = "borderLabel86";
 	borderLabel86.AutoSize = false;
 	borderLabel86.Text = "";
@@ -1807,6 +1829,7 @@ private void InitializeComponent() {
 	// borderLabel87
 	//
 	borderLabel87 = new System.Windows.Forms.Label();
+	borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel87.Name = "borderLabel87";
 	borderLabel87.AutoSize = false;
 	borderLabel87.Text = "";
@@ -1818,6 +1841,7 @@ private void InitializeComponent() {
 	// borderLabel88
 	//
 	borderLabel88 = new System.Windows.Forms.Label();
+	borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel88.Name = "borderLabel88";
 	borderLabel88.AutoSize = false;
 	borderLabel88.Text = "";
@@ -1829,6 +1853,7 @@ private void InitializeComponent() {
 	// borderLabel89
 	//
 	borderLabel89 = new System.Windows.Forms.Label();
+	borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel89.Name = "borderLabel89";
 	borderLabel89.AutoSize = false;
 	borderLabel89.Text = "";
@@ -1840,6 +1865,7 @@ private void InitializeComponent() {
 	// borderLabel90
 	//
 	borderLabel90 = new System.Windows.Forms.Label();
+	borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel90.Name = "borderLabel90";
 	borderLabel90.AutoSize = false;
 	borderLabel90.Text = "";
@@ -1851,6 +1877,7 @@ private void InitializeComponent() {
 	// borderLabel91
 	//
 	borderLabel91 = new System.Windows.Forms.Label();
+	borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel91.Name = "borderLabel91";
 	borderLabel91.AutoSize = false;
 	borderLabel91.Text = "";
@@ -1862,6 +1889,7 @@ private void InitializeComponent() {
 	// borderLabel92
 	//
 	borderLabel92 = new System.Windows.Forms.Label();
+	borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel92.Name = "borderLabel92";
 	borderLabel92.AutoSize = false;
 	borderLabel92.Text = "";
@@ -1873,6 +1901,7 @@ private void InitializeComponent() {
 	// borderLabel93
 	//
 	borderLabel93 = new System.Windows.Forms.Label();
+	borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel93.Name = "borderLabel93";
 	borderLabel93.AutoSize = false;
 	borderLabel93.Text = "";
@@ -1884,6 +1913,7 @@ private void InitializeComponent() {
 	// borderLabel94
 	//
 	borderLabel94 = new System.Windows.Forms.Label();
+	borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel94.Name = "borderLabel94";
 	borderLabel94.AutoSize = false;
 	borderLabel94.Text = "";
@@ -1895,6 +1925,7 @@ private void InitializeComponent() {
 	// borderLabel95
 	//
 	borderLabel95 = new System.Windows.Forms.Label();
+	borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel95.Name = "borderLabel95";
 	borderLabel95.AutoSize = false;
 	borderLabel95.Text = "";
@@ -1906,6 +1937,7 @@ private void InitializeComponent() {
 	// borderLabel96
 	//
 	borderLabel96 = new System.Windows.Forms.Label();
+	borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel96.Name = "borderLabel96";
 	borderLabel96.AutoSize = false;
 	borderLabel96.Text = "";
@@ -1917,6 +1949,7 @@ private void InitializeComponent() {
 	// borderLabel97
 	//
 	borderLabel97 = new System.Windows.Forms.Label();
+	borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel97.Name = "borderLabel97";
 	borderLabel97.AutoSize = false;
 	borderLabel97.Text = "";
@@ -1928,6 +1961,7 @@ private void InitializeComponent() {
 	// borderLabel98
 	//
 	borderLabel98 = new System.Windows.Forms.Label();
+	borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel98.Name = "borderLabel98";
 	borderLabel98.AutoSize = false;
 	borderLabel98.Text = "";
@@ -1939,6 +1973,7 @@ private void InitializeComponent() {
 	// borderLabel99
 	//
 	borderLabel99 = new System.Windows.Forms.Label();
+	borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 	borderLabel99.Name = "borderLabel99";
 	borderLabel99.AutoSize = false;
 	borderLabel99.Text = "";

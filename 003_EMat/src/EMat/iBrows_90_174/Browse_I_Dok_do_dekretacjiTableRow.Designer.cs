@@ -1523,6 +1523,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, 0-1);
@@ -1533,6 +1534,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 0+20-1);
@@ -1543,6 +1545,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1555,6 +1558,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1567,6 +1571,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1579,6 +1584,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1591,6 +1597,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel127 = new System.Windows.Forms.Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1603,6 +1610,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel128 = new System.Windows.Forms.Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1615,6 +1623,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel129 = new System.Windows.Forms.Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1627,6 +1636,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel130 = new System.Windows.Forms.Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1639,6 +1649,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel131 = new System.Windows.Forms.Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1651,6 +1662,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel132 = new System.Windows.Forms.Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1663,6 +1675,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel133 = new System.Windows.Forms.Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1675,6 +1688,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel134 = new System.Windows.Forms.Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1687,6 +1701,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel135 = new System.Windows.Forms.Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";
@@ -1699,6 +1714,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel136 = new System.Windows.Forms.Label();
+			this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel136.Name = "borderLabel136";
 			this.borderLabel136.AutoSize = false;
 			this.borderLabel136.Text = "";
@@ -1711,6 +1727,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel137 = new System.Windows.Forms.Label();
+			this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel137.Name = "borderLabel137";
 			this.borderLabel137.AutoSize = false;
 			this.borderLabel137.Text = "";
@@ -1723,6 +1740,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel138 = new System.Windows.Forms.Label();
+			this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel138.Name = "borderLabel138";
 			this.borderLabel138.AutoSize = false;
 			this.borderLabel138.Text = "";
@@ -1735,6 +1753,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel139 = new System.Windows.Forms.Label();
+			this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel139.Name = "borderLabel139";
 			this.borderLabel139.AutoSize = false;
 			this.borderLabel139.Text = "";
@@ -1747,6 +1766,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel140 = new System.Windows.Forms.Label();
+			this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel140.Name = "borderLabel140";
 			this.borderLabel140.AutoSize = false;
 			this.borderLabel140.Text = "";
@@ -1759,6 +1779,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel141 = new System.Windows.Forms.Label();
+			this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel141.Name = "borderLabel141";
 			this.borderLabel141.AutoSize = false;
 			this.borderLabel141.Text = "";
@@ -1771,6 +1792,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel142 = new System.Windows.Forms.Label();
+			this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel142.Name = "borderLabel142";
 			this.borderLabel142.AutoSize = false;
 			this.borderLabel142.Text = "";
@@ -1783,6 +1805,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel143 = new System.Windows.Forms.Label();
+			this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel143.Name = "borderLabel143";
 			this.borderLabel143.AutoSize = false;
 			this.borderLabel143.Text = "";
@@ -1795,6 +1818,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel144 = new System.Windows.Forms.Label();
+			this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel144.Name = "borderLabel144";
 			this.borderLabel144.AutoSize = false;
 			this.borderLabel144.Text = "";
@@ -1807,6 +1831,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel145 = new System.Windows.Forms.Label();
+			this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel145.Name = "borderLabel145";
 			this.borderLabel145.AutoSize = false;
 			this.borderLabel145.Text = "";
@@ -1819,6 +1844,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel146 = new System.Windows.Forms.Label();
+			this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel146.Name = "borderLabel146";
 			this.borderLabel146.AutoSize = false;
 			this.borderLabel146.Text = "";
@@ -1831,6 +1857,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel147 = new System.Windows.Forms.Label();
+			this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel147.Name = "borderLabel147";
 			this.borderLabel147.AutoSize = false;
 			this.borderLabel147.Text = "";
@@ -1843,6 +1870,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel148 = new System.Windows.Forms.Label();
+			this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel148.Name = "borderLabel148";
 			this.borderLabel148.AutoSize = false;
 			this.borderLabel148.Text = "";
@@ -1855,6 +1883,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel149 = new System.Windows.Forms.Label();
+			this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel149.Name = "borderLabel149";
 			this.borderLabel149.AutoSize = false;
 			this.borderLabel149.Text = "";
@@ -1867,6 +1896,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel150 = new System.Windows.Forms.Label();
+			this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel150.Name = "borderLabel150";
 			this.borderLabel150.AutoSize = false;
 			this.borderLabel150.Text = "";
@@ -1879,6 +1909,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel151 = new System.Windows.Forms.Label();
+			this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel151.Name = "borderLabel151";
 			this.borderLabel151.AutoSize = false;
 			this.borderLabel151.Text = "";
@@ -1891,6 +1922,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel152 = new System.Windows.Forms.Label();
+			this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel152.Name = "borderLabel152";
 			this.borderLabel152.AutoSize = false;
 			this.borderLabel152.Text = "";
@@ -1903,6 +1935,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel153 = new System.Windows.Forms.Label();
+			this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel153.Name = "borderLabel153";
 			this.borderLabel153.AutoSize = false;
 			this.borderLabel153.Text = "";
@@ -1915,6 +1948,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel154 = new System.Windows.Forms.Label();
+			this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel154.Name = "borderLabel154";
 			this.borderLabel154.AutoSize = false;
 			this.borderLabel154.Text = "";
@@ -1927,6 +1961,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel155 = new System.Windows.Forms.Label();
+			this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel155.Name = "borderLabel155";
 			this.borderLabel155.AutoSize = false;
 			this.borderLabel155.Text = "";
@@ -1939,6 +1974,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel156 = new System.Windows.Forms.Label();
+			this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel156.Name = "borderLabel156";
 			this.borderLabel156.AutoSize = false;
 			this.borderLabel156.Text = "";
@@ -1951,6 +1987,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel157 = new System.Windows.Forms.Label();
+			this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel157.Name = "borderLabel157";
 			this.borderLabel157.AutoSize = false;
 			this.borderLabel157.Text = "";
@@ -1963,6 +2000,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel158 = new System.Windows.Forms.Label();
+			this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel158.Name = "borderLabel158";
 			this.borderLabel158.AutoSize = false;
 			this.borderLabel158.Text = "";
@@ -1975,6 +2013,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel159 = new System.Windows.Forms.Label();
+			this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel159.Name = "borderLabel159";
 			this.borderLabel159.AutoSize = false;
 			this.borderLabel159.Text = "";
@@ -1987,6 +2026,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel160 = new System.Windows.Forms.Label();
+			this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel160.Name = "borderLabel160";
 			this.borderLabel160.AutoSize = false;
 			this.borderLabel160.Text = "";
@@ -1999,6 +2039,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel161 = new System.Windows.Forms.Label();
+			this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel161.Name = "borderLabel161";
 			this.borderLabel161.AutoSize = false;
 			this.borderLabel161.Text = "";
@@ -2011,6 +2052,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel162 = new System.Windows.Forms.Label();
+			this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel162.Name = "borderLabel162";
 			this.borderLabel162.AutoSize = false;
 			this.borderLabel162.Text = "";
@@ -2023,6 +2065,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel163 = new System.Windows.Forms.Label();
+			this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel163.Name = "borderLabel163";
 			this.borderLabel163.AutoSize = false;
 			this.borderLabel163.Text = "";
@@ -2035,6 +2078,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel164 = new System.Windows.Forms.Label();
+			this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel164.Name = "borderLabel164";
 			this.borderLabel164.AutoSize = false;
 			this.borderLabel164.Text = "";
@@ -2047,6 +2091,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel165 = new System.Windows.Forms.Label();
+			this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel165.Name = "borderLabel165";
 			this.borderLabel165.AutoSize = false;
 			this.borderLabel165.Text = "";
@@ -2059,6 +2104,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel166 = new System.Windows.Forms.Label();
+			this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel166.Name = "borderLabel166";
 			this.borderLabel166.AutoSize = false;
 			this.borderLabel166.Text = "";
@@ -2071,6 +2117,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel167 = new System.Windows.Forms.Label();
+			this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel167.Name = "borderLabel167";
 			this.borderLabel167.AutoSize = false;
 			this.borderLabel167.Text = "";
@@ -2083,6 +2130,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel168 = new System.Windows.Forms.Label();
+			this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel168.Name = "borderLabel168";
 			this.borderLabel168.AutoSize = false;
 			this.borderLabel168.Text = "";
@@ -2095,6 +2143,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel169 = new System.Windows.Forms.Label();
+			this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel169.Name = "borderLabel169";
 			this.borderLabel169.AutoSize = false;
 			this.borderLabel169.Text = "";
@@ -2107,6 +2156,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel170 = new System.Windows.Forms.Label();
+			this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel170.Name = "borderLabel170";
 			this.borderLabel170.AutoSize = false;
 			this.borderLabel170.Text = "";
@@ -2119,6 +2169,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel171 = new System.Windows.Forms.Label();
+			this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel171.Name = "borderLabel171";
 			this.borderLabel171.AutoSize = false;
 			this.borderLabel171.Text = "";
@@ -2131,6 +2182,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel172 = new System.Windows.Forms.Label();
+			this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel172.Name = "borderLabel172";
 			this.borderLabel172.AutoSize = false;
 			this.borderLabel172.Text = "";
@@ -2143,6 +2195,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel173 = new System.Windows.Forms.Label();
+			this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel173.Name = "borderLabel173";
 			this.borderLabel173.AutoSize = false;
 			this.borderLabel173.Text = "";
@@ -2155,6 +2208,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel174 = new System.Windows.Forms.Label();
+			this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel174.Name = "borderLabel174";
 			this.borderLabel174.AutoSize = false;
 			this.borderLabel174.Text = "";
@@ -2167,6 +2221,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel175 = new System.Windows.Forms.Label();
+			this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel175.Name = "borderLabel175";
 			this.borderLabel175.AutoSize = false;
 			this.borderLabel175.Text = "";
@@ -2179,6 +2234,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel176 = new System.Windows.Forms.Label();
+			this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel176.Name = "borderLabel176";
 			this.borderLabel176.AutoSize = false;
 			this.borderLabel176.Text = "";
@@ -2191,6 +2247,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel177 = new System.Windows.Forms.Label();
+			this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel177.Name = "borderLabel177";
 			this.borderLabel177.AutoSize = false;
 			this.borderLabel177.Text = "";
@@ -2203,6 +2260,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel178 = new System.Windows.Forms.Label();
+			this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel178.Name = "borderLabel178";
 			this.borderLabel178.AutoSize = false;
 			this.borderLabel178.Text = "";
@@ -2215,6 +2273,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel179 = new System.Windows.Forms.Label();
+			this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel179.Name = "borderLabel179";
 			this.borderLabel179.AutoSize = false;
 			this.borderLabel179.Text = "";
@@ -2227,6 +2286,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel180 = new System.Windows.Forms.Label();
+			this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel180.Name = "borderLabel180";
 			this.borderLabel180.AutoSize = false;
 			this.borderLabel180.Text = "";
@@ -2239,6 +2299,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel181 = new System.Windows.Forms.Label();
+			this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel181.Name = "borderLabel181";
 			this.borderLabel181.AutoSize = false;
 			this.borderLabel181.Text = "";
@@ -2251,6 +2312,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel182 = new System.Windows.Forms.Label();
+			this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel182.Name = "borderLabel182";
 			this.borderLabel182.AutoSize = false;
 			this.borderLabel182.Text = "";
@@ -2263,6 +2325,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel
 			// 
 			this.borderLabel183 = new System.Windows.Forms.Label();
+			this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel183.Name = "borderLabel183";
 			this.borderLabel183.AutoSize = false;
 			this.borderLabel183.Text = "";

@@ -1467,6 +1467,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabelTop
 		//
 		this.borderLabelTop = new Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new Point(0, -1);
@@ -1477,6 +1478,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabelBottom
 		// 
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1487,6 +1489,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel51
 		// 
 		this.borderLabel51 = new System.Windows.Forms.Label();
+		this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel51.Name = "borderLabel51";
 		this.borderLabel51.AutoSize = false;
 		this.borderLabel51.Text = "";
@@ -1498,6 +1501,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel52
 		// 
 		this.borderLabel52 = new System.Windows.Forms.Label();
+		this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel52.Name = "borderLabel52";
 		this.borderLabel52.AutoSize = false;
 		this.borderLabel52.Text = "";
@@ -1509,6 +1513,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel53
 		// 
 		this.borderLabel53 = new System.Windows.Forms.Label();
+		this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel53.Name = "borderLabel53";
 		this.borderLabel53.AutoSize = false;
 		this.borderLabel53.Text = "";
@@ -1520,6 +1525,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel54
 		// 
 		this.borderLabel54 = new System.Windows.Forms.Label();
+		this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel54.Name = "borderLabel54";
 		this.borderLabel54.AutoSize = false;
 		this.borderLabel54.Text = "";
@@ -1531,6 +1537,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel55
 		// 
 		this.borderLabel55 = new System.Windows.Forms.Label();
+		this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel55.Name = "borderLabel55";
 		this.borderLabel55.AutoSize = false;
 		this.borderLabel55.Text = "";
@@ -1542,6 +1549,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel56
 		// 
 		this.borderLabel56 = new System.Windows.Forms.Label();
+		this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel56.Name = "borderLabel56";
 		this.borderLabel56.AutoSize = false;
 		this.borderLabel56.Text = "";
@@ -1553,6 +1561,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel57
 		// 
 		this.borderLabel57 = new System.Windows.Forms.Label();
+		this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel57.Name = "borderLabel57";
 		this.borderLabel57.AutoSize = false;
 		this.borderLabel57.Text = "";
@@ -1564,6 +1573,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel58
 		// 
 		this.borderLabel58 = new System.Windows.Forms.Label();
+		this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel58.Name = "borderLabel58";
 		this.borderLabel58.AutoSize = false;
 		this.borderLabel58.Text = "";
@@ -1575,6 +1585,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel59
 		// 
 		this.borderLabel59 = new System.Windows.Forms.Label();
+		this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel59.Name = "borderLabel59";
 		this.borderLabel59.AutoSize = false;
 		this.borderLabel59.Text = "";
@@ -1586,6 +1597,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel60
 		// 
 		this.borderLabel60 = new System.Windows.Forms.Label();
+		this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel60.Name = "borderLabel60";
 		this.borderLabel60.AutoSize = false;
 		this.borderLabel60.Text = "";
@@ -1597,6 +1609,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel61
 		// 
 		this.borderLabel61 = new System.Windows.Forms.Label();
+		this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel61.Name = "borderLabel61";
 		this.borderLabel61.AutoSize = false;
 		this.borderLabel61.Text = "";
@@ -1608,6 +1621,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel62
 		// 
 		this.borderLabel62 = new System.Windows.Forms.Label();
+		this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel62.Name = "borderLabel62";
 		this.borderLabel62.AutoSize = false;
 		this.borderLabel62.Text = "";
@@ -1619,6 +1633,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel63
 		// 
 		this.borderLabel63 = new System.Windows.Forms.Label();
+		this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel63.Name = "borderLabel63";
 		this.borderLabel63.AutoSize = false;
 		this.borderLabel63.Text = "";
@@ -1630,6 +1645,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel64
 		// 
 		this.borderLabel64 = new System.Windows.Forms.Label();
+		this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel64.Name = "borderLabel64";
 		this.borderLabel64.AutoSize = false;
 		this.borderLabel64.Text = "";
@@ -1641,6 +1657,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel65
 		// 
 		this.borderLabel65 = new System.Windows.Forms.Label();
+		this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel65.Name = "borderLabel65";
 		this.borderLabel65.AutoSize = false;
 		this.borderLabel65.Text = "";
@@ -1652,6 +1669,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel66
 		// 
 		this.borderLabel66 = new System.Windows.Forms.Label();
+		this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel66.Name = "borderLabel66";
 		this.borderLabel66.AutoSize = false;
 		this.borderLabel66.Text = "";
@@ -1663,6 +1681,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel67
 		// 
 		this.borderLabel67 = new System.Windows.Forms.Label();
+		this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel67.Name = "borderLabel67";
 		this.borderLabel67.AutoSize = false;
 		this.borderLabel67.Text = "";
@@ -1674,6 +1693,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel68
 		// 
 		this.borderLabel68 = new System.Windows.Forms.Label();
+		this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel68.Name = "borderLabel68";
 		this.borderLabel68.AutoSize = false;
 		this.borderLabel68.Text = "";
@@ -1685,6 +1705,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel69
 		// 
 		this.borderLabel69 = new System.Windows.Forms.Label();
+		this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel69.Name = "borderLabel69";
 		this.borderLabel69.AutoSize = false;
 		this.borderLabel69.Text = "";
@@ -1696,6 +1717,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel70
 		// 
 		this.borderLabel70 = new System.Windows.Forms.Label();
+		this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel70.Name = "borderLabel70";
 		this.borderLabel70.AutoSize = false;
 		this.borderLabel70.Text = "";
@@ -1707,6 +1729,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel71
 		// 
 		this.borderLabel71 = new System.Windows.Forms.Label();
+		this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel71.Name = "borderLabel71";
 		this.borderLabel71.AutoSize = false;
 		this.borderLabel71.Text = "";
@@ -1718,6 +1741,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel72
 		// 
 		this.borderLabel72 = new System.Windows.Forms.Label();
+		this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel72.Name = "borderLabel72";
 		this.borderLabel72.AutoSize = false;
 		this.borderLabel72.Text = "";
@@ -1729,6 +1753,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel73
 		// 
 		this.borderLabel73 = new System.Windows.Forms.Label();
+		this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel73.Name = "borderLabel73";
 		this.borderLabel73.AutoSize = false;
 		this.borderLabel73.Text = "";
@@ -1740,6 +1765,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel74
 		// 
 		this.borderLabel74 = new System.Windows.Forms.Label();
+		this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel74.Name = "borderLabel74";
 		this.borderLabel74.AutoSize = false;
 		this.borderLabel74.Text = "";
@@ -1751,6 +1777,7 @@ public class Browse_ROB_CzasTableRow : System.Windows.Forms.UserControl	{
 		// borderLabel75
 		// 
 		this.borderLabel75 = new System.Windows.Forms.Label();
+		this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel75.Name = "borderLabel75";
 		this.borderLabel75.AutoSize = false;
 		this.borderLabel75.Text = "";

@@ -678,6 +678,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -689,6 +690,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -700,6 +702,7 @@ namespace EMat.iBrows_90_174
             // borderLabel21
             // 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -712,6 +715,7 @@ namespace EMat.iBrows_90_174
             // borderLabel22
             // 
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -724,6 +728,7 @@ namespace EMat.iBrows_90_174
             // borderLabel23
             // 
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -736,6 +741,7 @@ namespace EMat.iBrows_90_174
             // borderLabel24
             // 
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -748,6 +754,7 @@ namespace EMat.iBrows_90_174
             // borderLabel25
             // 
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -760,6 +767,7 @@ namespace EMat.iBrows_90_174
             // borderLabel26
             // 
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -772,6 +780,7 @@ namespace EMat.iBrows_90_174
             // borderLabel27
             // 
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -784,6 +793,7 @@ namespace EMat.iBrows_90_174
             // borderLabel28
             // 
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -796,6 +806,7 @@ namespace EMat.iBrows_90_174
             // borderLabel29
             // 
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -808,6 +819,7 @@ namespace EMat.iBrows_90_174
             // borderLabel30
             // 
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";

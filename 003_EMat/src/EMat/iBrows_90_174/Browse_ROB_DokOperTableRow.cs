@@ -1612,6 +1612,7 @@ namespace EMat.iBrows_90_174
           // borderLabelTop
           // 
           this.borderLabelTop = new System.Windows.Forms.Label();
+          this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabelTop.Name = "borderLabelTop";
           this.borderLabelTop.Text = "";
           this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1622,6 +1623,7 @@ namespace EMat.iBrows_90_174
           // borderLabelBottom
           // 
           this.borderLabelBottom = new System.Windows.Forms.Label();
+          this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabelBottom.Name = "borderLabelBottom";
           this.borderLabelBottom.Text = "";
           this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1632,6 +1634,7 @@ namespace EMat.iBrows_90_174
           // borderLabel63
           // 
           this.borderLabel63 = new System.Windows.Forms.Label();
+          this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel63.Name = "borderLabel63";
           this.borderLabel63.AutoSize = false;
           this.borderLabel63.Text = "";
@@ -1643,6 +1646,7 @@ namespace EMat.iBrows_90_174
           // borderLabel64
           // 
           this.borderLabel64 = new System.Windows.Forms.Label();
+          this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel64.Name = "borderLabel64";
           this.borderLabel64.AutoSize = false;
           this.borderLabel64.Text = "";
@@ -1654,6 +1658,7 @@ namespace EMat.iBrows_90_174
           // borderLabel65
           // 
           this.borderLabel65 = new System.Windows.Forms.Label();
+          this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel65.Name = "borderLabel65";
           this.borderLabel65.AutoSize = false;
           this.borderLabel65.Text = "";
@@ -1665,6 +1670,7 @@ namespace EMat.iBrows_90_174
           // borderLabel66
           // 
           this.borderLabel66 = new System.Windows.Forms.Label();
+          this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel66.Name = "borderLabel66";
           this.borderLabel66.AutoSize = false;
           this.borderLabel66.Text = "";
@@ -1676,6 +1682,7 @@ namespace EMat.iBrows_90_174
           // borderLabel67
           // 
           this.borderLabel67 = new System.Windows.Forms.Label();
+          this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel67.Name = "borderLabel67";
           this.borderLabel67.AutoSize = false;
           this.borderLabel67.Text = "";
@@ -1687,6 +1694,7 @@ namespace EMat.iBrows_90_174
           // borderLabel68
           // 
           this.borderLabel68 = new System.Windows.Forms.Label();
+          this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel68.Name = "borderLabel68";
           this.borderLabel68.AutoSize = false;
           this.borderLabel68.Text = "";
@@ -1698,6 +1706,7 @@ namespace EMat.iBrows_90_174
           // borderLabel69
           // 
           this.borderLabel69 = new System.Windows.Forms.Label();
+          this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel69.Name = "borderLabel69";
           this.borderLabel69.AutoSize = false;
           this.borderLabel69.Text = "";
@@ -1709,6 +1718,7 @@ namespace EMat.iBrows_90_174
           // borderLabel70
           // 
           this.borderLabel70 = new System.Windows.Forms.Label();
+          this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel70.Name = "borderLabel70";
           this.borderLabel70.AutoSize = false;
           this.borderLabel70.Text = "";
@@ -1720,6 +1730,7 @@ namespace EMat.iBrows_90_174
           // borderLabel71
           // 
           this.borderLabel71 = new System.Windows.Forms.Label();
+          this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel71.Name = "borderLabel71";
           this.borderLabel71.AutoSize = false;
           this.borderLabel71.Text = "";
@@ -1731,6 +1742,7 @@ namespace EMat.iBrows_90_174
           // borderLabel72
           // 
           this.borderLabel72 = new System.Windows.Forms.Label();
+          this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel72.Name = "borderLabel72";
           this.borderLabel72.AutoSize = false;
           this.borderLabel72.Text = "";
@@ -1742,6 +1754,7 @@ namespace EMat.iBrows_90_174
           // borderLabel73
           // 
           this.borderLabel73 = new System.Windows.Forms.Label();
+          this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel73.Name = "borderLabel73";
           this.borderLabel73.AutoSize = false;
           this.borderLabel73.Text = "";
@@ -1753,6 +1766,7 @@ namespace EMat.iBrows_90_174
           // borderLabel74
           // 
           this.borderLabel74 = new System.Windows.Forms.Label();
+          this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel74.Name = "borderLabel74";
           this.borderLabel74.AutoSize = false;
           this.borderLabel74.Text = "";
@@ -1764,6 +1778,7 @@ namespace EMat.iBrows_90_174
           // borderLabel75
           // 
           this.borderLabel75 = new System.Windows.Forms.Label();
+          this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel75.Name = "borderLabel75";
           this.borderLabel75.AutoSize = false;
           this.borderLabel75.Text = "";
@@ -1775,6 +1790,7 @@ namespace EMat.iBrows_90_174
           // borderLabel76
           // 
           this.borderLabel76 = new System.Windows.Forms.Label();
+          this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel76.Name = "borderLabel76";
           this.borderLabel76.AutoSize = false;
           this.borderLabel76.Text = "";
@@ -1786,6 +1802,7 @@ namespace EMat.iBrows_90_174
           // borderLabel77
           // 
           this.borderLabel77 = new System.Windows.Forms.Label();
+          this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel77.Name = "borderLabel77";
           this.borderLabel77.AutoSize = false;
           this.borderLabel77.Text = "";
@@ -1797,6 +1814,7 @@ namespace EMat.iBrows_90_174
           // borderLabel78
           // 
           this.borderLabel78 = new System.Windows.Forms.Label();
+          this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel78.Name = "borderLabel78";
           this.borderLabel78.AutoSize = false;
           this.borderLabel78.Text = "";
@@ -1808,6 +1826,7 @@ namespace EMat.iBrows_90_174
           // borderLabel79
           // 
           this.borderLabel79 = new System.Windows.Forms.Label();
+          this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel79.Name = "borderLabel79";
           this.borderLabel79.AutoSize = false;
           this.borderLabel79.Text = "";
@@ -1819,6 +1838,7 @@ namespace EMat.iBrows_90_174
           // borderLabel80
           // 
           this.borderLabel80 = new System.Windows.Forms.Label();
+          this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel80.Name = "borderLabel80";
           this.borderLabel80.AutoSize = false;
           this.borderLabel80.Text = "";
@@ -1830,6 +1850,7 @@ namespace EMat.iBrows_90_174
           // borderLabel81
           // 
           this.borderLabel81 = new System.Windows.Forms.Label();
+          this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel81.Name = "borderLabel81";
           this.borderLabel81.AutoSize = false;
           this.borderLabel81.Text = "";
@@ -1841,6 +1862,7 @@ namespace EMat.iBrows_90_174
           // borderLabel82
           // 
           this.borderLabel82 = new System.Windows.Forms.Label();
+          this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel82.Name = "borderLabel82";
           this.borderLabel82.AutoSize = false;
           this.borderLabel82.Text = "";
@@ -1852,6 +1874,7 @@ namespace EMat.iBrows_90_174
           // borderLabel83
           // 
           this.borderLabel83 = new System.Windows.Forms.Label();
+          this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel83.Name = "borderLabel83";
           this.borderLabel83.AutoSize = false;
           this.borderLabel83.Text = "";
@@ -1863,6 +1886,7 @@ namespace EMat.iBrows_90_174
           // borderLabel84
           // 
           this.borderLabel84 = new System.Windows.Forms.Label();
+          this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel84.Name = "borderLabel84";
           this.borderLabel84.AutoSize = false;
           this.borderLabel84.Text = "";
@@ -1874,6 +1898,7 @@ namespace EMat.iBrows_90_174
           // borderLabel85
           // 
           this.borderLabel85 = new System.Windows.Forms.Label();
+          this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel85.Name = "borderLabel85";
           this.borderLabel85.AutoSize = false;
           this.borderLabel85.Text = "";
@@ -1885,6 +1910,7 @@ namespace EMat.iBrows_90_174
           // borderLabel86
           // 
           this.borderLabel86 = new System.Windows.Forms.Label();
+          this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel86.Name = "borderLabel86";
           this.borderLabel86.AutoSize = false;
           this.borderLabel86.Text = "";
@@ -1896,6 +1922,7 @@ namespace EMat.iBrows_90_174
           // borderLabel87
           // 
           this.borderLabel87 = new System.Windows.Forms.Label();
+          this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel87.Name = "borderLabel87";
           this.borderLabel87.AutoSize = false;
           this.borderLabel87.Text = "";
@@ -1907,6 +1934,7 @@ namespace EMat.iBrows_90_174
           // borderLabel88
           // 
           this.borderLabel88 = new System.Windows.Forms.Label();
+          this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel88.Name = "borderLabel88";
           this.borderLabel88.AutoSize = false;
           this.borderLabel88.Text = "";
@@ -1918,6 +1946,7 @@ namespace EMat.iBrows_90_174
           // borderLabel89
           // 
           this.borderLabel89 = new System.Windows.Forms.Label();
+          this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel89.Name = "borderLabel89";
           this.borderLabel89.AutoSize = false;
           this.borderLabel89.Text = "";
@@ -1929,6 +1958,7 @@ namespace EMat.iBrows_90_174
           // borderLabel90
           // 
           this.borderLabel90 = new System.Windows.Forms.Label();
+          this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel90.Name = "borderLabel90";
           this.borderLabel90.AutoSize = false;
           this.borderLabel90.Text = "";
@@ -1940,6 +1970,7 @@ namespace EMat.iBrows_90_174
           // borderLabel91
           // 
           this.borderLabel91 = new System.Windows.Forms.Label();
+          this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel91.Name = "borderLabel91";
           this.borderLabel91.AutoSize = false;
           this.borderLabel91.Text = "";
@@ -1951,6 +1982,7 @@ namespace EMat.iBrows_90_174
           // borderLabel92
           // 
           this.borderLabel92 = new System.Windows.Forms.Label();
+          this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel92.Name = "borderLabel92";
           this.borderLabel92.AutoSize = false;
           this.borderLabel92.Text = "";
@@ -1962,6 +1994,7 @@ namespace EMat.iBrows_90_174
           // borderLabel93
           // 
           this.borderLabel93 = new System.Windows.Forms.Label();
+          this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel93.Name = "borderLabel93";
           this.borderLabel93.AutoSize = false;
           this.borderLabel93.Text = "";

@@ -443,18 +443,21 @@ namespace EMat.iBrows_90_174
 			// borderLabelTop
 			// 
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = ""; borderLabelTop.Location = new Point(0,-1); borderLabelTop.Size = new Size(535,2); borderLabelTop.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabelTop);
 			// 
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = ""; borderLabelBottom.Location = new Point(0,19); borderLabelBottom.Size = new Size(535,2); borderLabelBottom.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabelBottom);
 			// 
 			// borderLabel15
 			// 
 			borderLabel15 = new Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = ""; borderLabel15.Location = new Point(0,0); borderLabel15.Size = new Size(2,20); borderLabel15.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel15);
@@ -462,6 +465,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel16
 			// 
 			borderLabel16 = new Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = ""; borderLabel16.Location = new Point(46,0); borderLabel16.Size = new Size(2,20); borderLabel16.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel16);
@@ -469,6 +473,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel17
 			// 
 			borderLabel17 = new Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = ""; borderLabel17.Location = new Point(94,0); borderLabel17.Size = new Size(2,20); borderLabel17.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel17);
@@ -476,6 +481,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel18
 			// 
 			borderLabel18 = new Label();
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = ""; borderLabel18.Location = new Point(269,0); borderLabel18.Size = new Size(2,20); borderLabel18.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel18);
@@ -483,6 +489,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel19
 			// 
 			borderLabel19 = new Label();
+			borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel19.Name = "borderLabel19";
 			borderLabel19.AutoSize = false;
 			borderLabel19.Text = ""; borderLabel19.Location = new Point(321,0); borderLabel19.Size = new Size(2,20); borderLabel19.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel19);
@@ -490,6 +497,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel20
 			// 
 			borderLabel20 = new Label();
+			borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel20.Name = "borderLabel20";
 			borderLabel20.AutoSize = false;
 			borderLabel20.Text = ""; borderLabel20.Location = new Point(369,0); borderLabel20.Size = new Size(2,20); borderLabel20.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel20);
@@ -497,6 +505,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel21
 			// 
 			borderLabel21 = new Label();
+			borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel21.Name = "borderLabel21";
 			borderLabel21.AutoSize = false;
 			borderLabel21.Text = ""; borderLabel21.Location = new Point(426,0); borderLabel21.Size = new Size(2,20); borderLabel21.BorderStyle = BorderStyle.Fixed3D; this.Controls.Add(borderLabel21);

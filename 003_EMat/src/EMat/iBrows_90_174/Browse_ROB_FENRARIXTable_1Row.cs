@@ -1396,6 +1396,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1406,6 +1407,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1413,6 +1415,7 @@ namespace EMat.iBrows_90_174
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -1421,6 +1424,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel47);
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -1429,6 +1433,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel48);
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -1437,6 +1442,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel49);
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";
@@ -1445,6 +1451,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel50);
             this.borderLabel51 = new System.Windows.Forms.Label();
+            this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel51.Name = "borderLabel51";
             this.borderLabel51.AutoSize = false;
             this.borderLabel51.Text = "";
@@ -1453,6 +1460,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel51.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel51);
             this.borderLabel52 = new System.Windows.Forms.Label();
+            this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel52.Name = "borderLabel52";
             this.borderLabel52.AutoSize = false;
             this.borderLabel52.Text = "";
@@ -1461,6 +1469,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel52.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel52);
             this.borderLabel53 = new System.Windows.Forms.Label();
+            this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel53.Name = "borderLabel53";
             this.borderLabel53.AutoSize = false;
             this.borderLabel53.Text = "";
@@ -1469,6 +1478,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel53.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel53);
             this.borderLabel54 = new System.Windows.Forms.Label();
+            this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel54.Name = "borderLabel54";
             this.borderLabel54.AutoSize = false;
             this.borderLabel54.Text = "";
@@ -1477,6 +1487,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel54.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel54);
             this.borderLabel55 = new System.Windows.Forms.Label();
+            this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel55.Name = "borderLabel55";
             this.borderLabel55.AutoSize = false;
             this.borderLabel55.Text = "";
@@ -1485,6 +1496,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel55);
             this.borderLabel56 = new System.Windows.Forms.Label();
+            this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel56.Name = "borderLabel56";
             this.borderLabel56.AutoSize = false;
             this.borderLabel56.Text = "";
@@ -1493,6 +1505,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel56);
             this.borderLabel57 = new System.Windows.Forms.Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";
@@ -1501,6 +1514,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel57.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel57);
             this.borderLabel58 = new System.Windows.Forms.Label();
+            this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel58.Name = "borderLabel58";
             this.borderLabel58.AutoSize = false;
             this.borderLabel58.Text = "";
@@ -1509,6 +1523,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel58.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel58);
             this.borderLabel59 = new System.Windows.Forms.Label();
+            this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel59.Name = "borderLabel59";
             this.borderLabel59.AutoSize = false;
             this.borderLabel59.Text = "";
@@ -1517,6 +1532,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel59.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel59);
             this.borderLabel60 = new System.Windows.Forms.Label();
+            this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel60.Name = "borderLabel60";
             this.borderLabel60.AutoSize = false;
             this.borderLabel60.Text = "";
@@ -1525,6 +1541,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel60.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel60);
             this.borderLabel61 = new System.Windows.Forms.Label();
+            this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel61.Name = "borderLabel61";
             this.borderLabel61.AutoSize = false;
             this.borderLabel61.Text = "";
@@ -1533,6 +1550,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel61.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel61);
             this.borderLabel62 = new System.Windows.Forms.Label();
+            this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel62.Name = "borderLabel62";
             this.borderLabel62.AutoSize = false;
             this.borderLabel62.Text = "";
@@ -1541,6 +1559,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel62.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel62);
             this.borderLabel63 = new System.Windows.Forms.Label();
+            this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel63.Name = "borderLabel63";
             this.borderLabel63.AutoSize = false;
             this.borderLabel63.Text = "";
@@ -1549,6 +1568,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel63.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel63);
             this.borderLabel64 = new System.Windows.Forms.Label();
+            this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel64.Name = "borderLabel64";
             this.borderLabel64.AutoSize = false;
             this.borderLabel64.Text = "";
@@ -1557,6 +1577,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel64.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel64);
             this.borderLabel65 = new System.Windows.Forms.Label();
+            this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel65.Name = "borderLabel65";
             this.borderLabel65.AutoSize = false;
             this.borderLabel65.Text = "";
@@ -1565,6 +1586,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel65.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel65);
             this.borderLabel66 = new System.Windows.Forms.Label();
+            this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel66.Name = "borderLabel66";
             this.borderLabel66.AutoSize = false;
             this.borderLabel66.Text = "";
@@ -1573,6 +1595,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel66.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel66);
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1581,6 +1604,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel67);
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1589,6 +1613,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel68);
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";

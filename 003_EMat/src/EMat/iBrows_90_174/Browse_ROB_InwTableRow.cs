@@ -2175,6 +2175,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -2185,6 +2186,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -2195,6 +2197,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel77
 			// 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -2206,6 +2209,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel78
 			// 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -2217,6 +2221,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel79
 			// 
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -2228,6 +2233,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel80
 			// 
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -2239,6 +2245,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel81
 			// 
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";
@@ -2250,6 +2257,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel82
 			// 
 			this.borderLabel82 = new System.Windows.Forms.Label();
+			this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel82.Name = "borderLabel82";
 			this.borderLabel82.AutoSize = false;
 			this.borderLabel82.Text = "";
@@ -2261,6 +2269,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel83
 			// 
 			this.borderLabel83 = new System.Windows.Forms.Label();
+			this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel83.Name = "borderLabel83";
 			this.borderLabel83.AutoSize = false;
 			this.borderLabel83.Text = "";
@@ -2272,6 +2281,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel84
 			// 
 			this.borderLabel84 = new System.Windows.Forms.Label();
+			this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel84.Name = "borderLabel84";
 			this.borderLabel84.AutoSize = false;
 			this.borderLabel84.Text = "";
@@ -2283,6 +2293,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel85
 			// 
 			this.borderLabel85 = new System.Windows.Forms.Label();
+			this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel85.Name = "borderLabel85";
 			this.borderLabel85.AutoSize = false;
 			this.borderLabel85.Text = "";
@@ -2294,6 +2305,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel86
 			// 
 			this.borderLabel86 = new System.Windows.Forms.Label();
+			this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel86.Name = "borderLabel86";
 			this.borderLabel86.AutoSize = false;
 			this.borderLabel86.Text = "";
@@ -2305,6 +2317,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel87
 			// 
 			this.borderLabel87 = new System.Windows.Forms.Label();
+			this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel87.Name = "borderLabel87";
 			this.borderLabel87.AutoSize = false;
 			this.borderLabel87.Text = "";
@@ -2316,6 +2329,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel88
 			// 
 			this.borderLabel88 = new System.Windows.Forms.Label();
+			this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel88.Name = "borderLabel88";
 			this.borderLabel88.AutoSize = false;
 			this.borderLabel88.Text = "";
@@ -2327,6 +2341,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel89
 			// 
 			this.borderLabel89 = new System.Windows.Forms.Label();
+			this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel89.Name = "borderLabel89";
 			this.borderLabel89.AutoSize = false;
 			this.borderLabel89.Text = "";
@@ -2338,6 +2353,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel90
 			// 
 			this.borderLabel90 = new System.Windows.Forms.Label();
+			this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel90.Name = "borderLabel90";
 			this.borderLabel90.AutoSize = false;
 			this.borderLabel90.Text = "";
@@ -2349,6 +2365,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel91
 			// 
 			this.borderLabel91 = new System.Windows.Forms.Label();
+			this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel91.Name = "borderLabel91";
 			this.borderLabel91.AutoSize = false;
 			this.borderLabel91.Text = "";
@@ -2360,6 +2377,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel92
 			// 
 			this.borderLabel92 = new System.Windows.Forms.Label();
+			this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel92.Name = "borderLabel92";
 			this.borderLabel92.AutoSize = false;
 			this.borderLabel92.Text = "";
@@ -2371,6 +2389,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel93
 			// 
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -2382,6 +2401,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel94
 			// 
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -2393,6 +2413,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel95
 			// 
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -2404,6 +2425,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel96
 			// 
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -2415,6 +2437,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel97
 			// 
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -2426,6 +2449,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel98
 			// 
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -2437,6 +2461,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel99
 			// 
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -2448,6 +2473,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel100
 			// 
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -2459,6 +2485,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel101
 			// 
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -2470,6 +2497,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel102
 			// 
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -2481,6 +2509,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel103
 			// 
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -2492,6 +2521,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel104
 			// 
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -2503,6 +2533,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel105
 			// 
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -2514,6 +2545,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel106
 			// 
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -2525,6 +2557,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel107
 			// 
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -2536,6 +2569,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel108
 			// 
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -2547,6 +2581,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel109
 			// 
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -2558,6 +2593,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel110
 			// 
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -2569,6 +2605,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel111
 			// 
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -2580,6 +2617,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel112
 			// 
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -2591,6 +2629,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel113
 			// 
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -2602,6 +2641,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel114
 			// 
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";

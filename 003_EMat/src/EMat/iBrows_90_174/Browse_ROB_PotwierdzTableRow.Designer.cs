@@ -653,6 +653,7 @@ namespace EMat.iBrows_90_174
       //borderLabelTop
       //
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -663,6 +664,7 @@ namespace EMat.iBrows_90_174
       //borderLabelBottom
       //
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -673,6 +675,7 @@ namespace EMat.iBrows_90_174
       //borderLabel23
       //
       this.borderLabel23 = new System.Windows.Forms.Label();
+      this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel23.Name = "borderLabel23";
       this.borderLabel23.AutoSize = false;
       this.borderLabel23.Text = "";
@@ -684,6 +687,7 @@ namespace EMat.iBrows_90_174
       //borderLabel24
       //
       this.borderLabel24 = new System.Windows.Forms.Label();
+      this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel24.Name = "borderLabel24";
       this.borderLabel24.AutoSize = false;
       this.borderLabel24.Text = "";
@@ -695,6 +699,7 @@ namespace EMat.iBrows_90_174
       //borderLabel25
       //
       this.borderLabel25 = new System.Windows.Forms.Label();
+      this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel25.Name = "borderLabel25";
       this.borderLabel25.AutoSize = false;
       this.borderLabel25.Text = "";
@@ -706,6 +711,7 @@ namespace EMat.iBrows_90_174
       //borderLabel26
       //
       this.borderLabel26 = new System.Windows.Forms.Label();
+      this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel26.Name = "borderLabel26";
       this.borderLabel26.AutoSize = false;
       this.borderLabel26.Text = "";
@@ -717,6 +723,7 @@ namespace EMat.iBrows_90_174
       //borderLabel27
       //
       this.borderLabel27 = new System.Windows.Forms.Label();
+      this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel27.Name = "borderLabel27";
       this.borderLabel27.AutoSize = false;
       this.borderLabel27.Text = "";
@@ -728,6 +735,7 @@ namespace EMat.iBrows_90_174
       //borderLabel28
       //
       this.borderLabel28 = new System.Windows.Forms.Label();
+      this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel28.Name = "borderLabel28";
       this.borderLabel28.AutoSize = false;
       this.borderLabel28.Text = "";
@@ -739,6 +747,7 @@ namespace EMat.iBrows_90_174
       //borderLabel29
       //
       this.borderLabel29 = new System.Windows.Forms.Label();
+      this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel29.Name = "borderLabel29";
       this.borderLabel29.AutoSize = false;
       this.borderLabel29.Text = "";
@@ -750,6 +759,7 @@ namespace EMat.iBrows_90_174
       //borderLabel30
       //
       this.borderLabel30 = new System.Windows.Forms.Label();
+      this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel30.Name = "borderLabel30";
       this.borderLabel30.AutoSize = false;
       this.borderLabel30.Text = "";
@@ -761,6 +771,7 @@ namespace EMat.iBrows_90_174
       //borderLabel31
       //
       this.borderLabel31 = new System.Windows.Forms.Label();
+      this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel31.Name = "borderLabel31";
       this.borderLabel31.AutoSize = false;
       this.borderLabel31.Text = "";
@@ -772,6 +783,7 @@ namespace EMat.iBrows_90_174
       //borderLabel32
       //
       this.borderLabel32 = new System.Windows.Forms.Label();
+      this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel32.Name = "borderLabel32";
       this.borderLabel32.AutoSize = false;
       this.borderLabel32.Text = "";
@@ -783,6 +795,7 @@ namespace EMat.iBrows_90_174
       //borderLabel33
       //
       this.borderLabel33 = new System.Windows.Forms.Label();
+      this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel33.Name = "borderLabel33";
       this.borderLabel33.AutoSize = false;
       this.borderLabel33.Text = "";

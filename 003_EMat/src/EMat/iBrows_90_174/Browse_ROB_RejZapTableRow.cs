@@ -956,6 +956,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -966,6 +967,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -976,6 +978,7 @@ namespace EMat.iBrows_90_174
             // borderLabel29
             //
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -987,6 +990,7 @@ namespace EMat.iBrows_90_174
             // borderLabel30
             //
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";
@@ -998,6 +1002,7 @@ namespace EMat.iBrows_90_174
             // borderLabel31
             //
             this.borderLabel31 = new System.Windows.Forms.Label();
+            this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel31.Name = "borderLabel31";
             this.borderLabel31.AutoSize = false;
             this.borderLabel31.Text = "";
@@ -1009,6 +1014,7 @@ namespace EMat.iBrows_90_174
             // borderLabel32
             //
             this.borderLabel32 = new System.Windows.Forms.Label();
+            this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel32.Name = "borderLabel32";
             this.borderLabel32.AutoSize = false;
             this.borderLabel32.Text = "";
@@ -1020,6 +1026,7 @@ namespace EMat.iBrows_90_174
             // borderLabel33
             //
             this.borderLabel33 = new System.Windows.Forms.Label();
+            this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel33.Name = "borderLabel33";
             this.borderLabel33.AutoSize = false;
             this.borderLabel33.Text = "";
@@ -1031,6 +1038,7 @@ namespace EMat.iBrows_90_174
             // borderLabel34
             //
             this.borderLabel34 = new System.Windows.Forms.Label();
+            this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel34.Name = "borderLabel34";
             this.borderLabel34.AutoSize = false;
             this.borderLabel34.Text = "";
@@ -1042,6 +1050,7 @@ namespace EMat.iBrows_90_174
             // borderLabel35
             //
             this.borderLabel35 = new System.Windows.Forms.Label();
+            this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel35.Name = "borderLabel35";
             this.borderLabel35.AutoSize = false;
             this.borderLabel35.Text = "";
@@ -1053,6 +1062,7 @@ namespace EMat.iBrows_90_174
             // borderLabel36
             //
             this.borderLabel36 = new System.Windows.Forms.Label();
+            this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel36.Name = "borderLabel36";
             this.borderLabel36.AutoSize = false;
             this.borderLabel36.Text = "";
@@ -1064,6 +1074,7 @@ namespace EMat.iBrows_90_174
             // borderLabel37
             //
             this.borderLabel37 = new System.Windows.Forms.Label();
+            this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel37.Name = "borderLabel37";
             this.borderLabel37.AutoSize = false;
             this.borderLabel37.Text = "";
@@ -1075,6 +1086,7 @@ namespace EMat.iBrows_90_174
             // borderLabel38
             //
             this.borderLabel38 = new System.Windows.Forms.Label();
+            this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel38.Name = "borderLabel38";
             this.borderLabel38.AutoSize = false;
             this.borderLabel38.Text = "";
@@ -1086,6 +1098,7 @@ namespace EMat.iBrows_90_174
             // borderLabel39
             //
             this.borderLabel39 = new System.Windows.Forms.Label();
+            this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel39.Name = "borderLabel39";
             this.borderLabel39.AutoSize = false;
             this.borderLabel39.Text = "";
@@ -1097,6 +1110,7 @@ namespace EMat.iBrows_90_174
             // borderLabel40
             //
             this.borderLabel40 = new System.Windows.Forms.Label();
+            this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel40.Name = "borderLabel40";
             this.borderLabel40.AutoSize = false;
             this.borderLabel40.Text = "";
@@ -1108,6 +1122,7 @@ namespace EMat.iBrows_90_174
             // borderLabel41
             //
             this.borderLabel41 = new System.Windows.Forms.Label();
+            this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel41.Name = "borderLabel41";
             this.borderLabel41.AutoSize = false;
             this.borderLabel41.Text = "";
@@ -1119,6 +1134,7 @@ namespace EMat.iBrows_90_174
             // borderLabel42
             //
             this.borderLabel42 = new System.Windows.Forms.Label();
+            this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel42.Name = "borderLabel42";
             this.borderLabel42.AutoSize = false;
             this.borderLabel42.Text = "";

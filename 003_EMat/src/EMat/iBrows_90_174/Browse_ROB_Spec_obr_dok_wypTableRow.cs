@@ -740,6 +740,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -750,6 +751,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -760,6 +762,7 @@ namespace EMat.iBrows_90_174
             // borderLabel17
             // 
             this.borderLabel17 = new System.Windows.Forms.Label();
+            this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel17.Name = "borderLabel17";
             this.borderLabel17.AutoSize = false;
             this.borderLabel17.Text = "";
@@ -771,6 +774,7 @@ namespace EMat.iBrows_90_174
             // borderLabel18
             // 
             this.borderLabel18 = new System.Windows.Forms.Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";
@@ -782,6 +786,7 @@ namespace EMat.iBrows_90_174
             // borderLabel19
             // 
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -793,6 +798,7 @@ namespace EMat.iBrows_90_174
             // borderLabel20
             // 
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -804,6 +810,7 @@ namespace EMat.iBrows_90_174
             // borderLabel21
             // 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -815,6 +822,7 @@ namespace EMat.iBrows_90_174
             // borderLabel22
             // 
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -826,6 +834,7 @@ namespace EMat.iBrows_90_174
             // borderLabel23
             // 
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -837,6 +846,7 @@ namespace EMat.iBrows_90_174
             // borderLabel24
             // 
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";

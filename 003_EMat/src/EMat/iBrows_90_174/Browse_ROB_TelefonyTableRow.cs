@@ -735,6 +735,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -745,6 +746,7 @@ namespace EMat.iBrows_90_174
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -755,6 +757,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel25
 			//
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize=false;
 			this.borderLabel25.Text = "";
@@ -766,6 +769,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel26
 			//
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize=false;
 			this.borderLabel26.Text = "";
@@ -777,6 +781,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel27
 			//
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize=false;
 			this.borderLabel27.Text = "";
@@ -788,6 +793,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel28
 			//
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize=false;
 			this.borderLabel28.Text = "";
@@ -799,6 +805,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel29
 			//
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize=false;
 			this.borderLabel29.Text = "";
@@ -810,6 +817,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel30
 			//
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize=false;
 			this.borderLabel30.Text = "";
@@ -821,6 +829,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel31
 			//
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize=false;
 			this.borderLabel31.Text = "";
@@ -832,6 +841,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel32
 			//
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize=false;
 			this.borderLabel32.Text = "";
@@ -843,6 +853,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel33
 			//
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize=false;
 			this.borderLabel33.Text = "";
@@ -854,6 +865,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel34
 			//
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize=false;
 			this.borderLabel34.Text = "";
@@ -865,6 +877,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel35
 			//
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize=false;
 			this.borderLabel35.Text = "";
@@ -876,6 +889,7 @@ namespace EMat.iBrows_90_174
 			// borderLabel36
 			//
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize=false;
 			this.borderLabel36.Text = "";

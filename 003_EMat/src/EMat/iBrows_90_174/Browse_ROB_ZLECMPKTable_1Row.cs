@@ -1504,6 +1504,7 @@ namespace EMat.iBrows_90_174
             //borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1514,6 +1515,7 @@ namespace EMat.iBrows_90_174
             //borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1524,6 +1526,7 @@ namespace EMat.iBrows_90_174
             //borderLabel47
             //
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -1535,6 +1538,7 @@ namespace EMat.iBrows_90_174
             //borderLabel48
             //
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";
@@ -1546,6 +1550,7 @@ namespace EMat.iBrows_90_174
             //borderLabel49
             //
             this.borderLabel49 = new System.Windows.Forms.Label();
+            this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel49.Name = "borderLabel49";
             this.borderLabel49.AutoSize = false;
             this.borderLabel49.Text = "";
@@ -1557,6 +1562,7 @@ namespace EMat.iBrows_90_174
             //borderLabel50
             //
             this.borderLabel50 = new System.Windows.Forms.Label();
+            this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel50.Name = "borderLabel50";
             this.borderLabel50.AutoSize = false;
             this.borderLabel50.Text = "";
@@ -1568,6 +1574,7 @@ namespace EMat.iBrows_90_174
             //borderLabel51
             //
             this.borderLabel51 = new System.Windows.Forms.Label();
+            this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel51.Name = "borderLabel51";
             this.borderLabel51.AutoSize = false;
             this.borderLabel51.Text = "";
@@ -1579,6 +1586,7 @@ namespace EMat.iBrows_90_174
             //borderLabel52
             //
             this.borderLabel52 = new System.Windows.Forms.Label();
+            this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel52.Name = "borderLabel52";
             this.borderLabel52.AutoSize = false;
             this.borderLabel52.Text = "";
@@ -1590,6 +1598,7 @@ namespace EMat.iBrows_90_174
             //borderLabel53
             //
             this.borderLabel53 = new System.Windows.Forms.Label();
+            this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel53.Name = "borderLabel53";
             this.borderLabel53.AutoSize = false;
             this.borderLabel53.Text = "";
@@ -1601,6 +1610,7 @@ namespace EMat.iBrows_90_174
             //borderLabel54
             //
             this.borderLabel54 = new System.Windows.Forms.Label();
+            this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel54.Name = "borderLabel54";
             this.borderLabel54.AutoSize = false;
             this.borderLabel54.Text = "";
@@ -1612,6 +1622,7 @@ namespace EMat.iBrows_90_174
             //borderLabel55
             //
             this.borderLabel55 = new System.Windows.Forms.Label();
+            this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel55.Name = "borderLabel55";
             this.borderLabel55.AutoSize = false;
             this.borderLabel55.Text = "";
@@ -1623,6 +1634,7 @@ namespace EMat.iBrows_90_174
             //borderLabel56
             //
             this.borderLabel56 = new System.Windows.Forms.Label();
+            this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel56.Name = "borderLabel56";
             this.borderLabel56.AutoSize = false;
             this.borderLabel56.Text = "";
@@ -1634,6 +1646,7 @@ namespace EMat.iBrows_90_174
             //borderLabel57
             //
             this.borderLabel57 = new System.Windows.Forms.Label();
+            this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel57.Name = "borderLabel57";
             this.borderLabel57.AutoSize = false;
             this.borderLabel57.Text = "";
@@ -1645,6 +1658,7 @@ namespace EMat.iBrows_90_174
             //borderLabel58
             //
             this.borderLabel58 = new System.Windows.Forms.Label();
+            this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel58.Name = "borderLabel58";
             this.borderLabel58.AutoSize = false;
             this.borderLabel58.Text = "";
@@ -1656,6 +1670,7 @@ namespace EMat.iBrows_90_174
             //borderLabel59
             //
             this.borderLabel59 = new System.Windows.Forms.Label();
+            this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel59.Name = "borderLabel59";
             this.borderLabel59.AutoSize = false;
             this.borderLabel59.Text = "";
@@ -1667,6 +1682,7 @@ namespace EMat.iBrows_90_174
             //borderLabel60
             //
             this.borderLabel60 = new System.Windows.Forms.Label();
+            this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel60.Name = "borderLabel60";
             this.borderLabel60.AutoSize = false;
             this.borderLabel60.Text = "";
@@ -1678,6 +1694,7 @@ namespace EMat.iBrows_90_174
             //borderLabel61
             //
             this.borderLabel61 = new System.Windows.Forms.Label();
+            this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel61.Name = "borderLabel61";
             this.borderLabel61.AutoSize = false;
             this.borderLabel61.Text = "";
@@ -1689,6 +1706,7 @@ namespace EMat.iBrows_90_174
             //borderLabel62
             //
             this.borderLabel62 = new System.Windows.Forms.Label();
+            this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel62.Name = "borderLabel62";
             this.borderLabel62.AutoSize = false;
             this.borderLabel62.Text = "";
@@ -1700,6 +1718,7 @@ namespace EMat.iBrows_90_174
             //borderLabel63
             //
             this.borderLabel63 = new System.Windows.Forms.Label();
+            this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel63.Name = "borderLabel63";
             this.borderLabel63.AutoSize = false;
             this.borderLabel63.Text = "";
@@ -1711,6 +1730,7 @@ namespace EMat.iBrows_90_174
             //borderLabel64
             //
             this.borderLabel64 = new System.Windows.Forms.Label();
+            this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel64.Name = "borderLabel64";
             this.borderLabel64.AutoSize = false;
             this.borderLabel64.Text = "";
@@ -1722,6 +1742,7 @@ namespace EMat.iBrows_90_174
             //borderLabel65
             //
             this.borderLabel65 = new System.Windows.Forms.Label();
+            this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel65.Name = "borderLabel65";
             this.borderLabel65.AutoSize = false;
             this.borderLabel65.Text = "";
@@ -1733,6 +1754,7 @@ namespace EMat.iBrows_90_174
             //borderLabel66
             //
             this.borderLabel66 = new System.Windows.Forms.Label();
+            this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel66.Name = "borderLabel66";
             this.borderLabel66.AutoSize = false;
             this.borderLabel66.Text = "";
@@ -1744,6 +1766,7 @@ namespace EMat.iBrows_90_174
             //borderLabel67
             //
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1755,6 +1778,7 @@ namespace EMat.iBrows_90_174
             //borderLabel68
             //
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1766,6 +1790,7 @@ namespace EMat.iBrows_90_174
             //borderLabel69
             //
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";

@@ -255,6 +255,7 @@ namespace EMat.iBrows_90_174 {
             // borderLabelTop
             //
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -265,6 +266,7 @@ namespace EMat.iBrows_90_174 {
             // borderLabelBottom
             //
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -275,6 +277,7 @@ namespace EMat.iBrows_90_174 {
             // borderLabel7
             //
             borderLabel7 = new System.Windows.Forms.Label();
+            borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel7.Name = "borderLabel7";
             borderLabel7.AutoSize = false;
             borderLabel7.Text = "";
@@ -286,6 +289,7 @@ namespace EMat.iBrows_90_174 {
             // borderLabel8
             //
             borderLabel8 = new System.Windows.Forms.Label();
+            borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel8.Name = "borderLabel8";
             borderLabel8.AutoSize = false;
             borderLabel8.Text = "";
@@ -297,6 +301,7 @@ namespace EMat.iBrows_90_174 {
             // borderLabel9
             //
             borderLabel9 = new System.Windows.Forms.Label();
+            borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel9.Name = "borderLabel9";
             borderLabel9.AutoSize = false;
             borderLabel9.Text = "";

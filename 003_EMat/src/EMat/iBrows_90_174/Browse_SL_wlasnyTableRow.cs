@@ -1608,6 +1608,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             //
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new Point(0, -1);
@@ -1618,6 +1619,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             //
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new Point(0, 19);
@@ -1628,6 +1630,7 @@ namespace EMat.iBrows_90_174
             // borderLabel67
             //
             this.borderLabel67 = new Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -1639,6 +1642,7 @@ namespace EMat.iBrows_90_174
             // borderLabel68
             //
             this.borderLabel68 = new Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -1650,6 +1654,7 @@ namespace EMat.iBrows_90_174
             // borderLabel69
             //
             this.borderLabel69 = new Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -1661,6 +1666,7 @@ namespace EMat.iBrows_90_174
             // borderLabel70
             //
             this.borderLabel70 = new Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -1672,6 +1678,7 @@ namespace EMat.iBrows_90_174
             // borderLabel71
             //
             this.borderLabel71 = new Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -1683,6 +1690,7 @@ namespace EMat.iBrows_90_174
             // borderLabel72
             //
             this.borderLabel72 = new Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -1694,6 +1702,7 @@ namespace EMat.iBrows_90_174
             // borderLabel73
             //
             this.borderLabel73 = new Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -1705,6 +1714,7 @@ namespace EMat.iBrows_90_174
             // borderLabel74
             //
             this.borderLabel74 = new Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -1716,6 +1726,7 @@ namespace EMat.iBrows_90_174
             // borderLabel75
             //
             this.borderLabel75 = new Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -1727,6 +1738,7 @@ namespace EMat.iBrows_90_174
             // borderLabel76
             //
             this.borderLabel76 = new Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -1738,6 +1750,7 @@ namespace EMat.iBrows_90_174
             // borderLabel77
             //
             this.borderLabel77 = new Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -1749,6 +1762,7 @@ namespace EMat.iBrows_90_174
             // borderLabel78
             //
             this.borderLabel78 = new Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -1760,6 +1774,7 @@ namespace EMat.iBrows_90_174
             // borderLabel79
             //
             this.borderLabel79 = new Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -1771,6 +1786,7 @@ namespace EMat.iBrows_90_174
             // borderLabel80
             //
             this.borderLabel80 = new Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -1782,6 +1798,7 @@ namespace EMat.iBrows_90_174
             // borderLabel81
             //
             this.borderLabel81 = new Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -1793,6 +1810,7 @@ namespace EMat.iBrows_90_174
             // borderLabel82
             //
             this.borderLabel82 = new Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -1804,6 +1822,7 @@ namespace EMat.iBrows_90_174
             // borderLabel83
             //
             this.borderLabel83 = new Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -1815,6 +1834,7 @@ namespace EMat.iBrows_90_174
             // borderLabel84
             //
             this.borderLabel84 = new Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -1826,6 +1846,7 @@ namespace EMat.iBrows_90_174
             // borderLabel85
             //
             this.borderLabel85 = new Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -1837,6 +1858,7 @@ namespace EMat.iBrows_90_174
             // borderLabel86
             //
             this.borderLabel86 = new Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -1848,6 +1870,7 @@ namespace EMat.iBrows_90_174
             // borderLabel87
             //
             this.borderLabel87 = new Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -1859,6 +1882,7 @@ namespace EMat.iBrows_90_174
             // borderLabel88
             //
             this.borderLabel88 = new Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -1870,6 +1894,7 @@ namespace EMat.iBrows_90_174
             // borderLabel89
             //
             this.borderLabel89 = new Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -1881,6 +1906,7 @@ namespace EMat.iBrows_90_174
             // borderLabel90
             //
             this.borderLabel90 = new Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -1892,6 +1918,7 @@ namespace EMat.iBrows_90_174
             // borderLabel91
             //
             this.borderLabel91 = new Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -1903,6 +1930,7 @@ namespace EMat.iBrows_90_174
             // borderLabel92
             //
             this.borderLabel92 = new Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -1914,6 +1942,7 @@ namespace EMat.iBrows_90_174
             // borderLabel93
             //
             this.borderLabel93 = new Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -1925,6 +1954,7 @@ namespace EMat.iBrows_90_174
             // borderLabel94
             //
             this.borderLabel94 = new Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -1936,6 +1966,7 @@ namespace EMat.iBrows_90_174
             // borderLabel95
             //
             this.borderLabel95 = new Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -1947,6 +1978,7 @@ namespace EMat.iBrows_90_174
             // borderLabel96
             //
             this.borderLabel96 = new Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";
@@ -1958,6 +1990,7 @@ namespace EMat.iBrows_90_174
             // borderLabel97
             //
             this.borderLabel97 = new Label();
+            this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel97.Name = "borderLabel97";
             this.borderLabel97.AutoSize = false;
             this.borderLabel97.Text = "";
@@ -1969,6 +2002,7 @@ namespace EMat.iBrows_90_174
             // borderLabel98
             //
             this.borderLabel98 = new Label();
+            this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel98.Name = "borderLabel98";
             this.borderLabel98.AutoSize = false;
             this.borderLabel98.Text = "";
@@ -1980,6 +2014,7 @@ namespace EMat.iBrows_90_174
             // borderLabel99
             //
             this.borderLabel99 = new Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";

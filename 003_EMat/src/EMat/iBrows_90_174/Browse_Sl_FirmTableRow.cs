@@ -1366,6 +1366,7 @@ namespace EMat.iBrows_90_174
 			EdittableSl_Firm_Telefon3_Telefon.Validated += new System.EventHandler(EdittableSl_Firm_Telefon3_Telefon_Validated);
 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0, -1);
@@ -1373,6 +1374,7 @@ namespace EMat.iBrows_90_174
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0, 19);
@@ -1380,6 +1382,7 @@ namespace EMat.iBrows_90_174
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelBottom);
 			borderLabel57 = new System.Windows.Forms.Label();
+			borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel57.Name = "borderLabel57";
 			borderLabel57.AutoSize = false;
 			borderLabel57.Text = "";
@@ -1388,6 +1391,7 @@ namespace EMat.iBrows_90_174
 			borderLabel57.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel57);
 			borderLabel58 = new System.Windows.Forms.Label();
+			borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel58.Name = "borderLabel58";
 			borderLabel58.AutoSize = false;
 			borderLabel58.Text = "";
@@ -1396,6 +1400,7 @@ namespace EMat.iBrows_90_174
 			borderLabel58.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel58);
 			borderLabel59 = new System.Windows.Forms.Label();
+			borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel59.Name = "borderLabel59";
 			borderLabel59.AutoSize = false;
 			borderLabel59.Text = "";
@@ -1404,6 +1409,7 @@ namespace EMat.iBrows_90_174
 			borderLabel59.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel59);
 			borderLabel60 = new System.Windows.Forms.Label();
+			borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel60.Name = "borderLabel60";
 			borderLabel60.AutoSize = false;
 			borderLabel60.Text = "";
@@ -1412,6 +1418,7 @@ namespace EMat.iBrows_90_174
 			borderLabel60.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel60);
 			borderLabel61 = new System.Windows.Forms.Label();
+			borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel61.Name = "borderLabel61";
 			borderLabel61.AutoSize = false;
 			borderLabel61.Text = "";
@@ -1420,6 +1427,7 @@ namespace EMat.iBrows_90_174
 			borderLabel61.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel61);
 			borderLabel62 = new System.Windows.Forms.Label();
+			borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel62.Name = "borderLabel62";
 			borderLabel62.AutoSize = false;
 			borderLabel62.Text = "";
@@ -1428,6 +1436,7 @@ namespace EMat.iBrows_90_174
 			borderLabel62.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel62);
 			borderLabel63 = new System.Windows.Forms.Label();
+			borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel63.Name = "borderLabel63";
 			borderLabel63.AutoSize = false;
 			borderLabel63.Text = "";
@@ -1436,6 +1445,7 @@ namespace EMat.iBrows_90_174
 			borderLabel63.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel63);
 			borderLabel64 = new System.Windows.Forms.Label();
+			borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel64.Name = "borderLabel64";
 			borderLabel64.AutoSize = false;
 			borderLabel64.Text = "";
@@ -1444,6 +1454,7 @@ namespace EMat.iBrows_90_174
 			borderLabel64.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel64);
 			borderLabel65 = new System.Windows.Forms.Label();
+			borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel65.Name = "borderLabel65";
 			borderLabel65.AutoSize = false;
 			borderLabel65.Text = "";
@@ -1452,6 +1463,7 @@ namespace EMat.iBrows_90_174
 			borderLabel65.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel65);
 			borderLabel66 = new System.Windows.Forms.Label();
+			borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel66.Name = "borderLabel66";
 			borderLabel66.AutoSize = false;
 			borderLabel66.Text = "";
@@ -1460,6 +1472,7 @@ namespace EMat.iBrows_90_174
 			borderLabel66.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel66);
 			borderLabel67 = new System.Windows.Forms.Label();
+			borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel67.Name = "borderLabel67";
 			borderLabel67.AutoSize = false;
 			borderLabel67.Text = "";
@@ -1468,6 +1481,7 @@ namespace EMat.iBrows_90_174
 			borderLabel67.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel67);
 			borderLabel68 = new System.Windows.Forms.Label();
+			borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel68.Name = "borderLabel68";
 			borderLabel68.AutoSize = false;
 			borderLabel68.Text = "";
@@ -1476,6 +1490,7 @@ namespace EMat.iBrows_90_174
 			borderLabel68.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel68);
 			borderLabel69 = new System.Windows.Forms.Label();
+			borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel69.Name = "borderLabel69";
 			borderLabel69.AutoSize = false;
 			borderLabel69.Text = "";
@@ -1484,6 +1499,7 @@ namespace EMat.iBrows_90_174
 			borderLabel69.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel69);
 			borderLabel70 = new System.Windows.Forms.Label();
+			borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel70.Name = "borderLabel70";
 			borderLabel70.AutoSize = false;
 			borderLabel70.Text = "";
@@ -1492,6 +1508,7 @@ namespace EMat.iBrows_90_174
 			borderLabel70.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel70);
 			borderLabel71 = new System.Windows.Forms.Label();
+			borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel71.Name = "borderLabel71";
 			borderLabel71.AutoSize = false;
 			borderLabel71.Text = "";
@@ -1500,6 +1517,7 @@ namespace EMat.iBrows_90_174
 			borderLabel71.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel71);
 			borderLabel72 = new System.Windows.Forms.Label();
+			borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel72.Name = "borderLabel72";
 			borderLabel72.AutoSize = false;
 			borderLabel72.Text = "";
@@ -1508,6 +1526,7 @@ namespace EMat.iBrows_90_174
 			borderLabel72.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel72);
 			borderLabel73 = new System.Windows.Forms.Label();
+			borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel73.Name = "borderLabel73";
 			borderLabel73.AutoSize = false;
 			borderLabel73.Text = "";
@@ -1516,6 +1535,7 @@ namespace EMat.iBrows_90_174
 			borderLabel73.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel73);
 			borderLabel74 = new System.Windows.Forms.Label();
+			borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel74.Name = "borderLabel74";
 			borderLabel74.AutoSize = false;
 			borderLabel74.Text = "";
@@ -1524,6 +1544,7 @@ namespace EMat.iBrows_90_174
 			borderLabel74.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel74);
 			borderLabel75 = new System.Windows.Forms.Label();
+			borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel75.Name = "borderLabel75";
 			borderLabel75.AutoSize = false;
 			borderLabel75.Text = "";
@@ -1532,6 +1553,7 @@ namespace EMat.iBrows_90_174
 			borderLabel75.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel75);
 			borderLabel76 = new System.Windows.Forms.Label();
+			borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel76.Name = "borderLabel76";
 			borderLabel76.AutoSize = false;
 			borderLabel76.Text = "";
@@ -1540,6 +1562,7 @@ namespace EMat.iBrows_90_174
 			borderLabel76.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel76);
 			borderLabel77 = new System.Windows.Forms.Label();
+			borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel77.Name = "borderLabel77";
 			borderLabel77.AutoSize = false;
 			borderLabel77.Text = "";
@@ -1548,6 +1571,7 @@ namespace EMat.iBrows_90_174
 			borderLabel77.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel77);
 			borderLabel78 = new System.Windows.Forms.Label();
+			borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel78.Name = "borderLabel78";
 			borderLabel78.AutoSize = false;
 			borderLabel78.Text = "";
@@ -1556,6 +1580,7 @@ namespace EMat.iBrows_90_174
 			borderLabel78.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel78);
 			borderLabel79 = new System.Windows.Forms.Label();
+			borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel79.Name = "borderLabel79";
 			borderLabel79.AutoSize = false;
 			borderLabel79.Text = "";
@@ -1564,6 +1589,7 @@ namespace EMat.iBrows_90_174
 			borderLabel79.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel79);
 			borderLabel80 = new System.Windows.Forms.Label();
+			borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel80.Name = "borderLabel80";
 			borderLabel80.AutoSize = false;
 			borderLabel80.Text = "";
@@ -1572,6 +1598,7 @@ namespace EMat.iBrows_90_174
 			borderLabel80.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel80);
 			borderLabel81 = new System.Windows.Forms.Label();
+			borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel81.Name = "borderLabel81";
 			borderLabel81.AutoSize = false;
 			borderLabel81.Text = "";
@@ -1580,6 +1607,7 @@ namespace EMat.iBrows_90_174
 			borderLabel81.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel81);
 			borderLabel82 = new System.Windows.Forms.Label();
+			borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel82.Name = "borderLabel82";
 			borderLabel82.AutoSize = false;
 			borderLabel82.Text = "";
@@ -1588,6 +1616,7 @@ namespace EMat.iBrows_90_174
 			borderLabel82.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel82);
 			borderLabel83 = new System.Windows.Forms.Label();
+			borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel83.Name = "borderLabel83";
 			borderLabel83.AutoSize = false;
 			borderLabel83.Text = "";
@@ -1596,6 +1625,7 @@ namespace EMat.iBrows_90_174
 			borderLabel83.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel83);
 			borderLabel84 = new System.Windows.Forms.Label();
+			borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel84.Name = "borderLabel84";
 			borderLabel84.AutoSize = false;
 			borderLabel84.Text = "";

@@ -136,6 +136,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM {
             // borderLabelTop
             // 
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -146,6 +147,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM {
             // borderLabelBottom
             // 
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -156,6 +158,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM {
             // borderLabel2
             // 
             borderLabel2 = new Label();
+            borderLabel2.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel2.Name = "borderLabel2";
             borderLabel2.AutoSize = false;
             borderLabel2.Text = "";

@@ -1426,6 +1426,7 @@ namespace EMat.iImport_175_178
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1436,6 +1437,7 @@ namespace EMat.iImport_175_178
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1446,6 +1448,7 @@ namespace EMat.iImport_175_178
             // borderLabel147
             //
             this.borderLabel147 = new System.Windows.Forms.Label();
+            this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel147.Name = "borderLabel147";
             this.borderLabel147.AutoSize = false;
             this.borderLabel147.Text = "";
@@ -1457,6 +1460,7 @@ namespace EMat.iImport_175_178
             // borderLabel148
             //
             this.borderLabel148 = new System.Windows.Forms.Label();
+            this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel148.Name = "borderLabel148";
             this.borderLabel148.AutoSize = false;
             this.borderLabel148.Text = "";
@@ -1468,6 +1472,7 @@ namespace EMat.iImport_175_178
             // borderLabel149
             //
             this.borderLabel149 = new System.Windows.Forms.Label();
+            this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel149.Name = "borderLabel149";
             this.borderLabel149.AutoSize = false;
             this.borderLabel149.Text = "";
@@ -1479,6 +1484,7 @@ namespace EMat.iImport_175_178
             // borderLabel150
             //
             this.borderLabel150 = new System.Windows.Forms.Label();
+            this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel150.Name = "borderLabel150";
             this.borderLabel150.AutoSize = false;
             this.borderLabel150.Text = "";
@@ -1490,6 +1496,7 @@ namespace EMat.iImport_175_178
             // borderLabel151
             //
             this.borderLabel151 = new System.Windows.Forms.Label();
+            this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel151.Name = "borderLabel151";
             this.borderLabel151.AutoSize = false;
             this.borderLabel151.Text = "";
@@ -1501,6 +1508,7 @@ namespace EMat.iImport_175_178
             // borderLabel152
             //
             this.borderLabel152 = new System.Windows.Forms.Label();
+            this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel152.Name = "borderLabel152";
             this.borderLabel152.AutoSize = false;
             this.borderLabel152.Text = "";
@@ -1512,6 +1520,7 @@ namespace EMat.iImport_175_178
             // borderLabel153
             //
             this.borderLabel153 = new System.Windows.Forms.Label();
+            this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel153.Name = "borderLabel153";
             this.borderLabel153.AutoSize = false;
             this.borderLabel153.Text = "";
@@ -1523,6 +1532,7 @@ namespace EMat.iImport_175_178
             // borderLabel154
             //
             this.borderLabel154 = new System.Windows.Forms.Label();
+            this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel154.Name = "borderLabel154";
             this.borderLabel154.AutoSize = false;
             this.borderLabel154.Text = "";
@@ -1534,6 +1544,7 @@ namespace EMat.iImport_175_178
             // borderLabel155
             //
             this.borderLabel155 = new System.Windows.Forms.Label();
+            this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel155.Name = "borderLabel155";
             this.borderLabel155.AutoSize = false;
             this.borderLabel155.Text = "";
@@ -1545,6 +1556,7 @@ namespace EMat.iImport_175_178
             // borderLabel156
             //
             this.borderLabel156 = new System.Windows.Forms.Label();
+            this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel156.Name = "borderLabel156";
             this.borderLabel156.AutoSize = false;
             this.borderLabel156.Text = "";
@@ -1556,6 +1568,7 @@ namespace EMat.iImport_175_178
             // borderLabel157
             //
             this.borderLabel157 = new System.Windows.Forms.Label();
+            this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel157.Name = "borderLabel157";
             this.borderLabel157.AutoSize = false;
             this.borderLabel157.Text = "";
@@ -1567,6 +1580,7 @@ namespace EMat.iImport_175_178
             // borderLabel158
             //
             this.borderLabel158 = new System.Windows.Forms.Label();
+            this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel158.Name = "borderLabel158";
             this.borderLabel158.AutoSize = false;
             this.borderLabel158.Text = "";
@@ -1578,6 +1592,7 @@ namespace EMat.iImport_175_178
             // borderLabel159
             //
             this.borderLabel159 = new System.Windows.Forms.Label();
+            this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel159.Name = "borderLabel159";
             this.borderLabel159.AutoSize = false;
             this.borderLabel159.Text = "";
@@ -1589,6 +1604,7 @@ namespace EMat.iImport_175_178
             // borderLabel160
             //
             this.borderLabel160 = new System.Windows.Forms.Label();
+            this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel160.Name = "borderLabel160";
             this.borderLabel160.AutoSize = false;
             this.borderLabel160.Text = "";
@@ -1600,6 +1616,7 @@ namespace EMat.iImport_175_178
             // borderLabel161
             //
             this.borderLabel161 = new System.Windows.Forms.Label();
+            this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel161.Name = "borderLabel161";
             this.borderLabel161.AutoSize = false;
             this.borderLabel161.Text = "";
@@ -1611,6 +1628,7 @@ namespace EMat.iImport_175_178
             // borderLabel162
             //
             this.borderLabel162 = new System.Windows.Forms.Label();
+            this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel162.Name = "borderLabel162";
             this.borderLabel162.AutoSize = false;
             this.borderLabel162.Text = "";
@@ -1622,6 +1640,7 @@ namespace EMat.iImport_175_178
             // borderLabel163
             //
             this.borderLabel163 = new System.Windows.Forms.Label();
+            this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel163.Name = "borderLabel163";
             this.borderLabel163.AutoSize = false;
             this.borderLabel163.Text = "";
@@ -1633,6 +1652,7 @@ namespace EMat.iImport_175_178
             // borderLabel164
             //
             this.borderLabel164 = new System.Windows.Forms.Label();
+            this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel164.Name = "borderLabel164";
             this.borderLabel164.AutoSize = false;
             this.borderLabel164.Text = "";
@@ -1644,6 +1664,7 @@ namespace EMat.iImport_175_178
             // borderLabel165
             //
             this.borderLabel165 = new System.Windows.Forms.Label();
+            this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel165.Name = "borderLabel165";
             this.borderLabel165.AutoSize = false;
             this.borderLabel165.Text = "";
@@ -1655,6 +1676,7 @@ namespace EMat.iImport_175_178
             // borderLabel166
             //
             this.borderLabel166 = new System.Windows.Forms.Label();
+            this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel166.Name = "borderLabel166";
             this.borderLabel166.AutoSize = false;
             this.borderLabel166.Text = "";
@@ -1666,6 +1688,7 @@ namespace EMat.iImport_175_178
             // borderLabel167
             //
             this.borderLabel167 = new System.Windows.Forms.Label();
+            this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel167.Name = "borderLabel167";
             this.borderLabel167.AutoSize = false;
             this.borderLabel167.Text = "";
@@ -1677,6 +1700,7 @@ namespace EMat.iImport_175_178
             // borderLabel168
             //
             this.borderLabel168 = new System.Windows.Forms.Label();
+            this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel168.Name = "borderLabel168";
             this.borderLabel168.AutoSize = false;
             this.borderLabel168.Text = "";
@@ -1688,6 +1712,7 @@ namespace EMat.iImport_175_178
             // borderLabel169
             //
             this.borderLabel169 = new System.Windows.Forms.Label();
+            this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel169.Name = "borderLabel169";
             this.borderLabel169.AutoSize = false;
             this.borderLabel169.Text = "";
@@ -1699,6 +1724,7 @@ namespace EMat.iImport_175_178
             // borderLabel170
             //
             this.borderLabel170 = new System.Windows.Forms.Label();
+            this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel170.Name = "borderLabel170";
             this.borderLabel170.AutoSize = false;
             this.borderLabel170.Text = "";
@@ -1710,6 +1736,7 @@ namespace EMat.iImport_175_178
             // borderLabel171
             //
             this.borderLabel171 = new System.Windows.Forms.Label();
+            this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel171.Name = "borderLabel171";
             this.borderLabel171.AutoSize = false;
             this.borderLabel171.Text = "";
@@ -1721,6 +1748,7 @@ namespace EMat.iImport_175_178
             // borderLabel172
             //
             this.borderLabel172 = new System.Windows.Forms.Label();
+            this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel172.Name = "borderLabel172";
             this.borderLabel172.AutoSize = false;
             this.borderLabel172.Text = "";
@@ -1732,6 +1760,7 @@ namespace EMat.iImport_175_178
             // borderLabel173
             //
             this.borderLabel173 = new System.Windows.Forms.Label();
+            this.borderLabel173.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel173.Name = "borderLabel173";
             this.borderLabel173.AutoSize = false;
             this.borderLabel173.Text = "";
@@ -1743,6 +1772,7 @@ namespace EMat.iImport_175_178
             // borderLabel174
             //
             this.borderLabel174 = new System.Windows.Forms.Label();
+            this.borderLabel174.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel174.Name = "borderLabel174";
             this.borderLabel174.AutoSize = false;
             this.borderLabel174.Text = "";
@@ -1754,6 +1784,7 @@ namespace EMat.iImport_175_178
             // borderLabel175
             //
             this.borderLabel175 = new System.Windows.Forms.Label();
+            this.borderLabel175.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel175.Name = "borderLabel175";
             this.borderLabel175.AutoSize = false;
             this.borderLabel175.Text = "";
@@ -1765,6 +1796,7 @@ namespace EMat.iImport_175_178
             // borderLabel176
             //
             this.borderLabel176 = new System.Windows.Forms.Label();
+            this.borderLabel176.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel176.Name = "borderLabel176";
             this.borderLabel176.AutoSize = false;
             this.borderLabel176.Text = "";
@@ -1776,6 +1808,7 @@ namespace EMat.iImport_175_178
             // borderLabel177
             //
             this.borderLabel177 = new System.Windows.Forms.Label();
+            this.borderLabel177.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel177.Name = "borderLabel177";
             this.borderLabel177.AutoSize = false;
             this.borderLabel177.Text = "";
@@ -1787,6 +1820,7 @@ namespace EMat.iImport_175_178
             // borderLabel178
             //
             this.borderLabel178 = new System.Windows.Forms.Label();
+            this.borderLabel178.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel178.Name = "borderLabel178";
             this.borderLabel178.AutoSize = false;
             this.borderLabel178.Text = "";
@@ -1798,6 +1832,7 @@ namespace EMat.iImport_175_178
             // borderLabel179
             //
             this.borderLabel179 = new System.Windows.Forms.Label();
+            this.borderLabel179.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel179.Name = "borderLabel179";
             this.borderLabel179.AutoSize = false;
             this.borderLabel179.Text = "";
@@ -1809,6 +1844,7 @@ namespace EMat.iImport_175_178
             // borderLabel180
             //
             this.borderLabel180 = new System.Windows.Forms.Label();
+            this.borderLabel180.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel180.Name = "borderLabel180";
             this.borderLabel180.AutoSize = false;
             this.borderLabel180.Text = "";
@@ -1820,6 +1856,7 @@ namespace EMat.iImport_175_178
             // borderLabel181
             //
             this.borderLabel181 = new System.Windows.Forms.Label();
+            this.borderLabel181.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel181.Name = "borderLabel181";
             this.borderLabel181.AutoSize = false;
             this.borderLabel181.Text = "";
@@ -1831,6 +1868,7 @@ namespace EMat.iImport_175_178
             // borderLabel182
             //
             this.borderLabel182 = new System.Windows.Forms.Label();
+            this.borderLabel182.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel182.Name = "borderLabel182";
             this.borderLabel182.AutoSize = false;
             this.borderLabel182.Text = "";
@@ -1842,6 +1880,7 @@ namespace EMat.iImport_175_178
             // borderLabel183
             //
             this.borderLabel183 = new System.Windows.Forms.Label();
+            this.borderLabel183.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel183.Name = "borderLabel183";
             this.borderLabel183.AutoSize = false;
             this.borderLabel183.Text = "";
@@ -1853,6 +1892,7 @@ namespace EMat.iImport_175_178
             // borderLabel184
             //
             this.borderLabel184 = new System.Windows.Forms.Label();
+            this.borderLabel184.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel184.Name = "borderLabel184";
             this.borderLabel184.AutoSize = false;
             this.borderLabel184.Text = "";
@@ -1864,6 +1904,7 @@ namespace EMat.iImport_175_178
             // borderLabel185
             //
             this.borderLabel185 = new System.Windows.Forms.Label();
+            this.borderLabel185.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel185.Name = "borderLabel185";
             this.borderLabel185.AutoSize = false;
             this.borderLabel185.Text = "";
@@ -1875,6 +1916,7 @@ namespace EMat.iImport_175_178
             // borderLabel186
             //
             this.borderLabel186 = new System.Windows.Forms.Label();
+            this.borderLabel186.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel186.Name = "borderLabel186";
             this.borderLabel186.AutoSize = false;
             this.borderLabel186.Text = "";
@@ -1886,6 +1928,7 @@ namespace EMat.iImport_175_178
             // borderLabel187
             //
             this.borderLabel187 = new System.Windows.Forms.Label();
+            this.borderLabel187.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel187.Name = "borderLabel187";
             this.borderLabel187.AutoSize = false;
             this.borderLabel187.Text = "";
@@ -1897,6 +1940,7 @@ namespace EMat.iImport_175_178
             // borderLabel188
             //
             this.borderLabel188 = new System.Windows.Forms.Label();
+            this.borderLabel188.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel188.Name = "borderLabel188";
             this.borderLabel188.AutoSize = false;
             this.borderLabel188.Text = "";
@@ -1908,6 +1952,7 @@ namespace EMat.iImport_175_178
             // borderLabel189
             //
             this.borderLabel189 = new System.Windows.Forms.Label();
+            this.borderLabel189.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel189.Name = "borderLabel189";
             this.borderLabel189.AutoSize = false;
             this.borderLabel189.Text = "";
@@ -1919,6 +1964,7 @@ namespace EMat.iImport_175_178
             // borderLabel190
             //
             this.borderLabel190 = new System.Windows.Forms.Label();
+            this.borderLabel190.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel190.Name = "borderLabel190";
             this.borderLabel190.AutoSize = false;
             this.borderLabel190.Text = "";
@@ -1930,6 +1976,7 @@ namespace EMat.iImport_175_178
             // borderLabel191
             //
             this.borderLabel191 = new System.Windows.Forms.Label();
+            this.borderLabel191.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel191.Name = "borderLabel191";
             this.borderLabel191.AutoSize = false;
             this.borderLabel191.Text = "";
@@ -1941,6 +1988,7 @@ namespace EMat.iImport_175_178
             // borderLabel192
             //
             this.borderLabel192 = new System.Windows.Forms.Label();
+            this.borderLabel192.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel192.Name = "borderLabel192";
             this.borderLabel192.AutoSize = false;
             this.borderLabel192.Text = "";
@@ -1952,6 +2000,7 @@ namespace EMat.iImport_175_178
             // borderLabel193
             //
             this.borderLabel193 = new System.Windows.Forms.Label();
+            this.borderLabel193.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel193.Name = "borderLabel193";
             this.borderLabel193.AutoSize = false;
             this.borderLabel193.Text = "";
@@ -1963,6 +2012,7 @@ namespace EMat.iImport_175_178
             // borderLabel194
             //
             this.borderLabel194 = new System.Windows.Forms.Label();
+            this.borderLabel194.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel194.Name = "borderLabel194";
             this.borderLabel194.AutoSize = false;
             this.borderLabel194.Text = "";
@@ -1974,6 +2024,7 @@ namespace EMat.iImport_175_178
             // borderLabel195
             //
             this.borderLabel195 = new System.Windows.Forms.Label();
+            this.borderLabel195.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel195.Name = "borderLabel195";
             this.borderLabel195.AutoSize = false;
             this.borderLabel195.Text = "";
@@ -1985,6 +2036,7 @@ namespace EMat.iImport_175_178
             // borderLabel196
             //
             this.borderLabel196 = new System.Windows.Forms.Label();
+            this.borderLabel196.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel196.Name = "borderLabel196";
             this.borderLabel196.AutoSize = false;
             this.borderLabel196.Text = "";
@@ -1996,6 +2048,7 @@ namespace EMat.iImport_175_178
             // borderLabel197
             //
             this.borderLabel197 = new System.Windows.Forms.Label();
+            this.borderLabel197.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel197.Name = "borderLabel197";
             this.borderLabel197.AutoSize = false;
             this.borderLabel197.Text = "";
@@ -2007,6 +2060,7 @@ namespace EMat.iImport_175_178
             // borderLabel198
             //
             this.borderLabel198 = new System.Windows.Forms.Label();
+            this.borderLabel198.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel198.Name = "borderLabel198";
             this.borderLabel198.AutoSize = false;
             this.borderLabel198.Text = "";
@@ -2018,6 +2072,7 @@ namespace EMat.iImport_175_178
             // borderLabel199
             //
             this.borderLabel199 = new System.Windows.Forms.Label();
+            this.borderLabel199.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel199.Name = "borderLabel199";
             this.borderLabel199.AutoSize = false;
             this.borderLabel199.Text = "";
@@ -2029,6 +2084,7 @@ namespace EMat.iImport_175_178
             // borderLabel200
             //
             this.borderLabel200 = new System.Windows.Forms.Label();
+            this.borderLabel200.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel200.Name = "borderLabel200";
             this.borderLabel200.AutoSize = false;
             this.borderLabel200.Text = "";
@@ -2040,6 +2096,7 @@ namespace EMat.iImport_175_178
             // borderLabel201
             //
             this.borderLabel201 = new System.Windows.Forms.Label();
+            this.borderLabel201.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel201.Name = "borderLabel201";
             this.borderLabel201.AutoSize = false;
             this.borderLabel201.Text = "";
@@ -2051,6 +2108,7 @@ namespace EMat.iImport_175_178
             // borderLabel202
             //
             this.borderLabel202 = new System.Windows.Forms.Label();
+            this.borderLabel202.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel202.Name = "borderLabel202";
             this.borderLabel202.AutoSize = false;
             this.borderLabel202.Text = "";
@@ -2062,6 +2120,7 @@ namespace EMat.iImport_175_178
             // borderLabel203
             //
             this.borderLabel203 = new System.Windows.Forms.Label();
+            this.borderLabel203.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel203.Name = "borderLabel203";
             this.borderLabel203.AutoSize = false;
             this.borderLabel203.Text = "";
@@ -2073,6 +2132,7 @@ namespace EMat.iImport_175_178
             // borderLabel204
             //
             this.borderLabel204 = new System.Windows.Forms.Label();
+            this.borderLabel204.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel204.Name = "borderLabel204";
             this.borderLabel204.AutoSize = false;
             this.borderLabel204.Text = "";
@@ -2084,6 +2144,7 @@ namespace EMat.iImport_175_178
             // borderLabel205
             //
             this.borderLabel205 = new System.Windows.Forms.Label();
+            this.borderLabel205.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel205.Name = "borderLabel205";
             this.borderLabel205.AutoSize = false;
             this.borderLabel205.Text = "";
@@ -2095,6 +2156,7 @@ namespace EMat.iImport_175_178
             // borderLabel206
             //
             this.borderLabel206 = new System.Windows.Forms.Label();
+            this.borderLabel206.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel206.Name = "borderLabel206";
             this.borderLabel206.AutoSize = false;
             this.borderLabel206.Text = "";
@@ -2106,6 +2168,7 @@ namespace EMat.iImport_175_178
             // borderLabel207
             //
             this.borderLabel207 = new System.Windows.Forms.Label();
+            this.borderLabel207.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel207.Name = "borderLabel207";
             this.borderLabel207.AutoSize = false;
             this.borderLabel207.Text = "";
@@ -2117,6 +2180,7 @@ namespace EMat.iImport_175_178
             // borderLabel208
             //
             this.borderLabel208 = new System.Windows.Forms.Label();
+            this.borderLabel208.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel208.Name = "borderLabel208";
             this.borderLabel208.AutoSize = false;
             this.borderLabel208.Text = "";
@@ -2128,6 +2192,7 @@ namespace EMat.iImport_175_178
             // borderLabel209
             //
             this.borderLabel209 = new System.Windows.Forms.Label();
+            this.borderLabel209.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel209.Name = "borderLabel209";
             this.borderLabel209.AutoSize = false;
             this.borderLabel209.Text = "";
@@ -2139,6 +2204,7 @@ namespace EMat.iImport_175_178
             // borderLabel210
             //
             this.borderLabel210 = new System.Windows.Forms.Label();
+            this.borderLabel210.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel210.Name = "borderLabel210";
             this.borderLabel210.AutoSize = false;
             this.borderLabel210.Text = "";
@@ -2150,6 +2216,7 @@ namespace EMat.iImport_175_178
             // borderLabel211
             //
             this.borderLabel211 = new System.Windows.Forms.Label();
+            this.borderLabel211.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel211.Name = "borderLabel211";
             this.borderLabel211.AutoSize = false;
             this.borderLabel211.Text = "";
@@ -2161,6 +2228,7 @@ namespace EMat.iImport_175_178
             // borderLabel212
             //
             this.borderLabel212 = new System.Windows.Forms.Label();
+            this.borderLabel212.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel212.Name = "borderLabel212";
             this.borderLabel212.AutoSize = false;
             this.borderLabel212.Text = "";
@@ -2172,6 +2240,7 @@ namespace EMat.iImport_175_178
             // borderLabel213
             //
             this.borderLabel213 = new System.Windows.Forms.Label();
+            this.borderLabel213.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel213.Name = "borderLabel213";
             this.borderLabel213.AutoSize = false;
             this.borderLabel213.Text = "";
@@ -2183,6 +2252,7 @@ namespace EMat.iImport_175_178
             // borderLabel214
             //
             this.borderLabel214 = new System.Windows.Forms.Label();
+            this.borderLabel214.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel214.Name = "borderLabel214";
             this.borderLabel214.AutoSize = false;
             this.borderLabel214.Text = "";
@@ -2194,6 +2264,7 @@ namespace EMat.iImport_175_178
             // borderLabel215
             //
             this.borderLabel215 = new System.Windows.Forms.Label();
+            this.borderLabel215.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel215.Name = "borderLabel215";
             this.borderLabel215.AutoSize = false;
             this.borderLabel215.Text = "";
@@ -2205,6 +2276,7 @@ namespace EMat.iImport_175_178
             // borderLabel216
             //
             this.borderLabel216 = new System.Windows.Forms.Label();
+            this.borderLabel216.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel216.Name = "borderLabel216";
             this.borderLabel216.AutoSize = false;
             this.borderLabel216.Text = "";
@@ -2216,6 +2288,7 @@ namespace EMat.iImport_175_178
             // borderLabel217
             //
             this.borderLabel217 = new System.Windows.Forms.Label();
+            this.borderLabel217.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel217.Name = "borderLabel217";
             this.borderLabel217.AutoSize = false;
             this.borderLabel217.Text = "";
@@ -2227,6 +2300,7 @@ namespace EMat.iImport_175_178
             // borderLabel218
             //
             this.borderLabel218 = new System.Windows.Forms.Label();
+            this.borderLabel218.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel218.Name = "borderLabel218";
             this.borderLabel218.AutoSize = false;
             this.borderLabel218.Text = "";

@@ -919,6 +919,7 @@ namespace EMat.iImport_175_178
       // borderLabelTop
       // 
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -929,6 +930,7 @@ namespace EMat.iImport_175_178
       // borderLabelBottom
       // 
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -939,6 +941,7 @@ namespace EMat.iImport_175_178
       // borderLabel103
       // 
       this.borderLabel103 = new System.Windows.Forms.Label();
+      this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel103.Name = "borderLabel103";
       this.borderLabel103.AutoSize = false;
       this.borderLabel103.Text = "";
@@ -950,6 +953,7 @@ namespace EMat.iImport_175_178
       // borderLabel104
       // 
       this.borderLabel104 = new System.Windows.Forms.Label();
+      this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel104.Name = "borderLabel104";
       this.borderLabel104.AutoSize = false;
       this.borderLabel104.Text = "";
@@ -961,6 +965,7 @@ namespace EMat.iImport_175_178
       // borderLabel105
       // 
       this.borderLabel105 = new System.Windows.Forms.Label();
+      this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel105.Name = "borderLabel105";
       this.borderLabel105.AutoSize = false;
       this.borderLabel105.Text = "";
@@ -972,6 +977,7 @@ namespace EMat.iImport_175_178
       // borderLabel106
       // 
       this.borderLabel106 = new System.Windows.Forms.Label();
+      this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel106.Name = "borderLabel106";
       this.borderLabel106.AutoSize = false;
       this.borderLabel106.Text = "";
@@ -983,6 +989,7 @@ namespace EMat.iImport_175_178
       // borderLabel107
       // 
       this.borderLabel107 = new System.Windows.Forms.Label();
+      this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel107.Name = "borderLabel107";
       this.borderLabel107.AutoSize = false;
       this.borderLabel107.Text = "";
@@ -994,6 +1001,7 @@ namespace EMat.iImport_175_178
       // borderLabel108
       // 
       this.borderLabel108 = new System.Windows.Forms.Label();
+      this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel108.Name = "borderLabel108";
       this.borderLabel108.AutoSize = false;
       this.borderLabel108.Text = "";
@@ -1005,6 +1013,7 @@ namespace EMat.iImport_175_178
       // borderLabel109
       // 
       this.borderLabel109 = new System.Windows.Forms.Label();
+      this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel109.Name = "borderLabel109";
       this.borderLabel109.AutoSize = false;
       this.borderLabel109.Text = "";
@@ -1016,6 +1025,7 @@ namespace EMat.iImport_175_178
       // borderLabel110
       // 
       this.borderLabel110 = new System.Windows.Forms.Label();
+      this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel110.Name = "borderLabel110";
       this.borderLabel110.AutoSize = false;
       this.borderLabel110.Text = "";
@@ -1027,6 +1037,7 @@ namespace EMat.iImport_175_178
       // borderLabel111
       // 
       this.borderLabel111 = new System.Windows.Forms.Label();
+      this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel111.Name = "borderLabel111";
       this.borderLabel111.AutoSize = false;
       this.borderLabel111.Text = "";
@@ -1038,6 +1049,7 @@ namespace EMat.iImport_175_178
       // borderLabel112
       // 
       this.borderLabel112 = new System.Windows.Forms.Label();
+      this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel112.Name = "borderLabel112";
       this.borderLabel112.AutoSize = false;
       this.borderLabel112.Text = "";
@@ -1049,6 +1061,7 @@ namespace EMat.iImport_175_178
       // borderLabel113
       // 
       this.borderLabel113 = new System.Windows.Forms.Label();
+      this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel113.Name = "borderLabel113";
       this.borderLabel113.AutoSize = false;
       this.borderLabel113.Text = "";
@@ -1060,6 +1073,7 @@ namespace EMat.iImport_175_178
       // borderLabel114
       // 
       this.borderLabel114 = new System.Windows.Forms.Label();
+      this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel114.Name = "borderLabel114";
       this.borderLabel114.AutoSize = false;
       this.borderLabel114.Text = "";
@@ -1071,6 +1085,7 @@ namespace EMat.iImport_175_178
       // borderLabel115
       // 
       this.borderLabel115 = new System.Windows.Forms.Label();
+      this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel115.Name = "borderLabel115";
       this.borderLabel115.AutoSize = false;
       this.borderLabel115.Text = "";
@@ -1082,6 +1097,7 @@ namespace EMat.iImport_175_178
       // borderLabel116
       // 
       this.borderLabel116 = new System.Windows.Forms.Label();
+      this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel116.Name = "borderLabel116";
       this.borderLabel116.AutoSize = false;
       this.borderLabel116.Text = "";
@@ -1093,6 +1109,7 @@ namespace EMat.iImport_175_178
       // borderLabel117
       // 
       this.borderLabel117 = new System.Windows.Forms.Label();
+      this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel117.Name = "borderLabel117";
       this.borderLabel117.AutoSize = false;
       this.borderLabel117.Text = "";
@@ -1104,6 +1121,7 @@ namespace EMat.iImport_175_178
       // borderLabel118
       // 
       this.borderLabel118 = new System.Windows.Forms.Label();
+      this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel118.Name = "borderLabel118";
       this.borderLabel118.AutoSize = false;
       this.borderLabel118.Text = "";
@@ -1115,6 +1133,7 @@ namespace EMat.iImport_175_178
       // borderLabel119
       // 
       this.borderLabel119 = new System.Windows.Forms.Label();
+      this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel119.Name = "borderLabel119";
       this.borderLabel119.AutoSize = false;
       this.borderLabel119.Text = "";
@@ -1126,6 +1145,7 @@ namespace EMat.iImport_175_178
       // borderLabel120
       // 
       this.borderLabel120 = new System.Windows.Forms.Label();
+      this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel120.Name = "borderLabel120";
       this.borderLabel120.AutoSize = false;
       this.borderLabel120.Text = "";
@@ -1137,6 +1157,7 @@ namespace EMat.iImport_175_178
       // borderLabel121
       // 
       this.borderLabel121 = new System.Windows.Forms.Label();
+      this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel121.Name = "borderLabel121";
       this.borderLabel121.AutoSize = false;
       this.borderLabel121.Text = "";
@@ -1148,6 +1169,7 @@ namespace EMat.iImport_175_178
       // borderLabel122
       // 
       this.borderLabel122 = new System.Windows.Forms.Label();
+      this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel122.Name = "borderLabel122";
       this.borderLabel122.AutoSize = false;
       this.borderLabel122.Text = "";
@@ -1159,6 +1181,7 @@ namespace EMat.iImport_175_178
       // borderLabel123
       // 
       this.borderLabel123 = new System.Windows.Forms.Label();
+      this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel123.Name = "borderLabel123";
       this.borderLabel123.AutoSize = false;
       this.borderLabel123.Text = "";
@@ -1170,6 +1193,7 @@ namespace EMat.iImport_175_178
       // borderLabel124
       // 
       this.borderLabel124 = new System.Windows.Forms.Label();
+      this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel124.Name = "borderLabel124";
       this.borderLabel124.AutoSize = false;
       this.borderLabel124.Text = "";
@@ -1181,6 +1205,7 @@ namespace EMat.iImport_175_178
       // borderLabel125
       // 
       this.borderLabel125 = new System.Windows.Forms.Label();
+      this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel125.Name = "borderLabel125";
       this.borderLabel125.AutoSize = false;
       this.borderLabel125.Text = "";
@@ -1192,6 +1217,7 @@ namespace EMat.iImport_175_178
       // borderLabel126
       // 
       this.borderLabel126 = new System.Windows.Forms.Label();
+      this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel126.Name = "borderLabel126";
       this.borderLabel126.AutoSize = false;
       this.borderLabel126.Text = "";
@@ -1203,6 +1229,7 @@ namespace EMat.iImport_175_178
       // borderLabel127
       // 
       this.borderLabel127 = new System.Windows.Forms.Label();
+      this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel127.Name = "borderLabel127";
       this.borderLabel127.AutoSize = false;
       this.borderLabel127.Text = "";
@@ -1214,6 +1241,7 @@ namespace EMat.iImport_175_178
       // borderLabel128
       // 
       this.borderLabel128 = new System.Windows.Forms.Label();
+      this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel128.Name = "borderLabel128";
       this.borderLabel128.AutoSize = false;
       this.borderLabel128.Text = "";
@@ -1225,6 +1253,7 @@ namespace EMat.iImport_175_178
       // borderLabel129
       // 
       this.borderLabel129 = new System.Windows.Forms.Label();
+      this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel129.Name = "borderLabel129";
       this.borderLabel129.AutoSize = false;
       this.borderLabel129.Text = "";
@@ -1236,6 +1265,7 @@ namespace EMat.iImport_175_178
       // borderLabel130
       // 
       this.borderLabel130 = new System.Windows.Forms.Label();
+      this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel130.Name = "borderLabel130";
       this.borderLabel130.AutoSize = false;
       this.borderLabel130.Text = "";
@@ -1247,6 +1277,7 @@ namespace EMat.iImport_175_178
       // borderLabel131
       // 
       this.borderLabel131 = new System.Windows.Forms.Label();
+      this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel131.Name = "borderLabel131";
       this.borderLabel131.AutoSize = false;
       this.borderLabel131.Text = "";
@@ -1258,6 +1289,7 @@ namespace EMat.iImport_175_178
       // borderLabel132
       // 
       this.borderLabel132 = new System.Windows.Forms.Label();
+      this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel132.Name = "borderLabel132";
       this.borderLabel132.AutoSize = false;
       this.borderLabel132.Text = "";
@@ -1269,6 +1301,7 @@ namespace EMat.iImport_175_178
       // borderLabel133
       // 
       this.borderLabel133 = new System.Windows.Forms.Label();
+      this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel133.Name = "borderLabel133";
       this.borderLabel133.AutoSize = false;
       this.borderLabel133.Text = "";
@@ -1280,6 +1313,7 @@ namespace EMat.iImport_175_178
       // borderLabel134
       // 
       this.borderLabel134 = new System.Windows.Forms.Label();
+      this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel134.Name = "borderLabel134";
       this.borderLabel134.AutoSize = false;
       this.borderLabel134.Text = "";
@@ -1291,6 +1325,7 @@ namespace EMat.iImport_175_178
       // borderLabel135
       // 
       this.borderLabel135 = new System.Windows.Forms.Label();
+      this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel135.Name = "borderLabel135";
       this.borderLabel135.AutoSize = false;
       this.borderLabel135.Text = "";
@@ -1302,6 +1337,7 @@ namespace EMat.iImport_175_178
       // borderLabel136
       // 
       this.borderLabel136 = new System.Windows.Forms.Label();
+      this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel136.Name = "borderLabel136";
       this.borderLabel136.AutoSize = false;
       this.borderLabel136.Text = "";
@@ -1313,6 +1349,7 @@ namespace EMat.iImport_175_178
       // borderLabel137
       // 
       this.borderLabel137 = new System.Windows.Forms.Label();
+      this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel137.Name = "borderLabel137";
       this.borderLabel137.AutoSize = false;
       this.borderLabel137.Text = "";
@@ -1324,6 +1361,7 @@ namespace EMat.iImport_175_178
       // borderLabel138
       // 
       this.borderLabel138 = new System.Windows.Forms.Label();
+      this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel138.Name = "borderLabel138";
       this.borderLabel138.AutoSize = false;
       this.borderLabel138.Text = "";
@@ -1335,6 +1373,7 @@ namespace EMat.iImport_175_178
       // borderLabel139
       // 
       this.borderLabel139 = new System.Windows.Forms.Label();
+      this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel139.Name = "borderLabel139";
       this.borderLabel139.AutoSize = false;
       this.borderLabel139.Text = "";
@@ -1346,6 +1385,7 @@ namespace EMat.iImport_175_178
       // borderLabel140
       // 
       this.borderLabel140 = new System.Windows.Forms.Label();
+      this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel140.Name = "borderLabel140";
       this.borderLabel140.AutoSize = false;
       this.borderLabel140.Text = "";
@@ -1357,6 +1397,7 @@ namespace EMat.iImport_175_178
       // borderLabel141
       // 
       this.borderLabel141 = new System.Windows.Forms.Label();
+      this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel141.Name = "borderLabel141";
       this.borderLabel141.AutoSize = false;
       this.borderLabel141.Text = "";
@@ -1368,6 +1409,7 @@ namespace EMat.iImport_175_178
       // borderLabel142
       // 
       this.borderLabel142 = new System.Windows.Forms.Label();
+      this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel142.Name = "borderLabel142";
       this.borderLabel142.AutoSize = false;
       this.borderLabel142.Text = "";
@@ -1379,6 +1421,7 @@ namespace EMat.iImport_175_178
       // borderLabel143
       // 
       this.borderLabel143 = new System.Windows.Forms.Label();
+      this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel143.Name = "borderLabel143";
       this.borderLabel143.AutoSize = false;
       this.borderLabel143.Text = "";
@@ -1390,6 +1433,7 @@ namespace EMat.iImport_175_178
       // borderLabel144
       // 
       this.borderLabel144 = new System.Windows.Forms.Label();
+      this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel144.Name = "borderLabel144";
       this.borderLabel144.AutoSize = false;
       this.borderLabel144.Text = "";
@@ -1401,6 +1445,7 @@ namespace EMat.iImport_175_178
       // borderLabel145
       // 
       this.borderLabel145 = new System.Windows.Forms.Label();
+      this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel145.Name = "borderLabel145";
       this.borderLabel145.AutoSize = false;
       this.borderLabel145.Text = "";
@@ -1412,6 +1457,7 @@ namespace EMat.iImport_175_178
       // borderLabel146
       // 
       this.borderLabel146 = new System.Windows.Forms.Label();
+      this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel146.Name = "borderLabel146";
       this.borderLabel146.AutoSize = false;
       this.borderLabel146.Text = "";
@@ -1423,6 +1469,7 @@ namespace EMat.iImport_175_178
       // borderLabel147
       // 
       this.borderLabel147 = new System.Windows.Forms.Label();
+      this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel147.Name = "borderLabel147";
       this.borderLabel147.AutoSize = false;
       this.borderLabel147.Text = "";
@@ -1434,6 +1481,7 @@ namespace EMat.iImport_175_178
       // borderLabel148
       // 
       this.borderLabel148 = new System.Windows.Forms.Label();
+      this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel148.Name = "borderLabel148";
       this.borderLabel148.AutoSize = false;
       this.borderLabel148.Text = "";
@@ -1445,6 +1493,7 @@ namespace EMat.iImport_175_178
       // borderLabel149
       // 
       this.borderLabel149 = new System.Windows.Forms.Label();
+      this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel149.Name = "borderLabel149";
       this.borderLabel149.AutoSize = false;
       this.borderLabel149.Text = "";
@@ -1456,6 +1505,7 @@ namespace EMat.iImport_175_178
       // borderLabel150
       // 
       this.borderLabel150 = new System.Windows.Forms.Label();
+      this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel150.Name = "borderLabel150";
       this.borderLabel150.AutoSize = false;
       this.borderLabel150.Text = "";
@@ -1467,6 +1517,7 @@ namespace EMat.iImport_175_178
       // borderLabel151
       // 
       this.borderLabel151 = new System.Windows.Forms.Label();
+      this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel151.Name = "borderLabel151";
       this.borderLabel151.AutoSize = false;
       this.borderLabel151.Text = "";
@@ -1478,6 +1529,7 @@ namespace EMat.iImport_175_178
       // borderLabel152
       // 
       this.borderLabel152 = new System.Windows.Forms.Label();
+      this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel152.Name = "borderLabel152";
       this.borderLabel152.AutoSize = false;
       this.borderLabel152.Text = "";

@@ -142,6 +142,7 @@ namespace EMat.Auto_Dekretacji_SELEKCJA_ROB {
 			EditV_Nazwa_POM.Enter += new System.EventHandler(EditV_Nazwa_POM_Enter);
 			EditV_Nazwa_POM.Validated += new System.EventHandler(EditV_Nazwa_POM_Validated);
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -149,6 +150,7 @@ namespace EMat.Auto_Dekretacji_SELEKCJA_ROB {
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -156,6 +158,7 @@ namespace EMat.Auto_Dekretacji_SELEKCJA_ROB {
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel4 = new System.Windows.Forms.Label();
+			borderLabel4.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel4.Name = "borderLabel4";
 			borderLabel4.AutoSize = false;
 			borderLabel4.Text = "";

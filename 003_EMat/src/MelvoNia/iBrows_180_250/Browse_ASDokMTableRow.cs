@@ -1042,6 +1042,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -1052,6 +1053,7 @@ namespace EMat.iBrows_180_250
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 19);
@@ -1062,6 +1064,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel33
 			// 
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -1073,6 +1076,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel34
 			// 
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -1084,6 +1088,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel35
 			// 
 			this.borderLabel35 = new Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -1095,6 +1100,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel36
 			// 
 			this.borderLabel36 = new Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -1106,6 +1112,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel37
 			// 
 			this.borderLabel37 = new Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -1117,6 +1124,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel38
 			// 
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -1128,6 +1136,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel39
 			// 
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -1139,6 +1148,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel40
 			// 
 			this.borderLabel40 = new Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -1150,6 +1160,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel41
 			// 
 			this.borderLabel41 = new Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -1161,6 +1172,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel42
 			// 
 			this.borderLabel42 = new Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -1172,6 +1184,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel43
 			// 
 			this.borderLabel43 = new Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -1183,6 +1196,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel44
 			// 
 			this.borderLabel44 = new Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -1194,6 +1208,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel45
 			// 
 			this.borderLabel45 = new Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";
@@ -1205,6 +1220,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel46
 			// 
 			this.borderLabel46 = new Label();
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel46.Name = "borderLabel46";
 			this.borderLabel46.AutoSize = false;
 			this.borderLabel46.Text = "";
@@ -1216,6 +1232,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel47
 			// 
 			this.borderLabel47 = new Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -1227,6 +1244,7 @@ namespace EMat.iBrows_180_250
 			// borderLabel48
 			// 
 			this.borderLabel48 = new Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";

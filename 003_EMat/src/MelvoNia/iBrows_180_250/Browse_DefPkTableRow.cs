@@ -2194,6 +2194,7 @@ namespace EMat.iBrows_180_250
 
 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -2201,6 +2202,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -2208,6 +2210,7 @@ namespace EMat.iBrows_180_250
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel67.Name = "borderLabel67";
             this.borderLabel67.AutoSize = false;
             this.borderLabel67.Text = "";
@@ -2216,6 +2219,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel67);
             this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel68.Name = "borderLabel68";
             this.borderLabel68.AutoSize = false;
             this.borderLabel68.Text = "";
@@ -2224,6 +2228,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel68);
             this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel69.Name = "borderLabel69";
             this.borderLabel69.AutoSize = false;
             this.borderLabel69.Text = "";
@@ -2232,6 +2237,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel69.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel69);
             this.borderLabel70 = new System.Windows.Forms.Label();
+            this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel70.Name = "borderLabel70";
             this.borderLabel70.AutoSize = false;
             this.borderLabel70.Text = "";
@@ -2240,6 +2246,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel70.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel70);
             this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel71.Name = "borderLabel71";
             this.borderLabel71.AutoSize = false;
             this.borderLabel71.Text = "";
@@ -2248,6 +2255,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel71.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel71);
             this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel72.Name = "borderLabel72";
             this.borderLabel72.AutoSize = false;
             this.borderLabel72.Text = "";
@@ -2256,6 +2264,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel72.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel72);
             this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel73.Name = "borderLabel73";
             this.borderLabel73.AutoSize = false;
             this.borderLabel73.Text = "";
@@ -2264,6 +2273,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel73.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel73);
             this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel74.Name = "borderLabel74";
             this.borderLabel74.AutoSize = false;
             this.borderLabel74.Text = "";
@@ -2272,6 +2282,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel74.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel74);
             this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel75.Name = "borderLabel75";
             this.borderLabel75.AutoSize = false;
             this.borderLabel75.Text = "";
@@ -2280,6 +2291,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel75.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel75);
             this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel76.Name = "borderLabel76";
             this.borderLabel76.AutoSize = false;
             this.borderLabel76.Text = "";
@@ -2288,6 +2300,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel76.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel76);
             this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel77.Name = "borderLabel77";
             this.borderLabel77.AutoSize = false;
             this.borderLabel77.Text = "";
@@ -2296,6 +2309,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel77.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel77);
             this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel78.Name = "borderLabel78";
             this.borderLabel78.AutoSize = false;
             this.borderLabel78.Text = "";
@@ -2304,6 +2318,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel78.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel78);
             this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel79.Name = "borderLabel79";
             this.borderLabel79.AutoSize = false;
             this.borderLabel79.Text = "";
@@ -2312,6 +2327,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel79.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel79);
             this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel80.Name = "borderLabel80";
             this.borderLabel80.AutoSize = false;
             this.borderLabel80.Text = "";
@@ -2320,6 +2336,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel80);
             this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel81.Name = "borderLabel81";
             this.borderLabel81.AutoSize = false;
             this.borderLabel81.Text = "";
@@ -2328,6 +2345,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel81.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel81);
             this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel82.Name = "borderLabel82";
             this.borderLabel82.AutoSize = false;
             this.borderLabel82.Text = "";
@@ -2336,6 +2354,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel82.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel82);
             this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel83.Name = "borderLabel83";
             this.borderLabel83.AutoSize = false;
             this.borderLabel83.Text = "";
@@ -2344,6 +2363,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel83.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel83);
             this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel84.Name = "borderLabel84";
             this.borderLabel84.AutoSize = false;
             this.borderLabel84.Text = "";
@@ -2352,6 +2372,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel84.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel84);
             this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel85.Name = "borderLabel85";
             this.borderLabel85.AutoSize = false;
             this.borderLabel85.Text = "";
@@ -2360,6 +2381,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel85.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel85);
             this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel86.Name = "borderLabel86";
             this.borderLabel86.AutoSize = false;
             this.borderLabel86.Text = "";
@@ -2368,6 +2390,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel86.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel86);
             this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel87.Name = "borderLabel87";
             this.borderLabel87.AutoSize = false;
             this.borderLabel87.Text = "";
@@ -2376,6 +2399,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel87.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel87);
             this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel88.Name = "borderLabel88";
             this.borderLabel88.AutoSize = false;
             this.borderLabel88.Text = "";
@@ -2384,6 +2408,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel88.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel88);
             this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel89.Name = "borderLabel89";
             this.borderLabel89.AutoSize = false;
             this.borderLabel89.Text = "";
@@ -2392,6 +2417,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel89.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel89);
             this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -2400,6 +2426,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel90);
             this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -2408,6 +2435,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel91.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel91);
             this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -2416,6 +2444,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel92.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel92);
             this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -2424,6 +2453,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel93);
             this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";
@@ -2432,6 +2462,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel94);
             this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel95.Name = "borderLabel95";
             this.borderLabel95.AutoSize = false;
             this.borderLabel95.Text = "";
@@ -2440,6 +2471,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel95);
             this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel96.Name = "borderLabel96";
             this.borderLabel96.AutoSize = false;
             this.borderLabel96.Text = "";
@@ -2448,6 +2480,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel96.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel96);
             this.borderLabel97 = new System.Windows.Forms.Label();
+            this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel97.Name = "borderLabel97";
             this.borderLabel97.AutoSize = false;
             this.borderLabel97.Text = "";
@@ -2456,6 +2489,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel97.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel97);
             this.borderLabel98 = new System.Windows.Forms.Label();
+            this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel98.Name = "borderLabel98";
             this.borderLabel98.AutoSize = false;
             this.borderLabel98.Text = "";
@@ -2464,6 +2498,7 @@ namespace EMat.iBrows_180_250
             this.borderLabel98.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel98);
             this.borderLabel99 = new System.Windows.Forms.Label();
+            this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel99.Name = "borderLabel99";
             this.borderLabel99.AutoSize = false;
             this.borderLabel99.Text = "";

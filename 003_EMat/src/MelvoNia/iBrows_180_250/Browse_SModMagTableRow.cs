@@ -593,6 +593,7 @@ namespace EMat.iBrows_180_250 {
             this.EdittableSModMag_Log3.Validated += new System.EventHandler(this.EdittableSModMag_Log3_Validated);
 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -601,6 +602,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabelTop);
 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -609,6 +611,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabelBottom);
 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -618,6 +621,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel21);
 
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -627,6 +631,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel22);
 
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
@@ -636,6 +641,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel23);
 
             this.borderLabel24 = new System.Windows.Forms.Label();
+            this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel24.Name = "borderLabel24";
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
@@ -645,6 +651,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel24);
 
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -654,6 +661,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel25);
 
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -663,6 +671,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel26);
 
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -672,6 +681,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel27);
 
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -681,6 +691,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel28);
 
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -690,6 +701,7 @@ namespace EMat.iBrows_180_250 {
             this.Controls.Add(this.borderLabel29);
 
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";

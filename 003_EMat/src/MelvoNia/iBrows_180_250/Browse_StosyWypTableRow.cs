@@ -378,6 +378,7 @@ namespace EMat.iBrows_180_250
 			this.EdittableStosyWyp_NrDok_NR_dokumentu.Enter += new System.EventHandler(this.EdittableStosyWyp_NrDok_NR_dokumentu_Enter);
 			this.EdittableStosyWyp_NrDok_NR_dokumentu.Validated += new System.EventHandler(this.EdittableStosyWyp_NrDok_NR_dokumentu_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -385,6 +386,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -392,6 +394,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel11.Name = "borderLabel11";
 			this.borderLabel11.AutoSize = false;
 			this.borderLabel11.Text = "";
@@ -400,6 +403,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel11);
 			this.borderLabel12 = new System.Windows.Forms.Label();
+			this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel12.Name = "borderLabel12";
 			this.borderLabel12.AutoSize = false;
 			this.borderLabel12.Text = "";
@@ -408,6 +412,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel12);
 			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";
@@ -416,6 +421,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel13);
 			this.borderLabel14 = new System.Windows.Forms.Label();
+			this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel14.Name = "borderLabel14";
 			this.borderLabel14.AutoSize = false;
 			this.borderLabel14.Text = "";
@@ -424,6 +430,7 @@ namespace EMat.iBrows_180_250
 			this.borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel14);
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";

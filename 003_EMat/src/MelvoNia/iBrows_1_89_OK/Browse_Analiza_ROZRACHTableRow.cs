@@ -1305,6 +1305,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		EdittableAnaliza_ROZRACH_Wazne_do_DNIA_Data.Enter += new System.EventHandler(this.EdittableAnaliza_ROZRACH_Wazne_do_DNIA_Data_Enter);
 		EdittableAnaliza_ROZRACH_Wazne_do_DNIA_Data.Validated += new System.EventHandler(this.EdittableAnaliza_ROZRACH_Wazne_do_DNIA_Data_Validated);
 		this.borderLabelTop = new System.Windows.Forms.Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1312,6 +1313,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelTop);
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1319,6 +1321,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelBottom);
 		this.borderLabel41 = new System.Windows.Forms.Label();
+		this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel41.Name = "borderLabel41";
 		this.borderLabel41.AutoSize = false;
 		this.borderLabel41.Text = "";
@@ -1327,6 +1330,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel41.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel41);
 		this.borderLabel42 = new System.Windows.Forms.Label();
+		this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel42.Name = "borderLabel42";
 		this.borderLabel42.AutoSize = false;
 		this.borderLabel42.Text = "";
@@ -1335,6 +1339,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel42.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel42);
 		this.borderLabel43 = new System.Windows.Forms.Label();
+		this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel43.Name = "borderLabel43";
 		this.borderLabel43.AutoSize = false;
 		this.borderLabel43.Text = "";
@@ -1343,6 +1348,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel43.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel43);
 		this.borderLabel44 = new System.Windows.Forms.Label();
+		this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel44.Name = "borderLabel44";
 		this.borderLabel44.AutoSize = false;
 		this.borderLabel44.Text = "";
@@ -1351,6 +1357,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel44.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel44);
 		this.borderLabel45 = new System.Windows.Forms.Label();
+		this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel45.Name = "borderLabel45";
 		this.borderLabel45.AutoSize = false;
 		this.borderLabel45.Text = "";
@@ -1359,6 +1366,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel45.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel45);
 		this.borderLabel46 = new System.Windows.Forms.Label();
+		this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel46.Name = "borderLabel46";
 		this.borderLabel46.AutoSize = false;
 		this.borderLabel46.Text = "";
@@ -1367,6 +1375,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel46.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel46);
 		this.borderLabel47 = new System.Windows.Forms.Label();
+		this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel47.Name = "borderLabel47";
 		this.borderLabel47.AutoSize = false;
 		this.borderLabel47.Text = "";
@@ -1375,6 +1384,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel47);
 		this.borderLabel48 = new System.Windows.Forms.Label();
+		this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel48.Name = "borderLabel48";
 		this.borderLabel48.AutoSize = false;
 		this.borderLabel48.Text = "";
@@ -1383,6 +1393,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel48);
 		this.borderLabel49 = new System.Windows.Forms.Label();
+		this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel49.Name = "borderLabel49";
 		this.borderLabel49.AutoSize = false;
 		this.borderLabel49.Text = "";
@@ -1391,6 +1402,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel49);
 		this.borderLabel50 = new System.Windows.Forms.Label();
+		this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel50.Name = "borderLabel50";
 		this.borderLabel50.AutoSize = false;
 		this.borderLabel50.Text = "";
@@ -1399,6 +1411,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel50);
 		this.borderLabel51 = new System.Windows.Forms.Label();
+		this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel51.Name = "borderLabel51";
 		this.borderLabel51.AutoSize = false;
 		this.borderLabel51.Text = "";
@@ -1407,6 +1420,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel51.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel51);
 		this.borderLabel52 = new System.Windows.Forms.Label();
+		this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel52.Name = "borderLabel52";
 		this.borderLabel52.AutoSize = false;
 		this.borderLabel52.Text = "";
@@ -1415,6 +1429,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel52.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel52);
 		this.borderLabel53 = new System.Windows.Forms.Label();
+		this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel53.Name = "borderLabel53";
 		this.borderLabel53.AutoSize = false;
 		this.borderLabel53.Text = "";
@@ -1423,6 +1438,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel53.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel53);
 		this.borderLabel54 = new System.Windows.Forms.Label();
+		this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel54.Name = "borderLabel54";
 		this.borderLabel54.AutoSize = false;
 		this.borderLabel54.Text = "";
@@ -1431,6 +1447,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel54.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel54);
 		this.borderLabel55 = new System.Windows.Forms.Label();
+		this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel55.Name = "borderLabel55";
 		this.borderLabel55.AutoSize = false;
 		this.borderLabel55.Text = "";
@@ -1439,6 +1456,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel55);
 		this.borderLabel56 = new System.Windows.Forms.Label();
+		this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel56.Name = "borderLabel56";
 		this.borderLabel56.AutoSize = false;
 		this.borderLabel56.Text = "";
@@ -1447,6 +1465,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel56);
 		this.borderLabel57 = new System.Windows.Forms.Label();
+		this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel57.Name = "borderLabel57";
 		this.borderLabel57.AutoSize = false;
 		this.borderLabel57.Text = "";
@@ -1455,6 +1474,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel57.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel57);
 		this.borderLabel58 = new System.Windows.Forms.Label();
+		this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel58.Name = "borderLabel58";
 		this.borderLabel58.AutoSize = false;
 		this.borderLabel58.Text = "";
@@ -1463,6 +1483,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel58.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel58);
 		this.borderLabel59 = new System.Windows.Forms.Label();
+		this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel59.Name = "borderLabel59";
 		this.borderLabel59.AutoSize = false;
 		this.borderLabel59.Text = "";
@@ -1471,6 +1492,7 @@ public class Browse_Analiza_ROZRACHTableRow : UserControl
 		this.borderLabel59.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel59);
 		this.borderLabel60 = new System.Windows.Forms.Label();
+		this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel60.Name = "borderLabel60";
 		this.borderLabel60.AutoSize = false;
 		this.borderLabel60.Text = "";

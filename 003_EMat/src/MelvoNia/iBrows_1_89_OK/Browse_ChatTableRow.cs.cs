@@ -260,6 +260,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.EdittableChat_ZNAK.Validated += new System.EventHandler(EdittableChat_ZNAK_Validated);
 		//borderLabelTop
 		borderLabelTop = new Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
 		borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -268,6 +269,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.Controls.Add(borderLabelTop);
 		//borderLabelBottom
 		borderLabelBottom = new Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
 		borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -276,6 +278,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.Controls.Add(borderLabelBottom);
 		//borderLabel9
 		borderLabel9 = new Label();
+		borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel9.Name = "borderLabel9";
 		borderLabel9.AutoSize = false;
 		borderLabel9.Text = "";
@@ -285,6 +288,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.Controls.Add(borderLabel9);
 		//borderLabel10
 		borderLabel10 = new Label();
+		borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel10.Name = "borderLabel10";
 		borderLabel10.AutoSize = false;
 		borderLabel10.Text = "";
@@ -294,6 +298,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.Controls.Add(borderLabel10);
 		//borderLabel11
 		borderLabel11 = new Label();
+		borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel11.Name = "borderLabel11";
 		borderLabel11.AutoSize = false;
 		borderLabel11.Text = "";
@@ -303,6 +308,7 @@ public class Browse_ChatTableRow : UserControl {
 		this.Controls.Add(borderLabel11);
 		//borderLabel12
 		borderLabel12 = new Label();
+		borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel12.Name = "borderLabel12";
 		borderLabel12.AutoSize = false;
 		borderLabel12.Text = "";

@@ -730,6 +730,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelTop
 			// 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -740,6 +741,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -750,6 +752,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel25
 			// 
 			borderLabel25 = new System.Windows.Forms.Label();
+			borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel25.Name = "borderLabel25";
 			borderLabel25.AutoSize = false;
 			borderLabel25.Text = "";
@@ -761,6 +764,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel26
 			// 
 			borderLabel26 = new System.Windows.Forms.Label();
+			borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel26.Name = "borderLabel26";
 			borderLabel26.AutoSize = false;
 			borderLabel26.Text = "";
@@ -772,6 +776,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel27
 			// 
 			borderLabel27 = new System.Windows.Forms.Label();
+			borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel27.Name = "borderLabel27";
 			borderLabel27.AutoSize = false;
 			borderLabel27.Text = "";
@@ -783,6 +788,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel28
 			// 
 			borderLabel28 = new System.Windows.Forms.Label();
+			borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel28.Name = "borderLabel28";
 			borderLabel28.AutoSize = false;
 			borderLabel28.Text = "";
@@ -794,6 +800,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel29
 			// 
 			borderLabel29 = new System.Windows.Forms.Label();
+			borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel29.Name = "borderLabel29";
 			borderLabel29.AutoSize = false;
 			borderLabel29.Text = "";
@@ -805,6 +812,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel30
 			// 
 			borderLabel30 = new System.Windows.Forms.Label();
+			borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel30.Name = "borderLabel30";
 			borderLabel30.AutoSize = false;
 			borderLabel30.Text = "";
@@ -816,6 +824,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel31
 			// 
 			borderLabel31 = new System.Windows.Forms.Label();
+			borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel31.Name = "borderLabel31";
 			borderLabel31.AutoSize = false;
 			borderLabel31.Text = "";
@@ -827,6 +836,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel32
 			// 
 			borderLabel32 = new System.Windows.Forms.Label();
+			borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel32.Name = "borderLabel32";
 			borderLabel32.AutoSize = false;
 			borderLabel32.Text = "";
@@ -838,6 +848,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel33
 			// 
 			borderLabel33 = new System.Windows.Forms.Label();
+			borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel33.Name = "borderLabel33";
 			borderLabel33.AutoSize = false;
 			borderLabel33.Text = "";
@@ -849,6 +860,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel34
 			// 
 			borderLabel34 = new System.Windows.Forms.Label();
+			borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel34.Name = "borderLabel34";
 			borderLabel34.AutoSize = false;
 			borderLabel34.Text = "";
@@ -860,6 +872,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel35
 			// 
 			borderLabel35 = new System.Windows.Forms.Label();
+			borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel35.Name = "borderLabel35";
 			borderLabel35.AutoSize = false;
 			borderLabel35.Text = "";
@@ -871,6 +884,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel36
 			// 
 			borderLabel36 = new System.Windows.Forms.Label();
+			borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel36.Name = "borderLabel36";
 			borderLabel36.AutoSize = false;
 			borderLabel36.Text = "";

@@ -442,6 +442,7 @@ namespace EMat.iBrows_1_89_OK
 			EdittablePoczta_Czy_czytana.Validated += new System.EventHandler(EdittablePoczta_Czy_czytana_Validated);
 
 			borderLabelTop = new System.Windows.Forms.Label(); 
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0,-1); 
@@ -450,6 +451,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabelTop);
 
 			borderLabelBottom = new System.Windows.Forms.Label(); 
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0,19); 
@@ -458,6 +460,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabelBottom);
 	
 			borderLabel13 = new System.Windows.Forms.Label(); 
+			borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -467,6 +470,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabel13);
 
 			borderLabel14 = new System.Windows.Forms.Label(); 
+			borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -476,6 +480,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabel14);
 
 			borderLabel15 = new System.Windows.Forms.Label(); 
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -485,6 +490,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabel15);
 
 			borderLabel16 = new System.Windows.Forms.Label(); 
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -494,6 +500,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabel16);
 
 			borderLabel17 = new System.Windows.Forms.Label(); 
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";
@@ -503,6 +510,7 @@ namespace EMat.iBrows_1_89_OK
 			Controls.Add((Control)borderLabel17);
 
 			borderLabel18 = new System.Windows.Forms.Label(); 
+			borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel18.Name = "borderLabel18";
 			borderLabel18.AutoSize = false;
 			borderLabel18.Text = "";

@@ -301,6 +301,7 @@ namespace EMat.iBrows_1_89_OK
     	    EdittableROB_Auto_Dek_Czy_komentarz_.Enter += new EventHandler(EdittableROB_Auto_Dek_Czy_komentarz__Enter);
     	    EdittableROB_Auto_Dek_Czy_komentarz_.Validated += new EventHandler(EdittableROB_Auto_Dek_Czy_komentarz__Validated);
     	    this.borderLabelTop = new System.Windows.Forms.Label();
+    	    this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabelTop.Name = "borderLabelTop";
     	    this.borderLabelTop.Text = "";
     	    this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -308,6 +309,7 @@ namespace EMat.iBrows_1_89_OK
     	    this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
     	    this.Controls.Add(this.borderLabelTop);
     	    this.borderLabelBottom = new System.Windows.Forms.Label();
+    	    this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabelBottom.Name = "borderLabelBottom";
     	    this.borderLabelBottom.Text = "";
     	    this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -315,6 +317,7 @@ namespace EMat.iBrows_1_89_OK
     	    this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
     	    this.Controls.Add(this.borderLabelBottom);
     	    this.borderLabel9 = new System.Windows.Forms.Label();
+    	    this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabel9.Name = "borderLabel9";
     	    this.borderLabel9.AutoSize = false;
     	    this.borderLabel9.Text = "";
@@ -323,6 +326,7 @@ namespace EMat.iBrows_1_89_OK
     	    this.borderLabel9.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
     	    this.Controls.Add(this.borderLabel9);
     	    this.borderLabel10 = new System.Windows.Forms.Label();
+    	    this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabel10.Name = "borderLabel10";
     	    this.borderLabel10.AutoSize = false;
     	    this.borderLabel10.Text = "";
@@ -331,6 +335,7 @@ namespace EMat.iBrows_1_89_OK
     	    this.borderLabel10.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
     	    this.Controls.Add(this.borderLabel10);
     	    this.borderLabel11 = new System.Windows.Forms.Label();
+    	    this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabel11.Name = "borderLabel11";
     	    this.borderLabel11.AutoSize = false;
     	    this.borderLabel11.Text = "";
@@ -339,6 +344,7 @@ namespace EMat.iBrows_1_89_OK
     	    this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
     	    this.Controls.Add(this.borderLabel11);
     	    this.borderLabel12 = new System.Windows.Forms.Label();
+    	    this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
     	    this.borderLabel12.Name = "borderLabel12";
     	    this.borderLabel12.AutoSize = false;
     	    this.borderLabel12.Text = "";

@@ -1581,6 +1581,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1591,6 +1592,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1598,6 +1600,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabelBottom );
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -1606,6 +1609,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel55 );
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -1614,6 +1618,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel56 );
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1622,6 +1627,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel57.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel57 );
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1630,6 +1636,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel58.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel58 );
 			this.borderLabel59 = new System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";
 			this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1638,6 +1645,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel59.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel59 );
 			this.borderLabel60 = new System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";
 			this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1646,6 +1654,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel60.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel60 );
 			this.borderLabel61 = new System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1654,6 +1663,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel61.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel61 );
 			this.borderLabel62 = new System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1662,6 +1672,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel62.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel62 );
 			this.borderLabel63 = new System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1670,6 +1681,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel63.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel63 );
 			this.borderLabel64 = new System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1678,6 +1690,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel64.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel64 );
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1686,6 +1699,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel65.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel65 );
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1694,6 +1708,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel66.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel66 );
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1702,6 +1717,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel67 );
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1710,6 +1726,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel68 );
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";
@@ -1718,6 +1735,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel69.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel69 );
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";
@@ -1726,6 +1744,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel70.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel70 );
 			this.borderLabel71 = new System.Windows.Forms.Label();
+			this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel71.Name = "borderLabel71";
 			this.borderLabel71.AutoSize = false;
 			this.borderLabel71.Text = "";
@@ -1734,6 +1753,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel71.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel71 );
 			this.borderLabel72 = new System.Windows.Forms.Label();
+			this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel72.Name = "borderLabel72";
 			this.borderLabel72.AutoSize = false;
 			this.borderLabel72.Text = "";
@@ -1742,6 +1762,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel72.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel72 );
 			this.borderLabel73 = new System.Windows.Forms.Label();
+			this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel73.Name = "borderLabel73";
 			this.borderLabel73.AutoSize = false;
 			this.borderLabel73.Text = "";
@@ -1750,6 +1771,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel73.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel73 );
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -1758,6 +1780,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel74.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel74 );
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -1766,6 +1789,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel75.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel75 );
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -1774,6 +1798,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel76.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel76 );
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -1782,6 +1807,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel77.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel77 );
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -1790,6 +1816,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel78.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel78 );
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -1798,6 +1825,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel79.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel79 );
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -1806,6 +1834,7 @@ namespace EMat.iBrows_1_89_OK
 			this.borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add( this.borderLabel80 );
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";

@@ -495,6 +495,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabelTop
       // 
       this.borderLabelTop = new Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -505,6 +506,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabelBottom
       // 
       this.borderLabelBottom = new Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -515,6 +517,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel15
       // 
       this.borderLabel15 = new Label();
+      this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel15.Name = "borderLabel15";
       this.borderLabel15.AutoSize = false;
       this.borderLabel15.Text = "";
@@ -526,6 +529,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel16
       // 
       this.borderLabel16 = new Label();
+      this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel16.Name = "borderLabel16";
       this.borderLabel16.AutoSize = false;
       this.borderLabel16.Text = "";
@@ -537,6 +541,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel17
       // 
       this.borderLabel17 = new Label();
+      this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel17.Name = "borderLabel17";
       this.borderLabel17.AutoSize = false;
       this.borderLabel17.Text = "";
@@ -548,6 +553,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel18
       // 
       this.borderLabel18 = new Label();
+      this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel18.Name = "borderLabel18";
       this.borderLabel18.AutoSize = false;
       this.borderLabel18.Text = "";
@@ -559,6 +565,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel19
       // 
       this.borderLabel19 = new Label();
+      this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel19.Name = "borderLabel19";
       this.borderLabel19.AutoSize = false;
       this.borderLabel19.Text = "";
@@ -570,6 +577,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel20
       // 
       this.borderLabel20 = new Label();
+      this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel20.Name = "borderLabel20";
       this.borderLabel20.AutoSize = false;
       this.borderLabel20.Text = "";
@@ -581,6 +589,7 @@ namespace EMat.iBrows_1_89_OK
       // borderLabel21
       // 
       this.borderLabel21 = new Label();
+      this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel21.Name = "borderLabel21";
       this.borderLabel21.AutoSize = false;
       this.borderLabel21.Text = "";

@@ -882,6 +882,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -892,6 +893,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -902,6 +904,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel101
 			// 
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -913,6 +916,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel102
 			// 
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -924,6 +928,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel103
 			// 
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -935,6 +940,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel104
 			// 
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -946,6 +952,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel105
 			// 
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -957,6 +964,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel106
 			// 
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -968,6 +976,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel107
 			// 
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -979,6 +988,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel108
 			// 
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -990,6 +1000,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel109
 			// 
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -1001,6 +1012,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel110
 			// 
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -1012,6 +1024,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel111
 			// 
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -1023,6 +1036,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel112
 			// 
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -1034,6 +1048,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel113
 			// 
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -1045,6 +1060,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel114
 			// 
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -1056,6 +1072,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel115
 			// 
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1067,6 +1084,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel116
 			// 
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1078,6 +1096,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel117
 			// 
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1089,6 +1108,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel118
 			// 
 			this.borderLabel118 = new System.Windows.Forms.Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1100,6 +1120,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel119
 			// 
 			this.borderLabel119 = new System.Windows.Forms.Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1111,6 +1132,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel120
 			// 
 			this.borderLabel120 = new System.Windows.Forms.Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1122,6 +1144,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel121
 			// 
 			this.borderLabel121 = new System.Windows.Forms.Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1133,6 +1156,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel122
 			// 
 			this.borderLabel122 = new System.Windows.Forms.Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1144,6 +1168,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel123
 			// 
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1155,6 +1180,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel124
 			// 
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1166,6 +1192,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel125
 			// 
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1177,6 +1204,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel126
 			// 
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1188,6 +1216,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel127
 			// 
 			this.borderLabel127 = new System.Windows.Forms.Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1199,6 +1228,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel128
 			// 
 			this.borderLabel128 = new System.Windows.Forms.Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1210,6 +1240,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel129
 			// 
 			this.borderLabel129 = new System.Windows.Forms.Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1221,6 +1252,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel130
 			// 
 			this.borderLabel130 = new System.Windows.Forms.Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1232,6 +1264,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel131
 			// 
 			this.borderLabel131 = new System.Windows.Forms.Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1243,6 +1276,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel132
 			// 
 			this.borderLabel132 = new System.Windows.Forms.Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1254,6 +1288,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel133
 			// 
 			this.borderLabel133 = new System.Windows.Forms.Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1265,6 +1300,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel134
 			// 
 			this.borderLabel134 = new System.Windows.Forms.Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1276,6 +1312,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel135
 			// 
 			this.borderLabel135 = new System.Windows.Forms.Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";
@@ -1287,6 +1324,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel136
 			// 
 			this.borderLabel136 = new System.Windows.Forms.Label();
+			this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel136.Name = "borderLabel136";
 			this.borderLabel136.AutoSize = false;
 			this.borderLabel136.Text = "";
@@ -1298,6 +1336,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel137
 			// 
 			this.borderLabel137 = new System.Windows.Forms.Label();
+			this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel137.Name = "borderLabel137";
 			this.borderLabel137.AutoSize = false;
 			this.borderLabel137.Text = "";
@@ -1309,6 +1348,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel138
 			// 
 			this.borderLabel138 = new System.Windows.Forms.Label();
+			this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel138.Name = "borderLabel138";
 			this.borderLabel138.AutoSize = false;
 			this.borderLabel138.Text = "";
@@ -1320,6 +1360,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel139
 			// 
 			this.borderLabel139 = new System.Windows.Forms.Label();
+			this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel139.Name = "borderLabel139";
 			this.borderLabel139.AutoSize = false;
 			this.borderLabel139.Text = "";
@@ -1331,6 +1372,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel140
 			// 
 			this.borderLabel140 = new System.Windows.Forms.Label();
+			this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel140.Name = "borderLabel140";
 			this.borderLabel140.AutoSize = false;
 			this.borderLabel140.Text = "";
@@ -1342,6 +1384,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel141
 			// 
 			this.borderLabel141 = new System.Windows.Forms.Label();
+			this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel141.Name = "borderLabel141";
 			this.borderLabel141.AutoSize = false;
 			this.borderLabel141.Text = "";
@@ -1353,6 +1396,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel142
 			// 
 			this.borderLabel142 = new System.Windows.Forms.Label();
+			this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel142.Name = "borderLabel142";
 			this.borderLabel142.AutoSize = false;
 			this.borderLabel142.Text = "";
@@ -1364,6 +1408,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel143
 			// 
 			this.borderLabel143 = new System.Windows.Forms.Label();
+			this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel143.Name = "borderLabel143";
 			this.borderLabel143.AutoSize = false;
 			this.borderLabel143.Text = "";
@@ -1375,6 +1420,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel144
 			// 
 			this.borderLabel144 = new System.Windows.Forms.Label();
+			this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel144.Name = "borderLabel144";
 			this.borderLabel144.AutoSize = false;
 			this.borderLabel144.Text = "";
@@ -1386,6 +1432,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel145
 			// 
 			this.borderLabel145 = new System.Windows.Forms.Label();
+			this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel145.Name = "borderLabel145";
 			this.borderLabel145.AutoSize = false;
 			this.borderLabel145.Text = "";
@@ -1397,6 +1444,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel146
 			// 
 			this.borderLabel146 = new System.Windows.Forms.Label();
+			this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel146.Name = "borderLabel146";
 			this.borderLabel146.AutoSize = false;
 			this.borderLabel146.Text = "";
@@ -1408,6 +1456,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel147
 			// 
 			this.borderLabel147 = new System.Windows.Forms.Label();
+			this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel147.Name = "borderLabel147";
 			this.borderLabel147.AutoSize = false;
 			this.borderLabel147.Text = "";
@@ -1419,6 +1468,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel148
 			// 
 			this.borderLabel148 = new System.Windows.Forms.Label();
+			this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel148.Name = "borderLabel148";
 			this.borderLabel148.AutoSize = false;
 			this.borderLabel148.Text = "";
@@ -1430,6 +1480,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel149
 			// 
 			this.borderLabel149 = new System.Windows.Forms.Label();
+			this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel149.Name = "borderLabel149";
 			this.borderLabel149.AutoSize = false;
 			this.borderLabel149.Text = "";
@@ -1441,6 +1492,7 @@ namespace EMat.iBrows_1_89_OK {
 			// borderLabel150
 			// 
 			this.borderLabel150 = new System.Windows.Forms.Label();
+			this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel150.Name = "borderLabel150";
 			this.borderLabel150.AutoSize = false;
 			this.borderLabel150.Text = "";

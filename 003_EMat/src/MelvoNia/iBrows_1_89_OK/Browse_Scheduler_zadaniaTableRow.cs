@@ -1458,6 +1458,7 @@ namespace EMat.iBrows_1_89_OK
 		this.EdittableScheduler_zadania_Empty_Name_16.Validated += new System.EventHandler(this.EdittableScheduler_zadania_Empty_Name_16_Validated);
 
 		this.borderLabelTop = new System.Windows.Forms.Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1465,6 +1466,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelTop);
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1472,6 +1474,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelBottom);
 		this.borderLabel57 = new System.Windows.Forms.Label();
+		this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel57.Name = "borderLabel57";
 		this.borderLabel57.AutoSize = false;
 		this.borderLabel57.Text = "";
@@ -1480,6 +1483,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel57.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel57);
 		this.borderLabel58 = new System.Windows.Forms.Label();
+		this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel58.Name = "borderLabel58";
 		this.borderLabel58.AutoSize = false;
 		this.borderLabel58.Text = "";
@@ -1488,6 +1492,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel58.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel58);
 		this.borderLabel59 = new System.Windows.Forms.Label();
+		this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel59.Name = "borderLabel59";
 		this.borderLabel59.AutoSize = false;
 		this.borderLabel59.Text = "";
@@ -1496,6 +1501,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel59.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel59);
 		this.borderLabel60 = new System.Windows.Forms.Label();
+		this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel60.Name = "borderLabel60";
 		this.borderLabel60.AutoSize = false;
 		this.borderLabel60.Text = "";
@@ -1504,6 +1510,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel60.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel60);
 		this.borderLabel61 = new System.Windows.Forms.Label();
+		this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel61.Name = "borderLabel61";
 		this.borderLabel61.AutoSize = false;
 		this.borderLabel61.Text = "";
@@ -1512,6 +1519,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel61.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel61);
 		this.borderLabel62 = new System.Windows.Forms.Label();
+		this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel62.Name = "borderLabel62";
 		this.borderLabel62.AutoSize = false;
 		this.borderLabel62.Text = "";
@@ -1520,6 +1528,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel62.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel62);
 		this.borderLabel63 = new System.Windows.Forms.Label();
+		this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel63.Name = "borderLabel63";
 		this.borderLabel63.AutoSize = false;
 		this.borderLabel63.Text = "";
@@ -1528,6 +1537,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel63.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel63);
 		this.borderLabel64 = new System.Windows.Forms.Label();
+		this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel64.Name = "borderLabel64";
 		this.borderLabel64.AutoSize = false;
 		this.borderLabel64.Text = "";
@@ -1536,6 +1546,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel64.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel64);
 		this.borderLabel65 = new System.Windows.Forms.Label();
+		this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel65.Name = "borderLabel65";
 		this.borderLabel65.AutoSize = false;
 		this.borderLabel65.Text = "";
@@ -1544,6 +1555,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel65.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel65);
 		this.borderLabel66 = new System.Windows.Forms.Label();
+		this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel66.Name = "borderLabel66";
 		this.borderLabel66.AutoSize = false;
 		this.borderLabel66.Text = "";
@@ -1552,6 +1564,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel66.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel66);
 		this.borderLabel67 = new System.Windows.Forms.Label();
+		this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel67.Name = "borderLabel67";
 		this.borderLabel67.AutoSize = false;
 		this.borderLabel67.Text = "";
@@ -1560,6 +1573,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel67.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel67);
 		this.borderLabel68 = new System.Windows.Forms.Label();
+		this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel68.Name = "borderLabel68";
 		this.borderLabel68.AutoSize = false;
 		this.borderLabel68.Text = "";
@@ -1568,6 +1582,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel68.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel68);
 		this.borderLabel69 = new System.Windows.Forms.Label();
+		this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel69.Name = "borderLabel69";
 		this.borderLabel69.AutoSize = false;
 		this.borderLabel69.Text = "";
@@ -1576,6 +1591,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel69.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel69);
 		this.borderLabel70 = new System.Windows.Forms.Label();
+		this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel70.Name = "borderLabel70";
 		this.borderLabel70.AutoSize = false;
 		this.borderLabel70.Text = "";
@@ -1584,6 +1600,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel70.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel70);
 		this.borderLabel71 = new System.Windows.Forms.Label();
+		this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel71.Name = "borderLabel71";
 		this.borderLabel71.AutoSize = false;
 		this.borderLabel71.Text = "";
@@ -1592,6 +1609,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel71.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel71);
 		this.borderLabel72 = new System.Windows.Forms.Label();
+		this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel72.Name = "borderLabel72";
 		this.borderLabel72.AutoSize = false;
 		this.borderLabel72.Text = "";
@@ -1600,6 +1618,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel72.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel72);
 		this.borderLabel73 = new System.Windows.Forms.Label();
+		this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel73.Name = "borderLabel73";
 		this.borderLabel73.AutoSize = false;
 		this.borderLabel73.Text = "";
@@ -1608,6 +1627,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel73.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel73);
 		this.borderLabel74 = new System.Windows.Forms.Label();
+		this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel74.Name = "borderLabel74";
 		this.borderLabel74.AutoSize = false;
 		this.borderLabel74.Text = "";
@@ -1616,6 +1636,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel74.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel74);
 		this.borderLabel75 = new System.Windows.Forms.Label();
+		this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel75.Name = "borderLabel75";
 		this.borderLabel75.AutoSize = false;
 		this.borderLabel75.Text = "";
@@ -1624,6 +1645,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel75.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel75);
 		this.borderLabel76 = new System.Windows.Forms.Label();
+		this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel76.Name = "borderLabel76";
 		this.borderLabel76.AutoSize = false;
 		this.borderLabel76.Text = "";
@@ -1632,6 +1654,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel76.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel76);
 		this.borderLabel77 = new System.Windows.Forms.Label();
+		this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel77.Name = "borderLabel77";
 		this.borderLabel77.AutoSize = false;
 		this.borderLabel77.Text = "";
@@ -1640,6 +1663,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel77.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel77);
 		this.borderLabel78 = new System.Windows.Forms.Label();
+		this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel78.Name = "borderLabel78";
 		this.borderLabel78.AutoSize = false;
 		this.borderLabel78.Text = "";
@@ -1648,6 +1672,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel78.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel78);
 		this.borderLabel79 = new System.Windows.Forms.Label();
+		this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel79.Name = "borderLabel79";
 		this.borderLabel79.AutoSize = false;
 		this.borderLabel79.Text = "";
@@ -1656,6 +1681,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel79.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel79);
 		this.borderLabel80 = new System.Windows.Forms.Label();
+		this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel80.Name = "borderLabel80";
 		this.borderLabel80.AutoSize = false;
 		this.borderLabel80.Text = "";
@@ -1664,6 +1690,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel80.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel80);
 		this.borderLabel81 = new System.Windows.Forms.Label();
+		this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel81.Name = "borderLabel81";
 		this.borderLabel81.AutoSize = false;
 		this.borderLabel81.Text = "";
@@ -1672,6 +1699,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel81.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel81);
 		this.borderLabel82 = new System.Windows.Forms.Label();
+		this.borderLabel82.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel82.Name = "borderLabel82";
 		this.borderLabel82.AutoSize = false;
 		this.borderLabel82.Text = "";
@@ -1680,6 +1708,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel82.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel82);
 		this.borderLabel83 = new System.Windows.Forms.Label();
+		this.borderLabel83.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel83.Name = "borderLabel83";
 		this.borderLabel83.AutoSize = false;
 		this.borderLabel83.Text = "";
@@ -1688,6 +1717,7 @@ namespace EMat.iBrows_1_89_OK
 		this.borderLabel83.BorderStyle = BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel83);
 		this.borderLabel84 = new System.Windows.Forms.Label();
+		this.borderLabel84.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel84.Name = "borderLabel84";
 		this.borderLabel84.AutoSize = false;
 		this.borderLabel84.Text = "";

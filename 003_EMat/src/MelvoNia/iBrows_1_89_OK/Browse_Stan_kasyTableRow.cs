@@ -820,6 +820,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.EdittableStan_kasy_SYMB_Dok_zaplaty_Symb_pary.Enter += new System.EventHandler(this.EdittableStan_kasy_SYMB_Dok_zaplaty_Symb_pary_Enter);
 			this.EdittableStan_kasy_SYMB_Dok_zaplaty_Symb_pary.Validated += new System.EventHandler(this.EdittableStan_kasy_SYMB_Dok_zaplaty_Symb_pary_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -827,6 +828,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -834,6 +836,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -842,6 +845,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel25.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel25);
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -850,6 +854,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel26.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel26);
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -858,6 +863,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel27.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel27);
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -866,6 +872,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel28.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel28);
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -874,6 +881,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel29.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel29);
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -882,6 +890,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel30.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel30);
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -890,6 +899,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel31.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel31);
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -898,6 +908,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel32.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel32);
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -906,6 +917,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel33.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel33);
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -914,6 +926,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel34.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel34);
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -922,6 +935,7 @@ namespace EMat.iBrows_1_89_OK {
 			this.borderLabel35.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel35);
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";

@@ -1137,6 +1137,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelTop
 			// 
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1147,6 +1148,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1157,6 +1159,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel45
 			// 
 			borderLabel45 = new Label();
+			borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel45.Name = "borderLabel45";
 			borderLabel45.AutoSize = false;
 			borderLabel45.Text = "";
@@ -1168,6 +1171,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel46
 			// 
 			borderLabel46 = new Label();
+			borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel46.Name = "borderLabel46";
 			borderLabel46.AutoSize = false;
 			borderLabel46.Text = "";
@@ -1179,6 +1183,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel47
 			// 
 			borderLabel47 = new Label();
+			borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel47.Name = "borderLabel47";
 			borderLabel47.AutoSize = false;
 			borderLabel47.Text = "";
@@ -1190,6 +1195,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel48
 			// 
 			borderLabel48 = new Label();
+			borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel48.Name = "borderLabel48";
 			borderLabel48.AutoSize = false;
 			borderLabel48.Text = "";
@@ -1201,6 +1207,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel49
 			// 
 			borderLabel49 = new Label();
+			borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel49.Name = "borderLabel49";
 			borderLabel49.AutoSize = false;
 			borderLabel49.Text = "";
@@ -1212,6 +1219,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel50
 			// 
 			borderLabel50 = new Label();
+			borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel50.Name = "borderLabel50";
 			borderLabel50.AutoSize = false;
 			borderLabel50.Text = "";
@@ -1223,6 +1231,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel51
 			// 
 			borderLabel51 = new Label();
+			borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel51.Name = "borderLabel51";
 			borderLabel51.AutoSize = false;
 			borderLabel51.Text = "";
@@ -1234,6 +1243,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel52
 			// 
 			borderLabel52 = new Label();
+			borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel52.Name = "borderLabel52";
 			borderLabel52.AutoSize = false;
 			borderLabel52.Text = "";
@@ -1245,6 +1255,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel53
 			// 
 			borderLabel53 = new Label();
+			borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel53.Name = "borderLabel53";
 			borderLabel53.AutoSize = false;
 			borderLabel53.Text = "";
@@ -1256,6 +1267,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel54
 			// 
 			borderLabel54 = new Label();
+			borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel54.Name = "borderLabel54";
 			borderLabel54.AutoSize = false;
 			borderLabel54.Text = "";
@@ -1267,6 +1279,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel55
 			// 
 			borderLabel55 = new Label();
+			borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel55.Name = "borderLabel55";
 			borderLabel55.AutoSize = false;
 			borderLabel55.Text = "";
@@ -1278,6 +1291,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel56
 			// 
 			borderLabel56 = new Label();
+			borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel56.Name = "borderLabel56";
 			borderLabel56.AutoSize = false;
 			borderLabel56.Text = "";
@@ -1289,6 +1303,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel57
 			// 
 			borderLabel57 = new Label();
+			borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel57.Name = "borderLabel57";
 			borderLabel57.AutoSize = false;
 			borderLabel57.Text = "";
@@ -1300,6 +1315,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel58
 			// 
 			borderLabel58 = new Label();
+			borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel58.Name = "borderLabel58";
 			borderLabel58.AutoSize = false;
 			borderLabel58.Text = "";
@@ -1311,6 +1327,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel59
 			// 
 			borderLabel59 = new Label();
+			borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel59.Name = "borderLabel59";
 			borderLabel59.AutoSize = false;
 			borderLabel59.Text = "";
@@ -1322,6 +1339,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel60
 			// 
 			borderLabel60 = new Label();
+			borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel60.Name = "borderLabel60";
 			borderLabel60.AutoSize = false;
 			borderLabel60.Text = "";
@@ -1333,6 +1351,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel61
 			// 
 			borderLabel61 = new Label();
+			borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel61.Name = "borderLabel61";
 			borderLabel61.AutoSize = false;
 			borderLabel61.Text = "";
@@ -1344,6 +1363,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel62
 			// 
 			borderLabel62 = new Label();
+			borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel62.Name = "borderLabel62";
 			borderLabel62.AutoSize = false;
 			borderLabel62.Text = "";
@@ -1355,6 +1375,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel63
 			// 
 			borderLabel63 = new Label();
+			borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel63.Name = "borderLabel63";
 			borderLabel63.AutoSize = false;
 			borderLabel63.Text = "";
@@ -1366,6 +1387,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel64
 			// 
 			borderLabel64 = new Label();
+			borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel64.Name = "borderLabel64";
 			borderLabel64.AutoSize = false;
 			borderLabel64.Text = "";
@@ -1377,6 +1399,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel65
 			// 
 			borderLabel65 = new Label();
+			borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel65.Name = "borderLabel65";
 			borderLabel65.AutoSize = false;
 			borderLabel65.Text = "";
@@ -1388,6 +1411,7 @@ namespace EMat.iBrows_1_89_OK
 			// borderLabel66
 			// 
 			borderLabel66 = new Label();
+			borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel66.Name = "borderLabel66";
 			borderLabel66.AutoSize = false;
 			borderLabel66.Text = "";

@@ -1105,6 +1105,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1115,6 +1116,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1125,6 +1127,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel35
 			// 
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -1136,6 +1139,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel36
 			// 
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -1147,6 +1151,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel37
 			// 
 			this.borderLabel37 = new System.Windows.Forms.Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -1158,6 +1163,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel38
 			// 
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -1169,6 +1175,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel39
 			// 
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -1180,6 +1187,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel40
 			// 
 			this.borderLabel40 = new System.Windows.Forms.Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -1191,6 +1199,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel41
 			// 
 			this.borderLabel41 = new System.Windows.Forms.Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -1202,6 +1211,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel42
 			// 
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -1213,6 +1223,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel43
 			// 
 			this.borderLabel43 = new System.Windows.Forms.Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -1224,6 +1235,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel44
 			// 
 			this.borderLabel44 = new System.Windows.Forms.Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -1235,6 +1247,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel45
 			// 
 			this.borderLabel45 = new System.Windows.Forms.Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";
@@ -1246,6 +1259,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel46
 			// 
 			this.borderLabel46 = new System.Windows.Forms.Label();
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel46.Name = "borderLabel46";
 			this.borderLabel46.AutoSize = false;
 			this.borderLabel46.Text = "";
@@ -1257,6 +1271,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel47
 			// 
 			this.borderLabel47 = new System.Windows.Forms.Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -1268,6 +1283,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel48
 			// 
 			this.borderLabel48 = new System.Windows.Forms.Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";
@@ -1279,6 +1295,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel49
 			// 
 			this.borderLabel49 = new System.Windows.Forms.Label();
+			this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel49.Name = "borderLabel49";
 			this.borderLabel49.AutoSize = false;
 			this.borderLabel49.Text = "";
@@ -1290,6 +1307,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel50
 			// 
 			this.borderLabel50 = new System.Windows.Forms.Label();
+			this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel50.Name = "borderLabel50";
 			this.borderLabel50.AutoSize = false;
 			this.borderLabel50.Text = "";
@@ -1301,6 +1319,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel51
 			// 
 			this.borderLabel51 = new System.Windows.Forms.Label();
+			this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel51.Name = "borderLabel51";
 			this.borderLabel51.AutoSize = false;
 			this.borderLabel51.Text = "";

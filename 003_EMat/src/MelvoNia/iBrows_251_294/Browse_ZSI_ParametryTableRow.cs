@@ -892,6 +892,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -902,6 +903,7 @@ namespace EMat.iBrows_251_294
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -912,6 +914,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel31
 			// 
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -923,6 +926,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel32
 			// 
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -934,6 +938,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel33
 			// 
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -945,6 +950,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel34
 			// 
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -956,6 +962,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel35
 			// 
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -967,6 +974,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel36
 			// 
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";
@@ -978,6 +986,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel37
 			// 
 			this.borderLabel37 = new System.Windows.Forms.Label();
+			this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel37.Name = "borderLabel37";
 			this.borderLabel37.AutoSize = false;
 			this.borderLabel37.Text = "";
@@ -989,6 +998,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel38
 			// 
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -1000,6 +1010,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel39
 			// 
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -1011,6 +1022,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel40
 			// 
 			this.borderLabel40 = new System.Windows.Forms.Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -1022,6 +1034,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel41
 			// 
 			this.borderLabel41 = new System.Windows.Forms.Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -1033,6 +1046,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel42
 			// 
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -1044,6 +1058,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel43
 			// 
 			this.borderLabel43 = new System.Windows.Forms.Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -1055,6 +1070,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel44
 			// 
 			this.borderLabel44 = new System.Windows.Forms.Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -1066,6 +1082,7 @@ namespace EMat.iBrows_251_294
 			// borderLabel45
 			// 
 			this.borderLabel45 = new System.Windows.Forms.Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";

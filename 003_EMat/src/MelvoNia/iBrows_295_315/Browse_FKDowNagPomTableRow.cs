@@ -1983,6 +1983,7 @@ namespace EMat.iBrows_295_315
 			#endregion
 
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0, -1);
@@ -1990,6 +1991,7 @@ namespace EMat.iBrows_295_315
   			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelTop);
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0, 19);

@@ -60,6 +60,7 @@ namespace EMat.iBrows_90_174
           // borderLabelTop
           //             
           this.borderLabelTop = new System.Windows.Forms.Label();
+          this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabelTop.Name = "borderLabelTop";
           this.borderLabelTop.Text = "";
           this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -70,6 +71,7 @@ namespace EMat.iBrows_90_174
           // borderLabelBottom
           //             
           this.borderLabelBottom = new System.Windows.Forms.Label();
+          this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabelBottom.Name = "borderLabelBottom";
           this.borderLabelBottom.Text = "";
           this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -80,6 +82,7 @@ namespace EMat.iBrows_90_174
           // borderLabel5
           //             
           this.borderLabel5 = new System.Windows.Forms.Label();
+          this.borderLabel5.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel5.Name = "borderLabel5";
           this.borderLabel5.AutoSize = false;
           this.borderLabel5.Text = "";
@@ -91,6 +94,7 @@ namespace EMat.iBrows_90_174
           // borderLabel6
           //             
           this.borderLabel6 = new System.Windows.Forms.Label();
+          this.borderLabel6.Click += new System.EventHandler(this.borderLabel_Click);
           this.borderLabel6.Name = "borderLabel6";
           this.borderLabel6.AutoSize = false;
           this.borderLabel6.Text = "";

@@ -462,6 +462,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabelTop
 			
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -472,6 +473,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabelBottom
 			
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -482,6 +484,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel19
 			
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -493,6 +496,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel20
 			
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -504,6 +508,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel21
 			
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";
@@ -515,6 +520,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel22
 			
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
 			this.borderLabel22.Text = "";
@@ -526,6 +532,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel23
 			
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";
@@ -537,6 +544,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel24
 			
 			this.borderLabel24 = new System.Windows.Forms.Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";
@@ -548,6 +556,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel25
 			
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -559,6 +568,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel26
 			
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -570,6 +580,7 @@ namespace EMat.iBrows_90_174 {
 			// borderLabel27
 			
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";

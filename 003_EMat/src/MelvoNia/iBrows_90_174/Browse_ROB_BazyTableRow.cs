@@ -336,6 +336,7 @@ namespace EMat.iBrows_90_174
 			this.EdittableROB_Bazy_Nazwa_Skr_Nazwa_1.Enter += new System.EventHandler(this.EdittableROB_Bazy_Nazwa_Skr_Nazwa_1_Enter);
 			this.EdittableROB_Bazy_Nazwa_Skr_Nazwa_1.Validated += new System.EventHandler(this.EdittableROB_Bazy_Nazwa_Skr_Nazwa_1_Validated);
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -343,6 +344,7 @@ namespace EMat.iBrows_90_174
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0,19);
@@ -350,6 +352,7 @@ namespace EMat.iBrows_90_174
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel7 = new Label();
+			borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel7.Name = "borderLabel7";
 			borderLabel7.AutoSize = false;
 			borderLabel7.Text = "";
@@ -358,6 +361,7 @@ namespace EMat.iBrows_90_174
 			borderLabel7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel7);
 			borderLabel8 = new Label();
+			borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel8.Name = "borderLabel8";
 			borderLabel8.AutoSize = false;
 			borderLabel8.Text = "";
@@ -366,6 +370,7 @@ namespace EMat.iBrows_90_174
 			borderLabel8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel8);
 			borderLabel9 = new Label();
+			borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel9.Name = "borderLabel9";
 			borderLabel9.AutoSize = false;
 			borderLabel9.Text = "";

@@ -678,6 +678,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -688,6 +689,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -698,6 +700,7 @@ namespace EMat.iBrows_90_174
             // borderLabel17
             // 
             borderLabel17 = new System.Windows.Forms.Label();
+            borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel17.Name = "borderLabel17";
             borderLabel17.AutoSize = false;
             borderLabel17.Text = "";
@@ -709,6 +712,7 @@ namespace EMat.iBrows_90_174
             // borderLabel18
             // 
             borderLabel18 = new System.Windows.Forms.Label();
+            borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel18.Name = "borderLabel18";
             borderLabel18.AutoSize = false;
             borderLabel18.Text = "";
@@ -720,6 +724,7 @@ namespace EMat.iBrows_90_174
             // borderLabel19
             // 
             borderLabel19 = new System.Windows.Forms.Label();
+            borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel19.Name = "borderLabel19";
             borderLabel19.AutoSize = false;
             borderLabel19.Text = "";
@@ -731,6 +736,7 @@ namespace EMat.iBrows_90_174
             // borderLabel20
             // 
             borderLabel20 = new System.Windows.Forms.Label();
+            borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel20.Name = "borderLabel20";
             borderLabel20.AutoSize = false;
             borderLabel20.Text = "";
@@ -742,6 +748,7 @@ namespace EMat.iBrows_90_174
             // borderLabel21
             // 
             borderLabel21 = new System.Windows.Forms.Label();
+            borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel21.Name = "borderLabel21";
             borderLabel21.AutoSize = false;
             borderLabel21.Text = "";
@@ -753,6 +760,7 @@ namespace EMat.iBrows_90_174
             // borderLabel22
             // 
             borderLabel22 = new System.Windows.Forms.Label();
+            borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel22.Name = "borderLabel22";
             borderLabel22.AutoSize = false;
             borderLabel22.Text = "";
@@ -764,6 +772,7 @@ namespace EMat.iBrows_90_174
             // borderLabel23
             // 
             borderLabel23 = new System.Windows.Forms.Label();
+            borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel23.Name = "borderLabel23";
             borderLabel23.AutoSize = false;
             borderLabel23.Text = "";
@@ -775,6 +784,7 @@ namespace EMat.iBrows_90_174
             // borderLabel24
             // 
             borderLabel24 = new System.Windows.Forms.Label();
+            borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel24.Name = "borderLabel24";
             borderLabel24.AutoSize = false;
             borderLabel24.Text = "";

@@ -568,6 +568,7 @@ namespace EMat.iBrows_90_174
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -578,6 +579,7 @@ namespace EMat.iBrows_90_174
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -588,6 +590,7 @@ namespace EMat.iBrows_90_174
             // borderLabel15
             // 
             this.borderLabel15 = new System.Windows.Forms.Label();
+            this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel15.Name = "borderLabel15";
             this.borderLabel15.AutoSize = false;
             this.borderLabel15.Text = "";
@@ -599,6 +602,7 @@ namespace EMat.iBrows_90_174
             // borderLabel16
             // 
             this.borderLabel16 = new System.Windows.Forms.Label();
+            this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel16.Name = "borderLabel16";
             this.borderLabel16.AutoSize = false;
             this.borderLabel16.Text = "";
@@ -610,6 +614,7 @@ namespace EMat.iBrows_90_174
             // borderLabel17
             // 
             this.borderLabel17 = new System.Windows.Forms.Label();
+            this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel17.Name = "borderLabel17";
             this.borderLabel17.AutoSize = false;
             this.borderLabel17.Text = "";
@@ -621,6 +626,7 @@ namespace EMat.iBrows_90_174
             // borderLabel18
             // 
             this.borderLabel18 = new System.Windows.Forms.Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";
@@ -632,6 +638,7 @@ namespace EMat.iBrows_90_174
             // borderLabel19
             // 
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -643,6 +650,7 @@ namespace EMat.iBrows_90_174
             // borderLabel20
             // 
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -654,6 +662,7 @@ namespace EMat.iBrows_90_174
             // borderLabel21
             // 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";

@@ -1445,6 +1445,7 @@ namespace EMat.iBrows_90_174
       // borderLabelTop
       // 
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1455,6 +1456,7 @@ namespace EMat.iBrows_90_174
       // borderLabelBottom
       // 
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -1465,6 +1467,7 @@ namespace EMat.iBrows_90_174
       // borderLabel49
       // 
       this.borderLabel49 = new System.Windows.Forms.Label();
+      this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel49.Name = "borderLabel49";
       this.borderLabel49.AutoSize = false;
       this.borderLabel49.Text = "";
@@ -1476,6 +1479,7 @@ namespace EMat.iBrows_90_174
       // borderLabel50
       // 
       this.borderLabel50 = new System.Windows.Forms.Label();
+      this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel50.Name = "borderLabel50";
       this.borderLabel50.AutoSize = false;
       this.borderLabel50.Text = "";
@@ -1487,6 +1491,7 @@ namespace EMat.iBrows_90_174
       // borderLabel51
       // 
       this.borderLabel51 = new System.Windows.Forms.Label();
+      this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel51.Name = "borderLabel51";
       this.borderLabel51.AutoSize = false;
       this.borderLabel51.Text = "";
@@ -1498,6 +1503,7 @@ namespace EMat.iBrows_90_174
       // borderLabel52
       // 
       this.borderLabel52 = new System.Windows.Forms.Label();
+      this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel52.Name = "borderLabel52";
       this.borderLabel52.AutoSize = false;
       this.borderLabel52.Text = "";
@@ -1509,6 +1515,7 @@ namespace EMat.iBrows_90_174
       // borderLabel53
       // 
       this.borderLabel53 = new System.Windows.Forms.Label();
+      this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel53.Name = "borderLabel53";
       this.borderLabel53.AutoSize = false;
       this.borderLabel53.Text = "";
@@ -1520,6 +1527,7 @@ namespace EMat.iBrows_90_174
       // borderLabel54
       // 
       this.borderLabel54 = new System.Windows.Forms.Label();
+      this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel54.Name = "borderLabel54";
       this.borderLabel54.AutoSize = false;
       this.borderLabel54.Text = "";
@@ -1531,6 +1539,7 @@ namespace EMat.iBrows_90_174
       // borderLabel55
       // 
       this.borderLabel55 = new System.Windows.Forms.Label();
+      this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel55.Name = "borderLabel55";
       this.borderLabel55.AutoSize = false;
       this.borderLabel55.Text = "";
@@ -1542,6 +1551,7 @@ namespace EMat.iBrows_90_174
       // borderLabel56
       // 
       this.borderLabel56 = new System.Windows.Forms.Label();
+      this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel56.Name = "borderLabel56";
       this.borderLabel56.AutoSize = false;
       this.borderLabel56.Text = "";
@@ -1553,6 +1563,7 @@ namespace EMat.iBrows_90_174
       // borderLabel57
       // 
       this.borderLabel57 = new System.Windows.Forms.Label();
+      this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel57.Name = "borderLabel57";
       this.borderLabel57.AutoSize = false;
       this.borderLabel57.Text = "";
@@ -1564,6 +1575,7 @@ namespace EMat.iBrows_90_174
       // borderLabel58
       // 
       this.borderLabel58 = new System.Windows.Forms.Label();
+      this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel58.Name = "borderLabel58";
       this.borderLabel58.AutoSize = false;
       this.borderLabel58.Text = "";
@@ -1575,6 +1587,7 @@ namespace EMat.iBrows_90_174
       // borderLabel59
       // 
       this.borderLabel59 = new System.Windows.Forms.Label();
+      this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel59.Name = "borderLabel59";
       this.borderLabel59.AutoSize = false;
       this.borderLabel59.Text = "";
@@ -1586,6 +1599,7 @@ namespace EMat.iBrows_90_174
       // borderLabel60
       // 
       this.borderLabel60 = new System.Windows.Forms.Label();
+      this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel60.Name = "borderLabel60";
       this.borderLabel60.AutoSize = false;
       this.borderLabel60.Text = "";
@@ -1597,6 +1611,7 @@ namespace EMat.iBrows_90_174
       // borderLabel61
       // 
       this.borderLabel61 = new System.Windows.Forms.Label();
+      this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel61.Name = "borderLabel61";
       this.borderLabel61.AutoSize = false;
       this.borderLabel61.Text = "";
@@ -1608,6 +1623,7 @@ namespace EMat.iBrows_90_174
       // borderLabel62
       // 
       this.borderLabel62 = new System.Windows.Forms.Label();
+      this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel62.Name = "borderLabel62";
       this.borderLabel62.AutoSize = false;
       this.borderLabel62.Text = "";
@@ -1619,6 +1635,7 @@ namespace EMat.iBrows_90_174
       // borderLabel63
       // 
       this.borderLabel63 = new System.Windows.Forms.Label();
+      this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel63.Name = "borderLabel63";
       this.borderLabel63.AutoSize = false;
       this.borderLabel63.Text = "";
@@ -1630,6 +1647,7 @@ namespace EMat.iBrows_90_174
       // borderLabel64
       // 
       this.borderLabel64 = new System.Windows.Forms.Label();
+      this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel64.Name = "borderLabel64";
       this.borderLabel64.AutoSize = false;
       this.borderLabel64.Text = "";
@@ -1641,6 +1659,7 @@ namespace EMat.iBrows_90_174
       // borderLabel65
       // 
       this.borderLabel65 = new System.Windows.Forms.Label();
+      this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel65.Name = "borderLabel65";
       this.borderLabel65.AutoSize = false;
       this.borderLabel65.Text = "";
@@ -1652,6 +1671,7 @@ namespace EMat.iBrows_90_174
       // borderLabel66
       // 
       this.borderLabel66 = new System.Windows.Forms.Label();
+      this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel66.Name = "borderLabel66";
       this.borderLabel66.AutoSize = false;
       this.borderLabel66.Text = "";
@@ -1663,6 +1683,7 @@ namespace EMat.iBrows_90_174
       // borderLabel67
       // 
       this.borderLabel67 = new System.Windows.Forms.Label();
+      this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel67.Name = "borderLabel67";
       this.borderLabel67.AutoSize = false;
       this.borderLabel67.Text = "";
@@ -1674,6 +1695,7 @@ namespace EMat.iBrows_90_174
       // borderLabel68
       // 
       this.borderLabel68 = new System.Windows.Forms.Label();
+      this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel68.Name = "borderLabel68";
       this.borderLabel68.AutoSize = false;
       this.borderLabel68.Text = "";
@@ -1685,6 +1707,7 @@ namespace EMat.iBrows_90_174
       // borderLabel69
       // 
       this.borderLabel69 = new System.Windows.Forms.Label();
+      this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel69.Name = "borderLabel69";
       this.borderLabel69.AutoSize = false;
       this.borderLabel69.Text = "";
@@ -1696,6 +1719,7 @@ namespace EMat.iBrows_90_174
       // borderLabel70
       // 
       this.borderLabel70 = new System.Windows.Forms.Label();
+      this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel70.Name = "borderLabel70";
       this.borderLabel70.AutoSize = false;
       this.borderLabel70.Text = "";
@@ -1707,6 +1731,7 @@ namespace EMat.iBrows_90_174
       // borderLabel71
       // 
       this.borderLabel71 = new System.Windows.Forms.Label();
+      this.borderLabel71.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel71.Name = "borderLabel71";
       this.borderLabel71.AutoSize = false;
       this.borderLabel71.Text = "";
@@ -1718,6 +1743,7 @@ namespace EMat.iBrows_90_174
       // borderLabel72
       // 
       this.borderLabel72 = new System.Windows.Forms.Label();
+      this.borderLabel72.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel72.Name = "borderLabel72";
       this.borderLabel72.AutoSize = false;
       this.borderLabel72.Text = "";

@@ -434,6 +434,7 @@ namespace EMat.iBrows_90_174
             this.EdittableROB_Stale_Wyraz_Wyraz_3_WC.Enter += new System.EventHandler(this.EdittableROB_Stale_Wyraz_Wyraz_3_WC_Enter);
             this.EdittableROB_Stale_Wyraz_Wyraz_3_WC.Validated += new System.EventHandler(this.EdittableROB_Stale_Wyraz_Wyraz_3_WC_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -441,6 +442,7 @@ namespace EMat.iBrows_90_174
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -448,6 +450,7 @@ namespace EMat.iBrows_90_174
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel13 = new System.Windows.Forms.Label();
+            this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel13.Name = "borderLabel13";
             this.borderLabel13.AutoSize = false;
             this.borderLabel13.Text = "";
@@ -456,6 +459,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel13);
             this.borderLabel14 = new System.Windows.Forms.Label();
+            this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel14.Name = "borderLabel14";
             this.borderLabel14.AutoSize = false;
             this.borderLabel14.Text = "";
@@ -464,6 +468,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel14);
             this.borderLabel15 = new System.Windows.Forms.Label();
+            this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel15.Name = "borderLabel15";
             this.borderLabel15.AutoSize = false;
             this.borderLabel15.Text = "";
@@ -472,6 +477,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel15);
             this.borderLabel16 = new System.Windows.Forms.Label();
+            this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel16.Name = "borderLabel16";
             this.borderLabel16.AutoSize = false;
             this.borderLabel16.Text = "";
@@ -480,6 +486,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel16);
             this.borderLabel17 = new System.Windows.Forms.Label();
+            this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel17.Name = "borderLabel17";
             this.borderLabel17.AutoSize = false;
             this.borderLabel17.Text = "";
@@ -488,6 +495,7 @@ namespace EMat.iBrows_90_174
             this.borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel17);
             this.borderLabel18 = new System.Windows.Forms.Label();
+            this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel18.Name = "borderLabel18";
             this.borderLabel18.AutoSize = false;
             this.borderLabel18.Text = "";

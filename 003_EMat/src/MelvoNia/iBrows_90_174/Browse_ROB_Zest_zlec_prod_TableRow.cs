@@ -381,6 +381,7 @@ namespace EMat.iBrows_90_174 {
       this.EdittableROB_Zest_zlec_prod_MPK3_Konto_anal_.Validated += new System.EventHandler(this.EdittableROB_Zest_zlec_prod_MPK3_Konto_anal__Validated);
 
       borderLabelTop = new Label();
+      borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabelTop.Name = "borderLabelTop";
       borderLabelTop.Text = "";
       borderLabelTop.Location = new Point(0, -1);
@@ -389,6 +390,7 @@ namespace EMat.iBrows_90_174 {
       this.Controls.Add(borderLabelTop);
 
       borderLabelBottom = new Label();
+      borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabelBottom.Name = "borderLabelBottom";
       borderLabelBottom.Text = "";
       borderLabelBottom.Location = new Point(0, 19);
@@ -396,6 +398,7 @@ namespace EMat.iBrows_90_174 {
       borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabelBottom);
       borderLabel23 = new Label();
+      borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel23.Name = "borderLabel23";
       borderLabel23.AutoSize = false;
       borderLabel23.Text = "";
@@ -404,6 +407,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel23.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel23);
       borderLabel24 = new Label();
+      borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel24.Name = "borderLabel24";
       borderLabel24.AutoSize = false;
       borderLabel24.Text = "";
@@ -412,6 +416,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel24.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel24);
       borderLabel25 = new Label();
+      borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel25.Name = "borderLabel25";
       borderLabel25.AutoSize = false;
       borderLabel25.Text = "";
@@ -420,6 +425,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel25.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel25);
       borderLabel26 = new Label();
+      borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel26.Name = "borderLabel26";
       borderLabel26.AutoSize = false;
       borderLabel26.Text = "";
@@ -428,6 +434,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel26.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel26);
       borderLabel27 = new Label();
+      borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel27.Name = "borderLabel27";
       borderLabel27.AutoSize = false;
       borderLabel27.Text = "";
@@ -436,6 +443,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel27.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel27);
       borderLabel28 = new Label();
+      borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel28.Name = "borderLabel28";
       borderLabel28.AutoSize = false;
       borderLabel28.Text = "";
@@ -444,6 +452,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel28.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel28);
       borderLabel29 = new Label();
+      borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel29.Name = "borderLabel29";
       borderLabel29.AutoSize = false;
       borderLabel29.Text = "";
@@ -452,6 +461,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel29.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel29);
       borderLabel30 = new Label();
+      borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel30.Name = "borderLabel30";
       borderLabel30.AutoSize = false;
       borderLabel30.Text = "";
@@ -460,6 +470,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel30.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel30);
       borderLabel31 = new Label();
+      borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel31.Name = "borderLabel31";
       borderLabel31.AutoSize = false;
       borderLabel31.Text = "";
@@ -468,6 +479,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel31.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel31);
       borderLabel32 = new Label();
+      borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel32.Name = "borderLabel32";
       borderLabel32.AutoSize = false;
       borderLabel32.Text = "";
@@ -476,6 +488,7 @@ namespace EMat.iBrows_90_174 {
       borderLabel32.BorderStyle = BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel32);
       borderLabel33 = new Label();
+      borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
       borderLabel33.Name = "borderLabel33";
       borderLabel33.AutoSize = false;
       borderLabel33.Text = "";

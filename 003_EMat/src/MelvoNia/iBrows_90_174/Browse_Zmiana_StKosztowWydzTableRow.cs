@@ -958,6 +958,7 @@ namespace EMat.iBrows_90_174
 			this.EdittableZmiana_StKosztowWydz_N_3.Enter += new System.EventHandler(this.EdittableZmiana_StKosztowWydz_N_3_Enter);
 			this.EdittableZmiana_StKosztowWydz_N_3.Validated += new System.EventHandler(this.EdittableZmiana_StKosztowWydz_N_3_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -965,6 +966,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -972,6 +974,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel47 = new System.Windows.Forms.Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -980,6 +983,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel47.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel47);
 			this.borderLabel48 = new System.Windows.Forms.Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";
@@ -988,6 +992,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel48.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel48);
 			this.borderLabel49 = new System.Windows.Forms.Label();
+			this.borderLabel49.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel49.Name = "borderLabel49";
 			this.borderLabel49.AutoSize = false;
 			this.borderLabel49.Text = "";
@@ -996,6 +1001,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel49.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel49);
 			this.borderLabel50 = new System.Windows.Forms.Label();
+			this.borderLabel50.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel50.Name = "borderLabel50";
 			this.borderLabel50.AutoSize = false;
 			this.borderLabel50.Text = "";
@@ -1004,6 +1010,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel50.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel50);
 			this.borderLabel51 = new System.Windows.Forms.Label();
+			this.borderLabel51.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel51.Name = "borderLabel51";
 			this.borderLabel51.AutoSize = false;
 			this.borderLabel51.Text = "";
@@ -1012,6 +1019,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel51.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel51);
 			this.borderLabel52 = new System.Windows.Forms.Label();
+			this.borderLabel52.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel52.Name = "borderLabel52";
 			this.borderLabel52.AutoSize = false;
 			this.borderLabel52.Text = "";
@@ -1020,6 +1028,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel52.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel52);
 			this.borderLabel53 = new System.Windows.Forms.Label();
+			this.borderLabel53.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel53.Name = "borderLabel53";
 			this.borderLabel53.AutoSize = false;
 			this.borderLabel53.Text = "";
@@ -1028,6 +1037,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel53.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel53);
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -1036,6 +1046,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel54.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel54);
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -1044,6 +1055,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel55.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel55);
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -1052,6 +1064,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel56.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel56);
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -1060,6 +1073,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel57.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel57);
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";
@@ -1068,6 +1082,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel58.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel58);
 			this.borderLabel59 = new System.Windows.Forms.Label();
+			this.borderLabel59.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel59.Name = "borderLabel59";
 			this.borderLabel59.AutoSize = false;
 			this.borderLabel59.Text = "";
@@ -1076,6 +1091,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel59.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel59);
 			this.borderLabel60 = new System.Windows.Forms.Label();
+			this.borderLabel60.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel60.Name = "borderLabel60";
 			this.borderLabel60.AutoSize = false;
 			this.borderLabel60.Text = "";
@@ -1084,6 +1100,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel60.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel60);
 			this.borderLabel61 = new System.Windows.Forms.Label();
+			this.borderLabel61.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel61.Name = "borderLabel61";
 			this.borderLabel61.AutoSize = false;
 			this.borderLabel61.Text = "";
@@ -1092,6 +1109,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel61.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel61);
 			this.borderLabel62 = new System.Windows.Forms.Label();
+			this.borderLabel62.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel62.Name = "borderLabel62";
 			this.borderLabel62.AutoSize = false;
 			this.borderLabel62.Text = "";
@@ -1100,6 +1118,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel62.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel62);
 			this.borderLabel63 = new System.Windows.Forms.Label();
+			this.borderLabel63.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel63.Name = "borderLabel63";
 			this.borderLabel63.AutoSize = false;
 			this.borderLabel63.Text = "";
@@ -1108,6 +1127,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel63.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel63);
 			this.borderLabel64 = new System.Windows.Forms.Label();
+			this.borderLabel64.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel64.Name = "borderLabel64";
 			this.borderLabel64.AutoSize = false;
 			this.borderLabel64.Text = "";
@@ -1116,6 +1136,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel64.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel64);
 			this.borderLabel65 = new System.Windows.Forms.Label();
+			this.borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel65.Name = "borderLabel65";
 			this.borderLabel65.AutoSize = false;
 			this.borderLabel65.Text = "";
@@ -1124,6 +1145,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel65.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel65);
 			this.borderLabel66 = new System.Windows.Forms.Label();
+			this.borderLabel66.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel66.Name = "borderLabel66";
 			this.borderLabel66.AutoSize = false;
 			this.borderLabel66.Text = "";
@@ -1132,6 +1154,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel66.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel66);
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";
@@ -1140,6 +1163,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel67);
 			this.borderLabel68 = new System.Windows.Forms.Label();
+			this.borderLabel68.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel68.Name = "borderLabel68";
 			this.borderLabel68.AutoSize = false;
 			this.borderLabel68.Text = "";
@@ -1148,6 +1172,7 @@ namespace EMat.iBrows_90_174
 			this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel68);
 			this.borderLabel69 = new System.Windows.Forms.Label();
+			this.borderLabel69.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel69.Name = "borderLabel69";
 			this.borderLabel69.AutoSize = false;
 			this.borderLabel69.Text = "";

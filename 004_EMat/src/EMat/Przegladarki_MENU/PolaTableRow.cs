@@ -272,6 +272,7 @@ namespace EMat.Przegladarki_MENU
             // borderLabelTop
             // 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new Point(0, -1);
@@ -282,6 +283,7 @@ namespace EMat.Przegladarki_MENU
             // borderLabelBottom
             // 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new Point(0, 25);
@@ -292,6 +294,7 @@ namespace EMat.Przegladarki_MENU
             // borderLabel9
             // 
             this.borderLabel9 = new Label();
+            this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel9.Name = "borderLabel9";
             this.borderLabel9.AutoSize = false;
             this.borderLabel9.Text = "";
@@ -303,6 +306,7 @@ namespace EMat.Przegladarki_MENU
             // borderLabel10
             // 
             this.borderLabel10 = new Label();
+            this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel10.Name = "borderLabel10";
             this.borderLabel10.AutoSize = false;
             this.borderLabel10.Text = "";
@@ -314,6 +318,7 @@ namespace EMat.Przegladarki_MENU
             // borderLabel11
             // 
             this.borderLabel11 = new Label();
+            this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel11.Name = "borderLabel11";
             this.borderLabel11.AutoSize = false;
             this.borderLabel11.Text = "";

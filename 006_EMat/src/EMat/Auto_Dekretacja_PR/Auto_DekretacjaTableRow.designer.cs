@@ -237,6 +237,7 @@ public class Auto_DekretacjaTableRow : UserControl
 		// borderLabelTop
 		//
 		borderLabelTop = new Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
 		borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -247,6 +248,7 @@ public class Auto_DekretacjaTableRow : UserControl
 		// borderLabelBottom
 		//
 		borderLabelBottom = new Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
 		borderLabelBottom.Location = new System.Drawing.Point(0,15);
@@ -257,6 +259,7 @@ public class Auto_DekretacjaTableRow : UserControl
 		// borderLabel14
 		//
 		borderLabel14 = new Label();
+		borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel14.Name = "borderLabel14";
 		borderLabel14.AutoSize = false;
 		borderLabel14.Text = "";
@@ -268,6 +271,7 @@ public class Auto_DekretacjaTableRow : UserControl
 		// borderLabel15
 		//
 		borderLabel15 = new Label();
+		borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel15.Name = "borderLabel15";
 		borderLabel15.AutoSize = false;
 		borderLabel15.Text = "";
@@ -279,6 +283,7 @@ public class Auto_DekretacjaTableRow : UserControl
 		// borderLabel16
 		//
 		borderLabel16 = new Label();
+		borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel16.Name = "borderLabel16";
 		borderLabel16.AutoSize = false;
 		borderLabel16.Text = "";

@@ -298,6 +298,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -308,6 +309,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -318,6 +320,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabel15
             // 
             borderLabel15 = new System.Windows.Forms.Label();
+            borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel15.Name = "borderLabel15";
             borderLabel15.AutoSize = false;
             borderLabel15.Text = "";
@@ -329,6 +332,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabel16
             // 
             borderLabel16 = new System.Windows.Forms.Label();
+            borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel16.Name = "borderLabel16";
             borderLabel16.AutoSize = false;
             borderLabel16.Text = "";
@@ -340,6 +344,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabel17
             // 
             borderLabel17 = new System.Windows.Forms.Label();
+            borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel17.Name = "borderLabel17";
             borderLabel17.AutoSize = false;
             borderLabel17.Text = "";
@@ -351,6 +356,7 @@ namespace EMat.Def_kompletow_SL_PRF5
             // borderLabel18
             // 
             borderLabel18 = new System.Windows.Forms.Label();
+            borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel18.Name = "borderLabel18";
             borderLabel18.AutoSize = false;
             borderLabel18.Text = "";

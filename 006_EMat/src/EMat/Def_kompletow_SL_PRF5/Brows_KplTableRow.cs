@@ -314,6 +314,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -324,6 +325,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,27);
@@ -334,6 +336,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabel18
 			// 
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -345,6 +348,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabel19
 			// 
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -356,6 +360,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabel20
 			// 
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -367,6 +372,7 @@ namespace EMat.Def_kompletow_SL_PRF5
 			// borderLabel21
 			// 
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";

@@ -178,6 +178,7 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			this.Editv_linia.Validated += new EventHandler(this.Editv_linia_Validated);
 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -185,6 +186,7 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 22);
@@ -192,6 +194,7 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel13 = new Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";

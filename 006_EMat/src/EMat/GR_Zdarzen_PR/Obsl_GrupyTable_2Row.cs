@@ -276,6 +276,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.EdittableGR_zdarzen_NZ_GRZ_Nazwa_1.Validated += new System.EventHandler(this.EdittableGR_zdarzen_NZ_GRZ_Nazwa_1_Validated);
 		
 		borderLabelTop = new System.Windows.Forms.Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
 		borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -284,6 +285,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabelTop);
 		
 		borderLabelBottom = new System.Windows.Forms.Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
 		borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -292,6 +294,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabelBottom);
 		
 		borderLabel9 = new System.Windows.Forms.Label();
+		borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel9.Name = "borderLabel9";
 		borderLabel9.AutoSize = false;
 		borderLabel9.Text = "";
@@ -301,6 +304,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabel9);
 		
 		borderLabel10 = new System.Windows.Forms.Label();
+		borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel10.Name = "borderLabel10";
 		borderLabel10.AutoSize = false;
 		borderLabel10.Text = "";
@@ -310,6 +314,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabel10);
 		
 		borderLabel11 = new System.Windows.Forms.Label();
+		borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel11.Name = "borderLabel11";
 		borderLabel11.AutoSize = false;
 		borderLabel11.Text = "";

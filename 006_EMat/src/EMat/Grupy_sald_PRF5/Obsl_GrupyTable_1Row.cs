@@ -208,6 +208,7 @@ namespace EMat.Grupy_sald_PRF5 {
 		this.EdittableGrupy_sald_Nazwa_NZ_konta.Validated += new System.EventHandler(this.EdittableGrupy_sald_Nazwa_NZ_konta_Validated);
 
 		this.borderLabelTop = new System.Windows.Forms.Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -216,6 +217,7 @@ namespace EMat.Grupy_sald_PRF5 {
 		this.Controls.Add(this.borderLabelTop);
 
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0,15);
@@ -224,6 +226,7 @@ namespace EMat.Grupy_sald_PRF5 {
 		this.Controls.Add(this.borderLabelBottom);
 
 		this.borderLabel7 = new System.Windows.Forms.Label();
+		this.borderLabel7.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel7.Name = "borderLabel7";
 		this.borderLabel7.AutoSize = false;
 		this.borderLabel7.Text = "";
@@ -233,6 +236,7 @@ namespace EMat.Grupy_sald_PRF5 {
 		this.Controls.Add(this.borderLabel7);
 
 		this.borderLabel8 = new System.Windows.Forms.Label();
+		this.borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel8.Name = "borderLabel8";
 		this.borderLabel8.AutoSize = false;
 		this.borderLabel8.Text = "";

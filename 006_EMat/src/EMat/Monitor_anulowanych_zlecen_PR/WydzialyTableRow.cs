@@ -261,6 +261,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -271,6 +272,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -281,6 +283,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 			// borderLabel9
 			// 
 			this.borderLabel9 = new System.Windows.Forms.Label();
+			this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel9.Name = "borderLabel9";
 			this.borderLabel9.AutoSize = false;
 			this.borderLabel9.Text = "";
@@ -292,6 +295,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 			// borderLabel10
 			// 
 			this.borderLabel10 = new System.Windows.Forms.Label();
+			this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel10.Name = "borderLabel10";
 			this.borderLabel10.AutoSize = false;
 			this.borderLabel10.Text = "";
@@ -303,6 +307,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 			// borderLabel11
 			// 
 			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel11.Name = "borderLabel11";
 			this.borderLabel11.AutoSize = false;
 			this.borderLabel11.Text = "";

@@ -271,6 +271,7 @@ namespace EMat.Obs_ParEMDod_PR
 			this.EdittablePrefixPodm_Prefix.Validated +=this.EdittablePrefixPodm_Prefix_Validated;
 			
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -279,6 +280,7 @@ namespace EMat.Obs_ParEMDod_PR
 			this.Controls.Add(this.borderLabelTop);
 			
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 25);
@@ -287,6 +289,7 @@ namespace EMat.Obs_ParEMDod_PR
 			this.Controls.Add(this.borderLabelBottom);
 			
 			this.borderLabel12 = new Label();
+			this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel12.Name = "borderLabel12";
 			this.borderLabel12.AutoSize = false;
 			this.borderLabel12.Text = "";
@@ -296,6 +299,7 @@ namespace EMat.Obs_ParEMDod_PR
 			this.Controls.Add(this.borderLabel12);
 			
 			this.borderLabel13 = new Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";
@@ -305,6 +309,7 @@ namespace EMat.Obs_ParEMDod_PR
 			this.Controls.Add(this.borderLabel13);
 			
 			this.borderLabel14 = new Label();
+			this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel14.Name = "borderLabel14";
 			this.borderLabel14.AutoSize = false;
 			this.borderLabel14.Text = "";

@@ -576,6 +576,7 @@ namespace EMat.Plan_kont_PR {
 			this.EditEmpty_Name_6.Validated += new System.EventHandler(this.EditEmpty_Name_6_Validated);
 			// borderLabelTop
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -584,6 +585,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabelTop);
 			// borderLabelBottom
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -592,6 +594,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabelBottom);
 			// borderLabel38
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -601,6 +604,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel38);
 			// borderLabel39
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -610,6 +614,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel39);
 			// borderLabel40
 			this.borderLabel40 = new Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -619,6 +624,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel40);
 			// borderLabel41
 			this.borderLabel41 = new Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -628,6 +634,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel41);
 			// borderLabel42
 			this.borderLabel42 = new Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -637,6 +644,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel42);
 			// borderLabel43
 			this.borderLabel43 = new Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";
@@ -646,6 +654,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel43);
 			// borderLabel44
 			this.borderLabel44 = new Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize = false;
 			this.borderLabel44.Text = "";
@@ -655,6 +664,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel44);
 			// borderLabel45
 			this.borderLabel45 = new Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize = false;
 			this.borderLabel45.Text = "";
@@ -664,6 +674,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel45);
 			// borderLabel46
 			this.borderLabel46 = new Label();
+			this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel46.Name = "borderLabel46";
 			this.borderLabel46.AutoSize = false;
 			this.borderLabel46.Text = "";
@@ -673,6 +684,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel46);
 			// borderLabel47
 			this.borderLabel47 = new Label();
+			this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel47.Name = "borderLabel47";
 			this.borderLabel47.AutoSize = false;
 			this.borderLabel47.Text = "";
@@ -682,6 +694,7 @@ namespace EMat.Plan_kont_PR {
 			this.Controls.Add(borderLabel47);
 			// borderLabel48
 			this.borderLabel48 = new Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";

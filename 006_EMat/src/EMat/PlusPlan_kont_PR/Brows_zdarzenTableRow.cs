@@ -203,6 +203,7 @@ public class Brows_zdarzenTableRow : System.Windows.Forms.UserControl
         // borderLabelTop
         //
         this.borderLabelTop = new System.Windows.Forms.Label();
+        this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelTop.Name = "borderLabelTop";
         this.borderLabelTop.Text = "";
         this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -214,6 +215,7 @@ public class Brows_zdarzenTableRow : System.Windows.Forms.UserControl
         // borderLabelBottom
         //
         this.borderLabelBottom = new System.Windows.Forms.Label();
+        this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelBottom.Name = "borderLabelBottom";
         this.borderLabelBottom.Text = "";
         this.borderLabelBottom.Location = new System.Drawing.Point(0, 22);
@@ -225,6 +227,7 @@ public class Brows_zdarzenTableRow : System.Windows.Forms.UserControl
         // borderLabel5
         //
         this.borderLabel5 = new System.Windows.Forms.Label();
+        this.borderLabel5.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel5.Name = "borderLabel5";
         this.borderLabel5.AutoSize=false;
         this.borderLabel5.Text = "";
@@ -237,6 +240,7 @@ public class Brows_zdarzenTableRow : System.Windows.Forms.UserControl
         // borderLabel6
         //
         this.borderLabel6 = new System.Windows.Forms.Label();
+        this.borderLabel6.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel6.Name = "borderLabel6";
         this.borderLabel6.AutoSize=false;
         this.borderLabel6.Text = "";

@@ -617,6 +617,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -630,6 +631,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 22);
@@ -643,6 +645,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel34
             // 
             borderLabel34 = new System.Windows.Forms.Label();
+            borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel34.Name = "borderLabel34";
             borderLabel34.AutoSize = false;
             borderLabel34.Text = "";
@@ -657,6 +660,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel35
             // 
             borderLabel35 = new System.Windows.Forms.Label();
+            borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel35.Name = "borderLabel35";
             borderLabel35.AutoSize = false;
             borderLabel35.Text = "";
@@ -671,6 +675,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel36
             // 
             borderLabel36 = new System.Windows.Forms.Label();
+            borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel36.Name = "borderLabel36";
             borderLabel36.AutoSize = false;
             borderLabel36.Text = "";
@@ -685,6 +690,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel37
             // 
             borderLabel37 = new System.Windows.Forms.Label();
+            borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel37.Name = "borderLabel37";
             borderLabel37.AutoSize = false;
             borderLabel37.Text = "";
@@ -699,6 +705,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel38
             // 
             borderLabel38 = new System.Windows.Forms.Label();
+            borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel38.Name = "borderLabel38";
             borderLabel38.AutoSize = false;
             borderLabel38.Text = "";
@@ -713,6 +720,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel39
             // 
             borderLabel39 = new System.Windows.Forms.Label();
+            borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel39.Name = "borderLabel39";
             borderLabel39.AutoSize = false;
             borderLabel39.Text = "";
@@ -727,6 +735,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel40
             // 
             borderLabel40 = new System.Windows.Forms.Label();
+            borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel40.Name = "borderLabel40";
             borderLabel40.AutoSize = false;
             borderLabel40.Text = "";
@@ -741,6 +750,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel41
             // 
             borderLabel41 = new System.Windows.Forms.Label();
+            borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel41.Name = "borderLabel41";
             borderLabel41.AutoSize = false;
             borderLabel41.Text = "";
@@ -755,6 +765,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel42
             // 
             borderLabel42 = new System.Windows.Forms.Label();
+            borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel42.Name = "borderLabel42";
             borderLabel42.AutoSize = false;
             borderLabel42.Text = "";
@@ -769,6 +780,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel43
             // 
             borderLabel43 = new System.Windows.Forms.Label();
+            borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel43.Name = "borderLabel43";
             borderLabel43.AutoSize = false;
             borderLabel43.Text = "";
@@ -783,6 +795,7 @@ namespace EMat.PlusPlan_kont_PR
             // borderLabel44
             // 
             borderLabel44 = new System.Windows.Forms.Label();
+            borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel44.Name = "borderLabel44";
             borderLabel44.AutoSize = false;
             borderLabel44.Text = "";

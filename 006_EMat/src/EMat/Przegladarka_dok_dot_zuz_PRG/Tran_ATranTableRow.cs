@@ -483,6 +483,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -493,6 +494,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -503,6 +505,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabel19
 			// 
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";
@@ -514,6 +517,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabel20
 			// 
 			this.borderLabel20 = new System.Windows.Forms.Label();
+			this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel20.Name = "borderLabel20";
 			this.borderLabel20.AutoSize = false;
 			this.borderLabel20.Text = "";
@@ -525,6 +529,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabel21
 			// 
 			this.borderLabel21 = new System.Windows.Forms.Label();
+			this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel21.Name = "borderLabel21";
 			this.borderLabel21.AutoSize = false;
 			this.borderLabel21.Text = "";
@@ -536,6 +541,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabel22
 			// 
 			this.borderLabel22 = new System.Windows.Forms.Label();
+			this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel22.Name = "borderLabel22";
 			this.borderLabel22.AutoSize = false;
 			this.borderLabel22.Text = "";
@@ -547,6 +553,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			// borderLabel23
 			// 
 			this.borderLabel23 = new System.Windows.Forms.Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";

@@ -212,6 +212,7 @@ public class Obsl_SlownikaTableRow : UserControl {
      * borderLabelTop
      */
     borderLabelTop = new Label();
+    borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabelTop.Name = "borderLabelTop";
     borderLabelTop.Text = "";
     borderLabelTop.Location = new Point(0, -1);
@@ -222,6 +223,7 @@ public class Obsl_SlownikaTableRow : UserControl {
      * borderLabelBottom
      */
     borderLabelBottom = new Label();
+    borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabelBottom.Name = "borderLabelBottom";
     borderLabelBottom.Text = "";
     borderLabelBottom.Location = new Point(0, 25);
@@ -232,6 +234,7 @@ public class Obsl_SlownikaTableRow : UserControl {
      * borderLabel15
      */
     borderLabel15 = new Label();
+    borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel15.Name = "borderLabel15";
     borderLabel15.AutoSize = false;
     borderLabel15.Text = "";
@@ -243,6 +246,7 @@ public class Obsl_SlownikaTableRow : UserControl {
      * borderLabel16
      */
     borderLabel16 = new Label();
+    borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel16.Name = "borderLabel16";
     borderLabel16.AutoSize = false;
     borderLabel16.Text = "";
@@ -254,6 +258,7 @@ public class Obsl_SlownikaTableRow : UserControl {
      * borderLabel17
      */
     borderLabel17 = new Label();
+    borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel17.Name = "borderLabel17";
     borderLabel17.AutoSize = false;
     borderLabel17.Text = "";

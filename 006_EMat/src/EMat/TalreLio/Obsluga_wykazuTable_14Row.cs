@@ -467,6 +467,7 @@ namespace EMat.TalreLio
             this.EditEmpty_Name_5.Enter += new System.EventHandler(this.EditEmpty_Name_5_Enter);
             this.EditEmpty_Name_5.Validated += new System.EventHandler(this.EditEmpty_Name_5_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -474,6 +475,7 @@ namespace EMat.TalreLio
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -481,6 +483,7 @@ namespace EMat.TalreLio
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel38 = new System.Windows.Forms.Label();
+            this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel38.Name = "borderLabel38";
             this.borderLabel38.AutoSize = false;
             this.borderLabel38.Text = "";
@@ -489,6 +492,7 @@ namespace EMat.TalreLio
             this.borderLabel38.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel38);
             this.borderLabel39 = new System.Windows.Forms.Label();
+            this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel39.Name = "borderLabel39";
             this.borderLabel39.AutoSize = false;
             this.borderLabel39.Text = "";
@@ -497,6 +501,7 @@ namespace EMat.TalreLio
             this.borderLabel39.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel39);
             this.borderLabel40 = new System.Windows.Forms.Label();
+            this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel40.Name = "borderLabel40";
             this.borderLabel40.AutoSize = false;
             this.borderLabel40.Text = "";
@@ -505,6 +510,7 @@ namespace EMat.TalreLio
             this.borderLabel40.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel40);
             this.borderLabel41 = new System.Windows.Forms.Label();
+            this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel41.Name = "borderLabel41";
             this.borderLabel41.AutoSize = false;
             this.borderLabel41.Text = "";
@@ -513,6 +519,7 @@ namespace EMat.TalreLio
             this.borderLabel41.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel41);
             this.borderLabel42 = new System.Windows.Forms.Label();
+            this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel42.Name = "borderLabel42";
             this.borderLabel42.AutoSize = false;
             this.borderLabel42.Text = "";
@@ -521,6 +528,7 @@ namespace EMat.TalreLio
             this.borderLabel42.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel42);
             this.borderLabel43 = new System.Windows.Forms.Label();
+            this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel43.Name = "borderLabel43";
             this.borderLabel43.AutoSize = false;
             this.borderLabel43.Text = "";
@@ -529,6 +537,7 @@ namespace EMat.TalreLio
             this.borderLabel43.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel43);
             this.borderLabel44 = new System.Windows.Forms.Label();
+            this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel44.Name = "borderLabel44";
             this.borderLabel44.AutoSize = false;
             this.borderLabel44.Text = "";

@@ -391,6 +391,7 @@ namespace EMat.TalreLio
 			EditEmpty_Name_2.Enter += EditEmpty_Name_2_Enter;
 			EditEmpty_Name_2.Validated += EditEmpty_Name_2_Validated;
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0, -1);
@@ -398,6 +399,7 @@ namespace EMat.TalreLio
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelTop);
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0, 22);
@@ -405,6 +407,7 @@ namespace EMat.TalreLio
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabelBottom);
 			borderLabel22 = new Label();
+			borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel22.Name = "borderLabel22";
 			borderLabel22.AutoSize = false;
 			borderLabel22.Text = "";
@@ -413,6 +416,7 @@ namespace EMat.TalreLio
 			borderLabel22.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel22);
 			borderLabel23 = new Label();
+			borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel23.Name = "borderLabel23";
 			borderLabel23.AutoSize = false;
 			borderLabel23.Text = "";
@@ -421,6 +425,7 @@ namespace EMat.TalreLio
 			borderLabel23.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel23);
 			borderLabel24 = new Label();
+			borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel24.Name = "borderLabel24";
 			borderLabel24.AutoSize = false;
 			borderLabel24.Text = "";
@@ -429,6 +434,7 @@ namespace EMat.TalreLio
 			borderLabel24.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel24);
 			borderLabel25 = new Label();
+			borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel25.Name = "borderLabel25";
 			borderLabel25.AutoSize = false;
 			borderLabel25.Text = "";
@@ -437,6 +443,7 @@ namespace EMat.TalreLio
 			borderLabel25.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel25);
 			borderLabel26 = new Label();
+			borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel26.Name = "borderLabel26";
 			borderLabel26.AutoSize = false;
 			borderLabel26.Text = "";
@@ -445,6 +452,7 @@ namespace EMat.TalreLio
 			borderLabel26.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(borderLabel26);
 			borderLabel27 = new Label();
+			borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel27.Name = "borderLabel27";
 			borderLabel27.AutoSize = false;
 			borderLabel27.Text = "";

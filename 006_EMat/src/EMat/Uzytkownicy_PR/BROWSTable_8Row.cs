@@ -173,6 +173,7 @@ namespace EMat.Uzytkownicy_PR
             EdittableROB_OpisWyborUstaw_Wartosc.Validated += new System.EventHandler(EdittableROB_OpisWyborUstaw_Wartosc_Validated);
 
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -181,6 +182,7 @@ namespace EMat.Uzytkownicy_PR
             Controls.Add(borderLabelTop);
 
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -189,6 +191,7 @@ namespace EMat.Uzytkownicy_PR
             Controls.Add(borderLabelBottom);
 
             borderLabel5 = new Label();
+            borderLabel5.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel5.Name = "borderLabel5";
             borderLabel5.AutoSize = false;
             borderLabel5.Text = "";
@@ -198,6 +201,7 @@ namespace EMat.Uzytkownicy_PR
             Controls.Add(borderLabel5);
 
             borderLabel6 = new Label();
+            borderLabel6.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel6.Name = "borderLabel6";
             borderLabel6.AutoSize = false;
             borderLabel6.Text = "";

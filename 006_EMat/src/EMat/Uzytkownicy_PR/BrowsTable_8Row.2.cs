@@ -218,6 +218,7 @@ namespace EMat.Uzytkownicy_PR
 			this.EdittableUzytkownicy_Terminal.Validated +=this.EdittableUzytkownicy_Terminal_Validated;
 			
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -226,6 +227,7 @@ namespace EMat.Uzytkownicy_PR
 			this.Controls.Add(this.borderLabelTop);
 			
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 15);
@@ -234,6 +236,7 @@ namespace EMat.Uzytkownicy_PR
 			this.Controls.Add(this.borderLabelBottom);
 			
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -243,6 +246,7 @@ namespace EMat.Uzytkownicy_PR
 			this.Controls.Add(this.borderLabel38);
 			
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";

@@ -482,6 +482,7 @@ namespace EMat.ZlecS_PRZEG {
 			this.Editv_linia.Enter += new System.EventHandler(this.Editv_linia_Enter);
 			this.Editv_linia.Validated += new System.EventHandler(this.Editv_linia_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			// 
 			// borderLabelTop
 			// 
@@ -492,6 +493,7 @@ namespace EMat.ZlecS_PRZEG {
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			// 
 			// borderLabelBottom
 			// 
@@ -502,6 +504,7 @@ namespace EMat.ZlecS_PRZEG {
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			// 
 			// borderLabel13
 			// 

@@ -283,6 +283,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -294,6 +295,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 17);
@@ -305,6 +307,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabel11
             // 
             borderLabel11 = new System.Windows.Forms.Label();
+            borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel11.Name = "borderLabel11";
             borderLabel11.AutoSize = false;
             borderLabel11.Text = "";
@@ -317,6 +320,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabel12
             // 
             borderLabel12 = new System.Windows.Forms.Label();
+            borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel12.Name = "borderLabel12";
             borderLabel12.AutoSize = false;
             borderLabel12.Text = "";
@@ -329,6 +333,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabel13
             // 
             borderLabel13 = new System.Windows.Forms.Label();
+            borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel13.Name = "borderLabel13";
             borderLabel13.AutoSize = false;
             borderLabel13.Text = "";
@@ -341,6 +346,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
             // borderLabel14
             // 
             borderLabel14 = new System.Windows.Forms.Label();
+            borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel14.Name = "borderLabel14";
             borderLabel14.AutoSize = false;
             borderLabel14.Text = "";

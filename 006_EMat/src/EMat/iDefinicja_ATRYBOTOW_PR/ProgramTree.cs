@@ -595,6 +595,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -605,6 +606,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -614,6 +616,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 			// 
 			// borderLabel2
 			this.borderLabel2 = new System.Windows.Forms.Label();
+			this.borderLabel2.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel2.Name = "borderLabel2";
 			this.borderLabel2.AutoSize = false;
 			this.borderLabel2.Text = "";

@@ -157,6 +157,7 @@ namespace EMat.iDefinicja_DR_PR
 			// borderLabelTop
 			// 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -167,6 +168,7 @@ namespace EMat.iDefinicja_DR_PR
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -177,6 +179,7 @@ namespace EMat.iDefinicja_DR_PR
 			// borderLabel16
 			// 
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -188,6 +191,7 @@ namespace EMat.iDefinicja_DR_PR
 			// borderLabel17
 			// 
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";

@@ -177,6 +177,7 @@ namespace EMat.iDefinicja_DR_PR
 			this.EditPOM_Linia.Validated += new EventHandler(this.EditPOM_Linia_Validated);
 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -184,6 +185,7 @@ namespace EMat.iDefinicja_DR_PR
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 22);
@@ -191,6 +193,7 @@ namespace EMat.iDefinicja_DR_PR
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel13 = new Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";

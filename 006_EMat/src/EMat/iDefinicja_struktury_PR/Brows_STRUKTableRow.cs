@@ -337,6 +337,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.EditEmpty_Name_1.Enter += new System.EventHandler(this.EditEmpty_Name_1_Enter);
 			this.EditEmpty_Name_1.Validated += new System.EventHandler(this.EditEmpty_Name_1_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -344,6 +345,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,15);
@@ -351,6 +353,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";
@@ -359,6 +362,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel15);
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel16.Name = "borderLabel16";
 			this.borderLabel16.AutoSize = false;
 			this.borderLabel16.Text = "";
@@ -367,6 +371,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel16);
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";
@@ -375,6 +380,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel17);
 			this.borderLabel18 = new System.Windows.Forms.Label();
+			this.borderLabel18.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel18.Name = "borderLabel18";
 			this.borderLabel18.AutoSize = false;
 			this.borderLabel18.Text = "";
@@ -383,6 +389,7 @@ namespace EMat.iDefinicja_struktury_PR
 			this.borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel18);
 			this.borderLabel19 = new System.Windows.Forms.Label();
+			this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel19.Name = "borderLabel19";
 			this.borderLabel19.AutoSize = false;
 			this.borderLabel19.Text = "";

@@ -275,6 +275,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.EdittableGrupa_sl_wlasny_NZ_GRWL_Nazwa_1.Validated += new System.EventHandler(this.EdittableGrupa_sl_wlasny_NZ_GRWL_Nazwa_1_Validated);
 		
 		borderLabelTop = new System.Windows.Forms.Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
 		borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -283,6 +284,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabelTop);
 		
 		borderLabelBottom = new System.Windows.Forms.Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
 		borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -291,6 +293,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabelBottom);
 		
 		borderLabel9 = new System.Windows.Forms.Label();
+		borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel9.Name = "borderLabel9";
 		borderLabel9.AutoSize = false;
 		borderLabel9.Text = "";
@@ -300,6 +303,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabel9);
 		
 		borderLabel10 = new System.Windows.Forms.Label();
+		borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel10.Name = "borderLabel10";
 		borderLabel10.AutoSize = false;
 		borderLabel10.Text = "";
@@ -309,6 +313,7 @@ public class Obsl_GrupyTable_2Row : System.Windows.Forms.UserControl
 		this.Controls.Add(borderLabel10);
 		
 		borderLabel11 = new System.Windows.Forms.Label();
+		borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel11.Name = "borderLabel11";
 		borderLabel11.AutoSize = false;
 		borderLabel11.Text = "";

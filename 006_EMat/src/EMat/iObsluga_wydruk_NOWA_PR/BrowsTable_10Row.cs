@@ -331,6 +331,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.EdittableBaza_wydrukow_Operator.Enter += new System.EventHandler(this.EdittableBaza_wydrukow_Operator_Enter);
       this.EdittableBaza_wydrukow_Operator.Validated += new System.EventHandler(this.EdittableBaza_wydrukow_Operator_Validated);
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -338,6 +339,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabelTop);
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0,15);
@@ -345,6 +347,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabelBottom);
       this.borderLabel28 = new System.Windows.Forms.Label();
+      this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel28.Name = "borderLabel28";
       this.borderLabel28.AutoSize = false;
       this.borderLabel28.Text = "";
@@ -353,6 +356,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabel28.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel28);
       this.borderLabel29 = new System.Windows.Forms.Label();
+      this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel29.Name = "borderLabel29";
       this.borderLabel29.AutoSize = false;
       this.borderLabel29.Text = "";
@@ -361,6 +365,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabel29.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel29);
       this.borderLabel30 = new System.Windows.Forms.Label();
+      this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel30.Name = "borderLabel30";
       this.borderLabel30.AutoSize = false;
       this.borderLabel30.Text = "";
@@ -369,6 +374,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabel30.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel30);
       this.borderLabel31 = new System.Windows.Forms.Label();
+      this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel31.Name = "borderLabel31";
       this.borderLabel31.AutoSize = false;
       this.borderLabel31.Text = "";
@@ -377,6 +383,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
       this.borderLabel31.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       this.Controls.Add(borderLabel31);
       this.borderLabel32 = new System.Windows.Forms.Label();
+      this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel32.Name = "borderLabel32";
       this.borderLabel32.AutoSize = false;
       this.borderLabel32.Text = "";

@@ -310,6 +310,7 @@ public class Przeglad_kataloguTableRow
     this.EdittableROB_PlikRozmData_Godzina.Enter += new System.EventHandler(this.EdittableROB_PlikRozmData_Godzina_Enter);
     this.EdittableROB_PlikRozmData_Godzina.Validated += new System.EventHandler(this.EdittableROB_PlikRozmData_Godzina_Validated);
     borderLabelTop = new System.Windows.Forms.Label();
+    borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabelTop.Name = "borderLabelTop";
     borderLabelTop.Text = "";
     borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -317,6 +318,7 @@ public class Przeglad_kataloguTableRow
     borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
     Controls.Add(borderLabelTop);
     borderLabelBottom = new System.Windows.Forms.Label();
+    borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabelBottom.Name = "borderLabelBottom";
     borderLabelBottom.Text = "";
     borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -324,6 +326,7 @@ public class Przeglad_kataloguTableRow
     borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
     Controls.Add(borderLabelBottom);
     borderLabel14 = new System.Windows.Forms.Label();
+    borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel14.Name = "borderLabel14";
     borderLabel14.AutoSize = false;
     borderLabel14.Text = "";
@@ -332,6 +335,7 @@ public class Przeglad_kataloguTableRow
     borderLabel14.BorderStyle = BorderStyle.Fixed3D;
     Controls.Add(borderLabel14);
     borderLabel15 = new System.Windows.Forms.Label();
+    borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel15.Name = "borderLabel15";
     borderLabel15.AutoSize = false;
     borderLabel15.Text = "";
@@ -340,6 +344,7 @@ public class Przeglad_kataloguTableRow
     borderLabel15.BorderStyle = BorderStyle.Fixed3D;
     Controls.Add(borderLabel15);
     borderLabel16 = new System.Windows.Forms.Label();
+    borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel16.Name = "borderLabel16";
     borderLabel16.AutoSize = false;
     borderLabel16.Text = "";
@@ -348,6 +353,7 @@ public class Przeglad_kataloguTableRow
     borderLabel16.BorderStyle = BorderStyle.Fixed3D;
     Controls.Add(borderLabel16);
     borderLabel17 = new System.Windows.Forms.Label();
+    borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
     borderLabel17.Name = "borderLabel17";
     borderLabel17.AutoSize = false;
     borderLabel17.Text = "";

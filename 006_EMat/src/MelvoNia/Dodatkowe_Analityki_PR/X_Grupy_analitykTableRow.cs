@@ -244,6 +244,7 @@ namespace EMat.Dodatkowe_Analityki_PR
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -254,6 +255,7 @@ namespace EMat.Dodatkowe_Analityki_PR
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -264,6 +266,7 @@ namespace EMat.Dodatkowe_Analityki_PR
 			// borderLabel11
 			// 
 			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel11.Name = "borderLabel11";
 			this.borderLabel11.AutoSize = false;
 			this.borderLabel11.Text = "";
@@ -275,6 +278,7 @@ namespace EMat.Dodatkowe_Analityki_PR
 			// borderLabel12
 			// 
 			this.borderLabel12 = new System.Windows.Forms.Label();
+			this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel12.Name = "borderLabel12";
 			this.borderLabel12.AutoSize = false;
 			this.borderLabel12.Text = "";
@@ -286,6 +290,7 @@ namespace EMat.Dodatkowe_Analityki_PR
 			// borderLabel13
 			// 
 			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel13.Name = "borderLabel13";
 			this.borderLabel13.AutoSize = false;
 			this.borderLabel13.Text = "";

@@ -464,6 +464,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabelTop
             borderLabelTop = new Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new Point(0, -1);
@@ -473,6 +474,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabelBottom
             borderLabelBottom = new Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new Point(0, 27);
@@ -482,6 +484,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel34
             borderLabel34 = new Label();
+            borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel34.Name = "borderLabel34";
             borderLabel34.AutoSize = false;
             borderLabel34.Text = "";
@@ -492,6 +495,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel35
             borderLabel35 = new Label();
+            borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel35.Name = "borderLabel35";
             borderLabel35.AutoSize = false;
             borderLabel35.Text = "";
@@ -502,6 +506,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel36
             borderLabel36 = new Label();
+            borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel36.Name = "borderLabel36";
             borderLabel36.AutoSize = false;
             borderLabel36.Text = "";
@@ -512,6 +517,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel37
             borderLabel37 = new Label();
+            borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel37.Name = "borderLabel37";
             borderLabel37.AutoSize = false;
             borderLabel37.Text = "";
@@ -522,6 +528,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel38
             borderLabel38 = new Label();
+            borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel38.Name = "borderLabel38";
             borderLabel38.AutoSize = false;
             borderLabel38.Text = "";
@@ -532,6 +539,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel39
             borderLabel39 = new Label();
+            borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel39.Name = "borderLabel39";
             borderLabel39.AutoSize = false;
             borderLabel39.Text = "";
@@ -542,6 +550,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
 
             // borderLabel40
             borderLabel40 = new Label();
+            borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel40.Name = "borderLabel40";
             borderLabel40.AutoSize = false;
             borderLabel40.Text = "";

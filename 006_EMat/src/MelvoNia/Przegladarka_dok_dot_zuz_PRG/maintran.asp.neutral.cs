@@ -115,6 +115,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 		{
 			SuspendLayout ();
 			borderLabelTop = new Label ();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point (0, -1);
@@ -122,6 +123,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add ((Control)borderLabelTop);
 			borderLabelBottom = new Label ();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point (0, 25);
@@ -129,6 +131,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add ((Control)borderLabelBottom);
 			borderLabel11 = new Label ();
+			borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel11.Name = "borderLabel11";
 			borderLabel11.AutoSize = false;
 			borderLabel11.Text = "";

@@ -158,6 +158,7 @@ namespace EMat.Uzytkownicy_PR
              borderLabelTop
              */
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -168,6 +169,7 @@ namespace EMat.Uzytkownicy_PR
              borderLabelBottom
              */
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -178,6 +180,7 @@ namespace EMat.Uzytkownicy_PR
              borderLabel4
              */
             this.borderLabel4 = new Label();
+            this.borderLabel4.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel4.Name = "borderLabel4";
             this.borderLabel4.AutoSize = false;
             this.borderLabel4.Text = "";

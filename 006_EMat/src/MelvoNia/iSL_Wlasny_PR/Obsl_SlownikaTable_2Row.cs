@@ -277,6 +277,7 @@ namespace EMat.iSL_Wlasny_PR
 			// borderLabelTop
 			//
 			borderLabelTop = new Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new Point(0, -1);
@@ -287,6 +288,7 @@ namespace EMat.iSL_Wlasny_PR
 			// borderLabelBottom
 			//
 			borderLabelBottom = new Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new Point(0, 15);
@@ -297,6 +299,7 @@ namespace EMat.iSL_Wlasny_PR
 			// borderLabel9
 			//
 			borderLabel9 = new Label();
+			borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel9.Name = "borderLabel9";
 			borderLabel9.AutoSize = false;
 			borderLabel9.Text = "";
@@ -308,6 +311,7 @@ namespace EMat.iSL_Wlasny_PR
 			// borderLabel10
 			//
 			borderLabel10 = new Label();
+			borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel10.Name = "borderLabel10";
 			borderLabel10.AutoSize = false;
 			borderLabel10.Text = "";
@@ -319,6 +323,7 @@ namespace EMat.iSL_Wlasny_PR
 			// borderLabel11
 			//
 			borderLabel11 = new Label();
+			borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel11.Name = "borderLabel11";
 			borderLabel11.AutoSize = false;
 			borderLabel11.Text = "";

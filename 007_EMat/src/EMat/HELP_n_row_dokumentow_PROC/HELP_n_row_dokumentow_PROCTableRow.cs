@@ -303,6 +303,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
 
       //Box added for borders
       borderLabelTop = new System.Windows.Forms.Label();
+      borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelTop.Name = "borderLabelTop";
         borderLabelTop.Text = "";
         borderLabelTop.Location = new Point(0, -1);
@@ -311,6 +312,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabelTop);
       //Box added for borders
       borderLabelBottom = new System.Windows.Forms.Label();
+      borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabelBottom.Name = "borderLabelBottom";
         borderLabelBottom.Text = "";
         borderLabelBottom.Location = new Point(0, 25);
@@ -319,6 +321,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabelBottom);
       //Box added for borders
       borderLabel21 = new System.Windows.Forms.Label();
+      borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel21.Name = "borderLabel21";
         borderLabel21.AutoSize = false;
         borderLabel21.Text = "";
@@ -328,6 +331,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel21);
       //Box added for borders
       borderLabel22 = new System.Windows.Forms.Label();
+      borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel22.Name = "borderLabel22";
         borderLabel22.AutoSize = false;
         borderLabel22.Text = "";
@@ -337,6 +341,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel22);
       //Box added for borders
       borderLabel23 = new System.Windows.Forms.Label();
+      borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel23.Name = "borderLabel23";
         borderLabel23.AutoSize = false;
         borderLabel23.Text = "";
@@ -346,6 +351,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel23);
       //Box added for borders
       borderLabel24 = new System.Windows.Forms.Label();
+      borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel24.Name = "borderLabel24";
         borderLabel24.AutoSize = false;
         borderLabel24.Text = "";
@@ -355,6 +361,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel24);
       //Box added for borders
       borderLabel25 = new System.Windows.Forms.Label();
+      borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel25.Name = "borderLabel25";
         borderLabel25.AutoSize = false;
         borderLabel25.Text = "";
@@ -364,6 +371,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel25);
       //Box added for borders
       borderLabel26 = new System.Windows.Forms.Label();
+      borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel26.Name = "borderLabel26";
         borderLabel26.AutoSize = false;
         borderLabel26.Text = "";
@@ -373,6 +381,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel26);
       //Box added for borders
       borderLabel27 = new System.Windows.Forms.Label();
+      borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel27.Name = "borderLabel27";
         borderLabel27.AutoSize = false;
         borderLabel27.Text = "";
@@ -382,6 +391,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
         this.Controls.Add(borderLabel27);
       //Box added for borders
       borderLabel28 = new System.Windows.Forms.Label();
+      borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
         borderLabel28.Name = "borderLabel28";
         borderLabel28.AutoSize = false;
         borderLabel28.Text = "";

@@ -391,6 +391,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
 			// 
 			
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -402,6 +403,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
 			// 
 			
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 77);
@@ -413,6 +415,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
 			// 
 			
 			this.borderLabel9 = new System.Windows.Forms.Label();
+			this.borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel9.AutoSize = false;
             this.borderLabel9.Name = "borderLabel9";
 			this.borderLabel9.Text = "";

@@ -201,6 +201,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.EdittableROB_2_Wyb_konta_WR_NZ_Konta_NZ_konta.Enter += new System.EventHandler(this.EdittableROB_2_Wyb_konta_WR_NZ_Konta_NZ_konta_Enter);
 			this.EdittableROB_2_Wyb_konta_WR_NZ_Konta_NZ_konta.Validated += new System.EventHandler(this.EdittableROB_2_Wyb_konta_WR_NZ_Konta_NZ_konta_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -208,6 +209,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -215,6 +217,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";
@@ -223,6 +226,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel15);
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel16.Name = "borderLabel16";
 			this.borderLabel16.AutoSize = false;
 			this.borderLabel16.Text = "";
@@ -231,6 +235,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
 			this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel16);
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel17.Name = "borderLabel17";
 			this.borderLabel17.AutoSize = false;
 			this.borderLabel17.Text = "";

@@ -584,6 +584,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -595,6 +596,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabelBottom
             // 
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 23);
@@ -606,6 +608,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel28
             // 
             borderLabel28 = new System.Windows.Forms.Label();
+            borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel28.Name = "borderLabel28";
             borderLabel28.AutoSize = false;
             borderLabel28.Text = "";
@@ -618,6 +621,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel29
             // 
             borderLabel29 = new System.Windows.Forms.Label();
+            borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel29.Name = "borderLabel29";
             borderLabel29.AutoSize = false;
             borderLabel29.Text = "";
@@ -630,6 +634,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel30
             // 
             borderLabel30 = new System.Windows.Forms.Label();
+            borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel30.Name = "borderLabel30";
             borderLabel30.AutoSize = false;
             borderLabel30.Text = "";
@@ -642,6 +647,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel31
             // 
             borderLabel31 = new System.Windows.Forms.Label();
+            borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel31.Name = "borderLabel31";
             borderLabel31.AutoSize = false;
             borderLabel31.Text = "";
@@ -654,6 +660,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel32
             // 
             borderLabel32 = new System.Windows.Forms.Label();
+            borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel32.Name = "borderLabel32";
             borderLabel32.AutoSize = false;
             borderLabel32.Text = "";
@@ -666,6 +673,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel33
             // 
             borderLabel33 = new System.Windows.Forms.Label();
+            borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel33.Name = "borderLabel33";
             borderLabel33.AutoSize = false;
             borderLabel33.Text = "";
@@ -678,6 +686,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel34
             // 
             borderLabel34 = new System.Windows.Forms.Label();
+            borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel34.Name = "borderLabel34";
             borderLabel34.AutoSize = false;
             borderLabel34.Text = "";
@@ -690,6 +699,7 @@ namespace EMat.iBrows_STER_SQL_PROC
             // borderLabel35
             // 
             borderLabel35 = new System.Windows.Forms.Label();
+            borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel35.Name = "borderLabel35";
             borderLabel35.AutoSize = false;
             borderLabel35.Text = "";

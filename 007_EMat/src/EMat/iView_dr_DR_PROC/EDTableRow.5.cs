@@ -1376,6 +1376,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -1386,6 +1387,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -1396,6 +1398,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel93
 			// 
 			this.borderLabel93 = new System.Windows.Forms.Label();
+			this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel93.Name = "borderLabel93";
 			this.borderLabel93.AutoSize = false;
 			this.borderLabel93.Text = "";
@@ -1407,6 +1410,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel94
 			// 
 			this.borderLabel94 = new System.Windows.Forms.Label();
+			this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
@@ -1418,6 +1422,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel95
 			// 
 			this.borderLabel95 = new System.Windows.Forms.Label();
+			this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel95.Name = "borderLabel95";
 			this.borderLabel95.AutoSize = false;
 			this.borderLabel95.Text = "";
@@ -1429,6 +1434,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel96
 			// 
 			this.borderLabel96 = new System.Windows.Forms.Label();
+			this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel96.Name = "borderLabel96";
 			this.borderLabel96.AutoSize = false;
 			this.borderLabel96.Text = "";
@@ -1440,6 +1446,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel97
 			// 
 			this.borderLabel97 = new System.Windows.Forms.Label();
+			this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel97.Name = "borderLabel97";
 			this.borderLabel97.AutoSize = false;
 			this.borderLabel97.Text = "";
@@ -1451,6 +1458,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel98
 			// 
 			this.borderLabel98 = new System.Windows.Forms.Label();
+			this.borderLabel98.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel98.Name = "borderLabel98";
 			this.borderLabel98.AutoSize = false;
 			this.borderLabel98.Text = "";
@@ -1462,6 +1470,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel99
 			// 
 			this.borderLabel99 = new System.Windows.Forms.Label();
+			this.borderLabel99.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel99.Name = "borderLabel99";
 			this.borderLabel99.AutoSize = false;
 			this.borderLabel99.Text = "";
@@ -1473,6 +1482,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel100
 			// 
 			this.borderLabel100 = new System.Windows.Forms.Label();
+			this.borderLabel100.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel100.Name = "borderLabel100";
 			this.borderLabel100.AutoSize = false;
 			this.borderLabel100.Text = "";
@@ -1484,6 +1494,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel101
 			// 
 			this.borderLabel101 = new System.Windows.Forms.Label();
+			this.borderLabel101.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel101.Name = "borderLabel101";
 			this.borderLabel101.AutoSize = false;
 			this.borderLabel101.Text = "";
@@ -1495,6 +1506,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel102
 			// 
 			this.borderLabel102 = new System.Windows.Forms.Label();
+			this.borderLabel102.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel102.Name = "borderLabel102";
 			this.borderLabel102.AutoSize = false;
 			this.borderLabel102.Text = "";
@@ -1506,6 +1518,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel103
 			// 
 			this.borderLabel103 = new System.Windows.Forms.Label();
+			this.borderLabel103.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel103.Name = "borderLabel103";
 			this.borderLabel103.AutoSize = false;
 			this.borderLabel103.Text = "";
@@ -1517,6 +1530,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel104
 			// 
 			this.borderLabel104 = new System.Windows.Forms.Label();
+			this.borderLabel104.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel104.Name = "borderLabel104";
 			this.borderLabel104.AutoSize = false;
 			this.borderLabel104.Text = "";
@@ -1528,6 +1542,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel105
 			// 
 			this.borderLabel105 = new System.Windows.Forms.Label();
+			this.borderLabel105.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel105.Name = "borderLabel105";
 			this.borderLabel105.AutoSize = false;
 			this.borderLabel105.Text = "";
@@ -1539,6 +1554,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel106
 			// 
 			this.borderLabel106 = new System.Windows.Forms.Label();
+			this.borderLabel106.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel106.Name = "borderLabel106";
 			this.borderLabel106.AutoSize = false;
 			this.borderLabel106.Text = "";
@@ -1550,6 +1566,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel107
 			// 
 			this.borderLabel107 = new System.Windows.Forms.Label();
+			this.borderLabel107.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel107.Name = "borderLabel107";
 			this.borderLabel107.AutoSize = false;
 			this.borderLabel107.Text = "";
@@ -1561,6 +1578,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel108
 			// 
 			this.borderLabel108 = new System.Windows.Forms.Label();
+			this.borderLabel108.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel108.Name = "borderLabel108";
 			this.borderLabel108.AutoSize = false;
 			this.borderLabel108.Text = "";
@@ -1572,6 +1590,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel109
 			// 
 			this.borderLabel109 = new System.Windows.Forms.Label();
+			this.borderLabel109.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel109.Name = "borderLabel109";
 			this.borderLabel109.AutoSize = false;
 			this.borderLabel109.Text = "";
@@ -1583,6 +1602,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel110
 			// 
 			this.borderLabel110 = new System.Windows.Forms.Label();
+			this.borderLabel110.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel110.Name = "borderLabel110";
 			this.borderLabel110.AutoSize = false;
 			this.borderLabel110.Text = "";
@@ -1594,6 +1614,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel111
 			// 
 			this.borderLabel111 = new System.Windows.Forms.Label();
+			this.borderLabel111.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel111.Name = "borderLabel111";
 			this.borderLabel111.AutoSize = false;
 			this.borderLabel111.Text = "";
@@ -1605,6 +1626,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel112
 			// 
 			this.borderLabel112 = new System.Windows.Forms.Label();
+			this.borderLabel112.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel112.Name = "borderLabel112";
 			this.borderLabel112.AutoSize = false;
 			this.borderLabel112.Text = "";
@@ -1616,6 +1638,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel113
 			// 
 			this.borderLabel113 = new System.Windows.Forms.Label();
+			this.borderLabel113.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel113.Name = "borderLabel113";
 			this.borderLabel113.AutoSize = false;
 			this.borderLabel113.Text = "";
@@ -1627,6 +1650,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel114
 			// 
 			this.borderLabel114 = new System.Windows.Forms.Label();
+			this.borderLabel114.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel114.Name = "borderLabel114";
 			this.borderLabel114.AutoSize = false;
 			this.borderLabel114.Text = "";
@@ -1638,6 +1662,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel115
 			// 
 			this.borderLabel115 = new System.Windows.Forms.Label();
+			this.borderLabel115.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel115.Name = "borderLabel115";
 			this.borderLabel115.AutoSize = false;
 			this.borderLabel115.Text = "";
@@ -1649,6 +1674,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel116
 			// 
 			this.borderLabel116 = new System.Windows.Forms.Label();
+			this.borderLabel116.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel116.Name = "borderLabel116";
 			this.borderLabel116.AutoSize = false;
 			this.borderLabel116.Text = "";
@@ -1660,6 +1686,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel117
 			// 
 			this.borderLabel117 = new System.Windows.Forms.Label();
+			this.borderLabel117.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel117.Name = "borderLabel117";
 			this.borderLabel117.AutoSize = false;
 			this.borderLabel117.Text = "";
@@ -1671,6 +1698,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel118
 			// 
 			this.borderLabel118 = new System.Windows.Forms.Label();
+			this.borderLabel118.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel118.Name = "borderLabel118";
 			this.borderLabel118.AutoSize = false;
 			this.borderLabel118.Text = "";
@@ -1682,6 +1710,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel119
 			// 
 			this.borderLabel119 = new System.Windows.Forms.Label();
+			this.borderLabel119.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel119.Name = "borderLabel119";
 			this.borderLabel119.AutoSize = false;
 			this.borderLabel119.Text = "";
@@ -1693,6 +1722,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel120
 			// 
 			this.borderLabel120 = new System.Windows.Forms.Label();
+			this.borderLabel120.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel120.Name = "borderLabel120";
 			this.borderLabel120.AutoSize = false;
 			this.borderLabel120.Text = "";
@@ -1704,6 +1734,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel121
 			// 
 			this.borderLabel121 = new System.Windows.Forms.Label();
+			this.borderLabel121.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel121.Name = "borderLabel121";
 			this.borderLabel121.AutoSize = false;
 			this.borderLabel121.Text = "";
@@ -1715,6 +1746,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel122
 			// 
 			this.borderLabel122 = new System.Windows.Forms.Label();
+			this.borderLabel122.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel122.Name = "borderLabel122";
 			this.borderLabel122.AutoSize = false;
 			this.borderLabel122.Text = "";
@@ -1726,6 +1758,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel123
 			// 
 			this.borderLabel123 = new System.Windows.Forms.Label();
+			this.borderLabel123.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel123.Name = "borderLabel123";
 			this.borderLabel123.AutoSize = false;
 			this.borderLabel123.Text = "";
@@ -1737,6 +1770,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel124
 			// 
 			this.borderLabel124 = new System.Windows.Forms.Label();
+			this.borderLabel124.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel124.Name = "borderLabel124";
 			this.borderLabel124.AutoSize = false;
 			this.borderLabel124.Text = "";
@@ -1748,6 +1782,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel125
 			// 
 			this.borderLabel125 = new System.Windows.Forms.Label();
+			this.borderLabel125.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel125.Name = "borderLabel125";
 			this.borderLabel125.AutoSize = false;
 			this.borderLabel125.Text = "";
@@ -1759,6 +1794,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel126
 			// 
 			this.borderLabel126 = new System.Windows.Forms.Label();
+			this.borderLabel126.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel126.Name = "borderLabel126";
 			this.borderLabel126.AutoSize = false;
 			this.borderLabel126.Text = "";
@@ -1770,6 +1806,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel127
 			// 
 			this.borderLabel127 = new System.Windows.Forms.Label();
+			this.borderLabel127.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel127.Name = "borderLabel127";
 			this.borderLabel127.AutoSize = false;
 			this.borderLabel127.Text = "";
@@ -1781,6 +1818,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel128
 			// 
 			this.borderLabel128 = new System.Windows.Forms.Label();
+			this.borderLabel128.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel128.Name = "borderLabel128";
 			this.borderLabel128.AutoSize = false;
 			this.borderLabel128.Text = "";
@@ -1792,6 +1830,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel129
 			// 
 			this.borderLabel129 = new System.Windows.Forms.Label();
+			this.borderLabel129.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel129.Name = "borderLabel129";
 			this.borderLabel129.AutoSize = false;
 			this.borderLabel129.Text = "";
@@ -1803,6 +1842,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel130
 			// 
 			this.borderLabel130 = new System.Windows.Forms.Label();
+			this.borderLabel130.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel130.Name = "borderLabel130";
 			this.borderLabel130.AutoSize = false;
 			this.borderLabel130.Text = "";
@@ -1814,6 +1854,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel131
 			// 
 			this.borderLabel131 = new System.Windows.Forms.Label();
+			this.borderLabel131.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel131.Name = "borderLabel131";
 			this.borderLabel131.AutoSize = false;
 			this.borderLabel131.Text = "";
@@ -1825,6 +1866,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel132
 			// 
 			this.borderLabel132 = new System.Windows.Forms.Label();
+			this.borderLabel132.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel132.Name = "borderLabel132";
 			this.borderLabel132.AutoSize = false;
 			this.borderLabel132.Text = "";
@@ -1836,6 +1878,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel133
 			// 
 			this.borderLabel133 = new System.Windows.Forms.Label();
+			this.borderLabel133.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel133.Name = "borderLabel133";
 			this.borderLabel133.AutoSize = false;
 			this.borderLabel133.Text = "";
@@ -1847,6 +1890,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel134
 			// 
 			this.borderLabel134 = new System.Windows.Forms.Label();
+			this.borderLabel134.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel134.Name = "borderLabel134";
 			this.borderLabel134.AutoSize = false;
 			this.borderLabel134.Text = "";
@@ -1858,6 +1902,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel135
 			// 
 			this.borderLabel135 = new System.Windows.Forms.Label();
+			this.borderLabel135.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel135.Name = "borderLabel135";
 			this.borderLabel135.AutoSize = false;
 			this.borderLabel135.Text = "";
@@ -1869,6 +1914,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel136
 			// 
 			this.borderLabel136 = new System.Windows.Forms.Label();
+			this.borderLabel136.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel136.Name = "borderLabel136";
 			this.borderLabel136.AutoSize = false;
 			this.borderLabel136.Text = "";
@@ -1880,6 +1926,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel137
 			// 
 			this.borderLabel137 = new System.Windows.Forms.Label();
+			this.borderLabel137.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel137.Name = "borderLabel137";
 			this.borderLabel137.AutoSize = false;
 			this.borderLabel137.Text = "";
@@ -1891,6 +1938,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel138
 			// 
 			this.borderLabel138 = new System.Windows.Forms.Label();
+			this.borderLabel138.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel138.Name = "borderLabel138";
 			this.borderLabel138.AutoSize = false;
 			this.borderLabel138.Text = "";
@@ -1902,6 +1950,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel139
 			// 
 			this.borderLabel139 = new System.Windows.Forms.Label();
+			this.borderLabel139.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel139.Name = "borderLabel139";
 			this.borderLabel139.AutoSize = false;
 			this.borderLabel139.Text = "";
@@ -1913,6 +1962,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel140
 			// 
 			this.borderLabel140 = new System.Windows.Forms.Label();
+			this.borderLabel140.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel140.Name = "borderLabel140";
 			this.borderLabel140.AutoSize = false;
 			this.borderLabel140.Text = "";
@@ -1924,6 +1974,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel141
 			// 
 			this.borderLabel141 = new System.Windows.Forms.Label();
+			this.borderLabel141.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel141.Name = "borderLabel141";
 			this.borderLabel141.AutoSize = false;
 			this.borderLabel141.Text = "";
@@ -1935,6 +1986,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel142
 			// 
 			this.borderLabel142 = new System.Windows.Forms.Label();
+			this.borderLabel142.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel142.Name = "borderLabel142";
 			this.borderLabel142.AutoSize = false;
 			this.borderLabel142.Text = "";
@@ -1946,6 +1998,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel143
 			// 
 			this.borderLabel143 = new System.Windows.Forms.Label();
+			this.borderLabel143.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel143.Name = "borderLabel143";
 			this.borderLabel143.AutoSize = false;
 			this.borderLabel143.Text = "";
@@ -1957,6 +2010,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel144
 			// 
 			this.borderLabel144 = new System.Windows.Forms.Label();
+			this.borderLabel144.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel144.Name = "borderLabel144";
 			this.borderLabel144.AutoSize = false;
 			this.borderLabel144.Text = "";
@@ -1968,6 +2022,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel145
 			// 
 			this.borderLabel145 = new System.Windows.Forms.Label();
+			this.borderLabel145.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel145.Name = "borderLabel145";
 			this.borderLabel145.AutoSize = false;
 			this.borderLabel145.Text = "";
@@ -1979,6 +2034,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel146
 			// 
 			this.borderLabel146 = new System.Windows.Forms.Label();
+			this.borderLabel146.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel146.Name = "borderLabel146";
 			this.borderLabel146.AutoSize = false;
 			this.borderLabel146.Text = "";
@@ -1990,6 +2046,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel147
 			// 
 			this.borderLabel147 = new System.Windows.Forms.Label();
+			this.borderLabel147.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel147.Name = "borderLabel147";
 			this.borderLabel147.AutoSize = false;
 			this.borderLabel147.Text = "";
@@ -2001,6 +2058,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel148
 			// 
 			this.borderLabel148 = new System.Windows.Forms.Label();
+			this.borderLabel148.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel148.Name = "borderLabel148";
 			this.borderLabel148.AutoSize = false;
 			this.borderLabel148.Text = "";
@@ -2012,6 +2070,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel149
 			// 
 			this.borderLabel149 = new System.Windows.Forms.Label();
+			this.borderLabel149.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel149.Name = "borderLabel149";
 			this.borderLabel149.AutoSize = false;
 			this.borderLabel149.Text = "";
@@ -2023,6 +2082,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel150
 			// 
 			this.borderLabel150 = new System.Windows.Forms.Label();
+			this.borderLabel150.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel150.Name = "borderLabel150";
 			this.borderLabel150.AutoSize = false;
 			this.borderLabel150.Text = "";
@@ -2034,6 +2094,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel151
 			// 
 			this.borderLabel151 = new System.Windows.Forms.Label();
+			this.borderLabel151.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel151.Name = "borderLabel151";
 			this.borderLabel151.AutoSize = false;
 			this.borderLabel151.Text = "";
@@ -2045,6 +2106,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel152
 			// 
 			this.borderLabel152 = new System.Windows.Forms.Label();
+			this.borderLabel152.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel152.Name = "borderLabel152";
 			this.borderLabel152.AutoSize = false;
 			this.borderLabel152.Text = "";
@@ -2056,6 +2118,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel153
 			// 
 			this.borderLabel153 = new System.Windows.Forms.Label();
+			this.borderLabel153.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel153.Name = "borderLabel153";
 			this.borderLabel153.AutoSize = false;
 			this.borderLabel153.Text = "";
@@ -2067,6 +2130,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel154
 			// 
 			this.borderLabel154 = new System.Windows.Forms.Label();
+			this.borderLabel154.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel154.Name = "borderLabel154";
 			this.borderLabel154.AutoSize = false;
 			this.borderLabel154.Text = "";
@@ -2078,6 +2142,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel155
 			// 
 			this.borderLabel155 = new System.Windows.Forms.Label();
+			this.borderLabel155.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel155.Name = "borderLabel155";
 			this.borderLabel155.AutoSize = false;
 			this.borderLabel155.Text = "";
@@ -2089,6 +2154,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel156
 			// 
 			this.borderLabel156 = new System.Windows.Forms.Label();
+			this.borderLabel156.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel156.Name = "borderLabel156";
 			this.borderLabel156.AutoSize = false;
 			this.borderLabel156.Text = "";
@@ -2100,6 +2166,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel157
 			// 
 			this.borderLabel157 = new System.Windows.Forms.Label();
+			this.borderLabel157.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel157.Name = "borderLabel157";
 			this.borderLabel157.AutoSize = false;
 			this.borderLabel157.Text = "";
@@ -2111,6 +2178,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel158
 			// 
 			this.borderLabel158 = new System.Windows.Forms.Label();
+			this.borderLabel158.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel158.Name = "borderLabel158";
 			this.borderLabel158.AutoSize = false;
 			this.borderLabel158.Text = "";
@@ -2122,6 +2190,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel159
 			// 
 			this.borderLabel159 = new System.Windows.Forms.Label();
+			this.borderLabel159.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel159.Name = "borderLabel159";
 			this.borderLabel159.AutoSize = false;
 			this.borderLabel159.Text = "";
@@ -2133,6 +2202,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel160
 			// 
 			this.borderLabel160 = new System.Windows.Forms.Label();
+			this.borderLabel160.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel160.Name = "borderLabel160";
 			this.borderLabel160.AutoSize = false;
 			this.borderLabel160.Text = "";
@@ -2144,6 +2214,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel161
 			// 
 			this.borderLabel161 = new System.Windows.Forms.Label();
+			this.borderLabel161.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel161.Name = "borderLabel161";
 			this.borderLabel161.AutoSize = false;
 			this.borderLabel161.Text = "";
@@ -2155,6 +2226,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel162
 			// 
 			this.borderLabel162 = new System.Windows.Forms.Label();
+			this.borderLabel162.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel162.Name = "borderLabel162";
 			this.borderLabel162.AutoSize = false;
 			this.borderLabel162.Text = "";
@@ -2166,6 +2238,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel163
 			// 
 			this.borderLabel163 = new System.Windows.Forms.Label();
+			this.borderLabel163.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel163.Name = "borderLabel163";
 			this.borderLabel163.AutoSize = false;
 			this.borderLabel163.Text = "";
@@ -2177,6 +2250,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel164
 			// 
 			this.borderLabel164 = new System.Windows.Forms.Label();
+			this.borderLabel164.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel164.Name = "borderLabel164";
 			this.borderLabel164.AutoSize = false;
 			this.borderLabel164.Text = "";
@@ -2188,6 +2262,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel165
 			// 
 			this.borderLabel165 = new System.Windows.Forms.Label();
+			this.borderLabel165.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel165.Name = "borderLabel165";
 			this.borderLabel165.AutoSize = false;
 			this.borderLabel165.Text = "";
@@ -2199,6 +2274,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel166
 			// 
 			this.borderLabel166 = new System.Windows.Forms.Label();
+			this.borderLabel166.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel166.Name = "borderLabel166";
 			this.borderLabel166.AutoSize = false;
 			this.borderLabel166.Text = "";
@@ -2210,6 +2286,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel167
 			// 
 			this.borderLabel167 = new System.Windows.Forms.Label();
+			this.borderLabel167.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel167.Name = "borderLabel167";
 			this.borderLabel167.AutoSize = false;
 			this.borderLabel167.Text = "";
@@ -2221,6 +2298,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel168
 			// 
 			this.borderLabel168 = new System.Windows.Forms.Label();
+			this.borderLabel168.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel168.Name = "borderLabel168";
 			this.borderLabel168.AutoSize = false;
 			this.borderLabel168.Text = "";
@@ -2232,6 +2310,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel169
 			// 
 			this.borderLabel169 = new System.Windows.Forms.Label();
+			this.borderLabel169.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel169.Name = "borderLabel169";
 			this.borderLabel169.AutoSize = false;
 			this.borderLabel169.Text = "";
@@ -2243,6 +2322,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel170
 			// 
 			this.borderLabel170 = new System.Windows.Forms.Label();
+			this.borderLabel170.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel170.Name = "borderLabel170";
 			this.borderLabel170.AutoSize = false;
 			this.borderLabel170.Text = "";
@@ -2254,6 +2334,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel171
 			// 
 			this.borderLabel171 = new System.Windows.Forms.Label();
+			this.borderLabel171.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel171.Name = "borderLabel171";
 			this.borderLabel171.AutoSize = false;
 			this.borderLabel171.Text = "";
@@ -2265,6 +2346,7 @@ namespace EMat.iView_dr_DR_PROC
 			// borderLabel172
 			// 
 			this.borderLabel172 = new System.Windows.Forms.Label();
+			this.borderLabel172.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel172.Name = "borderLabel172";
 			this.borderLabel172.AutoSize = false;
 			this.borderLabel172.Text = "";

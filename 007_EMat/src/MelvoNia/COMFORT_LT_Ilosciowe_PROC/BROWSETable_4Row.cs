@@ -418,6 +418,7 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
             // borderLabelTop
             // 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -428,6 +429,7 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
             // borderLabelBottom
             // 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -438,6 +440,7 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
             // borderLabel34
             // 
             this.borderLabel34 = new Label();
+            this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel34.Name = "borderLabel34";
             this.borderLabel34.AutoSize = false;
             this.borderLabel34.Text = "";

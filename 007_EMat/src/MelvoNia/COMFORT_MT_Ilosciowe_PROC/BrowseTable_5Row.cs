@@ -593,6 +593,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -603,6 +604,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 51);
@@ -613,6 +615,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
 			// borderLabel48
 			// 
 			this.borderLabel48 = new Label();
+			this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel48.Name = "borderLabel48";
 			this.borderLabel48.AutoSize = false;
 			this.borderLabel48.Text = "";

@@ -181,6 +181,7 @@ namespace EMat.Def_wyrazenia_PROC
 			this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
 			
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -188,6 +189,7 @@ namespace EMat.Def_wyrazenia_PROC
             borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabelTop);
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -195,6 +197,7 @@ namespace EMat.Def_wyrazenia_PROC
             borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabelBottom);
             borderLabel8 = new System.Windows.Forms.Label();
+            borderLabel8.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel8.Name = "borderLabel8";
             borderLabel8.AutoSize = false;
             borderLabel8.Text = "";
@@ -203,6 +206,7 @@ namespace EMat.Def_wyrazenia_PROC
             borderLabel8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabel8);
             borderLabel9 = new System.Windows.Forms.Label();
+            borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel9.Name = "borderLabel9";
             borderLabel9.AutoSize = false;
             borderLabel9.Text = "";

@@ -602,6 +602,7 @@ namespace EMat.iDir_PROC
 			this.EdittableROB_iDir_RECNO.Validated += new System.EventHandler(this.EdittableROB_iDir_RECNO_Validated);
 			/* borderLabelTop */
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -610,6 +611,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabelTop);
 			/* borderLabelBottom */
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -618,6 +620,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabelBottom);
 			/* borderLabel26 */
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -627,6 +630,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel26);
 			/* borderLabel27 */
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -636,6 +640,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel27);
 			/* borderLabel28 */
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -645,6 +650,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel28);
 			/* borderLabel29 */
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -654,6 +660,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel29);
 			/* borderLabel30 */
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -663,6 +670,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel30);
 			/* borderLabel31 */
 			this.borderLabel31 = new System.Windows.Forms.Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -672,6 +680,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel31);
 			/* borderLabel32 */
 			this.borderLabel32 = new System.Windows.Forms.Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -681,6 +690,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel32);
 			/* borderLabel33 */
 			this.borderLabel33 = new System.Windows.Forms.Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -690,6 +700,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel33);
 			/* borderLabel34 */
 			this.borderLabel34 = new System.Windows.Forms.Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -699,6 +710,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel34);
 			/* borderLabel35 */
 			this.borderLabel35 = new System.Windows.Forms.Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";
@@ -708,6 +720,7 @@ namespace EMat.iDir_PROC
 			this.Controls.Add(this.borderLabel35);
 			/* borderLabel36 */
 			this.borderLabel36 = new System.Windows.Forms.Label();
+			this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel36.Name = "borderLabel36";
 			this.borderLabel36.AutoSize = false;
 			this.borderLabel36.Text = "";

@@ -340,6 +340,7 @@ namespace EMat.iDir_PROC
             this.EdittableROB_iDir_Czas.Enter += new System.EventHandler(this.EdittableROB_iDir_Czas_Enter);
             this.EdittableROB_iDir_Czas.Validated += new System.EventHandler(this.EdittableROB_iDir_Czas_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -347,6 +348,7 @@ namespace EMat.iDir_PROC
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -354,6 +356,7 @@ namespace EMat.iDir_PROC
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabelBottom);
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -362,6 +365,7 @@ namespace EMat.iDir_PROC
             this.borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabel19);
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -370,6 +374,7 @@ namespace EMat.iDir_PROC
             this.borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabel20);
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -378,6 +383,7 @@ namespace EMat.iDir_PROC
             this.borderLabel21.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabel21);
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -386,6 +392,7 @@ namespace EMat.iDir_PROC
             this.borderLabel22.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(borderLabel22);
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";

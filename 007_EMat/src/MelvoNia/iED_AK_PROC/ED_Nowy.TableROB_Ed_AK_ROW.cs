@@ -113,6 +113,7 @@ namespace EMat.iED_AK_PROC {
       this.Editv_LINIA_EKR.Enter += new System.EventHandler(this.Editv_LINIA_EKR_Enter);
       this.Editv_LINIA_EKR.Validated += new System.EventHandler(this.Editv_LINIA_EKR_Validated);
       this.borderLabel2 = new System.Windows.Forms.Label();
+      this.borderLabel2.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel2.Name = "borderLabel2";
       this.borderLabel2.AutoSize = false;
       this.borderLabel2.Text = "";

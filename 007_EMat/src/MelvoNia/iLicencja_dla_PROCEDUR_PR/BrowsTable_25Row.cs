@@ -158,6 +158,7 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR {
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -168,6 +169,7 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR {
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 15);
@@ -178,6 +180,7 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR {
 			// label15
 			//
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel15.Name = "borderLabel15";
 			this.borderLabel15.AutoSize = false;
 			this.borderLabel15.Text = "";
@@ -189,6 +192,7 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR {
 			// borderlabel16
 			//
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel16.Name = "borderLabel16";
 			this.borderLabel16.AutoSize = false;
 			this.borderLabel16.Text = "";

@@ -438,6 +438,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.Edittabletran_WarEw_wartosc.Validated += new System.EventHandler(this.Edittabletran_WarEw_wartosc_Validated);
 
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, 0 - 1);
@@ -445,6 +446,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 0 + 25);
@@ -452,6 +454,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabelBottom);
 			this.borderLabel23 = new Label();
+			this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel23.Name = "borderLabel23";
 			this.borderLabel23.AutoSize = false;
 			this.borderLabel23.Text = "";
@@ -460,6 +463,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabel23.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel23);
 			this.borderLabel24 = new Label();
+			this.borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel24.Name = "borderLabel24";
 			this.borderLabel24.AutoSize = false;
 			this.borderLabel24.Text = "";
@@ -468,6 +472,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabel24.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel24);
 			this.borderLabel25 = new Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -476,6 +481,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabel25.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel25);
 			this.borderLabel26 = new Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -484,6 +490,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabel26.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel26);
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -492,6 +499,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			this.borderLabel27.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel27);
 			this.borderLabel28 = new Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";

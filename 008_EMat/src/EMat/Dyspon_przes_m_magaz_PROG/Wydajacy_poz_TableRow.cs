@@ -415,6 +415,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabelTop
 			// 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -425,6 +426,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabelBottom
 			// 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -435,6 +437,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel38
 			// 
 			this.borderLabel38 = new Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize = false;
 			this.borderLabel38.Text = "";
@@ -446,6 +449,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel39
 			// 
 			this.borderLabel39 = new Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize = false;
 			this.borderLabel39.Text = "";
@@ -457,6 +461,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel40
 			// 
 			this.borderLabel40 = new Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize = false;
 			this.borderLabel40.Text = "";
@@ -468,6 +473,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel41
 			// 
 			this.borderLabel41 = new Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize = false;
 			this.borderLabel41.Text = "";
@@ -479,6 +485,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel42
 			// 
 			this.borderLabel42 = new Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize = false;
 			this.borderLabel42.Text = "";
@@ -490,6 +497,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			// borderLabel43
 			// 
 			this.borderLabel43 = new Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize = false;
 			this.borderLabel43.Text = "";

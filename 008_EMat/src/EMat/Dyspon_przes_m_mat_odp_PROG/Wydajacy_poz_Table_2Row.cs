@@ -377,6 +377,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			EdittableTranWyp_WarEw_wartosc.Validated += new System.EventHandler(EdittableTranWyp_WarEw_wartosc_Validated);
 //borderLabelTop
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -385,6 +386,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabelTop);
 //borderLabelBottom
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,25);
@@ -393,6 +395,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabelBottom);
 //borderLabel25
 			this.borderLabel25 = new System.Windows.Forms.Label();
+			this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel25.Name = "borderLabel25";
 			this.borderLabel25.AutoSize = false;
 			this.borderLabel25.Text = "";
@@ -402,6 +405,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabel25);
 //borderLabel26
 			this.borderLabel26 = new System.Windows.Forms.Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -411,6 +415,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabel26);
 //borderLabel27
 			this.borderLabel27 = new System.Windows.Forms.Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -420,6 +425,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabel27);
 //borderLabel28
 			this.borderLabel28 = new System.Windows.Forms.Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -429,6 +435,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabel28);
 //borderLabel29
 			this.borderLabel29 = new System.Windows.Forms.Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -438,6 +445,7 @@ parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Contro
 			this.Controls.Add(this.borderLabel29);
 //borderLabel30
 			this.borderLabel30 = new System.Windows.Forms.Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";

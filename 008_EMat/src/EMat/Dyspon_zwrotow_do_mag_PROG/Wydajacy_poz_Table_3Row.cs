@@ -406,6 +406,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			this.EdittableTranWyp_WarEw_wartosc.Validated += new System.EventHandler(this.EdittableTranWyp_WarEw_wartosc_Validated);
 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -413,6 +414,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -420,6 +422,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel23 = new System.Windows.Forms.Label();
+			borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel23.Name = "borderLabel23";
 			borderLabel23.AutoSize = false;
 			borderLabel23.Text = "";
@@ -428,6 +431,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabel23.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel23);
 			borderLabel24 = new System.Windows.Forms.Label();
+			borderLabel24.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel24.Name = "borderLabel24";
 			borderLabel24.AutoSize = false;
 			borderLabel24.Text = "";
@@ -436,6 +440,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabel24.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel24);
 			borderLabel25 = new System.Windows.Forms.Label();
+			borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel25.Name = "borderLabel25";
 			borderLabel25.AutoSize = false;
 			borderLabel25.Text = "";
@@ -444,6 +449,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabel25.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel25);
 			borderLabel26 = new System.Windows.Forms.Label();
+			borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel26.Name = "borderLabel26";
 			borderLabel26.AutoSize = false;
 			borderLabel26.Text = "";
@@ -452,6 +458,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabel26.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel26);
 			borderLabel27 = new System.Windows.Forms.Label();
+			borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel27.Name = "borderLabel27";
 			borderLabel27.AutoSize = false;
 			borderLabel27.Text = "";
@@ -460,6 +467,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			borderLabel27.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel27);
 			borderLabel28 = new System.Windows.Forms.Label();
+			borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel28.Name = "borderLabel28";
 			borderLabel28.AutoSize = false;
 			borderLabel28.Text = "";

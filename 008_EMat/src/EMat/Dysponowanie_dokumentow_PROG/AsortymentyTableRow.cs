@@ -408,6 +408,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			Edittabletran_WarEw_wartosc.Enter += new System.EventHandler(Edittabletran_WarEw_wartosc_Enter);
 			Edittabletran_WarEw_wartosc.Validated += new System.EventHandler(Edittabletran_WarEw_wartosc_Validated);            
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -416,6 +417,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabelTop);
             
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -424,6 +426,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabelBottom);
 
             borderLabel90 = new System.Windows.Forms.Label();
+            borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel90.Name = "borderLabel90";
             borderLabel90.AutoSize = false;
             borderLabel90.Text = "";
@@ -433,6 +436,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabel90);
 
             borderLabel91 = new System.Windows.Forms.Label();
+            borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel91.Name = "borderLabel91";
             borderLabel91.AutoSize = false;
             borderLabel91.Text = "";
@@ -442,6 +446,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabel91);
 
             borderLabel92 = new System.Windows.Forms.Label();
+            borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel92.Name = "borderLabel92";
             borderLabel92.AutoSize = false;
             borderLabel92.Text = "";
@@ -451,6 +456,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabel92);
 
             borderLabel93 = new System.Windows.Forms.Label();
+            borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel93.Name = "borderLabel93";
             borderLabel93.AutoSize = false;
             borderLabel93.Text = "";
@@ -460,6 +466,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.Controls.Add(this.borderLabel93);
 
             borderLabel94 = new System.Windows.Forms.Label();
+            borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel94.Name = "borderLabel94";
             borderLabel94.AutoSize = false;
             borderLabel94.Text = "";

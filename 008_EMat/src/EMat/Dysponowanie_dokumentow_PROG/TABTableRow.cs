@@ -524,6 +524,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -534,6 +535,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 30);
@@ -544,6 +546,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabel54
 			// 
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -555,6 +558,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabel55
 			// 
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -566,6 +570,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabel56
 			// 
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -577,6 +582,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabel57
 			// 
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -588,6 +594,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// borderLabel58
 			// 
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";

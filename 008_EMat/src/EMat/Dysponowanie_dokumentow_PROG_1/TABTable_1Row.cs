@@ -542,6 +542,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabelTop
 			//	
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -552,6 +553,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabelBottom
 			//	
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0,30);
@@ -562,6 +564,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabel54
 			//	
 			this.borderLabel54 = new System.Windows.Forms.Label();
+			this.borderLabel54.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel54.Name = "borderLabel54";
 			this.borderLabel54.AutoSize = false;
 			this.borderLabel54.Text = "";
@@ -573,6 +576,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabel55
 			//	
 			this.borderLabel55 = new System.Windows.Forms.Label();
+			this.borderLabel55.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel55.Name = "borderLabel55";
 			this.borderLabel55.AutoSize = false;
 			this.borderLabel55.Text = "";
@@ -584,6 +588,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabel56
 			//	
 			this.borderLabel56 = new System.Windows.Forms.Label();
+			this.borderLabel56.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel56.Name = "borderLabel56";
 			this.borderLabel56.AutoSize = false;
 			this.borderLabel56.Text = "";
@@ -595,6 +600,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabel57
 			//	
 			this.borderLabel57 = new System.Windows.Forms.Label();
+			this.borderLabel57.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel57.Name = "borderLabel57";
 			this.borderLabel57.AutoSize = false;
 			this.borderLabel57.Text = "";
@@ -606,6 +612,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			//	borderLabel58
 			//	
 			this.borderLabel58 = new System.Windows.Forms.Label();
+			this.borderLabel58.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel58.Name = "borderLabel58";
 			this.borderLabel58.AutoSize = false;
 			this.borderLabel58.Text = "";

@@ -297,6 +297,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabelTop
                 // 
                 this.borderLabelTop = new System.Windows.Forms.Label();
+                this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabelTop.Name = "borderLabelTop";
                 this.borderLabelTop.Text = "";
                 this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -307,6 +308,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabelBottom
                 // 
                 this.borderLabelBottom = new System.Windows.Forms.Label();
+                this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabelBottom.Name = "borderLabelBottom";
                 this.borderLabelBottom.Text = "";
                 this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -317,6 +319,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabel93
                 // 
                 this.borderLabel93 = new System.Windows.Forms.Label();
+                this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabel93.Name = "borderLabel93";
                 this.borderLabel93.AutoSize = false;
                 this.borderLabel93.Text = "";
@@ -328,6 +331,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabel94
                 // 
                 this.borderLabel94 = new System.Windows.Forms.Label();
+                this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabel94.Name = "borderLabel94";
                 this.borderLabel94.AutoSize = false;
                 this.borderLabel94.Text = "";
@@ -339,6 +343,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabel95
                 // 
                 this.borderLabel95 = new System.Windows.Forms.Label();
+                this.borderLabel95.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabel95.Name = "borderLabel95";
                 this.borderLabel95.AutoSize = false;
                 this.borderLabel95.Text = "";
@@ -350,6 +355,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabel96
                 // 
                 this.borderLabel96 = new System.Windows.Forms.Label();
+                this.borderLabel96.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabel96.Name = "borderLabel96";
                 this.borderLabel96.AutoSize = false;
                 this.borderLabel96.Text = "";
@@ -361,6 +367,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                 // borderLabel97
                 // 
                 this.borderLabel97 = new System.Windows.Forms.Label();
+                this.borderLabel97.Click += new System.EventHandler(this.borderLabel_Click);
                 this.borderLabel97.Name = "borderLabel97";
                 this.borderLabel97.AutoSize = false;
                 this.borderLabel97.Text = "";

@@ -40,6 +40,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1 {
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -49,6 +50,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1 {
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -58,6 +60,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1 {
             // borderLabel10
             // 
             this.borderLabel10 = new System.Windows.Forms.Label();
+            this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel10.Name = "borderLabel10";
             this.borderLabel10.AutoSize = false;
             this.borderLabel10.Text = "";
@@ -68,6 +71,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1 {
             // borderLabel11
             // 
             this.borderLabel11 = new System.Windows.Forms.Label();
+            this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel11.Name = "borderLabel11";
             this.borderLabel11.AutoSize = false;
             this.borderLabel11.Text = "";

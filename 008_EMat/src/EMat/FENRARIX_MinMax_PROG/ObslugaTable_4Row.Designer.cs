@@ -144,6 +144,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Editv_ED_Max_ilosc.Validated += new System.EventHandler(this.Editv_ED_Max_ilosc_Validated);
 		
 		this.borderLabelTop = new System.Windows.Forms.Label();
+		this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -152,6 +153,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabelTop);
 		
 		this.borderLabelBottom = new System.Windows.Forms.Label();
+		this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -160,6 +162,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabelBottom);
 		
 		this.borderLabel37 = new System.Windows.Forms.Label();
+		this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel37.Name = "borderLabel37";
 		this.borderLabel37.AutoSize = false;
 		this.borderLabel37.Text = "";
@@ -169,6 +172,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabel37);
 		
 		this.borderLabel38 = new System.Windows.Forms.Label();
+		this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel38.Name = "borderLabel38";
 		this.borderLabel38.AutoSize = false;
 		this.borderLabel38.Text = "";
@@ -178,6 +182,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabel38);
 		
 		this.borderLabel39 = new System.Windows.Forms.Label();
+		this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel39.Name = "borderLabel39";
 		this.borderLabel39.AutoSize = false;
 		this.borderLabel39.Text = "";
@@ -187,6 +192,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabel39);
 		
 		this.borderLabel40 = new System.Windows.Forms.Label();
+		this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel40.Name = "borderLabel40";
 		this.borderLabel40.AutoSize = false;
 		this.borderLabel40.Text = "";
@@ -196,6 +202,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabel40);
 		
 		this.borderLabel41 = new System.Windows.Forms.Label();
+		this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel41.Name = "borderLabel41";
 		this.borderLabel41.AutoSize = false;
 		this.borderLabel41.Text = "";
@@ -205,6 +212,7 @@ public class ObslugaTable_4Row : System.Windows.Forms.UserControl
 		this.Controls.Add(this.borderLabel41);
 		
 		this.borderLabel42 = new System.Windows.Forms.Label();
+		this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 		this.borderLabel42.Name = "borderLabel42";
 		this.borderLabel42.AutoSize = false;
 		this.borderLabel42.Text = "";

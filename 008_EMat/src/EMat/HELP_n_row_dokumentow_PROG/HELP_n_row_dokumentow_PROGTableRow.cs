@@ -370,6 +370,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -380,6 +381,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0,25);
@@ -390,6 +392,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabel19
             // 
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -401,6 +404,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabel20
             // 
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -412,6 +416,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabel21
             // 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -423,6 +428,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG
             // borderLabel22
             // 
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";

@@ -404,6 +404,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabelTop
             //
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -414,6 +415,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabelBottom
             //
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0,25);
@@ -424,6 +426,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabel19
             // 
             this.borderLabel19 = new System.Windows.Forms.Label();
+            this.borderLabel19.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel19.Name = "borderLabel19";
             this.borderLabel19.AutoSize = false;
             this.borderLabel19.Text = "";
@@ -435,6 +438,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabel20
             // 
             this.borderLabel20 = new System.Windows.Forms.Label();
+            this.borderLabel20.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel20.Name = "borderLabel20";
             this.borderLabel20.AutoSize = false;
             this.borderLabel20.Text = "";
@@ -446,6 +450,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabel21
             // 
             this.borderLabel21 = new System.Windows.Forms.Label();
+            this.borderLabel21.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel21.Name = "borderLabel21";
             this.borderLabel21.AutoSize = false;
             this.borderLabel21.Text = "";
@@ -457,6 +462,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabel22
             // 
             this.borderLabel22 = new System.Windows.Forms.Label();
+            this.borderLabel22.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel22.Name = "borderLabel22";
             this.borderLabel22.AutoSize = false;
             this.borderLabel22.Text = "";
@@ -468,6 +474,7 @@ namespace EMat.HELP_n_row_dokumentow_PROG_2
             // borderLabel23
             // 
             this.borderLabel23 = new System.Windows.Forms.Label();
+            this.borderLabel23.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel23.Name = "borderLabel23";
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";

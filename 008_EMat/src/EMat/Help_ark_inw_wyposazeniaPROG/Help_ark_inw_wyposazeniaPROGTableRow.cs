@@ -322,6 +322,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabelTop
 			//
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -332,6 +333,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabelBottom
 			//
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -342,6 +344,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabel13
 			//
 			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -353,6 +356,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabel14
 			//
 			this.borderLabel14 = new System.Windows.Forms.Label();
+			this.borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -364,6 +368,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabel15
 			//
 			this.borderLabel15 = new System.Windows.Forms.Label();
+			this.borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -375,6 +380,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabel16
 			//
 			this.borderLabel16 = new System.Windows.Forms.Label();
+			this.borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -386,6 +392,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG {
 			// borderLabel17
 			//
 			this.borderLabel17 = new System.Windows.Forms.Label();
+			this.borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";

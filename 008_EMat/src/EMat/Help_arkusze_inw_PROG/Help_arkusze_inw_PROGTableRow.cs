@@ -308,6 +308,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabelTop
         // 
         this.borderLabelTop = new System.Windows.Forms.Label();
+        this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelTop.Name = "borderLabelTop";
         this.borderLabelTop.Text = "";
         this.borderLabelTop.Location = new System.Drawing.Point(0,-1);
@@ -318,6 +319,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabelBottom
         // 
         this.borderLabelBottom = new System.Windows.Forms.Label();
+        this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelBottom.Name = "borderLabelBottom";
         this.borderLabelBottom.Text = "";
         this.borderLabelBottom.Location = new System.Drawing.Point(0,25);
@@ -328,6 +330,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabel10
         // 
         this.borderLabel10 = new System.Windows.Forms.Label();
+        this.borderLabel10.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel10.Name = "borderLabel10";
         this.borderLabel10.AutoSize = false;
         this.borderLabel10.Text = "";
@@ -339,6 +342,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabel11
         // 
         this.borderLabel11 = new System.Windows.Forms.Label();
+        this.borderLabel11.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel11.Name = "borderLabel11";
         this.borderLabel11.AutoSize = false;
         this.borderLabel11.Text = "";
@@ -350,6 +354,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabel12
         // 
         this.borderLabel12 = new System.Windows.Forms.Label();
+        this.borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel12.Name = "borderLabel12";
         this.borderLabel12.AutoSize = false;
         this.borderLabel12.Text = "";
@@ -361,6 +366,7 @@ public class Help_arkusze_inw_PROGTableRow : UserControl
         // borderLabel13
         // 
         this.borderLabel13 = new System.Windows.Forms.Label();
+        this.borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel13.Name = "borderLabel13";
         this.borderLabel13.AutoSize = false;
         this.borderLabel13.Text = "";

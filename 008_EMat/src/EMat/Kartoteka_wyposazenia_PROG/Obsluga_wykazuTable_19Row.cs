@@ -220,6 +220,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -230,6 +231,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -240,6 +242,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			// borderLabel70
 			// 
 			this.borderLabel70 = new System.Windows.Forms.Label();
+			this.borderLabel70.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel70.Name = "borderLabel70";
 			this.borderLabel70.AutoSize = false;
 			this.borderLabel70.Text = "";

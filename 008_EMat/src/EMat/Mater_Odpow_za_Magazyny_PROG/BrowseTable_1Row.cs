@@ -116,6 +116,7 @@ private void InitializeComponent() {
       // borderLabelTop
       //
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -127,6 +128,7 @@ private void InitializeComponent() {
       // borderLabelBottom
       //
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -138,6 +140,7 @@ private void InitializeComponent() {
       // borderLabel32
       //
       this.borderLabel32 = new System.Windows.Forms.Label();
+      this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel32.Name = "borderLabel32";
       this.borderLabel32.AutoSize = false;
       this.borderLabel32.Text = "";
@@ -150,6 +153,7 @@ private void InitializeComponent() {
       // borderLabel33
       //
       this.borderLabel33 = new System.Windows.Forms.Label();
+      this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel33.Name = "borderLabel33";
       this.borderLabel33.AutoSize = false;
       this.borderLabel33.Text = "";
@@ -162,6 +166,7 @@ private void InitializeComponent() {
       // borderLabel34
       //
       this.borderLabel34 = new System.Windows.Forms.Label();
+      this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel34.Name = "borderLabel34";
       this.borderLabel34.AutoSize = false;
       this.borderLabel34.Text = "";

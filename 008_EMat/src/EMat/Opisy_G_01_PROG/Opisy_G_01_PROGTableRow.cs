@@ -331,6 +331,7 @@ namespace EMat.Opisy_G_01_PROG
             // borderLabelTop
             // 
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name= "borderLabelTop";
             borderLabelTop.Text= "";
             borderLabelTop.Location= new System.Drawing.Point(0, -1);
@@ -341,6 +342,7 @@ namespace EMat.Opisy_G_01_PROG
             // borderLabelBottom
             //
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name= "borderLabelBottom";
             borderLabelBottom.Text= "";
             borderLabelBottom.Location= new System.Drawing.Point(0, 25);
@@ -352,6 +354,7 @@ namespace EMat.Opisy_G_01_PROG
             // borderLabel9
             // 
             borderLabel9 = new System.Windows.Forms.Label();
+            borderLabel9.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel9.Name= "borderLabel9";
             borderLabel9.AutoSize= false;
             borderLabel9.Text= "";

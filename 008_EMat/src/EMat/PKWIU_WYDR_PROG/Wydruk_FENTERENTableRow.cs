@@ -130,6 +130,7 @@ namespace EMat.PKWIU_WYDR_PROG {
       this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
       
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -138,6 +139,7 @@ namespace EMat.PKWIU_WYDR_PROG {
       this.Controls.Add(this.borderLabelTop);
       
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -146,6 +148,7 @@ namespace EMat.PKWIU_WYDR_PROG {
       this.Controls.Add(this.borderLabelBottom);
 
       this.borderLabel2 = new System.Windows.Forms.Label();
+      this.borderLabel2.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel2.Name = "borderLabel2";
       this.borderLabel2.AutoSize = false;
       this.borderLabel2.Text = "";

@@ -168,6 +168,7 @@ namespace EMat.PKWIU_WYDR_PROG
             // 
             
             borderLabelTop = new System.Windows.Forms.Label();
+            borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelTop.Name = "borderLabelTop";
             borderLabelTop.Text = "";
             borderLabelTop.Location = new Point(0, -1);
@@ -181,6 +182,7 @@ namespace EMat.PKWIU_WYDR_PROG
             // 
             
             borderLabelBottom = new System.Windows.Forms.Label();
+            borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabelBottom.Name = "borderLabelBottom";
             borderLabelBottom.Text = "";
             borderLabelBottom.Location = new Point(0, 25);
@@ -193,6 +195,7 @@ namespace EMat.PKWIU_WYDR_PROG
             // 
             
             borderLabel2 = new System.Windows.Forms.Label();
+            borderLabel2.Click += new System.EventHandler(this.borderLabel_Click);
             borderLabel2.Name = "borderLabel2";
             borderLabel2.AutoSize = false;
             borderLabel2.Text = "";

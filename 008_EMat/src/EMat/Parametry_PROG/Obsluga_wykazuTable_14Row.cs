@@ -251,6 +251,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		EdittableParametry_Opis.Enter += new System.EventHandler(EdittableParametry_Opis_Enter);
 		EdittableParametry_Opis.Validated += new System.EventHandler(EdittableParametry_Opis_Validated);
 		borderLabelTop = new System.Windows.Forms.Label();
+		borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelTop.Name = "borderLabelTop";
 		borderLabelTop.Text = "";
 		borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -258,6 +259,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(borderLabelTop);
 		borderLabelBottom = new System.Windows.Forms.Label();
+		borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabelBottom.Name = "borderLabelBottom";
 		borderLabelBottom.Text = "";
 		borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -265,6 +267,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(borderLabelBottom);
 		borderLabel12 = new System.Windows.Forms.Label();
+		borderLabel12.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel12.Name = "borderLabel12";
 		borderLabel12.AutoSize = false;
 		borderLabel12.Text = "";
@@ -273,6 +276,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(borderLabel12);
 		borderLabel13 = new System.Windows.Forms.Label();
+		borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel13.Name = "borderLabel13";
 		borderLabel13.AutoSize = false;
 		borderLabel13.Text = "";
@@ -281,6 +285,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(borderLabel13);
 		borderLabel14 = new System.Windows.Forms.Label();
+		borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel14.Name = "borderLabel14";
 		borderLabel14.AutoSize = false;
 		borderLabel14.Text = "";
@@ -289,6 +294,7 @@ public class Obsluga_wykazuTable_15Row : UserControl
 		borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(borderLabel14);
 		borderLabel15 = new System.Windows.Forms.Label();
+		borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 		borderLabel15.Name = "borderLabel15";
 		borderLabel15.AutoSize = false;
 		borderLabel15.Text = "";

@@ -254,6 +254,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabelTop
       // 
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -264,6 +265,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabelBottom
       // 
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -274,6 +276,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel26
       // 
       this.borderLabel26 = new System.Windows.Forms.Label();
+      this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel26.Name = "borderLabel26";
       this.borderLabel26.AutoSize = false;
       this.borderLabel26.Text = "";
@@ -285,6 +288,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel27
       // 
       this.borderLabel27 = new System.Windows.Forms.Label();
+      this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel27.Name = "borderLabel27";
       this.borderLabel27.AutoSize = false;
       this.borderLabel27.Text = "";
@@ -296,6 +300,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel28
       // 
       this.borderLabel28 = new System.Windows.Forms.Label();
+      this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel28.Name = "borderLabel28";
       this.borderLabel28.AutoSize = false;
       this.borderLabel28.Text = "";
@@ -307,6 +312,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel29
       // 
       this.borderLabel29 = new System.Windows.Forms.Label();
+      this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel29.Name = "borderLabel29";
       this.borderLabel29.AutoSize = false;
       this.borderLabel29.Text = "";
@@ -318,6 +324,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel30
       // 
       this.borderLabel30 = new System.Windows.Forms.Label();
+      this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel30.Name = "borderLabel30";
       this.borderLabel30.AutoSize = false;
       this.borderLabel30.Text = "";
@@ -329,6 +336,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel31
       // 
       this.borderLabel31 = new System.Windows.Forms.Label();
+      this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel31.Name = "borderLabel31";
       this.borderLabel31.AutoSize = false;
       this.borderLabel31.Text = "";
@@ -340,6 +348,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel32
       // 
       this.borderLabel32 = new System.Windows.Forms.Label();
+      this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel32.Name = "borderLabel32";
       this.borderLabel32.AutoSize = false;
       this.borderLabel32.Text = "";
@@ -351,6 +360,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
       // borderLabel33
       // 
       this.borderLabel33 = new System.Windows.Forms.Label();
+      this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel33.Name = "borderLabel33";
       this.borderLabel33.AutoSize = false;
       this.borderLabel33.Text = "";

@@ -482,6 +482,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.EdittableFenterenLink14_SWW_SWW.Validated += new System.EventHandler(this.EdittableFenterenLink14_SWW_SWW_Validated);
 		
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -490,6 +491,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabelTop);
 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 22);
@@ -498,6 +500,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabelBottom);
 
 			this.borderLabel74 = new System.Windows.Forms.Label();
+			this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel74.Name = "borderLabel74";
 			this.borderLabel74.AutoSize = false;
 			this.borderLabel74.Text = "";
@@ -507,6 +510,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel74);
 
 			this.borderLabel75 = new System.Windows.Forms.Label();
+			this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel75.Name = "borderLabel75";
 			this.borderLabel75.AutoSize = false;
 			this.borderLabel75.Text = "";
@@ -516,6 +520,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel75);
 
 			this.borderLabel76 = new System.Windows.Forms.Label();
+			this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel76.Name = "borderLabel76";
 			this.borderLabel76.AutoSize = false;
 			this.borderLabel76.Text = "";
@@ -525,6 +530,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel76);
 
 			this.borderLabel77 = new System.Windows.Forms.Label();
+			this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel77.Name = "borderLabel77";
 			this.borderLabel77.AutoSize = false;
 			this.borderLabel77.Text = "";
@@ -534,6 +540,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel77);
 
 			this.borderLabel78 = new System.Windows.Forms.Label();
+			this.borderLabel78.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel78.Name = "borderLabel78";
 			this.borderLabel78.AutoSize = false;
 			this.borderLabel78.Text = "";
@@ -543,6 +550,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel78);
 
 			this.borderLabel79 = new System.Windows.Forms.Label();
+			this.borderLabel79.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel79.Name = "borderLabel79";
 			this.borderLabel79.AutoSize = false;
 			this.borderLabel79.Text = "";
@@ -552,6 +560,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel79);
 
 			this.borderLabel80 = new System.Windows.Forms.Label();
+			this.borderLabel80.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel80.Name = "borderLabel80";
 			this.borderLabel80.AutoSize = false;
 			this.borderLabel80.Text = "";
@@ -561,6 +570,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			this.Controls.Add(this.borderLabel80);
 
 			this.borderLabel81 = new System.Windows.Forms.Label();
+			this.borderLabel81.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel81.Name = "borderLabel81";
 			this.borderLabel81.AutoSize = false;
 			this.borderLabel81.Text = "";

@@ -416,6 +416,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabelTop
       //
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -426,6 +427,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabelBottom
       //
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 27);
@@ -436,6 +438,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabel73
       //
       this.borderLabel73 = new System.Windows.Forms.Label();
+      this.borderLabel73.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel73.Name = "borderLabel73";
       this.borderLabel73.AutoSize = false;
       this.borderLabel73.Text = "";
@@ -447,6 +450,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabel74
       //
       this.borderLabel74 = new System.Windows.Forms.Label();
+      this.borderLabel74.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel74.Name = "borderLabel74";
       this.borderLabel74.AutoSize = false;
       this.borderLabel74.Text = "";
@@ -458,6 +462,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabel75
       //
       this.borderLabel75 = new System.Windows.Forms.Label();
+      this.borderLabel75.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel75.Name = "borderLabel75";
       this.borderLabel75.AutoSize = false;
       this.borderLabel75.Text = "";
@@ -469,6 +474,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabel76
       //
       this.borderLabel76 = new System.Windows.Forms.Label();
+      this.borderLabel76.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel76.Name = "borderLabel76";
       this.borderLabel76.AutoSize = false;
       this.borderLabel76.Text = "";
@@ -480,6 +486,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // borderLabel77
       //
       this.borderLabel77 = new System.Windows.Forms.Label();
+      this.borderLabel77.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel77.Name = "borderLabel77";
       this.borderLabel77.AutoSize = false;
       this.borderLabel77.Text = "";

@@ -139,6 +139,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
             // borderLabelTop
             // 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -149,6 +150,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
             // borderLabelBottom
             // 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -159,6 +161,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
             // borderLabel35
             // 
             this.borderLabel35 = new Label();
+            this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel35.Name = "borderLabel35";
             this.borderLabel35.AutoSize = false;
             this.borderLabel35.Text = "";
@@ -170,6 +173,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
             // borderLabel36
             // 
             this.borderLabel36 = new Label();
+            this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel36.Name = "borderLabel36";
             this.borderLabel36.AutoSize = false;
             this.borderLabel36.Text = "";
@@ -181,6 +185,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
             // borderLabel37
             // 
             this.borderLabel37 = new Label();
+            this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel37.Name = "borderLabel37";
             this.borderLabel37.AutoSize = false;
             this.borderLabel37.Text = "";

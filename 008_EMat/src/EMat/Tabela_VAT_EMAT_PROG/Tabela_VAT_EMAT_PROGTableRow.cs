@@ -159,6 +159,7 @@ namespace EMat.Tabela_VAT_EMAT_PROG
       // borderLabelTop
       // 
       this.borderLabelTop = new System.Windows.Forms.Label();
+      this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelTop.Name = "borderLabelTop";
       this.borderLabelTop.Text = "";
       this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -169,6 +170,7 @@ namespace EMat.Tabela_VAT_EMAT_PROG
       // borderLabelBottom
       // 
       this.borderLabelBottom = new System.Windows.Forms.Label();
+      this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabelBottom.Name = "borderLabelBottom";
       this.borderLabelBottom.Text = "";
       this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -179,6 +181,7 @@ namespace EMat.Tabela_VAT_EMAT_PROG
       // borderLabel6
       // 
       this.borderLabel6 = new System.Windows.Forms.Label();
+      this.borderLabel6.Click += new System.EventHandler(this.borderLabel_Click);
       this.borderLabel6.Name = "borderLabel6";
       this.borderLabel6.AutoSize = false;
       this.borderLabel6.Text = "";

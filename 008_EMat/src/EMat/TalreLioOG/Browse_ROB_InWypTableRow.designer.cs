@@ -966,6 +966,7 @@ namespace EMat.TalreLioOG
             // borderLabelTop
             // 
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -976,6 +977,7 @@ namespace EMat.TalreLioOG
             // borderLabelBottom
             // 
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
@@ -986,6 +988,7 @@ namespace EMat.TalreLioOG
             // borderLabel33
             // 
             this.borderLabel33 = new System.Windows.Forms.Label();
+            this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel33.Name = "borderLabel33";
             this.borderLabel33.AutoSize = false;
             this.borderLabel33.Text = "";
@@ -997,6 +1000,7 @@ namespace EMat.TalreLioOG
             // borderLabel34
             // 
             this.borderLabel34 = new System.Windows.Forms.Label();
+            this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel34.Name = "borderLabel34";
             this.borderLabel34.AutoSize = false;
             this.borderLabel34.Text = "";
@@ -1008,6 +1012,7 @@ namespace EMat.TalreLioOG
             // borderLabel35
             // 
             this.borderLabel35 = new System.Windows.Forms.Label();
+            this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel35.Name = "borderLabel35";
             this.borderLabel35.AutoSize = false;
             this.borderLabel35.Text = "";
@@ -1019,6 +1024,7 @@ namespace EMat.TalreLioOG
             // borderLabel36
             // 
             this.borderLabel36 = new System.Windows.Forms.Label();
+            this.borderLabel36.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel36.Name = "borderLabel36";
             this.borderLabel36.AutoSize = false;
             this.borderLabel36.Text = "";
@@ -1030,6 +1036,7 @@ namespace EMat.TalreLioOG
             // borderLabel37
             // 
             this.borderLabel37 = new System.Windows.Forms.Label();
+            this.borderLabel37.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel37.Name = "borderLabel37";
             this.borderLabel37.AutoSize = false;
             this.borderLabel37.Text = "";
@@ -1041,6 +1048,7 @@ namespace EMat.TalreLioOG
             // borderLabel38
             // 
             this.borderLabel38 = new System.Windows.Forms.Label();
+            this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel38.Name = "borderLabel38";
             this.borderLabel38.AutoSize = false;
             this.borderLabel38.Text = "";
@@ -1052,6 +1060,7 @@ namespace EMat.TalreLioOG
             // borderLabel39
             // 
             this.borderLabel39 = new System.Windows.Forms.Label();
+            this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel39.Name = "borderLabel39";
             this.borderLabel39.AutoSize = false;
             this.borderLabel39.Text = "";
@@ -1063,6 +1072,7 @@ namespace EMat.TalreLioOG
             // borderLabel40
             // 
             this.borderLabel40 = new System.Windows.Forms.Label();
+            this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel40.Name = "borderLabel40";
             this.borderLabel40.AutoSize = false;
             this.borderLabel40.Text = "";
@@ -1074,6 +1084,7 @@ namespace EMat.TalreLioOG
             // borderLabel41
             // 
             this.borderLabel41 = new System.Windows.Forms.Label();
+            this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel41.Name = "borderLabel41";
             this.borderLabel41.AutoSize = false;
             this.borderLabel41.Text = "";
@@ -1085,6 +1096,7 @@ namespace EMat.TalreLioOG
             // borderLabel42
             // 
             this.borderLabel42 = new System.Windows.Forms.Label();
+            this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel42.Name = "borderLabel42";
             this.borderLabel42.AutoSize = false;
             this.borderLabel42.Text = "";
@@ -1096,6 +1108,7 @@ namespace EMat.TalreLioOG
             // borderLabel43
             // 
             this.borderLabel43 = new System.Windows.Forms.Label();
+            this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel43.Name = "borderLabel43";
             this.borderLabel43.AutoSize = false;
             this.borderLabel43.Text = "";
@@ -1107,6 +1120,7 @@ namespace EMat.TalreLioOG
             // borderLabel44
             // 
             this.borderLabel44 = new System.Windows.Forms.Label();
+            this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel44.Name = "borderLabel44";
             this.borderLabel44.AutoSize = false;
             this.borderLabel44.Text = "";
@@ -1118,6 +1132,7 @@ namespace EMat.TalreLioOG
             // borderLabel45
             // 
             this.borderLabel45 = new System.Windows.Forms.Label();
+            this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel45.Name = "borderLabel45";
             this.borderLabel45.AutoSize = false;
             this.borderLabel45.Text = "";
@@ -1129,6 +1144,7 @@ namespace EMat.TalreLioOG
             // borderLabel46
             // 
             this.borderLabel46 = new System.Windows.Forms.Label();
+            this.borderLabel46.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel46.Name = "borderLabel46";
             this.borderLabel46.AutoSize = false;
             this.borderLabel46.Text = "";
@@ -1140,6 +1156,7 @@ namespace EMat.TalreLioOG
             // borderLabel47
             // 
             this.borderLabel47 = new System.Windows.Forms.Label();
+            this.borderLabel47.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel47.Name = "borderLabel47";
             this.borderLabel47.AutoSize = false;
             this.borderLabel47.Text = "";
@@ -1151,6 +1168,7 @@ namespace EMat.TalreLioOG
             // borderLabel48
             // 
             this.borderLabel48 = new System.Windows.Forms.Label();
+            this.borderLabel48.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel48.Name = "borderLabel48";
             this.borderLabel48.AutoSize = false;
             this.borderLabel48.Text = "";

@@ -587,6 +587,7 @@ namespace EMat.TalreLioOG
 			// borderLabelTop
 			// 
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0,-1);
@@ -597,6 +598,7 @@ namespace EMat.TalreLioOG
 			// borderLabelBottom
 			// 
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0,27);
@@ -607,6 +609,7 @@ namespace EMat.TalreLioOG
 			// borderLabel38
 			// 
 			this.borderLabel38 = new System.Windows.Forms.Label();
+			this.borderLabel38.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel38.Name = "borderLabel38";
 			this.borderLabel38.AutoSize=false;
 			this.borderLabel38.Text = "";
@@ -618,6 +621,7 @@ namespace EMat.TalreLioOG
 			// borderLabel39
 			// 
 			this.borderLabel39 = new System.Windows.Forms.Label();
+			this.borderLabel39.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel39.Name = "borderLabel39";
 			this.borderLabel39.AutoSize=false;
 			this.borderLabel39.Text = "";
@@ -629,6 +633,7 @@ namespace EMat.TalreLioOG
 			// borderLabel40
 			// 
 			this.borderLabel40 = new System.Windows.Forms.Label();
+			this.borderLabel40.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel40.Name = "borderLabel40";
 			this.borderLabel40.AutoSize=false;
 			this.borderLabel40.Text = "";
@@ -640,6 +645,7 @@ namespace EMat.TalreLioOG
 			// borderLabel41
 			// 
 			this.borderLabel41 = new System.Windows.Forms.Label();
+			this.borderLabel41.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel41.Name = "borderLabel41";
 			this.borderLabel41.AutoSize=false;
 			this.borderLabel41.Text = "";
@@ -651,6 +657,7 @@ namespace EMat.TalreLioOG
 			// borderLabel42
 			// 
 			this.borderLabel42 = new System.Windows.Forms.Label();
+			this.borderLabel42.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel42.Name = "borderLabel42";
 			this.borderLabel42.AutoSize=false;
 			this.borderLabel42.Text = "";
@@ -662,6 +669,7 @@ namespace EMat.TalreLioOG
 			// borderLabel43
 			// 
 			this.borderLabel43 = new System.Windows.Forms.Label();
+			this.borderLabel43.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel43.Name = "borderLabel43";
 			this.borderLabel43.AutoSize=false;
 			this.borderLabel43.Text = "";
@@ -673,6 +681,7 @@ namespace EMat.TalreLioOG
 			// borderLabel44
 			// 
 			this.borderLabel44 = new System.Windows.Forms.Label();
+			this.borderLabel44.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel44.Name = "borderLabel44";
 			this.borderLabel44.AutoSize=false;
 			this.borderLabel44.Text = "";
@@ -684,6 +693,7 @@ namespace EMat.TalreLioOG
 			// borderLabel45
 			// 
 			this.borderLabel45 = new System.Windows.Forms.Label();
+			this.borderLabel45.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel45.Name = "borderLabel45";
 			this.borderLabel45.AutoSize=false;
 			this.borderLabel45.Text = "";

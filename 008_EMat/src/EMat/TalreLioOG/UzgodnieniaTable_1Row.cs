@@ -401,6 +401,7 @@ namespace EMat.TalreLioOG
 			this.EditEmpty_Name_2.Validated += new System.EventHandler(EditEmpty_Name_2_Validated);
 			
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -409,6 +410,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabelTop);
 			
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -417,6 +419,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabelBottom);
 			
 			this.borderLabel26 = new Label();
+			this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel26.Name = "borderLabel26";
 			this.borderLabel26.AutoSize = false;
 			this.borderLabel26.Text = "";
@@ -426,6 +429,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabel26);
 			
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -435,6 +439,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabel27);
 			
 			this.borderLabel28 = new Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -444,6 +449,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabel28);
 			
 			this.borderLabel29 = new Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -453,6 +459,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabel29);
 			
 			this.borderLabel30 = new Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -462,6 +469,7 @@ namespace EMat.TalreLioOG
 			this.Controls.Add(this.borderLabel30);
 			
 			this.borderLabel31 = new Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";

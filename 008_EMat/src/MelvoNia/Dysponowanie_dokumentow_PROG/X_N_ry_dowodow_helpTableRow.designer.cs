@@ -315,6 +315,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			EdittableDokoper_DowodKth_Nr_dokumentu_1.Validated += new System.EventHandler(this.EdittableDokoper_DowodKth_Nr_dokumentu_1_Validated);
 			// X_N_ry_dowodow_helpTableRow
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -322,6 +323,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -329,6 +331,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel13 = new System.Windows.Forms.Label();
+			borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -337,6 +340,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel13);
 			borderLabel14 = new System.Windows.Forms.Label();
+			borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -345,6 +349,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel14);
 			borderLabel15 = new System.Windows.Forms.Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -353,6 +358,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel15);
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -361,6 +367,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel16);
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";

@@ -323,6 +323,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabelTop
             // 
             this.borderLabelTop = new Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new Point(0, 0 - 1);
@@ -333,6 +334,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabelBottom
             // 
             this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new Point(0, 28 - 1);
@@ -343,6 +345,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabel90
             // 
             this.borderLabel90 = new Label();
+            this.borderLabel90.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel90.Name = "borderLabel90";
             this.borderLabel90.AutoSize = false;
             this.borderLabel90.Text = "";
@@ -354,6 +357,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabel91
             // 
             this.borderLabel91 = new Label();
+            this.borderLabel91.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel91.Name = "borderLabel91";
             this.borderLabel91.AutoSize = false;
             this.borderLabel91.Text = "";
@@ -365,6 +369,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabel92
             // 
             this.borderLabel92 = new Label();
+            this.borderLabel92.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel92.Name = "borderLabel92";
             this.borderLabel92.AutoSize = false;
             this.borderLabel92.Text = "";
@@ -376,6 +381,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabel93
             // 
             this.borderLabel93 = new Label();
+            this.borderLabel93.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel93.Name = "borderLabel93";
             this.borderLabel93.AutoSize = false;
             this.borderLabel93.Text = "";
@@ -387,6 +393,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             // borderLabel94
             // 
             this.borderLabel94 = new Label();
+            this.borderLabel94.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel94.Name = "borderLabel94";
             this.borderLabel94.AutoSize = false;
             this.borderLabel94.Text = "";

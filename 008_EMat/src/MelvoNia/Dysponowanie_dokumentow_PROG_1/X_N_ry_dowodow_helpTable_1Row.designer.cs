@@ -317,6 +317,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			EdittableDokoper_DowodKth_Nr_dokumentu_1.Validated += new System.EventHandler(this.EdittableDokoper_DowodKth_Nr_dokumentu_1_Validated);
 			// X_N_ry_dowodow_helpTable_1Row
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -324,6 +325,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -331,6 +333,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel13 = new System.Windows.Forms.Label();
+			borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -339,6 +342,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel13);
 			borderLabel14 = new System.Windows.Forms.Label();
+			borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -347,6 +351,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel14);
 			borderLabel15 = new System.Windows.Forms.Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -355,6 +360,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel15);
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -363,6 +369,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabel16);
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";

@@ -336,6 +336,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabelTop
 			// 
 			borderLabelTop = new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name = "borderLabelTop";
 			borderLabelTop.Text = "";
 			borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -346,6 +347,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabelBottom
 			// 
 			borderLabelBottom = new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name = "borderLabelBottom";
 			borderLabelBottom.Text = "";
 			borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -356,6 +358,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabel13
 			// 
 			borderLabel13 = new System.Windows.Forms.Label();
+			borderLabel13.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel13.Name = "borderLabel13";
 			borderLabel13.AutoSize = false;
 			borderLabel13.Text = "";
@@ -367,6 +370,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabel14
 			// 
 			borderLabel14 = new System.Windows.Forms.Label();
+			borderLabel14.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel14.Name = "borderLabel14";
 			borderLabel14.AutoSize = false;
 			borderLabel14.Text = "";
@@ -378,6 +382,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabel15
 			// 
 			borderLabel15 = new System.Windows.Forms.Label();
+			borderLabel15.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel15.Name = "borderLabel15";
 			borderLabel15.AutoSize = false;
 			borderLabel15.Text = "";
@@ -389,6 +394,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabel16
 			// 
 			borderLabel16 = new System.Windows.Forms.Label();
+			borderLabel16.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel16.Name = "borderLabel16";
 			borderLabel16.AutoSize = false;
 			borderLabel16.Text = "";
@@ -400,6 +406,7 @@ private void EdittableDokOperWyp_DowodKth_Nr_dokumentu_1_Validated(object sender
 			// borderLabel17
 			// 
 			borderLabel17 = new System.Windows.Forms.Label();
+			borderLabel17.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel17.Name = "borderLabel17";
 			borderLabel17.AutoSize = false;
 			borderLabel17.Text = "";

@@ -134,6 +134,7 @@ namespace EMat.Kartoteka_asortymentowa_PROG {
 			this.EditV_Pomocn_.Enter += new System.EventHandler(this.EditV_Pomocn__Enter);
 			this.EditV_Pomocn_.Validated += new System.EventHandler(this.EditV_Pomocn__Validated);
 			borderLabelTop=new System.Windows.Forms.Label();
+			borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelTop.Name="borderLabelTop";
 			borderLabelTop.Text="";
 			borderLabelTop.Location=new System.Drawing.Point(0,-1);
@@ -141,6 +142,7 @@ namespace EMat.Kartoteka_asortymentowa_PROG {
 			borderLabelTop.BorderStyle=BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelTop);
 			borderLabelBottom=new System.Windows.Forms.Label();
+			borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabelBottom.Name="borderLabelBottom";
 			borderLabelBottom.Text="";
 			borderLabelBottom.Location=new System.Drawing.Point(0,25);
@@ -148,6 +150,7 @@ namespace EMat.Kartoteka_asortymentowa_PROG {
 			borderLabelBottom.BorderStyle=BorderStyle.Fixed3D;
 			this.Controls.Add(borderLabelBottom);
 			borderLabel65=new System.Windows.Forms.Label();
+			borderLabel65.Click += new System.EventHandler(this.borderLabel_Click);
 			borderLabel65.Name="borderLabel65";
 			borderLabel65.AutoSize=false;
 			borderLabel65.Text="";

@@ -117,6 +117,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
 			this.Editv_Pomoc.Enter += new System.EventHandler(this.Editv_Pomoc_Enter);
 			this.Editv_Pomoc.Validated += new System.EventHandler(this.Editv_Pomoc_Validated);
 			this.borderLabelTop = new System.Windows.Forms.Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -124,6 +125,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
 			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
 			base.Controls.Add(this.borderLabelTop);
 			this.borderLabelBottom = new System.Windows.Forms.Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -131,6 +133,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
 			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			base.Controls.Add(this.borderLabelBottom);
 			this.borderLabel67 = new System.Windows.Forms.Label();
+			this.borderLabel67.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel67.Name = "borderLabel67";
 			this.borderLabel67.AutoSize = false;
 			this.borderLabel67.Text = "";

@@ -544,6 +544,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.EditviewMagicSlowKthLink35_NzSkr.Enter += new System.EventHandler(this.EditviewMagicSlowKthLink35_NzSkr_Enter);
             this.EditviewMagicSlowKthLink35_NzSkr.Validated += new System.EventHandler(this.EditviewMagicSlowKthLink35_NzSkr_Validated);
             this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelTop.Name = "borderLabelTop";
             this.borderLabelTop.Text = "";
             this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -551,6 +552,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelTop);
             this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabelBottom.Name = "borderLabelBottom";
             this.borderLabelBottom.Text = "";
             this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -558,6 +560,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabelBottom);
             this.borderLabel25 = new System.Windows.Forms.Label();
+            this.borderLabel25.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel25.Name = "borderLabel25";
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
@@ -566,6 +569,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel25.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel25);
             this.borderLabel26 = new System.Windows.Forms.Label();
+            this.borderLabel26.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel26.Name = "borderLabel26";
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
@@ -574,6 +578,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel26.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel26);
             this.borderLabel27 = new System.Windows.Forms.Label();
+            this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel27.Name = "borderLabel27";
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
@@ -582,6 +587,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel27.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel27);
             this.borderLabel28 = new System.Windows.Forms.Label();
+            this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel28.Name = "borderLabel28";
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
@@ -590,6 +596,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel28.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel28);
             this.borderLabel29 = new System.Windows.Forms.Label();
+            this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel29.Name = "borderLabel29";
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
@@ -598,6 +605,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel29.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel29);
             this.borderLabel30 = new System.Windows.Forms.Label();
+            this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel30.Name = "borderLabel30";
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";
@@ -606,6 +614,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel30.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel30);
             this.borderLabel31 = new System.Windows.Forms.Label();
+            this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel31.Name = "borderLabel31";
             this.borderLabel31.AutoSize = false;
             this.borderLabel31.Text = "";
@@ -614,6 +623,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             this.borderLabel31.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel31);
             this.borderLabel32 = new System.Windows.Forms.Label();
+            this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
             this.borderLabel32.Name = "borderLabel32";
             this.borderLabel32.AutoSize = false;
             this.borderLabel32.Text = "";

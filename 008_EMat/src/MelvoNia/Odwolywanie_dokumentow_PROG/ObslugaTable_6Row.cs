@@ -659,6 +659,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabelTop
 			//
 			this.borderLabelTop = new Label();
+			this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelTop.Name = "borderLabelTop";
 			this.borderLabelTop.Text = "";
 			this.borderLabelTop.Location = new Point(0, -1);
@@ -669,6 +670,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabelBottom
 			//
 			this.borderLabelBottom = new Label();
+			this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabelBottom.Name = "borderLabelBottom";
 			this.borderLabelBottom.Text = "";
 			this.borderLabelBottom.Location = new Point(0, 25);
@@ -679,6 +681,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel27
 			//
 			this.borderLabel27 = new Label();
+			this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel27.Name = "borderLabel27";
 			this.borderLabel27.AutoSize = false;
 			this.borderLabel27.Text = "";
@@ -690,6 +693,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel28
 			//
 			this.borderLabel28 = new Label();
+			this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
@@ -701,6 +705,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel29
 			//
 			this.borderLabel29 = new Label();
+			this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel29.Name = "borderLabel29";
 			this.borderLabel29.AutoSize = false;
 			this.borderLabel29.Text = "";
@@ -712,6 +717,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel30
 			//
 			this.borderLabel30 = new Label();
+			this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel30.Name = "borderLabel30";
 			this.borderLabel30.AutoSize = false;
 			this.borderLabel30.Text = "";
@@ -723,6 +729,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel31
 			//
 			this.borderLabel31 = new Label();
+			this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel31.Name = "borderLabel31";
 			this.borderLabel31.AutoSize = false;
 			this.borderLabel31.Text = "";
@@ -734,6 +741,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel32
 			//
 			this.borderLabel32 = new Label();
+			this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel32.Name = "borderLabel32";
 			this.borderLabel32.AutoSize = false;
 			this.borderLabel32.Text = "";
@@ -745,6 +753,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel33
 			//
 			this.borderLabel33 = new Label();
+			this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel33.Name = "borderLabel33";
 			this.borderLabel33.AutoSize = false;
 			this.borderLabel33.Text = "";
@@ -756,6 +765,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel34
 			//
 			this.borderLabel34 = new Label();
+			this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel34.Name = "borderLabel34";
 			this.borderLabel34.AutoSize = false;
 			this.borderLabel34.Text = "";
@@ -767,6 +777,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			//borderLabel35
 			//
 			this.borderLabel35 = new Label();
+			this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
 			this.borderLabel35.Name = "borderLabel35";
 			this.borderLabel35.AutoSize = false;
 			this.borderLabel35.Text = "";

@@ -677,6 +677,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabelTop
         //
         this.borderLabelTop = new System.Windows.Forms.Label();
+        this.borderLabelTop.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelTop.Name = "borderLabelTop";
         this.borderLabelTop.Text = "";
         this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
@@ -687,6 +688,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabelBottom
         //
         this.borderLabelBottom = new System.Windows.Forms.Label();
+        this.borderLabelBottom.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabelBottom.Name = "borderLabelBottom";
         this.borderLabelBottom.Text = "";
         this.borderLabelBottom.Location = new System.Drawing.Point(0, 25);
@@ -697,6 +699,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel27
         //
         this.borderLabel27 = new System.Windows.Forms.Label();
+        this.borderLabel27.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel27.Name = "borderLabel27";
         this.borderLabel27.AutoSize = false;
         this.borderLabel27.Text = "";
@@ -708,6 +711,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel28
         //
         this.borderLabel28 = new System.Windows.Forms.Label();
+        this.borderLabel28.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel28.Name = "borderLabel28";
         this.borderLabel28.AutoSize = false;
         this.borderLabel28.Text = "";
@@ -719,6 +723,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel29
         //
         this.borderLabel29 = new System.Windows.Forms.Label();
+        this.borderLabel29.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel29.Name = "borderLabel29";
         this.borderLabel29.AutoSize = false;
         this.borderLabel29.Text = "";
@@ -730,6 +735,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel30
         //
         this.borderLabel30 = new System.Windows.Forms.Label();
+        this.borderLabel30.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel30.Name = "borderLabel30";
         this.borderLabel30.AutoSize = false;
         this.borderLabel30.Text = "";
@@ -741,6 +747,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel31
         //
         this.borderLabel31 = new System.Windows.Forms.Label();
+        this.borderLabel31.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel31.Name = "borderLabel31";
         this.borderLabel31.AutoSize = false;
         this.borderLabel31.Text = "";
@@ -752,6 +759,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel32
         //
         this.borderLabel32 = new System.Windows.Forms.Label();
+        this.borderLabel32.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel32.Name = "borderLabel32";
         this.borderLabel32.AutoSize = false;
         this.borderLabel32.Text = "";
@@ -763,6 +771,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel33
         //
         this.borderLabel33 = new System.Windows.Forms.Label();
+        this.borderLabel33.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel33.Name = "borderLabel33";
         this.borderLabel33.AutoSize = false;
         this.borderLabel33.Text = "";
@@ -774,6 +783,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel34
         //
         this.borderLabel34 = new System.Windows.Forms.Label();
+        this.borderLabel34.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel34.Name = "borderLabel34";
         this.borderLabel34.AutoSize = false;
         this.borderLabel34.Text = "";
@@ -785,6 +795,7 @@ public class ObslugaTable_5Row : UserControl {
         // borderLabel35
         //
         this.borderLabel35 = new System.Windows.Forms.Label();
+        this.borderLabel35.Click += new System.EventHandler(this.borderLabel_Click);
         this.borderLabel35.Name = "borderLabel35";
         this.borderLabel35.AutoSize = false;
         this.borderLabel35.Text = "";
