@@ -601,6 +601,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
                 this.v_razem_dokument.wartosc = 0M;
                 this.ItemCount = 0;
             }
+            this.ShowDescription = true;
             this.ProcessKeys(true);
         }
 

@@ -143,6 +143,7 @@ namespace EMat.Dziennik_glowny_SELBEVEX_SQL
                 this.v_razem_dokument.wartosc = 0M;
                 this.ItemCount = 0;
             }
+            this.ShowDescription = true;
             this.ProcessKeys(true);
         }
 

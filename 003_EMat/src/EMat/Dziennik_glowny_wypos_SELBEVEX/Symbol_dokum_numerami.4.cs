@@ -164,6 +164,7 @@ namespace EMat.Dziennik_glowny_wypos_SELBEVEX
 			// check in the document footer counts only this document's lines.
 			v_razem_dokument.wartosc = 0;
 			v_il_poz = 0;
+			V_Frs = true;
 			ProcessKeys(true);
 		}
 		
