@@ -859,6 +859,8 @@ namespace EMat.Kartoteka_magazynowa_F5_NEW
         // space-only item skips it.
         if (!Strings.StrEquals(Strings.STrim(this.RET_FenviVo.SY_asortymentu_Z), ""))
         {
+          if (this.TaskSetLinkQuery != null)
+            this.TaskSetLinkQuery.Terminate();
           this.TaskSetLinkQuery = SetLinkQuery.Provide(this);
           this.TaskSetLinkQuery.Run();
         }
