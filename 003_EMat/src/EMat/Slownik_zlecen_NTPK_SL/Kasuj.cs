@@ -331,8 +331,8 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         this.ProgiTN_decyzja.Run("Skasować zlecenie ?", (bool?)this.V_Odpowiedz);
         this.V_Odpowiedz = this.ProgiTN_decyzja.Odpowiedz;
       }
-      // The two blocks below both need a confirmed answer and no refusal so far. When V_Koniec is
-      // true, or the answer is no, nothing runs.
+      // The block below needs a confirmed answer and no refusal so far. When V_Koniec is true, or
+      // the answer is no, nothing runs.
       if (this.V_Odpowiedz && ! this.V_Koniec.Tak_Nie_P)
       {
         // A dialog left over from an earlier call is ended before a new one is provided, so only
@@ -341,11 +341,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL
           this.ProgiCentr.Terminate();
         this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
         this.ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
-      }
-      if (this.V_Odpowiedz && ! this.V_Koniec.Tak_Nie_P)
-      {
-        this.TaskKasuj_MPK = Kasuj_MPK.Provide(this);
-        this.TaskKasuj_MPK.Run();
       }
       return;
     }
@@ -398,10 +393,16 @@ namespace EMat.Slownik_zlecen_NTPK_SL
 
     void RowFinalize()
     {
-      // This runs for every row the loop accepts, before the mode writes in Run, so the
-      // cost-centre links are handled before the order row itself is deleted.
-      this.TaskKasuj_MPK = Kasuj_MPK.Provide(this);
-      this.TaskKasuj_MPK.Run();
+      // This runs for every confirmed row that RowInitialize did not block, before the mode
+      // writes in Run, so the cost-centre links are handled before the order row itself is
+      // deleted.
+      if (this.V_Odpowiedz && ! this.V_Koniec.Tak_Nie_P)
+      {
+        if (this.TaskKasuj_MPK != null)
+          this.TaskKasuj_MPK.Terminate();
+        this.TaskKasuj_MPK = Kasuj_MPK.Provide(this);
+        this.TaskKasuj_MPK.Run();
+      }
       return;
     }
 
