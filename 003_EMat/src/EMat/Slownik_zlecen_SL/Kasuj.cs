@@ -925,6 +925,7 @@ namespace EMat.Slownik_zlecen_SL {
 		   
 		   // ***  EMat.Slownik_zlecen_SL.Kasuj.TN_decyzja.ProcessKeys.Start.IvHuQGkf5EyHJCMMWNtrRQ
 		  if((this.ProgiTN_decyzja != null)) this.ProgiTN_decyzja.ProcessKeys(sendKeyBack);
+		  if((this.ProgiCentr != null)) this.ProgiCentr.ProcessKeys(sendKeyBack);
 		   // ***  EMat.Slownik_zlecen_SL.Kasuj.TN_decyzja.ProcessKeys.End.IvHuQGkf5EyHJCMMWNtrRQ
 		   
 		   
