@@ -605,6 +605,27 @@ namespace EMat.Tests.Menu
                 Rows("EMATSQL", "SELECT SyZlec, NaZlec, DzOtw FROM szlec ORDER BY SyZlec").Select(r => string.Join(" ", r)));
         }
 
+        /// <summary>Słownik zleceń: Usuń of TZL1, which is not closed, is refused after Tak; its cost-centre links stay.</summary>
+        [Fact]
+        public void SlownikZlecenKeepTheCostCentreLinksOfAnOrderWhoseDeletionWasRefused()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLZLEC);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL1", "NaZlec", "T ZLECENIE 1", "DzOtw", "20260301");
+            Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "TZL1", "SyStan", 6101);
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Slownik_zlecen", In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Contains(seen, s => s.Contains("Nie zamknięto zlecenia"));
+            Assert.Equal(new[] { "TZL1" }, Rows("EMATSQL", "SELECT SyZlec FROM szlec").Select(r => string.Join(" ", r)));
+            Assert.Equal(new[] { "TZL1 6101" }, Rows("EMATSQL", "SELECT SyZlec, SyStan FROM zlecmpk").Select(r => string.Join(" ", r)));
+        }
+
         [Theory]
         [InlineData(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow")]
         [InlineData("mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Stanowiska_kosztow")]
