@@ -94,11 +94,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 				}
 				if (Strings.StrEquals(parent.parent.parent.ve_Klucz, "G"))
 				{
-					parent.parent.v_Nagl4.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od " + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_od) + "do " + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
+					parent.parent.v_Nagl4.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od " + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_od) + " do " + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
 				}
 				if (Strings.StrEquals(parent.parent.parent.ve_Klucz, "R"))
 				{
-					parent.parent.v_Nagl4.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " rodzajami asortymentów od " + Strings.STrim(parent.parent.parent.ve_Rodz_od.SY_RD_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_od) + "do " + Strings.STrim(parent.parent.parent.ve_Rodz_do.SY_RD_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
+					parent.parent.v_Nagl4.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " rodzajami asortymentów od " + Strings.STrim(parent.parent.parent.ve_Rodz_od.SY_RD_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_od) + " do " + Strings.STrim(parent.parent.parent.ve_Rodz_do.SY_RD_asortymentu_Z) + " " + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
 				}
 				if (Strings.StrEquals(parent.parent.parent.ve_Klucz, "N"))
 				{
