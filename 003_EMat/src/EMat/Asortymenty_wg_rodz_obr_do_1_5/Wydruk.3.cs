@@ -114,12 +114,15 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                                             (parent.parent.parent.ve_Nadw?",nadwyżka inw.":"")+
                                             (parent.parent.parent.ve_PRP?",protokół różn.":"")+
                                             (parent.parent.parent.ve_PPP?",pozostałe przych.":"");
-      // This block runs after the receipt block and overwrites line 3, so when both receipt and
-      // issue flags are set only the issue types are printed.
+      // This block runs after the receipt block and appends to line 3, so when both receipt and
+      // issue flags are set both lists are printed.
       if(parent.parent.parent.ve_SprzKr || parent.parent.parent.ve_SprzEx || parent.parent.parent.ve_Zuz ||
          parent.parent.parent.ve_MFR  || parent.parent.parent.ve_MMR  || parent.parent.parent.ve_Nied ||
          parent.parent.parent.ve_PRR  || parent.parent.parent.ve_PPR)
-      parent.parent.v_Nagl3.Linia_wydruku = (parent.parent.parent.ve_SprzKr?",sprzedaż karj.":"")+
+      parent.parent.v_Nagl3.Linia_wydruku = ((parent.parent.parent.ve_ZakKr || parent.parent.parent.ve_ZakIm || parent.parent.parent.ve_Prod ||
+                                             parent.parent.parent.ve_MFP  || parent.parent.parent.ve_MMP  || parent.parent.parent.ve_Nadw ||
+                                             parent.parent.parent.ve_PRP  || parent.parent.parent.ve_PPP)?Strings.RightTrim(parent.parent.v_Nagl3.Linia_wydruku):"")+
+                                            (parent.parent.parent.ve_SprzKr?",sprzedaż karj.":"")+
                                             (parent.parent.parent.ve_SprzEx?",sprzedaż eksp.":"")+
                                             (parent.parent.parent.ve_Zuz?",zużycie":"")+
                                             (parent.parent.parent.ve_MFR?",przes.do filli":"")+
