@@ -1097,7 +1097,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
             this.CheckBoxve_SprzEx.Name = "CheckBoxve_SprzEx";
             this.CheckBoxve_SprzEx.Size = new System.Drawing.Size(119, 24);
             this.CheckBoxve_SprzEx.TabIndex = 59;
-            this.CheckBoxve_SprzEx.Text = "sprzedaż import.";
+            this.CheckBoxve_SprzEx.Text = "sprzedaż eksport.";
             this.CheckBoxve_SprzEx.CheckedChanged += new System.EventHandler(this.CheckBoxve_SprzEx_CheckedChanged);
             this.CheckBoxve_SprzEx.Enter += new System.EventHandler(this.CheckBoxve_SprzEx_Enter);
             this.CheckBoxve_SprzEx.Validated += new System.EventHandler(this.CheckBoxve_SprzEx_Validated);
