@@ -254,6 +254,137 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Asortymenty wg.rodz.obr. of versions 1.5 and 1.6 with a receipt kind and an issue kind ticked (domestic purchases
+        /// and consumption): the heading of turnovers names both kinds, the receipt kinds first.
+        /// </summary>
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_5_Asortymenty_wg_rodz_obr_do_1_5", "Asortymenty_wg_rodz_obr_do_1_5")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Asortymenty_wg_rodz_obr_1_6", "Asortymenty_wg_rodz_obr_1_6")]
+        public void AsortymentyWgRodzObrHeadsTheTurnoversWithTheReceiptAndTheIssueKindsTicked(string entry, string program)
+        {
+            string printed = AsortymentyWgRodzObrPrinted(entry, program, "CheckBoxve_ZakKr", "CheckBoxve_Zuz");
+
+            Assert.Contains("Obroty:zakup karj.,zużycie", printed);
+        }
+
+        /// <summary>
+        /// Asortymenty wg.rodz.obr. on tables of the test's own (plant 1, store 1, item QQA00001, a domestic purchase PZ and
+        /// a consumption RW of March 2026), every item by its symbol, with the given kinds ticked. Returns the print.
+        /// </summary>
+        private static string AsortymentyWgRodzObrPrinted(string entry, string program, params string[] kinds)
+        {
+            string suffix = "_w" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime userDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 15);
+            TableParEmat.SetSource("paremat" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableSMag.SetSource("smag" + suffix);
+            TableFenrarix.SetSource("fenrarix" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            TableSGrup.SetSource("sgrup" + suffix);
+            TableSRoAs.SetSource("sroas" + suffix);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Dl1Czl = 3;
+                settings.Dl2Czl = 5;
+                settings.DFenviVo = 8;
+                settings.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.Insert();
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 1;
+                store.Insert();
+                new TableSGrup().CreateTable();
+                new TableSRoAs().CreateTable();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = "QQA00001";
+                card.SyGrup.SY_GR_asortymentu_Z = "G1";
+                card.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                card.CenaEw.Cena = 10m;
+                card.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "QQA00001";
+                item.SyGrup.SY_GR_asortymentu_Z = "G1";
+                item.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                item.Insert();
+                var kind = new TableSDok();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.ZakupKr.Tak_Nie_P = true;
+                kind.Insert();
+                kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "RW";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Zuz.Tak_Nie_P = true;
+                kind.Insert();
+                new Tabletran().CreateTable();
+                foreach (var m in new[] { new { Dok = "PZ", Nr = 1, Day = new DateTime(2026, 3, 10), Ilo = 2m, War = 20m },
+                                          new { Dok = "RW", Nr = 2, Day = new DateTime(2026, 3, 11), Ilo = 1m, War = 10m } })
+                {
+                    var move = new Tabletran();
+                    move.Rok.Rok = 2026; move.Mies = m.Day.Month; move.SyZak.SY_zakladu_Z = 1; move.SyMag.SY_magazynu_Z = 1;
+                    move.SyDok.SY_dokumentu_Z = m.Dok; move.NrDok.NR_dokumentu = m.Nr; move.FenviVo.SY_asortymentu_Z = "QQA00001";
+                    move.DzReal = m.Day; move.Ilo.ilosc = m.Ilo; move.WarEw.wartosc = m.War; move.CenaEw.Cena = 10m;
+                    move.Insert();
+                }
+
+                return PrintedBy(entry, () =>
+                {
+                    var window = Window(program);
+                    if (window == null || !Loaded(window) || !Settled(window))
+                        return false;
+                    var steps = new List<Action>();
+                    foreach (string box in kinds)
+                        steps.Add(() => Tick(window, box, true));
+                    steps.AddRange(new List<Action>
+                    {
+                        () => Type(window, "Editve_SyZak_od_SY_zakladu_Z", "1"), () => Type(window, "Editve_SyZak_do_SY_zakladu_Z", "1"),
+                        () => Type(window, "Editve_SyMag_od_SY_magazynu_Z", "1"), () => Type(window, "Editve_SyMag_do_SY_magazynu_Z", "1"),
+                        () => Later(window, () => { var a = Find(window, "RadioPanelve_Klucz").Controls.OfType<RadioButton>().First(); a.Focus(); a.PerformClick(); }),
+                        () => Type(window, "Editve_fenvivo_od", ""), () => Type(window, "Editve_fenvivo_do", "ZZZZZZZZ"),
+                    });
+                    foreach (string range in new[] { "SyGrup_od_SY_GR_asortymentu_Z", "SyGrup_do_SY_GR_asortymentu_Z", "NaMat_od_NZ_asortymentu", "NaMat_do_NZ_asortymentu", "Rodz_od_SY_RD_asortymentu_Z", "Rodz_do_SY_RD_asortymentu_Z" })
+                        if (window.Controls.Find("Editve_" + range, true).Length > 0)
+                            steps.Add(() => Type(window, "Editve_" + range, "*"));
+                    steps.Add(() => TabOut(window.ActiveControl));
+                    steps.Add(() => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    Steps(window, steps.ToArray());
+                    return false;
+                });
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = userDate;
+                foreach (string table in new[] { "paremat", "szakl", "smag", "fenrarix", "fenteren", "tran", "sdok", "sgrup", "sroas" })
+                    DropTable("EMATSQL", table + suffix);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableSGrup.ResetSource();
+                TableSRoAs.ResetSource();
+            }
+        }
+
+        /// <summary>
         /// The consumption of March 2026 (tables of the test's own): two issues of QQA00001 for consumption (RW, 3 and 2 at
         /// 10,00) and a receipt (PZ, 50) that is not consumption; plant 1 the only one. The operator takes the items up to
         /// ZZZZZZZZ in the job's window (version 1.6: in its range panel, F8), confirms it and prints to a file. Returns the print.
