@@ -126,6 +126,26 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
         }
 
+        /// <summary>
+        /// Dokumenty źródłowe: the caption of the partner document's symbol names the side of the partner, as the type's
+        /// edit window does: an automatic transfer signed on the receipt side asks for the issue document, one signed on
+        /// the issue side for the receipt document.
+        /// </summary>
+        [Theory]
+        [InlineData("Przych", "Symbol dokumentu rozchodowego")]
+        [InlineData("Rozch", "Symbol dokumentu przychodowego")]
+        public void DokumentyZrodloweCaptionThePartnerOfAnAutomaticTransferBySide(string side, string caption)
+        {
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "TM", "NaDok", "T PRZESUNIECIE", side, "+", "MM", true, "AutoMM", true);
+            string shown = null;
+
+            Run(Entry + "Slowniki_Dokumenty_zrodlowe",
+                In<EMat.Dokumenty_zrodlowe_SL.Obsluga_wykazu>(list => { shown = list.EditEmpty_Name_17.Text; Key(list, Keys.Escape); }));
+
+            Assert.Equal(caption, shown.Trim());
+        }
+
         /// <summary>Dokumenty źródłowe: F3 and Tak on OW delete it; the list, read again, stands on OZ below it, which F5 opens.</summary>
         [Fact]
         public void DokumentyZrodloweStandOnTheNextTypeAfterF3DeletesOne()
