@@ -1095,6 +1095,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			// The document total and item count restart here; the document footer reads them.
 			v_razem_dokument.wartosc = 0;
 			v_il_poz = 0;
+			V_Frs = true;
 			ProcessKeys(true);
 		}
 
