@@ -303,6 +303,26 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "TK", "TS" }, Rows("EMATSQL", "SELECT SyJemi FROM sjemi ORDER BY SyJemi").Select(r => (string)r[0]));
         }
 
+        /// <summary>Jednostki miary: F3 and Tak on TS, the first unit of an item of the catalogue, tell that it cannot be deleted and delete nothing.</summary>
+        [Fact]
+        public void JednostkiMiaryRefuseF3OnAUnitOfACatalogueItem()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLJEMI);
+            Empty("EMATSQL", "sjemi", () => new TableSJemi().CreateTable());
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            foreach (string unit in new[] { "TK KILOGRAM", "TS SZTUKA", "TZ ZWOJ" })
+                Row("EMATSQL", "sjemi", "SyJemi", unit.Substring(0, 2), "NaJemi", "T " + unit.Substring(3));
+            Row("EMATSQL", "fenteren", "FenviVo", "T-1", "Jemi1", "TS", "NaMat", "T SRUBA");
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Jednostek_miary", In("Obsluga_wykazu", w => Key(w, Keys.Down)), In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In<EMat.Jednostki_miary_SL.Obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal(new[] { "Skasować jednostkę miary?", "Jednostka miary występuje w kartotece asortymentowej.\nUsuwanie niemożliwe ..." }, seen);
+            Assert.Equal(new[] { "TK", "TS", "TZ" }, Rows("EMATSQL", "SELECT SyJemi FROM sjemi ORDER BY SyJemi").Select(r => (string)r[0]));
+        }
+
         /// <summary>Ctrl+F 'centy' stands the units' list on MC with the cursor, kept after Zmień's Anuluj: Usuń and Tak delete MC.</summary>
         [Fact]
         public void JednostkiMiaryHaveTheCursorOnTheUnitSzukajFoundWhichUsunDeletes()
