@@ -317,5 +317,110 @@ namespace EMat.Tests.Menu
                 Assert.DoesNotContain(lines, l => l.Contains("/0001/") || l.Contains("/0002/"));
             }
         }
+
+        /// <summary>
+        /// Dziennik dotyczący zużycia by document symbol (S) and by document date (D): plant 1's RW 7 of March 2026, its description
+        /// ABCDEFGHIJKLMNOPQRSTUVWXYZ0123, with two lines; the operator types plant 1, chooses all documents and the key,
+        /// confirms and prints to a file: the document's first item line shows the description's ten characters from the 21st.
+        /// </summary>
+        [Theory]
+        [InlineData("S")]
+        [InlineData("D")]
+        public void DziennikDotyczacyZuzyciaByDocumentPrintsTheDescriptionExcerptOnTheDocumentsFirstItem(string key)
+        {
+            NewChartOfAccounts();
+            new TableParEmat().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSRoAsM().CreateTable();
+            new TableNTpkKonwersja().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm", "ntpkkon" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.DFenviVo = 20;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Dl1Czl = 3;
+            settings.Dl2Czl = 2;
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD NR1";
+            plant.Insert();
+            var symbol = new TableSDok();
+            symbol.SyDok.SY_dokumentu_Z = "RW";
+            symbol.Rozch.Plus_minus_P = "+";
+            symbol.Zuz.Tak_Nie_P = true;
+            symbol.Insert();
+            var head = new TableDokoper();
+            head.Rok.Rok = 2026;
+            head.Mies = 3;
+            head.SyZak.SY_zakladu_Z = 1;
+            head.SyMag.SY_magazynu_Z = 2;
+            head.SyDok.SY_dokumentu_Z = "RW";
+            head.NrDok.NR_dokumentu = 7;
+            head.DzWyst = new DateTime(2026, 3, 10);
+            head.DzReal = new DateTime(2026, 3, 10);
+            head.Partner.Konto_anal_ = 1;
+            head.Tresc.Tresc = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123";
+            head.Insert();
+            for (int lp = 1; lp <= 2; lp++)
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 7;
+                line.LpDow.Nr_kolejny = lp;
+                line.LpDz.Lp_dziennika = lp;
+                line.FenviVo.SY_asortymentu_Z = "MAT-1";
+                line.Ilo.ilosc = 1;
+                line.CenaEw.Cena = lp;
+                line.WarEw.wartosc = lp;
+                line.DzWyst = new DateTime(2026, 3, 10);
+                line.RoAs.SY_RD_asortymentu_Z = "M";
+                line.Insert();
+            }
+
+            var seen = new List<string>();
+            int step = 0;
+            Func<KMPRuntime.UI.MultiRadioButton, string, RadioButton> item = (panel, text) => panel.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith(text));
+            string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Dziennik_dotyczacy_zuzycia", () =>
+            {
+                var journal = MenuJob.Window<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>();
+                if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                {
+                    step++;
+                    Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                    Key(journal, Keys.Enter);
+                }
+                else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Opcja, "W").Focus(); item(journal.RadioPanelVE_Opcja, "W").PerformClick(); });
+                }
+                else if (step == 2 && journal.VE_Opcja == "W")
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Klucz, key).Focus(); item(journal.RadioPanelVE_Klucz, key).PerformClick(); });
+                }
+                else if (step == 3 && journal.VE_Klucz == key)
+                {
+                    step++;
+                    Click(journal.ButtonOK);
+                }
+                return false;
+            }, seen);
+
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains("ABCDEFGHIJKLMNOPQRST") && !l.Contains("UVWXYZ0123"));
+            Assert.Single(lines, l => l.Contains("UVWXYZ0123"));
+        }
     }
 }
