@@ -750,6 +750,10 @@ public class TRAN_ZW_KtoTable_1 : System.Windows.Forms.UserControl
 			//copy local data from parent task data caches
 			//from parent row
 			DataSourcetabletran = parentTask.DataSourcetabletran;
+			tableFenrarixLink25.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBZOO,IxvaRaP,IxvaRaR,NaMat,SyGrup");
+			tableFenrarixLink25.CreateTable();
+			tableFenrarixLink25.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
+			DataSource25tableFenrarix = tableFenrarixLink25.GetSource();
 			dbInit = false;
 		}
 		//create row filter to contain all rows
