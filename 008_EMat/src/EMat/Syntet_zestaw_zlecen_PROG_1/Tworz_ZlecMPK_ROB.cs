@@ -349,8 +349,8 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
                 if (this.Range())
                 {
                     // Runs before the writes, so an Esc confirmation happens before the current
-                    // record is stored. The answer is only recorded in the parent's flag; this
-                    // loop itself does not stop on it.
+                    // record is stored. The answer is recorded in the parent's flag, which
+                    // RowLoadData reads to end the loop before the next row.
                     this.RowFinalize();
                     if (this.executionControl.IsCreateMode)
                     {
@@ -444,14 +444,14 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
         /// <summary>
         /// Keys stay disabled while the row loads and are re-enabled on both paths. Dirty flags are
         /// cleared after every load, so only changes made after loading count as dirty. A pending
-        /// Esc ends the loop even when a row was loaded.
+        /// Esc, or a stop confirmed in RowFinalize, ends the loop even when a row was loaded.
         /// </summary>
         public virtual Boolean RowLoadData(int RowNumber)
         {
             this.executionControl.DisableKeys = true;
             Boolean result = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            Boolean exitByEsc = false;
+            Boolean exitByEsc = this.parent.vs_Nacisnieto_ESC.Tak_Nie_P;
             exitByEsc = exitByEsc || Keyboard.PoolEscKey();
             if (result && !exitByEsc)
             {
