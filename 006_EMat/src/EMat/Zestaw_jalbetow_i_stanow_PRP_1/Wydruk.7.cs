@@ -229,9 +229,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
                             } else if (Strings.StrEquals(zestaw.ve_cena_2, "E") && zestaw.tableParEmatLink124.MetodyWyc == 1) {
                                 v_cena_2_na_wydruk.Cena = Numbers.div(tableFenrarix.CenaEw.Cena, przelicznik2);
                             } else if (Strings.StrEquals(zestaw.ve_cena_2, "E") && zestaw.tableParEmatLink124.MetodyWyc == 2) {
-                                // This branch divides quantity by value, while line 159 divides
-                                // value by quantity.
-                                v_cena_2_na_wydruk.Cena = Numbers.div(stanIl, stanWa);
+                                v_cena_2_na_wydruk.Cena = Numbers.div(Numbers.div(stanWa, stanIl), przelicznik2);
                             } else {
                                 v_cena_2_na_wydruk.Cena = 0m;
                             }
