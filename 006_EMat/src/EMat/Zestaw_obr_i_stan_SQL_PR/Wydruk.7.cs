@@ -224,8 +224,8 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
         v_cena_2_na_wydruk.Cena = Strings.StrEquals(parent.parent.ve_cena_2, "S") ? Numbers.div(tableFenrarix.CenaUm_Fabr.Cena,
          tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : Strings.StrEquals(parent.parent.ve_cena_2, "E")
          ? parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Numbers.div(tableFenrarix.CenaEw.Cena,
-         tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Numbers.div(v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc,
-         v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc) : ((decimal)0) : ((decimal)0);
+         tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : parent.parent.tableParEmatLink124.MetodyWyc == 2 ? Numbers.div(Numbers.div(v_BOPomWA.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc,
+         v_BOPomIL.ilosc + v_PrPomIL.ilosc - v_RoPomIL.ilosc), tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary) : ((decimal)0) : ((decimal)0);
         // Each column group prints only for the selected measures, in the order opening, receipts,
         // issues, closing, with quantity before value.
         IOWydruk.Append(typeof(Report_Wydruk_Pozycja_22), new object[]{
