@@ -79,5 +79,22 @@ namespace EMat.Tests.Menu
                 "977|10|1001|T28-W2|0|T28 KRZESLO|2|60",
             }, shown);
         }
+
+        [Fact]
+        public void StanyWgZaksiegowanychDokumentowInJanuaryShowDecemberOfThePreviousYear()
+        {
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            new TableSDokW().CreateTable();
+            foreach (string table in new[] { "kawyp", "tranwyp", "sdokw" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            Card("T28-W1", "T28 WIERTARKA", 2m, 100m);
+
+            var shown = EmatPrzegladarkiTests.InPeriod(2026, 1, () => EmatPrzegladarkiTests.MonthEndStates(
+                "mainMenuEntryWyposazenie_Przegladarki_Stany_wg_zaksiegowanych_dokumentow",
+                () => EmatPrzegladarkiTests.Confirm<EMat.WYPOSStanyMagazNaKoniecMiesiac.Rok_Mies>()));
+
+            Assert.Equal("Stany wyposażenia na koniec miesiąca 12/2025", shown[0]);
+        }
     }
 }
