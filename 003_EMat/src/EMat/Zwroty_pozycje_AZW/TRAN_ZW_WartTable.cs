@@ -671,6 +671,10 @@ namespace EMat.Zwroty_pozycje_AZW
 				// The document-line data source belongs to the parent task. This control only
 				// reads from it.
 				DataSourcetabletran = parentTask.DataSourcetabletran;
+				tableFenrarixLink18.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBZOO,IxvaRaP,IxvaRaR,NaMat,SyGrup");
+				tableFenrarixLink18.CreateTable();
+				tableFenrarixLink18.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
+				DataSource18tableFenrarix = tableFenrarixLink18.GetSource();
 				tableFenterenLink29.SetFields("FenviVo,WyrCen,Jemi1");
 				tableFenterenLink29.CreateTable();
 				// The named parameters @FenviVoMin and @WyrCenMin are filled by the AddQuery calls
