@@ -430,6 +430,10 @@ namespace EMat.Zwroty_pozycje_AZW {
 				DataSourcetabletran = null;
 				DataSource18tableFenrarix = null;
 				DataSourcetabletran = parentTask.DataSourcetabletran;
+				tableFenrarixLink18.SetFields("SyZak,SyMag,FenviVo,WyrCen,IBZOO,IxvaRaP,IxvaRaR,NaMat,SyGrup");
+				tableFenrarixLink18.CreateTable();
+				tableFenrarixLink18.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
+				DataSource18tableFenrarix = tableFenrarixLink18.GetSource();
 				dbInit = false;
 			}
 			if(dataFilter == null)
