@@ -276,7 +276,7 @@ namespace EMat.iObsluga_zbiorow_OLD_PR
 			// binds once after the table is loaded.
 			executionControl.BindControls = false;
 			V_Usun = "&Usuń  ";
-			V_Drukuj = "&Drukujuj";
+			V_Drukuj = "&Drukuj  ";
 			V_Przegladaj = "F9 Przegląd.";
 			V_Okno = "F4 Okno";
 			executionControl.BindControls = true;
