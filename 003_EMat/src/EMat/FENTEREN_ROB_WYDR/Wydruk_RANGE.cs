@@ -982,7 +982,7 @@ namespace EMat.FENTEREN_ROB_WYDR {
 				parent.parent.L6.Linia_wydruku = ProgiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
 				ProcessKeys(true);
 				// v_dl_nagl_pelnego is added to the line count returned by the header program. The
-				// L5 and L6 tests below see this sum.
+				// L5 and L6 tests below use the returned count alone.
 				parent.parent.v_NR_Lini += parent.parent.v_dl_nagl_pelnego;
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_FENTEREN_ROB_WYDR_L1), 
 				new Object[] {
@@ -1020,9 +1020,9 @@ namespace EMat.FENTEREN_ROB_WYDR {
 				new Object[] {
 				}
 				);
-				// L5 and L6 are printed only when the line count exceeds 4 and 5 respectively. L1
-				// to L4 are always printed.
-				if ( parent.parent.v_NR_Lini > 4 ) {
+				// L5 and L6 are printed only when the header program's line count exceeds 4 and 5
+				// respectively. L1 to L4 are always printed.
+				if ( ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > 4 ) {
 					parent.IODrukarkaEkranPlik.Append(typeof(Report_FENTEREN_ROB_WYDR_L5), 
 					new Object[] {
 						Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
@@ -1033,7 +1033,7 @@ namespace EMat.FENTEREN_ROB_WYDR {
 					}
 					);
 				}
-				if ( parent.parent.v_NR_Lini > 5 ) {
+				if ( ProgiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > 5 ) {
 					parent.IODrukarkaEkranPlik.Append(typeof(Report_FENTEREN_ROB_WYDR_L6), 
 					new Object[] {
 						Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
