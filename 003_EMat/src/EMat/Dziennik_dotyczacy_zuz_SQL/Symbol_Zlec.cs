@@ -690,8 +690,9 @@ if (this.V_Nr_linii + 8 > this.parent.VS_Dl_strony.DL_strony_wydruku)
     ProcessKeys(true);
    }
 
-// Four-line order header. The box lines are an edge code, width − 2 fill codes and an edge code,
-// so each is exactly VS_Szer_wydr characters long.
+// Three-line order header: the order text and its closing edge share the second line. The box
+// lines are an edge code, width − 2 fill codes and an edge code, so each is exactly VS_Szer_wydr
+// characters long.
 this.PrintEngine.Append(typeof(Report_Symbol_Zlec_Zlecenie_2), new Object[] {Language.Str(String.Concat(Language.ToOldChar(227), Strings.Repeat(Language.ToOldChar(157), parent.VS_Szer_wydr - 2), Language.ToOldChar(136)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
       Language.Str(Language.ToOldChar(135) + " Zlecenie " + tableROB_DokOper.SyZlec.Zlecenie_Z + " " + tableSZlecLink29.NaZlec.nazwa + " otwarte " + Dates.DateToString(tableSZlecLink29.DzOtw, "DD.MM.YYYY") + " zamknięte " + Dates.DateToString(tableSZlecLink29.DzZam, "DD.MM.YYYY") + Strings.Repeat(" ", parent.VS_Szer_wydr - 53 - Strings.SLength(tableROB_DokOper.SyZlec.Zlecenie_Z) - Strings.SLength(tableSZlecLink29.NaZlec.nazwa)) + Language.ToOldChar(135), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
       Language.Str(Strings.Repeat(" ", parent.VS_Szer_wydr - 77) + Language.ToOldChar(135), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
