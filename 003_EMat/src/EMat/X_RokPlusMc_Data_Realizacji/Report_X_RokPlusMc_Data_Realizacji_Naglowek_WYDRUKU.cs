@@ -7,8 +7,9 @@ using System.CodeDom.Compiler;
 namespace EMat.X_RokPlusMc_Data_Realizacji
 {
 	/// <summary>
-	/// Header of the whole printout, eight rows tall. Rows 0 to 2 hold the data: a title, a symbol
-	/// nine columns wide and a line starting at column 22. Rows 3 to 7 draw a boxed column header.
+	/// Header of the whole printout, eight rows tall. Row 0 is left blank, row 1 holds the title and
+	/// row 2 a symbol nine columns wide and a line starting at column 22. Rows 3 to 7 draw a boxed
+	/// column header.
 	/// </summary>
 	public class Report_X_RokPlusMc_Data_Realizacji_Naglowek_WYDRUKU : TextOutputForm
 	{
