@@ -184,6 +184,43 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Przegladarka-wyszukiwarka FENTEREN, the word MRURKA: F6's print heads the page with the header lines that the header
+        /// program counts; lines 5 and 6 are left out when it counts fewer, whatever the full header's length.
+        /// </summary>
+        [Fact]
+        public void PrzegladarkaWyszukiwarkaF6PrintsOnlyTheHeaderLinesCounted()
+        {
+            SignIn(EMat.Const.AccessRights.EM_PRZKAIM);
+            Own(typeof(TableParEmat), typeof(TableFenteren), typeof(TableW_Slowa), typeof(TableW_Asortymenty), typeof(ViewMagicAdmParam), typeof(TableDrukarki));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), OwnTable("wydruk")) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            undo.Add(Settings("[PARAMETRY]", "temp=" + System.IO.Path.GetTempPath()));
+            new ViewMagicAdmParam { KWydruki = folder, DlStrony = 60 }.Insert();
+            OwnPrinter();
+            var par = new TableParEmat();
+            par.Rok.Rok = 2031;
+            par.Miesiac = 3;
+            par.Insert();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "M-1";
+            item.NaMat.NZ_asortymentu = "M MRURKA STAL";
+            item.Insert();
+            Func<Keys, Func<bool>> key = k => () => Window("iPobr_PAR_Wydr_WYDRUK") == null && Window("Bowse") is Form b && Settled(b) && Send(b, k);
+
+            Run("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladarka_wyszukiwarka_FENTEREN",
+                In<EMat.Wyszukaj_PROG.Wczytaj_Slowo>(word => { Type(word.Editv_slowo_NZ_asortymentu, "MRURKA"); Click(word.ButtonOK); }),
+                key(Keys.F6), () => PrintInto(folder + "WYDRUK1.TXT"), In<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>(print => Key(print, Keys.Escape)),
+                key(Keys.Escape));
+
+            string[] printed = System.IO.File.ReadAllLines(folder + "WYDRUK1.TXT");
+            System.IO.Directory.Delete(folder, true);
+            // The header lines are blank here, so the header program counts none: lines 1 to 4 stand, the title follows.
+            Assert.Equal(4, printed.TakeWhile(line => line.Trim().Length == 0).Count());
+            Assert.Contains("Przeglądarka domyślna", printed[4]);
+            Assert.Contains(printed, line => line.Contains("M MRURKA STAL"));
+        }
+
+        /// <summary>
         /// Tools > Kartoteka asort.(WYDR): W-1 in SZT at its first price marker and in KPL at marker 1, and K-1 in KPL, none on a
         /// card: the print lists the item that it deletes, W-1 of marker 1 (a unit other than its first marker's), and the
         /// catalogue keeps the others.
