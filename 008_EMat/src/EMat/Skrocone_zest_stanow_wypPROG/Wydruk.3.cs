@@ -54,9 +54,8 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 			// N). Any other key leaves header line 6 without a range.
 			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A"))
 				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" asortymentami od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+" do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
-			// There is no space before "do" here, unlike the other range suffixes.
 			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
-				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" grupami asortymentu od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+"do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
+				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" grupami asortymentu od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+" do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
 			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"N"))
 				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" nazwami od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_NaMat_od.NZ_asortymentu)+" do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_NaMat_do.NZ_asortymentu);
 			parent.parent.v_Nagl4.Linia_wydruku = "Na dzień "+KMPRuntime.Lang.Dates.DateToString(parent.parent.parent.ve_Dzien.Data,"DD/MM/YYYY");
