@@ -51,8 +51,11 @@ namespace EMat.PKWIU_Wymiana
 
 		void RowInitialize()
 		{
-			tableInw.FenviVo.SY_asortymentu_Z = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-			parent.parent.v_sa_zmiany = true;
+			if (tableInw.FenviVo.SY_asortymentu_Z != parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+			{
+				tableInw.FenviVo.SY_asortymentu_Z = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+				parent.parent.v_sa_zmiany = true;
+			}
 		}
 
 		void InitDatabase()

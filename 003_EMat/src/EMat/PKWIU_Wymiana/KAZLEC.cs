@@ -51,8 +51,11 @@ namespace EMat.PKWIU_Wymiana
 
 		void RowInitialize()
 		{
-			tableKaZlec.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-			parent.v_sa_zmiany = true;
+			if (tableKaZlec.FenviVo.SY_asortymentu_Z != parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+			{
+				tableKaZlec.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+				parent.v_sa_zmiany = true;
+			}
 		}
 
 		void InitDatabase()

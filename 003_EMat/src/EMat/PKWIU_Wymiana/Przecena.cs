@@ -53,11 +53,14 @@ namespace EMat.PKWIU_Wymiana
     {
       // The new code comes from the PKWiU table three parent levels up, so each record read in
       // this loop gets that same code.
-      this.tablePrzecena.FenviVo.SY_asortymentu_Z
-         = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-         // Sets the change flag two levels up for every row loaded, even when no mode below writes
-         // the row.
+      if (this.tablePrzecena.FenviVo.SY_asortymentu_Z != parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+      {
+         this.tablePrzecena.FenviVo.SY_asortymentu_Z
+            = parent.parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+         // Sets the change flag two levels up only when the code really changes, so a code
+         // replaced by itself does not start the loop again.
          parent.parent.v_sa_zmiany = true;
+      }
     }
 
     private void InitDatabase()

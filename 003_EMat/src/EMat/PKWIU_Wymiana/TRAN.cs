@@ -54,8 +54,11 @@ namespace EMat.PKWIU_Wymiana
 
 		void RowInitialize()
 		{
-			tabletran.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-			parent.v_sa_zmiany = true;
+			if (tabletran.FenviVo.SY_asortymentu_Z != parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+			{
+				tabletran.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+				parent.v_sa_zmiany = true;
+			}
 		}
 
 		void InitDatabase()

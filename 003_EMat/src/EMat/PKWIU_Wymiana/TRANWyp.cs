@@ -55,10 +55,13 @@ namespace EMat.PKWIU_Wymiana
 		}
 		private void RowInitialize()
 		{
-			// Assign fields.
-			tableTranWyp.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
-			// Set update flag.
-			parent.v_sa_zmiany = true;
+			if(tableTranWyp.FenviVo.SY_asortymentu_Z != parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z)
+			{
+				// Assign fields.
+				tableTranWyp.FenviVo.SY_asortymentu_Z = parent.parent.tablePKWiU.PKWiU.SY_asortymentu_Z;
+				// Set update flag.
+				parent.v_sa_zmiany = true;
+			}
 		}
 		private void InitDatabase()
 		{
