@@ -113,6 +113,56 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T ZAKLAD"));
         }
 
+        /// <summary>The plant 977 with its two warehouses, its count of warehouses 2, and a stock card in warehouse 1.</summary>
+        private static void TwoWarehousesOneWithStock()
+        {
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "T ZAKLAD", "AdZak", "T ULICA 1", "IlMag", 2);
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 1, "NaMag", "T MAGAZYN 1", "AdMag", "T ULICA 2");
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 2, "NaMag", "T MAGAZYN 2", "AdMag", "T ULICA 3");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T-1");
+        }
+
+        /// <summary>Magazyny: F3 and Tak on warehouse 1, which has a stock card, are refused; both warehouses stay and the plant still counts 2.</summary>
+        [Fact]
+        public void MagazynyRefuseF3OnAWarehouseWithStockAndKeepThePlantsCount()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLMAG);
+            TwoWarehousesOneWithStock();
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Magazyny", In("Obsluga_wykazu", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0, () => Read(seen) && seen.Count > 1,
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.Equal("Skasować magazyn ?", seen[0]);
+            Assert.StartsWith("Magazyn występuje w kartotece magazynowej.", seen[1]);
+            Assert.Equal(new[] { "1", "2" }, Rows("EMATSQL", "SELECT SyMag FROM smag WHERE SyZak = 977 ORDER BY SyMag").Select(r => Convert.ToString(r[0])));
+            Assert.Equal("2", Convert.ToString(Rows("EMATSQL", "SELECT IlMag FROM szakl WHERE SyZak = 977")[0][0]));
+        }
+
+        /// <summary>Magazyny: Zmień (F5) of warehouse 1 and OK save it again; the plant still counts its 2 warehouses.</summary>
+        [Fact]
+        public void MagazynyZmienKeepsThePlantsCount()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SLMAG);
+            TwoWarehousesOneWithStock();
+            bool saved = false;
+            var seen = new List<string>();
+
+            Run(Entry + "Slowniki_Magazyny", In("Obsluga_wykazu", w => Key(w, Keys.F5)),
+                In<EMat.Magazyny_SL.Edycja>(edit => saved = Press(edit, "ButtonOK")),
+                () => { Read(seen); return Window("Edycja") == null; },
+                In("Obsluga_wykazu", w => Key(w, Keys.Escape)));
+
+            Assert.True(saved);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "1|T MAGAZYN 1", "2|T MAGAZYN 2" }, Rows("EMATSQL", "SELECT SyMag, NaMag FROM smag WHERE SyZak = 977 ORDER BY SyMag").Select(r => Convert.ToString(r[0]) + "|" + Convert.ToString(r[1]).Trim()));
+            Assert.Equal("2", Convert.ToString(Rows("EMATSQL", "SELECT IlMag FROM szakl WHERE SyZak = 977")[0][0]));
+        }
+
         [Fact]
         public void DokumentyZrodloweListTheDocumentTypes()
         {
