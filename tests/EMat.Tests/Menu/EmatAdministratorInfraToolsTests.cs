@@ -290,6 +290,62 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// PKWIU Wymiana of a table whose row keeps the item's code: the replacement ends, and the lines keep
+        /// their codes.
+        /// </summary>
+        [Fact]
+        public void PkwiuWymianaEndsWhenTheNewCodeIsTheOldOne()
+        {
+            using (Operator.ProgramStart())
+            {
+                Operator.SignIn("EM: Monitor P");
+                Operator.WorkingMonth(2026, 5);
+                Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 2");
+                new TablePKWiU().CreateTable();
+                new Tabletran().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableFenrarix().CreateTable();
+                new TableKaWyp().CreateTable();
+                new TableKonwFenviVoPKWIU().CreateTable();
+                string[] tables = { "pkwiu", "tran", "karod", "kardo", "fenteren", "fenrarix", "kawyp", "konwpkwi" };
+                foreach (string t in tables)
+                    Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                try
+                {
+                    var code = new TablePKWiU();
+                    code.FenviVo.SY_asortymentu_Z = "A-1";
+                    code.PKWiU.SY_asortymentu_Z = "A-1";
+                    code.Insert();
+                    foreach (var item in new[] { "A-1", "B-2" })
+                    {
+                        var line = new Tabletran();
+                        line.Rok.Rok = 2026;
+                        line.Mies = 5;
+                        line.SyZak.SY_zakladu_Z = 1;
+                        line.SyMag.SY_magazynu_Z = 2;
+                        line.SyDok.SY_dokumentu_Z = "PZ";
+                        line.NrDok.NR_dokumentu = 7;
+                        line.LpDow.Nr_kolejny = item == "A-1" ? 1 : 2;
+                        line.FenviVo.SY_asortymentu_Z = item;
+                        line.Insert();
+                    }
+
+                    var seen = new List<string>();
+                    Operator.PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wymiana", () => false, seen);
+
+                    Assert.Equal(new[] { "1,A-1", "2,B-2" }, Operator.Listed("EMATSQL", "SELECT LpDow, FenviVo FROM tran ORDER BY LpDow"));
+                }
+                finally
+                {
+                    foreach (string t in tables)
+                        Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                }
+            }
+        }
+
+        /// <summary>
         /// Ustaw WERSJE: the program's version is stamped only through its licence, whose check stays in force, so the entry
         /// ends at once: no window, no task left.
         /// </summary>
