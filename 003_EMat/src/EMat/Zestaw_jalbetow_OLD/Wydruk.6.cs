@@ -68,7 +68,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 			}
 			if (Strings.StrEquals(parent.parent.VE_Klucz, "G"))
 			{
-				parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatOd) + "do \"" + Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatDo) + "";
+				parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatOd) + " do \"" + Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatDo) + "";
 			}
 			if (Strings.StrEquals(parent.parent.VE_Klucz, "R"))
 			{

@@ -66,7 +66,7 @@ namespace EMat.Zestaw_obr_i_stan_N
       if (Strings.StrEquals(this.parent.parent.VE_Klucz, "A") || Strings.StrEquals(this.parent.parent.VE_Klucz, "S"))
         this.parent.v_Nagl6.Linia_wydruku = Strings.STrim(this.parent.v_Nagl6.Linia_wydruku) + ", asortymentami " + Strings.STrim(this.parent.parent.VE_MatOd) + " - " + Strings.STrim(this.parent.parent.VE_MatDo);
       if (Strings.StrEquals(this.parent.parent.VE_Klucz, "G"))
-        this.parent.v_Nagl6.Linia_wydruku = Strings.STrim(this.parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(this.parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(this.parent.parent.VE_MatOd) + "do \"" + Strings.STrim(this.parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(this.parent.parent.VE_MatDo);
+        this.parent.v_Nagl6.Linia_wydruku = Strings.STrim(this.parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(this.parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(this.parent.parent.VE_MatOd) + " do \"" + Strings.STrim(this.parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(this.parent.parent.VE_MatDo);
       if (Strings.StrEquals(this.parent.parent.VE_Klucz, "R"))
         this.parent.v_Nagl6.Linia_wydruku = Strings.STrim(this.parent.v_Nagl6.Linia_wydruku) + ", rodzajami asortymentów od \"" + Strings.STrim(this.parent.parent.ve_RdAsortOD.SY_RD_asortymentu_Z) + "\" do \"" + Strings.STrim(this.parent.parent.ve_RdAsortDO.SY_RD_asortymentu_Z) + "\"";
       if (Strings.StrEquals(this.parent.parent.VE_Klucz, "N") || Strings.StrEquals(this.parent.parent.VE_Klucz, "M"))

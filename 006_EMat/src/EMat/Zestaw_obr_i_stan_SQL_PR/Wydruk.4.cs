@@ -60,7 +60,7 @@ if (Strings.StrEquals(parent.parent.VE_Klucz, "A") || Strings.StrEquals(parent.p
 {parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", asortymentami " + Strings.STrim(parent.parent.VE_MatOd) + " - " + Strings.STrim(parent.parent.VE_MatDo);
 }
 if (Strings.StrEquals(parent.parent.VE_Klucz, "G"))
-{parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatOd) + "do \"" + Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatDo);
+{parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", grupami asortymentu od \"" + Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatOd) + " do \"" + Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z) + "\" " + Strings.STrim(parent.parent.VE_MatDo);
 }
 if (Strings.StrEquals(parent.parent.VE_Klucz, "R"))
 {parent.v_Nagl6.Linia_wydruku = Strings.STrim(parent.v_Nagl6.Linia_wydruku) + ", rodzajami asortymentów od \"" + Strings.STrim(parent.parent.ve_RdAsortOD.SY_RD_asortymentu_Z) + "\" do \"" + Strings.STrim(parent.parent.ve_RdAsortDO.SY_RD_asortymentu_Z) + "\"";
