@@ -321,7 +321,7 @@ namespace EMat.Jednostki_miary_SL
 			});
 
 			// Fifth header line is printed only when the header program reports more than 4 rows,
-			// and the sixth only when it reports more than 2; a count of 2 or less prints just the
+			// and the sixth only when it reports more than 5; a count of 4 or less prints just the
 			// first four lines.
 			if ((V_Dl_ngl_wydr > 4))
 			{
@@ -330,7 +330,7 @@ namespace EMat.Jednostki_miary_SL
 				});
 			}
 
-			if ((V_Dl_ngl_wydr > 2))
+			if ((V_Dl_ngl_wydr > 5))
 			{
 				this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_11), new object[] { 
 					Language.Str(V_Nagl_6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
