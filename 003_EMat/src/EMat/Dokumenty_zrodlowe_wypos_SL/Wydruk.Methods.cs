@@ -47,10 +47,10 @@ namespace EMat.Dokumenty_zrodlowe_wypos_SL
 			V_Nr_strony = 1;
 			IOWydruk.Append(typeof(Report_Wydruk_Naglowek_32), new object[]{Str(V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			// The fifth and sixth header lines are optional: more than 4 header lines adds line 5,
-			// more than 2 adds line 6.
+			// more than 5 adds line 6.
 			if(V_Dl_ngl_wydr > 4)
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_34), new object[]{Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
-			if(V_Dl_ngl_wydr > 2)
+			if(V_Dl_ngl_wydr > 5)
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_34), new object[]{Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			// The title is wrapped in printer control sequences and indented by a quarter of the
 			// width less 8; e.g. width 136 gives 26 spaces. A width below 32 gives a negative
