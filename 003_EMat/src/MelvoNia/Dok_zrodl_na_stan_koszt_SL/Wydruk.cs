@@ -681,8 +681,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             }
           }
           // (264) line: /endif
-          // (265) line: /if V_Dl_ngl_wydr>2
-          if (V_Dl_ngl_wydr > 2)
+          // (265) line: /if V_Dl_ngl_wydr>5
+          if (V_Dl_ngl_wydr > 5)
           {
             {
               // (266) line: /print $STR(V_Nagl_6)
