@@ -367,11 +367,11 @@ namespace EMat.Kontroler_MENU {
             this.V_Nr_strony = 1;
             this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_17), new object[] { KMPRuntime.Lang.Language.Str(this.V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(this.V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(this.V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(this.V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             // Header line 5 is printed only when the header has more than 4 lines, and line 6 only
-            // when it has more than 2. Shorter headers leave those lines out.
+            // when it has more than 5. Shorter headers leave those lines out.
             if ((this.V_Dl_ngl_wydr > 4)) {
                 this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_17), new object[] { KMPRuntime.Lang.Language.Str(this.V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             }
-            if ((this.V_Dl_ngl_wydr > 2)) {
+            if ((this.V_Dl_ngl_wydr > 5)) {
                 this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_17), new object[] { KMPRuntime.Lang.Language.Str(this.V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             }
             // Centres the 47-character title using a quarter of the spare width. Example: width
