@@ -581,9 +581,9 @@ V_Nagl_6.Linia_wydruku=ProgiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
             );
           // } VStr link
         } // V Dl. ngl. wydr vs 4 | INTEG LINK
-        // Optional header line 6 is printed only when the header has more than 2 lines. Line 5
-        // needs more than 4, so a 3- or 4-line header prints line 6 but not line 5.
-        if (V_Dl_ngl_wydr > 2) // V Dl. ngl. wydr vs 2 | INTEG LINK
+        // Optional header line 6 is printed only when the header has more than 5 lines, as line 5
+        // needs more than 4.
+        if (V_Dl_ngl_wydr > 5) // V Dl. ngl. wydr vs 5 | INTEG LINK
         {
           // VStr link {
           V_Rap_wydr.Append(typeof(Report_Wydr_SZlec_Naglowek_6)
@@ -595,7 +595,7 @@ V_Nagl_6.Linia_wydruku=ProgiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
             , new object[] {} 
             );
           // } VStr link
-        } // V Dl. ngl. wydr vs 2 | INTEG LINK
+        } // V Dl. ngl. wydr vs 5 | INTEG LINK
         // Exactly one of the two title variants is appended, chosen by the cost-basket flag in the
         // parent's parameters. The two conditions are complements of each other.
         if (parent.tableParEmatLink8.StanKosz.Tak_Nie_P) // V Stan kosza Tak/Nie vs 'T' | INTEG LINK
