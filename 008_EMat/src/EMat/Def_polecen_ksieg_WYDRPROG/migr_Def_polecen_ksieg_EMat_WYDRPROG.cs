@@ -165,8 +165,8 @@ namespace EMat.Def_polecen_ksieg_WYDRPROG
 	}
 
 	/// <summary>
-	/// Group for the sixth header line. Its row-count threshold is 2, not 4, so line 6 can print
-	/// even when line 5 does not.
+	/// Group for the sixth header line, printed only when the header has more than five rows and
+	/// line 6 is not blank.
 	/// </summary>
 	public class Report_Wydruk_Naglowek_6_51 : KMPRuntime.Report.ITextReportGroup
 	{
@@ -189,9 +189,9 @@ namespace EMat.Def_polecen_ksieg_WYDRPROG
 		}
 		public virtual bool Prepare()
 		{
-			// The threshold here must stay the same as the V_Dl_ngl_wydr > 2 check in
+			// The threshold here must stay the same as the V_Dl_ngl_wydr > 5 check in
 			// TaskInitialize.
-			return (programForm.V_Dl_ngl_wydr > 2 && !KMPRuntime.Lang.Strings.WholeOrEquals(programForm.V_Nagl_6.Linia_wydruku, ""));
+			return (programForm.V_Dl_ngl_wydr > 5 && !KMPRuntime.Lang.Strings.WholeOrEquals(programForm.V_Nagl_6.Linia_wydruku, ""));
 		}
 	}
 
