@@ -62,7 +62,7 @@ parent.parent.v_Nagl6.Linia_wydruku = ((((((parent.parent.parent.ve_SyZak.SY_zak
           }
           else {
             if ((Strings.StrEquals(parent.parent.parent.ve_Klucz, "G"))){
-              parent.parent.v_Nagl6.Linia_wydruku = (((((((Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od ") + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)) + " ") + Strings.STrim(parent.parent.parent.ve_fenvivo_od)) + "do ") + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)) + " ") + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
+              parent.parent.v_Nagl6.Linia_wydruku = (((((((Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku) + " grupami asortymentu od ") + Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)) + " ") + Strings.STrim(parent.parent.parent.ve_fenvivo_od)) + " do ") + Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)) + " ") + Strings.STrim(parent.parent.parent.ve_fenvivo_do);
             }
             else {
               if ((Strings.StrEquals(parent.parent.parent.ve_Klucz, "N"))){
