@@ -103,7 +103,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                 parent.v_Nagl4.Linia_wydruku = "Asortymentami od " + Strings.STrim(parent.parent.ve_Mat_od) + " do " + Strings.STrim(parent.parent.ve_Mat_do);
 
             if (Strings.StrEquals(parent.parent.ve_Klucz, "G"))
-                parent.v_Nagl4.Linia_wydruku = "Grupami asortymentu od " + Strings.STrim(parent.parent.ve_Grup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.ve_Mat_od) + "do " + Strings.STrim(parent.parent.ve_Grup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.ve_Mat_do);
+                parent.v_Nagl4.Linia_wydruku = "Grupami asortymentu od " + Strings.STrim(parent.parent.ve_Grup_od.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.ve_Mat_od) + " do " + Strings.STrim(parent.parent.ve_Grup_do.SY_GR_asortymentu_Z) + " " + Strings.STrim(parent.parent.ve_Mat_do);
 
             if (Strings.StrEquals(parent.parent.ve_Klucz, "N"))
                 parent.v_Nagl4.Linia_wydruku = "Nazwami od " + Strings.STrim(parent.parent.ve_Naz_od.NZ_asortymentu) + " do " + Strings.STrim(parent.parent.ve_Naz_do.NZ_asortymentu);
