@@ -459,6 +459,10 @@ namespace EMat._S_T_A_R_T_O_W_Y
 		/// </summary>
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			if (ProgRejestry_F5 != null)
+			{
+				ProgRejestry_F5.ProcessKeys(sendKeyBack);
+			}
 			if (ProgGrupy_analityk_F5 != null)
 			{
 				ProgGrupy_analityk_F5.ProcessKeys(sendKeyBack);
