@@ -128,7 +128,10 @@ public class Uzytkownik
 			// Both copies run before either delete, so the local files are removed only after
 			// their copy has been started.
 			Files.Copy(Strings.STrim(this.v_Nazwa_DAT.Pelny_plik), Strings.STrim(this.v_DOCELOWA_DAT.Pelny_plik));
-			Files.Copy(Strings.STrim(this.v_Nazwa_IDX.Pelny_plik), Strings.STrim(this.v_DOCELOWA_IDX.Pelny_plik));
+			if (!Strings.StrEquals(Strings.STrim(this.v_Nazwa_IDX.Pelny_plik), ""))
+			{
+				Files.Copy(Strings.STrim(this.v_Nazwa_IDX.Pelny_plik), Strings.STrim(this.v_DOCELOWA_IDX.Pelny_plik));
+			}
 			Files.Delete(Strings.STrim(this.v_Nazwa_DAT.Pelny_plik));
 			if (!Strings.StrEquals(Strings.STrim(this.v_Nazwa_IDX.Pelny_plik), ""))
 			{
