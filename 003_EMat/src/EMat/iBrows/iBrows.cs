@@ -133,10 +133,9 @@ namespace EMat.iBrows
 
 		private void RowFinalize()
 		{
-			// The checks run one after another against the current PAR_Nr, which may already have
-			// been replaced, so a number returned by one browser can fall into a later range and
-			// open another browser too. For example, 50 goes to the first browser, and if it
-			// returns 200 the fourth browser opens next.
+			// Exactly one browser opens, chosen by the PAR_Nr passed in; the number it returns is
+			// not checked against the later ranges. For example, 50 goes to the first browser, and
+			// if it returns 200 no other browser opens.
 			if (PAR_Nr < 90) {
 				ProgiBrows_1_89_OK = ClassRepository.Repository.Provide<IiBrows_1_89_OK>(this);
 				ProgiBrows_1_89_OK.Run(PAR_Nr);
@@ -144,28 +143,28 @@ namespace EMat.iBrows
 					}
 			// Zero and negative numbers are handled by the first branch. 175 falls into this
 			// branch and 180 into the next, because the bounds are 176 and 181.
-			if (PAR_Nr > 89 && PAR_Nr < 176) {
+			else if (PAR_Nr > 89 && PAR_Nr < 176) {
 				ProgiBrows_90_174 = ClassRepository.Repository.Provide<IiBrows_90_174>(this);
 				ProgiBrows_90_174.Run(PAR_Nr);
 				PAR_Nr = ProgiBrows_90_174.P_Nr_Bazy;
 					}
-			if (PAR_Nr >= 176 && PAR_Nr < 181) {
+			else if (PAR_Nr >= 176 && PAR_Nr < 181) {
 				ProgiBrows_175_178 = ClassRepository.Repository.Provide<IiBrows_175_178>(this);
 				ProgiBrows_175_178.Run(PAR_Nr);
 				PAR_Nr = ProgiBrows_175_178.P_Nr_Bazy;
 					}
-			if (PAR_Nr >= 181 && PAR_Nr <= 252) {
+			else if (PAR_Nr >= 181 && PAR_Nr <= 252) {
 				ProgiBrows_180_250 = ClassRepository.Repository.Provide<IiBrows_180_250>(this);
 				ProgiBrows_180_250.Run(PAR_Nr);
 				PAR_Nr = ProgiBrows_180_250.P_Nr_Bazy;
 					}
-			if (PAR_Nr >= 253 && PAR_Nr < 297) {
+			else if (PAR_Nr >= 253 && PAR_Nr < 297) {
 				ProgiBrows_251_294 = ClassRepository.Repository.Provide<IiBrows_251_294>(this);
 				ProgiBrows_251_294.Run(PAR_Nr);
 				PAR_Nr = ProgiBrows_251_294.P_Nr_Bazy;
 					}
 			// There is no upper bound, so every number from 297 up goes to this browser.
-			if (PAR_Nr >= 297) {
+			else if (PAR_Nr >= 297) {
 				ProgiBrows_295_315 = ClassRepository.Repository.Provide<IiBrows_295_315>(this);
 				ProgiBrows_295_315.Run(PAR_Nr);
 				PAR_Nr = ProgiBrows_295_315.P_Nr_Bazy;
