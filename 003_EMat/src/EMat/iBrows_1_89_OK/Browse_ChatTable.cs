@@ -507,7 +507,6 @@ namespace EMat.iBrows_1_89_OK
             this.MouseWheel += new MouseEventHandler(this.Browse_ChatTable_Wheel);
             base.ResumeLayout(false);
             base.PerformLayout();
-            base.SuspendLayout();
         }
     }
 }
