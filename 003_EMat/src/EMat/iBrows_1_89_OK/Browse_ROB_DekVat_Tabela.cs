@@ -324,6 +324,7 @@ namespace EMat.iBrows_1_89_OK
             {
                 InitDatabase();
                 TableBrowse_ROB_DekVat_Tabela.ViewRefresh();
+                executionControl.DisableKeys = false;
                 return true;
             }
         
