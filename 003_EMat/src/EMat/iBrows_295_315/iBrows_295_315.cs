@@ -24,7 +24,7 @@ namespace EMat.iBrows_295_315 {
 		/// The initial value is padded through ZeroStr to the same width as format_P_Sciezka, so it
 		/// compares equal to normalised input from the setter.
 		/// </summary>
-		public string field_P_Sciezka = Language.ZeroStr("", @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+		public string field_P_Sciezka = Language.ZeroStr("", format_P_Sciezka);
 		public bool isDirty_P_Sciezka;
 
 		public bool field_v_CSharp;
