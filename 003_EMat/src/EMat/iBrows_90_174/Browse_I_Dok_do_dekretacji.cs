@@ -560,6 +560,7 @@ namespace EMat.iBrows_90_174
 				{
 					InitDatabase ();
 					TableBrowse_I_Dok_do_dekretacji.ViewRefresh ();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}
