@@ -594,7 +594,6 @@ namespace EMat.iBrows_90_174
 			base.MouseWheel += this.Browse_ROB_Spec_obrot_dok_Table_Wheel;
 			base.ResumeLayout(false);
 			base.PerformLayout();
-			base.SuspendLayout();
 		}
 	}
 }
