@@ -1002,8 +1002,9 @@ namespace EMat.iExport_175_178
          TableExport_DostawyBrutto.LoadData();
 
          // One pass per row, from index 0 until RowLoadData returns false. With no source or no
-         // rows, the loop body never runs and only Terminate's own RowFinalize can reach the
-         // export. Row order follows the order set in InitDatabase.
+         // rows, the loop body never runs, and the flag set here makes Terminate's own
+         // RowFinalize return without writing. Row order follows the order set in InitDatabase.
+         executionControl.FinalizeRecord = true;
          for(Int32 i = 0; RowLoadData(i); i++)
          {
             RowInitialize();
