@@ -785,6 +785,7 @@ public class Export_ZP_User_INFO : Form {
         // Rows are read from 0 upward until RowLoadData returns false. That happens when there is
         // no data source or the row number is past the end, so an empty source writes no lines and
         // goes straight to Terminate.
+        executionControl.FinalizeRecord = true;
         for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
             RowInitialize();
             RowContent();
