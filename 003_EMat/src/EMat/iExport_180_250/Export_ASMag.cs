@@ -939,6 +939,7 @@ namespace EMat.iExport_180_250
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop runs until RowLoadData finds no row. An empty result or a null data source
 			// exports nothing and goes straight to Terminate.
 			for (int i = 0; RowLoadData(i); i++)
