@@ -192,6 +192,8 @@ namespace EMat.iExport_180_250 {
 
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No row is pending until RowInitialize starts one.
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
