@@ -609,6 +609,9 @@ namespace EMat.iExport_180_250
 
 			executionControl.Flow = this.PerformGUI;
 
+			// No record is pending until RowInitialize starts one.
+			executionControl.FinalizeRecord = true;
+
 			executionControl.FormInitMethod = this.InitializeForm;
 			executionControl.TerminateMethod = this.Terminate;
 
