@@ -273,6 +273,8 @@ namespace EMat.iExport_180_250 {
         
         public virtual void Run() {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No row is pending until RowInitialize clears this flag for a loaded row.
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
