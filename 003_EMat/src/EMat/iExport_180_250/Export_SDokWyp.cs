@@ -305,6 +305,8 @@ namespace EMat.iExport_180_250
 		public virtual void Run()
 		{
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			// No record is pending until RowInitialize clears this flag for a loaded row.
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
