@@ -594,6 +594,8 @@ namespace EMat.iExport_180_250
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+			// No row is pending until RowInitialize clears the flag for a loaded row.
+			this.executionControl.FinalizeRecord = true;
 			this.RegisterUpdateHandlers();
 			// The output path comes from the parent program, trimmed. parent is set only by the
 			// constructor that takes it, so the form must be built that way or through Provide.
