@@ -276,6 +276,7 @@ namespace EMat.iExport_180_250
             // The execution control is created before the handlers are attached. BindControls
             // returns early while it is still null.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
