@@ -423,6 +423,8 @@ namespace EMat.iExport_180_250
 			// InitializeForm is reached only through FormInitMethod, so these delegates must be in
 			// place before ShowDialog at the end of Run.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			// No record is open until RowInitialize clears this flag.
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
