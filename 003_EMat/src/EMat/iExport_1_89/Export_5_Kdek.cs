@@ -1112,6 +1112,10 @@ namespace EMat.iExport_1_89
 			try
 			{
 				// Sub-programs get the same sendKeyBack before this form looks at the buffer.
+				if (ProgRejestry_F5 != null)
+				{
+					ProgRejestry_F5.ProcessKeys(sendKeyBack);
+				}
 				if (ProgGrupy_analityk_F5 != null)
 				{
 					ProgGrupy_analityk_F5.ProcessKeys(sendKeyBack);
