@@ -172,6 +172,7 @@ namespace EMat.iExport_1_89
             // ShowDialog blocks until the form closes. The export itself runs from InitializeForm,
             // which is set as the form's init method.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
