@@ -456,6 +456,9 @@ public class Export_Dodatkowe_kody_DR : System.Windows.Forms.Form
 	public virtual void Run()
 	{
 		executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+		// RowFinalize stays disarmed until RowInitialize loads a first row, so an export with no
+		// rows appends no line.
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
