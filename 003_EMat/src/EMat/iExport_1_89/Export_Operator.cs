@@ -584,6 +584,7 @@ namespace EMat.iExport_1_89
         {
             FormStack.Stack.Add( executionControl );
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             int RowNumber;
             // Rows are read from 0 upward until RowLoadData returns false, either past the last
             // row or with no data source. With zero rows the body never runs and the export is
