@@ -259,6 +259,8 @@ namespace EMat.iExport_1_89 {
         public virtual void Run() {
 
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No row has started yet, so RowFinalize has nothing to write until RowInitialize runs.
+            executionControl.FinalizeRecord = true;
             executionControl.Flow =
                 new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod =
