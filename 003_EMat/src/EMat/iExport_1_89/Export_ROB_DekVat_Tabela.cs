@@ -196,6 +196,8 @@ namespace EMat.iExport_1_89
 		public virtual void Run()
 		{
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			// No row is pending until RowInitialize clears the flag.
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
