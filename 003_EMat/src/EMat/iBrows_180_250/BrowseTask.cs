@@ -221,6 +221,7 @@ namespace EMat.iBrows_180_250
             {
                 InitDatabase();
                 TableControl.ViewRefresh();
+                executionControl.DisableKeys = false;
                 return true;
             }
             executionControl.BindControls = false;

@@ -413,6 +413,7 @@ namespace EMat.iBrows_180_250 {
                     if(executionControl.RestoreCurrentMode()) {
                         InitDatabase();
                         TableBrowse_DefPrzegl.ViewRefresh();
+                        executionControl.DisableKeys = false;
                         return true;
                     }
                 }

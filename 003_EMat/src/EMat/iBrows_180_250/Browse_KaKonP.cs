@@ -436,6 +436,7 @@ namespace EMat.iBrows_180_250
 				{
 					InitDatabase();
 					TableBrowse_KaKonP.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 

@@ -565,6 +565,7 @@ namespace EMat.iBrows_180_250
 				{
 					InitDatabase();
 					TableBrowse_KaZlec.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

@@ -319,6 +319,7 @@ namespace EMat.iBrows_180_250 {
             if (executionControl.IsCreateMode && RowNumber != 0 && executionControl.RestoreCurrentMode()) {
                 InitDatabase();
                 TableBrowse_KarDo.ViewRefresh();
+                executionControl.DisableKeys = false;
                 return true;
             }
             // With binding off, the field update events fired during the read do not push a

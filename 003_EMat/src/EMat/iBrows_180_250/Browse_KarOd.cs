@@ -428,6 +428,7 @@ namespace EMat.iBrows_180_250
 				{
 					InitDatabase();
 					TableBrowse_KarOd.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 

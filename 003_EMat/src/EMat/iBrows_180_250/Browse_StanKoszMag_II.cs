@@ -257,6 +257,7 @@ namespace EMat.iBrows_180_250
 				{
 					InitDatabase();
 					TableBrowse_StanKoszMag_II.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

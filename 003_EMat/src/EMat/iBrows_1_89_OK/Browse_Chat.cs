@@ -245,6 +245,7 @@ public virtual bool RowLoadData(int RowNumber)
 	{
 		InitDatabase();
 		TableBrowse_Chat.ViewRefresh();
+		executionControl.DisableKeys = false;
 		return true;
 	}
 	// The flag makes BindControls return early during the load. It is switched back on so the

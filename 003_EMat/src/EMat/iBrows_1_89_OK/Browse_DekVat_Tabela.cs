@@ -347,6 +347,7 @@ namespace EMat.iBrows_1_89_OK
                 {
                     InitDatabase();
                     TableBrowse_DekVat_Tabela.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

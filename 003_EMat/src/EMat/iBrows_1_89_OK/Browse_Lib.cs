@@ -400,6 +400,7 @@ namespace EMat.iBrows_1_89_OK
             if (executionControl.IsCreateMode && RowNumber != 0 && executionControl.RestoreCurrentMode()) {
                 InitDatabase();
                 TableBrowse_Lib.ViewRefresh();
+                executionControl.DisableKeys = false;
                 return true;
             }
             // Binding is off while fields are read, so change events raised during DataInitialize

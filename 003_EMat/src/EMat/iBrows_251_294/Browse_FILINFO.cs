@@ -223,6 +223,7 @@ namespace EMat.iBrows_251_294
 				{
 					InitDatabase();
 					TableBrowse_FILINFO.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

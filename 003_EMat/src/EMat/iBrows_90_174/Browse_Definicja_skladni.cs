@@ -719,6 +719,7 @@ namespace EMat.iBrows_90_174
                 {
                     InitDatabase();
                     TableBrowse_Definicja_skladni.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

@@ -461,6 +461,7 @@ namespace EMat.iBrows_90_174
 			{
 				InitDatabase();
 				this.TableBrowse_Format_dowodu.ViewRefresh();
+				this.executionControl.DisableKeys = false;
 				return true;
 			}
 			// Binding is turned off while the record is loaded. While it is off, BindControls

@@ -438,6 +438,7 @@ namespace EMat.iBrows_90_174 {
 
 						InitDatabase();
 						TableBrowse_I_Pozycje_dok_dekret.ViewRefresh();
+						this.executionControl.DisableKeys = false;
 						return true;
 					}
 				}

@@ -757,6 +757,7 @@ namespace EMat.iBrows_90_174
 				{
 					InitDatabase();
 					TableBrowse_K_O_P_.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

@@ -235,6 +235,7 @@ namespace EMat.iBrows_90_174
       {
         InitDatabase();
         TableBrowse_Nazwy_plikow_robocz.ViewRefresh();
+        executionControl.DisableKeys = false;
         return true;
       }
       // Binding is off while the fields are read, so partly loaded values are not pushed to the

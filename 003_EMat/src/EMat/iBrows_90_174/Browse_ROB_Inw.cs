@@ -376,6 +376,7 @@ namespace EMat.iBrows_90_174 {
       if (executionControl.IsCreateMode && RowNumber != 0 && executionControl.RestoreCurrentMode()) {
         InitDatabase();
         TableBrowse_ROB_Inw.ViewRefresh();
+        executionControl.DisableKeys = false;
         return true; // This prevent accidental edition of out of view tuples
       }
 

@@ -351,6 +351,7 @@ namespace EMat.iBrows_180_250
                 {
                     InitDatabase();
                     TableBrowse_DefPk.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

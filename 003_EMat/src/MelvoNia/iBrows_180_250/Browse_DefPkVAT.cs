@@ -306,6 +306,7 @@ namespace EMat.iBrows_180_250
         {
           InitDatabase();
           TableBrowse_DefPkVAT.ViewRefresh();
+          executionControl.DisableKeys = false;
           return true;
         }
       }

@@ -193,6 +193,7 @@ public class Browse_SMod : Form {
         if(executionControl.IsCreateMode && RowNumber != 0 && executionControl.RestoreCurrentMode()){
             InitDatabase();
             TableBrowse_SMod.ViewRefresh();
+            executionControl.DisableKeys=false;
             return true;
         }
         // With the flag off, BindControls returns at once, so half-read fields are never shown.

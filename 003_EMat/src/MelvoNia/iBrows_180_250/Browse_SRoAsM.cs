@@ -649,6 +649,7 @@ namespace EMat.iBrows_180_250
       {
         InitDatabase();
         TableBrowse_SRoAsM.ViewRefresh();
+        executionControl.DisableKeys = false;
         return true;
       }
 

@@ -348,6 +348,7 @@ namespace EMat.iBrows_180_250
                 {
                     InitDatabase();
                     TableBrowse_SUrk.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

@@ -517,6 +517,7 @@ namespace EMat.iBrows_180_250
                 {
                     InitDatabase();
                     TableBrowse_ZlecMPK.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

@@ -324,6 +324,7 @@ namespace EMat.iBrows_1_89_OK
             {
                 InitDatabase();
                 this.TableBrowse_Scheduler_zadania.ViewRefresh();
+                this.executionControl.DisableKeys = false;
                 return true;
             }
             // Binding is off while the row is read, so that any BindControls call during the read

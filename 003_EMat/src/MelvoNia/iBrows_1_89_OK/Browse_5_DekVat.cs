@@ -480,6 +480,7 @@ namespace EMat.iBrows_1_89_OK
 				{
 					InitDatabase();
 					TableBrowse_5_DekVat.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 

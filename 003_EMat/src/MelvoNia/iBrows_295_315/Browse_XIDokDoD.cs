@@ -583,6 +583,7 @@ public class Browse_XIDokDoD : Form
       {
          InitDatabase();
          TableBrowse_XIDokDoD.ViewRefresh();
+         executionControl.DisableKeys = false;
          return true;
       }
 

@@ -272,6 +272,7 @@ namespace EMat.iBrows_90_174
                 {
                     InitDatabase();
                     TableBrowse_Parametry_NOWE.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

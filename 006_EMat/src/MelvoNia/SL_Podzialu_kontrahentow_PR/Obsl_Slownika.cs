@@ -835,6 +835,7 @@ namespace EMat.SL_Podzialu_kontrahentow_PR
                 {
                     this.InitDatabase();
                     this.TableObsl_Slownika.ViewRefresh();
+                    this.executionControl.DisableKeys = false;
                     return true;
                 }
             }

@@ -266,6 +266,7 @@ namespace EMat.Test_FifoLifo_PROC {
 				if (executionControl.RestoreCurrentMode()) {
 					InitDatabase();
 					TablePOKAZ_INFO.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

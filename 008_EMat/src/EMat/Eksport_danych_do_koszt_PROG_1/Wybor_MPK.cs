@@ -656,6 +656,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 			{
 				InitDatabase();
 				TableWybor_MPK.ViewRefresh();
+				executionControl.DisableKeys = false;
 				return true;
 			}
 			executionControl.BindControls = false;

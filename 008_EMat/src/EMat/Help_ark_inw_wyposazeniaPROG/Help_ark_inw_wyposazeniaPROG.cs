@@ -632,6 +632,7 @@ namespace EMat.Help_ark_inw_wyposazeniaPROG
 				{
 					InitDatabase();
 					TableHelp_ark_inw_wyposazeniaPROG.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

@@ -420,6 +420,7 @@ namespace EMat.Help_arkusze_inw_PROG
       {
         InitDatabase();
         TableHelp_arkusze_inw_PROG.ViewRefresh();
+        executionControl.DisableKeys                                 = false;
         return true;
       }
       executionControl.BindControls                                  = false;

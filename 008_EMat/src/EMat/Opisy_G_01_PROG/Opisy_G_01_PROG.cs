@@ -306,6 +306,7 @@ namespace EMat.Opisy_G_01_PROG
                 {
                     InitDatabase();
                     TableOpisy_G_01_PROG.ViewRefresh();
+                    executionControl.DisableKeys = false;
                     return true;
                 }
             }

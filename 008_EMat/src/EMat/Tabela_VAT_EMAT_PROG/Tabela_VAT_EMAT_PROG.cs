@@ -468,6 +468,7 @@ namespace EMat.Tabela_VAT_EMAT_PROG
 				{
 					InitDatabase();
 					TableTabela_VAT_EMAT_PROG.ViewRefresh();
+					executionControl.DisableKeys = false;
 					return true;
 				}
 			}

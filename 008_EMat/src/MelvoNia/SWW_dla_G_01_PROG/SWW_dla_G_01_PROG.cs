@@ -282,6 +282,7 @@ namespace EMat.SWW_dla_G_01_PROG
             {
                 this.InitDatabase();
                 this.TableSWW_dla_G_01_PROG.ViewRefresh();
+                this.executionControl.DisableKeys = false;
                 return true;
             }
             // Binding is off while the row is read, so field update events do not push half-loaded
