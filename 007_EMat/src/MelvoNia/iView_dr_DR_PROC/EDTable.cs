@@ -1669,7 +1669,6 @@ namespace EMat.iView_dr_DR_PROC
 			this.MouseWheel += new MouseEventHandler(this.EDTable_Wheel);
 			this.ResumeLayout(false);
 			base.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

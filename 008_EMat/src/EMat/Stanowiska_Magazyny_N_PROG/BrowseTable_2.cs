@@ -1014,7 +1014,6 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
 			this.ResumeLayout(false);
 			this.PerformLayout();
 			//===Inherited tables
-			this.SuspendLayout();
 		}
 	}
 }
