@@ -387,6 +387,7 @@ namespace EMat
 			public virtual void Run()
 			{
 				this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+				this.executionControl.FinalizeRecord = true;
 				this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 				this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 				this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

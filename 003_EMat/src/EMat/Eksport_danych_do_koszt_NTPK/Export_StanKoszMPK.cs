@@ -480,6 +480,7 @@ namespace EMat.Eksport_danych_do_koszt_NTPK
 		public virtual void Run( )
 		{
 			this.executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl( PerformGUI );
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( this.InitializeForm );
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod( this.Terminate );

@@ -309,6 +309,7 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_1
         public virtual void Run()
         {
             executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

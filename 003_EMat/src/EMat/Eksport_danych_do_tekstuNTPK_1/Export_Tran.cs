@@ -738,6 +738,7 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_1
     public virtual void Run()
     {
       executionControl=new ExecutionControl('Q',true,true,true,true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow=new GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod(Terminate);

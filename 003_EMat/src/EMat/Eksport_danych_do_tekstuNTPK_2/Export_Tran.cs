@@ -592,6 +592,7 @@ namespace EMat.Eksport_danych_do_tekstuNTPK_2
 			// Handlers are attached and the output file name is fixed before the dialog opens. The
 			// month, year and plant range in force at that moment name the file.
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = PerformGUI;
 			this.executionControl.FormInitMethod = InitializeForm;
 			this.executionControl.TerminateMethod = Terminate;

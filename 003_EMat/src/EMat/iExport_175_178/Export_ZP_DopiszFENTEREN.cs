@@ -355,6 +355,7 @@ namespace EMat.iExport_175_178
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             // InitializeForm, which runs the whole export loop, is never called directly by this
             // class. It is handed to the execution control here and runs from the dialog shown

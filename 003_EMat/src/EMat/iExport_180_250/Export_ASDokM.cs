@@ -138,6 +138,7 @@ namespace EMat.iExport_180_250 {
 		}
 		public virtual void Run() {
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

@@ -222,6 +222,7 @@ public class Export_AStanKosz : Form {
   // Runtime for the Form
   public virtual void Run() {
     executionControl= new ExecutionControl('Q', true, true, true, true);
+    executionControl.FinalizeRecord = true;
     executionControl.Flow= new GUIFlowControl(PerformGUI);
     executionControl.FormInitMethod= new ExecutionControl.NonparametricMethod(InitializeForm);
     executionControl.TerminateMethod= new ExecutionControl.NonparametricMethod(Terminate);

@@ -15,6 +15,7 @@ namespace EMat.iExport_180_250
             // executionControl must exist before RegisterUpdateHandlers. Until then BindControls
             // returns early.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
 
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(

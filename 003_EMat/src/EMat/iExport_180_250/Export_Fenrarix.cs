@@ -510,6 +510,7 @@ public class Export_Fenrarix : System.Windows.Forms.Form {
     /// </summary>
     public virtual void Run() {
         executionControl=new KMPRuntime.Flow.ExecutionControl((char)0x51,true,true,true,true);
+        executionControl.FinalizeRecord = true;
         executionControl.Flow=new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
         executionControl.FormInitMethod=new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
         executionControl.TerminateMethod=new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

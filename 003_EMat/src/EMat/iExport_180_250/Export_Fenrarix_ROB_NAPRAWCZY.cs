@@ -509,6 +509,7 @@ public class Export_Fenrarix_ROB_NAPRAWCZY : System.Windows.Forms.Form {
     /// </summary>
     public virtual void Run() {
         executionControl=new KMPRuntime.Flow.ExecutionControl((char)0x51,true,true,true,true);
+        executionControl.FinalizeRecord = true;
         executionControl.Flow=new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
         executionControl.FormInitMethod=new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
         executionControl.TerminateMethod=new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

@@ -388,6 +388,7 @@ namespace EMat.iExport_180_250
             // The flow, init and terminate delegates have to be set before ShowDialog.
             // InitializeForm and Terminate are reached only through them.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             {
                 this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
                 this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

@@ -700,6 +700,7 @@ namespace EMat.iExport_180_250
 			{
 				// Create execution control
 				executionControl = new ExecutionControl('Q', true, true, true, true);
+				executionControl.FinalizeRecord = true;
 
 				// GUI control method
 				executionControl.Flow = new GUIFlowControl(PerformGUI);

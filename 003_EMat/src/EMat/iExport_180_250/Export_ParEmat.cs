@@ -421,6 +421,7 @@ namespace EMat.iExport_180_250
 			// Creates the execution control and wires the flow, form-init and terminate callbacks
 			// to this form before the dialog opens.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

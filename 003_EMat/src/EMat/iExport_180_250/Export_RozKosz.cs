@@ -466,6 +466,7 @@ namespace EMat.iExport_180_250
          // executionControl is created here, before handlers or output. Almost every other method
          // uses it without a null check, so they must not run before Run.
          executionControl = new ExecutionControl('Q', true, true, true, true);
+         executionControl.FinalizeRecord = true;
          executionControl.Flow = new GUIFlowControl(PerformGUI);
          executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
          executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

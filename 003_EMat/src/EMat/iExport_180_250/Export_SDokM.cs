@@ -653,6 +653,7 @@ namespace EMat.iExport_180_250
 		public virtual void Run()
 		{
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(PerformGUI);
 			// InitializeForm, which reads and exports all rows, is registered here as the
 			// form-init method.

@@ -262,6 +262,7 @@ public partial class Export_SDokW : Form
         // executionControl exists only from here on. BindControls checks for null because field
         // update events can fire earlier; the other handlers assume it is set.
         executionControl = new ExecutionControl('Q',true,true,true,true);
+        executionControl.FinalizeRecord = true;
         ((ExecutionControl)executionControl).Flow = PerformGUI;
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;

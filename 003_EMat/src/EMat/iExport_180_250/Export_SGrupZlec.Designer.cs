@@ -303,6 +303,7 @@ namespace EMat.iExport_180_250
         {
             // Create a new Execution Control
             this.executionControl = new ExecutionControl('Q',true,true,true,true);
+            this.executionControl.FinalizeRecord = true;
 
             // Set Form Functions
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);

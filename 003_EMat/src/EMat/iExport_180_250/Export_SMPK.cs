@@ -314,6 +314,7 @@ public class Export_SMPK : Form
 	public virtual void Run ()
 	{
 		executionControl = new ExecutionControl('Q',true,true,true,true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;

@@ -154,6 +154,7 @@ namespace EMat.iExport_180_250 {
 
     public virtual void Run() {
       this.executionControl = new ExecutionControl('Q', true, true, true, true);
+      this.executionControl.FinalizeRecord = true;
 
       this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

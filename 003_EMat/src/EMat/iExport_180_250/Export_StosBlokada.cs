@@ -138,6 +138,7 @@ namespace EMat.iExport_180_250
 			true,
 			true,
 			true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

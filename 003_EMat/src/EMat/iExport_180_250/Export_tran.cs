@@ -724,6 +724,7 @@ namespace EMat.iExport_180_250
 			Run()
 		{
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

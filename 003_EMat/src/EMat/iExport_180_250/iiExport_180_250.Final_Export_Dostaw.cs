@@ -366,6 +366,7 @@ namespace EMat.iExport_180_250
             // executionControl must exist before handlers are registered and the dialog is shown.
             // BindControls returns early while it is still null.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new global::KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

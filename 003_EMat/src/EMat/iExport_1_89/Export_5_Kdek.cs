@@ -657,6 +657,7 @@ namespace EMat.iExport_1_89
 		public virtual void Run()
 		{
 			executionControl				= new ExecutionControl('Q',true,true,true,true);
+			executionControl.FinalizeRecord = true;
 			
 			executionControl.Flow              = new GUIFlowControl(this.PerformGUI);
 			// InitializeForm, which holds the export loop, is run as the form's init step rather

@@ -322,6 +322,7 @@ namespace EMat.iExport_1_89
 			// The form init and terminate methods are attached before ShowDialog, so they are in
 			// place when the dialog starts.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

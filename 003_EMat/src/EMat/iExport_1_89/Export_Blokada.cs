@@ -415,6 +415,7 @@ namespace EMat.iExport_1_89 {
 		{
 			executionControl = 
 				new ExecutionControl((char)'Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = 
 				new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = 

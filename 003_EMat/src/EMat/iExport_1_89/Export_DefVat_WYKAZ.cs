@@ -344,6 +344,7 @@ namespace EMat.iExport_1_89 {
             // Run creates a new execution control each time and wires in the GUI flow, form init
             // and terminate callbacks before the dialog opens.
             executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

@@ -515,6 +515,7 @@ namespace EMat.iExport_1_89
                 true,
                 true
             );
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -216,6 +216,7 @@ namespace EMat.iExport_1_89
 	 {
 
 		  executionControl = new ExecutionControl('Q', true, true, true, true);
+		  executionControl.FinalizeRecord = true;
 		  executionControl.Flow = new GUIFlowControl(PerformGUI);
 		  executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(initializeForm);
 		  executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -145,6 +145,7 @@ namespace EMat.iExport_1_89
 		{
 			// Everything the export loop uses is created before ShowDialog.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -297,6 +297,7 @@ namespace EMat.iExport_1_89
 	{
 		// The mode letter and flags set which of Insert, Update or Delete the loop runs.
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = PerformGUI;
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;

@@ -332,6 +332,7 @@ namespace EMat.iExport_1_89
 		{
 			// Configure execution framework
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 
 			// Set event handlers
 			executionControl.Flow = new GUIFlowControl(PerformGUI);

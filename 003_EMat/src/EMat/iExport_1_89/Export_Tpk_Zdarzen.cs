@@ -491,6 +491,7 @@ namespace EMat.iExport_1_89
       // The flow and both callbacks are set before ShowDialog, because InitializeForm and
       // Terminate are reached through them.
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod =
           new ExecutionControl.NonparametricMethod(InitializeForm);

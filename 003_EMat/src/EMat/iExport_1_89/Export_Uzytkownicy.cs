@@ -398,6 +398,7 @@ namespace EMat.iExport_1_89
 			// The ExecutionControl must exist before the update handlers are registered and before
 			// any row is loaded. Every other method here dereferences it.
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -175,6 +175,7 @@ public class Export_Wzory_dokumentow : Form{
 	}
 	public virtual void Run() {
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

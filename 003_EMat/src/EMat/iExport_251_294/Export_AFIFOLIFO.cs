@@ -386,6 +386,7 @@ Language.Str(this.tableAFIFOLIFO.Opeartor.Operator, "UUUUUUUUUU") }, new object[
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
 
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 

@@ -282,6 +282,7 @@ namespace EMat.iExport_251_294
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             // These hooks connect the dialog to this form. InitializeForm runs the whole export
             // loop, and Terminate ends it.
             executionControl.Flow = PerformGUI;

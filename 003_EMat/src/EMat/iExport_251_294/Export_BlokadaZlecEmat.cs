@@ -212,6 +212,7 @@ namespace EMat.iExport_251_294
 		{
 			//	Create program control flag
 			executionControl = new ExecutionControl('Q', true,true,true,true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new  GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -332,6 +332,7 @@ namespace EMat.iExport_251_294
             // The execution control must exist before the update handlers are registered and
             // before BindControls can do anything.
             this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

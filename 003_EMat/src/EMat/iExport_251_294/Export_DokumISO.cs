@@ -226,6 +226,7 @@ public class Export_DokumISO : Form
 		// executionControl is created only here. Every member except BindControls dereferences it
 		// without a null check, so Run must come first.
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

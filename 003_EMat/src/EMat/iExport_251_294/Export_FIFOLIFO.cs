@@ -502,6 +502,7 @@ this.tableFIFOLIFO.ResetDirty();
         /// </summary>
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
 		    
             executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

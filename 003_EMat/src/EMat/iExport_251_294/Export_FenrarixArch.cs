@@ -472,6 +472,7 @@ namespace EMat.iExport_251_294
       {
          // Set initial evaluation mode to querying.
          executionControl = new ExecutionControl('Q', true, true, true, true);
+         executionControl.FinalizeRecord = true;
 
          // The flow, form-init and terminate callbacks are wired before ShowDialog because the
          // execution control invokes them while the dialog runs.

@@ -490,6 +490,7 @@ namespace EMat.iExport_251_294
 		public virtual  void Run()
 		{
 			executionControl = new ExecutionControl( 'Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -329,6 +329,7 @@ namespace EMat.iExport_251_294
 			// The arguments are passed through as they stand. The mode they select decides which
 			// of Insert, Update or Delete runs after each row in InitializeForm.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			// These callbacks are how ShowDialog reaches InitializeForm and Terminate.
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);

@@ -377,6 +377,7 @@ namespace EMat.iExport_251_294
             // The flow, form-init and terminate delegates and the update handlers are all set up
             // before ShowDialog.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -387,6 +387,7 @@ namespace EMat.iExport_251_294 // Export - Fenteren 1
         {
             executionControl =
                 new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow =
                 new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod =

@@ -331,6 +331,7 @@ using LannoDex;
         {
             // Form Startup:
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -334,6 +334,7 @@ namespace EMat.iExport_251_294
             // The executionControl is created here, and the handlers are registered only after it,
             // because BindControls reads it.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = this.Terminate;

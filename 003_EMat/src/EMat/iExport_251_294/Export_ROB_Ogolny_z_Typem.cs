@@ -557,6 +557,7 @@ namespace EMat.iExport_251_294
 			// executionControl is null until this line. BindControls checks for that, because
 			// field events can be raised before Run.
 			executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl( PerformGUI );
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( InitializeForm );
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod( Terminate );

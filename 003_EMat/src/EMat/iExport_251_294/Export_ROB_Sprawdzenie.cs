@@ -204,6 +204,7 @@ namespace EMat.iExport_251_294
 		{
 			
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);			
+			this.executionControl.FinalizeRecord = true;
 
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

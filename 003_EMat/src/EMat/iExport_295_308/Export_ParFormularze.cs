@@ -530,6 +530,7 @@ namespace EMat.iExport_295_308
             // The ExecutionControl is created first, because RegisterUpdateHandlers, BindControls
             // and the form callbacks all use it.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(PerformGUI);
             this.executionControl.FormInitMethod = this.InitializeForm;
             this.executionControl.TerminateMethod = this.Terminate;

@@ -688,6 +688,7 @@ if (this.DataSourcetableROB_OZT_NowyOgolnyZTypem != null) this.DataSourcetableRO
 public virtual void Run()
 {
 executionControl = new ExecutionControl('Q', true, true, true, true);
+executionControl.FinalizeRecord = true;
 executionControl.Flow = new GUIFlowControl(PerformGUI);
 executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

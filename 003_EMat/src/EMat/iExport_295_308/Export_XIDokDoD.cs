@@ -550,6 +550,7 @@ Language.Str(tableXIDokDoD.DataCzas, "DD/MM/YYYY")};
     public virtual void Run()
     {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -271,6 +271,7 @@ KMPRuntime.Lang.Language.Str( tableXTPKOpis.DataCzas, "DD/MM/YYYY")});
 			// Flow, form start and termination are routed through these callbacks before the
 			// dialog opens.
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

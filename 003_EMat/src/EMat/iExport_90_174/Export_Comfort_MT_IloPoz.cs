@@ -224,6 +224,7 @@ namespace EMat.iExport_90_174
           true,
           true,
           true);
+      this.executionControl.FinalizeRecord = true;
 
       this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 

@@ -505,6 +505,7 @@ public TextOutputEngine IOExport_Format_dowo;
 public virtual void Run()
 {
 executionControl = new ExecutionControl('Q',true,true,true,true);
+executionControl.FinalizeRecord = true;
 executionControl.Flow = new GUIFlowControl(PerformGUI);
 executionControl.FormInitMethod =
  new ExecutionControl.NonparametricMethod(InitializeForm);

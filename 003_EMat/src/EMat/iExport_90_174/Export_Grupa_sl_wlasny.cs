@@ -310,6 +310,7 @@ namespace EMat.iExport_90_174 {
       // The execution control is created here and not in the constructor, so no member that reads
       // it may be used before Run.
       this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+      this.executionControl.FinalizeRecord = true;
       this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
       this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
       this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

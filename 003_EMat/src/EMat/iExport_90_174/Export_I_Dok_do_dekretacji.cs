@@ -496,6 +496,7 @@ namespace EMat.iExport_90_174 {
 	    true,
 	    true
       );
+      executionControl.FinalizeRecord = true;
       // Tab-flow, form-init and terminate callbacks must be set before ShowDialog hands control to
       // the execution control.
       executionControl.Flow = new GUIFlowControl(PerformGUI);

@@ -123,6 +123,7 @@ public class Export_Nazwy_plikow_robocz : System.Windows.Forms.Form
 	public virtual void Run()
 	{
 		executionControl = new ExecutionControl('Q', true, true, true, true) ;
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(this.PerformGUI) ;
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm) ;
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate) ;

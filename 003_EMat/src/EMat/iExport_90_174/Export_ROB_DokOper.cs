@@ -239,6 +239,7 @@ namespace EMat.iExport_90_174 {
 
 		public virtual void Run() {
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

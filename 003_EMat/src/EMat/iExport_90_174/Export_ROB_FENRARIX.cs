@@ -205,6 +205,7 @@ namespace EMat.iExport_90_174
 			// The execution control must exist before the handlers are attached, because
 			// BindControls relies on it and returns early without it.
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 			// InitializeForm does the whole export: it walks every row and then closes the window.
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);

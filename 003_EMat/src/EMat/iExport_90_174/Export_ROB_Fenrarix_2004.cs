@@ -654,6 +654,7 @@ namespace EMat.iExport_90_174
 		/// </summary>
 		public virtual void Run()
 		{	executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

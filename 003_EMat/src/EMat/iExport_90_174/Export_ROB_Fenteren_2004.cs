@@ -274,6 +274,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl = new ExecutionControl
 				('Q',true,true,true,true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl
 				.NonparametricMethod(InitializeForm);

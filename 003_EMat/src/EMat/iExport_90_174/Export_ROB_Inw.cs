@@ -253,6 +253,7 @@ namespace EMat.iExport_90_174 {
 		{
 /************* REPORT CONTROL ************/
 			this.executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			this.executionControl.FinalizeRecord = true;
 /************* FLOW CONTROL ************/
 			this.executionControl.Flow = new GUIFlowControl( PerformGUI );
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( InitializeForm );

@@ -467,6 +467,7 @@ namespace EMat.iExport_90_174
          true,
          true,
          true);
+         executionControl.FinalizeRecord = true;
          executionControl.Flow = PerformGUI;
          executionControl.FormInitMethod = InitializeForm;
          executionControl.TerminateMethod = Terminate;

@@ -873,6 +873,7 @@ namespace EMat.iExport_90_174 {
     /// </summary>
     public virtual void Run() {
       executionControl = new ExecutionControl( 'Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -177,6 +177,7 @@ namespace EMat.iExport_90_174
 		{
 			// Everything the export loop uses is created before ShowDialog.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -418,6 +418,7 @@ this.tableZmiana_StKosztow.CreateTable();
 			// Everything that Terminate and the key handlers rely on is created before ShowDialog:
 			// the execution control, the update handlers, the output engine and the report object.
 			this.executionControl = new ExecutionControl((char)'Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

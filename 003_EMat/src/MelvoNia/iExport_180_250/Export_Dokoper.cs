@@ -342,6 +342,7 @@ namespace EMat.iExport_180_250
     public virtual void Run()
     {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = PerformGUI;
       // InitializeForm holds the whole export loop, so the export runs when executionControl shows
       // the form.

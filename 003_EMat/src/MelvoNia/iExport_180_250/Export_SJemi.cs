@@ -286,6 +286,7 @@ namespace EMat.iExport_180_250 {
         virtual public void Run(){
             this.executionControl = new ExecutionControl(
              'Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

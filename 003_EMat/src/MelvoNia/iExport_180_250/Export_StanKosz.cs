@@ -388,6 +388,7 @@ namespace EMat.iExport_180_250
             // The execution control must exist before the handlers are registered. BindControls
             // returns early while it is null.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
 
 
 

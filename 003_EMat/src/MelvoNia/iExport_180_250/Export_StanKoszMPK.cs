@@ -386,6 +386,7 @@ namespace EMat.iExport_180_250
       // ExecutionControl must exist before anything else, because BindControls, Terminate and the
       // key handling all read it.
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow          = new GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

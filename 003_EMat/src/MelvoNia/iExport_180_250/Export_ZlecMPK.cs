@@ -448,6 +448,7 @@ Language.Str( this.tableZlecMPK.Date_57, "DD/MM/YYYYZ")}, new object[0]);
 		public virtual void Run()
 		{
 			this.executionControl = new ExecutionControl( 'Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl( PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod( Terminate);

@@ -557,6 +557,7 @@ namespace EMat.iExport_1_89
 	      // executionControl is created before any handler is registered. BindControls returns
 	      // early while it is null.
 	      executionControl = new ExecutionControl('Q', true, true, true, true);
+	      executionControl.FinalizeRecord = true;
 	      executionControl.Flow = new GUIFlowControl(PerformGUI);
 	      //Explicit flow methods.
 	      executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);

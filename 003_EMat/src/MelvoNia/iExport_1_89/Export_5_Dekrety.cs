@@ -452,6 +452,7 @@ KMPRuntime.Lang.Language.Str(table_5_Dekrety.RokDowRk.Rok, "####")}
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = this.PerformGUI;
             executionControl.FormInitMethod = this.InitializeForm;
             executionControl.TerminateMethod = this.Terminate;

@@ -544,6 +544,7 @@ public class Export_5_RDekrety : System.Windows.Forms.Form {
 		//
 		// Initialize listeners.
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -330,6 +330,7 @@ namespace EMat.iExport_1_89
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             // InitializeForm is handed over as the form-init method and drives the whole export.
             // Terminate is handed over as the terminate method.

@@ -272,6 +272,7 @@ namespace EMat.iExport_1_89
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = PerformGUI;
             this.executionControl.FormInitMethod = InitializeForm;
             this.executionControl.TerminateMethod = Terminate;

@@ -339,6 +339,7 @@ public partial class Export_Dodatkowe_par_kasy: Form
 		// The flow, form-init and terminate callbacks are wired before ShowDialog. The update
 		// handlers are registered before any row is read.
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = PerformGUI;
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;

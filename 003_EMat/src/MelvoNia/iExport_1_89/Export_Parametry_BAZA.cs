@@ -266,6 +266,7 @@ namespace EMat.iExport_1_89
 			// Most methods dereference executionControl, so they must not run before Run creates
 			// it. BindControls is the only one with a null check.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

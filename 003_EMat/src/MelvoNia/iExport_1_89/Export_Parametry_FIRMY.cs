@@ -428,6 +428,7 @@ namespace EMat.iExport_1_89
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = this.InitializeForm;
 			executionControl.TerminateMethod = this.Terminate;

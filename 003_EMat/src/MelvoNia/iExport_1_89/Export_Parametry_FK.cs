@@ -365,6 +365,7 @@ namespace EMat.iExport_1_89
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q',true,true,true,true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             // InitializeForm, which runs the row loop, is attached here as the form-init method.
             executionControl.FormInitMethod = new ExecutionControl.

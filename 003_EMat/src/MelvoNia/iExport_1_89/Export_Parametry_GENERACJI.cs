@@ -278,6 +278,7 @@ public class Export_Parametry_GENERACJI : System.Windows.Forms.Form
 	public virtual void Run()
 	{
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = PerformGUI;
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;

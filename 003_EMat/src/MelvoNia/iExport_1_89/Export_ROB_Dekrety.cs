@@ -265,6 +265,7 @@ namespace EMat.iExport_1_89
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			// InitializeForm, which runs the export loop, is handed to executionControl together
 			// with the GUI flow and Terminate.
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);

@@ -143,6 +143,7 @@ namespace EMat.iExport_1_89
 			// Created before the handlers are registered. BindControls returns early while this is
 			// still null.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -371,6 +371,7 @@ namespace EMat.iExport_1_89
 			// Everything is set on executionControl before ShowDialog, because InitializeForm,
 			// Terminate and BindControls all use it.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -299,6 +299,7 @@ namespace EMat.iExport_1_89
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             // The export loop itself lives in InitializeForm, which is handed over here as the
             // form init method. Run only prepares everything and shows the dialog.

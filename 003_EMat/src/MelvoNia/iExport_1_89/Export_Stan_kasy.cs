@@ -163,6 +163,7 @@ namespace EMat.iExport_1_89
 		public virtual void Run()
 		{
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

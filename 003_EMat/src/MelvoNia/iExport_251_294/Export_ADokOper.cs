@@ -382,6 +382,7 @@ namespace EMat.iExport_251_294
 			// The flow, form-init and terminate callbacks must be set before ShowDialog so the
 			// export runs while the dialog is open.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

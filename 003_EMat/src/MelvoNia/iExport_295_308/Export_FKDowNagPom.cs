@@ -365,6 +365,7 @@ Language.Str(tableFKDowNagPom.ErrorInfo, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX
     public virtual void Run()
     {
         executionControl = new ExecutionControl('Q', true, true, true, true);
+        executionControl.FinalizeRecord = true;
         executionControl.Flow = new GUIFlowControl(PerformGUI);
         executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
         executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -207,6 +207,7 @@ namespace EMat.iExport_295_308 {
     /// <summary>Metoda uruchamia formularz</summary>
     public virtual void Run() {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

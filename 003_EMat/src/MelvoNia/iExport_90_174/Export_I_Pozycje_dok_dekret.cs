@@ -303,6 +303,7 @@ namespace EMat.iExport_90_174 {
     /// </summary>
     public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
         executionControl.Flow = PerformGUI;
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;

@@ -294,6 +294,7 @@ namespace EMat.iExport_90_174 {
             // Every row and close method below dereferences executionControl, so they may run only
             // after Run.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

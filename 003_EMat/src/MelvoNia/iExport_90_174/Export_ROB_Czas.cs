@@ -280,6 +280,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
     public virtual void Run()
     {
         executionControl = new ExecutionControl('Q',true,true,true,true);
+        executionControl.FinalizeRecord = true;
         // These delegates are assigned before ShowDialog so they are in place when the dialog
         // starts.
         executionControl.Flow = new GUIFlowControl(this.PerformGUI); 

@@ -397,6 +397,7 @@ namespace EMat.iExport_90_174
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q',true,true,true,true);
+			executionControl.FinalizeRecord = true;
 
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;

@@ -345,6 +345,7 @@ namespace EMat.iExport_90_174 {
         /// </summary>
         public virtual void Run() {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

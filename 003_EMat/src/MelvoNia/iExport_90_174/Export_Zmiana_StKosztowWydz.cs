@@ -210,6 +210,7 @@ namespace EMat.iExport_90_174
       public virtual void Run()
       {
          executionControl = new ExecutionControl( 'Q',  true,  true,  true,  true );
+         executionControl.FinalizeRecord = true;
          executionControl.Flow = new GUIFlowControl( PerformGUI );
          // InitializeForm, which runs the whole export loop, is reached only through this method
          // reference.

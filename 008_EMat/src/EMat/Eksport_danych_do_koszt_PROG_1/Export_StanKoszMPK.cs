@@ -484,6 +484,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 		public virtual void Run( )
 		{
 			this.executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl( PerformGUI );
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( this.InitializeForm );
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod( this.Terminate );

@@ -299,6 +299,7 @@ namespace EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -179,6 +179,7 @@ public class Export_Fenteren : System.Windows.Forms.Form {
 
    		public virtual void Run() {
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
