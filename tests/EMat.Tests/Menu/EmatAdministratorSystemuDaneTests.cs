@@ -78,6 +78,36 @@ namespace EMat.Tests.Menu
             System.IO.Directory.Delete(folder, true);
         }
 
+        /// <summary>Eksport danych do tekstu with an empty catalogue: FENTEREN.TXT holds no line.</summary>
+        [Fact]
+        public void EksportDanychDoTekstuWritesNoItemLineWhenTheCatalogueIsEmpty()
+        {
+            NewChartOfAccounts(false);
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), TempTable("eksport")) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            string[] own;
+            using (Redirected(out own, typeof(TableParEmat), typeof(TableFenteren), typeof(TableSDok), typeof(Tabletran), typeof(TableDokoper)))
+            {
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 3;
+                settings.Insert();
+                var seen = new System.Collections.Generic.List<string>();
+
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_tekstu", () =>
+                {
+                    var window = MenuJob.Window<EMat.Eksport_danych_do_tekstuNTPK_2.Eksport_danych_do_tekstuNTPK_2>();
+                    if (!Decide(seen, true) && !Read(seen))
+                        Steps(window, () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"), () => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1"),
+                            () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Click(window.ButtonOK));
+                    return false;
+                }));
+
+                Assert.Empty(System.IO.File.ReadAllLines(folder + "FENTEREN.TXT").Where(l => l.Trim().Length > 0));
+            }
+            System.IO.Directory.Delete(folder, true);
+        }
+
         /// <summary>Administrator INFRA > Programy narzędziowe > Uruchomienie BELMEVEL starts the same import.</summary>
         [Theory]
         [InlineData("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL")]
