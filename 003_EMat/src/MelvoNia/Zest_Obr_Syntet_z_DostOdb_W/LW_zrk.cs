@@ -119,7 +119,7 @@ public class LW_zrk {
          }
          // DzPierw_1 and DzOst_1 can only move outward: the first date stays the smallest DzReal
          // seen and the last date stays the largest.
-         tableROB_ZRKLink1.DzPierw_1.Data = Numbers.Min(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzPierw_1.Data);
+         tableROB_ZRKLink1.DzPierw_1.Data = Dates.InitialDate.Equals(tableROB_ZRKLink1.DzPierw_1.Data) ? parent.parent.tableDokoper.DzReal : Numbers.Min(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzPierw_1.Data);
          tableROB_ZRKLink1.DzOst_1.Data = Numbers.Max(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzOst_1.Data);
       };
       if (Numbers.IsInRange(parent.parent.tableDokoper.DzReal, 
@@ -132,7 +132,7 @@ public class LW_zrk {
          if (Strings.StrEquals(Strings.STrim(parent.parent.v_dokument2do_trans), "")){
             tableROB_ZRKLink1.TRB_2.ilosc++;
          }
-         tableROB_ZRKLink1.DzPierw_2.Data = Numbers.Min(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzPierw_2.Data);
+         tableROB_ZRKLink1.DzPierw_2.Data = Dates.InitialDate.Equals(tableROB_ZRKLink1.DzPierw_2.Data) ? parent.parent.tableDokoper.DzReal : Numbers.Min(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzPierw_2.Data);
          tableROB_ZRKLink1.DzOst_2.Data = Numbers.Max(parent.parent.tableDokoper.DzReal, tableROB_ZRKLink1.DzOst_2.Data);
       };
    }
@@ -261,8 +261,8 @@ public class LW_zrk {
             v_jest = true;
          } else {
             // A new row starts with zero quantities, values and counts. Its date fields start at
-            // Dates.InitialDate, which is the starting operand for the Min and Max calls in
-            // RowInitialize.
+            // Dates.InitialDate: RowInitialize takes the first date in range as it is and the
+            // later ones through Min and Max.
             tableROB_ZRKLink1.ResetIdentity();
             tableROB_ZRKLink1.Kth.Konto_anal_ = parent.parent.tableDokoper.Partner.Konto_anal_;
             tableROB_ZRKLink1.NzKth = parent.parent.viewMagicSlowKthLink12.NzSkr;
