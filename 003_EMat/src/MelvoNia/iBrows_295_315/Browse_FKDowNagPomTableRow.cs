@@ -2369,6 +2369,8 @@ namespace EMat.iBrows_295_315
 			Controls.Add(EdittableFKDowNagPom_Oper);
 			Controls.Add(EdittableFKDowNagPom_DataCzas);
 			Controls.Add(EdittableFKDowNagPom_ErrorInfo);
+			foreach (Label borderLabel in new Label[] {borderLabel75, borderLabel76, borderLabel77, borderLabel78, borderLabel79, borderLabel80, borderLabel81, borderLabel82, borderLabel83, borderLabel84, borderLabel85, borderLabel86, borderLabel87, borderLabel88, borderLabel89, borderLabel90, borderLabel91, borderLabel92, borderLabel93, borderLabel94, borderLabel95, borderLabel96, borderLabel97, borderLabel98, borderLabel99, borderLabel100, borderLabel101, borderLabel102, borderLabel103, borderLabel104, borderLabel105, borderLabel106, borderLabel107, borderLabel108, borderLabel109, borderLabel110, borderLabel111})
+				borderLabel.Click += new System.EventHandler(borderLabel_Click);
 			Size = new System.Drawing.Size(4758, 20);
 			Enter += new System.EventHandler(Browse_FKDowNagPomTableRow_Enter);
 			ResumeLayout(false);
