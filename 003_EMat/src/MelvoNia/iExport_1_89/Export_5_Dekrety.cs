@@ -722,6 +722,7 @@ KMPRuntime.Lang.Language.Str(table_5_Dekrety.RokDowRk.Rok, "####")}
             try {
             // Open child programs get the same key pass first, so their own buffers drain before
             // this form takes a key.
+            if (ProgRejestry_F5 != null) { ProgRejestry_F5.ProcessKeys(sendKeyBack); }
             if (ProgGrupy_analityk_F5 != null) { ProgGrupy_analityk_F5.ProcessKeys(sendKeyBack); }
             if (ProgRodzaje_dokumentow_F5 != null) { ProgRodzaje_dokumentow_F5.ProcessKeys(sendKeyBack); }
             if (ProgiROKROK_9_znakow_PROC != null) { ProgiROKROK_9_znakow_PROC.ProcessKeys(sendKeyBack); }
