@@ -258,12 +258,12 @@ namespace EMat.iKody_translacjidrukarek_U
 			// out empty and the whole trimmed line is kept. For "BOLD=1B,45:1B,46" the "=" is at 5
 			// and the name is "BOLD".
 			POM_Nr = Strings.SIndexOf(Strings.STrim(parent.v_LINIA.Linia_wydruku), "=");
-			// The name is cut from the trimmed line while the cut on the next line uses the
-			// untrimmed one, so leading spaces shift the two apart.
+			// The name and the cut on the next line are both taken from the trimmed line, so
+			// leading spaces do not shift the two apart.
 			tableDef_druktransl_AKLink0.Nazwa = Strings.SSubstring(Strings.STrim(parent.v_LINIA.Linia_wydruku), 1, POM_Nr - 1);
 			// The line is overwritten with what follows "=", so the parent's copy no longer holds
 			// the name after this row.
-			parent.v_LINIA.Linia_wydruku = Strings.SSubstring(parent.v_LINIA.Linia_wydruku, POM_Nr + 1, 500);
+			parent.v_LINIA.Linia_wydruku = Strings.SSubstring(Strings.STrim(parent.v_LINIA.Linia_wydruku), POM_Nr + 1, 500);
 			// The ":" separates start codes from end codes. With "1B,45:1B,46" it sits at 6.
 			POM_Nr = Strings.SIndexOf(Strings.STrim(parent.v_LINIA.Linia_wydruku), ":");
 			// A line with no ":" is treated as start codes only: the split point moves one past
