@@ -118,7 +118,7 @@ namespace EMat.Przegladarki_MENU
             parent.parent.v_symbol.Operator = parent.tablePrzegladarki.Symbol.Operator;
             ProgKopia_definicji_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IKopia_definicji_PROC>(this);
             ProgKopia_definicji_PROC.Run(parent.tablePrzegladarki.Baza, parent.parent.v_symbol.Operator, PAR_kopia);
-            parent.tablePrzegladarki.Baza = ProgKopia_definicji_PROC.PARRET_BAZA;
+            parent.parent.v_baza = ProgKopia_definicji_PROC.PARRET_BAZA;
             parent.parent.v_symbol.Operator = ProgKopia_definicji_PROC.PARRET_Definicja.Operator;
             // Keeps the copy program's "don't ask" answer in PAR_kopia for later runs.
             PAR_kopia = ProgKopia_definicji_PROC.PAR_nie_pytaj;
