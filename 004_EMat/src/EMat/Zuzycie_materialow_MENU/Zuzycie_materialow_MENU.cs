@@ -115,6 +115,15 @@ namespace EMat.Zuzycie_materialow_MENU
                 ProgZuzycie_materialow_1_6 = ClassRepository.Repository.Provide<EMat.AllPrograms.IZuzycie_materialow_1_6>(this);
                 ProgZuzycie_materialow_1_6.Run();
             }
+            else
+            {
+                if (ProgZuzycie_materialow_do_1_5 != null)
+                {
+                    ProgZuzycie_materialow_do_1_5.Terminate();
+                }
+                ProgZuzycie_materialow_do_1_5 = ClassRepository.Repository.Provide<EMat.AllPrograms.IZuzycie_materialow_do_1_5>(this);
+                ProgZuzycie_materialow_do_1_5.Run();
+            }
         }
 
         //Main
