@@ -22,7 +22,7 @@ namespace KMPRuntime.Lang
         public const string KeyCtrl0 = "<Ctrl+0>", KeyCtrlC = "<Ctrl+C>", KeyCtrlF = "<Ctrl+F>", KeyCtrlI = "<Ctrl+I>",
             KeyCtrlK = "<Ctrl+K>", KeyCtrlM = "<Ctrl+M>", KeyCtrlN = "<Ctrl+N>", KeyCtrlP = "<Ctrl+P>", KeyCtrlQ = "<Ctrl+Q>",
             KeyCtrlS = "<Ctrl+S>", KeyCtrlV = "<Ctrl+V>", KeyCtrlHome = "<Ctrl+Home>", KeyCtrlEnd = "<Ctrl+End>";
-        public const string KeyAltHome = "<Alt+Home>", KeyAltEnd = "<Alt+End>", KeyAltRght = "<Alt+Rght>", KeyAltF4 = "<Alt+F4>";
+        public const string KeyAltHome = "<Alt+Home>", KeyAltEnd = "<Alt+End>", KeyAltLeft = "<Alt+Left>", KeyAltRght = "<Alt+Rght>", KeyAltF4 = "<Alt+F4>";
 
         public const string EventBeginLine = "{BeginLine}", EventBeginRow = "{BeginRow}", EventBeginTable = "{BeginTable}",
             EventButtonPress = "{ButtonPress}", EventCancel = "{Cancel}", EventClearTemplate = "{ClearTemplate}",

@@ -13,13 +13,12 @@ namespace EMat.Const
 		/// </summary>
 		public static void Initialize() {
 			// Several keys are bound to more than one event here: Enter (button press, next field,
-			// select), F3 (clear template, delete line), Alt+Right (begin row, end row), Ctrl+End
+			// select), F3 (clear template, delete line), Ctrl+End
 			// (end form, end table), Down, Up, PgDn and PgUp. Which event a shared key fires is
 			// decided inside Keyboard, not by this list.
 			Keyboard.AddEventKey(EventDefs.EventBeginLine, EventDefs.KeyAltHome);
-			// Begin row and end row are both bound to Alt+Right, and no key in this method is
-			// bound to Alt+Left.
-			Keyboard.AddEventKey(EventDefs.EventBeginRow, EventDefs.KeyAltRght);
+			// Begin row is bound to Alt+Left and end row to Alt+Right.
+			Keyboard.AddEventKey(EventDefs.EventBeginRow, EventDefs.KeyAltLeft);
 			Keyboard.AddEventKey(EventDefs.EventBeginTable, EventDefs.KeyCtrlHome);
 			Keyboard.AddEventKey(EventDefs.EventButtonPress, EventDefs.KeyEnter);
 			Keyboard.AddEventKey(EventDefs.EventCancel, EventDefs.KeyF2);
