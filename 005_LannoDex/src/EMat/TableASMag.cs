@@ -29,7 +29,7 @@ namespace LannoDex
 			private static List<string> tempSourceName = new List<string>();
 			private string SourceName {
 				// An empty list falls back to the built-in table name.
-				get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+				get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
 			}
 			private string SQLSafeSourceName {
 				// This is the identifier form used wherever the name is spliced into SQL as a
@@ -1226,7 +1226,7 @@ private Datawartosc data_WSprS12 = new Datawartosc();
 			}
 			public static void ResetSource()
 			{
-				// This removes the newest entry, while SourceName reads the first entry. With one
+				// This removes the newest entry, which is the one SourceName reads. With one
 				// SetSource and one ResetSource, the table goes back to asmag. On an empty list,
 				// RemoveAt(-1) throws ArgumentOutOfRangeException, so every ResetSource call needs
 				// an earlier SetSource.
