@@ -53,9 +53,9 @@ namespace LannoDex
       private static List<string> tempSourceName = new List<string>();
       private string SourceName {
         get {
-          // The element at index 0, the first name pushed by SetSource, wins over origSourceName
+          // The last name pushed by SetSource wins over origSourceName
           // while any override is on the list.
-          if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+          if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
           return origSourceName; } }
 
       private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
@@ -336,8 +336,8 @@ namespace LannoDex
       /// </summary>
       public static void SetSource(string source) { tempSourceName.Add(source); }
       /// <summary>
-      /// This removes the last name added, while SourceName reads the first, so nested overrides do
-      /// not change which table is used until the outer one is removed.
+      /// This removes the last name added, which is the one SourceName reads, so the previous
+      /// override, or origSourceName, applies again.
       /// </summary>
       public static void ResetSource() { tempSourceName.RemoveAt(tempSourceName.Count - 1); }
       public virtual void SetFields(string fields)
