@@ -26,11 +26,10 @@ namespace LannoDex {
       private const string sourceFormName="ROB TranDodWydSQL";
       private string SourceName {
         get {
-          // The last added override is at the end of the list, yet index 0 is returned. With two
-          // or more overrides pushed, the oldest one stays in effect until it is the only one
-          // left.
+          // The last added override is at the end of the list, and that entry is returned, so the
+          // newest override stays in effect until it is popped.
           if (tempSourceName.Count>0)
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count-1];
           return origSourceName;
         }
       }
