@@ -44,10 +44,10 @@ namespace LannoDex {
             private static string origSourceName = "stksmpk";
             private static List<string> tempSourceName = new List<string>();
             /// <summary>
-            /// The first name pushed with SetSource wins over the default name, not the most recent
-            /// one. The list is static, so the override applies to every instance in the process.
+            /// The most recent name pushed with SetSource wins over the default name. The list is
+            /// static, so the override applies to every instance in the process.
             /// </summary>
-            private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+            private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
             private string SQLSafeSourceName {
                 get {
                     // The safe form is used wherever the name is placed in SQL as an identifier.
@@ -1791,9 +1791,8 @@ namespace LannoDex {
                 tempSourceName.Add(source);
             }
             /// <summary>
-            /// Removes the most recently pushed name, while SourceName reads the first one. With
-            /// two names pushed, the first one stays in force until both are removed. Calling this
-            /// with nothing pushed throws ArgumentOutOfRangeException.
+            /// Removes the most recently pushed name, so the name pushed before it is in force
+            /// again. Calling this with nothing pushed throws ArgumentOutOfRangeException.
             /// </summary>
             public static void ResetSource() {
                 tempSourceName.RemoveAt(tempSourceName.Count -1);
