@@ -25,7 +25,7 @@ namespace LannoDex
 				// The newest name pushed by SetSource wins, so nested overrides unwind in order
 				// through ResetSource. The list is static, so an override changes the table for
 				// every instance and thread until it is popped.
-				if(tempSourceName.Count>0) return tempSourceName[0];
+				if(tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 				else return origSourceName;
 			}
 		}
