@@ -584,10 +584,10 @@ namespace LannoDex {
         private string SourceName {
             get {
                 // The tempSourceName list is static, so it is shared by every instance and thread.
-                // While it holds entries, every table operation uses the first entry pushed, not
-                // the most recent one. The fixed name is used only when the list is empty.
+                // While it holds entries, every table operation uses the most recent entry pushed.
+                // The fixed name is used only when the list is empty.
                 if ((TableI_Dok_do_dekretacji.tempSourceName.Count > 0)) {
-                    return TableI_Dok_do_dekretacji.tempSourceName[0];
+                    return TableI_Dok_do_dekretacji.tempSourceName[(TableI_Dok_do_dekretacji.tempSourceName.Count - 1)];
                 }
                 return origSourceName;
             }
@@ -4180,8 +4180,8 @@ namespace LannoDex {
         }
         
         public static void ResetSource() {
-            // This removes the last entry, while SourceName reads the first one. With nested
-            // SetSource calls, the outer name stays in effect until the list is empty again.
+            // This removes the last entry, which is the one SourceName reads. With nested
+            // SetSource calls, the outer name is in effect again once the inner one is removed.
             // Calling this on an empty list throws ArgumentOutOfRangeException, because RemoveAt
             // receives -1.
             TableI_Dok_do_dekretacji.tempSourceName.RemoveAt((TableI_Dok_do_dekretacji.tempSourceName.Count - 1));
