@@ -17,7 +17,7 @@ public class TableROB_DekVat_Tabela: ISqlTable{
     private string SourceName {
         get {
             if (tempSourceName.Count > 0) {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
         }
