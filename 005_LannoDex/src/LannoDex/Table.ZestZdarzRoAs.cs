@@ -18,7 +18,7 @@ namespace LannoDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// While any override has been pushed with SetSource, the first one pushed is used;
+        /// While any override has been pushed with SetSource, the most recently pushed one is used;
         /// otherwise the fixed table name.
         /// </summary>
         private string SourceName
@@ -26,7 +26,7 @@ namespace LannoDex
             get 
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
