@@ -111,11 +111,11 @@ namespace LannoDex {
     //------------------------------------------------------
 
     string SourceName {
-      // While any override is pushed, the first entry in the list is used, not the most recent
-      // one. With no override the name falls back to origSourceName.
+      // While any override is pushed, the most recent entry in the list is used. With no override
+      // the name falls back to origSourceName.
       get {
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }
