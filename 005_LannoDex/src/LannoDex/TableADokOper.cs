@@ -3864,7 +3864,7 @@ namespace LannoDex
         
         /// <summary>
         /// The table name used for all SQL. When any names have been pushed through SetSource, the
-        /// first one in the list is used; otherwise the fixed "adokoper" applies. The list is
+        /// most recently pushed one is used; otherwise the fixed "adokoper" applies. The list is
         /// static, so a pushed name affects every instance of this class at once.
         /// </summary>
         private string SourceName
@@ -3873,7 +3873,7 @@ namespace LannoDex
             {
                 if(tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
