@@ -117,11 +117,10 @@ namespace LannoDex
         {
         	get
         	{
-        		// The first name pushed by SetSource wins, not the most recent one, and
-        		// ResetSource removes the most recent one; with two overrides active, removing one
-        		// does not change the name in use.
+        		// The most recent name pushed by SetSource wins, and ResetSource removes it,
+        		// restoring the name pushed before it.
         		if (tempSourceName.Count > 0)
-        			return tempSourceName[0];
+        			return tempSourceName[tempSourceName.Count - 1];
         		return origSourceName;
         	}
         }
