@@ -16,7 +16,7 @@ namespace LannoDex
     private static string origSourceName = "akaim";
     /// <summary>
     /// This list is static and shared by all instances. Entries are added by SetSource and removed
-    /// by ResetSource, and while it is not empty its first entry replaces origSourceName in SQL.
+    /// by ResetSource, and while it is not empty its last entry replaces origSourceName in SQL.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
 
@@ -344,10 +344,10 @@ namespace LannoDex
       get
       {
         // The SetSource stack is static, so an override applies to every instance of this class at
-        // once. While any entry exists, the first one pushed is used, not the latest.
+        // once. While any entry exists, the latest one pushed is used.
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
@@ -2650,9 +2650,9 @@ namespace LannoDex
 
     public static void ResetSource()
     {
-      // This removes the most recent entry, while SourceName reads entry 0. With nested overrides,
-      // the name in use stays the outermost one until the list empties. Calling it on an empty
-      // list throws ArgumentOutOfRangeException.
+      // This removes the most recent entry, which is the one SourceName reads, so the previous
+      // override takes effect again. Calling it on an empty list throws
+      // ArgumentOutOfRangeException.
       tempSourceName.RemoveAt(tempSourceName.Count-1);
     }
 
