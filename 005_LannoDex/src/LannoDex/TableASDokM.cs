@@ -23,8 +23,8 @@ namespace LannoDex
     static String origSourceName="asdokm";
     /// <summary>
     /// This list is static, so every instance and every thread shares it. SetSource pushes onto it
-    /// and ResetSource pops from it. Only the first entry ever takes effect, because SourceName
-    /// reads index 0.
+    /// and ResetSource pops from it. Only the most recent entry takes effect, because SourceName
+    /// reads the last index.
     /// </summary>
     static List<String> tempSourceName=new List<String>();
 
@@ -33,9 +33,8 @@ namespace LannoDex
     String              order;
 
     /// <summary>
-    /// Returns the first redirected name while any redirect is active, otherwise "asdokm". Nested
-    /// SetSource calls do not change the result until the list has been emptied back to its first
-    /// entry.
+    /// Returns the most recently redirected name while any redirect is active, otherwise "asdokm".
+    /// Each nested SetSource call takes effect until its matching ResetSource call.
     /// </summary>
     String              SourceName
     {
@@ -44,7 +43,7 @@ namespace LannoDex
           if( tempSourceName.Count == 0 )
             return origSourceName;
           else
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count-1];
         }
     }
 
