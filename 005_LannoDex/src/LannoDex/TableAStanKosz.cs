@@ -21,10 +21,10 @@ namespace LannoDex {
         private string fields;
         private string order;
         /// <summary>
-        /// The most recently pushed name is ignored; the first entry pushed wins while the list is
-        /// non-empty, and the default table name is used only when the list is empty.
+        /// The most recently pushed name wins while the list is non-empty, and the default table
+        /// name is used only when the list is empty.
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         /// <summary>
         /// Redirects every instance to another table, since the list is static and shared by all
