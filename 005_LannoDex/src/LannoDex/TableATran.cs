@@ -2704,8 +2704,8 @@ namespace LannoDex
 
         /// <summary>
         /// Static, so a redirected table name applies to every instance in the process. SourceName
-        /// always uses the first pushed name, not the last one. Nested SetSource calls therefore do
-        /// not change the target until the outer ones are removed.
+        /// always uses the last pushed name. Nested SetSource calls therefore change the target
+        /// until their matching ResetSource removes them.
         /// </summary>
         static private List<string> tempSourceName=new List<string>();
         
@@ -2714,7 +2714,7 @@ namespace LannoDex
             get
             {
                 if (tempSourceName.Count>0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }
