@@ -49,11 +49,11 @@ namespace LannoDex
             get
             {
                 // While a source is pushed with SetSource, every query, CreateTable, Insert,
-                // Update and Delete goes to the table name at index 0 of the list instead of
+                // Update and Delete goes to the table name pushed last instead of
                 // origSourceName. The list is static, so this applies to all instances in the
                 // process at once.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
