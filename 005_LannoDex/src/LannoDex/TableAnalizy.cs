@@ -457,13 +457,13 @@ public class TableAnalizy : ISqlTable {
 	public virtual DataTermin_zapl_dni TermZaplaty { get { return data_TermZaplaty; } }
 	/// <summary>
 	/// This reads the most recently pushed override source name, falling back to the default table
-	/// name. Note that it reads index 0, the first entry pushed, while ResetSource removes the
-	/// last. With nested overrides, the outermost name stays in effect.
+	/// name. It reads the last entry, the same one ResetSource removes. With nested overrides, the
+	/// innermost name is in effect.
 	/// </summary>
 	private string SourceName {
 		get {
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}
