@@ -22,11 +22,10 @@ namespace LannoDex
         {
              get
              {
-                // The last pushed name is at the end of the list, but this reads index 0. With
-                // nested SetSource calls, the first pushed name stays in effect until every push
-                // has been undone.
+                // The last pushed name is at the end of the list, and this reads that entry, so
+                // with nested SetSource calls the most recent push is in effect.
                 if (tempSourceName.Count > 0) {
-                   return tempSourceName[0];
+                   return tempSourceName[tempSourceName.Count - 1];
                 }
 
                 return origSourceName;
