@@ -26,12 +26,12 @@ namespace LannoDex
         {
             get
             {
-                // SetSource pushes onto a stack, but the name used is always the first pushed
-                // entry, not the latest. With nothing pushed, the table name origSourceName is
+                // SetSource pushes onto a stack, and the name used is the most recently pushed
+                // entry. With nothing pushed, the table name origSourceName is
                 // used.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
