@@ -38,10 +38,10 @@ namespace LannoDex
         /// </summary>
         private static List<string> tempSourceName=new List<string>(); 
         private string SourceName { 
-            // While any override is pushed, the first entry in the list is used as the table name;
-            // otherwise the fixed name is used. The list is static, so an override applies to
-            // every instance of this class at once.
-            get { if(tempSourceName.Count>0){ return tempSourceName[0]; } return origSourceName; } 
+            // While any override is pushed, the most recently added entry in the list is used as
+            // the table name; otherwise the fixed name is used. The list is static, so an override
+            // applies to every instance of this class at once.
+            get { if(tempSourceName.Count>0){ return tempSourceName[tempSourceName.Count-1]; } return origSourceName; } 
         } 
         private string SQLSafeSourceName { 
             // The name is passed through DataEngine.MakeSafeName before it is concatenated into
