@@ -71,10 +71,10 @@ public class TableBlokada : ISqlTable {
 	private static List<string> tempSourceName = new List<string>();
 
 	/// <summary>
-	/// While any override is present, the first entry of the shared list is used as the table name.
+	/// While any override is present, the most recently added entry of the shared list is used as the table name.
 	/// Otherwise the fixed name from origSourceName is used.
 	/// </summary>
-	private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } } }
+	private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } } }
 	private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 	
 	private DataOperator data_Operator = new DataOperator();
