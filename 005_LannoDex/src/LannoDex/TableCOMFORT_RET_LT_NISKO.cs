@@ -19,7 +19,7 @@ namespace LannoDex {
 		public static void SetSource(string source) { tempSourceName.Add(source); }
 		/// <summary>
 		/// This removes the most recently added temporary name. While more than one is pushed,
-		/// SourceName keeps returning the first one.
+		/// SourceName returns the most recently added one.
 		/// </summary>
 		public static void ResetSource() { tempSourceName.RemoveAt(tempSourceName.Count - 1); }
 		private static string databaseName = "INFRA";
@@ -43,10 +43,10 @@ namespace LannoDex {
 		private Datailosc data_IloRozch = new Datailosc();
 
 		private string SourceName { get {
-			// A temporary name is pushed with SetSource and popped with ResetSource, but this
-			// getter returns the first one pushed, not the latest. With no temporary name it falls
+			// A temporary name is pushed with SetSource and popped with ResetSource, and this
+			// getter returns the latest one pushed. With no temporary name it falls
 			// back to the fixed table name.
-			if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+			if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
 			return origSourceName;
 		} }
 
