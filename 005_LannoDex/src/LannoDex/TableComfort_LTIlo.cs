@@ -21,7 +21,7 @@ namespace LannoDex
                 // the process, not only this one.
                 if( tempSourceName.Count > 0 )
                 {
-                    return tempSourceName[ 0 ];
+                    return tempSourceName[ tempSourceName.Count - 1 ];
                 }
                 else
                 {
