@@ -93,10 +93,9 @@ namespace LannoDex
         // SourceName is final name of the source. Possibly includes other attributes, not just from orignalSourceName
         string SourceName
         {
-            // Only the first pushed name is used, and pushing more names does not change it until
-            // the list is emptied. The list is static, so the choice applies to every instance and
-            // every thread at once.
-            get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; }
+            // The most recently pushed name is used. The list is static, so the choice applies to
+            // every instance and every thread at once.
+            get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; }
         }
 
 	    // Use when we need it; else use SourceName
