@@ -299,10 +299,10 @@ namespace LannoDex {
     public static void SetSource(string source) { tempSourceName.Add(source); }
     public static void ResetSource() { tempSourceName.RemoveAt(tempSourceName.Count-1); }
     /// <summary>
-    /// With no override registered, the name is mt_ilo_po. Otherwise the first entry pushed by
+    /// With no override registered, the name is mt_ilo_po. Otherwise the last entry pushed by
     /// SetSource is used.
     /// </summary>
-    private string SourceName { get { return (tempSourceName.Count == 0) ? origSourceName : tempSourceName[0]; }}
+    private string SourceName { get { return (tempSourceName.Count == 0) ? origSourceName : tempSourceName[tempSourceName.Count-1]; }}
     /// <summary>
     /// This name is inserted as text into every SQL statement. Only the values are passed as
     /// parameters.
