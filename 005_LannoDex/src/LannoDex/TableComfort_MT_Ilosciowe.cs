@@ -14,15 +14,15 @@ namespace LannoDex
     public class TableComfort_MT_Ilosciowe : ISqlTable
     {
         /// <summary>
-        /// Resolves to the first name pushed by SetSource, or to the default table name when none
-        /// is pushed. Later pushes do not change the result while the first is still in place.
+        /// Resolves to the most recent name pushed by SetSource, or to the default table name when
+        /// none is pushed.
         /// </summary>
         private string SourceName 
         {
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
