@@ -23,11 +23,11 @@ namespace LannoDex
 		{
 			get
 			{
-				// The code reads index 0, not the last entry, so with nested SetSource calls the
-				// first pushed name stays in force until the list is emptied.
+				// The code reads the last entry, so with nested SetSource calls the most recently
+				// pushed name is in force until it is popped.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
