@@ -13,11 +13,11 @@ namespace LannoDex {
 		private static string origSourceName = "dalriza";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The table name comes from the first entry pushed by SetSource, or "dalriza" when none is
+		/// The table name comes from the latest entry pushed by SetSource, or "dalriza" when none is
 		/// pushed. The list is static, so the override applies to every instance at once.
 		/// </summary>
 		private string SourceName {
-			get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+			get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
 		}
 		private string SQLSafeSourceName {
 			get { return DataEngine.MakeSafeName(SourceName); }
