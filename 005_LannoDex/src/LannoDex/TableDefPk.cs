@@ -39,10 +39,10 @@ public class TableDefPk : ISqlTable
     private static string origSourceName = "defpk";
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// Only the first pushed name is used, not the latest, so nested SetSource calls do not change
-    /// the table until the list is empty again.
+    /// The latest pushed name is used, so a nested SetSource call changes the table until its
+    /// matching ResetSource.
     /// </summary>
-    private string SourceName {get {if (tempSourceName.Count > 0) {return tempSourceName[0];} return origSourceName;}}
+    private string SourceName {get {if (tempSourceName.Count > 0) {return tempSourceName[tempSourceName.Count - 1];} return origSourceName;}}
     private string SQLSafeSourceName {get {return DataEngine.MakeSafeName(SourceName);}}
     private string whereFilter;
     private string fields;
