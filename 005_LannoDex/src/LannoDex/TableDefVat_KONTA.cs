@@ -22,9 +22,9 @@ namespace LannoDex {
 		private string SourceName {
 			get {
 				// The override list is static and shared by every instance. While it holds
-				// entries, the first one added is used, even after later ones are pushed.
+				// entries, the most recently added one is used.
 				if (TableDefVat_KONTA.tempSourceName.Count > 0) {
-					return TableDefVat_KONTA.tempSourceName[0];
+					return TableDefVat_KONTA.tempSourceName[TableDefVat_KONTA.tempSourceName.Count - 1];
 				}
 				return TableDefVat_KONTA.origSourceName;
 			}
