@@ -292,11 +292,11 @@ namespace LannoDex
     public event EventHandler eventUpdate_Empty_Name_28 { add { handler_Empty_Name_28 += value; } remove { handler_Empty_Name_28 -= value; } }
     public event EventHandler eventUpdate_Empty_Name_29 { add { handler_Empty_Name_29 += value; } remove { handler_Empty_Name_29 -= value; } }
     /// <summary>
-    /// While any name has been pushed with SetSource, the first entry in the list is used.
+    /// While any name has been pushed with SetSource, the most recently pushed entry is used.
     /// Otherwise the fixed name "defvwyka" is used. The list is static, so an override affects
     /// every instance.
     /// </summary>
-    private string SourceName { get { if( tempSourceName.Count > 0 ) { return tempSourceName[ 0 ]; } else { return origSourceName; } } }
+    private string SourceName { get { if( tempSourceName.Count > 0 ) { return tempSourceName[ tempSourceName.Count - 1 ]; } else { return origSourceName; } } }
     /// <summary>
     /// Every SQL statement built here embeds this name directly into the text. Only the column
     /// values are passed as parameters.
