@@ -427,7 +427,7 @@ namespace EMat.Przegladarki_MENU
 
 			DataPanel.Name = "DataPanel";
 			DataPanel.Location = new System.Drawing.Point(0, 26);
-			DataPanel.Size = new System.Drawing.Size(456, 386);
+			DataPanel.Size = new System.Drawing.Size(456, 390);
 			DataScroll.Name = "DataScroll";
 			DataScroll.Minimum = 0;
 			DataScroll.Maximum = 1;
