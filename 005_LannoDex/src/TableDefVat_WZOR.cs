@@ -39,9 +39,9 @@
         static string origSourceName = "defvwzor";
 
         /// <summary>
-        /// This list is static, so every instance and thread shares it. SourceName reads element 0,
-        /// while ResetSource removes the last element. For example, SetSource("a") then
-        /// SetSource("b") keeps the name at "a", and ResetSource then drops "b".
+        /// This list is static, so every instance and thread shares it. SourceName reads the last
+        /// element, which ResetSource removes. For example, SetSource("a") then
+        /// SetSource("b") sets the name to "b", and ResetSource then drops "b", back to "a".
         /// </summary>
         static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 
@@ -49,7 +49,7 @@
             get {
                 // When no source has been pushed, the fixed table name origSourceName is used.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }

@@ -26,15 +26,15 @@ namespace LannoDex
         /// </summary>
         private static List<String> tempSourceName = new List<String>();
         /// <summary>
-        /// The table name used in SQL. When SetSource has pushed names, the first entry in the list
-        /// is used, not the most recent one. With nested SetSource calls, the outermost name stays
-        /// in effect until the list is empty again.
+        /// The table name used in SQL. When SetSource has pushed names, the most recently pushed
+        /// entry is used. With nested SetSource calls, each ResetSource brings back the name
+        /// pushed before it, or the default once the list is empty again.
         /// </summary>
         private String SourceName
         {
             get
             {
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -19,7 +19,7 @@ namespace LannoDex {
 		private static List<string> tempSourceName = new List<string>();
 
 
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private string whereFilter;

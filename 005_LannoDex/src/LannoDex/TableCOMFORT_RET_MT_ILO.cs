@@ -37,7 +37,7 @@ namespace LannoDex {
 		private DataNR_dokumentu data_NrDok_New = new DataNR_dokumentu();
 		private DataNr_kolejny data_LpDow_New = new DataNr_kolejny();
 
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private string whereFilter;

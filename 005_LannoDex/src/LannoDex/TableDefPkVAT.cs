@@ -26,14 +26,14 @@ namespace LannoDex
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Only the first pushed entry is used, so a nested SetSource has no effect while an
-		/// earlier override is still on the list. The original name returns only when the list is
-		/// empty.
+		/// Only the most recently pushed entry is used, so a nested SetSource takes effect at once
+		/// and its ResetSource brings back the earlier override. The original name returns only when
+		/// the list is empty.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}

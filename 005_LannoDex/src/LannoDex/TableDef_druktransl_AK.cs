@@ -49,10 +49,10 @@ namespace LannoDex {
     // Get active name
     private string SourceName {
       get {
-        // Only the first pushed override is used, so nested SetSource calls keep the outermost
-        // name until the list is emptied again.
+        // Only the most recently pushed override is used, so after a nested SetSource is reset
+        // the outer name is used again.
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }

@@ -58,10 +58,10 @@ namespace LannoDex
 			get
 			{
 				// A pushed temporary source name takes precedence over the default table. Only the
-				// first pushed entry is returned here.
+				// most recently pushed entry is returned here.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{

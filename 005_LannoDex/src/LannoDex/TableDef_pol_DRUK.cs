@@ -51,13 +51,13 @@ namespace LannoDex {
 		private static string origSourceName = "dr_depol";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Returns the first pushed temporary name if one exists. Otherwise it returns the default
-		/// table name.
+		/// Returns the most recently pushed temporary name if one exists. Otherwise it returns the
+		/// default table name.
 		/// </summary>
 		private string SourceName {
 			get {
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1253,9 +1253,8 @@ namespace LannoDex {
 		}
 		/// <summary>
 		/// Pushes a replacement table name. Sources nest like a stack: the most recent push wins
-		/// until it is popped. Note that SourceName reads index 0, which is the first name pushed,
-		/// not the most recent one. The list is static, so the change affects every instance in the
-		/// process.
+		/// until it is popped, because SourceName reads the last entry. The list is static, so
+		/// the change affects every instance in the process.
 		/// </summary>
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);

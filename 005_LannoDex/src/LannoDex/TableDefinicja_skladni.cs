@@ -550,14 +550,14 @@ namespace LannoDex {
         #endregion
         
         /// <summary>
-        /// The first entry of tempSourceName, when the list has any, takes precedence over
+        /// The last entry of tempSourceName, when the list has any, takes precedence over
         /// origSourceName; with an empty list the original name is used. Both are static, so a
         /// pushed entry redirects every instance of this model, not just this one.
         /// </summary>
         private string SourceName {
             get {
                 if ((TableDefinicja_skladni.tempSourceName.Count > 0)) {
-                    return TableDefinicja_skladni.tempSourceName[0];
+                    return TableDefinicja_skladni.tempSourceName[TableDefinicja_skladni.tempSourceName.Count - 1];
                 }
                 return TableDefinicja_skladni.origSourceName;
             }

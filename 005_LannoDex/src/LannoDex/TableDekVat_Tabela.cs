@@ -32,11 +32,11 @@ namespace LannoDex
         public bool field_Czy_przekazane_;
         public bool isDirty_Czy_przekazane_;
         /// <summary>
-        /// The most recent SetSource does not take effect, because the first name pushed wins. The
-        /// list is static, so the redirection applies to every instance in the process until
-        /// ResetSource has emptied it.
+        /// The most recent SetSource takes effect, because the last name pushed wins. The list is
+        /// static, so the redirection applies to every instance in the process until ResetSource
+        /// removes it.
         /// </summary>
-        private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName); } }
+        private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName); } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         private DataDowod data_Nr_dowodu = new DataDowod();
         private DataMiesiac data_Miesiac = new DataMiesiac();

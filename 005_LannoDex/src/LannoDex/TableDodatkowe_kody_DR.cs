@@ -315,19 +315,19 @@ namespace LannoDex
         #region Class properties
 
         /// <summary>
-        /// Name of the source this wrapper works on. The first entry of tempSourceName takes over
+        /// Name of the source this wrapper works on. The last entry of tempSourceName takes over
         /// while one exists; otherwise origSourceName applies.
         /// </summary>
         private string SourceName
         {
             get
             {
-                // Guards the [0] read, which would be out of range on an empty collection. For
+                // Guards the last-entry read, which would be out of range on an empty collection. For
                 // example, with no entries the result is origSourceName; with one or more entries
-                // it is entry 0, and later entries are not consulted here.
+                // it is the last entry, and earlier entries are not consulted here.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

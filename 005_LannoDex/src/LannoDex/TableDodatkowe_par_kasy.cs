@@ -226,15 +226,15 @@ namespace LannoDex
 		public string field_Empty_Name_41 =
 			Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		/// <summary>
-		/// Uses the first pushed temporary name if any exists, otherwise the fixed table name. With
-		/// several names pushed, the earliest one wins until the stack is empty.
+		/// Uses the most recently pushed temporary name if any exists, otherwise the fixed table name.
+		/// With several names pushed, the latest one wins until ResetSource removes it.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0){
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				else{
 					return origSourceName;
@@ -4157,7 +4157,7 @@ namespace LannoDex
 		}
 		/// <summary>
 		/// Source names form a stack shared by all instances, because the list is static. Only the
-		/// first entry pushed is used (see SourceName), and ResetSource removes the last one.
+		/// last entry pushed is used (see SourceName), and ResetSource removes that one.
 		/// Pushes and pops should therefore be paired.
 		/// </summary>
 		public static void SetSource(string source)

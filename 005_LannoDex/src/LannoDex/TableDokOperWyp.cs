@@ -24,15 +24,15 @@ namespace LannoDex
         static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// Only the first pushed override takes effect. Nested SetSource calls leave the active
-        /// name unchanged until every earlier override has been removed. With an empty list,
+        /// Only the most recently pushed override takes effect. When ResetSource removes it, the
+        /// override pushed before it is active again. With an empty list,
         /// origSourceName is used.
         /// </summary>
         string SourceName
         {
             get { 
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }

@@ -56,11 +56,11 @@ public class TableDokOperZdarzK123 : ISqlTable
     private static string origSourceName = "dokkonzd";
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// The most recently pushed SetSource name would be tempSourceName[Count-1], but this getter
-    /// reads index 0. With nested SetSource calls, the first pushed name stays in effect until the
-    /// list is emptied.
+    /// This getter reads the most recently pushed SetSource name, tempSourceName[Count-1]. With
+    /// nested SetSource calls, each ResetSource brings back the name pushed before it, or the
+    /// default once the list is emptied.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
     private DataRowView  dataRowView;

@@ -46,7 +46,7 @@ namespace LannoDex
 		string SourceName {
 			// The most recent SetSource entry overrides the default table name. The list is
 			// static, so the override applies to every instance at once.
-			get { return tempSourceName.Count > 0? tempSourceName[0]: origSourceName; }
+			get { return tempSourceName.Count > 0? tempSourceName[tempSourceName.Count - 1]: origSourceName; }
 		}
 		string SQLSafeSourceName {
 			get { return DataEngine.MakeSafeName(SourceName); }

@@ -107,8 +107,8 @@ namespace LannoDex
   #region Properties
 
   /// <summary>
-  /// While any override is pushed, the first one pushed is used, not the latest. With "a" then "b"
-  /// pushed, the name is "a".
+  /// While any override is pushed, the most recently pushed one is used. With "a" then "b"
+  /// pushed, the name is "b".
   /// </summary>
   private string SourceName
   {
@@ -116,7 +116,7 @@ namespace LannoDex
     {
       if (tempSourceName.Count > 0)
       {
-        return (tempSourceName[0]);
+        return (tempSourceName[tempSourceName.Count - 1]);
       }
       return (origSourceName);
     }

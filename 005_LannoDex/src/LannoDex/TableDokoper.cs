@@ -22,11 +22,11 @@ public class TableDokoper : ISqlTable
     const string format_Zap_Data="YYYY/MM/DDZ";
     const string format_Opis1="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
     /// <summary>
-    /// While any override pushed by SetSource is present, the first entry in the list names the
-    /// table, not the most recent one. The list is static, so an override applies to every instance
+    /// While any override pushed by SetSource is present, the most recent entry in the list names
+    /// the table. The list is static, so an override applies to every instance
     /// in the process until it is removed.
     /// </summary>
-    string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+    string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
     /// <summary>
     /// This is the escaped form used wherever the name is spliced into SQL text. The
     /// INFORMATION_SCHEMA checks in CreateTable compare against the raw SourceName instead.

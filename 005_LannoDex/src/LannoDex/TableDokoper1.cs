@@ -16,14 +16,14 @@ namespace LannoDex
     {
         /// <summary>
         /// Table name used by every SQL statement here. While any override is pushed through
-        /// SetSource, the first one pushed (index 0) wins, not the most recent. The list is static,
+        /// SetSource, the most recent one (the last index) wins. The list is static,
         /// so the override applies to every instance at once.
         /// </summary>
         private string SourceName
         {
             get
             {
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -2277,8 +2277,8 @@ namespace LannoDex
         }
 
         /// <summary>
-        /// Pushes a table-name override for all instances. SourceName keeps using the first
-        /// override pushed until the list is emptied.
+        /// Pushes a table-name override for all instances. SourceName uses this override
+        /// until ResetSource removes it.
         /// </summary>
         public static void SetSource(string source)
         {

@@ -17,8 +17,8 @@ public class TableDokumISO : ISqlTable
     static string databaseName = "EMATSQL";
     static string origSourceName = "dokumiso";
     /// <summary>
-    /// Shared by every instance. While it holds any entry, SourceName uses the first one pushed
-    /// instead of dokumiso.
+    /// Shared by every instance. While it holds any entry, SourceName uses the most recent one
+    /// pushed instead of dokumiso.
     /// </summary>
     static List<string> tempSourceName = new List<string>();
 
@@ -26,11 +26,11 @@ public class TableDokumISO : ISqlTable
     {
         get
         {
-            // Index 0 is the earliest name pushed, not the latest. Nested SetSource calls keep
-            // resolving to the outer name until the list is emptied.
+            // The last index is the latest name pushed. After a nested SetSource is reset, the
+            // outer name is used again, and dokumiso once the list is emptied.
             if (tempSourceName.Count > 0)
             {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
         }
@@ -705,8 +705,8 @@ public class TableDokumISO : ISqlTable
 
     /// <summary>
     /// SetSource and ResetSource are meant to be paired. ResetSource on an empty list throws
-    /// ArgumentOutOfRangeException. It removes the last entry, while SourceName reads the first
-    /// one.
+    /// ArgumentOutOfRangeException. It removes the last entry, which is the one SourceName
+    /// reads.
     /// </summary>
     public static void SetSource(string source) { tempSourceName.Add(source); }
     public static void ResetSource() { tempSourceName.RemoveAt(tempSourceName.Count - 1); }

@@ -21,9 +21,9 @@ namespace LannoDex
         static string origSourceName = "dostaw";
         /// <summary>
         /// Source-name overrides are static, so they are shared by every instance of this class.
-        /// SetSource appends to the list and ResetSource removes the last entry, but SourceName
-        /// always reads entry 0. With nested overrides the first one pushed stays in effect until
-        /// the list is empty again.
+        /// SetSource appends to the list and ResetSource removes the last entry, which SourceName
+        /// reads. With nested overrides the previous one takes effect again after each
+        /// ResetSource, and the default name once the list is empty again.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
 
@@ -32,7 +32,7 @@ namespace LannoDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -200,12 +200,12 @@ namespace LannoDex
 		{
 			get
 			{
-				// A pushed temporary source name wins over origSourceName. Only the first entry of
-				// tempSourceName counts, so any further entries are ignored until they reach index
-				// 0.
+				// A pushed temporary source name wins over origSourceName. Only the last entry of
+				// tempSourceName counts; earlier entries take effect again as later ones are
+				// removed.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{

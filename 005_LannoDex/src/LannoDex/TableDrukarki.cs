@@ -416,7 +416,7 @@ private static string origSourceName = "drukarki";
 /// </summary>
 private static List<string> tempSourceName = new List<string>();
 private string SourceName
-{ get { return (tempSourceName.Count>0) ? tempSourceName[0] : origSourceName; }}
+{ get { return (tempSourceName.Count>0) ? tempSourceName[tempSourceName.Count-1] : origSourceName; }}
 private string SQLSafeSourceName
 { get { return DataEngine.MakeSafeName(SourceName); }} 
 private string whereFilter;

@@ -46,9 +46,9 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first name pushed wins while any remain; later pushes do not change the
-				// table used.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				// The most recently pushed name wins while any remain; ResetSource brings back the
+				// one pushed before it.
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -412,15 +412,15 @@ namespace LannoDex
 		private static string origSourceName = "emdodfun";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Once SetSource has pushed names, the first name pushed is used until the list is empty
-		/// again.
+		/// Once SetSource has pushed names, the most recently pushed name is used until ResetSource
+		/// removes it.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}

@@ -16,7 +16,7 @@ namespace LannoDex
 		
 		private static string origSourceName = "emkpl";
 		/// <summary>
-		/// Override stack shared across instances. SourceName uses the first entry pushed.
+		/// Override stack shared across instances. SourceName uses the last entry pushed.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		private string SourceName
@@ -24,7 +24,7 @@ namespace LannoDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

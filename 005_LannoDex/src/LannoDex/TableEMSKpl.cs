@@ -38,14 +38,14 @@ namespace LannoDex {
 		private static string origSourceName = "emskpl";
 		/// <summary>
 		/// This is a static override list, shared by all instances and threads. SourceName reads
-		/// only its first entry.
+		/// only its last entry.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 
 		private string SourceName {
 			get {
 				if( tempSourceName.Count > 0 )
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				// With no override pushed, the original table name is used.
 				return origSourceName;             
 			}

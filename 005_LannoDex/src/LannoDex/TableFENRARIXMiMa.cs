@@ -66,14 +66,14 @@ namespace LannoDex {
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// The first pushed temporary name wins while any are pushed; otherwise the fixed table
-        /// name is used. The list is static, so the redirection applies to every instance in the
-        /// process.
+        /// The most recently pushed temporary name wins while any are pushed; otherwise the fixed
+        /// table name is used. The list is static, so the redirection applies to every instance in
+        /// the process.
         /// </summary>
         private string SourceName {
             get {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -19,15 +19,15 @@ namespace LannoDex
 		private static string databaseName = "EMATSQL";
 		private static string origSourceName = "fifolifo";
 		/// <summary>
-		/// Stack of table names pushed by SetSource. While it holds any name, SourceName reads
-		/// element 0, so the first name pushed stays in force until the list is empty again.
+		/// Stack of table names pushed by SetSource. While it holds any name, SourceName reads the
+		/// last element, so the most recent name stays in force until ResetSource removes it.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
 		/// Falls back to "fifolifo" when no name has been pushed. Both the SQL text and the
 		/// INFORMATION_SCHEMA lookups use this value.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		#endregion
 		#region Rok / Rok of movement / Numrycznie(4) / W_RORA / RP-REF-4784

@@ -17,8 +17,8 @@ namespace LannoDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// A source pushed by SetSource replaces the table name. Only the first pushed entry is
-        /// used, so nested overrides do not take effect until the earlier ones are popped.
+        /// A source pushed by SetSource replaces the table name. Only the most recently pushed entry
+        /// is used, so a nested override takes effect at once and lasts until it is popped.
         /// </summary>
         private string SourceName
         {
@@ -26,7 +26,7 @@ namespace LannoDex
             {
                 if (TableFIFOLIFOWyp.tempSourceName.Count > 0)
                 {
-                    return TableFIFOLIFOWyp.tempSourceName[0];
+                    return TableFIFOLIFOWyp.tempSourceName[TableFIFOLIFOWyp.tempSourceName.Count - 1];
                 }
                 return TableFIFOLIFOWyp.origSourceName;
             }
@@ -947,8 +947,8 @@ namespace LannoDex
         /// </summary>
         public static void SetSource(string source) { TableFIFOLIFOWyp.tempSourceName.Add(source); }
         /// <summary>
-        /// This removes the last entry while SourceName reads the first, so the two agree only when
-        /// a single override is active.
+        /// This removes the last entry, which is the one SourceName reads, so the previous override
+        /// or the default name takes effect again.
         /// </summary>
         public static void ResetSource() { TableFIFOLIFOWyp.tempSourceName.RemoveAt(TableFIFOLIFOWyp.tempSourceName.Count - 1); }
         public virtual void SetFields(string fields) { this.fields = fields; }

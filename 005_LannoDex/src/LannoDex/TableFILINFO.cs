@@ -12,7 +12,7 @@ namespace LannoDex
 		private static string databaseName = "EMATSQL";
 		private static string origSourceName = "filinfo";
 		/// <summary>
-		/// Table name used in SQL. It is the first pushed override if there is one, otherwise
+		/// Table name used in SQL. It is the latest pushed override if there is one, otherwise
 		/// "filinfo". GetName always returns "filinfo" whatever this is.
 		/// </summary>
 		private string SourceName
@@ -21,7 +21,7 @@ namespace LannoDex
 			{
 				if (TableFILINFO.tempSourceName.Count > 0)
 				{
-					return TableFILINFO.tempSourceName[0];
+					return TableFILINFO.tempSourceName[TableFILINFO.tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -38,8 +38,8 @@ namespace LannoDex
 		}
 		/// <summary>
 		/// This list is static, so every instance shares it. SetSource appends and ResetSource
-		/// removes the last entry, yet SourceName always reads entry 0. As long as any override is
-		/// present, the first one pushed wins.
+		/// removes the last entry, which SourceName reads. As long as any override is
+		/// present, the most recently pushed one wins.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 

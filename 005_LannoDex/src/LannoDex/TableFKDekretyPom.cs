@@ -1514,13 +1514,13 @@ namespace LannoDex
 
 
 		/// <summary>
-		/// Uses the first name ever pushed by SetSource while the list is non-empty, not the latest
-		/// one. Nested SetSource calls therefore keep addressing the outer table until ResetSource
-		/// has emptied the list.
+		/// Uses the most recent name pushed by SetSource while the list is non-empty. After a
+		/// nested SetSource is reset, the outer table is addressed again, and the default once
+		/// ResetSource has emptied the list.
 		/// </summary>
 		string SourceName
 		{
-			get { if (tempSourceName.Count > 0) { return tempSourceName[0];} return origSourceName;}
+			get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count-1];} return origSourceName;}
 		}
 
 		/// <summary>

@@ -26,9 +26,9 @@ namespace LannoDex
 
     string SourceName {
       get {
-        // The most recently added override comes first, not last. After SetSource("A") then
-        // SetSource("B"), SourceName is still "A" until both entries are removed.
-        if (tempSourceName.Count > 0) return tempSourceName[0];
+        // The most recently added override is used, the last entry. After SetSource("A") then
+        // SetSource("B"), SourceName is "B" until that entry is removed, and then "A" again.
+        if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
         else return origSourceName;
       }
     }
@@ -50,7 +50,7 @@ namespace LannoDex
 
     static public void ResetSource()
     {
-      // This removes the last entry added, while SourceName reads the first one. On an empty list
+      // This removes the last entry added, which is the one SourceName reads. On an empty list
       // RemoveAt(-1) throws ArgumentOutOfRangeException.
       tempSourceName.RemoveAt(tempSourceName.Count-1);
     }

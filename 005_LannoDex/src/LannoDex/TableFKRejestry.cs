@@ -17,8 +17,8 @@ namespace LannoDex
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The first name pushed wins, not the last. With "A" then "B" pushed, the name is "A"
-		/// until both are popped.
+		/// The last name pushed wins. With "A" then "B" pushed, the name is "B" until it is
+		/// popped, and then "A" again.
 		/// </summary>
 		private string SourceName
 		{
@@ -26,7 +26,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

@@ -37,10 +37,10 @@ namespace LannoDex
 		public bool isDirty_Opis;
 
 		/// <summary>
-		/// The first entry of tempSourceName, when there is one, takes precedence over
+		/// The last entry of tempSourceName, when there is one, takes precedence over
 		/// origSourceName. With an empty list, origSourceName is used.
 		/// </summary>
-		string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+		string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 
 		public virtual DataSY_zakladu_Z SyZak { get { return data_SyZak; } }

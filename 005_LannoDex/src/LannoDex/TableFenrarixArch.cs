@@ -74,11 +74,11 @@ public partial class TableFenrarixArch : ISqlTable
 	//--------------------
 	private string SourceName {
 		get {
-			// When tempSourceName holds any entries, its first entry overrides origSourceName.
-			// With entries "A" and "B" the source is "A". With no entries it falls back to
+			// When tempSourceName holds any entries, its last entry overrides origSourceName.
+			// With entries "A" and "B" the source is "B". With no entries it falls back to
 			// origSourceName.
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			
 			return origSourceName;

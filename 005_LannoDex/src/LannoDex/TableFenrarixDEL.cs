@@ -11,12 +11,12 @@ namespace LannoDex {
 	public class TableFenrarixDEL : ISqlTable {
 		#region Specific to the source definition
 		/// <summary>
-		/// Uses the first pushed temporary name if any, otherwise the built-in table name.
+		/// Uses the latest pushed temporary name if any, otherwise the built-in table name.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -2908,8 +2908,8 @@ namespace LannoDex {
 		#endregion
 		#region Data sub-class
 		/// <summary>
-		/// Pushes a temporary table name; SourceName uses the first pushed name, not the most
-		/// recent one.
+		/// Pushes a temporary table name; SourceName uses the most recently pushed name until
+		/// ResetSource pops it.
 		/// </summary>
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);

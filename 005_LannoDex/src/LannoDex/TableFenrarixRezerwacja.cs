@@ -145,10 +145,9 @@ namespace LannoDex {
         public bool isDirty_DataCzas;
 
         /// <summary>
-        /// When redirections are present, the first entry added is the one used, not the most
-        /// recent one.
+        /// When redirections are present, the most recent entry added is the one used.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         /// <summary>
         /// Table names are concatenated into SQL text rather than bound as parameters, so every
         /// statement in this class uses this escaped form.
@@ -1232,8 +1231,8 @@ namespace LannoDex {
         
         /// <summary>
         /// Redirects every instance to another table until ResetSource is called. Calls must be
-        /// paired. Because SourceName uses the first entry, a nested SetSource has no effect while
-        /// an outer one is active.
+        /// paired. Because SourceName uses the last entry, a nested SetSource takes effect while
+        /// it is active, and the outer one applies again after its ResetSource.
         /// </summary>
         public static void SetSource(string source) {
             tempSourceName.Add(source);

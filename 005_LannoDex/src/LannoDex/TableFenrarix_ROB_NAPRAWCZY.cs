@@ -346,12 +346,12 @@ namespace LannoDex {
         #endregion
         #region Source
         /// <summary>
-        /// The first entry of tempSourceName takes precedence over origSourceName. An empty list
-        /// falls back to origSourceName, and entries after the first are never read here.
+        /// The last entry of tempSourceName takes precedence over origSourceName. An empty list
+        /// falls back to origSourceName, and entries before the last are never read here.
         /// </summary>
         private string SourceName { get {
             if(tempSourceName.Count > 0) {
-                return (tempSourceName[0]);
+                return (tempSourceName[tempSourceName.Count - 1]);
             } else {
                 return (origSourceName);
             }

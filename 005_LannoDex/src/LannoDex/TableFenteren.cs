@@ -16,10 +16,10 @@ namespace LannoDex {
         /// </summary>
         string SourceName {
             get {
-                // Only the first pushed name is returned, not the last, so nested SetSource calls
-                // do not change the target until the earlier ones are removed.
+                // Only the last pushed name is returned, so a nested SetSource changes the target
+                // until its ResetSource brings back the earlier one.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -1940,8 +1940,8 @@ namespace LannoDex {
         }
 
         /// <summary>
-        /// Removes the most recently pushed name, while SourceName reads the first one, so the two
-        /// only agree when at most one name is pushed. Calling this with nothing pushed throws
+        /// Removes the most recently pushed name, which SourceName reads, so the name pushed before
+        /// it, or the built-in name, is used again. Calling this with nothing pushed throws
         /// ArgumentOutOfRangeException.
         /// </summary>
         public static void ResetSource() {

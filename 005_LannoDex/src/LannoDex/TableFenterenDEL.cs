@@ -109,8 +109,8 @@ namespace LannoDex
 
 		
 		/// <summary>
-		/// When any override has been pushed, this returns the first one still in the list, not the
-		/// most recent. With no overrides it returns origSourceName.
+		/// When any override has been pushed, this returns the most recent one still in the list.
+		/// With no overrides it returns origSourceName.
 		/// </summary>
 		private string SourceName
 		{
@@ -118,7 +118,7 @@ namespace LannoDex
 			{
 				if ( tempSourceName.Count > 0 )
 				{
-					return tempSourceName[ 0 ];
+					return tempSourceName[ tempSourceName.Count - 1 ];
 				}
 				return origSourceName;
 			}

@@ -84,12 +84,12 @@ namespace LannoDex
         {
             get
             {
-                // When any override is pushed, the first element of the list is used as the source
+                // When any override is pushed, the last element of the list is used as the source
                 // name. Only when the list is empty is the fixed table name kaimwyp used. The list
                 // is static, so an override affects every instance of this class.
                 if (TableFenterenWYP.tempSourceName.Count > 0)
                 {
-                    return TableFenterenWYP.tempSourceName[0];
+                    return TableFenterenWYP.tempSourceName[TableFenterenWYP.tempSourceName.Count - 1];
                 }
                 return TableFenterenWYP.origSourceName;
             }

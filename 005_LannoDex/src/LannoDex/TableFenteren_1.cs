@@ -101,10 +101,10 @@ namespace LannoDex
 		private string order;
 
 		/// <summary>
-		/// Reads index 0, which is the first source pushed. SetSource and ResetSource push and pop
-		/// at the end of the list, so nested overrides do not change the name returned here.
+		/// Reads the last index, which is the most recent source pushed. SetSource and ResetSource push
+		/// and pop at the end of the list, so nested overrides unwind in order here.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		/// <summary>
 		/// This escaped form is the only one concatenated into SQL text. The raw SourceName is
 		/// passed only as a parameter value.

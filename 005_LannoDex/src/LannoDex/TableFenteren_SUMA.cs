@@ -108,7 +108,7 @@ namespace LannoDex
 		private EventHandler handlerUpdate_Opis1;
 		private EventHandler handlerUpdate_Opis2;
 		/// <summary>
-		/// While any override is present, the name added first is used; otherwise the default
+		/// While any override is present, the name added last is used; otherwise the default
 		/// "kaims" is used. The raw name is only embedded in SQL after escaping, or through
 		/// SQLSafeSourceName.
 		/// </summary>
@@ -118,7 +118,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -2297,8 +2297,8 @@ namespace LannoDex
 		/// </summary>
 		public static void ResetSource()
 		{
-			// Removal is from the end of the list, while SourceName reads index 0. With nested
-			// overrides, the one in use is the first added until it is the last one removed.
+			// Removal is from the end of the list, where SourceName reads. With nested overrides,
+			// each removal brings back the one added before it.
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
 		public virtual void SetFields(string fields)

@@ -201,13 +201,13 @@ namespace LannoDex {
 		private EventHandler event_Empty_Name_19 = null;
 
 		/// <summary>
-		/// The first temporary name wins. When no temporary name is set, the fixed table name is
-		/// used.
+		/// The most recent temporary name wins. When no temporary name is set, the fixed table name
+		/// is used.
 		/// </summary>
 		private string SourceName {
 			get { 
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -2792,7 +2792,7 @@ namespace LannoDex {
 
 		/// <summary>
 		/// The name applies to every instance of this class until ResetSource is called. SourceName
-		/// reads the first entry of the list.
+		/// reads the last entry of the list.
 		/// </summary>
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);

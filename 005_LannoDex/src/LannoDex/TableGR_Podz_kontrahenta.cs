@@ -24,10 +24,10 @@ namespace LannoDex {
 		private string order;
 
 		/// <summary>
-		/// While any redirect is active, the first name pushed is used. Without one, the default
-		/// table name is used.
+		/// While any redirect is active, the most recently pushed name is used. Without one, the
+		/// default table name is used.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		/// <summary>
 		/// Every SQL text built below uses this escaped form. The unescaped SourceName is only
 		/// passed as a parameter value in CreateTable.

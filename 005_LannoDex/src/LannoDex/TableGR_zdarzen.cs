@@ -16,11 +16,11 @@ namespace LannoDex
         {
         }
         /// <summary>
-        /// The source-name list is static and shared by every instance. This getter reads entry
-        /// [0], the earliest one still pushed, not the latest. With no entries it falls back to
+        /// The source-name list is static and shared by every instance. This getter reads the last
+        /// entry, the latest one still pushed. With no entries it falls back to
         /// "grzdarz".
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         private static string databaseName = "INFRA";
         private static string origSourceName = "grzdarz";
@@ -1302,8 +1302,8 @@ namespace LannoDex
         public static void SetSource(string source)
         {
             // Pushes a source name that every instance will use until it is popped. Because
-            // SourceName reads entry [0], a second push has no effect while the first is still on
-            // the list.
+            // SourceName reads the last entry, a second push takes effect at once, and popping it
+            // brings back the first.
             tempSourceName.Add(source);
         }
         public static void ResetSource()

@@ -53,8 +53,8 @@ namespace LannoDex
         private static string origSourceName = "grslwlas";
         /// <summary>
         /// This list is static, so every instance of the table class shares it. SetSource pushes to
-        /// it and ResetSource pops from it, and while it holds any entries the first one pushed is
-        /// the name that gets used.
+        /// it and ResetSource pops from it, and while it holds any entries the most recently pushed
+        /// one is the name that gets used.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
         private string whereFilter;
@@ -174,14 +174,14 @@ namespace LannoDex
         public bool isDirty_Empty_Name_24;
         private string SourceName
         {
-            // While any entries remain in the list, the first one pushed is returned, so nested
-            // SetSource calls do not change the name in use. Once the list is empty, the permanent
-            // table name is used again.
+            // While any entries remain in the list, the most recently pushed one is returned, so a
+            // nested SetSource takes effect until its ResetSource. Once the list is empty, the
+            // permanent table name is used again.
             get
             {
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

@@ -20,10 +20,10 @@ namespace LannoDex
         {
             get
             {
-                // While any temporary source is pushed, the first entry in the list is used, not
-                // the most recently added one.
+                // While any temporary source is pushed, the most recently added entry in the list is
+                // used.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -48,11 +48,11 @@ namespace LannoDex
     			{
     				get
     					{
-    						// When any names are pushed, the first one pushed is used, not the
-    						// latest. The original name is used only when the list is empty.
+    						// When any names are pushed, the latest one pushed is used.
+    						// The original name is used only when the list is empty.
     						if (tempSourceName.Count > 0)
     						{
-    							return tempSourceName[0];
+    							return tempSourceName[tempSourceName.Count - 1];
     						}
     						return origSourceName;
     					}

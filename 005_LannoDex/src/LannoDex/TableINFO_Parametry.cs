@@ -18,8 +18,8 @@ namespace LannoDex
     static string origSourceName = "info_par";    
 
     /// <summary>
-    /// Acts as a stack of source-name overrides shared by every instance. Only the first pushed
-    /// entry is used as the table name, and origSourceName applies when the list is empty.
+    /// Acts as a stack of source-name overrides shared by every instance. Only the most recently
+    /// pushed entry is used as the table name, and origSourceName applies when the list is empty.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();    
     
@@ -29,7 +29,7 @@ namespace LannoDex
       {
         if(tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }

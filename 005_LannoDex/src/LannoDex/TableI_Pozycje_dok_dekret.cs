@@ -112,10 +112,10 @@ namespace LannoDex
         private string SourceName {
             get {
                 // The list is static, so an override applies to every instance of this table at
-                // once. The first pushed name is used for as long as any entries remain, even
-                // after later names are pushed.
+                // once. The most recently pushed name is used; when it is removed, the name
+                // pushed before it applies again.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName [0];
+                    return tempSourceName [tempSourceName.Count - 1];
                 return origSourceName;
             }
             // for low coupling:

@@ -35,11 +35,11 @@ namespace LannoDex
 		static string origSourceName = "inwyp";
 		static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// The source works as a static list shared by every instance. Only its first entry is
-		/// used, so a nested SetSource does not change the name while an earlier override is still
-		/// listed. An empty list falls back to "inwyp".
+		/// The source works as a static list shared by every instance. Only its last entry is
+		/// used, so a nested SetSource changes the name until its ResetSource removes it again.
+		/// An empty list falls back to "inwyp".
 		/// </summary>
-		string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		DataRowView dataRowView;
 		int? identitySyZak;
@@ -423,13 +423,13 @@ namespace LannoDex
 		}
 
 		/// <summary>
-		/// This appends an override table name for all instances. It takes effect only when the
-		/// list was empty beforehand.
+		/// This appends an override table name for all instances. It takes effect at once and
+		/// lasts until ResetSource removes it.
 		/// </summary>
 		public static void SetSource(string source) { tempSourceName.Add(source); }
 
 		/// <summary>
-		/// This removes the newest entry, not the one SourceName uses. Calling it with no entries
+		/// This removes the newest entry, the one SourceName uses. Calling it with no entries
 		/// throws ArgumentOutOfRangeException, so every call must be paired with a SetSource.
 		/// </summary>
 		public static void ResetSource() { tempSourceName.RemoveAt(tempSourceName.Count - 1); }

@@ -457,12 +457,12 @@ namespace LannoDex
 			this.whereFilter = whereFilter;
 		}
 		/// <summary>
-		/// An override set by SetSource takes priority over the default table name. The first
-		/// pushed entry is used, not the most recent one, so nested overrides do not change the
-		/// target.
+		/// An override set by SetSource takes priority over the default table name. The most
+		/// recently pushed entry is used, so nested overrides change the target until they are
+		/// popped.
 		/// </summary>
 		private string SourceName {
-			get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; }
+			get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; }
 		}
 		private string SQLSafeSourceName {
 			get { return DataEngine.MakeSafeName(SourceName); }

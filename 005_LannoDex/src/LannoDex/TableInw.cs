@@ -47,12 +47,11 @@ namespace LannoDex
         {
             get
             {
-                // The most recent SetSource call does not win. Index 0 is the first source pushed,
-                // so nested overrides still resolve to the outermost one while it remains in the
-                // list.
+                // The most recent SetSource call wins. The last index is the latest source pushed,
+                // so when a nested override is removed, the one pushed before it applies again.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

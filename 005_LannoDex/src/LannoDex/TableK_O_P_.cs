@@ -90,13 +90,13 @@ namespace LannoDex
 		private int identity;
 		
 		/// <summary>
-		/// The first entry of tempSourceName, when there is one, takes precedence over
-		/// origSourceName. Later entries are never used here. With an empty list the original name
+		/// The last entry of tempSourceName, when there is one, takes precedence over
+		/// origSourceName. Earlier entries are not used here. With an empty list the original name
 		/// is returned.
 		/// </summary>
 		private string SourceName {
 			get {
-				return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+				return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 		

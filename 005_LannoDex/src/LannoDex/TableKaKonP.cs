@@ -30,11 +30,11 @@ namespace LannoDex
                 // this class at once, not only the instance that reads this property.
                 if (tempSourceName.Count > 0)
                 {
-                    // Index 0 is the first name ever pushed, yet ResetSource removes the last one.
-                    // With two nested overrides "a" then "b", this still returns "a", and popping
-                    // leaves "a" in place. Any code that relies on nesting must allow for this
-                    // order.
-                    return tempSourceName[0];
+                    // The last index is the most recent name pushed, and ResetSource removes that one.
+                    // With two nested overrides "a" then "b", this returns "b", and popping
+                    // brings back "a". Nested SetSource and ResetSource calls must be
+                    // paired.
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

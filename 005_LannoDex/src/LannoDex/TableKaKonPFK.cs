@@ -31,11 +31,11 @@ namespace LannoDex
         {
             get
             {
-                // The first entry of the shared override list wins. Only when the list is empty
+                // The last entry of the shared override list wins. Only when the list is empty
                 // does the built-in table name apply.
                 if (tempSourceName.Count > 0)
                 {
-                    return (string)tempSourceName[0];
+                    return (string)tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
@@ -1150,7 +1150,7 @@ namespace LannoDex
         public static void SetSource(string source)
         {
             // The override list is static, so it affects every instance in the process. Of several
-            // overrides, SourceName always uses the first one added, not the last.
+            // overrides, SourceName always uses the last one added.
             tempSourceName.Add(source);
         }
 

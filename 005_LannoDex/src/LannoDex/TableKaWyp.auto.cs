@@ -33,10 +33,10 @@ namespace LannoDex {
 		
 		private string SourceName {
 			get {
-				// The first entry in tempSourceName overrides origSourceName, and any further
-				// entries are ignored. When the list is empty, the original name applies.
+				// The last entry in tempSourceName overrides origSourceName; earlier entries
+				// apply again once it is removed. With an empty list, the original name applies.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

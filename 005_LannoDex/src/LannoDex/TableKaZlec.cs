@@ -906,10 +906,10 @@ public partial class TableKaZlec : KMPRuntime.Database.ISqlTable {
    {
       get
       {
-         // The first entry of tempSourceName, when present, overrides origSourceName; with an
+         // The last entry of tempSourceName, when present, overrides origSourceName; with an
          // empty list the original name is used.
          if (tempSourceName.Count > 0)
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count - 1];
 
          return origSourceName;
       }

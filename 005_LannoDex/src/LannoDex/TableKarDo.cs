@@ -30,7 +30,7 @@ namespace LannoDex {
         /// </summary>
         private static String origSourceName = "kardo";
         // call loader
-        private String SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; } }
+        private String SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         // safe loader
         private String SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         // source properties
@@ -1025,16 +1025,16 @@ namespace LannoDex {
 
         /// <summary>
         /// Pushes an alternative table name onto a list shared by every instance and thread.
-        /// SourceName always reads entry 0, so while any entry is present the first one pushed is
-        /// the name in use.
+        /// SourceName always reads the last entry, so while any entry is present the most recent one
+        /// pushed is the name in use.
         /// </summary>
         public static void SetSource(String source) {
             tempSourceName.Add(source);
         }
         /// <summary>
-        /// Removes the most recently pushed name, but SourceName reads the first one. After
-        /// SetSource("a") and SetSource("b"), one ResetSource leaves "a" in effect. Calling this on
-        /// an empty list throws ArgumentOutOfRangeException.
+        /// Removes the most recently pushed name, the one SourceName reads. After SetSource("a")
+        /// and SetSource("b"), one ResetSource brings back "a". Calling this on an empty list
+        /// throws ArgumentOutOfRangeException.
         /// </summary>
         public static void ResetSource() {
             tempSourceName.RemoveAt(tempSourceName.Count - 1);

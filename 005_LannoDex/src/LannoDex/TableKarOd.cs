@@ -49,9 +49,9 @@ namespace LannoDex
 		public bool isDirty_Alpha_24;
 
 		/// <summary>
-		/// When an override exists, this returns the first entry in the list, which is the oldest
-		/// one pushed. ResetSource, however, removes the newest entry, so nested overrides do not
-		/// change the name until the list is empty again.
+		/// When an override exists, this returns the last entry in the list, which is the newest
+		/// one pushed. ResetSource removes that entry, so the previous override, or the default,
+		/// applies again.
 		/// </summary>
 		private string SourceName
 		{
@@ -59,7 +59,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

@@ -40,8 +40,8 @@ namespace LannoDex
 			get
 			{
 				// The source overrides are static, so they are shared by every instance. While any
-				// override is present, the first one added is used.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				// override is present, the most recently added one is used.
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				else return origSourceName;
 			}
 		}

@@ -35,10 +35,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// SetSource pushes onto this static list, but the first pushed name wins here, and
-				// ResetSource pops the last. The override is shared by every instance of the
+				// SetSource pushes onto this static list, the last pushed name wins here, and
+				// ResetSource pops it. The override is shared by every instance of the
 				// class.
-				if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+				if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
 				return origSourceName;
 			}
 		}

@@ -417,9 +417,9 @@ namespace LannoDex
             get
             {
                 // tempSourceName works as a stack shared by all instances because it is static.
-                // Element 0 is returned, so the first pushed override wins over later ones until
-                // the list is empty again, and then the table name "kolejka" is used.
-                return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+                // The last element is returned, so the latest pushed override wins until it is
+                // removed, and once the list is empty the table name "kolejka" is used.
+                return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
             }
         }
 
@@ -2418,7 +2418,7 @@ namespace LannoDex
         /// </summary>
         public static void ResetSource()
         {
-           // This removes the last pushed entry, while SourceName reads the first one. With an
+           // This removes the last pushed entry, which is the one SourceName reads. With an
            // empty list RemoveAt(-1) throws ArgumentOutOfRangeException.
            tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }

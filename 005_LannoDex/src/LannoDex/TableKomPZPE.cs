@@ -30,7 +30,7 @@ namespace LannoDex
         private static List<String> tempSourceName = new List<String>();
 
         /// <summary>
-        /// While any override is present, this returns the entry at index 0, which is the earliest
+        /// While any override is present, this returns the entry at the last index, which is the latest
         /// one added. With no entries it falls back to the default table name.
         /// </summary>
         private String SourceName
@@ -39,7 +39,7 @@ namespace LannoDex
             {
                 // The list is static and shared, so every instance reads the same override.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -28,10 +28,10 @@ namespace LannoDex {
 
 		string SourceName {
 			get {
-				// The first pushed name wins. Names pushed later by SetSource do not take effect
-				// until the earlier ones are removed.
+				// The most recently pushed name wins. When ResetSource removes it, the name pushed
+				// before it takes effect again.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

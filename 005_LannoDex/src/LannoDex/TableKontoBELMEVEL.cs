@@ -11,10 +11,10 @@ namespace LannoDex {
   
     private string SourceName {
       get {
-        // SetSource pushes onto this list and ResetSource removes the last entry, but this reads
-        // the first entry. With nested overrides, the outermost one stays in force until the list
-        // is empty again. With no override, the base name "kontotpp" is used.
-        if (tempSourceName.Count > 0) return tempSourceName[0];
+        // SetSource pushes onto this list and ResetSource removes the last entry, which this reads.
+        // With nested overrides, the previous one takes effect again after each ResetSource. With
+        // no override, the base name "kontotpp" is used.
+        if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
         return origSourceName;
       }
     }

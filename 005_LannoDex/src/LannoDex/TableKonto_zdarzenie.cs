@@ -14,9 +14,8 @@ namespace LannoDex
 		// Tablica logiczna z nazwą źródła danych do zmiany dynamicznej.
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Only the first pushed alias is used, while ResetSource removes the last one, so with
-		/// nested SetSource calls the active name stays the first alias until the list is empty
-		/// again.
+		/// Only the most recently pushed alias is used, and ResetSource removes that one, so with
+		/// nested SetSource calls the previous alias is active again after each ResetSource.
 		/// </summary>
 		private string SourceName
 		{
@@ -25,7 +24,7 @@ namespace LannoDex
 				// The list is static, so an alias set here redirects every instance of this class
 				// in the process until it is removed.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 
 				return origSourceName;
 			}

@@ -47,10 +47,10 @@ namespace LannoDex
         private static List<string> tempSourceName = new List<string>();
         
         /// <summary>
-        /// While any temporary source is registered, the first one added is used, not the most
-        /// recent. The CREATE, INSERT, UPDATE and DELETE statements all go to that name.
+        /// While any temporary source is registered, the most recently added one is used. The
+        /// CREATE, INSERT, UPDATE and DELETE statements all go to that name.
         /// </summary>
-        private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         private string whereFilter = null;
@@ -476,8 +476,8 @@ namespace LannoDex
 
         public static void ResetSource()
         {
-            // This removes the most recently added name, while SourceName reads the first one.
-            // Nested calls therefore keep the outermost source active until the list is empty.
+            // This removes the most recently added name, which is the one SourceName reads.
+            // Nested calls therefore bring back the previous source, or the default once empty.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }
         

@@ -20,8 +20,8 @@ namespace LannoDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// The most recently pushed override is not the one used: index 0 is the first override
-        /// pushed, and the default table name is used only when the list is empty.
+        /// The most recently pushed override is the one used: it is the last index, and the
+        /// default table name is used only when the list is empty.
         /// </summary>
         private string SourceName
         {
@@ -29,7 +29,7 @@ namespace LannoDex
             {
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {

@@ -32,11 +32,11 @@ namespace LannoDex
         {
             get
             {
-                // Only the first pushed name is used. Nested SetSource calls therefore do not
-                // override the outer one, although ResetSource pops the last one pushed.
+                // Only the latest pushed name is used. A nested SetSource therefore overrides
+                // the outer one until ResetSource pops it.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

@@ -51,12 +51,12 @@ namespace LannoDex
             get
             {
                 // tempSourceName is static, so every instance in the process sees the same
-                // overrides. Only element 0 is read, so nested SetSource calls do not change the
-                // name in use: the earliest override still pushed wins until all later ones and
-                // itself are removed.
+                // overrides. Only the last element is read, so a nested SetSource changes the
+                // name in use: the latest override still pushed wins until it is removed, and
+                // then the one before it applies again.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

@@ -431,11 +431,11 @@ namespace LannoDex
         {
             get
             {
-                // While any source name has been pushed with SetSource, element 0 of the static
+                // While any source name has been pushed with SetSource, the last element of the
                 // list is used instead of origSourceName. The list is static, so the choice
                 // applies to every instance in the process.
                 if (TableLicen_na_PROCEDURY.tempSourceName.Count > 0)
-                    return TableLicen_na_PROCEDURY.tempSourceName[0];
+                    return TableLicen_na_PROCEDURY.tempSourceName[TableLicen_na_PROCEDURY.tempSourceName.Count - 1];
                 else
                     return TableLicen_na_PROCEDURY.origSourceName;
             }

@@ -257,9 +257,9 @@ namespace LannoDex
 				// overrides it, whatever origSourceName holds.
 				if (tempSourceName.Count > 0)
 				{
-					// Only index 0 is read, so a name added at the end of a list that already has
-					// entries does not change the source until the entries before it are gone.
-					return tempSourceName[0];
+					// Only the last index is read, so a name added at the end of a list that has
+					// entries changes the source until it is removed again.
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{

@@ -27,14 +27,14 @@ namespace LannoDex
         private int identity = 0;
 
         /// <summary>
-        /// The first name pushed by SetSource is used while any remain; later pushes are kept but
-        /// do not change the name until the list is emptied by ResetSource.
+        /// The most recent name pushed by SetSource is used while any remain; when ResetSource
+        /// removes it, the name pushed before it applies again.
         /// </summary>
         private string SourceName
         {
             get {
                 if (tempSourceName.Count > 0) 
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName; 
             }
         }

@@ -29,10 +29,10 @@ namespace LannoDex
         {
             get
             {
-                // Source names form a list filled by SetSource. While it is non-empty, index 0 is
-                // used, which is the first name added, not the most recent one.
+                // Source names form a list filled by SetSource. While it is non-empty, the last
+                // entry is used, which is the most recent name added.
                 if (TableNTpkEmatUPR.tempSourceName.Count > 0) {
-                    return TableNTpkEmatUPR.tempSourceName[0];
+                    return TableNTpkEmatUPR.tempSourceName[TableNTpkEmatUPR.tempSourceName.Count - 1];
                 }
                 // With no scoped names, the table name is the fixed "ntpkupr".
                 return TableNTpkEmatUPR.origSourceName;
@@ -1264,8 +1264,8 @@ namespace LannoDex
         /// <param name="source"></param>
         public static void SetSource(string source)
         {
-            // This adds a name to the end of the list. It has an effect on SourceName only while
-            // it is the sole or first entry.
+            // This adds a name to the end of the list. It takes effect on SourceName at once, as
+            // the last entry, until ResetSource removes it.
             TableNTpkEmatUPR.tempSourceName.Add(source);
         }
 

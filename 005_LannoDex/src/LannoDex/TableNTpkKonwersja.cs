@@ -45,13 +45,13 @@ namespace LannoDex {
     private static List<String> tempSourceName = new List<String>();
 
     /// <summary>
-    /// While any redirect is active, SQL goes to the first name pushed, not the most recent. Nested
-    /// SetSource calls therefore do not change the target until the stack is emptied back to one
-    /// entry.
+    /// While any redirect is active, SQL goes to the most recent name pushed. A nested
+    /// SetSource therefore changes the target until its ResetSource brings back the previous
+    /// one.
     /// </summary>
     private String SourceName { get {
       if (tempSourceName.Count > 0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       return origSourceName;
     }}
     /// <summary>
@@ -1091,7 +1091,7 @@ namespace LannoDex {
     }
 
     /// <summary>
-    /// Removes the last name pushed, whereas SourceName reads the first. Calling this with nothing
+    /// Removes the last name pushed, which is the one SourceName reads. Calling this with nothing
     /// pushed throws ArgumentOutOfRangeException, because the index becomes -1.
     /// </summary>
     public static void ResetSource() {

@@ -21,12 +21,12 @@ namespace LannoDex
     {
       get
       {
-        // The most recently pushed temporary name is stored at the end of the list, but this reads
-        // index 0. With nested SetSource calls, the first pushed name stays in effect until the
-        // list is empty.
+        // The most recently pushed temporary name is stored at the end of the list, and this reads
+        // it. With nested SetSource calls, each ResetSource brings back the name pushed before,
+        // or the default once the list is empty.
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count-1];
         }
         return origSourceName;
       }

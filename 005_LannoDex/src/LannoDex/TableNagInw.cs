@@ -2471,10 +2471,10 @@ namespace LannoDex
 		
 		private string SourceName {
 			get {
-				// While any source is pushed, the first pushed entry is used, not the most recent.
-				// ResetSource removes the last entry, so the first one stays in force until the
-				// list is empty.
-				if (tempSourceName.Count>0) return tempSourceName[0];
+				// While any source is pushed, the most recently pushed entry is used.
+				// ResetSource removes the last entry, so the one pushed before it takes effect
+				// again.
+				if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}

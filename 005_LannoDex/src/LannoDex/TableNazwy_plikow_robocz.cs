@@ -39,14 +39,14 @@ namespace LannoDex {
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
 		/// <summary>
-		/// SetSource pushes and ResetSource pops the end of the list, but this getter reads index
-		/// 0, so the first source pushed wins while any are set; with none pushed the fixed table
+		/// SetSource pushes and ResetSource pops the end of the list, and this getter reads the last
+		/// index, so the latest source pushed wins while any are set; with none pushed the fixed table
 		/// name is used.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -35,11 +35,11 @@ namespace LannoDex
 		private string SourceName
 		{
 			get {
-				// When any temporary names were pushed with SetSource, element 0 of the list is
+				// When any temporary names were pushed with SetSource, the last element of the list is
 				// used instead of the original table name. The list is static, so this holds for
 				// all instances.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

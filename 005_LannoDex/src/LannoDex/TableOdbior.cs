@@ -3605,11 +3605,11 @@ namespace LannoDex
         {
             get
             {
-                // Any pushed name overrides origSourceName. The first name pushed (index 0) is
-                // used, not the latest, so nested SetSource calls do not change the active name
-                // until the list is emptied.
+                // Any pushed name overrides origSourceName. The latest name pushed (last index) is
+                // used, so a nested SetSource changes the active name until ResetSource removes
+                // it.
                 if (TableOdbior.tempSourceName.Count > 0)
-                    return TableOdbior.tempSourceName[0];
+                    return TableOdbior.tempSourceName[TableOdbior.tempSourceName.Count - 1];
                 
                 return TableOdbior.origSourceName;
             }

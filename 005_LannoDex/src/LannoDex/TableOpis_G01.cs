@@ -33,10 +33,10 @@ namespace LannoDex
         {
             get
             {
-                // The first pushed source wins, not the latest, so nested SetSource calls do not
-                // change the table used until the list is emptied again.
+                // The most recently pushed source wins, so a nested SetSource changes the table used
+                // until its ResetSource.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

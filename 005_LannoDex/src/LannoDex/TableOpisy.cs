@@ -20,13 +20,13 @@ namespace LannoDex {
 		private const string format_Indeks_Rodzica = "XXXXX";
 		private const string format_Czy_w_edycji = "X";
 		/// <summary>
-		/// The list is static, so a pushed source applies to every instance. Index 0, the earliest
+		/// The list is static, so a pushed source applies to every instance. The last index, the latest
 		/// pushed name, wins while any name is pushed.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -19,7 +19,7 @@ namespace LannoDex
         /// The most recently pushed temporary name wins over the fixed table name. The list is
         /// static, so a SetSource call redirects every instance until ResetSource pops it.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         /// <summary>
         /// These getters return the same object each time, so callers change the key part by

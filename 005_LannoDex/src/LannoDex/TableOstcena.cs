@@ -16,15 +16,15 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// While SetSource has pushed at least one name, the first name pushed replaces the table
-		/// name for every statement. Later pushes do not change it until the list is emptied again.
+		/// While SetSource has pushed at least one name, the most recent name pushed replaces the table
+		/// name for every statement. ResetSource removes it and brings back the previous name.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if ( tempSourceName.Count > 0 )
-					return tempSourceName [0];
+					return tempSourceName [tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -28,7 +28,7 @@ namespace LannoDex
 
         /// <summary>
         /// This list is static, so one SetSource call redirects every instance of this table. While
-        /// it holds any names, the first one added wins.
+        /// it holds any names, the most recently added one wins.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
         private string SourceName
@@ -37,7 +37,7 @@ namespace LannoDex
             {
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {

@@ -39,8 +39,8 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// The most recent SetSource override does not win here; the first one pushed is used until
-		/// every override is removed.
+		/// The most recent SetSource override wins here; when it is removed, the one pushed before
+		/// it is used again.
 		/// </summary>
 		private string SourceName
 		{
@@ -48,7 +48,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -485,7 +485,7 @@ namespace LannoDex
 
 		public static void ResetSource()
 		{
-			// Removes the last entry pushed, while SourceName reads the first one.
+			// Removes the last entry pushed, which is the one SourceName reads.
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
 

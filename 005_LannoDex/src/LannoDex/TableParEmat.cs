@@ -53,10 +53,10 @@ namespace LannoDex
 
     private string SourceName
     {
-      // Returns the first pushed temporary name, not the last. With nested SetSource calls the
-      // outermost name stays in use until every pushed name has been removed. The list is static,
+      // Returns the most recently pushed temporary name. With nested SetSource calls, each
+      // ResetSource brings back the name pushed before it. The list is static,
       // so one push affects every instance of this table on all threads.
-      get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+      get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
     }
 
     private string SQLSafeSourceName

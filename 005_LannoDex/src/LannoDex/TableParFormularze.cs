@@ -386,15 +386,15 @@ namespace LannoDex
         public virtual DataPelny_plik Sciezka { get { return data_Sciezka; } }
 
         /// <summary>
-        /// The first entry of tempSourceName, when present, takes priority over origSourceName.
-        /// With an empty list the original name is used. Later entries are never consulted.
+        /// The last entry of tempSourceName, when present, takes priority over origSourceName.
+        /// With an empty list the original name is used. Earlier entries are never consulted.
         /// </summary>
         private string SourceName
         {
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

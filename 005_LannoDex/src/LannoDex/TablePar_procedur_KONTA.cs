@@ -53,10 +53,10 @@ public class TablePar_procedur_KONTA : ISqlTable
     {
         get
         {
-            // When a temporary source has been pushed, the first one pushed wins for every
-            // instance until the list is empty again; the static list is shared by all instances
+            // When a temporary source has been pushed, the most recently pushed one wins for every
+            // instance until ResetSource removes it; the static list is shared by all instances
             // and threads.
-            if (tempSourceName.Count > 0) return tempSourceName[0];
+            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
             else return origSourceName;
         }
     }

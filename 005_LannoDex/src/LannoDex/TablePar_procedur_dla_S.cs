@@ -66,8 +66,8 @@ public class TablePar_procedur_dla_S : ISqlTable
 
     /// <summary>
     /// tempSourceName is static, so an override set through SetSource applies to every instance of
-    /// this class. The first pushed name wins: nested SetSource calls keep the outermost name,
-    /// while ResetSource removes the innermost one.
+    /// this class. The last pushed name wins: a nested SetSource takes effect at once, and
+    /// ResetSource removes it again, bringing back the outer name.
     /// </summary>
     private string SourceName
     {
@@ -75,7 +75,7 @@ public class TablePar_procedur_dla_S : ISqlTable
         {
             if (tempSourceName.Count > 0)
             {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
         }

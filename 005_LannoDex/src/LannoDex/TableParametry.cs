@@ -30,10 +30,10 @@ private string fields;
 private string order;
 private string SourceName {
 	get {
-		// The first name pushed by SetSource wins over origSourceName. Later pushes do not change
-		// the name in use until the list is empty again.
+		// The most recent name pushed by SetSource wins over origSourceName. ResetSource removes it,
+		// so the name pushed before it is used again.
 		if((tempSourceName.Count>0)) {
-			return tempSourceName[0];
+			return tempSourceName[tempSourceName.Count - 1];
 		};
 		return origSourceName;
 	}

@@ -67,11 +67,11 @@ namespace LannoDex
 		{
 			get
 			{
-				// Only the first entry of the static list is used, so the name from the first
-				// SetSource wins while any entries remain. The list is shared by all instances and
+				// Only the last entry of the static list is used, so the name from the latest
+				// SetSource wins while it remains. The list is shared by all instances and
 				// threads.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
@@ -962,7 +962,7 @@ namespace LannoDex
 
 		public static void ResetSource()
 		{
-			// This removes the last entry, not the one SourceName reads. With an empty list it
+			// This removes the last entry, the one SourceName reads. With an empty list it
 			// throws ArgumentOutOfRangeException.
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}

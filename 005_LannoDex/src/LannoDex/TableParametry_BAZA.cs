@@ -79,11 +79,11 @@ namespace LannoDex
     {
       get
       {
-        // Only the first pushed temporary name is used, so nested SetSource calls do not change
-        // the source until the list is emptied back to the first entry. The list is static, so the
+        // Only the most recently pushed temporary name is used, so a nested SetSource changes
+        // the source until its ResetSource removes it again. The list is static, so the
         // redirection applies to every instance of this class at once.
         if (tempSourceName.Count > 0)
-          return tempSourceName[0]; else
+          return tempSourceName[tempSourceName.Count - 1]; else
           return TableParametry_BAZA.origSourceName;
       }
     }

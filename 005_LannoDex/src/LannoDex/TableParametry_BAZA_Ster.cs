@@ -13,8 +13,8 @@ namespace LannoDex {
 		private static String origSourceName = "parsbaza";
 
 		/// <summary>
-		/// Acts as a stack of temporary table names shared by all instances; SourceName reads
-		/// element 0, so with nested SetSource calls the first pushed name wins, not the latest.
+		/// Acts as a stack of temporary table names shared by all instances; SourceName reads the
+		/// last element, so with nested SetSource calls the latest pushed name wins.
 		/// </summary>
 		private static List<String> tempSourceName = new List<String> ( );
 
@@ -44,7 +44,7 @@ namespace LannoDex {
 				// Falls back to the original table name only when no temporary source has been
 				// pushed.
 				if ( tempSourceName.Count > 0 )
-					return tempSourceName [ 0 ];
+					return tempSourceName [ tempSourceName.Count - 1 ];
 				else
 					return origSourceName;
 			}

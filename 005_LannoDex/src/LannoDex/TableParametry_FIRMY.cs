@@ -187,10 +187,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// The most recently pushed name is at the end of the list, but this returns the
-				// first one, so only the first SetSource call takes effect while any names are
+				// The most recently pushed name is at the end of the list, and this returns it,
+				// so the latest SetSource call takes effect while any names are
 				// pushed.
-				if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+				if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
 				return origSourceName;
 			}
 		}

@@ -2105,10 +2105,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// While any temporary name is pushed, the first one pushed is used, not the most
-				// recent. Otherwise the fixed table name is used.
+				// While any temporary name is pushed, the most recently pushed one is used.
+				// Otherwise the fixed table name is used.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

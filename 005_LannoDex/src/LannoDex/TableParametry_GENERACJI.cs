@@ -68,10 +68,10 @@ namespace LannoDex
 		private static string origSourceName = "pargener";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Uses the first pushed name while any is pushed, otherwise "pargener". Because the list
+		/// Uses the latest pushed name while any is pushed, otherwise "pargener". Because the list
 		/// is shared and static, this value is the same for all instances.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		/// <summary>
 		/// All SQL text in this class uses this escaped form of the name. The only exception is the
 		/// INFORMATION_SCHEMA lookup in CreateTable.
@@ -1968,8 +1968,8 @@ namespace LannoDex
 		public static void SetSource(string source)
 		{
 			// The source list is static, so a pushed name redirects every instance of this class,
-			// not just one. SourceName reads element 0, the first name pushed, so nested pushes do
-			// not change the active name until the list empties back to it.
+			// not just one. SourceName reads the last element, the latest name pushed, so a nested
+			// push changes the active name until ResetSource removes it.
 			tempSourceName.Add(source);
 		}
 

@@ -72,10 +72,10 @@ namespace LannoDex
 		public bool isDirty_Klucz_3 = false;
 
 		/// <summary>
-		/// While any temporary source is set, its first entry is used instead of origSourceName.
+		/// While any temporary source is set, its last entry is used instead of origSourceName.
 		/// With the list empty, the fixed name applies.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		public virtual string FormatProgram { get { return format_Program; } }

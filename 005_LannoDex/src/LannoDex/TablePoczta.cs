@@ -27,7 +27,7 @@ namespace LannoDex {
     private string SourceName {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else {
           return origSourceName;
         }

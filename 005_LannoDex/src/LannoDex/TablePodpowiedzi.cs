@@ -92,10 +92,10 @@ namespace LannoDex
         {
             get
             {
-                // Only the first temporary name pushed is used, even when several are stacked.
-                // ResetSource removes the most recent one, so nested SetSource calls do not change
-                // the name until the list is empty again.
-                return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName;
+                // Only the most recent temporary name pushed is used, even when several are stacked.
+                // ResetSource removes that one, so after a nested SetSource is reset the previous
+                // name is used again.
+                return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
             }
         }
         private string SQLSafeSourceName

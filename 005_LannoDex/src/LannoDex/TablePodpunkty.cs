@@ -18,10 +18,10 @@ namespace LannoDex {
         }
         private string SourceName {
             get {
-                // Reads the first pushed name, not the most recent, so nested SetSource calls keep
-                // using the outermost override until the stack is empty.
+                // Reads the most recently pushed name, so a nested SetSource takes effect until its
+                // ResetSource brings back the outer override.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 }
                 return origSourceName;
             }

@@ -18,14 +18,14 @@ namespace LannoDex
 		static string origSourceName = "podpun1r";
 		static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// While any override is listed, the earliest one still in the list is used. Otherwise the
+		/// While any override is listed, the latest one still in the list is used. Otherwise the
 		/// original table name is used.
 		/// </summary>
 		string SourceName
 		{
 			get
 			{
-				if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName;
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName;
 			}
 		}
 		string SQLSafeSourceName

@@ -16,7 +16,7 @@ namespace LannoDex
 		private static String origSourceName = "prefpodm";
 		/// <summary>
 		/// A stack of override names: SetSource pushes one and ResetSource pops the last. The name
-		/// in use is always the first entry pushed, not the newest, and it is shared by every
+		/// in use is always the newest entry pushed, and it is shared by every
 		/// instance.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
@@ -26,7 +26,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return (String)tempSourceName[0];
+					return (String)tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

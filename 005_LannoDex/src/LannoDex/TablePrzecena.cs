@@ -12,11 +12,11 @@ namespace LannoDex
 		static string databaseName = "EMATSQL";
 		static string origSourceName = "przecena";
 		/// <summary>
-		/// SetSource pushes onto a static stack shared by every instance, yet this reads element 0,
-		/// so the first pushed name wins while later pushes only add depth until they are popped
+		/// SetSource pushes onto a static stack shared by every instance, and this reads the last
+		/// element, so the latest pushed name wins until it is popped and the one before it applies
 		/// again.
 		/// </summary>
-		string SourceName { get { return tempSourceName.Count == 0 ? origSourceName : tempSourceName[0]; } }
+		string SourceName { get { return tempSourceName.Count == 0 ? origSourceName : tempSourceName[tempSourceName.Count-1]; } }
 		string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		static List<string> tempSourceName = new List<string>();
 		string whereFilter;

@@ -59,9 +59,9 @@ namespace LannoDex
         {
             get
             {
-                // The first pushed name wins, not the latest one, while ResetSource removes the
-                // latest; with two pushes, the name in use stays the first until both are removed.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                // The most recently pushed name wins, and ResetSource removes it; with two
+                // pushes, the first is in use again once the second is removed.
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }

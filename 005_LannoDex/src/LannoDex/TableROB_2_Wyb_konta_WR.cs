@@ -11,10 +11,10 @@ namespace LannoDex {
 		private static string origSourceName = "e_rob6";
 		private string SourceName {
 			get {
-				// The first pushed source wins, not the latest one, so nested SetSource calls do
-				// not change the name until the list empties back to one entry.
+				// The most recently pushed source wins, so a nested SetSource changes the name
+				// until its ResetSource brings back the previous one.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				} else {
 					return origSourceName;
 				}

@@ -17,8 +17,8 @@ namespace LannoDex
         private static String origSourceName = "e_rob41";
         /// <summary>
         /// Stack of temporary table names shared by all instances, since it is static. SetSource
-        /// pushes and ResetSource pops the last entry, but SourceName reads entry 0, so with nested
-        /// overrides the first one pushed stays in effect until the list is empty.
+        /// pushes and ResetSource pops the last entry, which SourceName reads, so with nested
+        /// overrides the previous one takes effect again after each ResetSource.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
@@ -27,7 +27,7 @@ namespace LannoDex
             get 
             { 
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName; 
             }
         }

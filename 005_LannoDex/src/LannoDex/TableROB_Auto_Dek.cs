@@ -18,8 +18,8 @@ namespace LannoDex
 		// -----------------------------------------------------------
 		private static string origSourceName = "e_rob3";
 		/// <summary>
-		/// Stack of table names shared by every instance; SourceName reads the first pushed name,
-		/// so nesting does not change the target.
+		/// Stack of table names shared by every instance; SourceName reads the last pushed name,
+		/// so a nested SetSource changes the target until it is reset.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		
@@ -29,7 +29,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

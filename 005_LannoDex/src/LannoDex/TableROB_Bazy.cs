@@ -151,10 +151,10 @@ namespace LannoDex {
 
 		string SourceName {
 			get {
-				// SetSource pushes onto the end of the list but this reads the first entry, so
-				// with nested overrides the earliest one stays in effect until the stack is empty.
+				// SetSource pushes onto the end of the list and this reads the last entry, so with
+				// nested overrides the latest one is in effect until ResetSource removes it.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}

@@ -16,7 +16,7 @@ namespace LannoDex {
     private static string origSourceName = "e_rob10";
     /// <summary>
     /// Shared by every instance, because the list is static: while it is non-empty, all instances
-    /// read and write the first name in it instead of e_rob10.
+    /// read and write the last name in it instead of e_rob10.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     private string whereFilter;
@@ -27,7 +27,7 @@ namespace LannoDex {
     private string SourceName {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else {
           return origSourceName;
         }

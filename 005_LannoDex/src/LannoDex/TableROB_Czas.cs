@@ -22,11 +22,11 @@ namespace LannoDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// While any override name is set, the entry at index 0 is used. Only when the list is
+        /// While any override name is set, the entry at the last index is used. Only when the list is
         /// empty does the record fall back to origSourceName. CreateTable, Insert, Update, Delete
         /// and GetSource all go through this property.
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
 
 
         /// <summary>

@@ -134,13 +134,13 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 		
 		/// <summary>
-		/// While any override is pushed, the first one pushed wins, not the most recent. With "a"
-		/// then "b" pushed the name is "a", yet ResetSource removes "b" first.
+		/// While any override is pushed, the most recent one wins. With "a" then "b" pushed the
+		/// name is "b", and ResetSource removes "b" first, bringing back "a".
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count -1];
 				else
 					return origSourceName;
 			}

@@ -1120,11 +1120,11 @@ namespace LannoDex
 		}
 
 		/// <summary>
-		/// Only the first pushed source is used while any remain, so nested SetSource calls do not
-		/// change the target until the list empties. The list is static, so it affects every
+		/// Only the most recently pushed source is used while any remain, so a nested SetSource
+		/// changes the target until its ResetSource. The list is static, so it affects every
 		/// instance in the process.
 		/// </summary>
-		string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+		string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; } }
 		/// <summary>
 		/// The name is passed through MakeSafeName because it is joined into the SQL text and
 		/// cannot be a parameter.

@@ -23,9 +23,9 @@ namespace LannoDex
             get
             {
                 // A redirection added through SetSource overrides origSourceName. With several
-                // pushed, index 0 is read, so the earliest one still present is used. The list is
+                // pushed, the last index is read, so the latest one still present is used. The list is
                 // static, so redirection applies to every instance.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

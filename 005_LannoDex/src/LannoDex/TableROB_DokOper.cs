@@ -1385,10 +1385,10 @@ PartSyDok.isDirty_SY_dokumentu_Z = false;
 
         private string SourceName {
             get {
-                // While any temporary source is pushed, the most recently pushed one is never
-                // used. Only the first entry in the list is read. With no temporary source pushed,
+                // While any temporary source is pushed, the most recently pushed one is
+                // used. Only the last entry in the list is read. With no temporary source pushed,
                 // the table falls back to the fixed original source name.
-                return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+                return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count-1] : origSourceName;
             }
         }
 

@@ -862,10 +862,10 @@ public class TableROB_DokOperDoWydrukuSQL : ISqlTable {
 
 	private string SourceName {
 		get {
-			// The earliest pushed name wins. With nested SetSource calls, the first name stays in
-			// effect until the list is empty again, even though ResetSource removes the last one.
+			// The latest pushed name wins. With nested SetSource calls, ResetSource removes the last
+			// one, so the name pushed before it takes effect again.
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}

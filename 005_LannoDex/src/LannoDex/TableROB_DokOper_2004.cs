@@ -76,7 +76,7 @@ namespace LannoDex
         /// The innermost SetSource wins: the last name pushed is used until ResetSource pops it.
         /// With nothing pushed, the fixed table name is used.
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count>0) return tempSourceName[0]; return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
         /// <summary>
         /// Every SQL string below puts this name in by concatenation, since a table name cannot be
         /// a parameter. It always goes through MakeSafeName first.

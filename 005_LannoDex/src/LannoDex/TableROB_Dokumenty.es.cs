@@ -32,17 +32,17 @@ namespace LannoDex
 		/// <summary>
 		/// Determines source name of the table. If no source was set with
 		/// SetSource(...), returns its origSourceName, otherwise returns
-		/// the first source that was set.
+		/// the last source that was set.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
-				// A stack of sources: SetSource pushes and ResetSource pops the last one, yet this
-				// getter reads index 0. After SetSource("a") then SetSource("b"), the source is
-				// still "a" until both are reset.
+				// A stack of sources: SetSource pushes and ResetSource pops the last one, which this
+				// getter reads. After SetSource("a") then SetSource("b"), the source is
+				// "b" until it is reset, and then "a" again.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -32,7 +32,7 @@ namespace LannoDex
       private DataRowView dataRowView;
 
       /// <summary>
-      /// While SetSource names are pushed, the first one pushed is used. When the list is empty,
+      /// While SetSource names are pushed, the latest one pushed is used. When the list is empty,
       /// the fixed "sprdok" is used. The list is static, so it applies to every instance at once.
       /// </summary>
       private string SourceName
@@ -40,7 +40,7 @@ namespace LannoDex
          get
          {
             if (tempSourceName.Count > 0)
-               return tempSourceName[0];
+               return tempSourceName[tempSourceName.Count - 1];
             return origSourceName;
          }
       }

@@ -296,9 +296,9 @@ namespace LannoDex
         {
             get
             {
-                // The name at index 0 wins while any entries remain, so nested overrides have no
-                // effect until the outer one is removed.
-                return ((tempSourceName.Count <= 0) ? origSourceName : tempSourceName[0]);
+                // The name at the last index wins while any entries remain, so a nested override takes
+                // effect until it is removed and the outer one applies again.
+                return ((tempSourceName.Count <= 0) ? origSourceName : tempSourceName[tempSourceName.Count - 1]);
             }
         }
 

@@ -15,12 +15,12 @@ namespace LannoDex
         {
             get
             {
-                // SourceName reads index 0, the first name pushed, not the last. With nested
-                // SetSource calls, the inner override therefore has no effect until the outer one
-                // is popped. For example, after SetSource("a") then SetSource("b"), SourceName is
-                // "a", and ResetSource removes "b".
+                // SourceName reads the last index, the most recent name pushed. With nested
+                // SetSource calls, the inner override therefore takes effect until it is
+                // popped. For example, after SetSource("a") then SetSource("b"), SourceName is
+                // "b", and ResetSource removes "b".
                 if (tempSourceName.Count > 0)
-                    return (string)tempSourceName[0];
+                    return (string)tempSourceName[tempSourceName.Count - 1];
 
                 // With nothing pushed, the static default table name is used. GetName always
                 // returns that default regardless of any pushed override.
@@ -42,8 +42,8 @@ namespace LannoDex
         static string databaseName = "INFRA_ROB";
         static string origSourceName = "e_rob71";
         /// <summary>
-        /// Shared by every instance and thread. It is a stack of override names where index 0 wins;
-        /// see SourceName.
+        /// Shared by every instance and thread. It is a stack of override names where the last entry
+        /// wins; see SourceName.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
         /// <summary>

@@ -28,14 +28,14 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// Returns the first override name if any has been pushed, else the default table name.
+		/// Returns the latest override name if any has been pushed, else the default table name.
 		/// </summary>
 		private string SourceName 
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1122,7 +1122,7 @@ namespace LannoDex
 		}
 		/// <summary>
 		/// Pushes a source name onto a stack shared by all instances. SourceName always reads
-		/// element 0, the first name pushed, not the most recent one. Every SetSource needs a
+		/// the last element, the most recent name pushed. Every SetSource needs a
 		/// matching ResetSource.
 		/// </summary>
 		public static void SetSource( string source )

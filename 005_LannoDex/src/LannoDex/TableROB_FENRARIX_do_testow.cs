@@ -76,9 +76,9 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first pushed temporary name wins, not the latest, so nested SetSource calls
-				// do not change the active name until the list empties.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				// The latest pushed temporary name wins, so a nested SetSource changes the active
+				// name until its ResetSource.
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -899,7 +899,7 @@ namespace LannoDex
 		///<summary>Reset the temporary source name</summary>
 		public static void ResetSource()
 		{
-			// Removes the last entry while SourceName reads the first; with an empty list this
+			// Removes the last entry, the one SourceName reads; with an empty list this
 			// throws ArgumentOutOfRangeException.
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}

@@ -32,13 +32,13 @@ namespace LannoDex {
 		private const string format_Opis = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 
 		/// <summary>
-		/// While any temporary name is pushed, the first one pushed wins. With two pushed, the
-		/// first stays in effect until both are removed. With none pushed, origSourceName is used.
+		/// While any temporary name is pushed, the most recent one pushed wins. With two pushed, the
+		/// first applies again once the second is removed. With none pushed, origSourceName is used.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

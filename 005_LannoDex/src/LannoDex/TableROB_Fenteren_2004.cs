@@ -89,10 +89,10 @@ namespace LannoDex
   {
     get
     {
-      // Always returns the earliest entry still in the list. SetSource appends and ResetSource
-      // removes the latest, so while sources are nested the first one pushed stays in effect.
+      // Always returns the latest entry still in the list. SetSource appends and ResetSource
+      // removes the latest, so while sources are nested the one pushed last is in effect.
       if (tempSourceName.Count > 0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       return origSourceName;
     }
   }

@@ -34,11 +34,11 @@ public class TableROB_FenviVo_G01: ISqlTable
   private static string origSourceName = "e_rob25";
   private static List<string> tempSourceName = new List<string>();
   /// <summary>
-  /// Returns the first override pushed by SetSource, not the latest. With nested overrides the
-  /// outermost one wins until every override is popped. The list is static, so an override applies
+  /// Returns the most recent override pushed by SetSource. With nested overrides each ResetSource
+  /// brings back the one pushed before it. The list is static, so an override applies
   /// to all instances at once.
   /// </summary>
-  private string SourceName {get {if (tempSourceName.Count > 0) {return tempSourceName[0];} return origSourceName;} }
+  private string SourceName {get {if (tempSourceName.Count > 0) {return tempSourceName[tempSourceName.Count-1];} return origSourceName;} }
   private string SQLSafeSourceName {get {return DataEngine.MakeSafeName(SourceName);} }
 
   private string whereFilter;

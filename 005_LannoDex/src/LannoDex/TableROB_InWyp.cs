@@ -56,9 +56,9 @@ namespace LannoDex {
     public virtual Datawartosc WarRoz { get { return data_WarRoz; } }
     private string SourceName {
       get {
-        // Only the first pushed name is used, not the latest. With nested SetSource calls, the
-        // outer override stays in force until every pushed name has been popped.
-        if (tempSourceName.Count>0) { return tempSourceName[0]; }
+        // Only the latest pushed name is used. With nested SetSource calls, the outer override
+        // is in force again once the inner one has been popped.
+        if (tempSourceName.Count>0) { return tempSourceName[tempSourceName.Count-1]; }
         return origSourceName;
       }
     }

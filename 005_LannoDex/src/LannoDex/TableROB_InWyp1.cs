@@ -43,11 +43,11 @@ namespace LannoDex {
     /// </summary>
     private string SourceName {
       get {
-        // When sources have been pushed with SetSource, the first pushed name is used, not the
-        // most recent one. The list is static, so it affects every instance of this class in the
+        // When sources have been pushed with SetSource, the most recently pushed name is used.
+        // The list is static, so it affects every instance of this class in the
         // process.
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count-1];
         } else {
           return origSourceName;
         }

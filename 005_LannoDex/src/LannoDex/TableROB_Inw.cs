@@ -1918,9 +1918,9 @@ namespace LannoDex
             this.whereFilter = whereFilter;
         }
         /// <summary>
-        /// Uses the first pushed name while any names are on the list, and the default table name
-        /// only when the list is empty. A later SetSource therefore has no effect on the resolved
-        /// name until the earlier entries are removed.
+        /// Uses the most recently pushed name while any names are on the list, and the default table
+        /// name only when the list is empty. A later SetSource therefore changes the resolved
+        /// name until it is removed again.
         /// </summary>
         private string SourceName
         {
@@ -1928,7 +1928,7 @@ namespace LannoDex
             {
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {

@@ -19,16 +19,16 @@ namespace LannoDex
 		private string order;
 		
 		/// <summary>
-		/// The table name in use. The first name pushed with SetSource wins over the fixed name, so
-		/// every instance in the process reads and writes that table until the list is emptied
-		/// again.
+		/// The table name in use. The most recent name pushed with SetSource wins over the fixed name,
+		/// so every instance in the process reads and writes that table until ResetSource removes
+		/// it.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -2098,8 +2098,8 @@ namespace LannoDex
 		
 		/// <summary>
 		/// Pushes a table name that takes over from the fixed one for all instances. The list is
-		/// static and shared, and SourceName reads the first entry, so a second nested push does
-		/// not change the table in use.
+		/// static and shared, and SourceName reads the last entry, so a second nested push
+		/// changes the table in use until it is reset.
 		/// </summary>
 		public static void SetSource(string source)
 		{

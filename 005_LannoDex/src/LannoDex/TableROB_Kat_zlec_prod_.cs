@@ -28,16 +28,16 @@ namespace LannoDex
 		private static string databaseName = "INFRA_ROB";
 		private static string origSourceName = "e_rob29";
 		/// <summary>
-		/// Stack of override names pushed by SetSource. SourceName always reads entry 0, the first
-		/// one pushed, while ResetSource pops the last one, so nested overrides leave the outer
-		/// name in use until the list is empty.
+		/// Stack of override names pushed by SetSource. SourceName always reads the last entry, the
+		/// latest one pushed, and ResetSource pops that one, so nested overrides bring back the outer
+		/// name as they are reset.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 
 		/* Compiled Properties */
 
 		// Source name set in compiler. Can be updated with "SetSource" method
-		string SourceName => tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+		string SourceName => tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 
 		// "SourceName" with brackets to avoid reserved words
 		string SQLSafeSourceName => DataEngine.MakeSafeName(SourceName);

@@ -16,9 +16,9 @@ namespace LannoDex
 		static string databaseName = "INFRA_ROB";
 		static string origSourceName = "e_rob65";
 		/// <summary>
-		/// Stack of temporary source names: SetSource pushes and ResetSource pops the last one, but
-		/// SourceName reads index 0, so while names are nested the first one pushed stays in effect
-		/// until every later one is popped.
+		/// Stack of temporary source names: SetSource pushes and ResetSource pops the last one, and
+		/// SourceName reads the last index, so while names are nested the latest one pushed is in
+		/// effect until it is popped.
 		/// </summary>
 		static List<string> tempSourceName = new List<string>();
 
@@ -30,7 +30,7 @@ namespace LannoDex
 		/// Every query and CreateTable go through this name, so a temporary source redirects all of
 		/// them; GetName still returns origSourceName.
 		/// </summary>
-		string SourceName => tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+		string SourceName => tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 		string SQLSafeSourceName => DataEngine.MakeSafeName(SourceName);
 
 		public string field_Sciezka = Language.ZeroStr("", format_Sciezka);

@@ -54,7 +54,7 @@ namespace LannoDex
 		/// <summary>
 		/// Nazwa źródła danych potrzebna do transakcji z bazą danych.
 		/// </summary>
-		string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 
 		/// <summary>
 		/// Nazwa źródła danych sprawdzona pod kątem SQL Injection.

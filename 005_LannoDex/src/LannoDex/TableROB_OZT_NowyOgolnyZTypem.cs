@@ -1624,10 +1624,10 @@ namespace LannoDex
 		#region ISqlTable implementation
 		/// <summary>
 		/// A temporary source name, when one has been pushed, takes precedence over the original.
-		/// Only the first entry counts and any further entries are ignored. With an empty list the
+		/// Only the last entry counts and earlier entries are not used. With an empty list the
 		/// original name is used.
 		/// </summary>
-		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; }}
+		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }}
 		/// <summary>
 		/// Use this rather than SourceName wherever the name goes into SQL text, since only this
 		/// form passes through DataEngine.MakeSafeName.

@@ -199,11 +199,11 @@ namespace LannoDex
         {
             get
             {
-                // When tempSourceName has entries, only the first one is used and origSourceName
+                // When tempSourceName has entries, only the last one is used and origSourceName
                 // is ignored. When the list is empty, the original name is used.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {

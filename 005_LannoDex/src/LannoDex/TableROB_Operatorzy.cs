@@ -272,11 +272,11 @@ namespace LannoDex
 		{
 			get
 			{
-				// Only the first pushed override is used, while ResetSource pops the last, so
-				// nested overrides do not take effect until the outer one is removed. The list is
+				// Only the most recently pushed override is used, and ResetSource pops it, so
+				// a nested override takes effect until it is removed. The list is
 				// static and shared by every instance.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -59,10 +59,10 @@ namespace LannoDex
         {
             get
             {
-                // tempSourceName works as a stack pushed by SetSource, yet the first entry pushed
-                // is returned, not the most recent; with nothing pushed the table e_rob20 is used.
+                // tempSourceName works as a stack pushed by SetSource, and the most recent entry
+                // is returned; with nothing pushed the table e_rob20 is used.
                 if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}

@@ -25,7 +25,7 @@ namespace LannoDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

@@ -446,10 +446,10 @@ namespace LannoDex
         {
             get
             {
-                // All instances share the static list, which is read at index 0, the first name
-                // pushed. A later nested SetSource does not change this name until the earlier
-                // entries are removed.
-                return ((tempSourceName.Count <= 0) ? origSourceName : tempSourceName[0]);
+                // All instances share the static list, read at the last index, the latest name
+                // pushed. A later nested SetSource changes this name until it is removed
+                // again.
+                return ((tempSourceName.Count <= 0) ? origSourceName : tempSourceName[tempSourceName.Count - 1]);
             }
         }
 

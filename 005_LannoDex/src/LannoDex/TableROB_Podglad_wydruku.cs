@@ -19,10 +19,10 @@ public class TableROB_Podglad_wydruku : ISqlTable
 	private static string databaseName = "INFRA_ROB";
 	private static string origSourceName = "e_rob17";
 	/// <summary>
-	/// The first pushed override wins, not the latest one: with SetSource("a") then SetSource("b"),
-	/// queries go to "a" until both are popped. With no override the name is origSourceName.
+	/// The most recently pushed override wins: with SetSource("a") then SetSource("b"),
+	/// queries go to "b" until it is popped. With no override the name is origSourceName.
 	/// </summary>
-	private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName); } }
+	private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName); } }
 	// Always use this to prepend the SourceName with the source-selection mechanism.
 	private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 	/// <summary>

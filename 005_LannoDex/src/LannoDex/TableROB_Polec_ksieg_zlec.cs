@@ -45,7 +45,7 @@ namespace LannoDex
 		private EventHandler updatePoziomHandler;
 
 		/// <summary>
-		/// Returns the oldest remaining override from SetSource, or "e_rob31" when the list is
+		/// Returns the newest remaining override from SetSource, or "e_rob31" when the list is
 		/// empty. CreateTable, Insert, Update, Delete and GetSource all use this name, so an
 		/// override sends every statement to the other table.
 		/// </summary>
@@ -57,7 +57,7 @@ namespace LannoDex
 				string result;
 				if (flag)
 				{
-					result = TableROB_Polec_ksieg_zlec.tempSourceName[0];
+					result = TableROB_Polec_ksieg_zlec.tempSourceName[TableROB_Polec_ksieg_zlec.tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -688,7 +688,7 @@ namespace LannoDex
 
 		/// <summary>
 		/// Pushes a table-name override onto a list that every instance and thread shares. While
-		/// any override is present, SourceName reads the first entry pushed, not the latest one.
+		/// any override is present, SourceName reads the latest entry pushed.
 		/// </summary>
 		public static void SetSource(string source)
 		{
@@ -698,7 +698,7 @@ namespace LannoDex
 		/// <summary>
 		/// Removes the most recently pushed override. If nothing was pushed, RemoveAt(-1) throws
 		/// ArgumentOutOfRangeException. After SetSource("a") and then SetSource("b"), SourceName
-		/// returns "a"; one ResetSource removes "b" and SourceName still returns "a".
+		/// returns "b"; one ResetSource removes "b" and SourceName then returns "a".
 		/// </summary>
 		public static void ResetSource()
 		{

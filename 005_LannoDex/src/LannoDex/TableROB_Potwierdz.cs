@@ -39,7 +39,7 @@ namespace LannoDex
 		/// </summary>
 		private string SourceName {
 			get { 
-				if(tempSourceName.Count > 0) return tempSourceName[0]; 
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; 
 				else return origSourceName; 
 			}
 		}
@@ -475,8 +475,8 @@ namespace LannoDex
 		
 		/// <summary>
 		/// Source names form a stack shared by every instance, because the list is static.
-		/// SourceName reads element 0, so the first name pushed wins until the list is empty again,
-		/// and later pushes do not change it.
+		/// SourceName reads the last element, so the latest name pushed wins until ResetSource
+		/// removes it, and then the one pushed before it applies again.
 		/// </summary>
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);

@@ -26,11 +26,11 @@ namespace LannoDex
 		/// </summary>
 		string SourceName {
 			get {
-				// While any source has been pushed, the first pushed name is used, and later
-				// pushes do not change it until the list is emptied again. The list is static, so
+				// While any source has been pushed, the latest pushed name is used, and a
+				// nested push changes it until its ResetSource. The list is static, so
 				// every instance and every thread sees the same name.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}

@@ -16,8 +16,8 @@ namespace LannoDex
         private static String databaseName = "INFRA_ROB";
         private static String origSourceName = "e_rob53";
         /// <summary>
-        /// Static override stack shared by every instance. SourceName reads the first pushed entry,
-        /// not the last, so nested SetSource calls do not shadow the outer one.
+        /// Static override stack shared by every instance. SourceName reads the last pushed entry,
+        /// so a nested SetSource shadows the outer one until it is reset.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
@@ -26,7 +26,7 @@ namespace LannoDex
             get 
             { 
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName; 
             }
         }

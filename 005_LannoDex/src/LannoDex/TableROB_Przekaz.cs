@@ -26,11 +26,11 @@ namespace LannoDex
       get
       {
         // SetSource and ResetSource share one static list across all instances and threads.
-        // SourceName always takes element 0, the first name pushed, not the most recent one, while
-        // ResetSource removes the last. With two nested SetSource calls the outer name stays in
-        // force until both are reset.
+        // SourceName always takes the last element, the most recent name pushed, which
+        // ResetSource removes. With two nested SetSource calls the outer name is in
+        // force again after the first reset.
         if (TableROB_Przekaz.tempSourceName.Count > 0)
-          return TableROB_Przekaz.tempSourceName[0];
+          return TableROB_Przekaz.tempSourceName[TableROB_Przekaz.tempSourceName.Count - 1];
         else
           return TableROB_Przekaz.origSourceName;
       }

@@ -33,11 +33,11 @@ namespace LannoDex
         {
             get
             {
-                // SetSource pushes onto the end of the list, but this getter always reads element
-                // 0. With nested overrides the first one pushed stays in force until every
-                // override is popped.
+                // SetSource pushes onto the end of the list, and this getter always reads the last
+                // element. With nested overrides each ResetSource brings back the one pushed before
+                // it.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

@@ -56,10 +56,10 @@ namespace LannoDex
       {
          get
          {
-            // Uses the first pushed entry, not the last. While an outer override is present, a
-            // nested SetSource does not change the name.
+            // Uses the last pushed entry. While an outer override is present, a nested
+            // SetSource changes the name until it is reset.
             if (tempSourceName.Count > 0)
-               return tempSourceName[0];
+               return tempSourceName[tempSourceName.Count - 1];
             else
                return origSourceName;
          }

@@ -225,11 +225,11 @@ namespace LannoDex
 		private static string origSourceName = "e_rob72";
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// The first entry pushed by SetSource takes precedence over every later entry. The table
+		/// The latest entry pushed by SetSource takes precedence over every earlier entry. The table
 		/// name from GetName is used only while no override is pushed.
 		/// </summary>
 		private string SourceName
-		{ get { if (tempSourceName.Count>0) return tempSourceName[0]; return origSourceName; } }
+		{ get { if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; } }
 		private string SQLSafeSourceName
 		{ get { return DataEngine.MakeSafeName(SourceName); } }
 		private string whereFilter;

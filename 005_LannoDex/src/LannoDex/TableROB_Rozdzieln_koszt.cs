@@ -100,10 +100,10 @@ namespace LannoDex
 		private DataRowView dataRowView;
 		private int identity;
 		/// <summary>
-		/// The most recent SetSource call does not win here: index 0 is the first source pushed and
-		/// still present, so nested overrides keep using the outermost one until the list empties.
+		/// The most recent SetSource call wins here: the last index is the latest source pushed and
+		/// still present, so nested overrides unwind back to the outer one as they are reset.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		#endregion Variables
 

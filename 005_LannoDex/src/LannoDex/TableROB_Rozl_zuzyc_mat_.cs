@@ -65,14 +65,14 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 		
 		/// <summary>
-		/// The most recent SetSource wins only in the sense of index 0: the first name pushed is
-		/// used until the list is empty. Because the list is static, every instance in the process
+		/// The most recent SetSource wins: the last name pushed is used until ResetSource
+		/// removes it. Because the list is static, every instance in the process
 		/// shares it.
 		/// </summary>
 		private string SourceName {
 		    get {
 		        if (tempSourceName.Count > 0)
-		            return tempSourceName[0];
+		            return tempSourceName[tempSourceName.Count - 1];
 		        return origSourceName;
 		    }
 		}

@@ -252,10 +252,10 @@ namespace LannoDex {
     private String SourceName {
       get {
         // Sources set through SetSource are kept in a static list shared by every instance, and
-        // the earliest one added still in the list wins. With "a" and then "b" pushed, the source
-        // is "a" until both are removed.
+        // the latest one added still in the list wins. With "a" and then "b" pushed, the source
+        // is "b" until it is removed, and then "a".
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else { 
           return origSourceName;
         }

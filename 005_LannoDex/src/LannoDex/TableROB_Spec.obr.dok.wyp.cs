@@ -304,7 +304,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -380,8 +380,8 @@ namespace LannoDex
 			this.SyMOd.isDirty_Konto_anal_ = false;
 		}
 		/// <summary>
-		/// This pushes a temporary table name. SourceName reads index 0, the first one pushed, so a
-		/// nested SetSource takes no effect until the outer ones are removed.
+		/// This pushes a temporary table name. SourceName reads the last index, the latest one pushed,
+		/// so a nested SetSource takes effect until it is removed.
 		/// </summary>
 		static public void SetSource(string source)
 		{

@@ -39,10 +39,10 @@ namespace LannoDex
     private static string        origSourceName = "e_rob35";
 
     /// <summary>
-    /// The table name in use is the earliest entry still in the static list, so it is shared by
+    /// The table name in use is the latest entry still in the static list, so it is shared by
     /// every instance. With the list empty, the default table is used.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
     /// <summary>

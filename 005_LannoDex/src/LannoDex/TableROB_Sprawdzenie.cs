@@ -34,7 +34,7 @@ namespace LannoDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -1283,8 +1283,8 @@ namespace LannoDex
         public static void SetSource(string source)
         {
             // The alias list is static, so an alias set here applies to every instance of this
-            // table until it is removed. SourceName reads entry 0, the first alias added. Later
-            // SetSource calls do not change the active name while an earlier alias remains.
+            // table until it is removed. SourceName reads the last entry, the latest alias added. A
+            // later SetSource changes the active name until its ResetSource.
             tempSourceName.Add(source);
         }
         
@@ -1293,8 +1293,8 @@ namespace LannoDex
         /// </summary>
         public static void ResetSource()
         {
-            // This removes the most recently added alias, not entry 0. Calling it with no alias
-            // set throws ArgumentOutOfRangeException, because the index becomes -1.
+            // This removes the newest alias, the one SourceName reads. Calling it with no
+            // alias set throws ArgumentOutOfRangeException, because the index becomes -1.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }
 

@@ -34,15 +34,15 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>(); // Table dla zapytań SetSource
 
 		/// <summary>
-		/// SetSource/ResetSource keep a static list shared by every instance. The first pushed name
-		/// wins, not the latest, and the original table is used only when the list is empty.
+		/// SetSource/ResetSource keep a static list shared by every instance. The latest pushed name
+		/// wins, and the original table is used only when the list is empty.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -66,7 +66,7 @@ namespace LannoDex {
 
         // ----- Nazwa źródła, Struktura źródła, Klucze i Nazwy kolumn bazy danych -----
 
-            private string SourceName { get { return (tempSourceName.Count>0)?tempSourceName[0]:origSourceName; } }
+            private string SourceName { get { return (tempSourceName.Count>0)?tempSourceName[tempSourceName.Count - 1]:origSourceName; } }
             private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
             private static string databaseName = "INFRA_ROB";		// ROB
             private static string origSourceName = "e_rob81";		// ROB SumaStanKoszt

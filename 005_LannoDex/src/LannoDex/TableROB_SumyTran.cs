@@ -34,13 +34,13 @@ namespace LannoDex {
         public int field_LpZap = 0;
         public bool isDirty_LpZap = false;
 
-        // Source name is first temporary name, and changed to orig when reset source
+        // Source name is last temporary name, and changed back when reset source
         private string SourceName {
             get {
-                // Temporary names form a stack in a static list shared by all instances, but the
-                // getter reads index 0, so it returns the earliest name pushed and not the latest.
+                // Temporary names form a stack in a static list shared by all instances, and the
+                // getter reads the last index, so it returns the latest name pushed.
                 if (tempSourceName.Count > 0) {
-                    return (string)tempSourceName[0];
+                    return (string)tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }

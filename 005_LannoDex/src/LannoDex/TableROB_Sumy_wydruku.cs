@@ -139,11 +139,11 @@ namespace LannoDex
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				// While any override is registered, the first entry pushed by SetSource wins.
+				// While any override is registered, the latest entry pushed by SetSource wins.
 				// Otherwise the generated table name is used. The list is static, so an override
 				// affects every instance.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

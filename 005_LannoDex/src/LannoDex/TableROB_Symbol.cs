@@ -44,10 +44,10 @@ namespace LannoDex
 
         string SourceName {
             get {
-                // Only the first entry pushed by SetSource is used, so later pushes don't change
-                // the name until the list is emptied back down to it.
+                // Only the latest entry pushed by SetSource is used, so a later push changes
+                // the name until it is removed again.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }

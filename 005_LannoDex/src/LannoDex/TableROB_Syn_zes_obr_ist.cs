@@ -26,9 +26,9 @@ namespace LannoDex
         static string origSourceName = "e_rob32";
         /// <summary>
         /// A stack of overriding table names shared by all instances. SetSource pushes and
-        /// ResetSource pops the last entry, but SourceName reads index 0, so with nested overrides
-        /// the first pushed name stays in effect until every later one is popped and it is removed
-        /// last.
+        /// ResetSource pops the last entry, which SourceName reads, so with nested overrides
+        /// each pop brings back the name pushed before it, and the default once the list is
+        /// empty.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
         string whereFilter;
@@ -41,7 +41,7 @@ namespace LannoDex
         /// The override only changes the physical table used by queries and commands; GetName still
         /// reports e_rob32.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         /// <summary>
         /// Every SQL string concatenates this escaped name instead of binding it as a parameter,
         /// because a table name cannot be passed as a parameter.

@@ -26,11 +26,11 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first pushed name wins, not the last one, so a nested SetSource does not
-				// change the table until the outer name is popped.
+				// The last pushed name wins, so a nested SetSource changes the table until it is
+				// popped and the outer name applies again.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

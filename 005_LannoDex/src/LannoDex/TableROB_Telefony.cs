@@ -36,9 +36,9 @@ namespace LannoDex
             get
             {
                 // SetSource/ResetSource use this list as a stack shared by every instance. The
-                // first entry wins, so nested overrides do not replace an outer one.
+                // last entry wins, so a nested override replaces an outer one until it is reset.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -904,8 +904,8 @@ namespace LannoDex
         public static void ResetSource()
         {
             // Each ResetSource must pair with an earlier SetSource. On an empty list RemoveAt(-1)
-            // throws ArgumentOutOfRangeException. It removes the last entry while SourceName reads
-            // the first, so only the final reset restores origSourceName.
+            // throws ArgumentOutOfRangeException. It removes the last entry, which SourceName reads,
+            // so the previous name applies again and the final reset restores origSourceName.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }
 

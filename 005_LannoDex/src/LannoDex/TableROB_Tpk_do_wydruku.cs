@@ -1816,14 +1816,14 @@ namespace LannoDex
     
     string SourceName
     {
-      // The source name in use is the first entry pushed by SetSource, not the latest one;
-      // ResetSource removes the latest entry, so with nested overrides the outermost name stays in
-      // effect until the stack is empty. For example, after SetSource("a") and SetSource("b") this
-      // returns "a", and after one ResetSource it still returns "a". With no overrides it falls
-      // back to origSourceName.
+      // The source name in use is the latest entry pushed by SetSource; ResetSource removes
+      // that entry, so with nested overrides the name pushed before it takes effect again.
+      // For example, after SetSource("a") and SetSource("b") this returns "b", and after one
+      // ResetSource it returns "a". With no overrides it falls back to
+      // origSourceName.
       get {
         if (tempSourceName.Count > 0) 
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }

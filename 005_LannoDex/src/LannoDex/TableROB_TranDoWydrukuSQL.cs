@@ -2370,9 +2370,9 @@ namespace LannoDex {
     private static List<string> tempSourceName = new List<string>();
     private string SourceName {
       get {
-        // While any override is pushed, the first pushed name is used, not the latest. The list is
+        // While any override is pushed, the latest pushed name is used. The list is
         // static, so the override applies to every instance in the process.
-        if (tempSourceName.Count>0) return tempSourceName[0];
+        if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
         return origSourceName;
       }
     }

@@ -37,10 +37,10 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// While any temporary name is pushed, the first one pushed is used, even after later ones
-		/// are added. Once the list is empty, the default table name applies again.
+		/// While any temporary name is pushed, the latest one pushed is used, until ResetSource
+		/// removes it. Once the list is empty, the default table name applies again.
 		/// </summary>
-		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		public virtual DataSY_zakladu_Z SyZak { get { return data_SyZak; } }
@@ -401,8 +401,8 @@ namespace LannoDex
 		public static void ResetSource()
 		{
 			// Calls must pair with SetSource. On an empty list this throws
-			// ArgumentOutOfRangeException. It removes the last entry, so the name in use changes
-			// only when a single entry is left.
+			// ArgumentOutOfRangeException. It removes the last entry, the name in use, so the
+			// one pushed before it applies again.
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
 

@@ -13,17 +13,17 @@ namespace LannoDex {
         private static string origSourceName  = "e_rob67";
         /// <summary>
         /// Static, so one SetSource call redirects every instance of this class in the process
-        /// until the matching ResetSource. SetSource adds to the end, but SourceName reads index 0,
-        /// so after two SetSource calls the first one added is still the table in use.
+        /// until the matching ResetSource. SetSource adds to the end, and SourceName reads the end,
+        /// so after two SetSource calls the second one added is the table in use.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// The table name used in every SQL statement. It is the first override while any SetSource
+        /// The table name used in every SQL statement. It is the latest override while any SetSource
         /// call is still active, and "e_rob67" otherwise.
         /// </summary>
         private string SourceName { get {
-            if(tempSourceName.Count > 0) return tempSourceName[0];
+            if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
             else return origSourceName;
         }}
         /// <summary>

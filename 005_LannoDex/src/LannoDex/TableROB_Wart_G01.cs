@@ -27,7 +27,7 @@ namespace LannoDex {
         /// fixed table name is used. The list is static, so an override affects every instance of
         /// this class at once.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return Database.DataEngine.MakeSafeName(SourceName); } }
 
         public virtual DataSWW SWW { get { return data_SWW; } }

@@ -23,10 +23,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// The most recently pushed name is not the one returned here; index 0 is the first
-				// pushed, so nested SetSource calls keep reading the outermost override.
+				// The most recently pushed name is the one returned here; it is the last index, so
+				// nested SetSource calls read the innermost override until it is reset.
 				if ( tempSourceName.Count > 0 )
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -19,13 +19,13 @@ namespace LannoDex
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The newest SetSource entry is never used: index 0 is the first one pushed and wins while
+		/// The newest SetSource entry is used: the last index is the latest one pushed and wins while
 		/// the list is non-empty, else the table falls back to e_rob16.
 		/// </summary>
 		private string SourceName {
 			get {
 				if(tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				else {
 					return origSourceName;

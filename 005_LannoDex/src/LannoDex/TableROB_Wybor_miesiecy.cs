@@ -22,12 +22,12 @@ private static string origSourceName = "e_rob13";
 private static List<string> tempSourceName = new List<string>();
 
 /// <summary>
-/// Reads the first override still in the shared list, so while any SetSource call is active that
+/// Reads the latest override still in the shared list, so while any SetSource call is active that
 /// name wins. With no overrides, the base table name is used.
 /// </summary>
 private string SourceName { get {
 	if ( tempSourceName.Count > 0 ) {
-		return tempSourceName[ 0 ];
+		return tempSourceName[ tempSourceName.Count - 1 ];
 	} else {
 		return origSourceName;
 	}

@@ -32,9 +32,9 @@ namespace LannoDex
             {
                 if (tempSourceName.Count > 0)
                 {
-                    // The first pushed name wins while the list is non-empty, even though
-                    // ResetSource removes the last one pushed.
-                    return tempSourceName[0];
+                    // The last pushed name wins while the list is non-empty, and
+                    // ResetSource removes that one.
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

@@ -18,10 +18,10 @@ public class TableROB_Wydruk : ISqlTable
 	private static string databaseName = "INFRA_ROB";
 	private static string origSourceName = "e_rob18";
 	/// <summary>
-	/// The first pushed override wins, not the latest one: after SetSource("a") and SetSource("b"),
-	/// queries use "a" until both are popped.
+	/// The most recently pushed override wins: after SetSource("a") and SetSource("b"),
+	/// queries use "b" until it is popped, and then "a".
 	/// </summary>
-	private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName); } }
+	private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName); } }
 	// Always use this to prepend the SourceName with the source-selection mechanism.
 	private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 	/// <summary>

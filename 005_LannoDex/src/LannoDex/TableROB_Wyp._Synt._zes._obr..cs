@@ -433,11 +433,11 @@ namespace LannoDex
             MM_roz.isDirty_Tak_Nie_P = false;
             MM_wrtsc_roz.isDirty_wartosc = false;}
         /// <summary>
-        /// Uses the first name pushed by SetSource while any is pushed; otherwise uses e_rob43. The
+        /// Uses the latest name pushed by SetSource while any is pushed; otherwise uses e_rob43. The
         /// list is static, so a redirect applies to every instance at once.
         /// </summary>
         private string SourceName { get {return tempSourceName.Count > 0
-                    ? tempSourceName[0]
+                    ? tempSourceName[tempSourceName.Count-1]
                     : origSourceName;}}
         private string SQLSafeSourceName { get {return DataEngine.MakeSafeName(SourceName);}}
         /// <summary>

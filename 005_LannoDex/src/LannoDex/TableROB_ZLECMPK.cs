@@ -54,10 +54,10 @@ namespace LannoDex
                 // instance of this class, not just the one that pushed it.
                 if (tempSourceName.Count > 0)
                 {
-                    // Index 0 is the first override ever pushed, not the latest one. With nested
-                    // overrides, for example pushing "a" and then "b", reads still go to "a" until
-                    // both are removed.
-                    return tempSourceName[0];
+                    // The last index is the latest override pushed. With nested
+                    // overrides, for example pushing "a" and then "b", reads go to "b" until
+                    // it is removed, and then to "a".
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
 
 				return origSourceName;

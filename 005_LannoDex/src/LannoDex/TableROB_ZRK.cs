@@ -25,7 +25,7 @@ namespace LannoDex
 				// an empty list falls back to the fixed table name. Because the list is static, it
 				// redirects every instance of this class at once.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 
 				return origSourceName;
 			}

@@ -130,10 +130,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first pushed override wins while ResetSource pops the last; the static list
+				// The most recently pushed override wins and ResetSource pops it; the static list
 				// is shared across all instances.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -58,11 +58,11 @@ public class TableROB_Zest_zlec_prod_ : ISqlTable {
     public static void ResetSource() => tempSourceName.RemoveAt(tempSourceName.Count - 1);
 
     /// <summary>
-    /// While any temporary source is pushed, the first one pushed is used, not the most recent; the
+    /// While any temporary source is pushed, the most recently pushed one is used; the
     /// table name from GetName and GetDatabase is unaffected.
     /// </summary>
     private string SourceName { get {
-        if (tempSourceName.Count > 0) return tempSourceName[0];
+        if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
     } }
 

@@ -92,9 +92,9 @@ namespace LannoDex
 		//----------------------------------------------
 
 		private string SourceName {
-			// While any override is present, the first one added wins, not the most recent one.
+			// While any override is present, the most recently added one wins.
 			get {
-				if(tempSourceName.Count > 0) return tempSourceName[0];
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				else return origSourceName;
 			}
 		}

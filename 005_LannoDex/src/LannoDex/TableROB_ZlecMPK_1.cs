@@ -12,17 +12,17 @@ public class TableROB_ZlecMPK_1 : ISqlTable
 	private static string origSourceName = "e_rob59";
 	/// <summary>
 	/// This list is static, so a source set here redirects every instance of this model in the
-	/// process until ResetSource empties the list again.
+	/// process until ResetSource removes it again.
 	/// </summary>
 	private static List<string> tempSourceName = new List<string>();
 	private string SourceName
 	{
 		get
 		{
-			// While SetSource calls are outstanding, reads and writes use the first name that was
-			// pushed, not the newest. Nested SetSource calls therefore do not change the active
-			// source until the list is emptied.
-			if(tempSourceName.Count > 0) return tempSourceName[0];
+			// While SetSource calls are outstanding, reads and writes use the newest name that was
+			// pushed. A nested SetSource therefore changes the active source until its ResetSource
+			// brings back the previous one.
+			if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}

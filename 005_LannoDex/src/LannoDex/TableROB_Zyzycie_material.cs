@@ -45,7 +45,7 @@ namespace LannoDex
                 // then SetSource("b") reads "b", and one ResetSource goes back to "a". With the
                 // list empty the fixed table name is used.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

@@ -145,10 +145,10 @@ namespace LannoDex {
 		private static string databaseName="INFRA_ROB";
 		private static string origSourceName="e_rob39";
 		/// <summary>
-		/// The first source pushed with SetSource wins, not the latest; while the list is empty the
+		/// The latest source pushed with SetSource wins; while the list is empty the
 		/// fixed table name is used.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);

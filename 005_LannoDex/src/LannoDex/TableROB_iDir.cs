@@ -43,10 +43,10 @@ namespace LannoDex
 		private int identity;
 
 		/// <summary>
-		/// The first pushed name wins, not the last. ResetSource removes the last entry, so after
-		/// SetSource("a") then SetSource("b"), SourceName stays "a" until both are popped.
+		/// The last pushed name wins. ResetSource removes the last entry, so after
+		/// SetSource("a") then SetSource("b"), SourceName is "b" until it is popped, then "a".
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		public int field_TYP_12;

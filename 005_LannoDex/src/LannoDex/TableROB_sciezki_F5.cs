@@ -20,9 +20,9 @@ namespace LannoDex
         string order;
         string SourceName {
             get {
-                // Sources act as a stack shared by all instances: the earliest SetSource() value
-                // still in the list wins, not the latest one pushed.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                // Sources act as a stack shared by all instances: the latest SetSource() value
+                // still in the list wins.
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

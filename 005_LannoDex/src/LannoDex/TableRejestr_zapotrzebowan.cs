@@ -257,7 +257,7 @@ namespace LannoDex
         public event EventHandler WydzialInicjator_Changed;
 
         /// <summary>
-        /// The first entry of tempSourceName wins whenever the list is non-empty. With an empty
+        /// The last entry of tempSourceName wins whenever the list is non-empty. With an empty
         /// list the original name is used. The list is dereferenced without a null check, so it
         /// must be created before this is read.
         /// </summary>
@@ -266,7 +266,7 @@ namespace LannoDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

@@ -23,8 +23,8 @@ namespace LannoDex
 		private string identityRD_Dokumentu = null;
 
 		/// <summary>
-		/// Returns the earliest name pushed by SetSource, not the latest. A nested SetSource has no
-		/// effect until every earlier push is popped; with no pushes the table name "rodzdok" is
+		/// Returns the latest name pushed by SetSource. A nested SetSource takes effect until it is
+		/// popped, and the earlier push applies again; with no pushes the table name "rodzdok" is
 		/// used.
 		/// </summary>
 		private string SourceName
@@ -32,7 +32,7 @@ namespace LannoDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

@@ -16,14 +16,14 @@ namespace LannoDex {
         static private string origSourceName = "rozkosz";
         static private List<string> tempSourceName = new List<string>();
         /// <summary>
-        /// The name in use is always the first entry that SetSource pushed, not the latest one, and
-        /// the list is static, so a push affects every instance in the process until ResetSource
-        /// removes it. With nothing pushed, the fixed table name is used.
+        /// The name in use is always the latest entry that SetSource pushed, and the list is
+        /// static, so a push affects every instance in the process until ResetSource removes it.
+        /// With nothing pushed, the fixed table name is used.
         /// </summary>
         private string SourceName {
             get {
                 if (tempSourceName.Count>0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }
@@ -969,8 +969,8 @@ namespace LannoDex {
         }
         public static void ResetSource()
         {
-            // This removes the most recent push, while SourceName reads the oldest one. The two
-            // only agree when at most one override is active. Calling this with nothing pushed
+            // This removes the most recent push, the one SourceName reads, so the override pushed
+            // before it, or the fixed name, is used again. Calling this with nothing pushed
             // makes RemoveAt receive -1, which throws ArgumentOutOfRangeException.
             tempSourceName.RemoveAt(tempSourceName.Count-1);
         }

@@ -29,12 +29,12 @@ namespace LannoDex
 		{
 			get
 			{
-				// The getter returns the first pushed name, not the most recent one, so nested
-				// SetSource calls do not change the target until the stack has emptied back down
-				// to that first entry.
+				// The getter returns the most recently pushed name, so a nested SetSource changes the
+				// target until ResetSource pops it and the stack is back to the entry pushed before
+				// it.
 				if (TableRozKoszFK.tempSourceName.Count > 0)
 				{
-					return TableRozKoszFK.tempSourceName[0];
+					return TableRozKoszFK.tempSourceName[TableRozKoszFK.tempSourceName.Count - 1];
 				}
 				return TableRozKoszFK.origSourceName;
 			}

@@ -31,9 +31,9 @@ namespace LannoDex
 
         string SourceName
         {
-            // The newest pushed source is not used. Index 0 is the first one pushed, and it wins
+            // The newest pushed source is used. The last index is the latest one pushed, and it wins
             // while the list is non-empty.
-            get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+            get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
 
         string SQLSafeSourceName

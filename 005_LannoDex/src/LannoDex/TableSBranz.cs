@@ -286,10 +286,10 @@ namespace LannoDex
 			get
 			{
 				// The name list is static, so it is shared by every instance. While any name has
-				// been pushed, the first one pushed is used, even when several are pushed.
+				// been pushed, the latest one pushed is used, even when several are pushed.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 
 				return origSourceName;

@@ -12,12 +12,12 @@ using System.Data;
 namespace LannoDex{
 public class TableSDok:ISqlTable {
 /// <summary>
-/// The active table name is the first entry pushed with SetSource, falling back to "sdok". The list
+/// The active table name is the latest entry pushed with SetSource, falling back to "sdok". The list
 /// is static, so the choice applies to every instance at once.
 /// </summary>
 private string SourceName {get{
 	if(tempSourceName.Count>0){
-	return tempSourceName[0];
+	return tempSourceName[tempSourceName.Count-1];
 	}
 	return origSourceName;
 }
@@ -642,8 +642,8 @@ public virtual void ResetDirty() {
 	Logical_27.isDirty_Tak_Nie_P=false;
 }
 /// <summary>
-/// Calls should be paired with ResetSource. Note that SourceName reads entry 0, not the latest one,
-/// so nested calls keep the outermost name.
+/// Calls should be paired with ResetSource. Note that SourceName reads the latest entry, so a
+/// nested call takes effect until its ResetSource.
 /// </summary>
 public static void SetSource(String source) {
 	tempSourceName.Add(source);

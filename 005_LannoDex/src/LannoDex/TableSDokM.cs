@@ -35,10 +35,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// tempSourceName[0] is the first pushed name, so nested SetSource calls do not
-				// change the active name until the stack is emptied back to it.
+				// tempSourceName[Count - 1] is the most recently pushed name, so a nested SetSource
+				// changes the active name until ResetSource pops it.
 				if ( tempSourceName.Count > 0 )
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

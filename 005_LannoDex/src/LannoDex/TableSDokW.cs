@@ -10,7 +10,7 @@ namespace LannoDex
     private static String origSourceName = "sdokw";
     /// <summary>
     /// This is a static stack of override names shared by every instance in the process. SetSource
-    /// pushes a name, ResetSource pops it, and the name pushed first, not last, is the one
+    /// pushes a name, ResetSource pops it, and the name pushed last is the one
     /// SourceName uses.
     /// </summary>
     private static System.Collections.Generic.List<String> tempSourceName = new System.Collections.Generic.List<String>();
@@ -18,9 +18,9 @@ namespace LannoDex
     {
       get
       {
-        // Index 0 is the oldest override. Nested SetSource calls therefore do not change the
-        // active name until every later push and the first one are popped.
-        if(tempSourceName.Count > 0) return tempSourceName[0];
+        // The last index is the newest override. A nested SetSource therefore changes the
+        // active name until it is popped, and then the previous one applies again.
+        if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }

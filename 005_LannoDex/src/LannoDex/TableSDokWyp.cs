@@ -63,7 +63,7 @@ namespace LannoDex
         // The most recent SetSource name wins, so nested SetSource calls act as a stack; with an
         // empty stack the table name from origSourceName is used.
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         else
           return origSourceName;
       }

@@ -18,7 +18,7 @@ namespace LannoDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// While any source is pushed, the first one pushed is used, not the latest. The original
+		/// While any source is pushed, the latest one pushed is used. The original
 		/// name applies only when the list is empty.
 		/// </summary>
 		private string SourceName
@@ -27,7 +27,7 @@ namespace LannoDex
 			{
 				if(tempSourceName.Count>0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				else
 				{

@@ -28,10 +28,10 @@ namespace LannoDex {
 		// What is being used
 		private string SourceName {
 			// The list is static, so a temporary name affects every instance until it is removed.
-			// Only the first pushed name counts. A second SetSource while one is active has no
-			// effect until the earlier one is popped off the list.
+			// Only the latest pushed name counts. A second SetSource while one is active takes
+			// effect until it is popped off the list.
 			get {
-				if (tempSourceName.Count>0) return tempSourceName[0];
+				if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 				return TableSGrupZlec.origSourceName;
 			}
 		}
@@ -1155,7 +1155,7 @@ namespace LannoDex {
 		public static void SetSource(string source) { tempSourceName.Add( source ); }
 
 		/// <summary>
-		/// Removes the most recently pushed name, while SourceName reads the first one. Calls must
+		/// Removes the most recently pushed name, the one SourceName reads. Calls must
 		/// be paired with SetSource, and calling this with an empty list throws
 		/// ArgumentOutOfRangeException.
 		/// </summary>

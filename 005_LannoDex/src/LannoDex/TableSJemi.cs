@@ -133,10 +133,10 @@ namespace LannoDex
       {
          get
          {
-            // Index 0 is the first name pushed, not the last, so nested SetSource calls keep using
-            // the outermost name. When nothing is pushed, the table name is "sjemi".
+            // The last index is the most recent name pushed, so a nested SetSource takes effect until
+            // it is popped. When nothing is pushed, the table name is "sjemi".
             if (tempSourceName.Count > 0)
-               return tempSourceName[0];
+               return tempSourceName[tempSourceName.Count - 1];
             return origSourceName;
          }
       }

@@ -24,10 +24,10 @@ namespace LannoDex {
 		private string order;
 
 		/// <summary>
-		/// While redirects exist, the first pushed name wins. Otherwise the default table name is
-		/// used.
+		/// While redirects exist, the most recently pushed name wins. Otherwise the default table
+		/// name is used.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		private DataRowView dataRowView = null;
 		private string identitySymbol_GR = null;

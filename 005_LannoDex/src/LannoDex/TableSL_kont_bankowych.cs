@@ -25,7 +25,7 @@ static List<string> tempSourceName = new List<string>();
 /// The most recently pushed override wins over the fixed name, and the override list is shared by
 /// every instance.
 /// </summary>
-string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 public virtual DataTak_Nie_P Wsk_glownego_konta { get { return data_Wsk_glownego_konta; } }
 public virtual DataKonto Konto { get { return data_Konto; } }

@@ -84,10 +84,10 @@ public class TableSL_masek:ISqlTable {
   public bool isDirty_Maska_3;
 
   /// <summary>
-  /// Uses the first name pushed by SetSource, not the latest one. Nested SetSource calls leave the
-  /// name unchanged until the list is emptied again.
+  /// Uses the latest name pushed by SetSource. A nested SetSource changes the name until
+  /// ResetSource removes it again.
   /// </summary>
-  private string SourceName { get {return(tempSourceName.Count>0)?tempSourceName[0]:origSourceName;} }
+  private string SourceName { get {return(tempSourceName.Count>0)?tempSourceName[tempSourceName.Count-1]:origSourceName;} }
   private string SQLSafeSourceName { get {return DataEngine.MakeSafeName(SourceName);} }
   #region GetValue functions
   public virtual DataSymbol_MASKI  Symbol { get { return data_Symbol; } }

@@ -13,11 +13,11 @@ namespace LannoDex {
 	/// </summary>
 	public class TableSL_wlasny : ISqlTable {
 		/// <summary>
-		/// The first pushed override wins, not the latest. After SetSource("a") and then
-		/// SetSource("b"), SourceName is "a". It stays "a" until both entries are removed, and only
-		/// then falls back to origSourceName.
+		/// The most recently pushed override wins. After SetSource("a") and then
+		/// SetSource("b"), SourceName is "b". One ResetSource brings back "a", and only when both
+		/// are removed does it fall back to origSourceName.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count>0? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count>0? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		/// <summary>

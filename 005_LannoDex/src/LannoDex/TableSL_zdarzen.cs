@@ -677,8 +677,8 @@ namespace LannoDex
 
         /// <summary>
         /// Pushes a replacement table name for every instance, because the list is static.
-        /// SourceName uses the first name pushed for as long as any name remains, so a nested
-        /// SetSource has no effect until the outer names are removed.
+        /// SourceName uses the latest name pushed, so a nested SetSource takes effect until
+        /// its ResetSource brings back the outer name.
         /// </summary>
         public static void SetSource(string source)
         {
@@ -710,7 +710,7 @@ namespace LannoDex
         /// </summary>
         private string SourceName
         {
-            get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+            get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
 
         /// <summary>

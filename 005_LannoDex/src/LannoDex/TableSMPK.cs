@@ -1200,11 +1200,11 @@ namespace LannoDex
       isDirty_Alpha_30 = false;
     }
     /// <summary>
-    /// The first name pushed with SetSource wins over the default table name. Later pushes are
-    /// queued behind it and do not take its place.
+    /// The most recent name pushed with SetSource wins over the default table name. Earlier
+    /// pushes apply again as later ones are removed.
     /// </summary>
     private string SourceName
-      { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+      { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     private string SQLSafeSourceName
       { get { return DataEngine.MakeSafeName(SourceName); } }
     /// <summary>
@@ -1217,8 +1217,8 @@ namespace LannoDex
     }
     public static void ResetSource()
     {
-      // The last entry is popped, but SourceName reads the first. With two or more pushes, the
-      // active name does not change until the list is empty. Calling this on an empty list throws
+      // The last entry is popped, which is the one SourceName reads, so the name pushed before it
+      // is active again. Calling this on an empty list throws
       // ArgumentOutOfRangeException.
       tempSourceName.RemoveAt(tempSourceName.Count - 1);
     }

@@ -33,15 +33,15 @@ namespace LannoDex
 		private EventHandler updateHandler_OpisKonta;
 
 		/// <summary>
-		/// The most recently pushed source name wins only when it is first in the list, since index
-		/// 0 is read; with an empty list the default table name is used.
+		/// The most recently pushed source name wins, since the last index is read; with an empty
+		/// list the default table name is used.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 
 				return origSourceName;
 			}

@@ -30,7 +30,7 @@ namespace LannoDex
 		/// While a temporary name is pushed, every statement targets it instead of "smag". The list
 		/// is static, so one push redirects all instances until it is removed.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		private string whereFilter;
 		private string fields;

@@ -18,10 +18,10 @@ namespace LannoDex
         private static string origSourceName = "smod";
         private static List<string> tempSourceName = new List<string>();
         /// <summary>
-        /// SetSource pushes onto a shared static list, yet this reads index 0, so with nested
-        /// overrides the first one pushed stays in force until the list is empty again.
+        /// SetSource pushes onto a shared static list, and this reads the end, so with nested
+        /// overrides the latest one pushed is in force until ResetSource removes it.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return (DataEngine.MakeSafeName(SourceName)); } }
         private string whereFilter, fields, order;
         private DataRowView dataRowView;

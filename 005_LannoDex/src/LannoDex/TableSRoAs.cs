@@ -99,10 +99,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first temporary name wins. Any further entries in the list are not consulted
+				// The last temporary name wins. Earlier entries in the list are not consulted
 				// here, and with the list empty the original name is used.
 				if (tempSourceName.Count > 0)
-					return tempSourceName [0];
+					return tempSourceName [tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

@@ -18,7 +18,7 @@ namespace LannoDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return (string)tempSourceName[0];
+					return (string)tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

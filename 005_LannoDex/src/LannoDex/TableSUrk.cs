@@ -734,10 +734,10 @@ namespace LannoDex {
         private static List<string> tempSourceName = new List<string>();
         /// <summary>
         /// The override list is static, so it is shared by every instance. While it holds any
-        /// entry, the first pushed name is used for all SQL. For example, after SetSource("a") and
-        /// then SetSource("b"), the name is "a" until both are removed.
+        /// entry, the latest pushed name is used for all SQL. For example, after SetSource("a") and
+        /// then SetSource("b"), the name is "b" until it is removed, and then "a".
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         public virtual string GetName() { return origSourceName; }
         public virtual string GetDatabase() { return databaseName; }

@@ -32,10 +32,10 @@ namespace LannoDex
         {
             get
             {
-                // As in the other table, the earliest pushed source wins while any override
+                // As in the other table, the latest pushed source wins while any override
                 // remains.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

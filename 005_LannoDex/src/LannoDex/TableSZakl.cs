@@ -94,9 +94,9 @@ namespace LannoDex {
 		
 		private string SourceName {
 			get {
-				// The first temporary name, when the list has any, takes precedence over the
+				// The last temporary name, when the list has any, takes precedence over the
 				// original source name. With an empty list the original is used.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				
 				return origSourceName;
 			}

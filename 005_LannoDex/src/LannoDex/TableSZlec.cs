@@ -18,8 +18,8 @@ namespace LannoDex
     {
         /// <summary>
         /// Pushes a temporary table name onto a static list shared by every instance. SourceName
-        /// reads element 0, so the first name pushed wins while the list is not empty, and later
-        /// pushes only take effect once the earlier ones are removed.
+        /// reads the last element, so the latest name pushed wins while the list is not empty, and
+        /// earlier pushes take effect again once it is removed.
         /// </summary>
         public static void SetSource(string source)
         {
@@ -36,14 +36,14 @@ namespace LannoDex
         }
 
         /// <summary>
-        /// Uses the oldest pushed temporary name while any is pending, otherwise the fixed table
+        /// Uses the newest pushed temporary name while any is pending, otherwise the fixed table
         /// name.
         /// </summary>
         private string SourceName
         {
             get {
                 if( tempSourceName.Count > 0 ) {
-                    return tempSourceName[ 0 ];
+                    return tempSourceName[ tempSourceName.Count - 1 ];
                 }
                 return origSourceName;
             }

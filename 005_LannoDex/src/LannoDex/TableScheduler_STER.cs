@@ -201,11 +201,11 @@ public class TableScheduler_STER : ISqlTable {
 
 	// SQLSource
 	private string SourceName {
-		// While any temporary source is set, the first entry added wins. Later SetSource calls do
-		// not change the target until the entries before them are removed.
+		// While any temporary source is set, the latest entry added wins. A later SetSource
+		// changes the target until it is removed and the entry before it applies again.
 		get {
 			if(tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}

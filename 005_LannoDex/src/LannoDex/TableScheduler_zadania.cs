@@ -86,9 +86,9 @@ public class TableScheduler_zadania : KMPRuntime.Database.ISqlTable
   {
     get
     {
-      // While any override is pushed, the first one in the list is used, not the latest; nested
-      // SetSource calls do not change the name until the list empties back to that entry.
-      if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+      // While any override is pushed, the latest one in the list is used; a nested
+      // SetSource changes the name until its ResetSource brings back the previous entry.
+      if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
       return origSourceName;
     }
   }

@@ -13,16 +13,16 @@ namespace LannoDex {
 		private static string databaseName = "INFRA";
 		private static string origSourceName = "schemroz";
 		/// <summary>
-		/// Used as a stack shared by every instance: SetSource pushes, ResetSource pops, but
-		/// SourceName reads element 0, so a nested override does not take effect until the outer
-		/// one is removed.
+		/// Used as a stack shared by every instance: SetSource pushes, ResetSource pops, and
+		/// SourceName reads the last element, so a nested override takes effect until it is
+		/// removed and the outer one applies again.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				};
 				return origSourceName;
 			}

@@ -169,12 +169,12 @@ namespace LannoDex
         public event EventHandler eventUpdate_Opis_15;
 
         /// <summary>
-        /// SetSource pushes a temporary table name and ResetSource pops it, but this getter reads
-        /// index 0, the first name pushed, not the most recent one. With nothing pushed it falls
+        /// SetSource pushes a temporary table name and ResetSource pops it, and this getter reads
+        /// the last index, the most recent name pushed. With nothing pushed it falls
         /// back to "sciezki".
         /// </summary>
         string SourceName
-        { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         string SQLSafeSourceName
         { get { return DataEngine.MakeSafeName(SourceName); } }
 

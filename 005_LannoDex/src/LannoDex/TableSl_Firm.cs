@@ -56,14 +56,14 @@ namespace LannoDex {
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// Takes the first entry pushed by SetSource, not the last, so nested SetSource calls do not
-    /// change the table in use until the list is emptied again. With no override it falls back to
+    /// Takes the last entry pushed by SetSource, so a nested SetSource changes the table in use
+    /// until ResetSource removes it again. With no override it falls back to
     /// the original table name.
     /// </summary>
     private string SourceName {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else {
           return origSourceName;
         }

@@ -113,14 +113,14 @@ namespace LannoDex {
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// The most recently pushed temporary source wins only if it is first in the list. Index 0
-		/// is the earliest pushed name, so with nested SetSource calls the outer name stays in
-		/// effect.
+		/// The most recently pushed temporary source wins. The last index is the latest
+		/// pushed name, so with nested SetSource calls the outer name is in effect again once the
+		/// inner one is removed.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

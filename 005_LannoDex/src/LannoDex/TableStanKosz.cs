@@ -12,8 +12,8 @@ namespace LannoDex
     public class TableStanKosz : ISqlTable
     {
     	/// <summary>
-    	/// Table name used in all generated SQL. While any override is pushed, the name at index 0
-    	/// wins, so the first pushed name stays in force until the list is empty again. With no
+    	/// Table name used in all generated SQL. While any override is pushed, the name at the last
+    	/// index wins, so the latest pushed name stays in force until ResetSource removes it. With no
     	/// override it falls back to origSourceName.
     	/// </summary>
     	private string SourceName
@@ -22,7 +22,7 @@ namespace LannoDex
     		{
     			if (tempSourceName.Count > 0)
     			{
-    				return tempSourceName[0];
+    				return tempSourceName[tempSourceName.Count - 1];
     			}
     			return origSourceName;
     		}

@@ -13,9 +13,9 @@ namespace LannoDex
       private static string databaseName = "EMATSQL";
       private static string origSourceName = "stankmag";
       /// <summary>
-      /// Acts as a stack of substitute table names. SourceName always uses the first one pushed,
-      /// not the most recent, so nested SetSource calls do not change the target until the list is
-      /// emptied back to one entry.
+      /// Acts as a stack of substitute table names. SourceName always uses the most recent one
+      /// pushed, so a nested SetSource changes the target until its ResetSource brings back the
+      /// previous one.
       /// </summary>
       private static List<string> tempSourceName = new List<string>();
 
@@ -25,7 +25,7 @@ namespace LannoDex
          {
             if (tempSourceName.Count > 0)
             {
-               return tempSourceName[0];
+               return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
          }

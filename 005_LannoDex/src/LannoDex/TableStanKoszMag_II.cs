@@ -47,10 +47,10 @@ namespace LannoDex
             get
             {
                 // The most recently pushed temporary name is used; SetSource appends to the list
-                // and ResetSource removes the last item, so while several are pushed index 0 stays
-                // the first one pushed, not the latest.
+                // and ResetSource removes the last item, so while several are pushed the last index
+                // holds the latest one.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }

@@ -13,14 +13,14 @@ public class TableStan_kasy : ISqlTable
     private static string origSourceName = "stankasy";
     /// <summary>
     /// This list is static, so every instance and caller shares it. SetSource appends and
-    /// ResetSource removes the last entry, but SourceName always reads entry 0. With two nested
-    /// SetSource calls, the first name stays in effect until both are reset.
+    /// ResetSource removes the last entry, which SourceName reads. With two nested
+    /// SetSource calls, the first name is in effect again after one reset.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
     /// With the list empty, the table name falls back to origSourceName.
     /// </summary>
-    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
     
     private string whereFilter;

@@ -20,10 +20,10 @@ namespace LannoDex {
 		private string order = null;
 		private string SourceName {
 			get {
-				// While any override is pushed, the first entry wins, not the most recent one, so
-				// nested SetSource calls do not change the table used until the list empties.
+				// While any override is pushed, the most recent entry wins, so a nested SetSource
+				// changes the table used until its ResetSource.
 				if(tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}

@@ -15,9 +15,9 @@ namespace LannoDex
 	public class TableSter_DRUK: ISqlTable
 	{
 		/// <summary>
-		/// The name actually queried is the first override in tempSourceName. When no override is
-		/// present it is origSourceName. A name added later by SetSource is used only once the
-		/// earlier overrides are removed.
+		/// The name actually queried is the last override in tempSourceName. When no override is
+		/// present it is origSourceName. A name added later by SetSource is used at once, and the
+		/// earlier override applies again once it is removed.
 		/// </summary>
 		private string SourceName
 		{
@@ -25,7 +25,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 
 				return origSourceName;

@@ -33,9 +33,9 @@ namespace LannoDex
     {
       get
       {
-        // The first pushed source wins while any is set, so nested SetSource calls do not change
-        // the name until the list is emptied.
-        if(tempSourceName.Count > 0) return tempSourceName[0];
+        // The latest pushed source wins while any is set, so a nested SetSource changes
+        // the name until its ResetSource.
+        if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }

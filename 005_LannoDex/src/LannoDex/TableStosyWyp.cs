@@ -17,8 +17,8 @@ namespace LannoDex
 		
 		private static string origSourceName = "stosywyp";
 		/// <summary>
-		/// Stack of source-name overrides shared by every instance. SourceName reads the first
-		/// entry pushed, not the most recent one.
+		/// Stack of source-name overrides shared by every instance. SourceName reads the last
+		/// entry pushed, the most recent one.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		private string SourceName
@@ -27,7 +27,7 @@ namespace LannoDex
 			{
 				// With no override pushed, queries go to the "stosywyp" table.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -47,10 +47,10 @@ public class TableStruktura : ISqlTable {
     public bool isDirty_Czas = false;
     public bool isDirty_Operator = false;
     /// <summary>
-    /// While any name is pushed, the first entry of the shared list is used, not the most recent
+    /// While any name is pushed, the last entry of the shared list is used, the most recent
     /// one. With no pushed names the table name from GetName is used.
     /// </summary>
-    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
     public virtual string FormatProgram { 
         get { 

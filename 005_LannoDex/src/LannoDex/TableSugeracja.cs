@@ -18,9 +18,9 @@ namespace LannoDex {
     private const String origSourceName = "sug";
     /// <summary>
     /// This is a stack of alternative table names, so callers must pair each SetSource with a
-    /// ResetSource. Only the first pushed name (index 0) is ever used, not the most recent one, so
-    /// nested overrides do not take effect. The list is static and therefore shared by every
-    /// instance and thread.
+    /// ResetSource. Only the most recently pushed name (the last index) is used, so
+    /// nested overrides take effect until they are reset. The list is static and therefore
+    /// shared by every instance and thread.
     /// </summary>
     private static List<String> tempSourceName = new List<String>();
 
@@ -37,7 +37,7 @@ namespace LannoDex {
     private String SourceName {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else {
           return origSourceName;
         }

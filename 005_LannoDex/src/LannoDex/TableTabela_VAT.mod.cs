@@ -18,13 +18,13 @@ namespace LannoDex {
     static List<string> tempSourceName = new List<string>();
     const string format_Wartosc_VAT = "N##";
     /// <summary>
-    /// While any source override is pushed, the first entry in the list replaces the default table
+    /// While any source override is pushed, the last entry in the list replaces the default table
     /// name.
     /// </summary>
     private string SourceName {
       get {
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         return origSourceName;
       }
     }

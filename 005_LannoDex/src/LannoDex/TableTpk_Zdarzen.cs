@@ -68,12 +68,12 @@ namespace LannoDex
 		{
 			get
 			{
-				// While any temporary name is set, the first entry in the list is returned, not
-				// the most recently added one. The list is static, so every instance of this class
+				// While any temporary name is set, the last entry in the list is returned, the
+				// most recently added one. The list is static, so every instance of this class
 				// on every thread sees the same name.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 
 				return origSourceName;

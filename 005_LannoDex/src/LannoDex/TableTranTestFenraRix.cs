@@ -46,11 +46,11 @@ namespace LannoDex
 		private static List< string > tempSourceName = new List< string >();
 		private static string databaseName = "EMATSQL";
 		/// <summary>
-		/// While overrides are pushed, the first one pushed wins, not the most recent. ResetSource
-		/// removes the last one, so with two pushes the name stays the first override until both
-		/// are popped.
+		/// While overrides are pushed, the most recent one wins. ResetSource
+		/// removes it, so with two pushes the name is the first override again after one
+		/// pop.
 		/// </summary>
-		private static string SourceName { get { if ( tempSourceName . Count > 0 ) return tempSourceName [ 0 ]; return origSourceName; } }
+		private static string SourceName { get { if ( tempSourceName . Count > 0 ) return tempSourceName [ tempSourceName . Count - 1 ]; return origSourceName; } }
 		private static string SQLSafeSourceName { get { return DataEngine . MakeSafeName ( SourceName ); } }
 		private readonly DataSY_zakladu_Z data_SyZak = new DataSY_zakladu_Z ();
 		private readonly DataSY_magazynu_Z data_SyMag = new DataSY_magazynu_Z ();

@@ -54,10 +54,10 @@ namespace LannoDex
 
         // setup only things set in initialization
         string SourceName {
-            // The first entry pushed by SetSource wins, not the latest. For example, after
-            // SetSource("a") then SetSource("b"), the name is "a" until both are removed. With an
+            // The latest entry pushed by SetSource wins. For example, after
+            // SetSource("a") then SetSource("b"), the name is "b" until it is removed. With an
             // empty list the fixed table name is used.
-            get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+            get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
         string SQLSafeSourceName {
             // This is recomputed on every use, so a SetSource or ResetSource call between building

@@ -70,13 +70,13 @@ namespace LannoDex {
 
         /// <summary>
         /// A name pushed through SetSource takes priority over the default table name. Only the
-        /// first pushed entry is ever used, so nested pushes do not change the target until the
-        /// whole stack is empty.
+        /// latest pushed entry is used, so a nested push changes the target until it is
+        /// removed.
         /// </summary>
         private string SourceName {
             get {
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }
@@ -1443,8 +1443,8 @@ namespace LannoDex {
         }
 
         public static void ResetSource() {
-            // This removes the last entry, while SourceName reads the first. With two or more
-            // pushes the name in use is the oldest one, not the newest. Calling this when the list
+            // This removes the last entry, the one SourceName reads. With two or more
+            // pushes the name in use is the newest one. Calling this when the list
             // is empty throws ArgumentOutOfRangeException.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }

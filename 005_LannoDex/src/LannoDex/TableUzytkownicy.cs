@@ -21,7 +21,7 @@ namespace LannoDex {
 
 		private DataKrotki_plik data_MggenMgrntM_bat = new DataKrotki_plik();
 
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private string whereFilter;

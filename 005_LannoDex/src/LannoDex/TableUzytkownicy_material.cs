@@ -25,9 +25,9 @@ namespace LannoDex
 		{
 			get
 			{
-				// The first name pushed wins for as long as any remain in the list, even when
-				// later names are pushed on top of it.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				// The most recently pushed name wins, so a name pushed on top of others is used
+				// until it is removed.
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -17,8 +17,8 @@ namespace LannoDex {
 		private static string origSourceName = "debug";
 		/// <summary>
 		/// SetSource pushes onto this stack and ResetSource pops it. The most recently pushed name
-		/// is at the end, but SourceName reads element 0, so nested overrides keep using the first
-		/// name pushed until every override is popped.
+		/// is at the end, and SourceName reads it, so nested overrides fall back to the
+		/// name pushed before as each override is popped.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 
@@ -40,7 +40,7 @@ namespace LannoDex {
 		// delegates
 
 		// properties that require building
-		private string SourceName { get { if ( tempSourceName.Count > 0 ) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if ( tempSourceName.Count > 0 ) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		/// <summary>
 		/// The table name is placed directly into SQL text, so it always goes through MakeSafeName.
 		/// Values go through parameters instead.

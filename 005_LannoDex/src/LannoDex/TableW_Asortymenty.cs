@@ -16,7 +16,7 @@ namespace LannoDex
         /// instance to the inner table until the matching ResetSource. The list is static and
         /// shared by all instances and threads.
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return TableW_Asortymenty.origSourceName; } } }
+        private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count-1]; } else { return TableW_Asortymenty.origSourceName; } } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         // Fields

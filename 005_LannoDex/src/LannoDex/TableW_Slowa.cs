@@ -56,13 +56,13 @@ namespace LannoDex
     private static List<String> tempSourceName = new List<String>();
     
     /// <summary>
-    /// SetSource pushes to a static list but the first entry wins, so nested overrides do not take
-    /// effect until every earlier one is reset; the list is shared by all instances and threads.
+    /// SetSource pushes to a static list and the last entry wins, so a nested override takes
+    /// effect until it is reset; the list is shared by all instances and threads.
     /// </summary>
     private String SourceName {
       get {
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         else
           return origSourceName;
       }

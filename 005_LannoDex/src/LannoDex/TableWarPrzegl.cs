@@ -68,9 +68,9 @@ namespace LannoDex {
         private string SourceName {
             get {
                 // The temp name list is static, so SetSource affects every instance of this class.
-                // Only the first pushed name is used. After SetSource("a") and SetSource("b"),
-                // SourceName is "a", and ResetSource then removes "b".
-                if ( tempSourceName.Count > 0 ) return tempSourceName[0];
+                // Only the last pushed name is used. After SetSource("a") and SetSource("b"),
+                // SourceName is "b", and ResetSource then removes "b", bringing back "a".
+                if ( tempSourceName.Count > 0 ) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -1062,10 +1062,10 @@ namespace LannoDex {
         }
         private string SourceName {
             get {
-                // This reads the first pushed name, not the latest. With SetSource("a") then
-                // SetSource("b") the name is "a", while ResetSource pops "b".
+                // This reads the latest pushed name. With SetSource("a") then
+                // SetSource("b") the name is "b", and ResetSource pops "b".
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }

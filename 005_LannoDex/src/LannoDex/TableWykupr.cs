@@ -13,13 +13,13 @@ namespace LannoDex {
         private static string origSourceName = "wykupr";
         private static List<string> tempSourceName = new List<string>();
         /// <summary>
-        /// The most recently pushed name is not used; the first entry pushed by SetSource wins
+        /// The most recently pushed name is used; the last entry pushed by SetSource wins
         /// while any are on the list. With an empty list the fixed table name is used.
         /// </summary>
         private string SourceName {
             get {
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

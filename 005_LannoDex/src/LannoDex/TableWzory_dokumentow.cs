@@ -16,11 +16,11 @@ namespace LannoDex
 		static string origSourceName = "wzordok";
 		static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// While any override is pushed, the first entry in the list is used, not the most recently
+		/// While any override is pushed, the last entry in the list is used, the most recently
 		/// pushed one. With none, the fixed table name applies. The list is static, so an override
 		/// affects every instance.
 		/// </summary>
-		string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } } }
+		string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } } }
 		string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private const string format_Typ = "U";

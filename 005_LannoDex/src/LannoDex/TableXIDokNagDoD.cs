@@ -24,12 +24,12 @@ namespace LannoDex
 		private DataRowView dataRowView;
 
 		/// <summary>
-		/// While any temporary source is set, the first one pushed is used, not the latest.
-		/// ResetSource removes from the end, so with nested overrides the active name stays the
-		/// oldest until the list is empty. The list is static, so an override applies to every
+		/// While any temporary source is set, the latest one pushed is used.
+		/// ResetSource removes from the end, so with nested overrides the active name goes back to
+		/// the one pushed before. The list is static, so an override applies to every
 		/// instance in the process.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		//Okres

@@ -1049,12 +1049,12 @@ isDirty_Oper = false;
 isDirty_DataCzas = false;
 }
 /// <summary>
-/// The most recent SetSource call does not win here. Index 0 is the first name pushed, and it stays
-/// in effect until the list is empty.
+/// The most recent SetSource call wins here. The last index is the latest name pushed, and it stays
+/// in effect until ResetSource removes it.
 /// </summary>
 private string SourceName { get {
 	if (tempSourceName.Count > 0)
-		return tempSourceName[0];
+		return tempSourceName[tempSourceName.Count-1];
 	return origSourceName;
 } }
 /// <summary>

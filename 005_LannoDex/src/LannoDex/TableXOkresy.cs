@@ -19,13 +19,13 @@ public class TableXOkresy : ISqlTable
 
 /// <summary>
 /// SetSource pushes names onto a static list shared by all instances. While any entry exists, the
-/// first one pushed is used, even if later ones were pushed too. ResetSource removes the last one
+/// latest one pushed is used. ResetSource removes the last one
 /// pushed.
 /// </summary>
 private string SourceName {
 	get {
 		if (tempSourceName.Count > 0)
-			return tempSourceName[0];
+			return tempSourceName[tempSourceName.Count - 1];
 		return origSourceName;
 	}
 }

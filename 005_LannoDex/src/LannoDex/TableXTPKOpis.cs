@@ -1277,10 +1277,10 @@ namespace LannoDex
         {
             get
             {
-                // While any override is pushed, the first entry pushed wins. Later pushes only
-                // change the name once the earlier ones are removed.
+                // While any override is pushed, the latest entry pushed wins. A later push
+                // changes the name until it is removed.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

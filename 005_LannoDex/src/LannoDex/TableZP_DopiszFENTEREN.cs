@@ -25,11 +25,11 @@ namespace LannoDex {
 		static List< string > tempSourceName = new List< string >();
 
 		/// <summary>
-		/// Returns the first override pushed, not the latest. With nested SetSource calls, the
-		/// outer name stays in use until every pushed entry has been removed.
+		/// Returns the latest override pushed. With nested SetSource calls, the
+		/// outer name is used again once the inner entry has been removed.
 		/// </summary>
 		private string SourceName { get {
-			if ( tempSourceName.Count > 0 ) return tempSourceName[ 0 ];
+			if ( tempSourceName.Count > 0 ) return tempSourceName[ tempSourceName.Count - 1 ];
 			return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName( SourceName ); } }
 

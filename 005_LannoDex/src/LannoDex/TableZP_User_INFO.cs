@@ -1980,13 +1980,13 @@ namespace LannoDex
 			tempSourceName.RemoveAt (tempSourceName.Count - 1);
 			}
 		/// <summary>
-		/// While any temporary source is pushed, the first one pushed wins, not the latest. For
-		/// example, after SetSource("a") then SetSource("b"), queries use "a" until both are
+		/// While any temporary source is pushed, the latest one pushed wins. For
+		/// example, after SetSource("a") then SetSource("b"), queries use "b" until it is
 		/// popped.
 		/// </summary>
 		string SourceName { get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName [0];
+					return tempSourceName [tempSourceName.Count - 1];
 				return origSourceName;
 				} }
 		/// <summary>

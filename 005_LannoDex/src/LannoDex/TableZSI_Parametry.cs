@@ -27,9 +27,9 @@ public class TableZSI_Parametry : ISqlTable {
     static List<string> tempSourceName = new List<string>();
 
     string SourceName {
-        // Reads the first entry pushed, not the most recent one, so a nested SetSource does not
-        // change the name until the outer entries are gone.
-        get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+        // Reads the most recent entry pushed, so a nested SetSource changes the name until
+        // its ResetSource removes it.
+        get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
     }
     string SQLSafeSourceName {
         // Every SQL statement built from the table name uses this escaped form. CreateTable also

@@ -59,9 +59,9 @@ public class TableZestZdarzKaKonP : ISqlTable {
   private static List<string> tempSourceName=new List<string>();
 
   private string SourceName { get {
-    // Always uses the first pushed name, not the latest one, so nested SetSource calls do not
-    // change the target until the list empties.
-    if (tempSourceName.Count > 0) return tempSourceName[0];
+    // Always uses the latest pushed name, so a nested SetSource changes the target until
+    // its ResetSource.
+    if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
     else return origSourceName;
   } }
 

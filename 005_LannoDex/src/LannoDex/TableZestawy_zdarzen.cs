@@ -57,7 +57,7 @@ namespace LannoDex
 
 		//properties
 
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         /// <summary>
         /// Single quotes are doubled so the name can sit inside a quoted SQL literal, for example
@@ -473,8 +473,8 @@ namespace LannoDex
 
         public static void ResetSource()
 		{
-            // Removes the last entry, while SourceName reads the first, so with nested overrides
-            // the outer name stays in effect until all of them are removed.
+            // Removes the last entry, which SourceName reads, so with nested overrides
+            // the outer name is in effect again after each ResetSource.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
 

@@ -1005,11 +1005,11 @@ namespace LannoDex
 		/// </summary>
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// The first pushed override wins, not the most recent one. ResetSource removes the last
-		/// entry, so with nested overrides the name in use stays the outer one until all of them
-		/// are popped.
+		/// The most recent pushed override wins. ResetSource removes the last
+		/// entry, so with nested overrides the outer one is in use again after the inner one
+		/// is popped.
 		/// </summary>
-		private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 
 		/// <summary>

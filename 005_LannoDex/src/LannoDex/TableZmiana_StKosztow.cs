@@ -255,8 +255,8 @@ public class TableZmiana_StKosztow: ISqlTable
   private static  String          databaseName               = "INFRA";
 
   /// <summary>
-  /// Uses the first name ever pushed by SetSource, not the latest one. While at least one override
-  /// is pushed, later pushes do not change the table used. The list is static, so an override
+  /// Uses the latest name pushed by SetSource. While at least one override
+  /// is pushed, a later push changes the table used. The list is static, so an override
   /// affects every instance in the process.
   /// </summary>
   private    String  SourceName
@@ -264,7 +264,7 @@ public class TableZmiana_StKosztow: ISqlTable
     get
     {
       if (tempSourceName.Count >0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count-1];
 
       return origSourceName;
     }
@@ -3625,7 +3625,7 @@ public class TableZmiana_StKosztow: ISqlTable
 
   /// <summary>
   /// Pushes a table name that replaces "zmstko" for all instances until ResetSource removes it.
-  /// Only the earliest pushed name is used while several are stacked.
+  /// Only the latest pushed name is used while several are stacked.
   /// </summary>
   public static void SetSource(String source)
   {

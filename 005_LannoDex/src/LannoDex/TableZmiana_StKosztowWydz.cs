@@ -186,14 +186,14 @@ public class TableZmiana_StKosztowWydz : ISqlTable {
 	static List<string> tempSourceName = new List<string>();
 
 	/// <summary>
-	/// The most recently pushed name would be the last entry, but this returns the first entry of
-	/// the static override list. With several SetSource calls, only the first pushed name is used
+	/// The most recently pushed name is the last entry, and this returns that entry of
+	/// the static override list. With several SetSource calls, the latest pushed name is used
 	/// until it is removed.
 	/// </summary>
 	string SourceName {
 		get {
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}

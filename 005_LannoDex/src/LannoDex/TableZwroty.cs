@@ -114,11 +114,11 @@ namespace LannoDex
 		{
 			get
 			{
-				// With nested SetSource calls, the first name still in the list is used, not the
+				// With nested SetSource calls, the last name still in the list is used, the
 				// most recent one. Overrides apply to every instance, since the list is static.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

@@ -149,13 +149,13 @@ namespace LannoDex
 		public event EventHandler OnChange_Mc_kor;
 		public event EventHandler OnChange_Kw_kor;
 		/// <summary>
-		/// The first entry of tempSourceName, when the list is not empty, takes precedence over
+		/// The last entry of tempSourceName, when the list is not empty, takes precedence over
 		/// origSourceName. Every query built from SourceName therefore goes against that temporary
-		/// source until the list is emptied again.
+		/// source until ResetSource removes it.
 		/// </summary>
 		private string SourceName { get {
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}}

@@ -27,9 +27,9 @@ namespace LannoDex {
 
 		private string SourceName {
 			get {
-				// With any temporary source pushed, entry 0 is used, otherwise the table "dekin".
+				// With any temporary source pushed, the last one is used, otherwise the table "dekin".
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

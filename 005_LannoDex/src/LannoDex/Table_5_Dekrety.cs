@@ -92,16 +92,16 @@ namespace LannoDex
 		private DataRok data_RokDowRk = new DataRok();
 
 		/// <summary>
-		/// Table name in use. The first name pushed by SetSource wins while any are pushed;
+		/// Table name in use. The last name pushed by SetSource wins while any are pushed;
 		/// otherwise the default "dekrety". ResetSource removes the last one pushed, so after
-		/// nested pushes the name does not change until the list is empty again.
+		/// nested pushes the previous name applies again.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else return origSourceName;
 			}
 		}

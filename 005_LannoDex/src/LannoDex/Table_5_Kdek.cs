@@ -47,10 +47,10 @@ namespace LannoDex
             {
                 get
                 {
-                    // The first entry added wins for as long as any entry remains, even though
-                    // ResetSource removes the last entry added. With one override at a time the
-                    // two ends are the same.
-                    return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+                    // The last entry added wins for as long as it remains, and
+                    // ResetSource removes that entry, so the entry added before it
+                    // applies again.
+                    return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
                 }
             }
 

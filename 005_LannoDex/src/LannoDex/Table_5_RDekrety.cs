@@ -74,10 +74,10 @@ namespace LannoDex {
         /// <summary>Get name of source table</summary>
         private String SourceName {
             get {
-                // The first entry in the list is the one used while any override is active. With
+                // The last entry in the list is the one used while any override is active. With
                 // no override, the original table name is used.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }

@@ -20,10 +20,10 @@ namespace LannoDex
         #region Identy i formatki
         private string SourceName
         {
-            // While any source override is pushed with SetSource, the first pushed name is used,
-            // not the most recent one. With no override, the fixed table name applies. The list is
+            // While any source override is pushed with SetSource, the most recently pushed name
+            // is used. With no override, the fixed table name applies. The list is
             // static, so the override affects every instance in the process.
-            get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; }
+            get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; }
         }
 
         private string SQLSafeSourceName

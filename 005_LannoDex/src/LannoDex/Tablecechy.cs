@@ -48,9 +48,9 @@ namespace LannoDex
         {
             get
             {
-                // Entry 0 is the first name pushed, so with nested SetSource calls the outermost
-                // override wins, while ResetSource pops from the end.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                // The last entry is the latest name pushed, so with nested SetSource calls the
+                // innermost override wins, and ResetSource pops it from the end.
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -124,9 +124,9 @@ namespace LannoDex {
             NaBranz.isDirty_Nazwisko_i_Imie=false;
         }
         /// <summary>
-        /// The static list is shared by every instance of the class. SourceName reads index 0 but
-        /// ResetSource removes the last entry, so with nested overrides the first one stays in
-        /// force until all are removed.
+        /// The static list is shared by every instance of the class. SourceName reads the last entry
+        /// and ResetSource removes it, so with nested overrides the previous one applies
+        /// again after each removal.
         /// </summary>
         static string databaseName="EMATSQL";
         static string origSourceName="kbranz";
@@ -134,7 +134,7 @@ namespace LannoDex {
         string SourceName {
             get {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -271,14 +271,14 @@ namespace LannoDex {
         static string databaseName="EMATSQL";
         static string origSourceName="stosblo";
         /// <summary>
-        /// Override stack shared by every instance, as in TableKBranz: reads take index 0 and
-        /// resets remove the last entry.
+        /// Override stack shared by every instance, as in TableKBranz: reads take the last
+        /// entry and resets remove it.
         /// </summary>
         static List<string> tempSourceName=new List<string>();
         string SourceName {
             get {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

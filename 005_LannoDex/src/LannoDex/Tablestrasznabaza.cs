@@ -33,7 +33,7 @@ namespace LannoDex
 		/// <value>
 		/// string
 		/// </value>
-		private string SourceName => (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName);
+		private string SourceName => (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName);
 
 		/// <summary>
 		/// The table or view name, escaped for SQL

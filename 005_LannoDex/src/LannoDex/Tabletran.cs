@@ -95,10 +95,10 @@ namespace LannoDex
 
 		private string SourceName
 		{
-		// The most recently pushed name is not used. Only the first pushed name is used, while
-		// ResetSource pops the last one, so nested SetSource calls do not redirect to the inner
-		// name.
-		get { if (tempSourceName.Count>0) return tempSourceName[0]; return origSourceName; }
+		// The most recently pushed name is used, and
+		// ResetSource pops it, so a nested SetSource redirects to the inner
+		// name until it is reset.
+		get { if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; }
 		}
 
 		private string SQLSafeSourceName

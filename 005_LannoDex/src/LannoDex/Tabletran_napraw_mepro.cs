@@ -125,14 +125,14 @@ public class Tabletran_napraw_mepro: ISqlTable
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// While any override is present, the first name in the list is used, not the most recently
+    /// While any override is present, the last name in the list is used, the most recently
     /// added one. With no overrides, the table's own name is used.
     /// </summary>
     private string SourceName
     {
         get
         {
-            if (tempSourceName.Count > 0) return tempSourceName[0];
+            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
             return origSourceName;
         }
     }
@@ -1980,8 +1980,8 @@ public class Tabletran_napraw_mepro: ISqlTable
         tempSourceName.Add(source);
     }
     /// <summary>
-    /// Removes the last name pushed, while SourceName reads the first. With two overrides pushed,
-    /// the first still applies after one reset. Calling this with nothing pushed throws
+    /// Removes the last name pushed, the one SourceName reads. With two overrides pushed,
+    /// the first applies again after one reset. Calling this with nothing pushed throws
     /// ArgumentOutOfRangeException.
     /// </summary>
     public static void ResetSource()

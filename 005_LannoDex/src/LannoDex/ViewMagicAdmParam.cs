@@ -857,10 +857,10 @@ namespace LannoDex
 		{
 			get
 			{
-				// Reads element 0, the first pushed, not the last. With nested overrides the
-				// outermost one stays in force until every push is popped.
+				// Reads the last element, the latest pushed. With nested overrides the
+				// outer one is in force again once the inner push is popped.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

@@ -68,12 +68,12 @@ namespace LannoDex {
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The most recently pushed name is not what is returned. The first element is, while the
+		/// The most recently pushed name is what is returned: the last element, while the
 		/// list is non-empty. With nothing pushed, the table's own name is used.
 		/// </summary>
 		private string SourceName {
 			get {
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}

@@ -352,7 +352,7 @@ namespace LannoDex
 
 
     /// <summary>
-    /// The first entry pushed by SetSource wins over the fixed name MagicSlowKth. With nothing
+    /// The latest entry pushed by SetSource wins over the fixed name MagicSlowKth. With nothing
     /// pushed, the fixed name is used.
     /// </summary>
     private string SourceName
@@ -361,7 +361,7 @@ namespace LannoDex
       {
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
@@ -4470,7 +4470,7 @@ namespace LannoDex
 
     /// <summary>
     /// Pushes a table name on a static stack shared by all instances. While it is not empty,
-    /// SourceName uses the name at index 0, the first one pushed, not the latest.
+    /// SourceName uses the name at the last index, the latest one pushed.
     /// </summary>
     public static void SetSource(string source)
     {

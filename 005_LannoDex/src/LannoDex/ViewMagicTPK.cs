@@ -98,7 +98,7 @@ namespace LannoDex
 		/// </summary>
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// While any name has been pushed, the first pushed name is used. Otherwise the table name
+		/// While any name has been pushed, the latest pushed name is used. Otherwise the table name
 		/// is used.
 		/// </summary>
 		private string SourceName
@@ -106,7 +106,7 @@ namespace LannoDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -17,7 +17,7 @@ namespace LannoDex {
         private DataRowView dataRowView;
         private int identity;
         // private methods
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         // Format variables
@@ -289,8 +289,8 @@ namespace LannoDex {
         }
 
         /// <summary>
-        /// Source overrides form a list, but SourceName always reads the first entry, so a nested
-        /// SetSource does not change the table used until the list is empty again.
+        /// Source overrides form a list, and SourceName always reads the last entry, so a nested
+        /// SetSource changes the table used until its ResetSource.
         /// </summary>
         public static void SetSource(string source) {
             tempSourceName.Add(source);
@@ -441,7 +441,7 @@ namespace LannoDex {
         private string whereFilter;
 
         // private methods
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         
         // Data elements

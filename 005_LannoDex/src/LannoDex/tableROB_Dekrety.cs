@@ -70,9 +70,9 @@ public class TableROB_Dekrety : ISqlTable
 			// the name is popped again.
 			if (tempSourceName.Count > 0)
 			{
-				// Index 0 is the first name pushed, not the latest. Nested SetSource calls
-				// therefore do not replace an outer override.
-				return tempSourceName[0];
+				// The last index is the latest name pushed. A nested SetSource
+				// therefore replaces an outer override until it is reset.
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}
@@ -1847,8 +1847,8 @@ public class TableROB_Dekrety : ISqlTable
 
 	public static void ResetSource()
 	{
-		// Removes the most recently pushed name, while SourceName reads index 0. With several
-		// names pushed, the earliest stays active until it is the last one left. Calling this with
+		// Removes the most recently pushed name, the one SourceName reads. With several
+		// names pushed, the one pushed before it becomes active again. Calling this with
 		// nothing pushed throws ArgumentOutOfRangeException, so every SetSource needs exactly one
 		// matching ResetSource.
 		tempSourceName.RemoveAt(tempSourceName.Count - 1);

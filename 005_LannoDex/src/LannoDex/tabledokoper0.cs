@@ -18,8 +18,8 @@ namespace LannoDex
 		private static string origSourceName="dokoper0";
 		private static List<string> tempSourceName=new List<string>();
 		/// <summary>
-		/// While any temporary name is registered, the first one registered (index 0) is used, not
-		/// the most recent. The list is static, so the choice applies to every instance and thread
+		/// While any temporary name is registered, the latest one registered (the last index) is used.
+		/// The list is static, so the choice applies to every instance and thread
 		/// at once.
 		/// </summary>
 		private string SourceName
@@ -28,7 +28,7 @@ namespace LannoDex
 			{
 				if (tempSourceName.Count>0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}
@@ -1146,8 +1146,8 @@ namespace LannoDex
 		}
 		public static void SetSource(string source)
 		{
-			// Adds a name to the shared static list. SourceName keeps using the earliest entry, so
-			// a nested SetSource does not redirect access until all earlier entries are removed.
+			// Adds a name to the shared static list. SourceName uses the latest entry, so
+			// a nested SetSource redirects access until ResetSource removes it.
 			tempSourceName.Add(source);
 		}
 		public static void ResetSource()

@@ -25,11 +25,11 @@ namespace LannoDex
         {
             get
             {
-                // Only the first redirect ever pushed is used; later SetSource calls do not change
+                // Only the latest redirect pushed is used; a later SetSource changes
                 // the active name. ResetSource removes the last one, so the name switches back to
-                // sgrup only once the list is empty.
+                // the previous redirect, or to sgrup once the list is empty.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 else
                     return origSourceName;
             }

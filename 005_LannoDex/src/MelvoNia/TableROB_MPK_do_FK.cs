@@ -22,7 +22,7 @@ namespace LannoDex
 			/// it falls back to the default name. The list is static, so one push redirects every
 			/// instance in the process until ResetSource pops it.
 			/// </summary>
-			string SourceName  { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+			string SourceName  { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 			string SQLSafeSourceName  { get { return DataEngine.MakeSafeName(this.SourceName); } }
 
 			string whereFilter;
