@@ -8,7 +8,7 @@ namespace EMat.Usuwanie_magazynu_HF
 	using KMPRuntime.Lang;
 
 	/// <summary>
-	/// Deletes the rows of the archive copy of SMag (asmag) that belong to the chosen plant and warehouse.
+	/// Deletes the rows of ASMag that belong to the chosen plant and warehouse.
 	/// </summary>
 	public class ASMAG
 	{
@@ -18,8 +18,8 @@ namespace EMat.Usuwanie_magazynu_HF
 		[ParentProgram(false, true)]
 		public Prosze_czekac_ parent;
 
-		public DataEngine DataSourcetableSMag;
-		public LannoDex.TableSMag tableSMag = new LannoDex.TableSMag();
+		public DataEngine DataSourcetableASMag;
+		public LannoDex.TableASMag tableASMag = new LannoDex.TableASMag();
 
 		public ASMAG()
 		{
@@ -45,20 +45,18 @@ namespace EMat.Usuwanie_magazynu_HF
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			// The archive of the warehouse records has SMag's structure under the name asmag.
-			LannoDex.TableSMag.SetSource("asmag");
-			tableSMag.SetFields("SyZak,SyMag");
-			tableSMag.CreateTable();
-			tableSMag.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin)");
-			tableSMag.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSMag.GetKey(1, true));
-			DataSourcetableSMag = tableSMag.GetSource();
-			if (DataSourcetableSMag != null)
+			tableASMag.SetFields("SyZak,SyMag,Rok");
+			tableASMag.CreateTable();
+			tableASMag.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin)");
+			tableASMag.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableASMag.GetKey(1, true));
+			DataSourcetableASMag = tableASMag.GetSource();
+			if (DataSourcetableASMag != null)
 			{
-				DataSourcetableSMag.AddQuery("SyZakMin", tableSMag.PrepareSyZak(parent.parent.vSyZak.SY_zakladu_Z));
-				DataSourcetableSMag.AddQuery("SyZakMax", tableSMag.PrepareSyZak(parent.parent.vSyZak.SY_zakladu_Z));
-				DataSourcetableSMag.AddQuery("SyMagMin", tableSMag.PrepareSyMag(parent.parent.vSyMag.SY_magazynu_Z));
-				DataSourcetableSMag.AddQuery("SyMagMax", tableSMag.PrepareSyMag(parent.parent.vSyMag.SY_magazynu_Z));
-				DataSourcetableSMag.InitSource();
+				DataSourcetableASMag.AddQuery("SyZakMin", tableASMag.PrepareSyZak(parent.parent.vSyZak.SY_zakladu_Z));
+				DataSourcetableASMag.AddQuery("SyZakMax", tableASMag.PrepareSyZak(parent.parent.vSyZak.SY_zakladu_Z));
+				DataSourcetableASMag.AddQuery("SyMagMin", tableASMag.PrepareSyMag(parent.parent.vSyMag.SY_magazynu_Z));
+				DataSourcetableASMag.AddQuery("SyMagMax", tableASMag.PrepareSyMag(parent.parent.vSyMag.SY_magazynu_Z));
+				DataSourcetableASMag.InitSource();
 			}
 		}
 
@@ -71,12 +69,11 @@ namespace EMat.Usuwanie_magazynu_HF
 			{
 				if (executionControl.IsDeleteMode)
 				{
-					tableSMag.Delete();
+					tableASMag.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
-			LannoDex.TableSMag.ResetSource();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -100,13 +97,13 @@ namespace EMat.Usuwanie_magazynu_HF
 
 		private bool DataInitialize(int RowNumber)
 		{
-			tableSMag.ResetIdentity();
-			if (DataSourcetableSMag == null || !DataSourcetableSMag.HasRow(RowNumber))
+			tableASMag.ResetIdentity();
+			if (DataSourcetableASMag == null || !DataSourcetableASMag.HasRow(RowNumber))
 			{
 				return false;
 			}
-			DataRowView DataRow = DataSourcetableSMag.ReadRow(RowNumber);
-			tableSMag.ReadIdentity(DataRow);
+			DataRowView DataRow = DataSourcetableASMag.ReadRow(RowNumber);
+			tableASMag.ReadIdentity(DataRow);
 			return true;
 		}
 
