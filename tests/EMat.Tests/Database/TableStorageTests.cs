@@ -100,6 +100,44 @@ namespace EMat.Tests.Database
             Assert.Equal("pierwszy", table.Opis.Trim());
         }
 
+        /// <summary>A second SetSource turns the table onto its own name until its ResetSource, then the first name holds again.</summary>
+        [Fact]
+        public void NestedSetSourceWritesToTheNameSetLastUntilItIsReset()
+        {
+            Drop("INFRA", "parsbaza_outer");
+            Drop("INFRA", "parsbaza_inner");
+            TableParametry_BAZA_Ster.SetSource("parsbaza_outer");
+            try
+            {
+                new TableParametry_BAZA_Ster().CreateTable();
+                TableParametry_BAZA_Ster.SetSource("parsbaza_inner");
+                try
+                {
+                    new TableParametry_BAZA_Ster().CreateTable();
+                    NewRow("INNER", "A", "wewnetrzna").Write();
+                }
+                finally
+                {
+                    TableParametry_BAZA_Ster.ResetSource();
+                }
+                NewRow("OUTER", "A", "zewnetrzna").Write();
+
+                foreach (var expected in new[] { new { Table = "parsbaza_inner", Program = "INNER" }, new { Table = "parsbaza_outer", Program = "OUTER" } })
+                {
+                    var rows = new DataEngine("INFRA", "SELECT Program FROM " + expected.Table);
+                    rows.InitSource();
+                    Assert.Equal(1, rows.RowCount());
+                    Assert.Equal(expected.Program, ((string)rows.ReadRow(0)[0]).Trim());
+                }
+            }
+            finally
+            {
+                TableParametry_BAZA_Ster.ResetSource();
+                Drop("INFRA", "parsbaza_outer");
+                Drop("INFRA", "parsbaza_inner");
+            }
+        }
+
         [Fact]
         public void TableOfTheSecondDatabaseKeepsItsRowsThere()
         {
