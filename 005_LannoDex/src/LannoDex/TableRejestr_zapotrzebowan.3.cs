@@ -719,11 +719,11 @@ public partial class TableRejestr_zapotrzebowan : ISqlTable {
     /// Reads the value of the column defined DataCeny in the row value, and saves it to fieldDataCeny when successful.
     /// </summary>
     public virtual void ReadDataCeny(DataRowView dataRowView) {
-        // Unlike the other readers, this one casts the raw cell to string and then parses it with
-        // format_DataCeny. The cell must hold a string: DBNull or any other type makes the cast
-        // throw InvalidCastException before Storage is reached. The text must also match
+        // Unlike the other readers, this one converts the raw cell to text and then parses it with
+        // format_DataCeny. A database null is converted by Storage.DbStringToString, as in the
+        // other text readers. The text must also match
         // format_DataCeny.
-        DataCeny = Storage.DbStringToDate((string)dataRowView["DataCeny"], format_DataCeny);
+        DataCeny = Storage.DbStringToDate(Storage.DbStringToString(dataRowView["DataCeny"]), format_DataCeny);
     }
 
     /// <summary>
