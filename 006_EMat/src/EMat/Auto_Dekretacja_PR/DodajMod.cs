@@ -523,10 +523,10 @@ namespace EMat.Auto_Dekretacja_PR
 				v_Strona_ksiegowa.Strona_Ksiegowa = parent.tableDEF_Auto_Dek_.Strona_ksiegowa.Strona_Ksiegowa;
 				v_Z_nr_dekretu.Nr_kolejny = parent.tableDEF_Auto_Dek_.Z_NrDek.Nr_kolejny;
 				// Mode and amount both come from Komentarz: the mode from the one-character slice
-				// at position 1, and the amount from the 15-character slice at position 1, parsed
+				// at position 1, and the amount from the 15-character slice at position 2, parsed
 				// with N#9.2C.
 				v_Tryb_kwoty = Strings.SSubstring(parent.tableDEF_Auto_Dek_.Komentarz, 1, 1);
-				v_Wartosc.Obroty = Language.Val(Strings.SSubstring(parent.tableDEF_Auto_Dek_.Komentarz, 1, 15), "N#9.2C");
+				v_Wartosc.Obroty = Language.Val(Strings.SSubstring(parent.tableDEF_Auto_Dek_.Komentarz, 2, 15), "N#9.2C");
 				}
 				//}CodeSegment
 				executionControl.BindControls = true;
