@@ -336,6 +336,7 @@ namespace EMat.Auto_Dekretacja_PR
             label.Location = new Point(x, y);
             label.Size = new Size(width, height);
             label.BorderStyle = BorderStyle.Fixed3D;
+            label.Click += new EventHandler(this.borderLabel_Click);
             this.Controls.Add(label);
             return label;
         }
