@@ -394,6 +394,7 @@ private static Brows_Kpl singleton;
 			TableBrows_Kpl.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 		
 		protected override void OnClosed(EventArgs e)

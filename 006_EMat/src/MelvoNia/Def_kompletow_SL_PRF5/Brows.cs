@@ -606,6 +606,7 @@ namespace EMat.Def_kompletow_SL_PRF5
       executionControl.IsActive = false;
 
       UnregisterUpdateHandlers();
+      CloseForm();
     }
     
     protected override void OnClosed(EventArgs e)
