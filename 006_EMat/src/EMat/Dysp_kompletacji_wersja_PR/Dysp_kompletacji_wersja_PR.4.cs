@@ -593,10 +593,9 @@ namespace EMat.Dysp_kompletacji_wersja_PR
                 v_Mc.Miesiac = tableParEmatLink212.Miesiac;
                 v_Rok.Rok = tableParEmatLink212.Rok.Rok;
                 // Keeps the day of the current date but moves it into the period held in the
-                // parameters table, rebuilding it as DDMMYYYY. For example day 31 with month 4 and
-                // year 2024 gives "31042024", a day that month does not have, so what DVal returns
-                // then depends on its handling of invalid dates.
-                v_P_DataRealizacji.Data = Language.DVal(Language.Str(Dates.Day(v_P_DataRealizacji.Data),
+                // parameters table, rebuilding it as DDMMYYYY. A day the month does not have becomes
+                // its last day: for example day 31 with month 4 and year 2024 gives "30042024".
+                v_P_DataRealizacji.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(v_P_DataRealizacji.Data), (tableParEmatLink212.Miesiac>=1 && tableParEmatLink212.Miesiac<=12 && tableParEmatLink212.Rok.Rok>=1 && tableParEmatLink212.Rok.Rok<=9999) ? DateTime.DaysInMonth((int)tableParEmatLink212.Rok.Rok,(int)tableParEmatLink212.Miesiac) : 31),
                                          "##P0Z0") + Language.Str(tableParEmatLink212.Miesiac,
                                          "##P0Z0") + Language.Str(tableParEmatLink212.Rok.Rok,
                                          "#4"), "DDMMYYYY");

@@ -158,7 +158,7 @@ public partial class Dysp_kompletacji_wersja_PR: System.Windows.Forms.Form, IDys
 				ProcessKeys(true);
 				}
 			}
-			v_P_DataRealizacji.Data = KMPRuntime.Lang.Language.DVal(KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Dates.Day(v_P_DataRealizacji.Data),"##P0Z0")+KMPRuntime.Lang.Language.Str(v_Mc.Miesiac,"##P0Z0")+KMPRuntime.Lang.Language.Str(v_Rok.Rok,"#4"),"DDMMYYYY");
+			v_P_DataRealizacji.Data = KMPRuntime.Lang.Language.DVal(KMPRuntime.Lang.Language.Str(Math.Min(KMPRuntime.Lang.Dates.Day(v_P_DataRealizacji.Data), (v_Mc.Miesiac>=1 && v_Mc.Miesiac<=12 && v_Rok.Rok>=1 && v_Rok.Rok<=9999) ? DateTime.DaysInMonth((int)v_Rok.Rok,(int)v_Mc.Miesiac) : 31),"##P0Z0")+KMPRuntime.Lang.Language.Str(v_Mc.Miesiac,"##P0Z0")+KMPRuntime.Lang.Language.Str(v_Rok.Rok,"#4"),"DDMMYYYY");
 			ProcessKeys(true);
 		}
 		if (tabIndex==Editv_P_DataRealizacji_Data.TabIndex+1) {
