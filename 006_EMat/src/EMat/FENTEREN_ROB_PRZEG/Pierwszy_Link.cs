@@ -193,9 +193,10 @@ namespace EMat.FENTEREN_ROB_PRZEG
 		}
 
 		/// <summary>
-		/// The order of the three blocks sets priority, because each later block overwrites the
-		/// earlier ones. For example, if all three queries found rows, the parent gets Link10's
-		/// values. If only the last-row query found one, the parent gets Link19's values. If none
+		/// The order of the three blocks sets priority, because each later block that runs overwrites
+		/// the earlier ones; the v_S block runs only without an exact match. For example, if all three
+		/// queries found rows, the parent gets Link1's values. If only the last-row query found one,
+		/// the parent gets Link19's values. If none
 		/// found a row, the parent's fields are left unchanged.
 		/// </summary>
 		private void RowInitialize()
@@ -215,10 +216,9 @@ namespace EMat.FENTEREN_ROB_PRZEG
 				parent.v_Nazwa.NZ_asortymentu = tableW_AsortymentyLink1.NaSort.NZ_asortymentu;
 			}
 
-			// Runs last, so the first code at or after the requested one wins over the exact
-			// match. When the exact row exists, this query also returns a row, and its ordering
-			// decides which row that is.
-			if (v_S) 
+			// Runs last, and only when no exact match was found, so the first code at or after
+			// the requested one then wins over the last row.
+			if (v_S && !v_SPlusW) 
 			{
 				parent.v_FenviVo.SY_asortymentu_Z = tableW_AsortymentyLink10.SyAsort.SY_asortymentu_Z;
 				parent.v_WyrCen.wyroznik_ceny_Z = tableW_AsortymentyLink10.WyrCen.wyroznik_ceny_Z;
