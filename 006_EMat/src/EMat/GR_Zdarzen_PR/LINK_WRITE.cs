@@ -167,11 +167,10 @@ namespace EMat.GR_Zdarzen_PR
 				}
 				else
 				{
-					// With no match the record is blanked, including the symbol, so RowFinalize
-					// writes the length and name under an empty symbol rather than the parent's
-					// symbol.
+					// With no match the record is blanked and given the parent's symbol, so
+					// RowFinalize writes the length and name under the parent's symbol.
 					tableGR_zdarzenLink0.ResetIdentity();
-					tableGR_zdarzenLink0.Symb_GRZ.Symb_GRZ = "";
+					tableGR_zdarzenLink0.Symb_GRZ.Symb_GRZ = parent.v_Symbol.Symb_GRZ;
 					tableGR_zdarzenLink0.Dl_symbolu_zdarzen = 0;
 					tableGR_zdarzenLink0.NZ_GRZ.Nazwa_1 = "";
 				}

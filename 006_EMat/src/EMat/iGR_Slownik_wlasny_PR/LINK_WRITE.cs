@@ -219,10 +219,10 @@ namespace EMat.iGR_Slownik_wlasny_PR
 				}
 				else
 				{
-					// With no match, every field is blanked; RowFinalize still fills length and
-					// name, but the symbol stays empty.
+					// With no match, every field is blanked and the symbol is the parent's;
+					// RowFinalize then fills length and name.
 					tableGrupa_sl_wlasnyLink0.ResetIdentity();
-					tableGrupa_sl_wlasnyLink0.Symbol_grupy_wlasnej.Symb_GRZ = "";
+					tableGrupa_sl_wlasnyLink0.Symbol_grupy_wlasnej.Symb_GRZ = parent.v_Symbol.Symb_GRZ;
 					tableGrupa_sl_wlasnyLink0.Dl_symbolu = 0;
 					tableGrupa_sl_wlasnyLink0.NZ_GRWL.Nazwa_1 = "";
 				}

@@ -146,10 +146,10 @@ public class LINK_WRITE
       }
       else
       {
-        // When no group matches, identity, symbol and name are cleared. RowFinalize then sets the
-        // name again, and the symbol stays empty.
+        // When no group matches, identity and name are cleared and the symbol is the parent's.
+        // RowFinalize then sets the name again.
         tableGrupy_saldLink0.ResetIdentity ();
-        tableGrupy_saldLink0.Symbol.Symb_GRZ = "";
+        tableGrupy_saldLink0.Symbol.Symb_GRZ = parent.v_Symbol;
         tableGrupy_saldLink0.Nazwa.NZ_konta = "";
       }
     }
