@@ -276,11 +276,10 @@ namespace EMat.Plan_kont_PR
 					// test.
 					if ((viewMagicTPK.SlAnal != 0 || !Strings.StrEquals(viewMagicTPK.TypKontaTPK, "3")))
 					{
-						// Analytic rows are dropped only when v_BEZ_ANALITYK is "A", the row is
-						// type "3", its kind is non-blank, and the kind occurs in v_BEZ_ANALITYK
-						// past the first position. The index must be greater than 0, so a kind
-						// found only at the first position is still printed.
-						if ((!Strings.StrEquals(parent.parent.v_BEZ_ANALITYK, "A") || !Strings.StrEquals(viewMagicTPK.TypKontaTPK, "3") || Strings.StrEquals(Strings.STrim(viewMagicTPK.RodzAnal), "") || Strings.SIndexOf(parent.parent.v_BEZ_ANALITYK, viewMagicTPK.RodzAnal) <= 0))
+						// Analytic rows are dropped only when the report kind is "A" (the only kind
+						// whose form offers v_BEZ_ANALITYK), the row is type "3", its kind is
+						// non-blank, and the kind occurs in v_BEZ_ANALITYK (SIndexOf above 0).
+						if ((!Strings.StrEquals(parent.parent.v_rodz_wydruku, "A") || !Strings.StrEquals(viewMagicTPK.TypKontaTPK, "3") || Strings.StrEquals(Strings.STrim(viewMagicTPK.RodzAnal), "") || Strings.SIndexOf(parent.parent.v_BEZ_ANALITYK, viewMagicTPK.RodzAnal) <= 0))
 						{
 							this.TaskAppend = Append.Provide(this);
 							this.TaskAppend.Run();

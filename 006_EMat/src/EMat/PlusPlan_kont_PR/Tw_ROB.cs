@@ -474,11 +474,11 @@ namespace EMat.PlusPlan_kont_PR
                     // Likewise a level-3 row whose analytic number is 0 is not appended.
                     if (this.viewMagicTPK.SlAnal != 0 || Strings.StrEquals(this.viewMagicTPK.TypKontaTPK, "3") == false)
                     {
-                        // An analytic row is dropped only when the exclusion list does not equal
-                        // "A", the row is of type "3", its RodzAnal is non-blank, and SIndexOf
-                        // finds RodzAnal in the list at a position above 0. A blank RodzAnal is
-                        // never excluded, and neither is a match at position 0 or below.
-                        if (Strings.StrEquals(this.parent.parent.v_BEZ_ANALITYK, "A") == false || Strings.StrEquals(this.viewMagicTPK.TypKontaTPK, "3") == false || Strings.StrEquals(Strings.STrim(this.viewMagicTPK.RodzAnal), "") || Strings.SIndexOf(this.parent.parent.v_BEZ_ANALITYK, this.viewMagicTPK.RodzAnal) <= 0)
+                        // An analytic row is dropped only when the report kind is "A" (the only
+                        // kind whose form offers the exclusion list), the row is of type "3", its
+                        // RodzAnal is non-blank, and SIndexOf finds RodzAnal in the list at a
+                        // position above 0. A blank RodzAnal is never excluded.
+                        if (Strings.StrEquals(this.parent.parent.v_rodz_wydruku, "A") == false || Strings.StrEquals(this.viewMagicTPK.TypKontaTPK, "3") == false || Strings.StrEquals(Strings.STrim(this.viewMagicTPK.RodzAnal), "") || Strings.SIndexOf(this.parent.parent.v_BEZ_ANALITYK, this.viewMagicTPK.RodzAnal) <= 0)
                         {
                             this.TaskAppend = Append.Provide(this);
                             this.TaskAppend.Run();
