@@ -386,6 +386,9 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"501/0001/0000002\s+15,00\s*$", lines.Single(l => l.Contains("501/0001/0000002")));
             Assert.Matches(@"490/0000/0000000 Rozliczenie kosztów\s+65,00\s*$", lines.Single(l => l.Contains("490/0000")));
             Assert.Matches(@"Suma bilansowa\s+65,00\s+65,00", lines.Single(l => l.Contains("Suma bilansowa")));
+            // 501 has one subaccount: its two analytics get the subaccount's total, and no synthetic total repeats it.
+            Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, @"Razem 501/0001\s+65,00\s*$"));
+            Assert.DoesNotContain(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, @"Razem 501\s+65,00"));
             Assert.Empty(seen);
         }
 

@@ -871,7 +871,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK {
         public virtual void ChangeInitialize_field_AnalPREFIX() {
             v_il_anal = 0;
             v_il_subs = v_il_subs + 1;
-            v_il_synt = v_il_synt + 1;
             v_anal_WN.wartosc = 0;
             v_anal_MA.wartosc = 0;
             ProcessKeys(true);
