@@ -141,38 +141,42 @@ namespace EMat.TalreLio
 				else
 					TableLabel5.Visible = true;
 				// TableLabel3, TableLabel2, TableLabel4 and TableLabel5 are assigned more than
-				// once. The last block decides their final content and visibility, so reordering
-				// these blocks changes what is shown.
-				TableLabel3.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_FenviVo, tabl_RAP.Formatv_pom_FenviVo);
+				// once. A later block only decides their content and visibility when the earlier
+				// block for the same label did not show it.
+				if (!TableLabel3Show)
+					TableLabel3.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_FenviVo, tabl_RAP.Formatv_pom_FenviVo);
 				bool TableLabel3Show2 = true;
-				if (tabl_RAP.v_Poz_horyz % 7 != 3)
+				if (!TableLabel3Show && tabl_RAP.v_Poz_horyz % 7 != 3)
 				{
 					TableLabel3.Visible = false;
 					TableLabel3Show2 = false;
 				}
 				else
 					TableLabel3.Visible = true;
-				TableLabel2.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl1, tabl_RAP.Formatv_pom_Nagl1);
+				if (!TableLabel2Show)
+					TableLabel2.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl1, tabl_RAP.Formatv_pom_Nagl1);
 				bool TableLabel2Show2 = true;
-				if (tabl_RAP.v_Poz_horyz % 7 != 4)
+				if (!TableLabel2Show && tabl_RAP.v_Poz_horyz % 7 != 4)
 				{
 					TableLabel2.Visible = false;
 					TableLabel2Show2 = false;
 				}
 				else
 					TableLabel2.Visible = true;
-				TableLabel4.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl2, tabl_RAP.Formatv_pom_Nagl2);
+				if (!TableLabel4Show)
+					TableLabel4.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl2, tabl_RAP.Formatv_pom_Nagl2);
 				bool TableLabel4Show2 = true;
-				if (tabl_RAP.v_Poz_horyz % 7 != 5)
+				if (!TableLabel4Show && tabl_RAP.v_Poz_horyz % 7 != 5)
 				{
 					TableLabel4.Visible = false;
 					TableLabel4Show2 = false;
 				}
 				else
 					TableLabel4.Visible = true;
-				TableLabel5.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl3, tabl_RAP.Formatv_pom_Nagl3);
+				if (!TableLabel5Show)
+					TableLabel5.Picture = KMPRuntime.Lang.Language.Str(tabl_RAP.v_pom_Nagl3, tabl_RAP.Formatv_pom_Nagl3);
 				bool TableLabel5Show2 = true;
-				if (tabl_RAP.v_Poz_horyz % 7 != 5)
+				if (!TableLabel5Show && tabl_RAP.v_Poz_horyz % 7 != 5)
 				{
 					TableLabel5.Visible = false;
 					TableLabel5Show2 = false;
