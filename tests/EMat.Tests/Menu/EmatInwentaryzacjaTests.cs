@@ -51,7 +51,7 @@ namespace EMat.Tests.Menu
                 window => Event(window, EventDefs.EventUserAction1));
             int step = 0;
             string found = null, first = null;
-            bool cursorOnIt = false;
+            bool cursorOnIt = false, koniecShown = false;
             decimal shownBook = -1;
             var seen = new List<string>();
 
@@ -107,6 +107,7 @@ namespace EMat.Tests.Menu
                 else if (step == 6 && list == null && window != null)
                 {
                     step = 7;
+                    koniecShown = window.ButtonKoniec.Visible;
                     Later(window, window.Close);
                 }
                 return false;
@@ -116,6 +117,7 @@ namespace EMat.Tests.Menu
             Assert.True(cursorOnIt, "the cursor is not on the line the list stands on");
             Assert.Equal("3 A-3", found);
             Assert.Equal(7, step);
+            Assert.True(koniecShown, "the window's Koniec stays hidden after the list ends");
             // The window closed with its close box checks none of its fields on the way out.
             Assert.DoesNotContain(seen, message => message.StartsWith("Brak arkuszy"));
             Assert.Equal(3m, shownBook);

@@ -1063,6 +1063,9 @@ namespace EMat.TalreLio
 					ProgiKomunikat_Plus_zabezp_.Run("Brak arkuszy inwentaryzacyjnych&dla wybranego magazynu ...", true);
 					ProcessKeys(true);
 				}	// If !v_sa_rekordy And !InstrEquals(Keyboard.GetLastKey,"<Esc>")
+
+				// Field assignment v_ENABLE := True;
+				v_ENABLE = true;
 			}	// If !Keyboard.GetLastKey,=%<Esc>
 			ProcessKeys(true);
 			// Update mode and create mode write back the same three tables.
