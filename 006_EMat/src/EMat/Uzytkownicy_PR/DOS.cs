@@ -555,6 +555,7 @@ namespace EMat.Uzytkownicy_PR
                     // Esc rebuilds the data source and reloads the first row, dropping unsaved
                     // edits; a failed reload closes the form.
                     this.InitDatabase();
+                    this.executionControl.CurrentDataRow = -1;
 
                     if (this.RowLoadData(0))
                     {
@@ -580,6 +581,7 @@ namespace EMat.Uzytkownicy_PR
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
                 {
                     this.InitDatabase();
+                    this.executionControl.CurrentDataRow = -1;
 
                     if (this.RowLoadData(0))
                     {

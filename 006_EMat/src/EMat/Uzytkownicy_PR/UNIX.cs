@@ -456,6 +456,7 @@ namespace EMat.Uzytkownicy_PR
                 if (Keyboard.IsEventKey(key, EventDefs.EventCancel))
                 {
                     this.InitDatabase();
+                    this.executionControl.CurrentDataRow = -1;
                     if (this.RowLoadData(0))
                     {
                         this.BindControls();
@@ -477,6 +478,7 @@ namespace EMat.Uzytkownicy_PR
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
                 {
                     this.InitDatabase();
+                    this.executionControl.CurrentDataRow = -1;
                     if (this.RowLoadData(0))
                     {
                         this.BindControls();
