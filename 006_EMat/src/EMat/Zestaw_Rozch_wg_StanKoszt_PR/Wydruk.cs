@@ -164,9 +164,9 @@ public class Wydruk{
     }
     private void ChangeFinalize_field_SyMagSUFIX() {
         // The same page check runs before the subtotal, so the block starts on a fresh page when
-        // the current line plus one reaches the page length. For example, with a page length of 60
+        // the current line plus three reaches the page length. For example, with a page length of 60
         // and line 59, a new page is started first.
-        if (parent.parent.v_NR_Lini + 1L >= parent.parent.v_DL_strony.DL_strony_wydruku) {
+        if (parent.parent.v_NR_Lini + 3L >= parent.parent.v_DL_strony.DL_strony_wydruku) {
             TaskPocz_STRONY_1 = Pocz_STRONY_1.Provide(this);
             TaskPocz_STRONY_1.Run();
         }
