@@ -591,8 +591,8 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 		}
 		public override void Read()
 		{
-			this.parent.tableFenterenLink64.Jemi1.Jednostka_miary = Language.ValStr(base.TextRead(82, 0, 5, 1), this.parent.tableFenterenLink64.Jemi1.FormatJednostka_miary);
-			this.parent.tableFenterenLink64.JeMiW.Przel_jedn_miary_String = base.TextRead(88, 0, 8, 1);
+			this.parent.tableFenterenLink64.Jemi2.Jednostka_miary = Language.ValStr(base.TextRead(82, 0, 5, 1), this.parent.tableFenterenLink64.Jemi2.FormatJednostka_miary);
+			this.parent.tableFenterenLink64.Przel2.Przel_jedn_miary_String = base.TextRead(88, 0, 8, 1);
 			this.parent.v_cena_2_na_wydruk.Cena_String = base.TextRead(97, 0, 14, 1);
 		}
 	}

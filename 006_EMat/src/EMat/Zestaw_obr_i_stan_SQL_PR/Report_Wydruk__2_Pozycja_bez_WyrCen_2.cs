@@ -31,10 +31,10 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 
         public override void Read()
         {
-            // Unlike Report_Wydruk__2_Pozycja_2, the unit and factor are read into Jemi1 and
-            // JeMiW, and only the price into the second-price variable.
-            parent.tableROB_ZestawObrIStanowSQLLink64.Jemi1.Jednostka_miary = KMPRuntime.Lang.Language.ValStr(TextRead(82, 0, 5, 1), parent.tableROB_ZestawObrIStanowSQLLink64.Jemi1.FormatJednostka_miary);
-            parent.tableROB_ZestawObrIStanowSQLLink64.JeMiW.Przel_jedn_miary_String = TextRead(88, 0, 8, 1);
+            // Like Report_Wydruk__2_Pozycja_2, the unit, factor and price are read into the
+            // second-unit fields Jemi2, Przel2 and v_cena_2_na_wydruk.
+            parent.tableROB_ZestawObrIStanowSQLLink64.Jemi2.Jednostka_miary = KMPRuntime.Lang.Language.ValStr(TextRead(82, 0, 5, 1), parent.tableROB_ZestawObrIStanowSQLLink64.Jemi2.FormatJednostka_miary);
+            parent.tableROB_ZestawObrIStanowSQLLink64.Przel2.Przel_jedn_miary_String = TextRead(88, 0, 8, 1);
             parent.v_cena_2_na_wydruk.Cena_String = TextRead(97, 0, 14, 1);
         }
     } // Report_Wydruk__2_Pozycja_bez_WyrCen_2
