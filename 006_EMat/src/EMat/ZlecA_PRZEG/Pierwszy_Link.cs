@@ -214,17 +214,17 @@ namespace EMat.ZlecA_PRZEG
       parent.v_fenvivo.SY_asortymentu_Z= tableROB_KaZlecLink17.FenviVo.SY_asortymentu_Z;
       parent.v_wyrcen.wyroznik_ceny_Z= tableROB_KaZlecLink17.WyrCen.wyroznik_ceny_Z;
 }
-      if( v_ZPlusZl ) {
-      parent.v_zakl.SY_zakladu_Z= tableROB_KaZlecLink1.SyZak.SY_zakladu_Z;
-      parent.v_zlec.Zlecenie_Z= tableROB_KaZlecLink1.SyZlec.Zlecenie_Z;
-      parent.v_fenvivo.SY_asortymentu_Z= tableROB_KaZlecLink1.FenviVo.SY_asortymentu_Z;
-      parent.v_wyrcen.wyroznik_ceny_Z= tableROB_KaZlecLink1.WyrCen.wyroznik_ceny_Z;
-}
       if( v_Z ) {
       parent.v_zakl.SY_zakladu_Z= tableROB_KaZlecLink9.SyZak.SY_zakladu_Z;
       parent.v_zlec.Zlecenie_Z= tableROB_KaZlecLink9.SyZlec.Zlecenie_Z;
       parent.v_fenvivo.SY_asortymentu_Z= tableROB_KaZlecLink9.FenviVo.SY_asortymentu_Z;
       parent.v_wyrcen.wyroznik_ceny_Z= tableROB_KaZlecLink9.WyrCen.wyroznik_ceny_Z;
+}
+      if( v_ZPlusZl ) {
+      parent.v_zakl.SY_zakladu_Z= tableROB_KaZlecLink1.SyZak.SY_zakladu_Z;
+      parent.v_zlec.Zlecenie_Z= tableROB_KaZlecLink1.SyZlec.Zlecenie_Z;
+      parent.v_fenvivo.SY_asortymentu_Z= tableROB_KaZlecLink1.FenviVo.SY_asortymentu_Z;
+      parent.v_wyrcen.wyroznik_ceny_Z= tableROB_KaZlecLink1.WyrCen.wyroznik_ceny_Z;
 }
 // Presses End unless both the exact lookup and the plant lookup found rows. Because the plant
 // lookup uses a >= filter, it can find a row that link 1 misses.

@@ -223,8 +223,8 @@ namespace EMat.ZlecS_PRZEG {
     }
 
     /// <summary>
-    /// Order matters: last record, then plant and order, then plant alone; later matches overwrite
-    /// earlier ones, so the plant-only lookup wins when found, then plant-plus-order, and the last
+    /// Order matters: last record, then plant alone, then plant and order; later matches overwrite
+    /// earlier ones, so the plant-plus-order lookup wins when found, then plant alone, and the last
     /// record is used only when neither matched.
     /// </summary>
     void RowInitialize() {
@@ -236,20 +236,20 @@ namespace EMat.ZlecS_PRZEG {
         parent.v_MPK3.Konto_anal_ = tableROB_ZlecMPKLink19.MPK3.Konto_anal_;
       }
 
-      if (v_ZPlusZl) {
-        parent.v_zakl.SY_zakladu_Z = tableROB_ZlecMPKLink1.SyZak.SY_zakladu_Z;
-        parent.v_zlec.Zlecenie_Z = tableROB_ZlecMPKLink1.SyZlec.Zlecenie_Z;
-        parent.v_MPK1.Konto_synt_ = tableROB_ZlecMPKLink1.MPK1.Konto_synt_;
-        parent.v_MPK2.Konto_subs_ = tableROB_ZlecMPKLink1.MPK2.Konto_subs_;
-        parent.v_MPK3.Konto_anal_ = tableROB_ZlecMPKLink1.MPK3.Konto_anal_;
-      }
-
       if (v_Z) {
         parent.v_zakl.SY_zakladu_Z = tableROB_ZlecMPKLink10.SyZak.SY_zakladu_Z;
         parent.v_zlec.Zlecenie_Z = tableROB_ZlecMPKLink10.SyZlec.Zlecenie_Z;
         parent.v_MPK1.Konto_synt_ = tableROB_ZlecMPKLink10.MPK1.Konto_synt_;
         parent.v_MPK2.Konto_subs_ = tableROB_ZlecMPKLink10.MPK2.Konto_subs_;
         parent.v_MPK3.Konto_anal_ = tableROB_ZlecMPKLink10.MPK3.Konto_anal_;
+      }
+
+      if (v_ZPlusZl) {
+        parent.v_zakl.SY_zakladu_Z = tableROB_ZlecMPKLink1.SyZak.SY_zakladu_Z;
+        parent.v_zlec.Zlecenie_Z = tableROB_ZlecMPKLink1.SyZlec.Zlecenie_Z;
+        parent.v_MPK1.Konto_synt_ = tableROB_ZlecMPKLink1.MPK1.Konto_synt_;
+        parent.v_MPK2.Konto_subs_ = tableROB_ZlecMPKLink1.MPK2.Konto_subs_;
+        parent.v_MPK3.Konto_anal_ = tableROB_ZlecMPKLink1.MPK3.Konto_anal_;
       }
     }
 
