@@ -1367,7 +1367,7 @@ namespace EMat.TalreLio
 	    	// 
 	    	this.DataPanel.Name = "DataPanel";
 	    	this.DataPanel.Location = new System.Drawing.Point(0, 26);
-	    	this.DataPanel.Size = new System.Drawing.Size(826, 360);
+	    	this.DataPanel.Size = new System.Drawing.Size(826, 364);
 	    	// 
 	    	// DataScroll
 	    	// 

@@ -1384,7 +1384,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
             // DataPanel
             DataPanel.Name = "DataPanel";
             DataPanel.Location = new System.Drawing.Point(0, 26);
-            DataPanel.Size = new System.Drawing.Size(744, 282);
+            DataPanel.Size = new System.Drawing.Size(744, 286);
             // DataScroll
             DataScroll.Name = "DataScroll";
             DataScroll.Minimum = 0;

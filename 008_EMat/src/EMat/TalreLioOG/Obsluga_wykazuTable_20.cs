@@ -1369,7 +1369,7 @@ namespace EMat.TalreLioOG
 	    	// 
 	    	this.DataPanel.Name = "DataPanel";
 	    	this.DataPanel.Location = new System.Drawing.Point(0, 26);
-	    	this.DataPanel.Size = new System.Drawing.Size(826, 360);
+	    	this.DataPanel.Size = new System.Drawing.Size(826, 364);
 	    	// 
 	    	// DataScroll
 	    	// 
