@@ -91,7 +91,7 @@ public class Kasuj_plik
     {
       // The path joins the trimmed folder value with the short name exactly as stored. A folder
       // value without a trailing separator would yield a wrong path.
-      Files.Delete(Strings.STrim(parent.parent.V_SD_wydruki.Pelny_plik) + parent.tableROB_PlikRozmData.Plik.Krotki_plik);
+      V_Skasowany.Tak_Nie_P = Files.Delete(Strings.STrim(parent.parent.V_SD_wydruki.Pelny_plik) + parent.tableROB_PlikRozmData.Plik.Krotki_plik);
     }//if
   }
 
