@@ -333,6 +333,35 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysp kompletacji wersja PR where the store already holds a KPL1 card of price mark 1 at 20,00: the 3 kits at 25,00
+        /// are received on a new card of the next price mark, 2, and the card of mark 1 keeps its stock.
+        /// </summary>
+        [Fact]
+        public void DyspKompletacjiWersjaPrReceivesTheKitsOnTheNextFreePriceMark()
+        {
+            KitStore(10m);
+            var held = new TableFenrarix();
+            held.SyZak.SY_zakladu_Z = 7;
+            held.SyMag.SY_magazynu_Z = 12;
+            held.FenviVo.SY_asortymentu_Z = "KPL1";
+            held.WyrCen.wyroznik_ceny_Z = 1;
+            held.IBZOO.ilosc = 2m;
+            held.WBZOO.wartosc = 40m;
+            held.CenaEw.Cena = 20m;
+            held.Insert();
+            var seen = new List<string>();
+
+            GenerateKits("mainMenuEntryEMAT_Administrator_INFRA_Wersje__3_1_Dysp_kompletacji_wersja_PR", seen);
+
+            var lines = Listed("EMATSQL", "SELECT SyDok, FenviVo, WyrCen, Ilo FROM tran WHERE SyZak = 7 AND SyDok = 'KP+'");
+            var cards = Listed("EMATSQL", "SELECT FenviVo, WyrCen, IBZOO, IxvaRaP FROM fenrarix WHERE SyZak = 7 AND FenviVo = 'KPL1' ORDER BY WyrCen");
+            ClearKitStore();
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "KP+,KPL1,2,3" }, lines);
+            Assert.Equal(new[] { "KPL1,1,2,0", "KPL1,2,0,3" }, cards);
+        }
+
+        /// <summary>
         /// The kits' store of the parameters (MAGKPL "00712", receipt KP+, issue KP-, April 2031) and kit KPL1 of 2 x A-1 at
         /// 10,00 and 1 x A-2 at 5,00, whose cards in the store hold the given stock of A-1 and 10 of A-2.
         /// </summary>

@@ -219,8 +219,8 @@ namespace EMat.Dysp_kompletacji_wersja_PR
         
         /// <summary>
         /// Three cases apply. A gap was found, so that counter is the free code. No gap was found
-        /// and the counter is below 100, so the code after the last row is free. The counter
-        /// reached 100 or more, so no code is free and the user is told to remove the document. In
+        /// and the counter is below 99, so the code after the last row is free. The counter
+        /// reached 99 or more, so no code is free and the user is told to remove the document. In
         /// the last case the grandparent's code is left unchanged, so the generator that runs next
         /// works with whatever code it already held.
         /// </summary>
@@ -228,17 +228,17 @@ namespace EMat.Dysp_kompletacji_wersja_PR
         {
 			if (v_jest)
 			{
-				// The first two branches both store v_Licznik. They differ only in whether the
-				// code came from a gap or from the end of the list.
+				// The first two branches both store a code derived from v_Licznik. They differ in
+				// whether the code came from a gap or follows the end of the list.
 				parent.parent.v_WyrCen_FENRARIX_P.wyroznik_ceny_Z = v_Licznik;
 			}
-			// With no rows at all the counter stays 0 and code 0 is stored. The 100 limit matches
-			// the three-digit display format of v_Licznik.
-			if ((!v_jest) && (v_Licznik < 100))
+			// With no rows at all the counter stays 0 and code 1 is stored. The 99 limit keeps the
+			// next code within the two-digit price code (1 to 99).
+			if ((!v_jest) && (v_Licznik < 99))
 			{
-				parent.parent.v_WyrCen_FENRARIX_P.wyroznik_ceny_Z = v_Licznik;
+				parent.parent.v_WyrCen_FENRARIX_P.wyroznik_ceny_Z = v_Licznik + 1;
 			}
-			if ((!v_jest) && (v_Licznik >= 100))
+			if ((!v_jest) && (v_Licznik >= 99))
 			{
 				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Brak wolnych wyróżników cenowych dla tworzonego kompletu.&Usuń dokument...");
@@ -248,8 +248,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR
         /// <summary>
         /// The counter is the code expected at this row position. With rows 1, 2, 4 the third row
         /// gives counter 3, which differs from 4, so 3 is free. If the rows are 1, 2, 3, no gap is
-        /// found and the counter ends at 3, so finalize stores it. That value equals the last used
-        /// code, not the next one.
+        /// found and the counter ends at 3, so finalize stores the next code, 4.
         /// </summary>
         private void RowInitialize()
         {
