@@ -1361,6 +1361,47 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>F6 in the list, Szeroki without inactive accounts and OK: the active account is printed, the inactive one (settling balances) is not.</summary>
+        [Fact]
+        public void PlanKontWidePrintLeavesOutTheInactiveAccounts()
+        {
+            string plan = "magictpk_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ViewMagicTPK.SetSource(plan);
+            try
+            {
+                new ViewMagicTPK().CreateTable();
+                Row("FKDIR", plan, "SlSynt", 310, "TypKontaTPK", "1", "NzKonta", "U AKTYWNE", "Czynne", true);
+                Row("FKDIR", plan, "SlSynt", 401, "TypKontaTPK", "1", "NzKonta", "U NIECZYNNE", "Czynne", false, "RozwSald", true);
+                bool printed = false;
+                string text;
+
+                using (ProgramStart())
+                    text = PrintedBy(Entry + "Slowniki_Plan_kont", () =>
+                    {
+                        var list = MenuJob.Window<EMat.PlusPlan_kont_PR.PlusPlan>();
+                        var print = MenuJob.Window<EMat.PlusPlan_kont_PR.Wydruk>();
+                        if (print != null)
+                            printed = Steps(print, () => Fill(print.Editv_wersja_druku, "S"), () => Fill(print.Editv_czy_nieczynne_Tak_Nie_P, "N"), () => Click(print.ButtonOK));
+                        else if (Ready(list))
+                            Key(list, Keys.F6);
+                        else if (printed && list != null)
+                        {
+                            printed = false;
+                            Key(list, Keys.Escape);
+                        }
+                        return false;
+                    });
+
+                Assert.Contains("U AKTYWNE", text);
+                Assert.DoesNotContain("U NIECZYNNE", text);
+            }
+            finally
+            {
+                ViewMagicTPK.ResetSource();
+                Sql("FKDIR", "DROP TABLE IF EXISTS " + plan);
+            }
+        }
+
         [Fact]
         public void WykazOsobUpowaznionychListsThePersonsOfTheOnlyWarehouse()
         {

@@ -707,9 +707,9 @@ namespace EMat.Plan_kont_PR
 				(Strings.StrEquals(parent.parent.parent.v_rodz_wydruku, "C") && Strings.StrEquals(tableROB_Tpk_do_wydruku.TP_pola_TPK.TP_Pola_TPK, "1"))
 			)
 			{
-				// A row prints when the "include inactive" option is on, or when the row's
-				// second-level flag is set.
-				if (parent.parent.parent.v_czy_nieczynne.Tak_Nie_P || tableROB_Tpk_do_wydruku._2_RS.Tak_Nie_P)
+				// A row prints when the "include inactive" option is on, or when its account is active
+				// (the third-level flag holds the row's own flag for every account type).
+				if (parent.parent.parent.v_czy_nieczynne.Tak_Nie_P || tableROB_Tpk_do_wydruku._3_Czynne.Tak_Nie_P)
 				{
 					IOPlik_losowy.Append(typeof(Report_Szeroki_Rekordy_1),
 					new Object[]

@@ -622,9 +622,9 @@ new object[]
         if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.v_rodz_wydruku, "A") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.v_rodz_wydruku, "D") || (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.v_rodz_wydruku, "B") && KMPRuntime.Lang.Language.ObjCompare(tableROB_Tpk_do_wydruku.TP_pola_TPK.TP_Pola_TPK, "3") < 0) || (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.v_rodz_wydruku, "C") && KMPRuntime.Lang.Strings.StrEquals(tableROB_Tpk_do_wydruku.TP_pola_TPK.TP_Pola_TPK, "1")))
         {
             // A row that passes the kind filter is still skipped unless the caller asked for
-            // inactive accounts or the row's _2_RS flag is set. Skipped rows do not advance the
-            // line counter.
-            if (parent.parent.parent.v_czy_nieczynne.Tak_Nie_P || tableROB_Tpk_do_wydruku._2_RS.Tak_Nie_P)
+            // inactive accounts or its account is active (_3_Czynne holds the row's own flag for
+            // every type). Skipped rows do not advance the line counter.
+            if (parent.parent.parent.v_czy_nieczynne.Tak_Nie_P || tableROB_Tpk_do_wydruku._3_Czynne.Tak_Nie_P)
             {
                 IOPlik_losowy.Append(typeof(Report_Szeroki_Rekordy), new object[]
                 {
