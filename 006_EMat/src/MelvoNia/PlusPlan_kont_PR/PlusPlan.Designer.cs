@@ -2140,6 +2140,8 @@ namespace EMat.PlusPlan_kont_PR
         protected override void OnClosed(EventArgs e)
         {
             singleton = null;
+            Timer6.Stop();
+            Timer9.Stop();
             executionControl.IsOnClosed = true;
             Terminate();
             Runtime.FocusParent(this);
@@ -3418,14 +3420,15 @@ namespace EMat.PlusPlan_kont_PR
             // 
             // Timer6
             // 
-            this.Timer6 = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.Timer6 = new System.Windows.Forms.Timer(this.components);
             this.Timer6.Enabled = true;
             this.Timer6.Interval = 500;
             this.Timer6.Tick += new System.EventHandler(this.Timer6_Tick);
             // 
             // Timer9
             // 
-            this.Timer9 = new System.Windows.Forms.Timer();
+            this.Timer9 = new System.Windows.Forms.Timer(this.components);
             this.Timer9.Enabled = true;
             this.Timer9.Interval = 500;
             this.Timer9.Tick += new System.EventHandler(this.Timer9_Tick);
