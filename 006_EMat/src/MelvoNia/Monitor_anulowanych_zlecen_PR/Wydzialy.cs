@@ -468,6 +468,7 @@ namespace EMat.Monitor_anulowanych_zlecen_PR
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
             // The handlers are attached before ShowControl, so field changes made during form
             // initialization already rebind the controls.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowControl(this, parent);
         }

@@ -482,6 +482,7 @@ namespace EMat.Slownik_analityk_PR
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowControl(this, parent);
 		}

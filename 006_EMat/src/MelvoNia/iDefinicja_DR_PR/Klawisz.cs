@@ -116,6 +116,7 @@ namespace EMat.iDefinicja_DR_PR
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+		UnregisterUpdateHandlers();
 		RegisterUpdateHandlers();
 		executionControl.ShowControl(this, parent);
 	}

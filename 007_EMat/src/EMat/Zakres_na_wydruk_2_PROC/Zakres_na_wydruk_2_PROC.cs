@@ -500,6 +500,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowControl(this, parent);
         }

@@ -350,6 +350,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
             // Update handlers are registered before the control is shown.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             this.executionControl.ShowControl(this, parent);
         }
