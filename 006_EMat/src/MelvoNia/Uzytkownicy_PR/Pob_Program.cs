@@ -263,8 +263,8 @@ namespace EMat.Uzytkownicy_PR
 				v_POM_Linia = Strings.SSubstring(v_POM_Linia, v_POM_Nr + 1, 200);
 				v_POM_Nr = Strings.SIndexOf(v_POM_Linia, ",");
 				// The prefix is the text up to the second comma; anything after it is ignored, and
-				// a line with only one field relies on SIndexOf's result for a missing comma.
-				P_Prefix_Programu = Strings.SSubstring(v_POM_Linia, 1, v_POM_Nr - 1);
+				// a line without a second comma takes the rest of the line as the prefix.
+				P_Prefix_Programu = Strings.SSubstring(v_POM_Linia, 1, v_POM_Nr > 0 ? v_POM_Nr - 1 : 200);
 			}
 		}
 
