@@ -109,12 +109,12 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
         }
 
         /// <summary>
-        /// Removal from the parent, for example by CloseForm, drops the cached instance before
-        /// terminating, so Provide cannot hand back a detached control.
+        /// Removal from the parent, for example by CloseForm, drops the cached instance, if it is
+        /// this one, before terminating, so Provide cannot hand back a detached control.
         /// </summary>
         protected override void OnParentChanged(EventArgs e) {
             if (Parent == null) {
-                singleton = null;
+                if (singleton == this) singleton = null;
                 Terminate();
             }
 
