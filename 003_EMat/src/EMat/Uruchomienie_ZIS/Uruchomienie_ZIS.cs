@@ -577,6 +577,8 @@ namespace EMat.Uruchomienie_ZIS
 
 			// Clearing IsActive makes both timer handlers ignore further ticks.
 			this.executionControl.IsActive = false;
+			if (this.Timer5 != null) { this.Timer5.Stop(); this.Timer5.Dispose(); }
+			if (this.Timer6 != null) { this.Timer6.Stop(); this.Timer6.Dispose(); }
 
 			// Handlers are removed before closing, so later field changes do not bind to a closing
 			// form.

@@ -92,6 +92,8 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			// Close again on a form already in OnClosed.
 			executionControl.IsOnClosed = true;
 			Terminate();
+			Timer7.Dispose();
+			Timer8.Dispose();
 			Runtime.FocusParent(this);
 			base.OnClosed(e);
 		}

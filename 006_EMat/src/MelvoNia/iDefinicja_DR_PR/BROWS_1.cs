@@ -884,6 +884,8 @@ namespace EMat.iDefinicja_DR_PR
 			// closing.
 			executionControl.IsOnClosed = true;
 			Terminate();
+			Timer5.Dispose();
+			Timer6.Dispose();
 			KMPRuntime.Lang.Runtime.FocusParent(this);
 			base.OnClosed(e);
 		}

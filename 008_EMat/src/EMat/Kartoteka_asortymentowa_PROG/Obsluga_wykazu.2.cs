@@ -150,6 +150,7 @@ namespace EMat.Kartoteka_asortymentowa_PROG
 			// closing.
 			executionControl.IsOnClosed = true;
 			Terminate();
+			Timer7.Dispose();
 			Helper.FocusParent(this);
 			base.OnClosed(e);
 		}
