@@ -394,7 +394,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
         public virtual bool RowLoadData(int RowNumber) {
             executionControl.DisableKeys = true;
             bool retry;
-            bool earlyBail = Strings.StrEquals(Strings.STrim(v_Linia), "");
+            bool earlyBail = Strings.StrEquals(Strings.STrim(v_Linia), "") || !parent.v_Czy_OK_;
             earlyBail = earlyBail || Keyboard.PoolEscKey();
             if (executionControl.CurrentDataRow != -1) {
                 if (earlyBail) {
