@@ -663,6 +663,10 @@ namespace EMat.iObsluga_wydruk_NOWA_PR
 			{
 				// Open child tasks get each key before this form does. This runs on every call,
 				// even when the form itself cannot accept keys.
+				if (TaskF5 != null)
+				{
+					TaskF5.ProcessKeys(sendKeyBack);
+				}
 				if (TaskF8 != null)
 				{
 					TaskF8.ProcessKeys(sendKeyBack);
@@ -678,6 +682,10 @@ namespace EMat.iObsluga_wydruk_NOWA_PR
 				if (TaskF6 != null)
 				{
 					TaskF6.ProcessKeys(sendKeyBack);
+				}
+				if (TaskF9 != null)
+				{
+					TaskF9.ProcessKeys(sendKeyBack);
 				}
 				if (TaskSHIFTPlusF4 != null)
 				{
