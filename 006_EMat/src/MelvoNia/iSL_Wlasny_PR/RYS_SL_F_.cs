@@ -152,7 +152,10 @@ namespace EMat.iSL_Wlasny_PR
 			// fresh one.
 			if (this.Parent == null)
 			{
-				singleton = null;
+				if (singleton == this)
+				{
+					singleton = null;
+				}
 				Terminate();
 			}
 
