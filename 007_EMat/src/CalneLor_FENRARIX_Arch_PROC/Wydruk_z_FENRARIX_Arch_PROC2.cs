@@ -530,7 +530,7 @@ namespace CalneLor_FENRARIX_Arch_PROC {
 			// vs_Szer_wydr columns: (width - title length) div 2. For example, width 272 and a
 			// 40-character title give 116 spaces. The row is appended using the short header
 			// layout, whose Generate reads only element 0 of this array.
-			parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Arch_Naglowek_krotki), new object[] {Language.Str(Strings.Repeat(" ", (int)Numbers.div((parent.parent.vs_Szer_wydr-Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku))), 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
+			parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Arch_Naglowek_krotki), new object[] {Language.Str(Strings.Repeat(" ", (int)Numbers.div((parent.parent.vs_Szer_wydr-Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku))), 2))+Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			// Sets the line counter to 4, the number of rows the short header just occupied (its
 			// GetSize declares 4 rows). If that layout gains or loses rows, this count must change
 			// with it.

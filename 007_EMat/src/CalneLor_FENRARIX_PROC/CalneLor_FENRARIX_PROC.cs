@@ -561,7 +561,7 @@ namespace CalneLor_FENRARIX_PROC
             // e.g. width 132 and a 40-character title give 46 leading spaces. This line must run
             // after the values are copied back from the page-header routine, because the width and
             // title it uses come from there.
-            parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Naglowek_krotki), new object[] { Language.Str(Strings.Repeat(" ", (int)Numbers.div(parent.parent.vs_Szer_wydr - Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)), 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+            parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Naglowek_krotki), new object[] { Language.Str(Strings.Repeat(" ", (int)Numbers.div(parent.parent.vs_Szer_wydr - Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)), 2)) + Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             // After the short header the line counter restarts at 4, which matches the four rows
             // that Report_Wydruk_z_FENRARIX_Naglowek_krotki reports from GetSize.
             parent.parent.vs_Nr_linii = 4;

@@ -418,7 +418,7 @@ private void TaskInitialize()
     // width - trimmed title length) / 2. For example, a width of 132 and a 40-character title give
     // (132 - 40) / 2 = 46 spaces. The long run of X characters is the format mask passed to
     // Language.Str, so the padded title is cut to that length.
-    parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Naglowek_krotki_1),new object[]{Language.Str(Strings.Repeat(" ",(int)Numbers.div(parent.parent.vs_Szer_wydr-Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)),2)),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
+    parent.IOWydruk.Append(typeof(Report_Wydruk_z_FENRARIX_Naglowek_krotki_1),new object[]{Language.Str(Strings.Repeat(" ",(int)Numbers.div(parent.parent.vs_Szer_wydr-Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)),2))+Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
     // The short header takes four lines (see Report_Wydruk_z_FENRARIX_Naglowek_krotki_1.GetSize), so
     // the line counter restarts at 4 and not at 0. If this value and the header height fall out of
     // step, page breaks land on the wrong line.

@@ -62,7 +62,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
       parent.parent.v_Nagl6.Linia_wydruku = ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
       // Centres the trimmed title: padding is (width - title length) / 2. For example, width 272
       // and a 40-character title give 116 spaces.
-      parent.IOWydruk.Append(typeof(Report_Wydruk_z_ROBO_Naglowek_krotki_1), new object[]{Language.Str(Strings.Repeat(" ", (int)Numbers.div(parent.parent.vs_Szer_wydr - Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)), 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[]{}, new object[]{});
+      parent.IOWydruk.Append(typeof(Report_Wydruk_z_ROBO_Naglowek_krotki_1), new object[]{Language.Str(Strings.Repeat(" ", (int)Numbers.div(parent.parent.vs_Szer_wydr - Strings.SLength(Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku)), 2)) + Strings.STrim(parent.parent.v_nazwa_wydruku_1.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[]{}, new object[]{});
       // Four lines are counted as used by this header; line counting for the page continues from
       // here.
       parent.parent.vs_Nr_linii = 4;
