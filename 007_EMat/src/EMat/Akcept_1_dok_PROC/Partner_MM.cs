@@ -989,7 +989,10 @@ public class Partner_MM : System.Windows.Forms.UserControl
 				}
 			}
 			
-			this.PAR_partner_o_k_.Tak_Nie_P = true;
+			if (jest_zaklad.Tak_Nie_P)
+			{
+				this.PAR_partner_o_k_.Tak_Nie_P = true;
+			}
 			this.ProcessKeys(true);
 		}
 		
