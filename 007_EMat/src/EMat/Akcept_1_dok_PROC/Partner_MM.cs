@@ -496,6 +496,7 @@ public class Partner_MM : System.Windows.Forms.UserControl
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
 		
+		UnregisterUpdateHandlers();
 		RegisterUpdateHandlers();
 		executionControl.ShowControl(this, parent);
 	}

@@ -338,6 +338,7 @@ public class Partner_filia:
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 
+		UnregisterUpdateHandlers();
 		RegisterUpdateHandlers();
 
 		executionControl.ShowControl(this, (object) parent);

@@ -737,6 +737,9 @@ namespace EMat.Akcept_1_dok_PROC
             executionControl.TerminateMethod = this.Terminate;
             // Handlers are attached here, not in the constructor, so the constructors leave the
             // control unsubscribed until Run.
+            // A reused instance was already subscribed by ResetData; detaching first keeps a
+            // single subscription per handler.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowControl(this, parent);
         }

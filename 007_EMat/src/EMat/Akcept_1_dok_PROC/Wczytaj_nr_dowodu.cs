@@ -170,6 +170,7 @@ namespace EMat.Akcept_1_dok_PROC
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowControl(this, parent);
 		}

@@ -355,6 +355,7 @@ public class Partner_zakupsprzedaz:
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 
+		UnregisterUpdateHandlers();
 		RegisterUpdateHandlers();
 
 		executionControl.ShowControl(this, (object) parent);
