@@ -669,6 +669,7 @@ namespace EMat.Akcept_1_dok_PROC {
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = this.Terminate;
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowControl(this, parent);
 		}
