@@ -145,7 +145,7 @@ namespace EMat.Blokada_WRITE_SPlusD_PROC
 			if (DataSource3tableBlokada != null)
 			{
                 // The Min and Max parameters get the same value because the filter only uses the
-                // Min ones for equality; OperatorMax caps the operator at the current user.
+                // Min ones for equality; OperatorMax matches the operator to the current user.
                 this.DataSource3tableBlokada.AddQuery("SymbolcoblokujeMin", this.tableBlokadaLink3.PrepareSymbol_co_blokuje(this.P_Symbolco_blokuje));
                 this.DataSource3tableBlokada.AddQuery("SymbolcoblokujeMax", this.tableBlokadaLink3.PrepareSymbol_co_blokuje(this.P_Symbolco_blokuje));
                 this.DataSource3tableBlokada.AddQuery("Dane1Min", this.tableBlokadaLink3.PrepareDane_1(this.P_Dane_70_znakow));
@@ -237,9 +237,9 @@ namespace EMat.Blokada_WRITE_SPlusD_PROC
 		{
 			this.tableBlokadaLink3.SetFields("id_num,Symbolcoblokuje,Dane1,Operator");
 			this.tableBlokadaLink3.CreateTable();
-			// Operator is compared with <= against the current user, so a row left by another
-			// operator whose name sorts earlier also counts as a match.
-			this.tableBlokadaLink3.SetWhereFilter("(Symbolcoblokuje = @SymbolcoblokujeMin) AND (Dane1 = @Dane1Min) AND (Operator <= @OperatorMax)");
+			// Operator is compared for equality with the current user, so only a row left by
+			// that same operator counts as a match.
+			this.tableBlokadaLink3.SetWhereFilter("(Symbolcoblokuje = @SymbolcoblokujeMin) AND (Dane1 = @Dane1Min) AND (Operator = @OperatorMax)");
             this.tableBlokadaLink3.SetOrder(this.tableBlokadaLink3.GetKey(1, true));
             this.DataSource3tableBlokada = this.tableBlokadaLink3.GetSource();
 		}
