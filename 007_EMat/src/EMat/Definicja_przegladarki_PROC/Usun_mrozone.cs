@@ -120,9 +120,10 @@ namespace EMat.Definicja_przegladarki_PROC
         {
             executionControl.DisableKeys = true;
             bool ret_val;
-            bool exitcond = true;
-            // If CurrentDataRow is -1 on entry, the first call loads row 0 and sets it to 0. The
-            // next call then returns false, so at most one row is processed per run.
+            bool exitcond = executionControl.IsCreateMode;
+            // If CurrentDataRow is -1 on entry, the first call loads row 0 and sets it to 0. In
+            // create mode the next call then returns false, so only one row is created per run;
+            // otherwise rows are loaded until DataInitialize finds no more.
             if ( executionControl.CurrentDataRow != -1 )
             {
                 if ( exitcond )
