@@ -204,7 +204,7 @@ public class @Report_Wydruk_Pocz_str_2__36 : TextOutputForm
         // Drukuj nr strony (1/1)
         TextField(18, 0, 1, 1, (string) ((Array) record.Data).GetValue(1));
         // Drukuj nagłówek 5 (1/1)
-        TextField(0, 1, 172, 1, (string) ((Array) record.Data).GetValue(2));
+        TextField(0, 1, 272, 1, (string) ((Array) record.Data).GetValue(2));
         // Drukuj nagłówek 6 (1/1)
         TextField(0, 2, 272, 1, (string) ((Array) record.Data).GetValue(3));
         // This repeats the column-number block from the first page, shifted up to row 3. The text
