@@ -838,7 +838,7 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
             LabelSt_maks_.BackColor = System.Drawing.SystemColors.ButtonFace;
             LabelSt_maks_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, FontStyle.Regular, GraphicsUnit.Point, 238);
             LabelSt_maks_.ForeColor = System.Drawing.SystemColors.WindowText;
-            LabelSt_maks_.Location = new System.Drawing.Point(35, 341);
+            LabelSt_maks_.Location = new System.Drawing.Point(35, 364);
             LabelSt_maks_.Name = "LabelSt_maks_";
             LabelSt_maks_.Size = new System.Drawing.Size(59, 21);
             LabelSt_maks_.TabIndex = 0;
@@ -882,7 +882,7 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
             LabelSt_min_.BackColor = System.Drawing.SystemColors.ButtonFace;
             LabelSt_min_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, FontStyle.Regular, GraphicsUnit.Point, 238);
             LabelSt_min_.ForeColor = System.Drawing.SystemColors.WindowText;
-            LabelSt_min_.Location = new System.Drawing.Point(35, 364);
+            LabelSt_min_.Location = new System.Drawing.Point(35, 341);
             LabelSt_min_.Name = "LabelSt_min_";
             LabelSt_min_.Size = new System.Drawing.Size(48, 21);
             LabelSt_min_.TabIndex = 0;

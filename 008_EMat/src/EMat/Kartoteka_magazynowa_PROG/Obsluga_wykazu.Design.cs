@@ -898,7 +898,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
             this.LabelSt_maks_.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.LabelSt_maks_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.LabelSt_maks_.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSt_maks_.Location = new System.Drawing.Point(359, 351);
+            this.LabelSt_maks_.Location = new System.Drawing.Point(359, 374);
             this.LabelSt_maks_.Name = "LabelSt_maks_";
             this.LabelSt_maks_.Size = new System.Drawing.Size(59, 21);
             this.LabelSt_maks_.TabIndex = 0;
@@ -952,7 +952,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
             this.LabelSt_min_.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.LabelSt_min_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.LabelSt_min_.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSt_min_.Location = new System.Drawing.Point(359, 374);
+            this.LabelSt_min_.Location = new System.Drawing.Point(359, 351);
             this.LabelSt_min_.Name = "LabelSt_min_";
             this.LabelSt_min_.Size = new System.Drawing.Size(48, 21);
             this.LabelSt_min_.TabIndex = 0;
