@@ -943,7 +943,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC
 			this.LabelSt_maks_.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelSt_maks_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(238)));
 			this.LabelSt_maks_.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelSt_maks_.Location = new System.Drawing.Point(34, 341);
+			this.LabelSt_maks_.Location = new System.Drawing.Point(34, 364);
 			this.LabelSt_maks_.Name = "LabelSt_maks_";
 			this.LabelSt_maks_.Size = new System.Drawing.Size(59, 21);
 			this.LabelSt_maks_.TabIndex = 0;
@@ -995,7 +995,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC
 			this.LabelSt_min_.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelSt_min_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(238)));
 			this.LabelSt_min_.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelSt_min_.Location = new System.Drawing.Point(34, 364);
+			this.LabelSt_min_.Location = new System.Drawing.Point(34, 341);
 			this.LabelSt_min_.Name = "LabelSt_min_";
 			this.LabelSt_min_.Size = new System.Drawing.Size(48, 21);
 			this.LabelSt_min_.TabIndex = 0;
