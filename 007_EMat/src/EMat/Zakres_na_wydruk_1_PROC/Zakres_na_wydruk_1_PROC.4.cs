@@ -139,7 +139,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC {
 
               ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
               // The cost-centre dictionary is narrowed by the from-plant PAR_Zakl_od. The to-field
-              // lookup below passes the same from-plant.
+              // lookup below passes the to-plant PAR_Zakl_do.
               ProgStanowiska_kosztow_NEW_SL.Run((System.Int32?)PAR_Zakl_od.SY_zakladu_Z, (System.Int32?)PAR_StanKosz_od.Konto_anal_, (System.Boolean?)true);
               PAR_StanKosz_od.Konto_anal_ = ProgStanowiska_kosztow_NEW_SL.RET_SyStan.Konto_anal_;
               ProcessKeys(true);
@@ -154,7 +154,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC {
               }
 
               ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
-              ProgStanowiska_kosztow_NEW_SL.Run((System.Int32?)PAR_Zakl_od.SY_zakladu_Z, (System.Int32?)PAR_StanKosz_do.Konto_anal_, (System.Boolean?)true);
+              ProgStanowiska_kosztow_NEW_SL.Run((System.Int32?)PAR_Zakl_do.SY_zakladu_Z, (System.Int32?)PAR_StanKosz_do.Konto_anal_, (System.Boolean?)true);
               PAR_StanKosz_do.Konto_anal_ = ProgStanowiska_kosztow_NEW_SL.RET_SyStan.Konto_anal_;
               ProcessKeys(true);
               ProcessKeys(true);

@@ -275,7 +275,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                         }
                         
                         ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
-                        ProgStanowiska_kosztow_NEW_SL.Run(PAR_Zakl_od.SY_zakladu_Z, PAR_StanKosz_do.Konto_anal_, true);
+                        ProgStanowiska_kosztow_NEW_SL.Run(PAR_Zakl_do.SY_zakladu_Z, PAR_StanKosz_do.Konto_anal_, true);
                         PAR_StanKosz_do.Konto_anal_ = ProgStanowiska_kosztow_NEW_SL.RET_SyStan.Konto_anal_;
                         ProcessKeys(true);
                         ProcessKeys(true);
