@@ -587,6 +587,49 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>Zużycie materiałów 1.6: the operator opens the range panel (F8) and leaves it with Esc: the job ends with it, before any OK, and nothing is printed.</summary>
+        [Fact]
+        public void ZuzycieMaterialow16EndsWithoutPrintingWhenTheRangePanelIsLeftWithEsc()
+        {
+            string suffix = "_zuz" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TableParEmat.SetSource("paremat" + suffix);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 3;
+                par.DFenviVo = 8;
+                par.Insert();
+
+                EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6 window = null;
+                EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC panel = null;
+                int step = 0;
+                Action[] steps =
+                {
+                    () => Key(window, Keys.F8),
+                    () => Key(window, Keys.Escape),
+                    () => Click(window.ButtonOK),
+                };
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Zuzycie_materialow_1_6", () =>
+                {
+                    Assert.True(MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>() == null, "a print was asked for after the range panel was left with Esc");
+                    window = MenuJob.Window<EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6>();
+                    panel = window?.Controls.OfType<EMat.Zakres_na_wydruk_2_PROC.Zakres_na_wydruk_2_PROC>().FirstOrDefault(p => p.executionControl.IsActive) ?? panel;
+                    if (window != null && Loaded(window) && Settled(window) && step < steps.Length && (step != 1 || panel != null))
+                        steps[step++]();
+                    return false;
+                }));
+
+                Assert.Equal(2, step);
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                DropTable("EMATSQL", "paremat" + suffix);
+            }
+        }
+
         /// <summary>The symbols that the browsers' list of the entry shows; the operator then leaves it with Esc.</summary>
         private static IEnumerable<string> Browsers(string entry)
         {

@@ -181,9 +181,11 @@ namespace EMat.Zakres_na_wydruk_1_PROC {
             if (!this.executionControl.IsActive) {
                 return ;
             }
+            // v_Enable keeps the caller's choice: RowInitialize forces PAR_Tylko_pokaz to true.
+            bool editable = v_Enable;
             v_Enable = false;
-            v_test = (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (!PAR_Tylko_pokaz && !v_moj_esc));
-            if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (!PAR_Tylko_pokaz && !v_moj_esc)) {
+            v_test = (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (editable && !v_moj_esc));
+            if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && (editable && !v_moj_esc)) {
                 Keyboard.KeyPut(EventDefs.KeyEsc);
             }
             this.executionControl.IsActive = false;

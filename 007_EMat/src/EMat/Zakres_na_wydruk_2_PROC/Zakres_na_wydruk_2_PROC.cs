@@ -377,16 +377,17 @@ namespace EMat.Zakres_na_wydruk_2_PROC
             // second call returns here straight away.
             if (!executionControl.IsActive)
                 return;
+            bool editable = v_Enable;
             v_Enable = false;
             // v_test records whether the task was left with Esc while editable and not through the
             // screen's own Esc path (v_moj_esc). In that case the Esc key is queued again just
             // below, so the caller also receives it.
             v_test =
                 (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) &&
-                (!PAR_Tylko_pokaz) &&
+                (editable) &&
                 (!v_moj_esc);
             if ((Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) &&
-                (!PAR_Tylko_pokaz) &&
+                (editable) &&
                 (!v_moj_esc))
                 Keyboard.KeyPut(EventDefs.KeyEsc);
             executionControl.IsActive = false;
