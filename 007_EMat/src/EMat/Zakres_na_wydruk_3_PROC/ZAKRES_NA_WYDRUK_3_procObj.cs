@@ -233,14 +233,16 @@ namespace EMat.Zakres_na_wydruk_3_PROC
             // IsActive is cleared at the end, so this cleanup runs at most once per activation.
             if (executionControl.IsActive == false)
                 return;
+            bool editable = v_Enable;
             v_Enable = false;
             // v_test records the same condition that triggers the Esc re-queue below: Esc was the
-            // last key, the screen is not view-only, and v_moj_esc is not set. Both expressions
-            // read GetLastKey again, so the two lines must keep identical conditions.
-            v_test = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc) && !PAR_Tylko_pokaz && !v_moj_esc;
+            // last key, the screen was opened editable (v_Enable keeps the caller's choice, as
+            // RowInitialize forces PAR_Tylko_pokaz to true), and v_moj_esc is not set. Both
+            // expressions read GetLastKey again, so the two lines must keep identical conditions.
+            v_test = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc) && editable && !v_moj_esc;
             // The Esc key is pushed back into the keyboard queue so the caller also sees the
             // cancel. It is not re-queued in view-only mode or when v_moj_esc is set.
-            if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc) && !PAR_Tylko_pokaz && !v_moj_esc)
+            if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc) && editable && !v_moj_esc)
                 KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
             executionControl.IsActive = false;
         }
