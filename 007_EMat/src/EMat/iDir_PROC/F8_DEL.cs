@@ -177,11 +177,11 @@ public class F8_DEL {
 			if (!parent.tableROB_iDir.Czy_sciezka_) {
 
 				if (Strings.StrEquals(parent.parent.parent.v_SYSTEM, "U")) {
-					External.ExternalProgramCall( "rm -f " + ShellPath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
+					v_Wynik = External.ExternalProgramCall( "rm -f " + ShellPath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
 				}
 
 				if (Strings.StrEquals(parent.parent.parent.v_SYSTEM, "D")) {
-					External.ExternalProgramCall( "del " + ShellPath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
+					v_Wynik = External.ExternalProgramCall( "del " + ShellPath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
 				}
 			}
 
