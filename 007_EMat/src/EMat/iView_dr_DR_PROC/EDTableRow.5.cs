@@ -1414,7 +1414,7 @@ namespace EMat.iView_dr_DR_PROC
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
-			this.borderLabel94.Location = new System.Drawing.Point(2, 0);
+			this.borderLabel94.Location = new System.Drawing.Point(5, 0);
 			this.borderLabel94.Size = new System.Drawing.Size(2, 16);
 			this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);

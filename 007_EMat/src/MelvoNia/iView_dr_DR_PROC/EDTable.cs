@@ -943,7 +943,7 @@ namespace EMat.iView_dr_DR_PROC
 			this.borderLabel94.Name = "borderLabel94";
 			this.borderLabel94.AutoSize = false;
 			this.borderLabel94.Text = "";
-			this.borderLabel94.Location = new Point(2, 0);
+			this.borderLabel94.Location = new Point(5, 0);
 			this.borderLabel94.Size = new Size(2, 13);
 			this.borderLabel94.BorderStyle = BorderStyle.Fixed3D;
 			this.Controls.Add(this.borderLabel94);
