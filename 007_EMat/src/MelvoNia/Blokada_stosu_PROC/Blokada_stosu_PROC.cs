@@ -173,7 +173,9 @@ namespace EMat.Blokada_stosu_PROC
 			// Past twenty seconds the lock is seized. For example, with a start of 10:00:00, a
 			// check at 10:00:21 forces the lock, but one at 10:00:20 does not, because the
 			// comparison is strictly greater.
-			if (Dates.Time() - v_CzasStart > new TimeSpan(0,0,20))
+			TimeSpan elapsed = Dates.Time() - v_CzasStart;
+			if (elapsed < TimeSpan.Zero) elapsed = elapsed.Add(new TimeSpan(1,0,0,0));
+			if (elapsed > new TimeSpan(0,0,20))
 			{
 				// This is set before the forced write so that the ownership check below runs even
 				// though the lock row named someone else.
