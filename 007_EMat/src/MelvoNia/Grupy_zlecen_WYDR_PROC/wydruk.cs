@@ -732,7 +732,7 @@ namespace EMat.Grupy_zlecen_WYDR_PROC
         IOWydruk.Append(typeof(Report_wydruk_Przerwany_wydruk_2), new object[] {
           Language.Str(Strings.Repeat("!", parent.VS_Szer_wydr_), format_Linia_wydruku),
           Language.Str("!!!" + Strings.Repeat(" ", (int)Numbers.div(parent.VS_Szer_wydr_, 2) - 8) +
-            "PRZERWANO" + Strings.Repeat("!!!", (int)Numbers.div(parent.VS_Szer_wydr_, 2) - 8), format_Linia_wydruku),
+            "PRZERWANO" + Strings.Repeat(" ", (int)Numbers.div(parent.VS_Szer_wydr_, 2) - 8) + "!!!", format_Linia_wydruku),
           Language.Str(Strings.Repeat("!", parent.VS_Szer_wydr_), format_Linia_wydruku) },
           new object[0], new object[0]);
       }
@@ -763,7 +763,7 @@ namespace EMat.Grupy_zlecen_WYDR_PROC
         V_Nr_strony = ProgiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
         V_naglowek_6.Linia_wydruku = ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
         IOWydruk.Append(typeof(Report_wydruk_Pocz_str_2__37), new object[] {
-          Language.Str(V_i, format_V_i),
+          Language.Str(V_Nr_strony, format_V_Nr_strony),
           Language.Str(Strings.Repeat(" ", parent.VS_Szer_wydr_ - 17) + V_CzasData.CzasData_wydruk, format_Linia_wydruku),
           Language.Str(V_naglowek_6.Linia_wydruku, format_Linia_wydruku) },
           new object[0], new object[0]);
