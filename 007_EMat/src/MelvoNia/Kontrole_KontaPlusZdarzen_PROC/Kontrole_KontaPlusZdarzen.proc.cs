@@ -905,8 +905,8 @@ v_ma_zdarzenie = ProgCzy_konto_ma_urzadz_PROC.RET_czy_jest_urzadz_;
               // rest of the run.
               this.v_zdarzeania_ok = this.v_zdarzeania_ok && ((this.v_ma_zdarzenie && this.v_jest_GRZ && this.v_jest_Zdarz) || ((!this.v_ma_zdarzenie && Strings.StrEquals(Strings.STrim(tableKonto_zdarzenie.GRZ.Symb_GRZ + tableKonto_zdarzenie.Zdarzenie.SYMB_Zdarzenia), ""))));
               // Per-row messages are shown only for the first row whose group or event lookup
-              // failed; after that the flag below suppresses every later row message and also the
-              // summary messages in TaskFinalize.
+              // failed and that produced a message; after that the flag below suppresses every
+              // later row message and also the summary messages in TaskFinalize.
               if ((!(this.v_juz_byl_komunikat) && (!(this.v_jest_Zdarz) || !(this.v_jest_GRZ)))) {
                 // This account message is reached only when the group or event lookup also failed,
                 // so a bad account on a row with valid group and event gives no per-row message
@@ -924,9 +924,9 @@ v_ma_zdarzenie = ProgCzy_konto_ma_urzadz_PROC.RET_czy_jest_urzadz_;
                     ProgiKomunikat_Plus_zabezp_.Run(("UWAGA!&Zdarzenie " + (Strings.STrim(tableKonto_zdarzenie.Zdarzenie.SYMB_Zdarzenia) + (" z grupy zdarzeń " + (Strings.STrim(tableKonto_zdarzenie.GRZ.Symb_GRZ) + " jest niepoprawne")))));
                   }
                 }
-                // Set even if neither message above was shown, for example when the account is
-                // valid and needs no event, which still silences all later messages.
-                this.v_juz_byl_komunikat = true;
+                // Set only when one of the messages above was shown, so a row that showed none
+                // does not silence later messages.
+                this.v_juz_byl_komunikat = !(this.v_konto_ok) || this.v_ma_zdarzenie;
               }
     
         }
