@@ -551,21 +551,21 @@ namespace EMat.Konwersja_NKonto_SSA_PROC
         private void RowInitialize()
         {
             // The last mapping row (the table is read in descending key order) gives the highest
-            // analytic code in use. While it is below 9999999, the new pair keeps sub-account 0
-            // and takes that analytic code plus one. For example, 41 becomes 42 with sub-account
-            // 0. On an empty table the row is reset to zero, so the first mapping gets 0/1.
+            // analytic code in use. While it is below 9999999, the new pair keeps that row's
+            // sub-account and takes that analytic code plus one. For example, 41 becomes 42 with
+            // the same sub-account. On an empty table the row is reset to zero, so the first mapping gets 0/1.
             if ((this.tableNTpkKonwersjaLink0.Anal.Konto_anal_ < 9999999))
             {
-                this.parent.RET_Subs.Konto_subs_ = 0;
+                this.parent.RET_Subs.Konto_subs_ = this.tableNTpkKonwersjaLink0.Subs.Konto_subs_;
                 this.parent.RET_Anal.Konto_anal_ = this.tableNTpkKonwersjaLink0.Anal.Konto_anal_ + 1;
             }
 
             // When the analytic code has reached its ceiling of 9999999, the code rolls over to
-            // analytic 1 under the next sub-account. The sub-account is taken from the parent's
-            // lookup row, not from the row this task just read.
+            // analytic 1 under the next sub-account. The sub-account is taken from the row this
+            // task just read.
             if ((this.tableNTpkKonwersjaLink0.Anal.Konto_anal_ == 9999999))
             {
-                this.parent.RET_Subs.Konto_subs_ = this.parent.tableNTpkKonwersjaLink8.Subs.Konto_subs_ + 1;
+                this.parent.RET_Subs.Konto_subs_ = this.tableNTpkKonwersjaLink0.Subs.Konto_subs_ + 1;
                 this.parent.RET_Anal.Konto_anal_ = 1;
             }
 
