@@ -698,6 +698,11 @@ namespace EMat.Wybor_konta_rozranierozr_PROC {
                     key = null;
                 }
 
+                if (Keyboard.IsEventKey(key, EventDefs.EventUserAction7)) {
+                    EventCustomKeyF7();
+                    key = null;
+                }
+
                 if (Keyboard.IsEventKey(key, EventDefs.EventUserAction8)) {
                     EventCustomActivationUser_Action_8();
                     key = null;
