@@ -235,9 +235,9 @@ namespace EMat.iDBCopyco_gdzie_PROC
                 {
                     // The target keeps the source's suffix. For example, target path C:\x\t gives
                     // C:\x\t.dat.
-                    Files.Copy(Strings.STrim(P_Nazwa_BAZY.Pelny_plik) + ".dat", Strings.STrim(P_Plik_gdzie_LOS.Pelny_plik) + ".dat");
+                    RET_Czy_OK = Files.Copy(Strings.STrim(P_Nazwa_BAZY.Pelny_plik) + ".dat", Strings.STrim(P_Plik_gdzie_LOS.Pelny_plik) + ".dat");
                 }
-                // The index copy is gated on the success flag, which this method never changes.
+                // The index copy is gated on the success flag, which the data file copy sets.
                 if (RET_Czy_OK)
                 {
                     // !!! index
