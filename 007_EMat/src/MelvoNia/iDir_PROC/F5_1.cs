@@ -152,13 +152,14 @@ public virtual void TaskFinalize() {
       // "/k/a.txt".
       string copySource = parent.parent.AKT_Kartoteka.Pelny_plik.STrim () + parent.tableROB_iDir.ScPlik.STrim ();
       string copyTarget = POM_Kart.STrim ();
-      // If either argument fails the check, cp is not run, yet the flags below are still set and
-      // Esc is still queued.
-      if (IsSafeCommandArgument (copySource) && IsSafeCommandArgument (copyTarget))
+      // If either argument fails the check, cp is not run, the flags below are not set and
+      // Esc is not queued.
+      if (IsSafeCommandArgument (copySource) && IsSafeCommandArgument (copyTarget)) {
          External.ExternalProgramCall ("cp -r " + copySource + " " + copyTarget, true);
-      parent.parent.v_Modyfikacja = true;
-      parent.parent.v_Ods_OKNO_NIEAKTYW = true;
-      Keyboard.KeyPut(EventDefs.KeyEsc);
+         parent.parent.v_Modyfikacja = true;
+         parent.parent.v_Ods_OKNO_NIEAKTYW = true;
+         Keyboard.KeyPut(EventDefs.KeyEsc);
+      }
    }
    executionControl.IsActive = false;
 }
