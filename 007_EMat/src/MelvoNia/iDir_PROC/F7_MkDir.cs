@@ -228,7 +228,7 @@ namespace EMat.iDir_PROC {
                 if (mkdirTarget.IndexOfAny(shellMetaChars) >= 0)
                     v_Wynik = 1;
                 else
-                    v_Wynik = External.ExternalProgramCall((String) "mkdir " + mkdirTarget, true);
+                    v_Wynik = External.ExternalProgramCall((String) "mkdir \"" + mkdirTarget + "\"", true);
                 // This is set even when creation failed. TaskFinalize also needs v_Wynik == 0, so
                 // the parent is told to refresh only after a zero result.
                 v_Bylo_UTW = true;

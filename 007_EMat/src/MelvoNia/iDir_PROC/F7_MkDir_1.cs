@@ -320,7 +320,7 @@ namespace EMat.iDir_PROC
             if (path.IndexOfAny(unsafeCommandChars) >= 0)
                 v_Wynik = -1;
             else
-                v_Wynik = External.ExternalProgramCall("mkdir " + path, true);
+                v_Wynik = External.ExternalProgramCall("mkdir \"" + path + "\"", true);
             v_Bylo_UTW = true;
             // Any non-zero result counts as failure. v_Bylo_UTW is already true, but TaskFinalize
             // acts only on 0, so a failed attempt leaves the parent untouched.
