@@ -183,6 +183,10 @@ public class F8_DEL {
 				if (Strings.StrEquals(parent.parent.parent.v_SYSTEM, "D")) {
 					v_Wynik = External.ExternalProgramCall( "del " + ShellPath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
 				}
+
+				if (!Strings.StrEquals(parent.parent.parent.v_SYSTEM, "U") && !Strings.StrEquals(parent.parent.parent.v_SYSTEM, "D")) {
+					v_Wynik = -1;
+				}
 			}
 
 			if (v_Wynik != 0) {

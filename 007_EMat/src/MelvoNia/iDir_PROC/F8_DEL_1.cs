@@ -306,19 +306,21 @@ namespace EMat.iDir_PROC
 				// Folders and files are tested separately rather than with if/else; both tests
 				// read the same flag, so exactly one branch runs.
 				if (parent.tableROB_iDir.Czy_sciezka_) {
-					// Only the folder branch stores the command's return value in v_Wynik. The
-					// file branches discard it, so v_Wynik keeps its previous value after a file
-					// delete.
+					// Both the folder and the file branches store the command's return value in
+					// v_Wynik.
 					v_Wynik = External.ExternalProgramCall("rmdir " + QuotePath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
 				}
 				if (!parent.tableROB_iDir.Czy_sciezka_) {
 					// A file is deleted only when v_SYSTEM equals "U" or "D". For any other value
-					// no command runs, and the dialog still reports no error.
+					// no command runs, and v_Wynik is set non-zero so an error is reported.
 					if (Strings.StrEquals(parent.parent.parent.v_SYSTEM, "U")) {
-						External.ExternalProgramCall("rm -f " + QuotePath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
+						v_Wynik = External.ExternalProgramCall("rm -f " + QuotePath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
 					}
 					if (Strings.StrEquals(parent.parent.parent.v_SYSTEM, "D")) {
-						External.ExternalProgramCall("del " + QuotePath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
+						v_Wynik = External.ExternalProgramCall("del " + QuotePath(Strings.STrim(parent.parent.AKT_Kartoteka.Pelny_plik) + Strings.STrim(parent.tableROB_iDir.ScPlik)), true);
+					}
+					if (!Strings.StrEquals(parent.parent.parent.v_SYSTEM, "U") && !Strings.StrEquals(parent.parent.parent.v_SYSTEM, "D")) {
+						v_Wynik = -1;
 					}
 				}
 				// Any non-zero value from the command counts as failure and shows a message naming
