@@ -38,10 +38,10 @@ namespace CalneLor_arkuszy_spisowychPROG
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            // The 156-character border is cut to 137 here, so the line ends at the closing edge at
-            // column 136.
+            // The top border is the 137-column one, its junctions at 104 and 124 over the separators
+            // below and its closing corner at column 136.
             TextField(0,0,137,1,
-"ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťť\u0088");
+"ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťť\u0088");
             TextField(0,1,1,1,"‡");
             TextField(3,1,1,1,"1");
             TextField(7,1,1,1,"€");

@@ -39,10 +39,10 @@ namespace CalneLor_arkuszy_spisowychPROG
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            // The border string is the full 156-character one, cut to 141 by the field width, so
-            // the top line ends at the closing edge at column 140.
+            // The top border is the 141-column one, its junctions at 108 and 128 over the separators
+            // below and its closing corner at column 140.
             TextField(0,0,141,1,
-"ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťť\u0088");
+"ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťť\u0088");
             TextField(0,1,1,1,"‡");
             TextField(3,1,1,1,"1");
             TextField(7,1,1,1,"€");
