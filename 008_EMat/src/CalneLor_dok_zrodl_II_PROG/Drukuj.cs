@@ -1441,9 +1441,9 @@ namespace CalneLor_dok_zrodl_II_PROG
 	{
 	DataSource89tableSZlec.AddQuery("SyZakMin", tableSZlecLink89.PrepareSyZak((decimal)tableDokOperWyp.Partner.Konto_anal_));
 	DataSource89tableSZlec.AddQuery("SyZakMax", tableSZlecLink89.PrepareSyZak((decimal)tableDokOperWyp.Partner.Konto_anal_));
-	// The order key is taken from this link's own current SyZlec value, not from the document row.
-	DataSource89tableSZlec.AddQuery("SyZlecMin", tableSZlecLink89.PrepareSyZlec(tableSZlecLink89.SyZlec.Zlecenie_Z));
-	DataSource89tableSZlec.AddQuery("SyZlecMax", tableSZlecLink89.PrepareSyZlec(tableSZlecLink89.SyZlec.Zlecenie_Z));
+	// The order key is taken from the document row's own SyZlec value.
+	DataSource89tableSZlec.AddQuery("SyZlecMin", tableSZlecLink89.PrepareSyZlec(tableDokOperWyp.SyZlec.Zlecenie_Z));
+	DataSource89tableSZlec.AddQuery("SyZlecMax", tableSZlecLink89.PrepareSyZlec(tableDokOperWyp.SyZlec.Zlecenie_Z));
 	DataSource89tableSZlec.ReinitSource();
 	}
 	if (DataSource89tableSZlec != null)

@@ -1653,8 +1653,8 @@ namespace CalneLor_dok_zrodl_II_PROG
                 {
                     DataSource94tableSZlec.AddQuery("SyZakMin", tableSZlecLink94.PrepareSyZak(tableDokOperWyp.Partner.Konto_anal_));
                     DataSource94tableSZlec.AddQuery("SyZakMax", tableSZlecLink94.PrepareSyZak(tableDokOperWyp.Partner.Konto_anal_));
-                    DataSource94tableSZlec.AddQuery("SyZlecMin", tableSZlecLink94.PrepareSyZlec(tableSZlecLink94.SyZlec.Zlecenie_Z));
-                    DataSource94tableSZlec.AddQuery("SyZlecMax", tableSZlecLink94.PrepareSyZlec(tableSZlecLink94.SyZlec.Zlecenie_Z));
+                    DataSource94tableSZlec.AddQuery("SyZlecMin", tableSZlecLink94.PrepareSyZlec(tableDokOperWyp.SyZlec.Zlecenie_Z));
+                    DataSource94tableSZlec.AddQuery("SyZlecMax", tableSZlecLink94.PrepareSyZlec(tableDokOperWyp.SyZlec.Zlecenie_Z));
                     DataSource94tableSZlec.ReinitSource();
                 }
                 if (DataSource94tableSZlec != null)
