@@ -519,7 +519,7 @@ namespace CalneLor_dok_zrodl_II_PROG
 				parent.parent.tableSDokWLink52.ZakupIm.Tak_Nie_P ||
 				parent.parent.tableSDokWLink52.SprzKr.Tak_Nie_P ||
 				parent.parent.tableSDokWLink52.SprzEx.Tak_Nie_P ? 
-				viewMagicSlowKthLink25.KodPocztowy+" "+v_Naz1 : 
+				viewMagicSlowKthLink25.KodPocztowy+" "+viewMagicSlowKthLink25.Miasto : 
 				parent.parent.tableSDokWLink52.MM.Tak_Nie_P ? 
 				"Mater.odp. "+Language.Str(
 				parent.parent.tableDokOperWyp.PartSyMod.Konto_anal_,

@@ -454,5 +454,50 @@ namespace EMat.Tests.Menu
             Assert.Contains("240,00", printed);
             Assert.Contains("740,00", printed);
         }
+
+        /// <summary>Wydruk dokumentów źródłowych of a purchase from contractor 5: the header's address line reads the contractor's postcode and city.</summary>
+        [Fact]
+        public void WydrukDokumentowZrodlowychPrintsTheContractorsPostcodeAndCity()
+        {
+            SignIn("EM: Wydruki dokumentów");
+            new TableStanKosz().CreateTable();
+            new TableSMod().CreateTable();
+            new TableFenteren().CreateTable();
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "sdokw", () => new TableSDokW().CreateTable());
+            Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+            Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+            Empty("FKDIR2", "MagicSlowKth", () => new ViewMagicSlowKth().CreateTable());
+            WorkingMonth(2026, 3);
+            Row("EMATSQL", "szakl", "SyZak", 7);
+            Row("EMATSQL", "sdokw", "SyDok", "ZK", "ZakupKr", true);
+            Row("EMATSQL", "dokoperw", "Rok", 2026, "Mies", 3, "SyZak", 7, "SyStan", 20, "SyDok", "ZK", "NrDok", 12, "RD_Analityki", "K", "Partner", 5);
+            Row("EMATSQL", "tranwyp", "Rok", 2026, "Mies", 3, "SyZak", 7, "SyStan", 20, "SyDok", "ZK", "NrDok", 12, "LpDow", 1);
+            Row("FKDIR2", "MagicSlowKth", "RdAnalityk", "K", "Anal", 5, "Nz1", "HURTOWNIA NARZEDZI", "Miasto", "RADOM", "KodPocztowy", "26-600");
+
+            CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum answered = null;
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruk_dokumentow_zrodlowych", () =>
+            {
+                var window = MenuJob.Window<CalneLor_dok_zrodl_II_PROG.Pobieranie_dokum>();
+                if (window == null || window == answered || !Loaded(window) || !Settled(window))
+                    return false;
+                if (answered != null)
+                {
+                    if (Ready(window))
+                        Click(window.ButtonAnuluj);
+                }
+                else if (Steps(window,
+                    () => Later(window, () => Type(window.Editve_SyStan_Konto_anal_, "20")),
+                    () => Later(window, () => Type(window.Editve_SyDok_SY_dokumentu_Z, "ZK")),
+                    () => Later(window, () => Type(window.Editve_NrDok_od_NR_dokumentu, "12")),
+                    () => Later(window, () => Type(window.Editve_Nrdok_do_NR_dokumentu, "12")),
+                    () => Click(window.ButtonOK)))
+                    answered = window;
+                return false;
+            });
+
+            Assert.Contains("HURTOWNIA NARZEDZI", printed);
+            Assert.Matches("26-600 +RADOM", printed);
+        }
     }
 }
