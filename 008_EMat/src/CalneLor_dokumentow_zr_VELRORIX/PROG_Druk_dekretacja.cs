@@ -305,7 +305,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX {
         if (!v_jest_WN) {
           // With no debit entry, blanks take the place of the debit text so the MA part keeps its
           // column.
-          kontoWN = KMPRuntime.Lang.Strings.Repeat(" ", 38);
+          kontoWN = KMPRuntime.Lang.Strings.Repeat(" ", parent.parent.parent.parent.vs_Bez_Cen_i_Wart ? 19 : 38);
         }
         else {
           kontoWN = "WN " + KMPRuntime.Lang.Language.Str(tableROB_DekretacjaLink4._1.Konto_synt_, "#3P0Z0")
