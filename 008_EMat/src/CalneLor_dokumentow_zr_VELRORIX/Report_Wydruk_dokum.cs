@@ -121,7 +121,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 			TextField(22, 15, 30, 1, (string) ((object[])record.Data)[30]);
 			TextField(136, 15, 1, 1, "‡");
 			TextField(5, 16, 132, 1, "›ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťť®");
-			TextField(136, 16, 1, 1, "‡");
+			TextField(136, 17, 1, 1, "‡");
 			TextField(5, 17, 1, 1, "‡");
 			TextField(14, 17, 17, 1, "Nazwa asortymentu");
 			TextField(40, 17, 1, 1, "€");

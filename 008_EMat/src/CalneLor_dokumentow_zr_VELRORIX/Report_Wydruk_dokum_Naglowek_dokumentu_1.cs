@@ -129,7 +129,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX {
             // Top rule of the column heading band. Its divider marks fall at the same offsets as
             // the "€" separators in row 17 and in the item rows.
             TextField(11, 16, 132, 1, "›ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťť®");
-            TextField(142, 16, 1, 1, "‡");
+            TextField(142, 17, 1, 1, "‡");
             TextField(11, 17, 1, 1, "‡");
             TextField(20, 17, 17, 1, "Nazwa asortymentu");
             // Column dividers at 46, 72, 78, 87, 106 and 121 match those in
