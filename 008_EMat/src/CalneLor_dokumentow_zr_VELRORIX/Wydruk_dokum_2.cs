@@ -983,6 +983,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 					ProcessKeys(true);
 				}
 				parent.parent.IOWydruk.Append(typeof(Report_Wydruk_dokum_Zlecenie_2), new object[] { Language.Str(parent.parent.tableDokoper.SyStan.Konto_anal_ != 0 ? "Stan.koszt." : "", "XXXXXXXXXXX"), Language.Str(parent.parent.tableDokoper.SyStan.Konto_anal_ != 0 ? Language.Str(parent.parent.tableDokoper.SyStan.Konto_anal_, "#7P0Z0") : "", "XXXXXXX"), Language.Str(parent.parent.tableStanKoszLink81.NaStan.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(!Strings.StrEquals(Strings.STrim(parent.parent.tableDokoper.SyZlec.Zlecenie_Z), "") ? "Zlecenie:" : "", "XXXXXXXXX"), Language.Str(parent.parent.tableDokoper.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(parent.parent.tableSZlecLink75.NaZlec.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+				parent.parent.parent.vs_Nr_linii = parent.parent.parent.vs_Nr_linii + 1;
 			}
 			// A single event line prints here only when WieleZdarzen is off. When it is on,
 			// Zdarzenia_2 prints instead (next block). Both need a non-blank group symbol and the
