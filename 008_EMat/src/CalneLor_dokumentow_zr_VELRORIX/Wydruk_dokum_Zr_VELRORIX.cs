@@ -178,22 +178,22 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 
     protected override void Generate(OutputRecord record)
     {
-      // This section puts its frame characters at columns 5, 87 and 137. The Otrzymalem and
-      // Przekazalem sections use 5, 88 and 138, so columns must be checked against the section
+      // This section puts its frame characters at columns 5, 88 and 138. The Otrzymalem and
+      // Przekazalem sections use 5, 88 and 138 too, so columns must be checked against the section
       // that is printed next to this one.
       TextField(5, 0, 1, 1, "‡");
       // Data[0] is limited to 35 columns here, while the row below allows 70 columns. Text longer
       // than the width is cut or wrapped by TextField, not by this code.
       TextField(8, 0, 35, 1, record.Data[0]);
-      TextField(87, 0, 1, 1, "€");
+      TextField(88, 0, 1, 1, "€");
       TextField(90, 0, 6, 1, "Podpis");
-      TextField(137, 0, 1, 1, "‡");
+      TextField(138, 0, 1, 1, "‡");
 
       TextField(5, 1, 1, 1, "‡");
       TextField(8, 1, 70, 1, record.Data[1]);
-      TextField(87, 1, 1, 1, "€");
+      TextField(88, 1, 1, 1, "€");
       TextField(90, 1, 37, 1, record.Data[2]);
-      TextField(137, 1, 1, 1, "‡");
+      TextField(138, 1, 1, 1, "‡");
 
       // linia końcowa
       TextField(5, 2, 134, 1, "–““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““”“““““““““““““““““““““““““““““““““““““““““““““““““\u0083");
