@@ -405,7 +405,7 @@ namespace CalneLor_kartoteki_wyposazenia
 			{
 			// Esc is read again at the end of the month so that the summary lines below are
 			// skipped once the user has stopped the printout.
-			parent.parent.v_Czy_nacis_ESC = Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>");
+			parent.parent.v_Czy_nacis_ESC = parent.parent.v_Czy_nacis_ESC || Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>");
 			// The stored per-month figures are copied only for periods before the parameter-table
 			// period. The summary marker compares them with the totals summed from the rows.
 			if(PAR_wydr_za_rok.Rok * 100 + PAR_wydr_za_m_c.Miesiac < parent.parent.tableParEmatLink87.Rok.Rok * 100 + parent.parent.tableParEmatLink87.Miesiac)
