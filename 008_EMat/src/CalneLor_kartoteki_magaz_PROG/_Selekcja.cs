@@ -1446,7 +1446,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
 						parent.v_czy_byl_druk = true;
 						// The option line is built from the flags that are set, always in this
 						// order. It is empty when none is set.
-						POM_linia.Linia_wydruku = (parent.v_drukowac_BO.Tak_Nie_P ? "Drukować B.O. w miesiącach innych niż styczeń. " : "") + (parent.v_druk_z_przeniesien.Tak_Nie_P ? "Drukować sumy z przeniesienia. " : "") + (parent.v_druk_bez_jalbetow.Tak_Nie_P ? "Drukować kartoteki zerowe." : "") + (parent.v_druk_nieprzekazan_.Tak_Nie_P ? "Drukować dokumenty nieprzekazane. " : "");
+						POM_linia.Linia_wydruku = (parent.v_drukowac_BO.Tak_Nie_P ? "Drukować B.O. w miesiącach innych niż styczeń. " : "") + (parent.v_druk_z_przeniesien.Tak_Nie_P ? "Drukować sumy z przeniesienia. " : "") + (parent.v_druk_bez_jalbetow.Tak_Nie_P ? "Drukować kartoteki zerowe. " : "") + (parent.v_druk_nieprzekazan_.Tak_Nie_P ? "Drukować dokumenty nieprzekazane. " : "");
 						// This centres the option line in the print width. Padding is (width −
 						// trimmed length) / 2, cast to int. For example width 136 and a
 						// 36-character text give (136 − 36) / 2 = 50 spaces.
