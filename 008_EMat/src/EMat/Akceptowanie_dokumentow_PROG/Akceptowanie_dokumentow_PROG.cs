@@ -1437,7 +1437,8 @@ namespace EMat.Akceptowanie_dokumentow_PROG
 				// first, then the flag is set. Set the flag first and the year would never move.
 				// The flag keeps the bump to once, so tabbing through again does not add another
 				// year. Example: the parameter month is 12 and the user enters 1; since 1 < 12 the
-				// year becomes Y+1 once. Nothing in this class clears the flag.
+				// year becomes Y+1 once. Entering a month not below the parameter month again
+				// takes the year back down and clears the flag.
 				if (V_mies.Miesiac < tableParEmatLink54.Miesiac && !v_bylo_rokPlusPlus)
 				{
 					V_rok.Rok = V_rok.Rok + 1;
@@ -1445,6 +1446,11 @@ namespace EMat.Akceptowanie_dokumentow_PROG
 				if (V_mies.Miesiac < tableParEmatLink54.Miesiac && !v_bylo_rokPlusPlus)
 				{
 					v_bylo_rokPlusPlus = true;
+				}
+				else if (V_mies.Miesiac >= tableParEmatLink54.Miesiac && v_bylo_rokPlusPlus)
+				{
+					V_rok.Rok = V_rok.Rok - 1;
+					v_bylo_rokPlusPlus = false;
 				}
 				ProcessKeys(true);
 			}
