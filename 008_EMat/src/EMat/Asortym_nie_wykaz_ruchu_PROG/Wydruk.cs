@@ -2481,10 +2481,10 @@ namespace EMat.Asortym_nie_wykaz_ruchu_PROG
                                             Language.Str(v_WA_OB_ASORT.wartosc, "N############.##C")
                                         }, new object[0], new object[0]);
                         this.parent.parent.vs_Nr_linii = this.parent.parent.vs_Nr_linii + 1;
+                        vs_pocz_str = false;
                     }
                     this.v_il_poz = 0;
                     this.vs_Poziom = Numbers.Max(vs_Poziom, 1);
-                    vs_pocz_str = false;
                 }
             }
 
