@@ -643,10 +643,10 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
       {
         if (parent.parent.parent.tableParEmatLink459.MetodyWyc > 1)
         {
-          // For MetodyWyc above 1 the price is derived back from the entered value: value divided
-          // by (conversion factor, 0 treated as 1) times quantity. Example: 37.50 / (1 * 3) =
+          // For MetodyWyc above 1 the price is derived back from the entered value: value times
+          // the conversion factor (0 treated as 1), divided by quantity. Example: 37.50 * 1 / 3 =
           // 12.50.
-          ve_Cena.Cena = Numbers.div(ve_War.wartosc, (tableFenterenLink137.JeMiW.Przel_jedn_miary != new decimal(0) ? tableFenterenLink137.JeMiW.Przel_jedn_miary : new decimal(1)) * ve_Ilo.ilosc);
+          ve_Cena.Cena = Numbers.div(ve_War.wartosc * (tableFenterenLink137.JeMiW.Przel_jedn_miary != new decimal(0) ? tableFenterenLink137.JeMiW.Przel_jedn_miary : new decimal(1)), ve_Ilo.ilosc);
           // For MetodyWyc 2, a zero value together with a zero quantity is always refused.
           if (parent.parent.parent.tableParEmatLink459.MetodyWyc == 2 && ve_War.wartosc == 0 && ve_Ilo.ilosc == 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) // Jednocześnie zerowa wartość i ilość ...
           {
@@ -670,7 +670,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
           if (parent.parent.parent.tableParEmatLink459.MetodyWyc == 2 && v_WAR_Mianown_MW2.ilosc - ve_Ilo.ilosc == 0 && ve_Ilo.ilosc != 0)
           {
             ve_War.wartosc = v_WAR_licznik_MW2.wartosc;
-            ve_Cena.Cena = Numbers.div(ve_War.wartosc, ve_Ilo.ilosc);
+            ve_Cena.Cena = Numbers.div(ve_War.wartosc * (tableFenterenLink137.JeMiW.Przel_jedn_miary != new decimal(0) ? tableFenterenLink137.JeMiW.Przel_jedn_miary : new decimal(1)), ve_Ilo.ilosc);
           }
           if (parent.parent.parent.tableParEmatLink459.MetodyWyc == 2)
           {

@@ -579,7 +579,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
           // without a rounding remainder.
           if (v_ILO_mianown_MW2.ilosc - ve_Ilo.ilosc == 0 && parent.parent.parent.tableParEmatLink303.MetodyWyc == 2 && ve_Ilo.ilosc != 0) {
             ve_War.wartosc = v_WAR_licznik_MW2.wartosc;
-            ve_Cena.Cena = Lang.Numbers.div(ve_War.wartosc, ve_Ilo.ilosc);
+            ve_Cena.Cena = Lang.Numbers.div(ve_War.wartosc * (tableFenterenLink148.JeMiW.Przel_jedn_miary != 0 ? tableFenterenLink148.JeMiW.Przel_jedn_miary : 1), ve_Ilo.ilosc);
           }
           if (parent.parent.parent.tableParEmatLink303.MetodyWyc == 2) {
             // This defaults to accepted, so a nonzero value passes without a question.

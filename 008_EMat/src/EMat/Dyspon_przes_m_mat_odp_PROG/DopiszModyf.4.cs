@@ -679,7 +679,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
                     if (parent.parent.parent.tableParEmatLink312.MetodyWyc == 2 && v_ILO_mianown_MW2.ilosc - ve_Ilo.ilosc == new decimal(0) && ve_Ilo.ilosc != new decimal(0))
                     {
                         ve_War.wartosc = v_WAR_licznik_MW2.wartosc;
-                        ve_Cena.Cena = Numbers.div(ve_War.wartosc, ve_Ilo.ilosc);
+                        ve_Cena.Cena = Numbers.div(ve_War.wartosc * (tableFenterenLink133.JeMiW.Przel_jedn_miary != new decimal(0) ? tableFenterenLink133.JeMiW.Przel_jedn_miary : new decimal(1)), ve_Ilo.ilosc);
                     }
                     if (parent.parent.parent.tableParEmatLink312.MetodyWyc == 2)
                     {
