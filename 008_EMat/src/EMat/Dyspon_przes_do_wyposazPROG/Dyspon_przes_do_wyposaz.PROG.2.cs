@@ -24,14 +24,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		{
 
 			// Entry into a fresh header: both issue and receipt dates default to today's day
-			// within the selected month and year. The day comes from DateTime.Now, so on the 31st
-			// in a 30-day month the built string names a day that does not exist, and what
-			// Language.DVal returns then rests on that library.
+			// within the selected month and year. The day comes from DateTime.Now, capped at the
+			// last day of the selected month, so on the 31st in a 30-day month the 30th is used.
 			if((tabIndex == 0) && (vs_Glowka == false))
 			{
 				// Built as DDMMYYYY. For example, day 5, month 3, year 2024 gives "05032024".
-				ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now),"2") +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
-				ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now),"2") +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
+				ve_DataW.Data = Language.DVal(Dzien_w_miesiacu_obr() +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
+				ve_DataP.Data = Language.DVal(Dzien_w_miesiacu_obr() +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
 				// Normalises the processing month stored in the parameters and fetches its name.
 				// The returned month is written back, so the helper may correct it.
 				ProgiDaj_nazwe_miesiaca_nr = (IiDaj_nazwe_miesiaca_nr)ClassRepository.Repository.Provide<IiDaj_nazwe_miesiaca_nr>(this);
@@ -115,12 +114,12 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					if (direction == true)
 					{
-						ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now),"2") +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
+						ve_DataW.Data = Language.DVal(Dzien_w_miesiacu_obr() +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
 
 					}
 					if (direction == true)
 					{
-						ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now),"2") +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
+						ve_DataP.Data = Language.DVal(Dzien_w_miesiacu_obr() +Language.Str(ve_Mc.Miesiac,"2") +Language.Str(ve_Rok.Rok,"4"),"DDMMYYYY");
 
 					}
 					// With the per-operator restriction (vs_smodmag) on, a default plant for this
@@ -1399,6 +1398,12 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			return true;
 
+		}
+
+		// Today's day number, capped at the last day of the selected month and year.
+		private string Dzien_w_miesiacu_obr()
+		{
+			return Language.Str(Math.Min(Dates.Day(DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal("01." +Language.Str(ve_Mc.Miesiac,"##") +"." +Language.Str(ve_Rok.Rok,"####"),"DD.MM.YYYY")))),"2");
 		}
 
 	}
