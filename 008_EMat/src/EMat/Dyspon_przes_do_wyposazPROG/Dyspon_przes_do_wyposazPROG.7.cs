@@ -224,6 +224,18 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             executionControl.IsActive = false;
         }
 
+        /// <summary>
+        /// Caps the day number at the last day of the given month and year.
+        /// </summary>
+        private int DzienWMiesiacu(int dzien, int miesiac, int rok)
+        {
+            if (miesiac < 1 || miesiac > 12 || rok < 1 || rok > 9999)
+            {
+                return dzien;
+            }
+            return Math.Min(dzien, DateTime.DaysInMonth(rok, miesiac));
+        }
+
         public virtual void RowInitialize()
         {
             executionControl.FinalizeRecord = false;
@@ -274,9 +286,9 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
                 // then parsed as DDMMYYYY. For example, day 15, month 3 and year 2024 give
                 // "15032024", which is 15 March 2024. Only the day comes from the clock, so the
                 // date always falls in the chosen period.
-                this.ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
+                this.ve_DataW.Data = Language.DVal(Language.Str(DzienWMiesiacu((int)Dates.Day(DateTime.Now), (int)this.ve_Mc.Miesiac, (int)this.ve_Rok.Rok), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
                     this.ve_Rok.Rok, "4"), "DDMMYYYY");
-                this.ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
+                this.ve_DataP.Data = Language.DVal(Language.Str(DzienWMiesiacu((int)Dates.Day(DateTime.Now), (int)this.ve_Mc.Miesiac, (int)this.ve_Rok.Rok), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
                     this.ve_Rok.Rok, "4"), "DDMMYYYY");
                 // The document-number picture is the trimmed WFenviVo text, with "/##" added only
                 // when MetodyWyc is 1. For example, "MAT " becomes "MAT/##"; for any other method

@@ -431,7 +431,7 @@ if (v_Frst) {
 (v_Miesiac.Miesiac) = (tableParEmatLink57.Miesiac);
 (v_Rok.Rok) = (tableParEmatLink57.Rok.Rok);
 (v_Dzien_pocz_akt_mie.Data) = (Language.DVal("01" + Language.Str(tableParEmatLink57.Miesiac, "##") + Language.Str(tableParEmatLink57.Rok.Rok, "####"), "DDMMYYYY"));
-(ve_Dzien.Data) = (Language.DVal(Language.Str(Dates.Day(KMPRuntime.Auth.Users.LoggedUserDate), "##") + Language.Str(tableParEmatLink57.Miesiac, "##") + Language.Str(tableParEmatLink57.Rok.Rok, "####"), "DDMMYYYY"));
+(ve_Dzien.Data) = (Language.DVal(Language.Str(Math.Min(Dates.Day(KMPRuntime.Auth.Users.LoggedUserDate), Dates.Day(Dates.EndOfMonth(v_Dzien_pocz_akt_mie.Data))), "##") + Language.Str(tableParEmatLink57.Miesiac, "##") + Language.Str(tableParEmatLink57.Rok.Rok, "####"), "DDMMYYYY"));
 (ve_Wyroznik) = (tableParEmatLink57.WyrCenFenteren.Tak_Nie_P);
 }
 ProcessKeys(true);

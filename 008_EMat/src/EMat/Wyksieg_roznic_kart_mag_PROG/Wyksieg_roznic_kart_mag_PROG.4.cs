@@ -85,10 +85,11 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
             // replaced.
             if (!v_Byl_Juz_Pierwszy_Raz)
             {
-                // The default date takes the day of the logged-in user's date and the month and
-                // year of the current period from the parameter row. The three parts are joined as
+                // The default date takes the day of the logged-in user's date, at most the last day of
+                // the period's month, and the month and year of the current period from the parameter
+                // row. The three parts are joined as
                 // two, two and four digits so they match the DDMMYYYY mask used to parse them.
-                ve_Data.Data = Language.DVal(Language.Str(KMPRuntime.Lang.Dates.Day(Users.LoggedUserDate), "2P0Z0") + Language.Str(tableParEmatLink112.Miesiac, "2P0Z0") + Language.Str(tableParEmatLink112.Rok.Rok, "4P0Z0"), "DDMMYYYY");
+                ve_Data.Data = Language.DVal(Language.Str(Math.Min(KMPRuntime.Lang.Dates.Day(Users.LoggedUserDate), KMPRuntime.Lang.Dates.Day(KMPRuntime.Lang.Dates.EndOfMonth(Language.DVal("01" + Language.Str(tableParEmatLink112.Miesiac, "2P0Z0") + Language.Str(tableParEmatLink112.Rok.Rok, "4P0Z0"), "DDMMYYYY")))), "2P0Z0") + Language.Str(tableParEmatLink112.Miesiac, "2P0Z0") + Language.Str(tableParEmatLink112.Rok.Rok, "4P0Z0"), "DDMMYYYY");
                 // This clamps the date between the first and last day of its own month. Whatever
                 // DVal returns is pulled back inside that month, so the posting date cannot fall
                 // outside the month it was built in.
