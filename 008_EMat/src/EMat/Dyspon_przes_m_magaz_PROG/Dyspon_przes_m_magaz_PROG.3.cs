@@ -114,6 +114,15 @@ public partial class Dyspon_przes_m_magaz_PROG: Form, IDyspon_przes_m_magaz_PROG
 		tableSModMagLink322.ResetDirty();
 	}
 
+private static int OstatniDzienMiesiaca(int rok, int miesiac)
+{
+	if (rok < 1 || rok > 9999 || miesiac < 1 || miesiac > 12)
+	{
+		return 31;
+	}
+	return DateTime.DaysInMonth(rok, miesiac);
+}
+
 public static Dyspon_przes_m_magaz_PROG Provide(object parentControl)
 {
 	return new Dyspon_przes_m_magaz_PROG(parentControl);
@@ -211,10 +220,10 @@ public virtual void RowInitialize()
 			ve_Rok.Rok = tableParEmatLink303.Rok.Rok;
 		}
 		// The date is today's day in the chosen month and year, e.g. day 7, month 3, year 2024
-		// gives "07032024". A day the month lacks, such as 31 in a 30-day month, cannot form a
-		// valid date.
-		ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
-		ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+		// gives "07032024". A day the month lacks, such as 31 in a 30-day month, is replaced by
+		// the month's last day.
+		ve_DataW.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), OstatniDzienMiesiaca((int)ve_Rok.Rok, (int)ve_Mc.Miesiac)), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+		ve_DataP.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), OstatniDzienMiesiaca((int)ve_Rok.Rok, (int)ve_Mc.Miesiac)), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
 		// The pattern is the trimmed WFenviVo, with "/##" added only when MetodyWyc equals 1.
 		v_Pic = Strings.STrim(tableParEmatLink303.WFenviVo) + (tableParEmatLink303.MetodyWyc == 1 ? "/##" : "");
 		vs_LpDow_skok.Nr_kolejny = 1;
