@@ -24,11 +24,14 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
             // field is edited.
             if ((tabIndex == 0) && (!vs_Glowka))
             {
-                // The date keeps today's day but uses the booking month and year. For example, on
+                // The date keeps today's day, capped at the last day of the month, but uses the
+                // booking month and year. For example, on
                 // the 15th with month 3 and year 2024 the string is "15032024".
-                this.ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
+                this.ve_DataW.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal("01"
+                        + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY")))), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
                         + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY");
-                this.ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
+                this.ve_DataP.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal("01"
+                        + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY")))), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
                         + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY");
                 // The lookup returns both a normalised month number and its name, and both are
                 // written back. The parameter month is done first, then the current booking month.
@@ -76,13 +79,17 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
                     }
                     // When the parameter month is December, an earlier booking month means the
                     // next year. For example, parameter month 12 of 2023 with month 1 entered sets
-                    // the year to 2024.
+                    // the year to 2024. A month corrected back to 12 takes 2023 again.
                     if ((this.tableParEmatLink303.Miesiac >= 12) && (this.ve_Mc.Miesiac < this.tableParEmatLink303.Miesiac))
                     {
                         if (direction)
                         {
                             this.ve_Rok.Rok = this.tableParEmatLink303.Rok.Rok + 1;
                         }
+                    }
+                    else if ((this.tableParEmatLink303.Miesiac >= 12) && direction)
+                    {
+                        this.ve_Rok.Rok = this.tableParEmatLink303.Rok.Rok;
                     }
                 }
                 this.ProcessKeys(true);
@@ -95,12 +102,14 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
                     // month and year.
                     if (direction)
                     {
-                        this.ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
+                        this.ve_DataW.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal("01"
+                                + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY")))), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
                                 + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY");
                     }
                     if (direction)
                     {
-                        this.ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
+                        this.ve_DataP.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal("01"
+                                + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY")))), "2") + Language.Str(this.ve_Mc.Miesiac, "2")
                                 + Language.Str(this.ve_Rok.Rok, "4"), "DDMMYYYY");
                     }
                     // With vs_smagmod set, the plant is suggested for the current user, whose name
