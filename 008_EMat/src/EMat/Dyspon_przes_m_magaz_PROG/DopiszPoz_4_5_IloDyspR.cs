@@ -241,8 +241,9 @@ public class DopiszPoz_4_5_IloDyspR
     
     /// <summary>
     /// Runs the stock-status procedure twice, first for the issuing plant and warehouse, then for
-    /// the receiving one. Each run uses the same item and price distinguisher. Whatever the
-    /// procedure returns in its parameters is copied back into the caller's variables.
+    /// the receiving one. Both runs use the same item; the receiving run uses the receiving price
+    /// distinguisher. Whatever the procedure returns in its parameters is copied back into the
+    /// caller's variables.
     /// </summary>
     private void TaskFinalize()
     {
@@ -253,13 +254,13 @@ public class DopiszPoz_4_5_IloDyspR
         parent.v_FenviVo.SY_asortymentu_Z = ProgStanyISO_OK_PROC.PAR_FenviVo.SY_asortymentu_Z;
         parent.v_WyrCen.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
         // A fresh instance is requested for the second run rather than reusing the first one. The
-        // item and price values used here are the ones written back by the first run.
+        // item used here is the one written back by the first run.
         ProgStanyISO_OK_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanyISO_OK_PROC>(this);
-        ProgStanyISO_OK_PROC.Run(parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z, parent.parent.parent.parent.ve_MagP.SY_magazynu_Z, parent.v_FenviVo.SY_asortymentu_Z, parent.v_WyrCen.wyroznik_ceny_Z);
+        ProgStanyISO_OK_PROC.Run(parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z, parent.parent.parent.parent.ve_MagP.SY_magazynu_Z, parent.v_FenviVo.SY_asortymentu_Z, parent.v_WyrCenP.wyroznik_ceny_Z);
         parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z = ProgStanyISO_OK_PROC.PAR_SyZak.SY_zakladu_Z;
         parent.parent.parent.parent.ve_MagP.SY_magazynu_Z = ProgStanyISO_OK_PROC.PAR_SyMag.SY_magazynu_Z;
         parent.v_FenviVo.SY_asortymentu_Z = ProgStanyISO_OK_PROC.PAR_FenviVo.SY_asortymentu_Z;
-        parent.v_WyrCen.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
+        parent.v_WyrCenP.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
         
     }
     

@@ -515,20 +515,20 @@ public class Zapisz_Poz
         ProgStanyISO_OK_PROC.Run(parent.parent.parent.parent.ve_ZakW.SY_zakladu_Z, parent.parent.parent.parent.ve_MagW.SY_magazynu_Z, parent.v_FenviVo.SY_asortymentu_Z, parent.v_WyrCen.wyroznik_ceny_Z);
         parent.parent.parent.parent.ve_ZakW.SY_zakladu_Z = ProgStanyISO_OK_PROC.PAR_SyZak.SY_zakladu_Z;
         parent.parent.parent.parent.ve_MagW.SY_magazynu_Z = ProgStanyISO_OK_PROC.PAR_SyMag.SY_magazynu_Z;
-        // The second call reads parent.v_FenviVo and parent.v_WyrCen after this copy-back. Whatever
-        // the first call returned for them is what the receiving-side refresh uses.
+        // The second call reads parent.v_FenviVo after this copy-back. Whatever the first call
+        // returned for it is what the receiving-side refresh uses.
         parent.v_FenviVo.SY_asortymentu_Z = ProgStanyISO_OK_PROC.PAR_FenviVo.SY_asortymentu_Z;
         parent.v_WyrCen.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
         // A new instance is requested rather than reusing the first. Only this last instance is
         // kept for Terminate and CloseForm.
         ProgStanyISO_OK_PROC = ClassRepository.Repository.Provide<IStanyISO_OK_PROC>(this);
         // The receiving-side refresh uses the P plant and warehouse together with the same
-        // material and v_WyrCen, not v_WyrCenP.
-        ProgStanyISO_OK_PROC.Run(parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z, parent.parent.parent.parent.ve_MagP.SY_magazynu_Z, parent.v_FenviVo.SY_asortymentu_Z, parent.v_WyrCen.wyroznik_ceny_Z);
+        // material and v_WyrCenP.
+        ProgStanyISO_OK_PROC.Run(parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z, parent.parent.parent.parent.ve_MagP.SY_magazynu_Z, parent.v_FenviVo.SY_asortymentu_Z, parent.v_WyrCenP.wyroznik_ceny_Z);
         parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z = ProgStanyISO_OK_PROC.PAR_SyZak.SY_zakladu_Z;
         parent.parent.parent.parent.ve_MagP.SY_magazynu_Z = ProgStanyISO_OK_PROC.PAR_SyMag.SY_magazynu_Z;
         parent.v_FenviVo.SY_asortymentu_Z = ProgStanyISO_OK_PROC.PAR_FenviVo.SY_asortymentu_Z;
-        parent.v_WyrCen.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
+        parent.v_WyrCenP.wyroznik_ceny_Z = ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
     }
     
     /// <summary>
