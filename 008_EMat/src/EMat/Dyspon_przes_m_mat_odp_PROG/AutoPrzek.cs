@@ -1063,6 +1063,10 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
       {
         this.TaskSzuk_cene_2.ProcessKeys(sendKeyBack);
       }
+      if ((this.TaskM2 != null))
+      {
+        this.TaskM2.ProcessKeys(sendKeyBack);
+      }
       if ((this.ProgiKomunikat_Plus_zabezp_ != null))
       {
         this.ProgiKomunikat_Plus_zabezp_.ProcessKeys(sendKeyBack);

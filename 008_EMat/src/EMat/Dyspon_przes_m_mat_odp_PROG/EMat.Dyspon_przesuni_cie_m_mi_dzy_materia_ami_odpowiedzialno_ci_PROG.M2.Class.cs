@@ -586,6 +586,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 			try 
 			{
 				if (TaskOK_2 != null) TaskOK_2.ProcessKeys(sendKeyBack);
+				if (TaskM1 != null) TaskM1.ProcessKeys(sendKeyBack);
 				if (ProgiTN_decyzja_X_Y5_to_ok_2cm != null) ProgiTN_decyzja_X_Y5_to_ok_2cm.ProcessKeys(sendKeyBack);
 				if (ProgiKomunikatVerify_PROC != null) ProgiKomunikatVerify_PROC.ProcessKeys(sendKeyBack);
 				if (ProgGrupy_asortymentow_SL != null) ProgGrupy_asortymentow_SL.ProcessKeys(sendKeyBack);
