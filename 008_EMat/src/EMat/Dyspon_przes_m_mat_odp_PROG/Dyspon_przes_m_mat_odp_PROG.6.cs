@@ -17,10 +17,9 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
             if ((tabIndex == 0) && (!vs_Glowka)) {
                 // Both dates default to today's day number inside the booking month and year. The
                 // string is built day, then month, then year, and parsed as DDMMYYYY. If today's
-                // day is past the end of that month, the string names a day the month does not
-                // have.
-                ve_DataW.Data = Language.DVal((Language.Str(Dates.Day(System.DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
-                ve_DataP.Data = Language.DVal((Language.Str(Dates.Day(System.DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+                // day is past the end of that month, the last day of that month is used instead.
+                ve_DataW.Data = Language.DVal((DzienDlaMiesiaca() + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+                ve_DataP.Data = Language.DVal((DzienDlaMiesiaca() + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
                 // The month-name lookup runs twice, once for the processed month in the parameter
                 // table and once for the current month. Each run writes the month number and name
                 // back from the procedure's output.
@@ -59,11 +58,13 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
                     }
                     // When the processed month is 12 or more, a lower booking month is read as
                     // belonging to the next year. Example: processed month 12 of 2023 and booking
-                    // month 1 set the year to 2024.
+                    // month 1 set the year to 2024. A month corrected back to 12 takes 2023 again.
                     if (((tableParEmatLink312.Miesiac >= 12) && (ve_Mc.Miesiac < tableParEmatLink312.Miesiac))) {
                         if (direction) {
                             ve_Rok.Rok = (tableParEmatLink312.Rok.Rok + 1);
                         }
+                    } else if ((tableParEmatLink312.Miesiac >= 12) && direction) {
+                        ve_Rok.Rok = tableParEmatLink312.Rok.Rok;
                     }
                 }
                 ProcessKeys(true);
@@ -73,10 +74,10 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
             if ((tabIndex == (Editve_Rok_Rok.TabIndex + 1))) {
                 if ((!vs_Glowka)) {
                     if (direction) {
-                        ve_DataW.Data = Language.DVal((Language.Str(Dates.Day(System.DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+                        ve_DataW.Data = Language.DVal((DzienDlaMiesiaca() + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
                     }
                     if (direction) {
-                        ve_DataP.Data = Language.DVal((Language.Str(Dates.Day(System.DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+                        ve_DataP.Data = Language.DVal((DzienDlaMiesiaca() + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
                     }
                 }
                 ProcessKeys(true);
@@ -607,6 +608,10 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
                 }
             }
             return true;
+        }
+
+        private string DzienDlaMiesiaca() {
+            return Language.Str(System.Math.Min(Dates.Day(System.DateTime.Now), Dates.Day(Dates.EndOfMonth(Language.DVal(("01" + Language.Str(ve_Mc.Miesiac, "2")) + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY")))), "2");
         }
     }
 }

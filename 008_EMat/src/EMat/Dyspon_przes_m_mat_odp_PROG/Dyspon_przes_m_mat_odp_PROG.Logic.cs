@@ -442,9 +442,9 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 					this.ve_Mc.Miesiac = this.tableParEmatLink312.Miesiac;
 					this.ve_Rok.Rok = this.tableParEmatLink312.Rok.Rok;
 				}
-				this.ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
+				this.ve_DataW.Data = Language.DVal(DzienDlaMiesiaca() + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
 					this.ve_Rok.Rok, "4"), "DDMMYYYY");
-				this.ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
+				this.ve_DataP.Data = Language.DVal(DzienDlaMiesiaca() + Language.Str(this.ve_Mc.Miesiac, "2") + Language.Str(
 					this.ve_Rok.Rok, "4"), "DDMMYYYY");
 				this.v_Pic = Strings.STrim(tableParEmatLink312.WFenviVo) + (tableParEmatLink312.MetodyWyc == 1 ? "/##" : "");
 				this.vs_LpDow_skok.Nr_kolejny = 1;
