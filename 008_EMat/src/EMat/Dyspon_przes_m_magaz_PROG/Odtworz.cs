@@ -742,7 +742,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
       // Walk over the records
       /*SOURCE(239;3)*/
       for (int iRow = /*SOURCE(239;15)*/0;
-        RowLoadData(/*SOURCE(239;32)*/iRow) /*SOURCE(239;34)*/; /*SOURCE(239;37)*/iRow++)
+        !executionControl.IsTerminating && RowLoadData(/*SOURCE(239;32)*/iRow) /*SOURCE(239;34)*/; /*SOURCE(239;37)*/iRow++)
       {
         // Initialize the row
         /*SOURCE(241;7)*/

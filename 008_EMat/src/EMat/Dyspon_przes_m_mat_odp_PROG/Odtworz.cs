@@ -691,7 +691,8 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 		{
 			// Handlers are removed while the seven labels are assigned, so each assignment does
 			// not trigger a full BindControls. They are added back right after, keeping one
-			// subscription per event. The setters still mark the fields dirty, and RowLoadData
+			// subscription per event, unless the form is already terminating. The setters still
+			// mark the fields dirty, and RowLoadData
 			// clears that later.
 			UnregisterUpdateHandlers();
 			vk_F4 = "&Nowy    ";
@@ -701,7 +702,8 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 			vk_F8 = "F8 Główka";
 			vk_F7 = "F7 Auto";
 			vk_F6 = "&Drukuj";
-			RegisterUpdateHandlers();
+			if (!executionControl.IsTerminating)
+				RegisterUpdateHandlers();
 			return true; // Go to record
 		}
 
