@@ -20,10 +20,10 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
         // The issue date defaults to today's day number placed in the posting month and year, not
         // to today's full date. For example, day 14 with month 3 and year 2024 gives the string
         // "14032024".
-        ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+        ve_DataW.Data = Language.DVal(Dzien_w_miesiacu_ksiegowania() + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
         // The receipt date gets the same default as the issue date so both documents start in the
         // posting month.
-        ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+        ve_DataP.Data = Language.DVal(Dzien_w_miesiacu_ksiegowania() + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
         // The name lookup runs twice. The first pass fills the name of the month being processed
         // from the parameter table. The second pass fills the name of the current posting month.
         // Each pass receives the month number back because the called program can normalise it.
@@ -73,13 +73,17 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
           };
           // When the processed month is 12 or later, a smaller posting month belongs to the next
           // year. For example, processed month 12 with posting month 1 sets the year to the
-          // parameter year plus 1.
+          // parameter year plus 1; a posting month corrected back to 12 takes the parameter year again.
           if (tableParEmatLink471.Miesiac >= 12 && ve_Mc.Miesiac < tableParEmatLink471.Miesiac)
           {
             if (direction)
             {
               ve_Rok.Rok = tableParEmatLink471.Rok.Rok + 1;
             };
+          }
+          else if (tableParEmatLink471.Miesiac >= 12 && direction)
+          {
+            ve_Rok.Rok = tableParEmatLink471.Rok.Rok;
           };
         };
         ProcessKeys(true);
@@ -91,11 +95,11 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
         {
           if (direction)
           {
-            ve_DataW.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+            ve_DataW.Data = Language.DVal(Dzien_w_miesiacu_ksiegowania() + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
           };
           if (direction)
           {
-            ve_DataP.Data = Language.DVal(Language.Str(Dates.Day(DateTime.Now), "2") + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+            ve_DataP.Data = Language.DVal(Dzien_w_miesiacu_ksiegowania() + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
           };
         };
         ProcessKeys(true);
@@ -1133,6 +1137,13 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
         };
       };
       return true;
+    }
+
+    // Today's day number, limited to the last day of the posting month.
+    private string Dzien_w_miesiacu_ksiegowania()
+    {
+      var koniec = Dates.EndOfMonth(Language.DVal("01" + Language.Str(ve_Mc.Miesiac, "2") + Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY"));
+      return Language.Str(Dates.Day(DateTime.Now) <= Dates.Day(koniec) ? Dates.Day(DateTime.Now) : Dates.Day(koniec), "2");
     }
 
   }
