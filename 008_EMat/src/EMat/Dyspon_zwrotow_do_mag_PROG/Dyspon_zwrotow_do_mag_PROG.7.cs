@@ -154,6 +154,14 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
 			return new Dyspon_zwrotow_do_mag_PROG(parentControl);
 		}
     
+		private static int DzienWMiesiacu(int dzien, int miesiac, int rok)
+		{
+			if (miesiac < 1 || miesiac > 12 || rok < 1 || rok > 9999) {
+				return dzien;
+			}
+			return Math.Min(dzien, DateTime.DaysInMonth(rok, miesiac));
+		}
+    
 		/// <summary>
 		/// Runs the start-up programs in a fixed order with control binding suspended, so the
 		/// fields they fill are not pushed to the screen halfway through.
@@ -236,10 +244,9 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
 					ve_Rok.Rok = tableParEmatLink471.Rok.Rok;
 				}
 				// The date is built as text from today's day plus the form's month and year, then
-				// parsed as DDMMYYYY; for day 31 with month 04 the string "31042024"-style value
-				// names a day the month lacks, and the result depends on how DVal handles it.
-				ve_DataW.Data = Lang.Language.DVal(""+Lang.Language.Str(Dates.Day(System.DateTime.Now), "2")+Lang.Language.Str(ve_Mc.Miesiac, "2")+Lang.Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
-				ve_DataP.Data = Lang.Language.DVal(""+Lang.Language.Str(Dates.Day(System.DateTime.Now), "2")+Lang.Language.Str(ve_Mc.Miesiac, "2")+Lang.Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+				// parsed as DDMMYYYY; the day is limited to the last day of that month.
+				ve_DataW.Data = Lang.Language.DVal(""+Lang.Language.Str(DzienWMiesiacu(Convert.ToInt32(Dates.Day(System.DateTime.Now)), Convert.ToInt32(ve_Mc.Miesiac), Convert.ToInt32(ve_Rok.Rok)), "2")+Lang.Language.Str(ve_Mc.Miesiac, "2")+Lang.Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
+				ve_DataP.Data = Lang.Language.DVal(""+Lang.Language.Str(DzienWMiesiacu(Convert.ToInt32(Dates.Day(System.DateTime.Now)), Convert.ToInt32(ve_Mc.Miesiac), Convert.ToInt32(ve_Rok.Rok)), "2")+Lang.Language.Str(ve_Mc.Miesiac, "2")+Lang.Language.Str(ve_Rok.Rok, "4"), "DDMMYYYY");
 				// The picture is the trimmed WFenviVo setting, with "/##" appended only when
 				// MetodyWyc equals 1; any other method leaves the bare symbol.
 				v_Pic = ""+Lang.Strings.STrim(tableParEmatLink471.WFenviVo)+(( tableParEmatLink471.MetodyWyc==1 ) ? ("/##") : (""));
