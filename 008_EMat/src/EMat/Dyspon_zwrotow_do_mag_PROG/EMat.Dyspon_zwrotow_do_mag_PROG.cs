@@ -451,11 +451,11 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
         private void TaskFinalize()
         {
             this.ProgStanyISO_OK_PROC = ClassRepository.Repository.Provide<IStanyISO_OK_PROC>(this);
-            this.ProgStanyISO_OK_PROC.Run(new Nullable<int>(this.parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z), new Nullable<int>(this.parent.parent.parent.parent.ve_MagP.SY_magazynu_Z), this.parent.v_FenviVo.SY_asortymentu_Z, new Nullable<int>(this.parent.v_WyrCen.wyroznik_ceny_Z));
+            this.ProgStanyISO_OK_PROC.Run(new Nullable<int>(this.parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z), new Nullable<int>(this.parent.parent.parent.parent.ve_MagP.SY_magazynu_Z), this.parent.v_FenviVo.SY_asortymentu_Z, new Nullable<int>(this.parent.v_WyrCenP.wyroznik_ceny_Z));
             this.parent.parent.parent.parent.ve_ZakP.SY_zakladu_Z = this.ProgStanyISO_OK_PROC.PAR_SyZak.SY_zakladu_Z;
             this.parent.parent.parent.parent.ve_MagP.SY_magazynu_Z = this.ProgStanyISO_OK_PROC.PAR_SyMag.SY_magazynu_Z;
             this.parent.v_FenviVo.SY_asortymentu_Z = this.ProgStanyISO_OK_PROC.PAR_FenviVo.SY_asortymentu_Z;
-            this.parent.v_WyrCen.wyroznik_ceny_Z = this.ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
+            this.parent.v_WyrCenP.wyroznik_ceny_Z = this.ProgStanyISO_OK_PROC.PAR_WyrCen.wyroznik_ceny_Z;
         }
         
         // Row initialization task
