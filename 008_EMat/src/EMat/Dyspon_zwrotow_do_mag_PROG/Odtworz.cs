@@ -793,7 +793,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
             FormStack.Stack.Add(this.executionControl);
             this.TaskInitialize();
             for (int rowNumber = 0
-            ; (this.RowLoadData(rowNumber) == true); rowNumber++
+            ; ((this.executionControl.IsTerminating == false) && (this.RowLoadData(rowNumber) == true)); rowNumber++
             ) {
                 this.RowInitialize();
                 this.RowContent();
