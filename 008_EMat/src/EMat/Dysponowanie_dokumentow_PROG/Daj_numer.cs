@@ -179,11 +179,15 @@ public class Daj_numer
 		executionControl.RestoreCurrentMode();
 		tableStosy.SetFields( "Rok,SyZak,SyMag,SyDok,NrDok" );
 		tableStosy.CreateTable();
-		tableStosy.SetWhereFilter( "" );
+		tableStosy.SetWhereFilter( "(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin)" );
 		// A custom sort on the execution control replaces the key order.
 		tableStosy.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey( 1, true ) );
 		DataSourcetableStosy = tableStosy.GetSource();
 
+		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.AddQuery( "RokMin", tableStosy.PrepareRok( parent.V0_rok_jalbetowy.Rok ) ); }
+		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.AddQuery( "SyZakMin", tableStosy.PrepareSyZak( parent.V0_zaklad.SY_zakladu_Z ) ); }
+		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.AddQuery( "SyMagMin", tableStosy.PrepareSyMag( parent.V0_magazyn.SY_magazynu_Z ) ); }
+		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.AddQuery( "SyDokMin", tableStosy.PrepareSyDok( parent.V0_dokument.SY_dokumentu_Z ) ); }
 		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.InitSource(); }
 	}
 

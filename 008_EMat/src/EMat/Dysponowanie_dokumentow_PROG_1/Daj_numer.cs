@@ -155,11 +155,15 @@ public class Daj_numer
 		executionControl.RestoreCurrentMode();
 		tableStosy.SetFields("Rok,SyZak,SyMag,SyDok,NrDok");
 		tableStosy.CreateTable();
-		tableStosy.SetWhereFilter("");
-		// The filter is empty, so the order decides which entry is row 0, and only row 0 is ever
-		// processed.
+		tableStosy.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin)");
+		// The filter keeps the parent's year, plant, store and document, and the order decides which
+		// of its entries is row 0; only row 0 is ever processed.
 		tableStosy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey(1, false)));
 		DataSourcetableStosy = tableStosy.GetSource();
+		DataSourcetableStosy?.AddQuery("RokMin", tableStosy.PrepareRok(parent.V0_rok_jalbetowy.Rok));
+		DataSourcetableStosy?.AddQuery("SyZakMin", tableStosy.PrepareSyZak(parent.V0_zaklad.SY_zakladu_Z));
+		DataSourcetableStosy?.AddQuery("SyMagMin", tableStosy.PrepareSyMag(parent.V0_magazyn.SY_magazynu_Z));
+		DataSourcetableStosy?.AddQuery("SyDokMin", tableStosy.PrepareSyDok(parent.V0_dokument.SY_dokumentu_Z));
 		DataSourcetableStosy?.InitSource();
 	}
 
