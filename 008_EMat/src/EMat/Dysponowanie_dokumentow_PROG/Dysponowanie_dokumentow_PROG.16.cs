@@ -67,11 +67,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 						ProcessKeys(true);
 					}
 				}
-				// Derives the booking year. A month earlier than the parameter month adds one to
-				// the year already in V0_rok_jalbetowy; any other month takes the parameter year.
-				// For example, with parameter month 12, picking month 1 gives the current
-				// V0_rok_jalbetowy + 1, while picking 12 gives the parameter year.
-				V0_rok_jalbetowy.Rok = V0_miesiac_jalbetowy.Miesiac < tableParEmatLink126.Miesiac ? V0_rok_jalbetowy.Rok + 1 : tableParEmatLink126.Rok.Rok;
+				// Derives the booking year. A month earlier than the parameter month takes the
+				// parameter year plus one; any other month takes the parameter year.
+				// For example, with parameter month 12, picking month 1 gives the parameter
+				// year + 1, while picking 12 gives the parameter year.
+				V0_rok_jalbetowy.Rok = V0_miesiac_jalbetowy.Miesiac < tableParEmatLink126.Miesiac ? tableParEmatLink126.Rok.Rok + 1 : tableParEmatLink126.Rok.Rok;
 			}
 			ProcessKeys(true);
 		}
@@ -170,11 +170,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 					}
 				}
 			}
-			// Rebuilds the document date from its own day with the booking month and year forced
-			// in. The date then always falls in the chosen period before the date field is
-			// checked. Day and month are formatted with format_v_Filia and the year is padded to
-			// four digits.
-			V0_data_dok.Data = Language.DVal(Dates.Day(V0_data_dok.Data).Str(format_v_Filia)
+			// Rebuilds the document date from its own day, capped at the last day of the booking
+			// month, with the booking month and year forced in. The date then always falls in the
+			// chosen period before the date field is checked. Day and month are formatted with
+			// format_v_Filia and the year is padded to four digits.
+			V0_data_dok.Data = Language.DVal(Math.Min(Dates.Day(V0_data_dok.Data), Dates.Day(Dates.EndOfMonth(Language.DVal("01." + V0_miesiac_jalbetowy.Miesiac.Str(format_v_Filia)
+			                                 + "." + V0_rok_jalbetowy.Rok.Str("####P0Z0"), "DD.MM.YYYY")))).Str(format_v_Filia)
 			                                 + "." + V0_miesiac_jalbetowy.Miesiac.Str(format_v_Filia)
 			                                 + "." + V0_rok_jalbetowy.Rok.Str("####P0Z0"), "DD.MM.YYYY");
 			// Clearing v_Poczatek closes the period, plant and warehouse section. The guarded
