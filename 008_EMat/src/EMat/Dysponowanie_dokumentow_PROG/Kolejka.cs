@@ -104,11 +104,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         private void RowInitialize()
         {
             // A receipt is allocated to this request only while its remaining quantity is positive
-            // and strictly greater than the quantity the request asks for. For example, 10 left
-            // against a request for 4 records an allocation and leaves 6. An equal or smaller
+            // and at least the quantity the request asks for. For example, 10 left
+            // against a request for 4 records an allocation and leaves 6. A smaller
             // remainder leaves both the request and the remainder untouched.
             if (((parent.v_Ilosc_PZ.ilosc > 0) 
-                        && (parent.v_Ilosc_PZ.ilosc > tableKolejkaZap.IloscDowyd.ilosc)))
+                        && (parent.v_Ilosc_PZ.ilosc >= tableKolejkaZap.IloscDowyd.ilosc)))
             {
                 // A new link instance is created for every allocated request. The field keeps only
                 // the latest one, which is the one Terminate and CloseForm reach.
