@@ -315,9 +315,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // run before the assignment on the next line overwrites the stored quantity.
             parent.tableFenrarixLink281.IxvaRaP.ilosc = parent.tableFenrarixLink281.IxvaRaP.ilosc - tabletranLink11.Ilo.ilosc + parent.v_Ilo_2ubytek.ilosc;
             tabletranLink11.Ilo.ilosc = parent.v_Ilo_2ubytek.ilosc;
+            parent.parent.parent.parent.Razem_dowod.Obroty = parent.parent.parent.parent.Razem_dowod.Obroty - tabletranLink11.WarEw.wartosc;
             tabletranLink11.WarEw.wartosc = parent.v_Wart_2ubytek.ilosc;
             // Adds the line's value to the document total on every pass, whether the line is new
-            // or already existed; nothing here subtracts an earlier value.
+            // or already existed; the earlier stored value was taken out above.
             parent.parent.parent.parent.Razem_dowod.Obroty = parent.parent.parent.parent.Razem_dowod.Obroty + tabletranLink11.WarEw.wartosc;
         }
 
