@@ -72,12 +72,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                             ProcessKeys(true);
                         };
                     };
-                    // Year rule. A month earlier than the parameter month gets one added to the
-                    // year already held in V0_rok_jalbetowy. Any other month takes the parameter
-                    // year. Example: parameter month 12, year Y: month 3 gives V0_rok_jalbetowy.Rok
-                    // + 1, month 12 gives Y. The +1 is applied to the current field value, so it
-                    // depends on what that field held before.
-                    V0_rok_jalbetowy.Rok = V0_miesiac_jalbetowy.Miesiac < tableParEmatLink126.Miesiac ? V0_rok_jalbetowy.Rok + 1 : tableParEmatLink126.Rok.Rok;
+                    // Year rule. A month earlier than the parameter month gets the parameter year
+                    // plus one. Any other month takes the parameter year. Example: parameter month
+                    // 12, year Y: month 3 gives Y + 1, month 12 gives Y.
+                    V0_rok_jalbetowy.Rok = V0_miesiac_jalbetowy.Miesiac < tableParEmatLink126.Miesiac ? tableParEmatLink126.Rok.Rok + 1 : tableParEmatLink126.Rok.Rok;
                 };
                 ProcessKeys(true);
             };
@@ -183,10 +181,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                     };
                 };
                 // This runs on every exit from the warehouse name, even after the header phase.
-                // The document date keeps its day but takes the accounting month and year.
+                // The document date keeps its day, capped at the last day of the accounting month,
+                // but takes the accounting month and year.
                 // Example: day 15 with month 4 gives 15.04 of V0_rok_jalbetowy.Rok.
                 LannoDex.DataData @is = V0_data_dok;
-                @is.Data = Language.DVal(Language.Str(Dates.Day(V0_data_dok.Data), format_v_Filia) + "." + Language.Str(V0_miesiac_jalbetowy.Miesiac, format_v_Filia) + "." + Language.Str(V0_rok_jalbetowy.Rok, "####P0Z0"), "DD.MM.YYYY");
+                @is.Data = Language.DVal(Language.Str(Math.Min(Dates.Day(V0_data_dok.Data), Dates.Day(Dates.EndOfMonth(Language.DVal("01." + Language.Str(V0_miesiac_jalbetowy.Miesiac, format_v_Filia) + "." + Language.Str(V0_rok_jalbetowy.Rok, "####P0Z0"), "DD.MM.YYYY")))), format_v_Filia) + "." + Language.Str(V0_miesiac_jalbetowy.Miesiac, format_v_Filia) + "." + Language.Str(V0_rok_jalbetowy.Rok, "####P0Z0"), "DD.MM.YYYY");
                 // From here on the header checks guarded by v_Poczatek (month, plant, warehouse)
                 // are skipped. The header is validated once, and later passes over those fields do
                 // not re-check them.
