@@ -448,7 +448,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             V_ilo.ilosc != 0 && !Strings.StrEquals(parent.parent.parent.tableSDokLink100.Rozch.Plus_minus_P, " "))
         {
           V_warew.wartosc = v_War_licznik_MW2.wartosc;
-          V_cenaew = Numbers.div(V_warew.wartosc, V_ilo.ilosc);
+          V_cenaew = Numbers.div(V_warew.wartosc * (tableFenterenLink372.JeMiW.Przel_jedn_miary != 0
+            ? tableFenterenLink372.JeMiW.Przel_jedn_miary
+            : 1), V_ilo.ilosc);
         }
 
         ProcessKeys(true);
@@ -748,17 +750,17 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 parent.parent.parent.V0_data_dok.Data, tableFenterenLink372.RoAs.SY_RD_asortymentu_Z,
                 parent.parent.parent.tableParEmatLink126.TranURK.Tak_Nie_P && tableSRoAsLink418.URK1.Konto_synt_ +
                 tableSRoAsLink418.URK2.Konto_subs_
-                + tableSRoAsLink418.URK2.Konto_subs_ != 0
+                + tableSRoAsLink418.URK3.Konto_anal_ != 0
                 ? tableSRoAsLink418.URK1.Konto_synt_
                 : parent.parent.parent.V0_konto1.Konto_synt_,
                 parent.parent.parent.tableParEmatLink126.TranURK.Tak_Nie_P && tableSRoAsLink418.URK1.Konto_synt_ +
                 tableSRoAsLink418.URK2.Konto_subs_
-                + tableSRoAsLink418.URK2.Konto_subs_ != 0
+                + tableSRoAsLink418.URK3.Konto_anal_ != 0
                 ? tableSRoAsLink418.URK2.Konto_subs_
                 : parent.parent.parent.V0_konto2.Konto_subs_,
                 parent.parent.parent.tableParEmatLink126.TranURK.Tak_Nie_P && tableSRoAsLink418.URK1.Konto_synt_ +
                 tableSRoAsLink418.URK2.Konto_subs_
-                + tableSRoAsLink418.URK2.Konto_subs_ != 0
+                + tableSRoAsLink418.URK3.Konto_anal_ != 0
                 ? tableSRoAsLink418.URK3.Konto_anal_
                 : parent.parent.parent.V0_konto3.Konto_anal_,
                 parent.parent.tableDokoperLink4.MPK1.Konto_synt_,
