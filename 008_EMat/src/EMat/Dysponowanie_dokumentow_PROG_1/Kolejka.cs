@@ -71,13 +71,13 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
     // Inicjacja wiersza bufora URK
     private void RowInitialize() {
 
-      // Runs only while received quantity is positive and strictly larger than this reservation's
-      // IloscDowyd; a reservation equal to or above the remainder is skipped and leaves the
+      // Runs only while received quantity is positive and at least this reservation's
+      // IloscDowyd; a reservation above the remainder is skipped and leaves the
       // remainder unchanged. Example: remainder 10 and reservation 4 gives a remainder of 6; with
-      // remainder 4 and reservation 4 nothing is recorded.
+      // remainder 4 and reservation 4 the reservation is recorded and the remainder becomes 0.
       if (
         this.parent.v_Ilosc_PZ.ilosc > 0 &&
-        this.parent.v_Ilosc_PZ.ilosc > this.tableKolejkaZap.IloscDowyd.ilosc) {
+        this.parent.v_Ilosc_PZ.ilosc >= this.tableKolejkaZap.IloscDowyd.ilosc) {
         // A new Link_InfoPZ is created for each qualifying row, so TaskLink_InfoPZ holds only the
         // last one when Terminate and CloseForm reach it.
         this.TaskLink_InfoPZ = global::EMat.Dysponowanie_dokumentow_PROG_1.Link_InfoPZ.Provide(this);
