@@ -267,6 +267,7 @@ tabletranLink11.ZD.SYMB_Zdarzenia = Strings.SSubstring(v_string_konto_ubytk, 18,
 	// line before and a shortage of 8 gives 100 - 5 + 8 = 103.
 	parent.tableFenrarixLink284.IxvaRaP.ilosc = parent.tableFenrarixLink284.IxvaRaP.ilosc - tabletranLink11.Ilo.ilosc + parent.v_Ilo_2ubytek.ilosc;
 	tabletranLink11.Ilo.ilosc = parent.v_Ilo_2ubytek.ilosc;
+	parent.parent.parent.parent.Razem_dowod.Obroty = parent.parent.parent.parent.Razem_dowod.Obroty - tabletranLink11.WarEw.wartosc;
 	tabletranLink11.WarEw.wartosc = parent.v_Wart_2ubytek.ilosc;
 	// The line's new value is added to the document total. For a new line the old value was set to
 	// 0 in DataInitialize.
