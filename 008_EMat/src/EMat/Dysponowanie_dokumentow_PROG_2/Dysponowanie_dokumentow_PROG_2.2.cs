@@ -214,9 +214,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
                 }
 
                 // This step runs even when the header is closed. It keeps the day of the current
-                // document date but forces it into the turnover month and year. Example: a date of
+                // document date, capped at the last day of the turnover month, but forces it into
+                // the turnover month and year. Example: a date of
                 // 15.03.2023 with month 5 and year 2024 becomes 15.05.2024.
-                V0_data_dok.Data = Language.DVal( Language.Str( Dates.Day( V0_data_dok.Data ), "##P0Z0" ) + "." + Language.Str( V0_miesiac_jalbetowy.Miesiac, "##P0Z0" ) + "." + Language.Str( V0_rok_jalbetowy.Rok, "####P0Z0" ), "DD.MM.YYYY" );
+                V0_data_dok.Data = Language.DVal( Language.Str( Math.Min( Dates.Day( V0_data_dok.Data ), Dates.Day( Dates.EndOfMonth( Language.DVal( "01." + Language.Str( V0_miesiac_jalbetowy.Miesiac, "##P0" ) + "." + Language.Str( V0_rok_jalbetowy.Rok, "####P0" ), "DD.MM.YYYY" ) ) ) ), "##P0Z0" ) + "." + Language.Str( V0_miesiac_jalbetowy.Miesiac, "##P0Z0" ) + "." + Language.Str( V0_rok_jalbetowy.Rok, "####P0Z0" ), "DD.MM.YYYY" );
                 // The header is closed here, so the plant, station and material checks are not
                 // repeated for later documents in the same session.
                 Poczatek.Tak_Nie_P = false;
