@@ -144,13 +144,20 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			executionControl.RestoreCurrentMode();
 			tableStosyWyp.SetFields("Rok,SyZak,SyStan,SyDok,NrDok");
 			tableStosyWyp.CreateTable();
-			tableStosyWyp.SetWhereFilter("");
-			// No where filter here, so DataInitialize reads row 0 of the unfiltered source in
-			// ordered key order, not a row picked by year, plant, cost state or document type.
+			tableStosyWyp.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyDok = @SyDokMin)");
+			// The where filter limits the source to the parent's year, plant, cost state and
+			// document type, so DataInitialize reads row 0 of that key's counter rows.
 			tableStosyWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStosyWyp.GetKey(1, true));
 			DataSourcetableStosyWyp = tableStosyWyp.GetSource();
 			if (DataSourcetableStosyWyp != null)
+			{
+				//Dataprogram query parameters initialization
+				DataSourcetableStosyWyp.AddQuery("RokMin", tableStosyWyp.PrepareRok(parent.V0_rok_jalbetowy.Rok));
+				DataSourcetableStosyWyp.AddQuery("SyZakMin", tableStosyWyp.PrepareSyZak(parent.V0_zaklad.SY_zakladu_Z));
+				DataSourcetableStosyWyp.AddQuery("SyStanMin", tableStosyWyp.PrepareSyStan(parent.V0_stan_kosztow.Konto_anal_));
+				DataSourcetableStosyWyp.AddQuery("SyDokMin", tableStosyWyp.PrepareSyDok(parent.V0_dokument.SY_dokumentu_Z));
 				DataSourcetableStosyWyp.InitSource();
+			}
 		}
 
 		public virtual void Run()
