@@ -92,7 +92,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			
 			// When the SyDokMinOption parameter is 1, the document symbol condition is skipped and
 			// rows of every symbol match; otherwise SyDok must equal @SyDokMin.
-			tableTranWyp.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd >= @SyMOdMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
+			tableTranWyp.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
 
 			tableTranWyp.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableTranWyp.GetKey(1, true)));
 
@@ -386,7 +386,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 
 			tableDokOperWyp.CreateTable();
 			
-			// Unlike the transaction check, the responsible person here must match exactly.
+			// As in the transaction check, the responsible person here must match exactly.
 			tableDokOperWyp.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
 
 			tableDokOperWyp.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableDokOperWyp.GetKey(1, true)));
