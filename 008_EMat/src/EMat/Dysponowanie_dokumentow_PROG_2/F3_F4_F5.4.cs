@@ -393,7 +393,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
                   && ((v_ILO_Mianown_MW2.ilosc - V_ilo.ilosc) == 0) 
                   && (0 != V_ilo.ilosc))) {
               V_warew.wartosc = v_WAR_licznik_MW2.wartosc;
-              V_cenaew.Cena = Numbers.div(V_warew.wartosc, V_ilo.ilosc);
+              V_cenaew.Cena = Numbers.div((V_warew.wartosc * ((0 != this.tableFenterenLink204.JeMiW.Przel_jedn_miary)
+                           ? this.tableFenterenLink204.JeMiW.Przel_jedn_miary
+                           : 1)), V_ilo.ilosc);
             }
             if ((this.parent.parent.parent.tableParEmatLink128.MetodyWyc == 2)) {
               v_mw2_war0 = true;
