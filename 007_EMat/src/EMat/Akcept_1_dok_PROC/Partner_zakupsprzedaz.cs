@@ -753,7 +753,7 @@ public class Partner_zakupsprzedaz:
 				return false;
 			}
 			
-			if (! jest_kth.Tak_Nie_P && ! Strings.StrEquals(Keyboard.GetLastKey(),
+			if (jest_kth.Tak_Nie_P && ! Strings.StrEquals(Keyboard.GetLastKey(),
 					"<Esc>"))
 			{
 				PAR_nazwa_partnera.NZ_konta = viewMagicSlowKthLink9.NzSkr;
