@@ -254,9 +254,9 @@ namespace EMat.Dziennik_glowny_PROG
 			TextField(178, 13, 1, 1, "€");
 			TextField(187, 13, 2, 1, "16");
 			TextField(198, 13, 1, 1, "€");
-			// This numbered heading row labels the second value column 16, whereas the other
-			// layout's numbered row labels it 17.
-			TextField(207, 13, 2, 1, "16");
+			// This numbered heading row labels the second value column 17, as the other
+			// layout's numbered row does.
+			TextField(207, 13, 2, 1, "17");
 			TextField(218, 13, 7, 1, "€7€8€9€");
 			TextField(243, 13, 2, 1, "20");
 			TextField(264, 13, 1, 1, "‡");
