@@ -744,6 +744,10 @@ namespace EMat.FENRARIX_MinMax_PROG
                 tableFenterenLink15.SetWhereFilter("(FenviVo = @FenviVoMin)");
                 tableFenterenLink15.SetOrder( tableFenterenLink15.GetKey(2, true) );
                 DataSource15tableFenteren = tableFenterenLink15.GetSource();
+                tableFENTERENMiMaLink33.SetFields("FenviVo,Min,Max");
+                tableFENTERENMiMaLink33.CreateTable();
+                tableFENTERENMiMaLink33.SetWhereFilter("(FenviVo = @FenviVoMin)");
+                DataSource33tableFENTERENMiMa = tableFENTERENMiMaLink33.GetSource();
                 dbInit = false; 
             }
             if(dataFilter == null)
