@@ -95,9 +95,9 @@ namespace EMat.FENRARIX_MinMax_PROG
 
 		void RowInitialize()
 		{
-			// Both the plant and the warehouse must differ; a row sharing either one with the
+			// Either the plant or the warehouse must differ; only the row sharing both with the
 			// parent's choice is left out of the totals.
-			if (this.tableFENRARIXMiMa.SyZak.SY_zakladu_Z != this.parent.v_SyZak.SY_zakladu_Z && this.tableFENRARIXMiMa.SyMag.SY_magazynu_Z != this.parent.v_SyMag.SY_magazynu_Z)
+			if (this.tableFENRARIXMiMa.SyZak.SY_zakladu_Z != this.parent.v_SyZak.SY_zakladu_Z || this.tableFENRARIXMiMa.SyMag.SY_magazynu_Z != this.parent.v_SyMag.SY_magazynu_Z)
 				{
 				this.parent.v_SUMA_MIN_PO_FENRARIX.ilosc = this.parent.v_SUMA_MIN_PO_FENRARIX.ilosc + this.tableFENRARIXMiMa.Min.ilosc;
 				this.parent.v_SUMA_MAX_PO_FENRARIX.ilosc = this.parent.v_SUMA_MAX_PO_FENRARIX.ilosc + this.tableFENRARIXMiMa.Max.ilosc;
