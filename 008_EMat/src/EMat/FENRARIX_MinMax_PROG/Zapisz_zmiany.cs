@@ -70,9 +70,9 @@ namespace EMat.FENRARIX_MinMax_PROG
 	        tableFENRARIXMiMaLink0.SetFields("FenviVo,Min,Max,SyZak,SyMag");
 	  	    tableFENRARIXMiMaLink0.CreateTable();
 
-	        // Only the lower key parameter is used by the filter; FenviVoMax is bound as well but
-	        // never referenced here.
-	        tableFENRARIXMiMaLink0.SetWhereFilter("(FenviVo = @FenviVoMin)");
+	        // Only the lower material parameter is used by the filter; FenviVoMax is bound as well but
+	        // never referenced here. Plant and warehouse narrow it to the parent's selected row.
+	        tableFENRARIXMiMaLink0.SetWhereFilter("(FenviVo = @FenviVoMin) AND (SyZak = @SyZak) AND (SyMag = @SyMag)");
 	        // Sorting by key 1 decides which matching row is row 0, the one edited when a material
 	        // has several limit rows.
 	        tableFENRARIXMiMaLink0.SetOrder(tableFENRARIXMiMaLink0.GetKey(1, true));
@@ -156,6 +156,8 @@ namespace EMat.FENRARIX_MinMax_PROG
 				// reflects the parent's current material.
 				DataSource0tableFENRARIXMiMa.AddQuery("FenviVoMin", tableFENRARIXMiMaLink0.PrepareFenviVo(parent.tableFENRARIXMiMa.FenviVo.SY_asortymentu_Z));
 				DataSource0tableFENRARIXMiMa.AddQuery("FenviVoMax", tableFENRARIXMiMaLink0.PrepareFenviVo(parent.tableFENRARIXMiMa.FenviVo.SY_asortymentu_Z));
+				DataSource0tableFENRARIXMiMa.AddQuery("SyZak", tableFENRARIXMiMaLink0.PrepareSyZak(parent.tableFENRARIXMiMa.SyZak.SY_zakladu_Z));
+				DataSource0tableFENRARIXMiMa.AddQuery("SyMag", tableFENRARIXMiMaLink0.PrepareSyMag(parent.tableFENRARIXMiMa.SyMag.SY_magazynu_Z));
 				DataSource0tableFENRARIXMiMa.ReinitSource();
 			}
 			if (DataSource0tableFENRARIXMiMa != null)
