@@ -268,9 +268,9 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
                 {
                     vs_FenviVo_do = Strings.LeftSubstring(vs_FenviVo_do, Strings.SLength(Strings.STrim(vs_FenviVo_do)) - 1);
                     // The upper material bound is padded with "z" up to 25 characters. This line
-                    // trims one more character after the asterisk has gone, so "AB*" becomes "AB"
-                    // on the line above and then "A" plus 24 "z" characters here, 25 in all.
-                    vs_FenviVo_do = Strings.LeftSubstring(vs_FenviVo_do, Strings.SLength(Strings.STrim(vs_FenviVo_do)) - 1) + Strings.Repeat("z", 25 - Strings.SLength(Strings.STrim(vs_FenviVo_do)) + 1);
+                    // keeps the prefix left after the asterisk has gone, so "AB*" becomes "AB"
+                    // on the line above and then "AB" plus 23 "z" characters here, 25 in all.
+                    vs_FenviVo_do = Strings.LeftSubstring(vs_FenviVo_do, Strings.SLength(Strings.STrim(vs_FenviVo_do))) + Strings.Repeat("z", 25 - Strings.SLength(Strings.STrim(vs_FenviVo_do)));
                 }
                 vs_Nazwa_Od.NZ_asortymentu = ve_Nazwa_Od.NZ_asortymentu;
                 vs_Nazwa_Do.NZ_asortymentu = ve_Nazwa_do.NZ_asortymentu;
@@ -282,10 +282,10 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
                 {
                     vs_Nazwa_Do.NZ_asortymentu = Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, Strings.SLength(Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) - 1);
                     // The same padding for the upper name bound, but up to 40 characters. "KLEJ*"
-                    // becomes "KLEJ" on the line above and then "KLE" plus 37 "z" characters here,
+                    // becomes "KLEJ" on the line above and then "KLEJ" plus 36 "z" characters here,
                     // 40 in all. The limits 25 and 40 must match the field widths the print
                     // compares against.
-                    vs_Nazwa_Do.NZ_asortymentu = Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, Strings.SLength(Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) - 1) + Strings.Repeat("z", 40 - Strings.SLength(Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) + 1);
+                    vs_Nazwa_Do.NZ_asortymentu = Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, Strings.SLength(Strings.STrim(vs_Nazwa_Do.NZ_asortymentu))) + Strings.Repeat("z", 40 - Strings.SLength(Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)));
                 }
                 TaskDrukuj = Drukuj.Provide(this);
                 TaskDrukuj.Run();
