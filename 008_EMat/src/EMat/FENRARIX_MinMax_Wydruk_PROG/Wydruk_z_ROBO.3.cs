@@ -241,16 +241,17 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 		
 		/// <summary>
 		/// Opens a material kind (keys E, F) or group (keys G, H). The page check and the line
-		/// count run for every key, while a header row is appended only for E to H.
+		/// count run, and a header row is appended, only for E to H.
 		/// </summary>
 		public virtual void ChangeInitialize_field_v_OnChange_RodzPlusGrpPREFIX()
 		{
-			if ((parent.vs_Nr_linii + 2) > parent.vs_Dlug_strony.DL_strony_wydruku) {
+			bool v_naglowek = Strings.StrEquals(parent.parent.ve_KLUCZ, "E") || Strings.StrEquals(parent.parent.ve_KLUCZ, "F") || Strings.StrEquals(parent.parent.ve_KLUCZ, "G") || Strings.StrEquals(parent.parent.ve_KLUCZ, "H");
+			if (v_naglowek && (parent.vs_Nr_linii + 2) > parent.vs_Dlug_strony.DL_strony_wydruku) {
 				TaskPoczatek_strony = Poczatek_strony.Provide(this);
 				TaskPoczatek_strony.Run();
 				ProcessKeys(true);
 			}
-			parent.vs_Nr_linii++;
+			if (v_naglowek) parent.vs_Nr_linii++;
 			if ((Strings.StrEquals(parent.parent.ve_KLUCZ, "E") || Strings.StrEquals(parent.parent.ve_KLUCZ, "F"))) {
 				IOWydruk.Append(typeof(Report_Wydruk_z_ROBO_Rodzaj_START_1), new object[] {
 					Language.Str(tableFENRARIXMiMa.RoAs.SY_RD_asortymentu_Z, "UUU"), 
