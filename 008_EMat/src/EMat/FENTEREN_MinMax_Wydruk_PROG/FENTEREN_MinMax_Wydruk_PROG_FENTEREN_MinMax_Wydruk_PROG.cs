@@ -439,7 +439,7 @@ public partial class FENTEREN_MinMax_Wydruk_PROG : Form, IKAIM_MinMax_Wydruk_PRO
 					KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_od)) - 1); }
 			if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.RightSubstring(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do), 1), "*")) {
 				vs_FenviVo_do = KMPRuntime.Lang.Strings.LeftSubstring(vs_FenviVo_do, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do)) - 1);
-				vs_FenviVo_do = KMPRuntime.Lang.Strings.LeftSubstring(vs_FenviVo_do, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do)) - 1) + KMPRuntime.Lang.Strings.Repeat("z", 25 - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do)) + 1); }
+				vs_FenviVo_do = KMPRuntime.Lang.Strings.LeftSubstring(vs_FenviVo_do, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do))) + KMPRuntime.Lang.Strings.Repeat("z", 25 - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_FenviVo_do))); }
 			vs_Nazwa_Od.NZ_asortymentu = ve_Nazwa_Od.NZ_asortymentu;
 			vs_Nazwa_Do.NZ_asortymentu = ve_Nazwa_do.NZ_asortymentu;
 			// The lower name bound gets the same wildcard rule as the code bound: a trailing "*"
@@ -448,7 +448,7 @@ public partial class FENTEREN_MinMax_Wydruk_PROG : Form, IKAIM_MinMax_Wydruk_PRO
 					KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Od.NZ_asortymentu)) - 1); }
 			if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.RightSubstring(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu), 1), "*")) {
 				vs_Nazwa_Do.NZ_asortymentu = KMPRuntime.Lang.Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) - 1);
-				vs_Nazwa_Do.NZ_asortymentu = KMPRuntime.Lang.Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) - 1) + KMPRuntime.Lang.Strings.Repeat("z", 40 - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu)) + 1); }
+				vs_Nazwa_Do.NZ_asortymentu = KMPRuntime.Lang.Strings.LeftSubstring(vs_Nazwa_Do.NZ_asortymentu, KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu))) + KMPRuntime.Lang.Strings.Repeat("z", 40 - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(vs_Nazwa_Do.NZ_asortymentu))); }
 			TaskDrukuj = EMat.FENTEREN_MinMax_Wydruk_PROG.Drukuj.Provide(this);
 			TaskDrukuj.Run();
 			ProcessKeys(true);
