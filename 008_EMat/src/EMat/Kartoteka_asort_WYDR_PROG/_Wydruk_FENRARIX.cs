@@ -632,7 +632,7 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
         private void Update_FenviVoTableFenrarix(object sender, EventArgs e)
         {
             LoadTableRow14tableFenteren();
-            V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.FenviVo.SY_asortymentu_Z : "");
+            V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "");
             BindControls();
         }
 
@@ -1893,7 +1893,7 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
 
                 // Filled only when grouping is on. Otherwise it is empty for every row, and
                 // InitializeForm's group tests depend on its dirty flag alone.
-                V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.FenviVo.SY_asortymentu_Z : "");
+                V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "");
                 if ((DataSource35tableSGrup != null))
                 {
                     DataSource35tableSGrup.AddQuery("SyGrupMin", tableSGrupLink35.PrepareSyGrup(tableFenrarix.SyGrup.SY_GR_asortymentu_Z));
@@ -2053,7 +2053,7 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
 
                 }
 
-                V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.FenviVo.SY_asortymentu_Z : "");
+                V_Grupa.SY_GR_asortymentu_Z = (parent.parent.VE_Grupy.Tak_Nie_P ? tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "");
                 if ((DataSource35tableSGrup != null))
                 {
                     DataSource35tableSGrup.AddQuery("SyGrupMin", tableSGrupLink35.PrepareSyGrup(tableFenrarix.SyGrup.SY_GR_asortymentu_Z));
@@ -2504,9 +2504,10 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
             EdittableFenrarix_SyMag_SY_magazynu_Z.SetValueIfDifferent(val1);
             this.EditEmpty_Name.Mask = (Strings.STrim(parent.parent.tableParEmatLink42.WFenviVo) + (((parent.parent.tableParEmatLink42.MetodyWyc == 1) 
                             && parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P) ? "/##" : ""));
-            // The form always appends the two-digit price marker, while the mask adds "/##" only
-            // under the MetodyWyc/WyrCenFenteren condition.
-            string val2 = (Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, (parent.parent.tableParEmatLink42.Dl1Czl + (parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl))) + Language.Str(tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0"));
+            // The form appends the two-digit price marker under the same MetodyWyc/WyrCenFenteren
+            // condition under which the mask adds "/##".
+            string val2 = (Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, (parent.parent.tableParEmatLink42.Dl1Czl + (parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl))) + (((parent.parent.tableParEmatLink42.MetodyWyc == 1) 
+                            && parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P) ? Language.Str(tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0") : ""));
             EditEmpty_Name.SetTextIfDifferent(val2);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
