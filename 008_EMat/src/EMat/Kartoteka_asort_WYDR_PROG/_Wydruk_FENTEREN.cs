@@ -1399,7 +1399,7 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
             // filled up to 25 positions. Example: a 12-character mask with the distinction gives
             // 12 + 3 + 10 fill = 25.
             EditEmpty_Name.Mask = Strings.RightTrim(parent.parent.tableParEmatLink42.WFenviVo) + (parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P == true && parent.parent.tableParEmatLink42.MetodyWyc == 1 ? "/XX" : "") + Strings.Repeat(@"“", 25 - Strings.SLength(Strings.RightTrim(parent.parent.tableParEmatLink42.WFenviVo)) - (parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P == true && parent.parent.tableParEmatLink42.MetodyWyc == 1 ? 3 : 0));
-            String EditEmpty_Name_text = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink42.Dl1Czl + parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl) + Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0");
+            String EditEmpty_Name_text = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink42.Dl1Czl + parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl) + (parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P == true && parent.parent.tableParEmatLink42.MetodyWyc == 1 ? Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
             EditEmpty_Name.SetTextIfDifferent(EditEmpty_Name_text);
             Runtime.UpdateActiveControl(this);
         }

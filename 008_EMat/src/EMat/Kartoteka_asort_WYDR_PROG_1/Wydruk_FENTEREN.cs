@@ -1729,8 +1729,8 @@ namespace EMat.Kartoteka_asort_WYDR_PROG_1
                 25 - Strings.SLength(Strings.RightTrim(parent.parent.tableParEmatLink42.WFenviVo)) - (parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P && parent.parent.tableParEmatLink42.MetodyWyc == 1 ? 3 : 0));
 
             // The displayed value is the first Dl1 + Dl2 + Dl3 characters of the symbol, followed
-            // by the formatted price marker.
-            string valueBIND_EditEmpty_Name = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, (int)(parent.parent.tableParEmatLink42.Dl1Czl + parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl)) + Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0");
+            // by the formatted price marker when markers are shown with method 1.
+            string valueBIND_EditEmpty_Name = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, (int)(parent.parent.tableParEmatLink42.Dl1Czl + parent.parent.tableParEmatLink42.Dl2Czl + parent.parent.tableParEmatLink42.Dl3Czl)) + (parent.parent.tableParEmatLink42.WyrCenFenteren.Tak_Nie_P && parent.parent.tableParEmatLink42.MetodyWyc == 1 ? Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
             EditEmpty_Name.SetTextIfDifferent(valueBIND_EditEmpty_Name);
             Runtime.UpdateActiveControl(this);
 
