@@ -864,6 +864,7 @@ public class Szukaj : Form {
 				parent.parent.VP_Nazwa.NZ_asortymentu = "";
 				parent.parent.VP_SWW.SWW = "";
 				parent.parent.VP_CPA.TAR_CEL_CPA_HSCN_Z = "";
+				parent.parent.VP_HSCN.TAR_CEL_CPA_HSCN_Z = "";
 				// Key 1 starts from lookup 8's first row, the first group at or after the typed
 				// one. The typed item code replaces that row's code only if lookup 14 found a row
 				// in that exact group with an item code at or after it. The typed variant replaces
@@ -910,8 +911,8 @@ public class Szukaj : Form {
 			}
 		}
 		// Precise search with a non-blank item code hands back the whole exact row from lookup 45
-		// with key 2. v_bylo_ok is not checked on this path.
-		if (v_dokl && !Strings.StrEquals(Strings.STrim(V_FenviVo.SY_asortymentu_Z), "")) {
+		// with key 2, unless the dialog was left with Esc.
+		if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && v_dokl && !Strings.StrEquals(Strings.STrim(V_FenviVo.SY_asortymentu_Z), "")) {
 			if (v_jest_fenvivo) {
 				parent.parent.VP_SyGrup.SY_GR_asortymentu_Z = tableFenterenLink45.SyGrup.SY_GR_asortymentu_Z;
 				parent.parent.VP_FenviVo.SY_asortymentu_Z = tableFenterenLink45.FenviVo.SY_asortymentu_Z;
