@@ -1491,7 +1491,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
                         parent.parent.vs_Key = Strings.SLength(Strings.STrim(ve_SyGrup.SY_GR_asortymentu_Z)) > 0 ? 3 : Strings.SLength(Strings.STrim(ve_NaMat.NZ_asortymentu)) > 0 ? 2 : 1;
                         parent.parent.VP_SyZak.SY_zakladu_Z = parent.parent.P_SyZak.SY_zakladu_Z;
                         parent.parent.VP_SyMag.SY_magazynu_Z = parent.parent.P_SyMag.SY_magazynu_Z;
-                        if ((parent.parent.vs_Key == 1) && v_jest_Grp)
+                        if ((parent.parent.vs_Key == 3) && v_jest_Grp)
                         {
                             parent.parent.vp_SyGrup.SY_GR_asortymentu_Z = ve_SyGrup.SY_GR_asortymentu_Z;
                         }
