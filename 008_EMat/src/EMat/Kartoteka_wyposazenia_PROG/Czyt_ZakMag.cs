@@ -1085,9 +1085,9 @@ namespace EMat.Kartoteka_wyposazenia_PROG
             bool result = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
             // Despite its name, isEmpty is true when nothing needs asking. That is the case when
-            // both the plant and the warehouse were found, or when v_1_stan and v_1_zakl are both
-            // set. With a valid preset pair the dialog therefore closes without showing a row.
-            bool isEmpty = (v_jest_zakl && v_jest_stan) || (v_1_stan &&
+            // both the plant and the post were found and v_1_stan and v_1_zakl are both
+            // set. A valid preset pair with more choices available still shows the row.
+            bool isEmpty = (v_jest_zakl && v_jest_stan) && (v_1_stan &&
                         v_1_zakl);
             this.executionControl.BindControls = true;
             if (result && !isEmpty)
