@@ -1047,7 +1047,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
                         ((Strings.SLength(Strings.STrim(ve_NaMat.NZ_asortymentu)) > 0) ? 2 : 1);
                     parent.parent.VP_SyZak.SY_zakladu_Z = parent.parent.P_SyZak.SY_zakladu_Z;
                     parent.parent.VP_SyMag.SY_magazynu_Z = parent.parent.P_SyStan.Konto_anal_;
-                    if (parent.parent.vs_Key == 1 && v_jest_Grp == true)
+                    if (parent.parent.vs_Key == 3 && v_jest_Grp == true)
                     {
                         parent.parent.vp_SyGrup.SY_GR_asortymentu_Z = ve_SyGrup.SY_GR_asortymentu_Z;
                     }
