@@ -1611,7 +1611,7 @@ ProcessKeys(true);
 		  "Asortymenty od " +
 		  KMPRuntime.Lang.Strings.LeftSubstring(parent.parent.ve_Mat_od, parent.parent.tableParEmatLink66.Dl1Czl) +
 		  (parent.parent.tableParEmatLink66.Dl2Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_od, parent.parent.tableParEmatLink66.Dl1Czl + 1,parent.parent.tableParEmatLink66.Dl2Czl) : "") +
-		  (parent.parent.tableParEmatLink66.Dl3Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_od, parent.parent.tableParEmatLink66.Dl2Czl + 1,parent.parent.tableParEmatLink66.Dl3Czl) : "") +
+		  (parent.parent.tableParEmatLink66.Dl3Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_od, parent.parent.tableParEmatLink66.Dl1Czl + parent.parent.tableParEmatLink66.Dl2Czl + 1,parent.parent.tableParEmatLink66.Dl3Czl) : "") +
 		  (parent.parent.tableParEmatLink66.WyrCenKaZlec.Tak_Nie_P ? "/" + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_od, parent.parent.tableParEmatLink66.Dl1Czl + parent.parent.tableParEmatLink66.Dl2Czl + parent.parent.tableParEmatLink66.Dl3Czl + 1,2) : "")
 		;
 		 
@@ -1622,7 +1622,7 @@ ProcessKeys(true);
 		  " do "+
 		  KMPRuntime.Lang.Strings.LeftSubstring(parent.parent.ve_Mat_do, parent.parent.tableParEmatLink66.Dl1Czl) +
 		  (parent.parent.tableParEmatLink66.Dl2Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_do, parent.parent.tableParEmatLink66.Dl1Czl + 1,parent.parent.tableParEmatLink66.Dl2Czl) : "") +
-		  (parent.parent.tableParEmatLink66.Dl3Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_do, parent.parent.tableParEmatLink66.Dl2Czl + 1,parent.parent.tableParEmatLink66.Dl3Czl) : "") +
+		  (parent.parent.tableParEmatLink66.Dl3Czl > 0 ? "." + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_do, parent.parent.tableParEmatLink66.Dl1Czl + parent.parent.tableParEmatLink66.Dl2Czl + 1,parent.parent.tableParEmatLink66.Dl3Czl) : "") +
 		  (parent.parent.tableParEmatLink66.WyrCenKaZlec.Tak_Nie_P ? "/" + KMPRuntime.Lang.Strings.SSubstring(parent.parent.ve_Mat_do, parent.parent.tableParEmatLink66.Dl1Czl + parent.parent.tableParEmatLink66.Dl2Czl + parent.parent.tableParEmatLink66.Dl3Czl + 1,2) : "")
 		;
 
@@ -2056,6 +2056,12 @@ ProcessKeys(true);
 		vs_druk_nagl_grp_zle = true;
 
 		vs_druk_pods_grp_zle = false;
+
+		v_GrZlec_BO_WAR.wartosc = 0;
+
+		v_GrZlec_OPR_WAR.wartosc = 0;
+
+		v_GrZlec_BIEZ_WAR.wartosc = 0;
 		ProcessKeys(true);
 	}
 
@@ -2128,6 +2134,7 @@ ProcessKeys(true);
 				KMPRuntime.Lang.Language.Str(v_zlec_BO_WAR.wartosc + v_zlec_OPR_WAR.wartosc, "N############.##C"),
 				KMPRuntime.Lang.Language.Str(v_zlec_BIEZ_WAR.wartosc, "N############.##C")
 			}, new Object[0], new Object[0]);
+			parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
 		}
 
 		ProcessKeys(true);
