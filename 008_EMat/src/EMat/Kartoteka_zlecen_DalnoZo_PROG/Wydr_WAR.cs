@@ -811,6 +811,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
                                                                                              Language.Str(v_zlec_BO_WAR.wartosc, "N############.##C"),
                                                                                              Language.Str(v_zlec_BO_WAR.wartosc + v_zlec_OPR_WAR.wartosc, "N############.##C"),
                                                                                              Language.Str(v_zlec_BIEZ_WAR.wartosc, "N############.##C")}, new object[0], new object[0]);
+                parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
             }
             
             this.ProcessKeys(true);
