@@ -265,10 +265,10 @@ namespace EMat.Kartoteka_zlecen_PROG {
             this.TextField(85, 4, 1, 1, "5");
             this.TextField(95, 4, 1, 1, "│");
             this.TextField(105, 4, 1, 1, "6");
-            // This separator sits at column 114, while the first-page header uses column 115 for
-            // the same boundary. The numbered column row is therefore not identical on
+            // This separator sits at column 115, the same column the first-page header uses for
+            // this boundary. The numbered column row is therefore identical on
             // continuation pages.
-            this.TextField(114, 4, 1, 1, "│");
+            this.TextField(115, 4, 1, 1, "│");
             this.TextField(124, 4, 1, 1, "7");
             this.TextField(133, 4, 1, 1, "│");
             this.TextField(142, 4, 1, 1, "8");
