@@ -523,9 +523,9 @@ namespace EMat.Kartoteka_zlecen_PROG
             TextField(40, 1, 11, 1, "w y d r u k");
             TextField(77, 1, 18, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
             TextField(96, 1, 18, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-            // The third grand total starts at offset 116, while the item and order rows use 115.
-            // Read uses the same 116, so the two must change together.
-            TextField(116, 1, 18, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+            // The third grand total starts at offset 115, as in the item and order rows.
+            // Read uses the same 115, so the two must change together.
+            TextField(115, 1, 18, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
             TextField(0, 2, 272, 1, (string)((object[])record.Data)[4]);
             TextField(0, 3, 272, 1, (string)((object[])record.Data)[5]);
         }
@@ -534,7 +534,7 @@ namespace EMat.Kartoteka_zlecen_PROG
         public override void Read()
         {
                                         parent.v_Wydr_BO_ILO.ilosc_String = TextRead(77, 1, 18, 1);
-                                        parent.v_Wydr_BIEZ_ILO.ilosc_String = TextRead(116, 1, 18, 1);
+                                        parent.v_Wydr_BIEZ_ILO.ilosc_String = TextRead(115, 1, 18, 1);
                                         parent.parent.v_Nagl6.Linia_wydruku = Language.ValStr(TextRead(0, 3, 272, 1), parent.parent.v_Nagl6.FormatLinia_wydruku);
         }
         }
