@@ -823,6 +823,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 
                 // fill-in [PrintText] START Report_Wydr_WAR_Razem_zlecenie
                 IOWydruk.Append(typeof(Report_Wydr_WAR_Razem_zlecenie), new object[] { Language.Str(tableROB_Kat_zlec_prod_.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(v_zlec_BO_WAR.wartosc, "N############.##C"), Language.Str(v_zlec_BO_WAR.wartosc + v_zlec_OPR_WAR.wartosc, "N############.##C"), Language.Str(v_zlec_BIEZ_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
+                parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
             }
             ProcessKeys(true);
         }
