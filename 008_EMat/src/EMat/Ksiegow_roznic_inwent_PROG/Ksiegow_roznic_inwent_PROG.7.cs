@@ -241,7 +241,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 				if ((!(tableDokoperLink138.PrzeTran.Tak_Nie_P) && !(tableDokoperLink149.PrzeTran.Tak_Nie_P)) || !(v_jest_Inwent))
 				{
 					// Verify: Keyboard was pressed
-					if (((!(Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))) && (ve_Data.Data.Year != ve_Rok.Rok)) || (Dates.Month(ve_Data.Data) != ve_Mc.Miesiac))
+					if ((!(Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))) && ((ve_Data.Data.Year != ve_Rok.Rok) || (Dates.Month(ve_Data.Data) != ve_Mc.Miesiac)))
 					{
 						// Validate: Data dokumentu
 						// Exit control statement
@@ -249,9 +249,8 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						{
 							// Call: KomunikatVerify
 							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
-							// The date must fall in the year and month chosen above. Note the
-							// grouping of the condition: a mismatched month fails even when Esc
-							// was the last key.
+							// The date must fall in the year and month chosen above. The check
+							// is skipped when Esc was the last key.
 							ProgiKomunikatVerify_PROC.Run("Data dokumentu musi się zawierać w wybranym okresie obrachunkowym  ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Data dokumentu musi się zawierać w wybranym okresie obrachunkowym  ...");

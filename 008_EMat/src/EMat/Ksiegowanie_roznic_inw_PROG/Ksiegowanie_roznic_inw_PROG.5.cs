@@ -154,9 +154,9 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG {
             }
             if ((tabIndex == this.Editve_Data_Data.TabIndex + 1)) {
                 if (((!(this.vs_PrzeTran_ND) && !(this.ve_PrzeTran_NW)) || !(this.vs_Ark_przekaz))) {
-                    if (((!(Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) 
-                                && !(this.ve_Data.Data.Year.Equals(this.ve_Rok.Rok))) 
-                                || !(Dates.Month(this.ve_Data.Data).Equals(this.ve_Mc.Miesiac)))) {
+                    if ((!(Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) 
+                                && (!(this.ve_Data.Data.Year.Equals(this.ve_Rok.Rok)) 
+                                || !(Dates.Month(this.ve_Data.Data).Equals(this.ve_Mc.Miesiac))))) {
                         if (direction) {
                             if (direction) {
                                 this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
