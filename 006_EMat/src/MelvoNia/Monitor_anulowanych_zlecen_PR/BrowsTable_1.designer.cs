@@ -176,7 +176,6 @@ namespace EMat.Monitor_anulowanych_zlecen_PR {
             // End of 'BrowsTable_1'
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
             
             // Form Designer generated code
         } // InitializeComponent

@@ -1865,7 +1865,6 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_18_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         #endregion Controls initialization
 
