@@ -99,6 +99,65 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie dokumentów in the working month December 2031, with a second plant (the cursor then stops on the plant
+        /// after the month): the operator takes January, leaves the month, takes it again and leaves it once more, gives plant
+        /// 7, store 1 and the issue RW with A-1 5: the document is booked in January 2032, the year after the working month's.
+        /// </summary>
+        [Fact]
+        public void DysponowanieDokumentowBooksAnEarlierMonthInTheNextYearOfTheWorkingMonth()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
+            DisposalStore();
+            WorkingMonth(2031, 12);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            // A second plant: the plant is then the operator's to give, and the cursor stops on it after the month.
+            var other = new TableSZakl();
+            other.SyZak.SY_zakladu_Z = 8;
+            other.NaZak.nazwa = "ZAKLAD OSMY";
+            other.Insert();
+            var shown = new List<string>();
+            var seen = new List<string>();
+
+            Document("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow", new[] { new[] { "RW", "A-1", "5" } }, seen, shown, month: "1");
+
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies FROM dokoper WHERE SyZak = 7");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak = 8");
+            Assert.Equal(new[] { "RW,1,2032,1" }, headers);
+        }
+
+        /// <summary>
+        /// Dysponowanie dokumentów signed in on 31.05.2031 with April 2031 as the working month: the issue RW with A-1 5 is dated
+        /// 30.04.2031, April's last day, and no check of the date stops the operator.
+        /// </summary>
+        [Fact]
+        public void DysponowanieDokumentowDatesTheDocumentOnTheWorkingMonthsLastDayWhenTheDayOfSignInIsPastIt()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu");
+            DisposalStore();
+            Sql("EMATSQL", "UPDATE paremat SET Miesiac = 4");
+            var shown = new List<string>();
+            var seen = new List<string>();
+            DateTime signedInDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2031, 5, 31);
+            try
+            {
+                Document("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_dokumentow", new[] { new[] { "RW", "A-1", "5" } }, seen, shown);
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = signedInDate;
+            }
+
+            var headers = Listed("EMATSQL", "SELECT SyDok, NrDok, Rok, Mies, DzWyst FROM dokoper WHERE SyZak = 7");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "RW,1,2031,4,20310430" }, headers);
+        }
+
+        /// <summary>
         /// Dysponowanie dokumentów on plant 7, store 1: the issue RW with A-1 5 and A-2 2, Anuluj on the third line, then F7 on
         /// the lines and Tak: the document, its lines and its cards' dispositions are deleted, the lines' window ends and the
         /// header waits for the next document, where Esc leaves the job.
@@ -132,7 +191,7 @@ namespace EMat.Tests.Menu
         /// holds the cursor goes into stayed.
         /// </summary>
         private static void Document(string entry, string[][] documents, List<string> seen, List<string> shown, string[] receipt = null,
-            List<string> stayed = null, Keys leave = Keys.None)
+            List<string> stayed = null, Keys leave = Keys.None, string month = null)
         {
             int at = 0, line = 0, given = 0, first = 0, refused = 0;
             Form dialog = null;
@@ -206,9 +265,15 @@ namespace EMat.Tests.Menu
                     if (at == documents.Length)
                         Steps(header, () => Key(header, Keys.Escape));
                     // The symbol typed and left with Tab, the text follows once the number shows.
-                    else if (given == at && !(header.Tag is int && (int)header.Tag == 2 && header.V0_nr_dok.NR_dokumentu == 0)
-                        && Steps(header, () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
-                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK)))
+                    else if (given == at && !(header.Tag is int && (int)header.Tag == (month != null && at == 0 ? 10 : 2) && header.V0_nr_dok.NR_dokumentu == 0)
+                        && Steps(header, (month != null && at == 0
+                            // The month given first, left for the plant, taken again and left once more; then the plant and the store.
+                            ? new Action[] { () => Later(header, () => Type(header.EditV0_miesiac_jalbetowy_Miesiac, month)), () => TabOut(header.EditV0_miesiac_jalbetowy_Miesiac),
+                                () => Later(header, () => Type(header.EditV0_miesiac_jalbetowy_Miesiac, month)), () => TabOut(header.EditV0_miesiac_jalbetowy_Miesiac),
+                                () => Later(header, () => Type(header.EditV0_zaklad_SY_zakladu_Z, "7")), () => TabOut(header.EditV0_zaklad_SY_zakladu_Z),
+                                () => Later(header, () => Type(header.EditV0_magazyn_SY_magazynu_Z, "1")), () => TabOut(header.EditV0_magazyn_SY_magazynu_Z) }
+                            : new Action[0]).Concat(new Action[] { () => Later(header, () => Type(header.EditV0_dokument_SY_dokumentu_Z, document[0])), () => TabOut(header.EditV0_dokument_SY_dokumentu_Z),
+                            () => Later(header, () => Type(header.EditV0_tresc, "DOKUMENT " + document[0])), () => Click(header.ButtonOK) }).ToArray()))
                     {
                         given++;
                         header.Tag = null;
@@ -815,6 +880,26 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon.przesunięć do wyposaż. as above with G-71 kept in tens (a conversion factor of 10) and the line G-71 2 at 10,00:
+        /// the value is 2 x 10,00 / 10 = 2,00, and the price read back from it on leaving the value field stays 10,00 on both documents.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecDoWyposazKeepsThePriceOfAnItemKeptInOtherUnits()
+        {
+            EquipmentTransferData();
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 3");
+            Sql("EMATSQL", "UPDATE fenteren SET JeMiW = 10 WHERE FenviVo = 'G-71'");
+            var seen = new List<string>();
+
+            bool guarded = EquipmentTransfer(new[] { new[] { "G-71", "2", "10" } }, seen, new List<string>(), new List<string>());
+
+            var written = Listed("EMATSQL", "SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tran WHERE SyZak = 8 UNION ALL SELECT SyDok, NrDok, LpDow, FenviVo, Ilo, CenaEw, WarEw FROM tranwyp WHERE SyZak = 8 ORDER BY 1, 3");
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "GP,1,1,G-71,2,10,2", "GW,1,1,G-71,2,10,2" }, written);
+        }
+
+        /// <summary>
         /// Dyspon.przesunięć do wyposaż. as above with the store's issue GW numbered: the header confirmed with OK, Anuluj on the
         /// first line's dialog, and the documents, left without lines, are not kept: the issue's GW/1 goes back to store 1's stack
         /// and the equipment receipt's GP/1 to cost centre 10's equipment stack (each beside its next number 2), none to the stores'
@@ -1144,6 +1229,69 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "2,MM+,1,1,M-1,4,4,16", "2,MM+,1,2,M-2,2,3,6", "2,MM+,1,3,M-1,1,4,4", "1,MM-,1,1,M-1,4,4,16", "1,MM-,1,2,M-2,2,3,6", "1,MM-,1,3,M-1,1,4,4" }, written);
             Assert.Equal(new[] { "1,M-1,0,6", "1,M-2,0,3", "2,M-1,5,0", "2,M-2,2,0" }, cards);
             Assert.Equal("PRZESUNIĘCIA MIĘDZY MAGAZYNAMI", title);
+        }
+
+        /// <summary>
+        /// Dyspon.przesunięć min.magaz. in the working month December 2031: the operator gives the month 1 and leaves it, comes
+        /// back and corrects it to 12, then gives stores 1 and 2, OK, and the line 4 of M-1 at 4,00: both documents are booked
+        /// in December 2031, the working month's year, not in the next year that the month 1 gave.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMagazBooksAMonthCorrectedBackToTheWorkingMonthInItsYear()
+        {
+            TransferStores();
+            Sql("EMATSQL", "UPDATE paremat SET Miesiac = 12");
+            var seen = new List<string>();
+            var busy = new HashSet<Form>();
+            var months = new Queue<string>(new[] { "1", "12" });
+            var typed = new Dictionary<string, string> { { "Editve_Asort", "M-1" }, { "Editve_Ilo_ilosc", "4" }, { "Editve_Cena_Cena", "4" } };
+            bool listed = false;
+            var leaveAt = DateTime.Now.AddSeconds(45);
+
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dyspon_przesuniec_min_magaz_", () =>
+            {
+                var window = MenuJob.Window<Przes.Dyspon_przes_m_magaz_PROG>();
+                var list = MenuJob.Window<Przes.Wydajacy_poz_>();
+                var line = MenuJob.Window<Przes.DopiszModyf>();
+                var focused = Waiting(seen, busy, line, list, window);
+                if (focused == null)
+                    return false;
+                string text;
+                if (DateTime.Now > leaveAt)
+                {
+                    typed = null;
+                    listed = true;
+                }
+                if (line != null && typed != null && typed.TryGetValue(focused.Name, out text))
+                    Step(busy, line, () => { typed.Remove(focused.Name); Give(focused, text); });
+                else if (line != null && typed != null)
+                    Step(busy, line, () => { typed = null; Press(line.ButtonOK); });
+                else if (line != null)
+                    Step(busy, line, () => Press(line.ButtonAnuluj));
+                else if (list != null && typed == null)
+                    Step(busy, list, () => { listed = true; Press(list.ButtonKoniec); });
+                else if (list == null && listed)
+                    Step(busy, window, () => Press(window.ButtonAnuluj));
+                else if (list == null && months.Count == 2 && focused == window.Editve_Mc_Miesiac)
+                    Step(busy, window, () => Give(focused, months.Dequeue()));
+                else if (list == null && months.Count == 1)
+                    Step(busy, window, () => Give(window.Editve_Mc_Miesiac, months.Dequeue()));
+                else if (list == null && focused == window.Editve_MagW_SY_magazynu_Z && window.ve_MagW.SY_magazynu_Z == 0)
+                    Step(busy, window, () => Give(focused, "1"));
+                else if (list == null && focused == window.Editve_MagP_SY_magazynu_Z && window.ve_MagP.SY_magazynu_Z == 0)
+                    Step(busy, window, () => Give(focused, "2"));
+                else if (list == null && window.ve_MagP.SY_magazynu_Z != 0)
+                    Step(busy, window, () => Press(window.ButtonOK));
+                else if (list == null)
+                    Step(busy, window, () => Give(focused, null));
+                return false;
+            }, 90);
+
+            var headers = Listed("EMATSQL", "SELECT SyMag, SyDok, Rok, Mies FROM dokoper WHERE SyZak = 8 ORDER BY SyDok");
+            Assert.False(guarded);
+            Assert.Empty(seen);
+            Assert.Empty(months);
+            Assert.Equal(new[] { "2,MM+,2031,12", "1,MM-,2031,12" }, headers);
         }
 
         /// <summary>

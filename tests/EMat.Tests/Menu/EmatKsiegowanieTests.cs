@@ -489,6 +489,36 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Wyksięg.różnic kartot. magaz. opened on 30.05 with February 2031 as the working month: the date it offers is
+        /// February's last day, 28.02.2031.
+        /// </summary>
+        [Fact]
+        public void WyksiegRoznicKartotMagazOffersTheWorkingMonthsLastDayWhenTheDayOfSignInIsPastIt()
+        {
+            SignIn("EM: Wyksięgowanie różnic zaokr");
+            WorkingMonth(2031, 2);
+            new TableSZakl().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 4;
+            plant.Insert();
+            DateTime signedInDate = Users.LoggedUserDate, shown = DateTime.MaxValue;
+            Users.LoggedUserDate = new DateTime(2031, 5, 30);
+            try
+            {
+                Job<EMat.Wyksieg_roznic_kart_mag_PROG.Wyksieg_roznic_kart_mag_PROG>("mainMenuEntryEMAT_Ksiegowanie_Wyksieg_roznic_kartot_magaz_", question => false, null,
+                    window => shown = window.ve_Data.Data,
+                    window => Later(window, window.Close));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedInDate;
+            }
+
+            Assert.Equal(new DateTime(2031, 2, 28), shown);
+        }
+
 
         /// <summary>
         /// Wyksięg.różnic kartot. magaz. as a report (no write-off) of plant 4: store 1 holds the differences of ZZ-A OMEGA (group

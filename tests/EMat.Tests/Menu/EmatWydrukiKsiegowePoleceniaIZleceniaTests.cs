@@ -200,6 +200,33 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Kartoteka zleceń - Narastaj., card C (Wartościowa) by order groups: the order ZL-7 of group G1 with its issue
+        /// (OrdersIssue, 60,00) and the order ZL-8 of group G2 with its issue RW 16 (IDX-Z, 1 × 25,00); each group's total
+        /// holds its own orders' values alone.
+        /// </summary>
+        [Fact]
+        public void KartotekaZlecenNarastajacoByGroupsTotalsEachGroupAlone()
+        {
+            OrdersIssue();
+            Sql("EMATSQL", "UPDATE szlec SET `Grupa_zleceń` = 'G1'");
+            Row("EMATSQL", "szlec", "SyZak", 7, "SyZlec", "ZL-8", "NaZlec", "REMONT DACHU", "Grupa_zleceń", "G2");
+            Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 16, "SyZlec", "ZL-8", "Partner", 7,
+                "Potw", 1, "Akcept", 1, "DzWyst", new DateTime(2031, 6, 11), "DzReal", new DateTime(2031, 6, 11));
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 6, "SyZak", 7, "SyMag", 3, "SyDok", "RW", "NrDok", 16, "LpDow", 1, "FenviVo", "IDX-Z",
+                "Ilo", 1m, "CenaEw", 25m, "WarEw", 25m, "DzWyst", new DateTime(2031, 6, 11), "DzReal", new DateTime(2031, 6, 11));
+
+            string printed = PrintOf<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_", w =>
+            {
+                var card = w.RadioPanelve_Kartoteka.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith("C"));
+                Later(w, () => { card.Focus(); card.PerformClick(); });
+                Tick(w, "CheckBoxVS_Czy_wg_grup_Tak_Nie_P", true);
+            });
+
+            Assert.Matches(@"Razem grupa zleceń G1\s+0,00\s+60,00\s+60,00", printed);
+            Assert.Matches(@"Razem grupa zleceń G2\s+0,00\s+25,00\s+25,00", printed);
+        }
+
+        /// <summary>
         /// Kartoteka zleceń - Narastaj. with "Eksport do tekstu" ticked: the order's two lines (OrdersIssue and IDX-Y, PILA, 1 × 30,00)
         /// exported alone, each with its order's number: no titles, column or order headings, order total or whole total.
         /// </summary>

@@ -242,6 +242,38 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Magazynowe stany minim. maks. on 71/1 G-74 1/2, 71/2 G-74 3/5 and 71/2 G-75 2/4: Down to G-74 of store 2, Shift+F5,
+        /// the minimum 4 typed and left with Down is written to that store's row, not to store 1's.
+        /// </summary>
+        [Fact]
+        public void MagazynoweStanyMinimMaksShiftF5WritesTheLimitOfTheRowsOwnStore()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 1, "FenviVo", "G-74", "NaMat", "G PODKLADKA", "Min", 1m, "Max", 2m);
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 2, "FenviVo", "G-74", "NaMat", "G PODKLADKA", "Min", 3m, "Max", 5m);
+            Row("EMATSQL", "kamamima", "SyZak", 71, "SyMag", 2, "FenviVo", "G-75", "NaMat", "G ZAWLECZKA", "Min", 2m, "Max", 4m);
+            Func<Keys, Func<bool>> key = k => In<EMat.FENRARIX_MinMax_PROG.Obsluga>(w => Key(w, k));
+
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_", Steps(
+                key(Keys.Down), key(Keys.Shift | Keys.F5),
+                In<EMat.FENRARIX_MinMax_PROG.Obsluga>(w =>
+                {
+                    Control cursor = w;
+                    while (cursor is ContainerControl c && c.ActiveControl != null)
+                        cursor = c.ActiveControl;
+                    Type(cursor, "4");
+                    TabOut(cursor);
+                }),
+                key(Keys.Down), key(Keys.Up), key(Keys.Shift | Keys.F5), key(Keys.Escape))), At);
+
+            Assert.Equal(new[] { "1 G-74 1 2", "2 G-74 4 5", "2 G-75 2 4" },
+                Rows("EMATSQL", "SELECT SyMag, FenviVo, Min, Max FROM kamamima ORDER BY SyMag, FenviVo").Select(Shown));
+        }
+
+        /// <summary>
         /// Globalne stany minim. maksym., F7: the symbol U187-2 typed and left with Tab greys the name; OK clicked closes the
         /// search and the list is shown again standing on that item.
         /// </summary>
@@ -325,6 +357,33 @@ namespace EMat.Tests.Menu
 
             Assert.Contains("Maksimum mniejsze niż minimum", seen);
             Assert.Equal(new[] { "984 1 U188-0 1 2" }, Rows("EMATSQL", "SELECT SyZak, SyMag, FenviVo, Min, Max FROM kamamima").Select(Shown));
+        }
+
+        /// <summary>
+        /// Magazynowe stany minim.maks.: U189-1 has the limits 3/5 in store 2 of plant 984 and the global ones 1/1; the card of
+        /// store 1 that takes minimum 4 asks whether to correct the global minimum to the stores' sum, 7.
+        /// </summary>
+        [Fact]
+        public void MagazynoweStanyMinimMaksSumTheOtherStoresOfThePlantIntoTheQuestion()
+        {
+            SignIn(EMat.Const.AccessRights.EM_MODMIMA);
+            WorkingMonth(2031, 1);
+            Sql("EMATSQL", "UPDATE paremat SET Min = 1, Max = 1, DFenviVo = 20, WFenviVo = 'UUUUUUUUUUUUUUUUUUUU'");
+            Empty("EMATSQL", "kamamima", () => new TableFENRARIXMiMa().CreateTable());
+            Empty("EMATSQL", "kaimmima", () => new TableFENTERENMiMa().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 984, "NaZak", "U ZAKLAD");
+            Row("EMATSQL", "smag", "SyZak", 984, "SyMag", 1, "NaMag", "U MAGAZYN");
+            Row("EMATSQL", "fenrarix", "SyZak", 984, "SyMag", 1, "FenviVo", "U189-1", "NaMat", "U SRUBA", "IBZOO", 8m);
+            Row("EMATSQL", "kamamima", "SyZak", 984, "SyMag", 1, "FenviVo", "U189-0", "NaMat", "U NAKRETKA", "Min", 1m, "Max", 2m);
+            Row("EMATSQL", "kamamima", "SyZak", 984, "SyMag", 2, "FenviVo", "U189-1", "NaMat", "U SRUBA", "Min", 3m, "Max", 5m);
+            Row("EMATSQL", "kaimmima", "FenviVo", "U189-1", "NaMat", "U SRUBA", "Min", 1m, "Max", 1m);
+
+            var seen = MaximumBelowMinimumAfterNie("mainMenuEntryEMAT_Obsluga_zbiorow_Stany_minimalne_maksymalne_Magazynowe_stany_minim_maks_", "U189-1");
+
+            Assert.Contains(seen, m => m.StartsWith("Minimum na kartotekach to teraz 7,000"));
         }
 
         /// <summary>

@@ -53,6 +53,39 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// December 2030 of the parameters, two plants: the operator gives the month 1, leaves it with Tab for the plant, comes
+        /// back to it and leaves it again (each time told that he books into the next month); the header shows the year 2031,
+        /// the parameters' year and one, however often the month is left.
+        /// </summary>
+        [Fact]
+        public void DysponowanieDokumentowGivesAMonthBeforeTheWorkingMonthTheNextYearHoweverOftenItIsLeft()
+        {
+            WorkingMonth(2030, 12);
+            Sql("EMATSQL", "UPDATE paremat SET DFenviVo = 20");
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            Sql("EMATSQL", "DELETE FROM szakl");
+            Sql("EMATSQL", "DELETE FROM smag");
+            Row("EMATSQL", "szakl", "SyZak", 7, "NaZak", "ZAKLAD POLNOC");
+            Row("EMATSQL", "szakl", "SyZak", 8, "NaZak", "ZAKLAD POLUDNIE");
+            Row("EMATSQL", "smag", "SyZak", 7, "SyMag", 3, "NaMag", "MAGAZYN GLOWNY");
+            string shown = null;
+
+            var seen = Job<EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1>("mainMenuEntryWyposazenie_Dysponowanie_Dysponowanie_dokumentow", question => false, null,
+                window => Later(window, () => Type(window.EditV0_miesiac_jalbetowy_Miesiac, "1")),
+                window => TabOut(window.EditV0_miesiac_jalbetowy_Miesiac),
+                window => Later(window, () => Type(window.EditV0_miesiac_jalbetowy_Miesiac, "1")),
+                window => TabOut(window.EditV0_miesiac_jalbetowy_Miesiac),
+                window => shown = window.EditV0_miesiac_jalbetowy_Miesiac.Text.Trim() + " " + window.EditV0_rok_jalbetowy_Rok.Text.Trim(),
+                window => Key(window, Keys.Escape));
+            Sql("EMATSQL", "DELETE FROM szakl WHERE SyZak IN (7, 8)");
+            Sql("EMATSQL", "DELETE FROM smag WHERE SyZak = 7");
+
+            Assert.Equal("1 2031", shown);
+            Assert.Equal(new[] { "Księgujesz w ciężar następnego miesiąca !!!", "Księgujesz w ciężar następnego miesiąca !!!" }, seen);
+        }
+
+        /// <summary>
         /// Dysponowanie dokumentów on plant 7, store 1 (quantities only), in one run: the operator gives the issue RW, its date and
         /// text, OK, the lines A-1 5 and A-2 2, Anuluj on the third, Esc on the lines; back on the document's symbol, the receipt
         /// PZ the same way with A-1 3 and A-2 4; then leaves the job with Esc. RW 1 and PZ 1 and their lines are written, the
