@@ -1066,6 +1066,7 @@ namespace EMat.Mater_Odpow_za_Magazyny_PROG
       TableBrowse.UnregisterUpdateHandlers();
       executionControl.IsActive = false;
       UnregisterUpdateHandlers();
+      CloseForm();
    	}
 
 	/// <summary>
