@@ -239,9 +239,8 @@ namespace EMat.Mater_Odpow_za_Magazyny_PROG
 			
 			tableSModMag.CreateTable();
 					
-			// With OperatorMinOption = 1 the operator test is skipped, so records of any operator
-			// in the same plant, warehouse and branch match.
-			tableSModMag.SetWhereFilter(@"(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@OperatorMinOption = 1) OR ((Operator = @OperatorMin))) AND (SyBranz = @SyBranzMin)");
+			// Only records of the selected operator in the same plant, warehouse and branch match.
+			tableSModMag.SetWhereFilter(@"(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (Operator = @OperatorMin) AND (SyBranz = @SyBranzMin)");
 			tableSModMag.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSModMag.GetKey(1, true));
 			DataSourcetableSModMag = tableSModMag.GetSource();
 						
@@ -251,10 +250,9 @@ namespace EMat.Mater_Odpow_za_Magazyny_PROG
 				DataSourcetableSModMag.AddQuery(@"SyZakMax", 		tableSModMag.PrepareSyZak(parent.tableSModMag.SyZak.SY_zakladu_Z));
 				DataSourcetableSModMag.AddQuery(@"SyMagMin", 		tableSModMag.PrepareSyMag(parent.tableSModMag.SyMag.SY_magazynu_Z));
 				DataSourcetableSModMag.AddQuery(@"SyMagMax", 		tableSModMag.PrepareSyMag(parent.tableSModMag.SyMag.SY_magazynu_Z));
-				// Operator is passed as an option, not a query value, so the filter can switch the
-				// operator test off.
-				DataSourcetableSModMag.AddOption(@"OperatorMin", 	tableSModMag.PrepareOperator(parent.tableSModMag.Operator.Operator));
-				DataSourcetableSModMag.AddOption(@"OperatorMax", 	tableSModMag.PrepareOperator(parent.tableSModMag.Operator.Operator));
+				// Operator is passed as a query value, so the filter always tests it.
+				DataSourcetableSModMag.AddQuery(@"OperatorMin", 	tableSModMag.PrepareOperator(parent.tableSModMag.Operator.Operator));
+				DataSourcetableSModMag.AddQuery(@"OperatorMax", 	tableSModMag.PrepareOperator(parent.tableSModMag.Operator.Operator));
 				DataSourcetableSModMag.AddQuery(@"SyBranzMin", 		tableSModMag.PrepareSyBranz(parent.tableSModMag.SyBranz.Konto_anal_));
 				DataSourcetableSModMag.AddQuery(@"SyBranzMax", 		tableSModMag.PrepareSyBranz(parent.tableSModMag.SyBranz.Konto_anal_));
 
