@@ -799,6 +799,7 @@ namespace EMat.Naliczanie_G_01_PKWIU_PROG
 				// terminates if the reload fails.
 				if (Keyboard.IsEventKey(key, EventDefs.EventCancel))
 				{
+					executionControl.FinalizeRecord = true;
 					InitDatabase();
 					if (RowLoadData(0))
 						BindControls();
