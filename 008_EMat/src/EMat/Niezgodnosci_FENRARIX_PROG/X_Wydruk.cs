@@ -542,7 +542,7 @@ namespace EMat.Niezgodnosci_FENRARIX_PROG {
 			// be set, because they test opposite states of the closing quantity (zero and
 			// non-zero). Each later check overwrites the code instead of adding to it, so a row
 			// gets only one code.
-			if (tableFenrarix.IBZOO.ilosc * tableFenrarix.CenaEw.Cena != tableFenrarix.WBZOO.wartosc && v_Liczba_bledow != 0 && System.Math.Abs(tableFenrarix.WBZOO.wartosc - tableFenrarix.IBZOO.ilosc * tableFenrarix.CenaEw.Cena) > parent.parent.v_tolerancja.Obroty) v_Blad = 2;
+			if (tableFenrarix.IBZOO.ilosc * tableFenrarix.CenaEw.Cena != tableFenrarix.WBZOO.wartosc && v_Blad == 0 && System.Math.Abs(tableFenrarix.WBZOO.wartosc - tableFenrarix.IBZOO.ilosc * tableFenrarix.CenaEw.Cena) > parent.parent.v_tolerancja.Obroty) v_Blad = 2;
 			// These four sums cover months 01 to 12. They are stored in the v_ fields so that the
 			// balance check below and the bound controls see the same totals.
 			v_IPrz.Obroty = tableFenrarix.IPrz01.ilosc + tableFenrarix.IPrz02.ilosc + tableFenrarix.IPrz03.ilosc + tableFenrarix.IPrz04.ilosc + tableFenrarix.IPrz05.ilosc + tableFenrarix.IPrz06.ilosc + tableFenrarix.IPrz07.ilosc + tableFenrarix.IPrz08.ilosc + tableFenrarix.IPrz09.ilosc + tableFenrarix.IPrz10.ilosc + tableFenrarix.IPrz11.ilosc + tableFenrarix.IPrz12.ilosc;
