@@ -448,6 +448,10 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 					v_Nr_maski = v_Nr_maski + 1;
 				}
 			}
+			if(v_Nr_maski > 4)
+			{
+				return;
+			}
 			if(v_StartStop)
 			{
 				if(Strings.StrEquals(v_Znak, "*") || Strings.StrEquals(v_Znak, "?") || (Runtime.IterCount(this, 0) == 1))
