@@ -47,9 +47,8 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG {
         TextField(140, 4, 18, 1, (string) ((object[]) record.Data)[9]);
         TextField(158, 4, 18, 1, (string) ((object[]) record.Data)[10]);
         TextField(176, 4, 18, 1, (string) ((object[]) record.Data)[11]);
-        // This top frame line is longer than the 195-wide field and the bottom line, so its
-        // closing character may fall outside the field.
-        TextField(0, 5, 195, 1, "ăťťťťťťčťťťčťťťťťťťčťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť\u0088");
+        // This top frame line spans the 195-wide field, with junctions matching the bottom line.
+        TextField(0, 5, 195, 1, "ăťťťťťťčťťťčťťťťťťťčťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťť\u0088");
         TextField(0, 6, 1, 1, "‡");
         TextField(3, 6, 1, 1, "1");
         TextField(7, 6, 5, 1, "€ 2 €");
