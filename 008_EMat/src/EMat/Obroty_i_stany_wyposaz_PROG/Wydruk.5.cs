@@ -132,9 +132,9 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
     {
      if (Strings.StrEquals(parent.parent.ve_Klucz, "A") || Strings.StrEquals(parent.parent.ve_Klucz, "S"))
       {
-       // Totals are cleared only when WyrCenFenteren.Tak_Nie_P is also set. If it is not set, the
-       // totals are not reset here and keep accumulating across items.
-       if (parent.parent.tableParEmatLink112.MetodyWyc == 1 && parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P)
+       // Totals are cleared under the same conditions in which the item subtotal is printed, so
+       // each item starts from zero.
+       if (parent.parent.tableParEmatLink112.MetodyWyc == 1)
         {
          if (parent.parent.ve_Stan.Konto_anal_ == 0 || parent.parent.ve_Zak.SY_zakladu_Z == 0)
           {
