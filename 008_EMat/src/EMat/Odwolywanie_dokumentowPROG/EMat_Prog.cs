@@ -321,10 +321,11 @@ public class Zapisz_DOKOPER_Emat_Emat {	// W.O. PRIVATE
 				tableDokoperLink0.SystemFakt.Tak_Nie_P = false;
 				tableDokoperLink0.Auto_Zwrot.Tak_Nie_P = false;
 				tableDokoperLink0.SyBranz_1.Konto_anal_ = 0;
+				return false;
 			} 
 		} 
-		// This always returns true. The one-pass limit in RowLoadData is what ends the loop, not a
-		// missing row.
+		// A missing row returns false and ends the loop. Otherwise the one-pass limit in
+		// RowLoadData is what ends the loop.
 		return true;
 	}
 	///<summary>Passes key processing on to the active child applications.</summary>

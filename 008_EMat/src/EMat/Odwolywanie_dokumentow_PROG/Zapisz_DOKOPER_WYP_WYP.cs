@@ -421,6 +421,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 					tableDokOperWypLink0.Log2.Tak_Nie_P = false;
 					tableDokOperWypLink0.Log3.Tak_Nie_P = false;
 					tableDokOperWypLink0.SyBranz_1.Konto_anal_ = 0;
+					return false;
 				}
 			}
 

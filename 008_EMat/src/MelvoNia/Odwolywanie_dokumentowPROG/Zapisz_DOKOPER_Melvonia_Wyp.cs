@@ -398,11 +398,11 @@ tableDokOperWypLink0.Opis1 = "";
 tableDokOperWypLink0.Log2.Tak_Nie_P = (Boolean) false;
 tableDokOperWypLink0.Log3.Tak_Nie_P = (Boolean) false;
 tableDokOperWypLink0.SyBranz_1.Konto_anal_ = (int) 0;
+return false;
 	}
 }
 
-			// This method returns true even when no document matched. The caller cannot tell a
-			// found document from a blank one.
+			// A missing document returns false and ends the loop, so no blank record is written.
 			return true;
 		}
 		

@@ -386,6 +386,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 					tableDokoperLink0.SystemFakt.Tak_Nie_P = false;
 					tableDokoperLink0.Auto_Zwrot.Tak_Nie_P = false;
 					tableDokoperLink0.SyBranz_1.Konto_anal_ = 0;
+					return false;
 				}
 			}
 			return true;
