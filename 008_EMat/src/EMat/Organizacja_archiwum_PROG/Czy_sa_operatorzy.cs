@@ -151,8 +151,7 @@ namespace EMat.Organizacja_archiwum_PROG
         
         private void TaskFinalize()
         {
-            // The flag stays false unless some code outside these methods sets it; Range and the
-            // row loop never change it.
+            // The row loop sets the flag when Range accepts a row of another operator.
             if (v_sa_rekordy)
             {
                 // The message program is created only when needed, so Terminate, CloseForm and
@@ -192,6 +191,7 @@ namespace EMat.Organizacja_archiwum_PROG
                 // only other operators pass this check.
                 if (Range())
                 {
+                    v_sa_rekordy = true;
                     if (executionControl.IsCreateMode)
                         tableOperator.Insert();
                     if (executionControl.IsUpdateMode)
@@ -222,9 +222,8 @@ namespace EMat.Organizacja_archiwum_PROG
         {
             executionControl.DisableKeys = true;
             bool ok;
-            bool terminate = true;
-            // terminate is already true, so the loop always stops after its first pass and the Esc
-            // check never changes that.
+            bool terminate = false;
+            // The loop goes on through the rows unless the user presses Esc.
             terminate = terminate || Keyboard.PoolEscKey();
             
             if (executionControl.CurrentDataRow != -1)
