@@ -2080,12 +2080,12 @@ namespace EMat.Organizacja_archiwum_PROG
 								// An edit still in the field is committed before the lookup runs.
 								v_mc_do_archiwum = (int)Editv_mc_do_archiwum.Value;
 							}
-							//Prog Czy_jest_blokada_SPlusDPlusRPROC
-							ProgCzy_jest_blokada_SPlusDPlusRPROC = (ICzy_jest_blokada_SPlusDPlusRPROC)ClassRepository.Repository.Provide<ICzy_jest_blokada_SPlusDPlusRPROC>(this);
+							//Prog SL_Miesiac_do_typu_MC_F5
+							ProgSL_Miesiac_do_typu_MC_F5 = (ISL_Miesiac_do_typu_MC_F5)ClassRepository.Repository.Provide<ISL_Miesiac_do_typu_MC_F5>(this);
 							// fill the call arguments
-							ProgCzy_jest_blokada_SPlusDPlusRPROC.Run("");
+							ProgSL_Miesiac_do_typu_MC_F5.Run(v_mc_do_archiwum);
 							// Returned variables and activations
-							v_mc_do_archiwum_String = ProgCzy_jest_blokada_SPlusDPlusRPROC.P_Symbolco_blokuje;
+							v_mc_do_archiwum = ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
 							ProcessKeys(true);
 							ProcessKeys(true);
 							key = null;
