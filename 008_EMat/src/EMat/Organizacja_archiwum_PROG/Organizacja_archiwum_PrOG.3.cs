@@ -317,11 +317,15 @@ namespace EMat.Organizacja_archiwum_PROG
         }
 
         /// <summary>
-        /// The copy program is not forwarded keys here, unlike the other helpers.
+        /// Keys are forwarded to every helper program that has been provided.
         /// </summary>
         public virtual bool ProcessKeys(
             bool sendKeyBack)
         {
+            if (this.ProgKopia_baz_arch != null)
+            {
+                this.ProgKopia_baz_arch.ProcessKeys(sendKeyBack);
+            }
             if (this.ProgPorzadkuj_archiwum_arch != null)
             {
                 this.ProgPorzadkuj_archiwum_arch.ProcessKeys(sendKeyBack);
