@@ -132,12 +132,12 @@ namespace EMat.PKWIU_WYDR_PROG {
       TextField(0,2,272,1,(string)((object[])record.Data)[1]);
       TextField(0,3,272,1,(string)((object[])record.Data)[2]);
       TextField(0,4,10,1,"EMWK-PKWIU");
-      TextField(0,5,103,1,"ăťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťť\u0088");
+      TextField(0,5,103,1,"ăťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťť\u0088");
       TextField(0,6,6,1,"‡L.p.€");
       TextField(15,6,6,1,"Symbol");
       TextField(31,6,1,1,"€");
       TextField(39,6,6,1,"Symbol");
-      TextField(54,6,1,1,"€");
+      TextField(55,6,1,1,"€");
       TextField(73,6,5,1,"Nazwa");
       TextField(96,6,7,1,"€Miara‡");
       TextField(0,7,1,1,"‡");
@@ -145,22 +145,22 @@ namespace EMat.PKWIU_WYDR_PROG {
       TextField(12,7,11,1,"asortymentu");
       TextField(31,7,1,1,"€");
       TextField(38,7,9,1,"P K W i U");
-      TextField(54,7,1,1,"€");
+      TextField(55,7,1,1,"€");
       TextField(70,7,11,1,"asortymentu");
       TextField(96,7,7,1,"€1-sza‡");
       // This is the separator line between the column titles and the column numbers.
-      TextField(0,8,103,1,"–““““”“““““““““““““““““““““““““”““““““““““““““““““““““”“““““““““““““““““““““““““““““““““““““““““”“““““\u0083");
+      TextField(0,8,103,1,"–““““”“““““““““““““““““““““““““”“““““““““““““““““““““““”““““““““““““““““““““““““““““““““““““““““”“““““\u0083");
       TextField(0,9,3,1,"‡ 1");
       TextField(5,9,1,1,"€");
       TextField(17,9,1,1,"2");
       TextField(31,9,1,1,"€");
       TextField(42,9,1,1,"3");
-      TextField(54,9,1,1,"€");
+      TextField(55,9,1,1,"€");
       TextField(75,9,1,1,"4");
       TextField(96,9,1,1,"€");
       TextField(99,9,1,1,"5");
       TextField(102,9,1,1,"‡");
-      TextField(0,10,103,1,"—ťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťť‰");
+      TextField(0,10,103,1,"—ťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťť‰");
     }
 
     public override void Read() {
@@ -201,7 +201,7 @@ namespace EMat.PKWIU_WYDR_PROG {
       TextField(17,4,1,1,"2");
       TextField(31,4,1,1,"€");
       TextField(42,4,1,1,"3");
-      // The separator here starts at column 55, while on the first page it starts at 54. Both
+      // The separator here starts at column 55, as it does on the first page. Both
       // frames should be kept consistent when either one is changed.
       TextField(55,4,1,1,"€");
       TextField(75,4,1,1,"4");
