@@ -365,6 +365,7 @@ namespace EMat.Parametry_EMAT_PROG
 				if(Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
 				{
 					InitDatabase();
+					executionControl.CurrentDataRow = -1;
 					if(RowLoadData(0)) BindControls(); else Terminate();
 					key = null;
 				}

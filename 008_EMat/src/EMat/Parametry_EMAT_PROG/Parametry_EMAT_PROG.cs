@@ -380,6 +380,7 @@ public class Parametry_EMAT_PROG : Form, IParametry_EMAT_PROG
       if (Keyboard.IsEventKey(keyString, EventDefs.EventViewRefresh))
       {
             InitDatabase();
+            executionControl.CurrentDataRow = -1;
             if (RowLoadData(0))
             { BindControls(); }
             else
