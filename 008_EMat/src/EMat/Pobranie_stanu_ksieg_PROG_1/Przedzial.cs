@@ -593,9 +593,8 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1
             }
             if(tabIndex==Editve_Asort_od.TabIndex+1)
             {
-                // Here the copy also depends on the trimmed upper code not being blank, so an
-                // empty upper code is never filled from the lower one.
-                if(!Strings.StrEquals(Strings.STrim(ve_Asort_od), "*") && !Strings.StrEquals(Strings.STrim(ve_Asort_do), ""))
+                // An empty or "*" lower code is not copied to the upper code.
+                if(!Strings.StrEquals(Strings.STrim(ve_Asort_od), "*") && !Strings.StrEquals(Strings.STrim(ve_Asort_od), ""))
                     if(direction)
                         if(keyboard)
                             ve_Asort_do = ve_Asort_od;
