@@ -2728,17 +2728,17 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
                         }
                     }
                 }
-                // v_Rok always takes the year of DzInwR, so v_Rok and v_Miesiac can describe a
-                // different year from the one shown in the period editors. When no warehouse row
-                // matched, DzInwR holds Dates.InitialDate and this year comes from that value.
-                v_Rok.Rok = tableSMagLink37.DzInwR.Year;
+                // v_Rok takes the year of DzInwR, capped by the parameter year, so the start month
+                // never passes the booked period. When no warehouse row matched, DzInwR holds
+                // Dates.InitialDate and this year comes from that value.
+                v_Rok.Rok = Numbers.Min(tableSMagLink37.DzInwR.Year, tableParEmatLink45.Rok.Rok);
                 // The reporting month comes from the inventory start date DzInwR and the current
                 // period in the parameters row. If the start year is before the period year, the
                 // month is 1. In the same year it is the smaller of the start month and the period
                 // month. In a later year it is the period month. Example with period month 5: a
                 // start in the same year in month 3 gives 3, and a start in month 7 gives 5. A
                 // start one year before the period year gives 1, whatever its month.
-                v_Miesiac.Miesiac = v_Rok.Rok < tableParEmatLink45.Rok.Rok ? 1 : (v_Rok.Rok == tableParEmatLink45.Rok.Rok ? Numbers.Min(Dates.Month(tableSMagLink37.DzInwR), tableParEmatLink45.Miesiac) : tableParEmatLink45.Miesiac);
+                v_Miesiac.Miesiac = tableSMagLink37.DzInwR.Year < tableParEmatLink45.Rok.Rok ? 1 : (tableSMagLink37.DzInwR.Year == tableParEmatLink45.Rok.Rok ? Numbers.Min(Dates.Month(tableSMagLink37.DzInwR), tableParEmatLink45.Miesiac) : tableParEmatLink45.Miesiac);
                 this.ProcessKeys(true);
             }
             #endregion

@@ -126,12 +126,12 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 				}
 				// The year and month are taken from DzInwR and capped by the parameter year and
 				// month, so the start month never passes the booked period.
-				v_Rok.Rok = tableNagInWypLink67.DzInwR.Year;
+				v_Rok.Rok = Numbers.Min(tableNagInWypLink67.DzInwR.Year, tableParEmatLink51.Rok.Rok);
 				// Worked values for the start month. If the inventory year is before the parameter
 				// year, the month is 1. If the years match, the inventory month is 3 and the
 				// parameter month is 5, the month is 3. If the inventory year is later, the
 				// parameter month is used.
-				v_Miesiac.Miesiac = ((v_Rok.Rok < tableParEmatLink51.Rok.Rok) ? 1 : ((v_Rok.Rok == tableParEmatLink51.Rok.Rok) ? Numbers.Min(Dates.Month(tableNagInWypLink67.DzInwR), tableParEmatLink51.Miesiac) : tableParEmatLink51.Miesiac));
+				v_Miesiac.Miesiac = ((tableNagInWypLink67.DzInwR.Year < tableParEmatLink51.Rok.Rok) ? 1 : ((tableNagInWypLink67.DzInwR.Year == tableParEmatLink51.Rok.Rok) ? Numbers.Min(Dates.Month(tableNagInWypLink67.DzInwR), tableParEmatLink51.Miesiac) : tableParEmatLink51.Miesiac));
 				ProcessKeys(true);
 			}
 			// At the end-of-record position the init control is shown and made current again
