@@ -1701,7 +1701,7 @@ namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 				Language.Str( "\u00AD" + Strings.Repeat( "“", parent.vs_Szer_wydr - (int)( 1 ) ) + "±", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" ),
 				Language.Str( "€ Zakład " + Language.Str( tableROB_Polec_ksieg_zlec.SyZak.SY_zakladu_Z, "3P0Z0" ) + " " + tableSZaklLink17.NaZak.nazwa + " " + tableSZaklLink17.AdZak.Ulica + Strings.Repeat( " ", parent.vs_Szer_wydr - (int)( 15 ) - Strings.SLength( tableSZaklLink17.NaZak.nazwa ) - Strings.SLength( tableSZaklLink17.AdZak.Ulica ) ) + "€", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" ),
 				Language.Str( "Ž" + Strings.Repeat( "“", parent.vs_Szer_wydr - (int)( 2 ) ) + "¬", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" ) }, new object[0], new object[0] );
-			parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
+			parent.vs_Nr_linii = parent.vs_Nr_linii + 3;
 			// After the first plant box, the page no longer counts as freshly started.
 			this.vs_pocz_str = false;
 			// Per-plant counters restart. v_il_zak counts plants and feeds the company-total test
@@ -1750,6 +1750,7 @@ namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 				// counters and sums untouched.
 				v_il_subs = 0;
 				v_il_synt = v_il_synt + 1;
+				v_il_mag = v_il_mag + 1;
 				v_synt_WN_BIEZ.wartosc = (decimal)0;
 				v_synt_WN_OPR.wartosc = (decimal)0;
 				v_synt_MA_BIEZ.wartosc = (decimal)0;
