@@ -573,6 +573,8 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
             // total is printed either way.
             if( executionControl.CurrentDataRow > 0 )
             {
+                this.reflect.UndoRecordData();
+
                 ChangeFinalize_field_Konto2SUFIX();
             }
 

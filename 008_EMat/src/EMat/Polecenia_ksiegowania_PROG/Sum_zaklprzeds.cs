@@ -332,10 +332,11 @@ public class Sum_zaklprzeds
             executionControl.ApplicationEvents();
         }
         // After the loop, the last open sub-account and synthetic group are closed in the same
-        // order as inside the loop. When no row was read, both are skipped and only the total line
-        // is printed.
+        // order as inside the loop, on the last printed row (a row read before Esc ended the loop
+        // is set aside). When no row was read, both are skipped and only the total line is printed.
         if(executionControl.CurrentDataRow > 0)
         {
+            reflect.UndoRecordData();
             ChangeFinalize_field_Konto2SUFIX();
         }
         if(executionControl.CurrentDataRow > 0)
