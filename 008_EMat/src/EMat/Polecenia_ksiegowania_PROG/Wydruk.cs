@@ -1099,10 +1099,10 @@ namespace EMat.Polecenia_ksiegowania_PROG
 				((TextOutputEngine) IOWydruk).Append(typeof(Report_Wydruk_Koniec_wydruku_2), new object[] { Language.Str(Strings.Repeat("ť", parent.vs_Szer_wydr), format_Linia_wydruku), Language.Str(parent.v_Nagl6.Linia_wydruku, format_Linia_wydruku) }, new object[0], new object[0]);
 			}
 			// After an abort, a framed banner replaces the normal ending. For width 80 the message
-			// line has 29 spaces before and 30 after the text.
+			// line has 29 spaces before and 29 after the text.
 			if (parent.vs_Nacisnieto_ESC.Tak_Nie_P)
 			{
-				((TextOutputEngine) IOWydruk).Append(typeof(Report_Wydruk_Przerawanie_wydruku_2), new object[] { Language.Str(Strings.Repeat("!", parent.vs_Szer_wydr), format_Linia_wydruku), Language.Str("!!!" + Strings.Repeat(" ", (int)Numbers.div(parent.vs_Szer_wydr, 2) - 11) + "Wydruk przerwano" + Strings.Repeat(" ", (int)Numbers.div(parent.vs_Szer_wydr, 2) - 10) + "!!!", format_Linia_wydruku), Language.Str(Strings.Repeat("!", parent.vs_Szer_wydr), format_Linia_wydruku) }, new object[0], new object[0]);
+				((TextOutputEngine) IOWydruk).Append(typeof(Report_Wydruk_Przerawanie_wydruku_2), new object[] { Language.Str(Strings.Repeat("!", parent.vs_Szer_wydr), format_Linia_wydruku), Language.Str("!!!" + Strings.Repeat(" ", (int)Numbers.div(parent.vs_Szer_wydr, 2) - 11) + "Wydruk przerwano" + Strings.Repeat(" ", (int)Numbers.div(parent.vs_Szer_wydr, 2) - 11) + "!!!", format_Linia_wydruku), Language.Str(Strings.Repeat("!", parent.vs_Szer_wydr), format_Linia_wydruku) }, new object[0], new object[0]);
 			}
 			executionControl.IsActive = false;
 			/*PROTECTED REGION ID=Task05_ACTION POST*/
@@ -1119,7 +1119,7 @@ namespace EMat.Polecenia_ksiegowania_PROG
 				ProcessKeys(true);
 			}
 			((TextOutputEngine) IOWydruk).Append(typeof(Report_Wydruk_Zaklad_2), new object[] { Language.Str("ă" + Strings.Repeat("ť", parent.vs_Szer_wydr - 2) + "\u0088", format_Linia_wydruku), Language.Str("‡ Zakład " + Language.Str(((TableROB_Polec_ksieg)tableROB_Polec_ksieg).SyZak.SY_zakladu_Z, "3P0Z0") + " " + ((TableSZakl)tableSZaklLink16).NaZak.nazwa + " " + ((TableSZakl)tableSZaklLink16).AdZak.Ulica + Strings.Repeat(" ", parent.vs_Szer_wydr - 15 - Strings.SLength(((TableSZakl)tableSZaklLink16).NaZak.nazwa) - Strings.SLength(((TableSZakl)tableSZaklLink16).AdZak.Ulica)) + "‡", format_Linia_wydruku), Language.Str("—" + Strings.Repeat("ť", parent.vs_Szer_wydr - 2) + "‰", format_Linia_wydruku) }, new object[0], new object[0]);
-			parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
+			parent.vs_Nr_linii = parent.vs_Nr_linii + 3;
 			vs_pocz_str = false;
 			v_il_mag = 0;
 			v_il_zak = v_il_zak + 1;
