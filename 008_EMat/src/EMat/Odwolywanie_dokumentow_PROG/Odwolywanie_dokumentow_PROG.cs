@@ -1714,9 +1714,11 @@ namespace EMat.Odwolywanie_dokumentow_PROG {
             if ((tabIndex == (this.Editve_Rok_Rok.TabIndex + 1))) {
                 // Rejects an accounting month earlier than the parameter month in the same year.
                 // Example: parameter month 5 of year Y with user month 3 of year Y is refused.
-                // After the December wrap above, month 3 falls in year Y+1 and passes.
+                // After the December wrap above, month 3 falls in year Y+1 and passes. A month past
+                // 13, the last booking period, is refused as well.
                 if ((((this.ve_Mies.Miesiac < this.tableParEmatLink69.Miesiac) 
-                            && (this.ve_Rok.Rok == this.tableParEmatLink69.Rok.Rok)) 
+                            && (this.ve_Rok.Rok == this.tableParEmatLink69.Rok.Rok) 
+                            || (this.ve_Mies.Miesiac > 13)) 
                             && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))) {
                     if ((direction && direction)) {
                         this.ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);

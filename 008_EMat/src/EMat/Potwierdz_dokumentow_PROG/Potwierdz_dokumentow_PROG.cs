@@ -1642,8 +1642,9 @@ namespace EMat.Potwierdz_dokumentow_PROG
             {
                 // A month earlier than the parameter month within the parameter year is refused.
                 // Parameter 5/2024 with month 3 gives year 2024 and fails. Parameter 12/2023 with
-                // month 3 gives year 2024 and passes.
-                if (((((ve_Mies.Miesiac < tableParEmatLink88.Miesiac) && (ve_Rok.Rok == tableParEmatLink88.Rok.Rok)) && (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")))))
+                // month 3 gives year 2024 and passes. A month past 13, the last booking period, is
+                // refused as well.
+                if (((((ve_Mies.Miesiac < tableParEmatLink88.Miesiac) && (ve_Rok.Rok == tableParEmatLink88.Rok.Rok)) || (ve_Mies.Miesiac > 13)) && (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))))
                 {
                     if ((direction))
                     {
