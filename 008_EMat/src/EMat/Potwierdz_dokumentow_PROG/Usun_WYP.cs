@@ -211,7 +211,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
 		{
 			executionControl.DisableKeys = true;
 			bool result;
-			bool stop = true;
+			bool stop = executionControl.IsCreateMode;
 			stop = stop || Keyboard.PoolEscKey();
 			if (executionControl.CurrentDataRow != -1)
 			{
