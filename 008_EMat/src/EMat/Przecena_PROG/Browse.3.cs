@@ -304,6 +304,7 @@ namespace EMat.Przecena_PROG
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			bool keysTaken = false;
 			try
 			{
 				if( null != TaskF3 )
@@ -329,6 +330,7 @@ namespace EMat.Przecena_PROG
 				// DisableKeys blocks re-entrant key handling while one key is processed. The
 				// finally block always clears it, even on an early return or an exception.
 				executionControl.DisableKeys = true;
+				keysTaken = true;
 
 				// Odczyt znaku z bufora klawiatury
 				string keyData = Keyboard.PeekKeyBuffer();
@@ -501,7 +503,10 @@ namespace EMat.Przecena_PROG
 			}
 			finally
 			{
-				executionControl.DisableKeys = false;
+				if( keysTaken )
+				{
+					executionControl.DisableKeys = false;
+				}
 			}
 			// The method calls itself after each key until the buffer is empty or keys are
 			// refused. A long burst of queued keys therefore deepens the call stack by one frame
