@@ -64,7 +64,7 @@ namespace EMat.Przecena_PROG
 		{
 			get
 			{
-				executionControl.BeforeFieldGet("P_Modyfikacja");  
+				executionControl.BeforeFieldGet("P Modyfikacja");  
 				return field_P_Modyfikacja;
 			}
 			set
@@ -75,7 +75,7 @@ namespace EMat.Przecena_PROG
 				if (field_P_Modyfikacja != value || isDirty_P_Modyfikacja)  {
 					field_P_Modyfikacja = value;
 					isDirty_P_Modyfikacja = true;
-					executionControl.BeforeFieldSet("P_Modyfikacja");  
+					executionControl.BeforeFieldSet("P Modyfikacja");  
 				}
 			}
 		}
