@@ -1052,12 +1052,12 @@ public class F9_1: Form
             }
             if (tabIndex == this.Editv_.TabIndex + 1)
             {
-                         // Only a minus sign with exactly 100 percent is rejected here. That is
-                         // the combination whose result is zero under the formula shown on the
+                         // Only a minus sign with 100 percent or more is rejected here. That is
+                         // the combination whose result is zero or below under the formula shown on the
                          // form, new = old ± percent × old: an old price of 50.00 with "-" and
                          // 100.00 gives 50.00 - 50.00 = 0. Like the range check, it runs only when
                          // moving forward and when the last key was not Esc.
-                         if (Strings.StrEquals (this.v_znak, "-") && this.v_ == 100 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                         if (Strings.StrEquals (this.v_znak, "-") && this.v_ >= 100 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                          {
                   if (direction)
                   {
