@@ -189,9 +189,9 @@ namespace EMat.Przecena_wlasciwa_PROG
 			bool data;
 			executionControl.DisableKeys = true;
 
-			bool MustLink=true;
-			// Once any row has been loaded, CurrentDataRow is no longer -1 and MustLink is always
-			// true, so this loop processes at most one row, row 0.
+			bool MustLink=executionControl.IsCreateMode;
+			// In create mode, once a row has been loaded, CurrentDataRow is no longer -1 and
+			// MustLink is true, so only row 0 is processed; otherwise every matching row is read.
 			if (executionControl.CurrentDataRow != -1)
 			{
 				if (MustLink)
@@ -203,8 +203,8 @@ namespace EMat.Przecena_wlasciwa_PROG
 
 			// Load data moving file pointer to the next record
 			data = DataInitialize(RowNumber);
-			// This is recorded even when no row was read, so the next call stops the loop through
-			// the check above.
+			// This is recorded even when no row was read; in create mode the next call stops the
+			// loop through the check above.
 			executionControl.CurrentDataRow = RowNumber;
 
 			// Logic
