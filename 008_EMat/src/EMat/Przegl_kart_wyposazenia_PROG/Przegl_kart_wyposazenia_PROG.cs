@@ -847,12 +847,12 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
                 TaskRefresh = EMat.Przegl_kart_wyposazenia_PROG.Refresh.Provide(this);
                 TaskRefresh.Run();
                 ProcessKeys(true);
-            }
-            if (this.v_sa_rekordy == false && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
-            {
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
-                ProgiKomunikat_Plus_zabezp_.Run("W wybranym zakładzie brak asortymentów ...", true);
-                ProcessKeys(true);
+                if (this.v_sa_rekordy == false && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
+                {
+                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_.Run("W wybranym zakładzie brak asortymentów ...", true);
+                    ProcessKeys(true);
+                }
             }
 
             ProcessKeys(true);
@@ -1178,7 +1178,7 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
             }
 
             // This flag is cleared for every loaded row. RowFinalize shows the "no assortments"
-            // message while it is still false and the last key was not Esc.
+            // message when it is still false after a refresh and the last key was not Esc.
             v_sa_rekordy = false;
 
             RegisterUpdateHandlers();
