@@ -124,7 +124,7 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
 			this.vk_Wybor = KMPRuntime.Lang.Language.ToOldChar(17) + KMPRuntime.Lang.Language.ToOldChar(172) + " Wybór";
 			this.vk_Dopisz = "&Nowy    ";
 			this.vk_Modyf = "F5 Modyf.";
-			this.vk_Drukuj = "&Drukujuj";
+			this.vk_Drukuj = "&Drukuj  ";
 			// The horizontal scroll position is copied in from the parent here and written back in
 			// TaskFinalize, so the parent keeps where the user scrolled.
 			this.v_Poz_horyz = this.parent.v_Poz_horyz;

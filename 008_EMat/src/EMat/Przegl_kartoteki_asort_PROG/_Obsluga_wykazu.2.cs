@@ -226,7 +226,7 @@ namespace EMat.Przegl_kartoteki_asort_PROG
          vk_Wybor = Language.ToOldChar(0x11) + Language.ToOldChar(0xAC) + " Wybór";
          vk_Dopisz = "&Nowy    ";
          vk_Modyf = "F5 Modyf.";
-         vk_Drukuj = "&Drukujuj";
+         vk_Drukuj = "&Drukuj  ";
          // The price column, 18 wide, is added only when MetodyWyc is 1 and WyrCenFenteren.Tak_Nie_P
          // is set. The same test appears in Nagl2, Nagl3 and Koniec, so all lines must change
          // together or the columns will not line up.
