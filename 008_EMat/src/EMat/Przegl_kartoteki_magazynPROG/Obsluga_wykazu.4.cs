@@ -286,7 +286,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
             vk_Wybor = KMPRuntime.Lang.Language.ToOldChar(17) + KMPRuntime.Lang.Language.ToOldChar(172) + " Wybór";
             vk_Dopisz = "&Nowy    ";
             vk_Modyf = "F5 Modyf.";
-            vk_Drukuj = "&Drukujuj";
+            vk_Drukuj = "&Drukuj  ";
             // Header rule segments must keep the same widths as the column titles in v_pom_Nagl2
             // and the rules in v_pom_Nagl3 and v_pom_Koniec, or the printed table columns no
             // longer line up.
