@@ -33,8 +33,8 @@ namespace EMat.Przegladanie_dokumentow_PROG
       // exactly and only row 0 of the result is read.
       if (DataSource2tableSZakl != (object)null)
       {
-        DataSource2tableSZakl.AddQuery("SyZakMin", (tableSZaklLink2.PrepareSyZak((decimal)parent.parent.tableDokoper.Partner.Konto_anal_)));
-        DataSource2tableSZakl.AddQuery("SyZakMax", (tableSZaklLink2.PrepareSyZak((decimal)parent.parent.tableDokoper.Partner.Konto_anal_)));
+        DataSource2tableSZakl.AddQuery("SyZakMin", (tableSZaklLink2.PrepareSyZak(Language.Val(Strings.SSubstring(Language.Str(parent.parent.tableDokoper.Partner.Konto_anal_, "#7P0Z0"), 5, 3), "###"))));
+        DataSource2tableSZakl.AddQuery("SyZakMax", (tableSZaklLink2.PrepareSyZak(Language.Val(Strings.SSubstring(Language.Str(parent.parent.tableDokoper.Partner.Konto_anal_, "#7P0Z0"), 5, 3), "###"))));
         DataSource2tableSZakl.ReinitSource();
       }
 
