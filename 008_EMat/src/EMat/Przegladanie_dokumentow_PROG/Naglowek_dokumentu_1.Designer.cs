@@ -24,8 +24,8 @@ namespace EMat.Przegladanie_dokumentow_PROG
 			tableSZaklLink26.ResetIdentity();
 			if (DataSource2tableSZakl != null)
 			{
-				DataSource2tableSZakl.AddQuery("SyZakMin", tableSZaklLink2.PrepareSyZak(parent.parent.tableDokoper.Partner.Konto_anal_));
-				DataSource2tableSZakl.AddQuery("SyZakMax", tableSZaklLink2.PrepareSyZak(parent.parent.tableDokoper.Partner.Konto_anal_));
+				DataSource2tableSZakl.AddQuery("SyZakMin", tableSZaklLink2.PrepareSyZak(Language.Val(Strings.SSubstring(Language.Str(parent.parent.tableDokoper.Partner.Konto_anal_, "#7P0Z0"), 5, 3), "###")));
+				DataSource2tableSZakl.AddQuery("SyZakMax", tableSZaklLink2.PrepareSyZak(Language.Val(Strings.SSubstring(Language.Str(parent.parent.tableDokoper.Partner.Konto_anal_, "#7P0Z0"), 5, 3), "###")));
 				DataSource2tableSZakl.ReinitSource();
 			}
 			if (DataSource2tableSZakl != null)
