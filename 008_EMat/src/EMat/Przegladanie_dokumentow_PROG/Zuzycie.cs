@@ -160,6 +160,7 @@ public Zuzycie(Naglowek_dokumentu parentControl)
             TaskFinalize();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
 
