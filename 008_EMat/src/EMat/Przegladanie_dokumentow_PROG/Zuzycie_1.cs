@@ -168,6 +168,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
 			TaskFinalize();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 			
 		}
 
