@@ -1418,6 +1418,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
+			this.recordInitControl.Validated += new System.EventHandler(recordInitControl_Validated);
 			// 
 			// Przejscie_na_ceny_sredn_PROG
 			// 
