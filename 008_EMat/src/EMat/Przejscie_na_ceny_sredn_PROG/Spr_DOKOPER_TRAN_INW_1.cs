@@ -622,6 +622,7 @@ public class Spr_DOKOPER_TRAN_INW_1 {
         tableNagInWypLink16.ReadSyZak(ReadDataRow);
         tableNagInWypLink16.ReadSyStan(ReadDataRow);
         tableNagInWypLink16.ReadSyMOd(ReadDataRow);
+        v_inw_wyp=true;
       }
       else {
         // Clears the WYP fields to 0 when nothing matches, as is done for EMAT above.
@@ -630,6 +631,7 @@ public class Spr_DOKOPER_TRAN_INW_1 {
         tableNagInWypLink16.SyZak.SY_zakladu_Z=0;
         tableNagInWypLink16.SyStan.Konto_anal_=0;
         tableNagInWypLink16.SyMOd.Konto_anal_=0;
+        v_inw_wyp=false;
       }
     }
 
