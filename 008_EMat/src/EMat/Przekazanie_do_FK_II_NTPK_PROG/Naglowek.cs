@@ -103,10 +103,10 @@ namespace EMat.Przekazanie_do_FK_II_NTPK_PROG {
         public virtual bool RowLoadData(int RowNumber) {
             executionControl.DisableKeys = true;
             bool IsEOF;
-            bool GoBack = true;
+            bool GoBack = false;
             GoBack = GoBack || Keyboard.PoolEscKey();
-            // Only the first call loads data: once CurrentDataRow is set, GoBack (always true)
-            // ends the loop, so at most row 0 is handled per Run.
+            // Once CurrentDataRow is set, GoBack (set by the Escape key) ends the loop
+            // before the next row is loaded.
             if (executionControl.CurrentDataRow != -1) {
                 if (GoBack) {
                     {
