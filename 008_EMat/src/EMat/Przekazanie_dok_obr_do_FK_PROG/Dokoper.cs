@@ -1661,11 +1661,15 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG
             this.InitDatabase();
             // Rows are read by position from 0 until RowLoadData returns false. Each row goes
             // through initialise, content and finalise before the write for the current mode.
-            for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++)
+            for (int RowNumber = 0; !this.executionControl.IsTerminating && this.RowLoadData(RowNumber); RowNumber++)
             {
                 this.RowInitialize();
                 this.RowContent();
                 this.RowFinalize();
+                if (this.executionControl.IsTerminating)
+                {
+                    break;
+                }
                 // The lookup tables are written with Update in all three modes. Only the main
                 // table is inserted or deleted.
                 if (this.executionControl.IsCreateMode)
