@@ -171,9 +171,9 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
                         reflect.FieldSetCurr(reflect.FieldNum(491) + parent.parent.parent.v_Miesiac.Miesiac - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(491) + parent.parent.parent.v_Miesiac.Miesiac - 1), ((Strings.StrEquals(parent.tableSDokLink172.Przych.Plus_minus_P, "-")) ? (-tabletran.WarEw.wartosc) : tabletran.WarEw.wartosc)));
                     }
                     parent.tableSZaklLink38.WBZOO.wartosc = parent.tableSZaklLink38.WBZOO.wartosc + ((Strings.StrEquals(parent.tableSDokLink172.Przych.Plus_minus_P, "-")) ? (-tabletran.WarEw.wartosc) : tabletran.WarEw.wartosc);
-                    // This receipt-side total takes its sign from Rozch, not Przych, unlike the
-                    // other receipt totals around it.
-                    reflect.FieldSetCurr(reflect.FieldNum(76) + parent.parent.parent.v_Miesiac.Miesiac - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(76) + parent.parent.parent.v_Miesiac.Miesiac - 1), ((Strings.StrEquals(parent.tableSDokLink172.Rozch.Plus_minus_P, "-")) ? (-tabletran.WarEw.wartosc) : tabletran.WarEw.wartosc)));
+                    // This receipt-side total takes its sign from Przych, like the other receipt
+                    // totals around it.
+                    reflect.FieldSetCurr(reflect.FieldNum(76) + parent.parent.parent.v_Miesiac.Miesiac - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(76) + parent.parent.parent.v_Miesiac.Miesiac - 1), ((Strings.StrEquals(parent.tableSDokLink172.Przych.Plus_minus_P, "-")) ? (-tabletran.WarEw.wartosc) : tabletran.WarEw.wartosc)));
                     if (((parent.tableSDokLink172.ZakupKr.Tak_Nie_P) || (parent.tableSDokLink172.ZakupIm.Tak_Nie_P)))
                     {
                         reflect.FieldSetCurr(reflect.FieldNum(100) + parent.parent.parent.v_Miesiac.Miesiac - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(100) + parent.parent.parent.v_Miesiac.Miesiac - 1), ((Strings.StrEquals(parent.tableSDokLink172.Przych.Plus_minus_P, "-")) ? (-tabletran.WarEw.wartosc) : tabletran.WarEw.wartosc)));
