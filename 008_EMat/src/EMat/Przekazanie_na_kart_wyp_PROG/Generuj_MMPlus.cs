@@ -247,6 +247,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
             // counter row the number is 0 and the document gets 1. With a stored value of 7 it
             // gets 7 and the counter moves on to 8.
             tableDokOperWypLink22.NrDok.NR_dokumentu = Numbers.Max(tableStosyWypLink55.NrDok.NR_dokumentu, 1);
+            tableROB_PrzekazROBLink46.NrDok.NR_dokumentu = tableDokOperWypLink22.NrDok.NR_dokumentu;
             // The source document's proof field and comment get the same number as the receipt
             // document, so each side points to the other. The comment is the receipt document type
             // followed by that number, both formatted with "6P0Z0".
@@ -333,8 +334,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 {
                     field_v_jest_stos = value;
                     isDirty_v_jest_stos = true;
-                    if (tfs != null)
-                        this.tfs(this, null);
+                    EventHandler handler = tfs;
+                    if (handler != null)
+                        handler(this, null);
                 }
             }
         }
