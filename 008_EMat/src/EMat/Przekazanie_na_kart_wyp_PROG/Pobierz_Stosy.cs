@@ -107,9 +107,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 
 		private void RowInitialize()
 		{
-			// The flag is never set in the code shown, so this branch always runs. It replaces the
-			// loaded key fields with the current key and the counter with 1. The next two lines
-			// then always give document number 1 and store 2 as the counter.
+			// The flag is set only when a counter row was read, so this branch runs for a new
+			// counter. It replaces the cleared key fields with the current key and the counter with 1.
+			// The next two lines then give document number 1 and store 2 as the counter.
 			if ( !v_jest_Stos ) {
 				tableStosyWypLink0.Rok.Rok = parent.parent.parent.v_Rok.Rok;
 				tableStosyWypLink0.SyZak.SY_zakladu_Z = parent.tableDokOperWypLink0.Partner.Konto_anal_;
@@ -238,6 +238,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 					tableStosyWypLink0.ReadSyStan( currentRow0 );
 					tableStosyWypLink0.ReadSyDok( currentRow0 );
 					tableStosyWypLink0.ReadNrDok( currentRow0 );
+					v_jest_Stos = true;
 				}
 				else {
 					// With no counter row, the key fields are cleared and the counter is set to 0.
@@ -248,6 +249,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 					tableStosyWypLink0.SyStan.Konto_anal_ = 0;
 					tableStosyWypLink0.SyDok.SY_dokumentu_Z = "";
 					tableStosyWypLink0.NrDok.NR_dokumentu = 0;
+					v_jest_Stos = false;
 				}
 			}
 
