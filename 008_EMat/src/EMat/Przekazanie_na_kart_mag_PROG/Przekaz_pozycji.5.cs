@@ -90,6 +90,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -757,10 +757,10 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
           if (parent.parent.parent.v_MetWyc == 2)
           {
             // This runs before WBZOO is increased below, so the line's value enters the numerator
-            // once here and is not counted twice. Example: WBZOO 100, WarEw 50, IPrz01 10, Ilo 5
+            // once here and is not counted twice. Example: WBZOO 100, WarEw 50, IBZOO 10, Ilo 5
             // gives |150 / 15| = 10. Math.Abs keeps the stored price non-negative even when the
             // sums are negative.
-            tableKaWypLink23.CenaEw.Cena = Math.Abs(Numbers.div((tableKaWypLink23.WBZOO.wartosc + tableTranWyp.WarEw.wartosc), (tableKaWypLink23.IPrz01.ilosc + tableTranWyp.Ilo.ilosc)));
+            tableKaWypLink23.CenaEw.Cena = Math.Abs(Numbers.div((tableKaWypLink23.WBZOO.wartosc + tableTranWyp.WarEw.wartosc), (tableKaWypLink23.IBZOO.ilosc + tableTranWyp.Ilo.ilosc)));
           }
 
           if (parent.parent.parent.v_MetWyc == 3)
@@ -901,6 +901,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
       executionControl.Flow = PerformGUI;
       executionControl.FormInitMethod = InitializeForm;
       executionControl.TerminateMethod = Terminate;
+      UnregisterUpdateHandlers();
       RegisterUpdateHandlers();
       executionControl.ShowDialog(this);
     }
