@@ -174,6 +174,10 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
         ///<returns>true if key pressed, otherwise false</returns>
         public virtual bool ProcessKeys(bool sendKeyBack)
         {
+            if (TaskDokument != null)
+            {
+                TaskDokument.ProcessKeys(sendKeyBack);
+            }
             if (TaskZakres != null)
             {
                 TaskZakres.ProcessKeys(sendKeyBack);
@@ -183,7 +187,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
                 TaskOdwol_edycje.ProcessKeys(sendKeyBack);
             }
             // Keys are passed to the child steps, but the result always reports that no key was
-            // pressed. Dokument does not receive them here.
+            // pressed.
             return false;
         }
     }

@@ -157,6 +157,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			if (TaskDokument != null) {
+				TaskDokument.ProcessKeys(sendKeyBack);
+			}
 			if (TaskGeneruj_MMPlus != null) {
 				TaskGeneruj_MMPlus.ProcessKeys(sendKeyBack);
 			}
