@@ -693,13 +693,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				ProgiKomunikat_Plus_zabezp_.Run("Brak zlecenia "+Strings.STrim(parent.parent.tableDokoperLink68.SyZlec.Zlecenie_Z)+" w zakł."+Language.Str(parent.parent.tableROB_PrzekazROB.SyZak.SY_zakladu_Z,"###P0Z0")+"&z kontem MPK: "+Language.Str(parent.parent.tableDokoperLink68.MPK1.Konto_synt_,"###P0Z0")+"/"+Language.Str(parent.parent.tableDokoperLink68.MPK2.Konto_subs_,"####P0Z0")+"/"+Language.Str(parent.parent.tableDokoperLink68.MPK3.Konto_anal_,"#######P0Z0") );
 			}
 
-			if( (!v_jest_SDOK) && (v_jest_ZLECMPK) && (v_jest_SROASM) && (v_jest_SROAS) && (v_jest_FENRARIX) && (v_jest_TRAN) )
+			if( (!v_jest_SDOK) && (v_jest_ZLECMPK||(!parent.parent.tableSMPK2Link97.Zlecenia.Tak_Nie_P)) && (v_jest_SROASM) && (v_jest_SROAS) && (v_jest_FENRARIX) && (v_jest_TRAN) )
 			{
 				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Brak symbolu dokumentu "+parent.parent.tableDokOperWypLink9.PartSyDok.SY_dokumentu_Z+" w EMAT" );
 			}
 
-			if( (!v_jest_SDOKM) && (v_jest_SDOK) && (v_jest_ZLECMPK) && (v_jest_SROASM) && (v_jest_SROAS) && (v_jest_FENRARIX) && (v_jest_TRAN) )
+			if( (!v_jest_SDOKM) && (v_jest_SDOK) && (v_jest_ZLECMPK||(!parent.parent.tableSMPK2Link97.Zlecenia.Tak_Nie_P)) && (v_jest_SROASM) && (v_jest_SROAS) && (v_jest_FENRARIX) && (v_jest_TRAN) )
 			{
 				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Brak symbolu dokumentu "+parent.parent.tableDokOperWypLink9.PartSyDok.SY_dokumentu_Z+"&w zakładzie "+Language.Str(Numbers.div(parent.parent.tableDokOperWypLink9.Partner.Konto_anal_-parent.parent.tableDokOperWypLink9.Partner.Konto_anal_%100,100),"###P0Z0")+" i magazynie "+Language.Str(parent.parent.tableDokOperWypLink9.Partner.Konto_anal_%100,"##P0Z0") );
