@@ -99,7 +99,8 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
             v_WyrCen.wyroznik_ceny_Z = tableKaWyp.WyrCen.wyroznik_ceny_Z;
         }
         /// <summary>
-        /// Entries are narrowed to the document partner's account and the cost point's site. The
+        /// Entries are narrowed to the document partner's plant and the cost point, the card that
+        /// Gen_TranWyp_KaWyp looks up with the marker. The
         /// item condition is applied only when the FenviVoMin option is not 1. Sort order comes from
         /// key 1 unless a custom sort is active, and that order decides which entry is "last" for
         /// the plus-one rule.
@@ -118,8 +119,8 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
             {
                 DataSourcetableKaWyp.AddQuery("SyZakMin", tableKaWyp.PrepareSyZak(parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_));
                 DataSourcetableKaWyp.AddQuery("SyZakMax", tableKaWyp.PrepareSyZak(parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_));
-                DataSourcetableKaWyp.AddQuery("SyStanMin", tableKaWyp.PrepareSyStan(parent.parent.parent.tableStanKoszLink62.SyZak.SY_zakladu_Z));
-                DataSourcetableKaWyp.AddQuery("SyStanMax", tableKaWyp.PrepareSyStan(parent.parent.parent.tableStanKoszLink62.SyZak.SY_zakladu_Z));
+                DataSourcetableKaWyp.AddQuery("SyStanMin", tableKaWyp.PrepareSyStan(parent.parent.parent.tableStanKoszLink62.SyStan.Konto_anal_));
+                DataSourcetableKaWyp.AddQuery("SyStanMax", tableKaWyp.PrepareSyStan(parent.parent.parent.tableStanKoszLink62.SyStan.Konto_anal_));
                 DataSourcetableKaWyp.AddOption("FenviVoMin", tableKaWyp.PrepareFenviVo(parent.parent.tableTranWyp.FenviVo.SY_asortymentu_Z));
                 DataSourcetableKaWyp.AddOption("FenviVoMax", tableKaWyp.PrepareFenviVo(parent.parent.tableTranWyp.FenviVo.SY_asortymentu_Z));
                 DataSourcetableKaWyp.InitSource();
