@@ -444,10 +444,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 {
                     // When no summary row exists yet for this plant and warehouse, a zeroed record
                     // is prepared. The later Update then writes a new row. The key fields are set
-                    // to 0 here, not to the values derived from the account.
+                    // to the values derived from the account.
                     tableSMagLink0.ResetIdentity();
-                    tableSMagLink0.SyZak.SY_zakladu_Z = 0;
-                    tableSMagLink0.SyMag.SY_magazynu_Z = 0;
+                    tableSMagLink0.SyZak.SY_zakladu_Z = (int)Numbers.div(parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_ -
+                                    parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_ % 100, 100);
+                    tableSMagLink0.SyMag.SY_magazynu_Z = (int)(parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_ % 100);
                     tableSMagLink0.WPrz01.wartosc = new decimal(0);
                     tableSMagLink0.WPrz02.wartosc = new decimal(0);
                     tableSMagLink0.WPrz03.wartosc = new decimal(0);
