@@ -428,9 +428,9 @@ tableSZaklLink0.ReadWBZOO(r);/****DATABASE:TYPE****/ /*source*/
                  
                  {
                     // When no record exists, the identity is reset and every field is zeroed.
-                    // SyZak is set to 0 here, not to the computed key.
+                    // SyZak is set to the computed account key.
                     tableSZaklLink0.ResetIdentity();
-                tableSZaklLink0.SyZak.SY_zakladu_Z=0;
+                tableSZaklLink0.SyZak.SY_zakladu_Z=(int)Numbers.div(parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_ - (parent.parent.parent.tableDokOperWypLink9.Partner.Konto_anal_ % 100),100);
 tableSZaklLink0.WPrz01.wartosc=0;
 tableSZaklLink0.WPrz02.wartosc=0;
 tableSZaklLink0.WPrz03.wartosc=0;
