@@ -263,13 +263,13 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				{
 					// With no match, identity stays cleared and every column is zeroed, so the
 					// later Update creates a new record holding only this transaction's amount.
-					// The key fields are left at 0 here rather than set to the lookup values.
+					// The key fields are set to the lookup values.
 					tableStanKoszMPKLink0.ResetIdentity();
-					tableStanKoszMPKLink0.SyZak.SY_zakladu_Z=0;
-					tableStanKoszMPKLink0.SyStan.Konto_anal_=0;
-					tableStanKoszMPKLink0.MPK1.Konto_synt_=0;
-					tableStanKoszMPKLink0.MPK2.Konto_subs_=0;
-					tableStanKoszMPKLink0.MPK3.Konto_anal_=0;
+					tableStanKoszMPKLink0.SyZak.SY_zakladu_Z=parent.parent.parent.tableROB_PrzekazROB.SyZak.SY_zakladu_Z;
+					tableStanKoszMPKLink0.SyStan.Konto_anal_=parent.parent.parent.tableROB_PrzekazROB.SyStan.Konto_anal_;
+					tableStanKoszMPKLink0.MPK1.Konto_synt_=parent.parent.parent.tableDokoperLink39.MPK1.Konto_synt_;
+					tableStanKoszMPKLink0.MPK2.Konto_subs_=parent.parent.parent.tableDokoperLink39.MPK2.Konto_subs_;
+					tableStanKoszMPKLink0.MPK3.Konto_anal_=parent.parent.parent.tableDokoperLink39.MPK3.Konto_anal_;
 					tableStanKoszMPKLink0.Koszt01.wartosc=0.0M;
 					tableStanKoszMPKLink0.Koszt02.wartosc=0.0M;
 					tableStanKoszMPKLink0.Koszt03.wartosc=0.0M;
