@@ -334,6 +334,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 if (DataSource0tableDostaw.HasRow(0))
                 {
                     DataRowView query0_Zapisz_DOSTAW_tableDostaw = DataSource0tableDostaw.ReadRow(0);
+                    v_jest = true;
                     tableDostawLink0.ReadIdentity(query0_Zapisz_DOSTAW_tableDostaw);
                     tableDostawLink0.ReadSyKth(query0_Zapisz_DOSTAW_tableDostaw);
                     tableDostawLink0.ReadNazwaKth(query0_Zapisz_DOSTAW_tableDostaw);
@@ -381,6 +382,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 else
                 {
                     tableDostawLink0.ResetIdentity();
+                    v_jest = false;
                     tableDostawLink0.SyKth.Konto_anal_ = 0;
                     tableDostawLink0.NazwaKth.NZ_konta = "";
                     tableDostawLink0.DzOtw = Dates.InitialDate;

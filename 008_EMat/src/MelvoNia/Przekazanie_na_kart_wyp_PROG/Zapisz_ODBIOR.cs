@@ -427,6 +427,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 if (DataSource0tableOdbior.HasRow(0))
                 {
                     DataRowView RowData0 = DataSource0tableOdbior.ReadRow(0);
+                    v_jest = true;
 
                     // The identity is read before the fields, so the later Write targets this
                     // existing row rather than creating a new one.
@@ -480,6 +481,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                     // empty or the initial date. The entry counter TRRR then goes from 0 to 1 in
                     // RowInitialize, and the monthly sum starts at the signed value itself.
                     tableOdbiorLink0.ResetIdentity();
+                    v_jest = false;
 
                     tableOdbiorLink0.SyKth.Konto_anal_ = 0;
                     tableOdbiorLink0.NazwaKth.NZ_konta = "";
