@@ -1000,7 +1000,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 			this.executionControl.TerminateMethod = this.Terminate;
 
 			// Handlers must be attached before the dialog opens, because the first RowLoadData
-			// starts by detaching them.
+			// starts by detaching them. A copy already attached by ResetData is removed first, so
+			// each handler is attached once.
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 			this.executionControl.ShowDialog(this);
 			LannoDex.TableROB_PrzekazROB.ResetSource();
