@@ -809,14 +809,14 @@ namespace EMat.Przepisz_FENTEREN_do_FENRARIX_PROG
 		{
 			executionControl.DisableKeys = true;
 			
-			// Only the first load reads data, while CurrentDataRow is still -1. A later call first
-			// finalizes an edited, dirty row. It then returns false, and every caller treats false
-			// as the end of the dialog.
+			// Only row 0 is read, on the first load or on a reload. A later call first finalizes an
+			// edited, dirty row. A call for any other row then returns false, and every caller
+			// treats false as the end of the dialog.
 			if (executionControl.IsEditing && IsDirty() && executionControl.CurrentDataRow != -1) {
 				RowFinalize();
 			}
 			
-			if (executionControl.CurrentDataRow != -1)
+			if (executionControl.CurrentDataRow != -1 && RowNumber != 0)
 			{
 				executionControl.DisableKeys = false;
 				return false;
