@@ -159,7 +159,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			}
 			else
 			{
-				io.Append(typeof(Report_Wydruk_Przerawanie_wydruku), new object[] { Strings.Repeat("!", druk.vs_Szer_wydr), "!!!" + Strings.Repeat(" ", (int)Numbers.div(druk.vs_Szer_wydr, 2) - 11) + "Wydruk przerwano" + Strings.Repeat(" ", (int)Numbers.div(druk.vs_Szer_wydr, 2) - 10) + "!!!", Strings.Repeat("!", druk.vs_Szer_wydr) }, new object[0], new object[0]);
+				io.Append(typeof(Report_Wydruk_Przerawanie_wydruku), new object[] { Strings.Repeat("!", druk.vs_Szer_wydr), "!!!" + Strings.Repeat(" ", (int)Numbers.div(druk.vs_Szer_wydr, 2) - 11) + "Wydruk przerwano" + Strings.Repeat(" ", druk.vs_Szer_wydr - (int)Numbers.div(druk.vs_Szer_wydr, 2) - 11) + "!!!", Strings.Repeat("!", druk.vs_Szer_wydr) }, new object[0], new object[0]);
 			}
 		}
 	}

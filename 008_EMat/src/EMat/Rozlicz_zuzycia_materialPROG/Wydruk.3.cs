@@ -69,9 +69,9 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 				    
 				    
 				    // Printed instead of the closing rule and grand total when ESC was pressed, so
-				    // exactly one of the two endings appears. The two padding runs differ by one
-				    // space so the caption sits centred between the "!!!" markers; for a width of
-				    // 80, div(80, 2) gives 40, so 29 spaces go before the text and 30 after it. A
+				    // exactly one of the two endings appears. The second padding run takes the rest
+				    // of the width so the caption sits centred between the "!!!" markers; for a width of
+				    // 80, div(80, 2) gives 40, so 29 spaces go before the text and 29 after it. A
 				    // width below 22 makes a negative repeat count.
 				    if (this.parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P)
 				    {
@@ -83,7 +83,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 				          "!!!",
 				          KMPRuntime.Lang.Strings.Repeat(" ", (int)KMPRuntime.Lang.Numbers.div(this.parent.parent.vs_Szer_wydr, 2) - 11),
 				             "Wydruk przerwano",
-				          KMPRuntime.Lang.Strings.Repeat(" ", (int)KMPRuntime.Lang.Numbers.div(this.parent.parent.vs_Szer_wydr, 2) - 10),
+				          KMPRuntime.Lang.Strings.Repeat(" ", this.parent.parent.vs_Szer_wydr - (int)KMPRuntime.Lang.Numbers.div(this.parent.parent.vs_Szer_wydr, 2) - 11),
 				             "!!!"
 				          }), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 				          KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("!", this.parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")

@@ -99,9 +99,9 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                                                                                                               11)) + 
                                                                            "Wydruk przerwano" + 
                                                                            KMPRuntime.Lang.Strings.Repeat(" ", 
-                                                                                                        (int)(KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr, 
-                                                                                                                                          2) - 
-                                                                                                              10)) + "!!!", 
+                                                                                                        parent.parent.vs_Szer_wydr - 
+                                                                                                        (int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr, 2) - 
+                                                                                                        11) + "!!!", 
                                                                            "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
                                                KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("!", 
                                                                             parent.parent.vs_Szer_wydr), 
