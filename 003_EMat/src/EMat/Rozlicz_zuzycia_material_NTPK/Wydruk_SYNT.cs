@@ -245,7 +245,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 		public virtual void ChangeFinalize_field_SyZlecSUFIX()
 		{
 			NowaStrona(2);
-			IOWydruk.Append(typeof(Report_Wydruk_SYNT_Pozycja), new object[] { (vs_poziom < 7) ? "" : Strings.STrim(prev_URK), (vs_poziom < 3) ? "" : Strings.STrim(prev_MPK), (vs_poziom >= 3) ? Language.Str(prev_Partner, "3P0Z0") : "", (vs_poziom >= 2) ? Language.Str(prev_SyStan, "7P0Z0") : "", (vs_poziom >= 1) ? prev_SyZlec : "", (vs_poziom >= 1) ? prev_NaZlec : "", Language.Str(v_war_ZLEC.wartosc, "N############.##C"), prev_Rozne ? "*" : "" }, new object[0], new object[0]);
+			IOWydruk.Append(typeof(Report_Wydruk_SYNT_Pozycja), new object[] { (vs_poziom < 7) ? "" : Strings.STrim(prev_URK), (vs_poziom < 4) ? "" : Strings.STrim(prev_MPK), (vs_poziom >= 3) ? Language.Str(prev_Partner, "3P0Z0") : "", (vs_poziom >= 2) ? Language.Str(prev_SyStan, "7P0Z0") : "", (vs_poziom >= 1) ? prev_SyZlec : "", (vs_poziom >= 1) ? prev_NaZlec : "", Language.Str(v_war_ZLEC.wartosc, "N############.##C"), prev_Rozne ? "*" : "" }, new object[0], new object[0]);
 			Druk.vs_Nr_linii = Druk.vs_Nr_linii + 1;
 			vs_pocz_str = false;
 			vs_poziom = 0;

@@ -56,8 +56,8 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 			object[] objParam18 = objParam17;
 			int num2 = 1;
 			string sTR2;
-			// The cost centre column needs level 3 or more; below that the column prints blank.
-			if (vs_poziom < 3)
+			// The cost centre column needs level 4 or more; below that the column prints blank.
+			if (vs_poziom < 4)
 			{
 				sTR2 = "";
 			}
