@@ -348,7 +348,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						}
 						// With a second part present, the mask is the trimmed v_FenviVo_pic followed
 						// by "XXX". Otherwise "X25" is used.
-						IOWydruk.Append(typeof(Report_Wydruk_Razem_asortyment_w), new object[] { Language.Str( v_asortyment, (parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) ? KMPRuntime.Lang.Strings.STrim( parent.parent.parent.v_FenviVo_pic) + "XXX" : "X25"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_asort_ILO.ilosc + v_Przych_asort_ILO.ilosc - v_Rozch_asort_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_B_otwarcia_WAR.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc, "N############.##C") }, new object[0], new object[0]);
+						IOWydruk.Append(typeof(Report_Wydruk_Razem_asortyment_w), new object[] { Language.Str( v_asortyment, (parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) ? KMPRuntime.Lang.Strings.STrim( parent.parent.parent.v_FenviVo_pic) + "XXX" : "X25"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_asort_ILO.ilosc + v_Przych_asort_ILO.ilosc - v_Rozch_asort_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_asort_WAR.wartosc + v_Przych_asort_WAR.wartosc - v_Rozch_asort_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
 						parent.parent.vs_Nr_linii++;
 					}
 					v_il_poz = 0;

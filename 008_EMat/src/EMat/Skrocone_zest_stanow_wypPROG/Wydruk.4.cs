@@ -60,7 +60,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 						new object[] {
 						Language.Str(v_asortyment, Strings.STrim(parent.parent.parent.v_FenviVo_pic)),
 						Language.Str((parent.parent.parent.ve_Sumuj_ilosci ? Language.Str(v_BO_asort_ILO.ilosc + v_Przych_asort_ILO.ilosc - v_Rozch_asort_ILO.ilosc, "N10.3C") : ""), "XXXXXXXXXXXXXXXXXX"),
-						Language.Str(v_B_otwarcia_WAR.wartosc + v_pom_przych_WAR.wartosc - v_pom_rozch_WAR.wartosc, "N############.##C") },
+						Language.Str(v_BO_asort_WAR.wartosc + v_Przych_asort_WAR.wartosc - v_Rozch_asort_WAR.wartosc, "N############.##C") },
 						new object[0], new object[0] );
 						parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii + 1;
 					}
