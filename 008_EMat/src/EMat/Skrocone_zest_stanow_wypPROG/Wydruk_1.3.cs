@@ -91,11 +91,11 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
           if ( ( TBSTR.StrEquals(parent.parent.parent.VE_Klucz,"G")&& ( vs_Poziom >= 5) ) )
           {
             // A header needs four lines of room so it is not left alone at the foot of a page;
-            // when fewer remain the quantities and values subtask runs first.
+            // when fewer remain a new page is started first.
             if ( ( TBNUM.sub( TBNUM.add( parent.parent.vs_Nr_linii, 4),parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku )> 0) )
             {
-              TaskIlosci_i_wartosci_1=Ilosci_i_wartosci_1.Provide(this);
-              TaskIlosci_i_wartosci_1.Run();
+              TaskPoczatek_strony=Poczatek_strony.Provide(this);
+              TaskPoczatek_strony.Run();
               ProcessKeys( true);
             }
             IOWydruk.Append(typeof(Report_Wydruk_Grupa_7),new object[]{TBLANG.Str(tableFenrarix.SyGrup.SY_GR_asortymentu_Z,"UUUUUU"), TBLANG.Str(tableSGrupLink72.NaGrup.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
