@@ -726,13 +726,14 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 		/// <summary>
 		/// Fills the default ranges: "*" for both order bounds (the form labels "*" as all orders),
 		/// and upper bounds equal to the editors' Maximum (999 for plant and synthetic, 9999 for
-		/// sub-account, 9999999 for analytic). Lower bounds keep whatever they already hold.
+		/// sub-account, 9999999 for analytic), except that when v_1_zakl is set the upper plant
+		/// bound equals the lower one. Lower bounds keep whatever they already hold.
 		/// Handlers are detached so these assignments do not run BindControls while the defaults
 		/// are half set.
 		/// </summary>
 		private bool DataInitialize(int RowNumber) {
 			UnregisterUpdateHandlers();
-			VE_SyZak_do.SY_zakladu_Z = 999;
+			VE_SyZak_do.SY_zakladu_Z = v_1_zakl ? VE_SyZak_od.SY_zakladu_Z : 999;
 			VE_SyZlec_od.Zlecenie_Z = "*";
 			VE_SyZlec_do.Zlecenie_Z = "*";
 			VE_MPK1_do.Konto_synt_ = 999;
