@@ -111,12 +111,11 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
         if (Strings.StrEquals(Strings.RightSubstring(Strings.STrim(vs_FenviVo_do), 1), "*")) {
           vs_FenviVo_do = Strings.LeftSubstring(vs_FenviVo_do, Strings.SLength(Strings.STrim(vs_FenviVo_do)) - 1);
         }
-        // This tests vs_FenviVo_do after the "*" has already been cut above, so it only fires when
-        // the value ended in two asterisks. It cuts one more character and pads with "z" to 25
-        // minus the trimmed length plus one. "AB**" reaches here as "AB*" (length 3), becomes "AB"
-        // and gets 23 "z", 25 characters in all.
-        if (Strings.StrEquals(Strings.RightSubstring(Strings.STrim(vs_FenviVo_do), 1), "*")) {
-          vs_FenviVo_do = Strings.LeftSubstring(vs_FenviVo_do, Strings.SLength(Strings.STrim(vs_FenviVo_do)) - 1) + Strings.Repeat("z", 25 - Strings.SLength(Strings.STrim(vs_FenviVo_do)) + 1);
+        // Runs after the "*" in vs_FenviVo_do has been cut, so it tests the raw ve_FenviVo_do. It
+        // pads the trimmed prefix with "z" up to 25 characters, so "AB*" becomes "AB" plus 23 "z"
+        // and the upper bound takes in every value starting with that prefix.
+        if (Strings.StrEquals(Strings.RightSubstring(Strings.STrim(ve_FenviVo_do), 1), "*")) {
+          vs_FenviVo_do = Strings.STrim(vs_FenviVo_do) + Strings.Repeat("z", 25 - Strings.SLength(Strings.STrim(vs_FenviVo_do)));
         }
         // The control file name is made before printing, and the print task reads it. It is
         // deleted after printing, and its path is set again from what the delete step returns.
