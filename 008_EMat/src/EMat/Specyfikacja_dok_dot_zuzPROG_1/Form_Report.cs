@@ -318,6 +318,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
       parent.parent.tableROB_Rozl_zuzyc_mat_.Partner.SY_zakladu_Z_String = TextRead(18, 0, 3, 1);
       parent.parent.tableROB_Rozl_zuzyc_mat_.SyStan.Konto_anal__String = TextRead(22, 0, 7, 1);
       parent.parent.tableROB_Rozl_zuzyc_mat_.SyZlec.Zlecenie_Z = Language.ValStr(TextRead(30, 0, 12, 1), parent.parent.tableROB_Rozl_zuzyc_mat_.SyZlec.FormatZlecenie_Z);
+      parent.parent.tableSZlecLink27.NaZlec.nazwa = Language.ValStr(TextRead(43, 0, 30, 1), parent.parent.tableSZlecLink27.NaZlec.Formatnazwa);
       parent.parent.tableROB_Rozl_zuzyc_mat_.SyDok.SY_dokumentu_Z = Language.ValStr(TextRead(74, 0, 3, 1), parent.parent.tableROB_Rozl_zuzyc_mat_.SyDok.FormatSY_dokumentu_Z);
       parent.parent.tableROB_Rozl_zuzyc_mat_.SyZak.SY_zakladu_Z_String = TextRead(78, 0, 3, 1);
       parent.parent.tableROB_Rozl_zuzyc_mat_.SyMag.SY_magazynu_Z_String = TextRead(82, 0, 2, 1);
