@@ -320,7 +320,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzNTPK
 			}
 			else if (WgMPK)
 			{
-				IOWydruk.Append(typeof(Report_Pozycja_Pozycja_15), Polacz(new object[] { true, v_Druk_MPK ? mpk : "", partner, stan, zlec, v_druk_ZLEC ? naZlec : "" }, dok), new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Pozycja_Pozycja_15), Polacz(new object[] { true, v_Druk_MPK ? mpk : "", v_druk_ZLEC ? partner : "", v_druk_ZLEC ? stan : "", v_druk_ZLEC ? zlec : "", v_druk_ZLEC ? naZlec : "" }, dok), new object[0], new object[0]);
 			}
 			else
 			{

@@ -219,13 +219,15 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
             , 
       "XXXXXXXXXXXXXXXX")
         , 
-      Language.Str(parent.tableROB_Rozl_zuzyc_mat_.Partner.SY_zakladu_Z, 
-            "###P0Z0")
+      Language.Str(parent.v_druk_ZLEC ? Language.Str(parent.tableROB_Rozl_zuzyc_mat_.Partner.SY_zakladu_Z, 
+            "###P0Z0") : "", 
+            "###")
         , 
-      Language.Str(parent.tableROB_Rozl_zuzyc_mat_.SyStan.Konto_anal_, 
-            "#######P0Z0")
+      Language.Str(parent.v_druk_ZLEC ? Language.Str(parent.tableROB_Rozl_zuzyc_mat_.SyStan.Konto_anal_, 
+            "#######P0Z0") : "", 
+            "#######")
         , 
-      Language.Str(parent.tableROB_Rozl_zuzyc_mat_.SyZlec.Zlecenie_Z, 
+      Language.Str(parent.v_druk_ZLEC ? parent.tableROB_Rozl_zuzyc_mat_.SyZlec.Zlecenie_Z : "", 
             "UUUUUUUUUUUU")
         , 
       Language.Str(parent.v_druk_ZLEC ? parent.tableSZlecLink27.NaZlec.nazwa : "", 
