@@ -7,8 +7,8 @@ using KMPRuntime.Report;
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 {
 	/// <summary>
-	/// Narrow-paper variant grouped by order. It declares 8 rows, the same as the MPK narrow
-	/// variant.
+	/// Narrow-paper variant grouped by order. It declares 14 rows, covering every row written
+	/// by Generate.
 	/// </summary>
 	public class Report_Pierwsza_strona_Pocz_str_1_wg_Zlecen_15_1 : KMPRuntime.Report.TextOutputForm
 	{
@@ -25,9 +25,9 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 
 		protected override int[] GetSize()
 		{
-			// The size says 8 rows, yet Generate writes up to row 13 in the 158-wide stacked
-			// layout used by the wide variants.
-			int[] size = {272, 8};
+			// Generate writes up to row 13 in the 158-wide stacked layout used by the wide
+			// variants, so the size covers 14 rows.
+			int[] size = {272, 14};
 			return size;
 		}
 
