@@ -52,7 +52,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.ForeColor = System.Drawing.SystemColors.WindowText;
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.HasPadding = true;
-         this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Location = new System.Drawing.Point(62, 6);
+         this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Location = new System.Drawing.Point(54, 6);
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
          this.EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_.Name = "EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_";
