@@ -652,7 +652,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 									this.TextField(7,0,3,1,(string) ((object[])@record.Data)[1],HorizontalAlign.Right);
 									this.TextField(11,0,7,1,(string) ((object[])@record.Data)[2],HorizontalAlign.Right);
 									this.TextField(19,0,7,1,(string) ((object[])@record.Data)[3],HorizontalAlign.Right);
-									this.TextField(27,0,30,1,(string) ((object[])@record.Data)[4]);
+									this.TextField(27,0,25,1,(string) ((object[])@record.Data)[4]);
 									this.TextField(53,0,6,1,(string) ((object[])@record.Data)[5]);
 									this.TextField(60,0,40,1,(string) ((object[])@record.Data)[6]);
 									this.TextField(101,0,15,1,(string) ((object[])@record.Data)[7]);
