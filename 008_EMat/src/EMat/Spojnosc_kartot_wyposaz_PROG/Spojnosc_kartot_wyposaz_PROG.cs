@@ -1191,9 +1191,6 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG {
 					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział zakładów ...");
 					return false;
 				}
-				if (this.ve_SyMOd_od.Konto_anal_ > 0) {
-					this.ve_SyStan_do.Konto_anal_ = this.ve_SyStan_od.Konto_anal_;
-				}
 				// A non-zero lower SyStan bound likewise collapses that range to one value. For
 				// example, 120 to 9999999 becomes 120 to 120.
 				if (this.ve_SyStan_od.Konto_anal_ > 0) {
