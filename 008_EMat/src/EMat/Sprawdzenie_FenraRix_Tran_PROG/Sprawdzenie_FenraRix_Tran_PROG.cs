@@ -802,7 +802,7 @@ namespace EMat.Sprawdzenie_FenraRix_Tran_PROG
 			tableSZaklLink34.RegisterSyZak(reflect);
 			tableSZaklLink34.RegisterNaZak(reflect);
 			reflect.Register(
-				"v-jest", 
+				"v-jest 1", 
 				null, 
 				typeof(bool), 
 				new FieldStack.GetValue(delegate()
