@@ -26,9 +26,9 @@ namespace EMat
 			{
 				if (tabIndex == this.Editve_SyZak_SY_zakladu_Z.TabIndex + 1)
 				{
-					// A nonzero warehouse symbol with no matching plant (v_jest_zak false) is
-					// rejected. A zero warehouse skips the check, and so does leaving with Esc.
-					if ((ve_SyMag.SY_magazynu_Z != 0) && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !v_jest_zak)
+					// A nonzero plant symbol with no matching plant (v_jest_zak false) is
+					// rejected. A zero plant skips the check, and so does leaving with Esc.
+					if ((ve_SyZak.SY_zakladu_Z != 0) && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !v_jest_zak)
 					{
 						// The message only shows when moving forward. Moving backward passes
 						// through without a check, so a bad plant can stay in place until the user
