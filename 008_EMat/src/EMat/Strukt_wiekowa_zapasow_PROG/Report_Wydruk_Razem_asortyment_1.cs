@@ -29,8 +29,8 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
       TextField(142, 0, 19, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
       TextField(162, 0, 19, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
       TextField(182, 0, 19, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
-      // Unlike the item line, the quantity cell here is not right-aligned.
-      TextField(202, 0, 18, 1, (string)record.Data[8]);
+      // As on the item line, the quantity cell here is right-aligned.
+      TextField(202, 0, 18, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
       TextField(221, 0, 19, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
     }
     /// <summary>

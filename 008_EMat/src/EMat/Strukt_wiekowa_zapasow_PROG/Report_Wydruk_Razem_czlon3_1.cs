@@ -24,14 +24,13 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
       TextField(27, 0, 40, 1, (string)record.Data[1]);
       TextField(68, 0, 3, 1, (string)record.Data[2]);
       TextField(72, 0, 5, 1, (string)record.Data[3]);
-      // Data[4] at column 78 and the quantity in Data[10] are left-aligned, unlike the item line.
-      TextField(78, 0, 8, 1, (string)record.Data[4]);
+      TextField(78, 0, 8, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
       TextField(102, 0, 19, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
       TextField(122, 0, 19, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
       TextField(142, 0, 19, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
       TextField(162, 0, 19, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
       TextField(182, 0, 19, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
-      TextField(202, 0, 18, 1, (string)record.Data[10]);
+      TextField(202, 0, 18, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
       TextField(221, 0, 19, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
     }
     /// <summary>
