@@ -419,10 +419,10 @@ ProcessKeys(true);
             // The two characters right after the full prefix are read as the numeric price-variant
             // part of the lower bound. With a 9-character prefix they are characters 10 and 11.
             v_WyrCen_od = (int)Language.Val(Strings.SSubstring(ve_fenvivo_od, tableParEmatLink86.Dl1Czl + tableParEmatLink86.Dl2Czl + tableParEmatLink86.Dl3Czl + 1, 2), "##");
-            // An upper bound shorter than the full prefix has no variant digits, so 99 is used to
+            // An upper bound no longer than the full prefix has no variant digits, so 99 is used to
             // include every variant. Otherwise the two characters after the prefix are read, as
             // for the lower bound.
-            v_WyrCen_do = Strings.SLength(Strings.RightTrim(ve_fenvivo_do)) < tableParEmatLink86.Dl1Czl + tableParEmatLink86.Dl2Czl + tableParEmatLink86.Dl3Czl ? 99 : (int)Language.Val(Strings.SSubstring(ve_fenvivo_do, tableParEmatLink86.Dl1Czl + tableParEmatLink86.Dl2Czl + tableParEmatLink86.Dl3Czl + 1, 2), "##");
+            v_WyrCen_do = Strings.SLength(Strings.RightTrim(ve_fenvivo_do)) <= tableParEmatLink86.Dl1Czl + tableParEmatLink86.Dl2Czl + tableParEmatLink86.Dl3Czl ? 99 : (int)Language.Val(Strings.SSubstring(ve_fenvivo_do, tableParEmatLink86.Dl1Czl + tableParEmatLink86.Dl2Czl + tableParEmatLink86.Dl3Czl + 1, 2), "##");
 // Printing runs only when v_bylo_ok is set. Otherwise finishing the record just recomputes the
 // range values and saves.
 if(v_bylo_ok)

@@ -132,9 +132,9 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             // Reads the two characters right after the combined prefix as a number; with lengths
             // 2+3+2 and code "AB123CD45", positions 8-9 give 45.
             this.v_WyrCen_od = (int) KMPRuntime.Lang.Language.Val(KMPRuntime.Lang.Strings.SSubstring(this.ve_fenvivo_od, this.tableParEmatLink84.Dl1Czl + this.tableParEmatLink84.Dl2Czl + this.tableParEmatLink84.Dl3Czl + 1, 2), "##");
-            // A code shorter than the combined prefix has no suffix part, so the upper bound opens
+            // A code no longer than the combined prefix has no suffix part, so the upper bound opens
             // to 99 and takes every suffix; the lower bound has no such rule.
-            this.v_WyrCen_do = KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.RightTrim(this.ve_fenvivo_do)) < this.tableParEmatLink84.Dl1Czl + this.tableParEmatLink84.Dl2Czl + this.tableParEmatLink84.Dl3Czl ? 99 : (int) KMPRuntime.Lang.Language.Val(KMPRuntime.Lang.Strings.SSubstring(this.ve_fenvivo_do, this.tableParEmatLink84.Dl1Czl + this.tableParEmatLink84.Dl2Czl + this.tableParEmatLink84.Dl3Czl + 1, 2), "##");
+            this.v_WyrCen_do = KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.RightTrim(this.ve_fenvivo_do)) <= this.tableParEmatLink84.Dl1Czl + this.tableParEmatLink84.Dl2Czl + this.tableParEmatLink84.Dl3Czl ? 99 : (int) KMPRuntime.Lang.Language.Val(KMPRuntime.Lang.Strings.SSubstring(this.ve_fenvivo_do, this.tableParEmatLink84.Dl1Czl + this.tableParEmatLink84.Dl2Czl + this.tableParEmatLink84.Dl3Czl + 1, 2), "##");
 
             // Prints only when v_bylo_ok is set, so closing without confirming computes the bounds
             // but prints nothing.
