@@ -181,7 +181,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
 		{
 			// The start date is the later of the two stock-card dates, but only while DzPrz is not
 			// after the report date; otherwise DzOtw is used.
-			parent.v_Dat_POZ.Data = parent.tableFenrarix.DzPrz <= parent.parent.parent.parent.ve_Data.Data ? parent.tableFenrarix.DzPrz : parent.tableFenrarix.DzOtw;
+			parent.v_Dat_POZ.Data = parent.tableFenrarix.DzPrz <= parent.parent.parent.parent.ve_Data.Data ? KMPRuntime.Lang.Numbers.Max(parent.tableFenrarix.DzPrz,parent.tableFenrarix.DzOtw) : parent.tableFenrarix.DzOtw;
 		}
 		void TaskFinalize()
 		{
