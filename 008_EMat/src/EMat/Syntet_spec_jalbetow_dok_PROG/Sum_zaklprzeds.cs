@@ -105,9 +105,9 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG {
             parent.vs_pocz_str = false;
         }
         private void TaskFinalize() {
-            // The guard compares the page number vs_Nr_strony, not the line number, against the
-            // page length. Together with vs_pocz_str it decides whether a separator is printed.
-            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_strony + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
+            // The guard compares the line number with the page length. Together with vs_pocz_str it
+            // decides whether a separator is printed.
+            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_linii + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
                 parent.IOWydruk.Append(typeof(Report_Wydruk_Rozdziel__2), new object[] {
                     Language.Str(Strings.Repeat("- ", (int)Numbers.div(parent.parent.parent.vs_Szer_wydr, 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
                 }, new object[]{}, new object[]{}
@@ -115,7 +115,7 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG {
             }
             // The line counter advances only when the separator above was printed, so the guard
             // must stay identical to the one before it.
-            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_strony + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
+            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_linii + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
                 parent.parent.parent.vs_Nr_linii = parent.parent.parent.vs_Nr_linii + 1;
             }
             // The closing stock needs three lines of room, because it advances the counter by 2
@@ -136,13 +136,13 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG {
             parent.vs_poziom = 0;
         }
         private void ChangeInitialize_field_Przychody_RozchodyPREFIX() {
-            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_strony + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
+            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_linii + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
                 parent.IOWydruk.Append(typeof(Report_Wydruk_Rozdziel__2), new object[] {
                     Language.Str(Strings.Repeat("- ", (int)Numbers.div(parent.parent.parent.vs_Szer_wydr, 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
                 }, new object[]{}, new object[]{}
                 );
             }
-            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_strony + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
+            if (!parent.vs_pocz_str && (parent.parent.parent.vs_Nr_linii + 2 <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)) {
                 parent.parent.parent.vs_Nr_linii = parent.parent.parent.vs_Nr_linii + 1;
             }
             if (parent.parent.parent.vs_Nr_linii + 2 > parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku) {

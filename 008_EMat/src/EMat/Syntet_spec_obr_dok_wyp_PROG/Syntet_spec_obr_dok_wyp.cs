@@ -172,11 +172,11 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
         void ChangeInitialize_field_PrzychRozchPREFIX()
         {
             // The separator and its line count only apply when no header has just been printed.
-            // The check uses vs_Nr_strony, the page number, against the page length, unlike the
+            // The check uses vs_Nr_linii, the line counter, against the page length, like the
             // line-count checks below.
-            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_strony + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_linii + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
              {   this.parent.IOWydruk.Append(typeof(Report_MojWydruk_Rozdziel__2), new object[] { Language.Str(Strings.Repeat("- ", (int)(Numbers.div(this.parent.parent.parent.vs_Szer_wydr, 2))), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]); }
-            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_strony + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_linii + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
              {   this.parent.parent.parent.vs_Nr_linii = this.parent.parent.parent.vs_Nr_linii + 1; }
             // Two lines of room are kept for the group header and at least one item. If they won't
             // fit, a new page with headers is started first.
@@ -209,9 +209,9 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
         }
         void TaskFinalize()
         {
-            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_strony + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_linii + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
              {   this.parent.IOWydruk.Append(typeof(Report_MojWydruk_Rozdziel__2), new object[] { Language.Str(Strings.Repeat("- ", (int)(Numbers.div(this.parent.parent.parent.vs_Szer_wydr, 2))), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]); }
-            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_strony + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+            if (!this.parent.vs_pocz_str && this.parent.parent.parent.vs_Nr_linii + 2 <= this.parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
              {   this.parent.parent.parent.vs_Nr_linii = this.parent.parent.parent.vs_Nr_linii + 1; }
             // Three lines are needed for the closing block. This is one more than the two reserved
             // elsewhere, to match the line counter advancing by 2 below.

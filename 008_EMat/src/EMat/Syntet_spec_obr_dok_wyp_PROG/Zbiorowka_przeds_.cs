@@ -152,7 +152,7 @@ public class Zbiorowka_przeds_
 	private void TaskFinalize()
 	{
 		// {"Nr/typ":9,"kto_P":false,"pelny_opis":"IF","pin_P":false,"state":"OK","frame":{"left":30,"top":990,"right":2918,"bottom":1126},"name":"IF","number":26,"nr_inst":63}
-		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_strony+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_linii+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 		{
 		// {"Nr/typ":8,"kto_P":false,"pelny_opis":"APPEND 'Report_MojWydruk_Rozdziel _2_' (TextOutputEngine=IOWydruk)","frame":{"left":30,"top":1120,"right":2918,"bottom":1240},"name":"Append Report _MojWydruk_Rozdziel _2_","number":1213,"nr_inst":48}
 		parent.IOWydruk.Append(typeof(Report_MojWydruk_Rozdziel__2), 
@@ -170,7 +170,7 @@ public class Zbiorowka_przeds_
 		}
 		
 		// {"Nr/typ":3,"kto_P":false,"pelny_opis":"CALC Nr_linii + 1 (Nr_linii)","pin_P":false,"state":"OK","frame":{"left":30,"top":1270,"right":2918,"bottom":1360},"name":"","number":1185,"nr_inst":57}
-		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_strony+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_linii+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 		{
 		// {"Nr/typ":3,"kto_P":false,"pelny_opis":"CALC Nr_linii + 1 (Nr_linii)","pin_P":false,"state":"OK","frame":{"left":30,"top":1270,"right":2918,"bottom":1360},"name":"","number":13,"nr_inst":43}
 		parent.parent.parent.vs_Nr_linii = (parent.parent.parent.vs_Nr_linii+1);
@@ -198,7 +198,7 @@ public class Zbiorowka_przeds_
 	private void ChangeInitialize_field_PrzychRozchPREFIX()
 	{
 		// {"Nr/typ":9,"kto_P":false,"pelny_opis":"IF","pin_P":false,"state":"OK","frame":{"left":30,"top":30,"right":2918,"bottom":162},"name":"IF","number":10,"nr_inst":82}
-		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_strony+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku) {
+		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_linii+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku) {
 		// {"Nr/typ":8,"kto_P":false,"pelny_opis":"APPEND 'Report_MojWydruk_Rozdziel _2_' (TextOutputEngine=IOWydruk)","frame":{"left":30,"top":162,"right":2918,"bottom":282},"name":"Append Report _MojWydruk_Rozdziel _2_","number":15,"nr_inst":83}
 		parent.IOWydruk.Append(typeof(Report_MojWydruk_Rozdziel__2), 
 			new object[]{
@@ -214,7 +214,7 @@ public class Zbiorowka_przeds_
 			new object[0]);
 		}
 		// {"Nr/typ":3,"kto_P":false,"pelny_opis":"CALC Nr_linii + 1 (Nr_linii)","pin_P":false,"state":"OK","frame":{"left":30,"top":300,"right":2918,"bottom":390},"name":"","number":1186,"nr_inst":84}
-		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_strony+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku) {
+		if(!parent.vs_pocz_str && parent.parent.parent.vs_Nr_linii+2<=parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku) {
 		// {"Nr/typ":3,"kto_P":false,"pelny_opis":"CALC Nr_linii + 1 (Nr_linii)","pin_P":false,"state":"OK","frame":{"left":30,"top":300,"right":2918,"bottom":390},"name":"","number":1188,"nr_inst":69}
 		parent.parent.parent.vs_Nr_linii = (parent.parent.parent.vs_Nr_linii+1);
 		}
