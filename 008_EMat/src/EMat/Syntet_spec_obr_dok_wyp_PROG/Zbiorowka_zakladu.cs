@@ -138,7 +138,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 		}
 		private void TaskFinalize()
 		{
-			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_strony + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_linii + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 			{
 				// Repeating "- " half the print width times gives a rule about as wide as the
 				// page. For example, a width of 80 gives 40 repeats, which is 80 characters.
@@ -150,7 +150,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 
 			// This uses the same test as the separator above, so the counter only moves when the
 			// rule was printed.
-			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_strony + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_linii + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 			{
 				parent.parent.parent.vs_Nr_linii = parent.parent.parent.vs_Nr_linii+1;
 			}
@@ -168,7 +168,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 		}
 		private void ChangeInitialize_field_PrzychRozchPREFIX()
 		{
-			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_strony + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_linii + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 			{
 				parent.IOWydruk.Append(typeof(Report_MojWydruk_Rozdziel__2),
 					new object[] { KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("- ", (int)KMPRuntime.Lang.Numbers.div(parent.parent.parent.vs_Szer_wydr, 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
@@ -176,7 +176,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 				;
 			}
 
-			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_strony + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
+			if (!(parent.vs_pocz_str) && (parent.parent.parent.vs_Nr_linii + 2) <= parent.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
 			{
 				parent.parent.parent.vs_Nr_linii = parent.parent.parent.vs_Nr_linii+1;
 			}
