@@ -148,8 +148,8 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG {
 			TextField(98,4,1,1,"€");
 			TextField(108,4,1,1,"6");
 			TextField(118,4,1,1,"€");
-			// The 7 here is at column 129, while the first-page header puts it at column 128.
-			TextField(129,4,1,1,"7");
+			// The 7 here is at column 128, the same as in the first-page header.
+			TextField(128,4,1,1,"7");
 			TextField(138,4,1,1,"€");
 			TextField(148,4,1,1,"8");
 			TextField(158,4,1,1,"€");
