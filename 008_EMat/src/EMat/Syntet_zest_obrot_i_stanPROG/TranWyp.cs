@@ -206,11 +206,15 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 				tableROB_Wyp_Synt_zes_obrLink11.SyStan.Konto_anal_ = parent.tableDokOperWyp.SyStan.Konto_anal_;
 				tableROB_Wyp_Synt_zes_obrLink11.SyMod.Konto_anal_ = parent.tableDokOperWyp.SyMOd.Konto_anal_;
 			}//zakwal:allowexpr
-			// Incoming and outgoing are set on every line whatever the document type is. Only the
-			// other flags depend on the type, and once a flag is set here it is never cleared for
-			// that summary row.
-			tableROB_Wyp_Synt_zes_obrLink11.PRZYCH.Tak_Nie_P = true;
-			tableROB_Wyp_Synt_zes_obrLink11.ROZCH.Tak_Nie_P = true;
+			// Incoming and outgoing are set only when the document type's sign for that side is
+			// not blank. The other flags also depend on the type, and once a flag is set here it is
+			// never cleared for that summary row.
+			if (!Strings.StrEquals(parent.tableSDokWLink13.Przych.Plus_minus_P, " ")) {
+				tableROB_Wyp_Synt_zes_obrLink11.PRZYCH.Tak_Nie_P = true;
+			}//zakwal:allowexpr
+			if (!Strings.StrEquals(parent.tableSDokWLink13.Rozch.Plus_minus_P, " ")) {
+				tableROB_Wyp_Synt_zes_obrLink11.ROZCH.Tak_Nie_P = true;
+			}//zakwal:allowexpr
 			if (parent.tableSDokWLink13.ZakupIm.Tak_Nie_P) {
 				tableROB_Wyp_Synt_zes_obrLink11.ZAKUP_IM.Tak_Nie_P = true;
 			}//zakwal:allowexpr
