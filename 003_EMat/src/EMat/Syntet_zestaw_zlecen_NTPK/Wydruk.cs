@@ -1154,6 +1154,7 @@ namespace EMat.Syntet_zestaw_zlecen_NTPK
                 // The order number is printed from tableZlecMPK, which at this point holds the
                 // previous row's key restored by UndoRecordData.
                 IOWydruk.Append(typeof (Report_Wydruk_Razem_zlecenie_2), new object [] {Language.Str (tableZlecMPK.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str (v_Koszt_zlec_BO.wartosc, "N############.##C"), Language.Str (v_Koszt_zlec_BO.wartosc + v_Koszt_zlec_OPR.wartosc, "N############.##C"), Language.Str (v_Koszt_zlec_OPR.wartosc, "N############.##C"), Language.Str (v_Koszt_zlec_BIEZ.wartosc, "N############.##C")}, new object [0], new object [0]);
+                parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
             }
             ProcessKeys (true);
         }
