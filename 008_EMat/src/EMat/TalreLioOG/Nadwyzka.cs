@@ -62,8 +62,8 @@ namespace EMat.TalreLioOG {
 			// The summary price is overwritten with this record's price, even when no record was
 			// found and the price is zero.
 			parent.parent.tableROB_InWyp.CenaEw.Cena = tableInWypLink0.CenaEw.Cena;
-			// Adds the record's whole value after adjustment, not just the v_Rozn part.
-			parent.parent.tableROB_InWyp.WarRoz.wartosc = parent.parent.tableROB_InWyp.WarRoz.wartosc + tableInWypLink0.WarRoz.wartosc;
+			// Adds only the v_Rozn part of the record's value.
+			parent.parent.tableROB_InWyp.WarRoz.wartosc = parent.parent.tableROB_InWyp.WarRoz.wartosc + parent.v_Rozn * tableInWypLink0.CenaEw.Cena;
 		}
 
 		private void InitDatabase() {
