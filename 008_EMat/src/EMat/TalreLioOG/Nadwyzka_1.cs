@@ -61,12 +61,12 @@ namespace EMat.TalreLioOG {
 			// Books the counted surplus onto the matched row. For example, IloIn 10 plus v_Rozn 3
 			// gives 13.
 			tableInWypLink0.IloIn.ilosc = tableInWypLink0.IloIn.ilosc + parent.v_Rozn.ilosc;
-			// The value grows by the surplus times IloKs.ilosc. For example, 3 × 2.5 adds 7.5 to
+			// The value grows by the surplus times CenaEw.Cena. For example, 3 × 2.5 adds 7.5 to
 			// WarRoz.
-			tableInWypLink0.WarRoz.wartosc = tableInWypLink0.WarRoz.wartosc + parent.v_Rozn.ilosc * tableInWypLink0.IloKs.ilosc;
-			// Hands IloKs.ilosc back to the grandparent's work row as its price, after this row's
+			tableInWypLink0.WarRoz.wartosc = tableInWypLink0.WarRoz.wartosc + parent.v_Rozn.ilosc * tableInWypLink0.CenaEw.Cena;
+			// Hands CenaEw.Cena back to the grandparent's work row as its price, after this row's
 			// totals have been updated.
-			parent.parent.tableROB_InWyp.CenaEw.Cena = tableInWypLink0.IloKs.ilosc;
+			parent.parent.tableROB_InWyp.CenaEw.Cena = tableInWypLink0.CenaEw.Cena;
 		}
 
 		// Database Initialize
