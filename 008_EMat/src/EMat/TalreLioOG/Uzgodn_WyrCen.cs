@@ -844,7 +844,7 @@ namespace EMat.TalreLioOG
 			Editv_IloIn_ilosc.ReadOnly = executionControl.IsSelectMode;
 			decimal tempEditv_IloIn_ilosc = v_IloIn.ilosc;
 			Editv_IloIn_ilosc.SetValueIfDifferent(tempEditv_IloIn_ilosc);
-			decimal tempEditEmpty_Name_1 = (v_IloIn.ilosc - v_IloIn.ilosc) * parent.tableROB_InWyp.CenaEw.Cena;
+			decimal tempEditEmpty_Name_1 = (v_IloIn.ilosc - parent.tableROB_InWyp.IloKs.ilosc) * parent.tableROB_InWyp.CenaEw.Cena;
 			EditEmpty_Name_1.SetValueIfDifferent(tempEditEmpty_Name_1);
 			ButtonOK.Text = KMPRuntime.Lang.Language.Str(v_kl_ok, @"&OK");
 			Runtime.UpdateActiveControl(this);
