@@ -321,7 +321,7 @@ namespace EMat.TalreLioOG
                 parent.parent.tableROB_InWyp.CenaEw.Cena = 0;
                 parent.parent.tableROB_InWyp.IloIn.ilosc = parent.parent.tableROB_InWyp.IloIn.ilosc - tableROB_InWyp1.IloIn.ilosc + ve_IloIn.ilosc;
                 parent.parent.tableROB_InWyp.WarRoz.wartosc += (ve_IloIn.ilosc - tableROB_InWyp1.IloIn.ilosc) * tableROB_InWyp1.CenaEw.Cena;
-                tableROB_InWyp1.WarRoz.wartosc = (tableROB_InWyp1.IloIn.ilosc - tableROB_InWyp1.IloKs.ilosc) * tableROB_InWyp1.CenaEw.Cena;
+                tableROB_InWyp1.WarRoz.wartosc = (ve_IloIn.ilosc - tableROB_InWyp1.IloKs.ilosc) * tableROB_InWyp1.CenaEw.Cena;
                 tableROB_InWyp1.IloIn.ilosc = ve_IloIn.ilosc;
                 v_Rozn.ilosc = ve_IloIn.ilosc - tableROB_InWyp1.IloKs.ilosc;
                 ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
