@@ -495,11 +495,10 @@ namespace EMat.TalreLioOG
 			// Hidden while the record is processed. PerformGUI makes it visible again before the
 			// next row.
 			recordInitControl.Visible = false;
-			// This multiplies the running totals just accumulated, not this row's quantities, by
-			// this row's price. Example: the totals hold 10 book and 8 counted, and the row adds 5
-			// and 5 at price 2. The totals become 15 and 13, and WarRoz grows by (13 - 15) * 2 =
-			// -4.
-			tableROB_InWypLink16.WarRoz.wartosc = tableROB_InWypLink16.WarRoz.wartosc + ( ( tableROB_InWypLink16.IloIn.ilosc - tableROB_InWypLink16.IloKs.ilosc ) * tableInWyp.CenaEw.Cena );
+			// This multiplies this row's quantities, not the running totals, by this row's price.
+			// Example: the totals hold 10 book and 8 counted, and the row adds 5 and 5 at price 2.
+			// The totals become 15 and 13, and WarRoz grows by (5 - 5) * 2 = 0.
+			tableROB_InWypLink16.WarRoz.wartosc = tableROB_InWypLink16.WarRoz.wartosc + ( ( tableInWyp.IloIn.ilosc - tableInWyp.IloKs.ilosc ) * tableInWyp.CenaEw.Cena );
 			
 			ProcessKeys( true );
 		}
