@@ -1004,8 +1004,8 @@ namespace EMat.Tworzenie_ark_spisowych_PROG
 			if (tabIndex==Editve_Asort_od.TabIndex+1)
 			{
 				// The product code is copied into its to-field only when the from-code is not "*"
-				// and the to-code is not blank.
-				if (!Strings.StrEquals(Strings.STrim(ve_Asort_od), "*") && !Strings.StrEquals(Strings.STrim(ve_Asort_do), "") && direction && keyboard)
+				// and the from-code is not blank.
+				if (!Strings.StrEquals(Strings.STrim(ve_Asort_od), "*") && !Strings.StrEquals(Strings.STrim(ve_Asort_od), "") && direction && keyboard)
 				{
 					ve_Asort_do=ve_Asort_od;
 				}
