@@ -107,9 +107,9 @@ public class Tworz_Nagl_ {
 	private void InitDatabase() {
 		tableNagInWypLink0.SetFields("SyZak,SyStan,SyMOd,DzInwR,Wyroznik,MatOdp,[1Ark],NrOd1,IlPozArk,DzInwZ,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW");
 		tableNagInWypLink0.CreateTable();
-		// The site is matched with <= while stock and responsible-person accounts must match
-		// exactly, so a header from a lower site number with the same accounts can be found.
-		tableNagInWypLink0.SetWhereFilter("(SyZak <= @SyZakMax) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin)");
+		// The site, stock and responsible-person accounts must all match exactly, so only this
+		// site's own header can be found.
+		tableNagInWypLink0.SetWhereFilter("(SyZak = @SyZakMax) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin)");
 		// Rows are ordered by the first key so that row 0, the only one read, is deterministic.
 		tableNagInWypLink0.SetOrder(tableNagInWypLink0.GetKey(1, true));
 		DataSource0tableNagInWyp = tableNagInWypLink0.GetSource();
@@ -186,8 +186,7 @@ public class Tworz_Nagl_ {
 			DataSource0tableNagInWyp.AddQuery("SyMOdMax", tableNagInWypLink0.PrepareSyMOd(parent.parent.parent.parent.ve_SyMOd.Konto_anal_));
 			DataSource0tableNagInWyp.ReinitSource();
 		}
-		// Only the first matching row is read; any further matches under the <= site filter are
-		// ignored.
+		// Only the first matching row is read; any further matches are ignored.
 		if (DataSource0tableNagInWyp != null) if (DataSource0tableNagInWyp.HasRow(0)) {
 			DataRowView row = DataSource0tableNagInWyp.ReadRow(0);
 			tableNagInWypLink0.ReadIdentity(row);
