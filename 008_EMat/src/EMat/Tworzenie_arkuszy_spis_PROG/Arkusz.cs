@@ -1797,7 +1797,7 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
     /// Update handlers are detached for the whole read. Otherwise each field assignment would fire
     /// Update_* and re-run the stocktaking lookups half-way through a row; the lookups run once
     /// below instead. Every return path must call RegisterUpdateHandlers again, the two early
-    /// returns included. In create mode the Fenrarix fields are zeroed, the lookups run on those zero
+    /// returns included, unless Terminate has run. In create mode the Fenrarix fields are zeroed, the lookups run on those zero
     /// keys, and true is returned for any row number. The load loop then ends only through the stop
     /// condition in RowLoadData or through Terminate.
     /// </summary>
@@ -1816,7 +1816,10 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
         // A missing source counts as no more rows.
         if (DataSourcetableFenrarix == null)
         {
-          RegisterUpdateHandlers();
+          if (!executionControl.IsTerminating)
+          {
+            RegisterUpdateHandlers();
+          }
           return false;
         }
         if (!DataSourcetableFenrarix.HasRow(RowNumber))
