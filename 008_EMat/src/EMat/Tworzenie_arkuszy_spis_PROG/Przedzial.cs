@@ -898,11 +898,11 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG {
 				this.ProcessKeys(true);
 			}
 			if (tabIndex == this.Editve_Asort_od.TabIndex + 1) {
-				// For codes the copy condition differs: the lower bound must not be "*" and the
-				// upper bound must not be blank.
+				// For codes the copy condition is the same: the lower bound must be neither "*"
+				// nor blank.
 				if (
 				!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.ve_Asort_od), "*") && 
-				!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.ve_Asort_do), "")
+				!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.ve_Asort_od), "")
 				) {
 						if (direction) {
 							if (keyboard) {
