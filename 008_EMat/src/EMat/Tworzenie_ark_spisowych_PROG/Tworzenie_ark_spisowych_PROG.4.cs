@@ -611,9 +611,8 @@ v_Miesiac.Miesiac = v_Rok.Rok<tableParEmatLink78.Rok.Rok
                            Rok.Rok;
             EdittableParEmatLink78_Rok_Rok.SetValueIfDifferent(_f_EdittableParEmatLink78_Rok_Rok);
 
-          // Enabled and TabStop come from the result of KeyPut("<>"), not from the record state.
-          Editve_Dzien_Data.Enabled = Keyboard.KeyPut("<>");
-          Editve_Dzien_Data.TabStop = Keyboard.KeyPut("<>");
+          Editve_Dzien_Data.Enabled = true;
+          Editve_Dzien_Data.TabStop = true;
           Editve_Dzien_Data.ReadOnly = executionControl.
                      IsSelectMode;
             DateTime _f_Editve_Dzien_Data = ve_Dzien.

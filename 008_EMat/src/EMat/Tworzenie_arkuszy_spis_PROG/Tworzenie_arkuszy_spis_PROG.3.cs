@@ -223,8 +223,8 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 			EdittableParEmatLink57_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
             decimal val19_Rok = tableParEmatLink57.Rok.Rok;
 			EdittableParEmatLink57_Rok_Rok.SetValueIfDifferent(val19_Rok);
-			Editve_Dzien_Data.Enabled = KMPRuntime.Lang.Keyboard.KeyPut("<>");
-			Editve_Dzien_Data.TabStop = KMPRuntime.Lang.Keyboard.KeyPut("<>");
+			Editve_Dzien_Data.Enabled = true;
+			Editve_Dzien_Data.TabStop = true;
 			Editve_Dzien_Data.ReadOnly = executionControl.IsSelectMode;
 			System.DateTime valueOfve_Dzien_Data_Data03 = ve_Dzien.Data;
 			Editve_Dzien_Data.SetValueIfDifferent(valueOfve_Dzien_Data_Data03);
