@@ -292,7 +292,7 @@ namespace EMat.Usuw_kartot_mag_o_wart0PROG
 			// equals 1, as supplied by AddOption. Warehouse bounds apply only in the edge plants.
 			// For plants 2 to 5 and warehouses 3 to 7: plants 3 and 4 take every warehouse, plant
 			// 2 only warehouses from 3 up, and plant 5 only warehouses up to 7.
-			this.tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
+			this.tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z)) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
 			// The group breaks in InitializeForm only notice a change from one row to the next.
 			// They need the rows grouped by plant and then by warehouse; a sort that mixes them
 			// splits the subtotals.

@@ -859,7 +859,7 @@ namespace EMat.Usuwanie_kartotek_magaz_PROG
 			// separate ones. With plants 2–4 and workstations 100–500, plant 3 matches at any
 			// workstation, plant 2 only from workstation 100 up, and plant 4 only up to
 			// workstation 500. The responsible-person range applies separately to every plant.
-			this.tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
+			this.tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z)) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
 			this.tableFenrarix.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableFenrarix.GetKey(1, true));
 			this.DataSourcetableFenrarix = this.tableFenrarix.GetSource();
 			if (this.DataSourcetableFenrarix != null)

@@ -738,7 +738,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
             // Selects a range over the plant and warehouse pair. From 2/05 to 4/03 this takes
             // every warehouse of plant 3, warehouses 5 and up of plant 2, and warehouses up to 3
             // of plant 4. SyZakMin and SyZakMax bound the plant key on top of that.
-            this.tableFenrarix.SetWhereFilter( "(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
+            this.tableFenrarix.SetWhereFilter( "(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z)) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
             // The break logic in InitializeForm compares each row with the one before it, so rows
             // must arrive grouped by plant and then by warehouse. A sort that breaks that grouping
             // prints one group as several lines.
