@@ -896,6 +896,8 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG_1
                 v_Ok=ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);
                 #endregion
+                if (v_Ok)
+                {
                 if(TaskUsun != null)
                 {
                     TaskUsun.Terminate();
@@ -908,6 +910,7 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG_1
                 TaskUsun_nagl_ = Usun_nagl_.Provide(this);
                 TaskUsun_nagl_.Run();
                 ProcessKeys(true);
+                }
             }
             ProcessKeys(true);
             // In both update and create mode all four table links are written back, so keep these
@@ -1806,6 +1809,10 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG_1
                 if(keyboard)
                 {
                     #region Iprog.Actions
+                    if(TaskJest_Ark != null)
+                    {
+                        TaskJest_Ark.Terminate();
+                    }
                     TaskJest_Ark = Jest_Ark.Provide(this);
                     TaskJest_Ark.Run();
                     ProcessKeys(true);
