@@ -2396,7 +2396,7 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
                         Runtime.Focus(this.Editve_SyZak_do_SY_zakladu_Z);
                         return false;
                     }
-                    if (this.ve_SyMOd_od.Konto_anal_ > 0)
+                    if (this.ve_SyStan_od.Konto_anal_ > 0)
                     {
                         // "Copy" modification to another variable.
                         this.ve_SyStan_do.Konto_anal_ = this.ve_SyStan_od.Konto_anal_;
