@@ -865,7 +865,7 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 			// separate ones. With plants 2–4 and workstations 100–500, plant 3 matches at any
 			// workstation, plant 2 only from workstation 100 up, and plant 4 only up to
 			// workstation 500. The responsible-person range applies separately to every plant.
-			this.tableKaWyp.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMOd >= @SyMOdMin) AND (SyMOd <= @SyMOdMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyStan >= @parent_parent_ve_SyStan_od_Konto_anal_))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyStan <= @parent_parent_ve_SyStan_do_Konto_anal_)))");
+			this.tableKaWyp.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMOd >= @SyMOdMin) AND (SyMOd <= @SyMOdMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyStan >= @parent_parent_ve_SyStan_od_Konto_anal_))) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyStan <= @parent_parent_ve_SyStan_do_Konto_anal_))))");
 			this.tableKaWyp.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableKaWyp.GetKey(1, true));
 			this.DataSourcetableKaWyp = this.tableKaWyp.GetSource();
 			if (this.DataSourcetableKaWyp != null)
