@@ -303,6 +303,7 @@ namespace EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			// The output file name ends with the parent's plant number formatted by the mask, so
 			// each plant writes its own file.

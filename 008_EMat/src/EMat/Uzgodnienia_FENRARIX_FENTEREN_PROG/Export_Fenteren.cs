@@ -183,6 +183,7 @@ public class Export_Fenteren : System.Windows.Forms.Form {
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			IOExport_Fenteren = new TextOutputEngine(this, "%EmDir%uzgodn/fenteren.Txt", false, true);
 			textDataExport_Fenteren_Export_Fenteren = new Report_Export_Fenteren_Export_Fenteren(this);
