@@ -686,6 +686,8 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG
 				this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
 			if (this.ProgGrupy_Zdarzen_F5!=null)
 				this.ProgGrupy_Zdarzen_F5.ProcessKeys(sendKeyBack);
+			if (this.ProgRejestry_F5!=null)
+				this.ProgRejestry_F5.ProcessKeys(sendKeyBack);
 			// Always returns false whatever the child programs do with the key.
 			return false;
 		}
