@@ -132,7 +132,6 @@ namespace EMat.Uzupelnienie_Tran_o_LpDzPROG
       // koniec-parywan
       this.recordInitControl.Visible=false;
       this.ProcessKeys(true);
-      this.ProcessKeys(true);
     }
     /// <summary>
     /// Blok powtarzany dla każdego rekordu
