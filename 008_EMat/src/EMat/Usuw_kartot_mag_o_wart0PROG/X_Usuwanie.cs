@@ -84,7 +84,7 @@ namespace EMat.Usuw_kartot_mag_o_wart0PROG
 			this.parent.parent.v_Linia_wydruku_4.Linia_wydruku = "Kartoteki magazynowe od " + KMPRuntime.Lang.Strings.STrim(this.parent.parent.ve_FenviVo_od.SY_asortymentu_Z) + " do " + KMPRuntime.Lang.Strings.STrim(this.parent.parent.ve_FenviVo_do.SY_asortymentu_Z);
 			// The plant bounds use different pictures for the lower and the upper bound; both
 			// warehouse bounds use "2P0Z0".
-			this.parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + " do " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyZak_do.SY_zakladu_Z, "3ZP0Z0") + ", magazyny od " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + " do " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
+			this.parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + " do " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyZak_do.SY_zakladu_Z, "3P0Z0") + ", magazyny od " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + " do " + KMPRuntime.Lang.Language.Str(this.parent.parent.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
 			// Each line is centred within half the print width; with a width of 136 that is 68
 			// columns. A new centring program is provided for each call, and its result is copied
 			// back.

@@ -751,7 +751,7 @@ namespace EMat.Wielokr_kartot_magazyn_PROG
 			parent.parent.v_Linia_wydruku_6.Linia_wydruku = "Wykaz wielokrotnie występujacymi kartotekami magazynowymi";
 			parent.parent.v_Linia_wydruku_6.Linia_wydruku = parent.parent.v_Linia_wydruku_6.Linia_wydruku.ToUpper();
 			parent.parent.v_Linia_wydruku_4.Linia_wydruku = "Kartoteki magazynowe od " + Strings.STrim(parent.parent.ve_FenviVo_od.SY_asortymentu_Z) + " do " + Strings.STrim(parent.parent.ve_FenviVo_do.SY_asortymentu_Z);
-			parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + Language.Str(parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + " do " + Language.Str(parent.parent.ve_SyZak_do.SY_zakladu_Z, "3ZP0Z0") + ", magazyny od " + Language.Str(parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + " do " + Language.Str(parent.parent.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
+			parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + Language.Str(parent.parent.ve_SyZak_od.SY_zakladu_Z, "3P0Z0") + " do " + Language.Str(parent.parent.ve_SyZak_do.SY_zakladu_Z, "3P0Z0") + ", magazyny od " + Language.Str(parent.parent.ve_SyMag_od.SY_magazynu_Z, "2P0Z0") + " do " + Language.Str(parent.parent.ve_SyMag_do.SY_magazynu_Z, "2P0Z0");
 			ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
 			// These three lines are centred on half the print width (75 for 151). They are then
 			// printed between the control sequences in the Poczatek_strony_1 step.
@@ -892,7 +892,7 @@ namespace EMat.Wielokr_kartot_magazyn_PROG
 			// start plant needs a warehouse at or above the start warehouse, and the end plant
 			// needs one at or below the end warehouse. Example, from 1/05 to 3/02: 2/any, 1/05 and
 			// above, and 3/00 to 3/02 pass.
-			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))");
+			tableFenrarix.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z)))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyMag <= @parent_parent_ve_SyMag_do_SY_magazynu_Z) AND ((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR (SyMag >= @parent_parent_ve_SyMag_od_SY_magazynu_Z))))");
 			// Duplicate detection depends on this order, because only adjacent rows are compared.
 			tableFenrarix.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarix.GetKey(1, true));
 			DataSourcetableFenrarix = tableFenrarix.GetSource();

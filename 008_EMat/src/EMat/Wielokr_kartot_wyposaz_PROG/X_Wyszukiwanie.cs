@@ -722,7 +722,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			// when their option flag is 1. Station is bounded only at the edge plants: between the
 			// two plants every station passes, at the first plant the station must be at or above
 			// the lower bound, and at the last plant at or below the upper bound.
-			tableKaWyp.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMOd >= @SyMOdMin) AND (SyMOd <= @SyMOdMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND ((((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z)) OR ((SyZak = @parent_parent_ve_SyZak_od_SY_zakladu_Z) AND (SyStan >= @parent_parent_ve_SyStan_od_Konto_anal_))) OR ((SyZak = @parent_parent_ve_SyZak_do_SY_zakladu_Z) AND (SyStan <= @parent_parent_ve_SyStan_do_Konto_anal_)))");
+			tableKaWyp.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMOd >= @SyMOdMin) AND (SyMOd <= @SyMOdMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (((SyZak > @parent_parent_ve_SyZak_od_SY_zakladu_Z) OR (SyStan >= @parent_parent_ve_SyStan_od_Konto_anal_)) AND ((SyZak < @parent_parent_ve_SyZak_do_SY_zakladu_Z) OR (SyStan <= @parent_parent_ve_SyStan_do_Konto_anal_)))");
 			// The default order uses key 1. A custom sort must still keep equal v_pom keys
 			// adjacent for the grouping in InitializeForm to be right.
 			tableKaWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaWyp.GetKey(1, true));

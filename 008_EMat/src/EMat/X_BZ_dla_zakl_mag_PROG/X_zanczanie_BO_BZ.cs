@@ -527,7 +527,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
             this.parent.parent.v_Linia_wydruku_6.Linia_wydruku = this.parent.parent.v_Linia_wydruku_6.Linia_wydruku.ToUpper();
             // The plant numbers are formatted to three digits and the warehouse numbers to two,
             // matching the 999 and 99 maxima of the editors.
-            this.parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + Language.Str( this.parent.parent.ve_SyZak_od.SY_zakladu_Z,"3P0Z0") + " do " + Language.Str( this.parent.parent.ve_SyZak_do.SY_zakladu_Z,"3ZP0Z0") + ", magazyny od " + Language.Str( this.parent.parent.ve_SyMag_od.SY_magazynu_Z,"2P0Z0") + " do " + Language.Str( this.parent.parent.ve_SyMag_do.SY_magazynu_Z,"2P0Z0");
+            this.parent.parent.v_Linia_wydruku_5.Linia_wydruku = "Zakłady od " + Language.Str( this.parent.parent.ve_SyZak_od.SY_zakladu_Z,"3P0Z0") + " do " + Language.Str( this.parent.parent.ve_SyZak_do.SY_zakladu_Z,"3P0Z0") + ", magazyny od " + Language.Str( this.parent.parent.ve_SyMag_od.SY_magazynu_Z,"2P0Z0") + " do " + Language.Str( this.parent.parent.ve_SyMag_do.SY_magazynu_Z,"2P0Z0");
             this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.ICentruj_tekst_PROC>( this );
             // The upper-cased title and the range line are centred in half the print width. They
             // are then printed between the control sequences at the page-start block below.
