@@ -1549,7 +1549,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
                     Runtime.Focus(Editve_SyZak_do_SY_zakladu_Z);
                     return false;
                 }
-                if (ve_SyMOd_od.Konto_anal_ > 0)
+                if (ve_SyStan_od.Konto_anal_ > 0)
                 {
                     ve_SyStan_do.Konto_anal_ = ve_SyStan_od.Konto_anal_;
                 }
