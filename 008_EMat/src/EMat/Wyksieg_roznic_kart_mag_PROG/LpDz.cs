@@ -376,12 +376,12 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
         }
         else 
         {
-          // If no settings row exists for this plant and warehouse, every field is reset and the
-          // counter starts at zero. RowInitialize then hands out 1, and Write saves this defaulted
-          // row under a cleared identity.
+          // If no settings row exists for this plant and warehouse, the keys are taken from the
+          // parent, every other field is reset and the counter starts at zero. RowInitialize then
+          // hands out 1, and Write saves this defaulted row under a cleared identity.
           tableSMagLink0.ResetIdentity();
-          tableSMagLink0.SyZak.SY_zakladu_Z = 0;
-          tableSMagLink0.SyMag.SY_magazynu_Z = 0;
+          tableSMagLink0.SyZak.SY_zakladu_Z = parent.tabletranLink9.SyZak.SY_zakladu_Z;
+          tableSMagLink0.SyMag.SY_magazynu_Z = parent.tabletranLink9.SyMag.SY_magazynu_Z;
           tableSMagLink0.LpDz.Lp_dziennika = 0;
           tableSMagLink0.NaMag.nazwa = "";
           tableSMagLink0.AdMag.Ulica = "";
