@@ -205,7 +205,8 @@ namespace EMat.Tests.Menu
 
                 int plantShown = 0;
                 string refusedOn = null;
-                // The operator takes station 10, person 5, document LT number 1; unticks "Wszystkie asortymenty" and clicks OK, which
+                // The operator takes station 10, person 5, document LT number 1; unticks "Wszystkie asortymenty", gives the item range
+                // W0001 to W0001, then W0002 as its lower bound, so that it runs backwards, goes back to the box and clicks OK, which
                 // the box refuses, keeping the cursor; ticks it again, presses OK; then leaves the window.
                 Job<EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG>("mainMenuEntryWyposazenie_Ksiegowanie_Wyksiegowanie_stan_wyposaz_", null, null,
                     window => plantShown = window.v_SyZak.SY_zakladu_Z,
@@ -213,6 +214,10 @@ namespace EMat.Tests.Menu
                     window => Later(window, () => Type(window.Editv_MatOdp_Konto_anal_, "5")),
                     window => Later(window, () => Type(window.Editv_SyDok_SY_dokumentu_Z, "LT")),
                     window => Later(window, () => Type(window.Editv_NrDok_NR_dokumentu, "1")),
+                    window => Tick(window, "CheckBoxv_wszyst_asort_Tak_Nie_P", false),
+                    window => Later(window, () => Type(window.Editv_Asort_od, "W0001")),
+                    window => Later(window, () => Type(window.Editv_Asort_do, "W0001")),
+                    window => Later(window, () => Type(window.Editv_Asort_od, "W0002")),
                     window => Tick(window, "CheckBoxv_wszyst_asort_Tak_Nie_P", false), window => Click(window.ButtonOK),
                     window => refusedOn = window.ActiveControl.Name, window => Tick(window, "CheckBoxv_wszyst_asort_Tak_Nie_P", true),
                     window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1), window => { if (!window.IsDisposed && window.Visible) Later(window, window.Close); });

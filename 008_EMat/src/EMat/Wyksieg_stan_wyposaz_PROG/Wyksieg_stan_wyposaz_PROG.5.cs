@@ -469,9 +469,10 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG
 			}
 			if(tabIndex == CheckBoxv_wszyst_asort_Tak_Nie_P.TabIndex + 1)
 			{
-				// Leaving the all-items checkbox unticked blocks moving on with the message
+				// Leaving the all-items checkbox unticked with an item or group range whose lower
+				// bound sorts after its upper bound blocks moving on with the message
 				// "Nieprawidłowy przedział".
-				if(!v_wszyst_asort_.Tak_Nie_P)
+				if(!v_wszyst_asort_.Tak_Nie_P && (Language.ObjCompare(v_Asort_od, v_Asort_do) > 0 || Language.ObjCompare(v_SyGrup_od.SY_GR_asortymentu_Z, v_SyGrup_do.SY_GR_asortymentu_Z) > 0) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział");
 					Runtime.Focus(CheckBoxv_wszyst_asort_Tak_Nie_P);
