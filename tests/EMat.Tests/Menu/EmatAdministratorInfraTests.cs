@@ -753,6 +753,33 @@ namespace EMat.Tests.Menu
             Assert.DoesNotContain("ZGODNA-1", printed);
         }
 
+        /// <summary>
+        /// Niezgodności FENRARIX: the only card, of 10 at 2.50 kept at 30.00, is printed with code 2, its value 5.00 more than
+        /// its quantity times its price.
+        /// </summary>
+        [Fact]
+        public void DiscrepanciesPrintsACardWhoseValueIsNotItsQuantityTimesItsPrice()
+        {
+            Settings2026(20);
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "ROZNA-3";
+            card.CenaEw.Cena = 2.5m;
+            card.IBORR.ilosc = 10;
+            card.IBZOO.ilosc = 10;
+            card.WBORR.wartosc = 30;
+            card.WBZOO.wartosc = 30;
+            card.Insert();
+            var seen = RunRangesToFile<EMat.Niezgodnosci_FENRARIX_PROG.Niezgodnosci_FENRARIX_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Niezgodnosci_FENRARIX", "T144.TXT");
+
+            Assert.Equal("Uruchomić raport?", seen[0]);
+            var rows = System.IO.File.ReadAllLines("T144.TXT").Select(line => string.Join(" ", line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
+            Assert.Contains(rows, row => row.Contains("ROZNA-3") && row.EndsWith("30,00 5,00 2"));
+        }
+
         /// <summary>Confirms the window of this type with its OK button once it waits for the operator.</summary>
         private static bool Confirm<T>() where T : Form
         {
@@ -1277,6 +1304,40 @@ namespace EMat.Tests.Menu
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Organizacja_archiwum", () => Read(seen) && false));
 
             Assert.Equal(new[] { "Archiwum NIECZYNNE" }, seen);
+        }
+
+        /// <summary>
+        /// Organizacja archiwum while another operator works in another program (MAGAZYN, INNY): after the archive's note the
+        /// operator is warned that other operators are working.
+        /// </summary>
+        [Fact]
+        public void ArchiveOrganisationWarnsThatOtherOperatorsAreWorking()
+        {
+            new TableUzytkownicy().CreateTable();
+            Sql("INFRA", "DELETE FROM uzytkown");
+            var profile = new TableUzytkownicy();
+            profile.Nazwa = "Jan Kowalski";
+            profile.Insert();
+            string table = OwnTable("operator_t");
+            TableOperator.SetSource(table);
+            var seen = new List<string>();
+            try
+            {
+                new TableOperator().CreateTable();
+                var other = new TableOperator();
+                other.Program = "MAGAZYN";
+                other.Nazwa.Operator = "INNY";
+                other.Insert();
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Organizacja_archiwum", () => Read(seen) && false));
+            }
+            finally
+            {
+                TableOperator.ResetSource();
+                DropTable("INFRA", table);
+            }
+
+            Assert.Equal("Archiwum NIECZYNNE", seen[0]);
+            Assert.Contains(seen, s => s.StartsWith("Pracują jeszcze inni operatorzy!"));
         }
 
         [Fact]

@@ -331,6 +331,79 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Odwoływanie dokumentów, date of realisation: F5 on the listed transfer MM 5 (it goes out of the store and makes its
+        /// partner document by itself), 12/03/2031 typed and OK give the document that date; its partner MM 9 of store 3 of
+        /// plant 8 is not in the documents, so no other document row is written.
+        /// </summary>
+        [Fact]
+        public void OdwolywanieDokumentowGivesTheTransferTheDateTypedAndWritesNoRowForItsAbsentPartner()
+        {
+            SignIn("EM: Odwołanie potwierdzenia");
+            WorkingMonth(2031, 3);
+            foreach (var create in new Action[] { new TableSZakl().CreateTable, new TableSMag().CreateTable, new TableSDok().CreateTable, new TableDokoper().CreateTable, new Tabletran().CreateTable })
+                create();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            // The transfer MM goes out of the store and makes its partner receipt by itself.
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "MM";
+            type.Rozch.Plus_minus_P = "+";
+            type.MM.Tak_Nie_P = true;
+            type.AutoMM.Tak_Nie_P = true;
+            type.Insert();
+            // The confirmed transfer MM 5 of store 2 of plant 7, whose partner is MM 9 of store 3 of plant 8.
+            var doc = new TableDokoper();
+            doc.Rok.Rok = 2031;
+            doc.Mies = 3;
+            doc.SyZak.SY_zakladu_Z = 7;
+            doc.SyMag.SY_magazynu_Z = 2;
+            doc.SyDok.SY_dokumentu_Z = "MM";
+            doc.NrDok.NR_dokumentu = 5;
+            doc.DzWyst = new DateTime(2031, 3, 5);
+            doc.DzReal = new DateTime(2031, 3, 6);
+            doc.Potw.Tak_Nie_P = true;
+            doc.Partner.Konto_anal_ = 803;
+            doc.PartSyDok.SY_dokumentu_Z = "MM";
+            doc.DowodKth.Tresc = "9";
+            doc.Insert();
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            bool asked = false, dated = false;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Odwolywanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG>();
+                    var list = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Obsluga>();
+                    var date = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Modyf_date_real>();
+                    if (Read(seen) | Decide(seen, false))
+                        return false;
+                    if (date != null && Settled(date))
+                        Steps(date, () => Type(date.EditVE_Data_real_Data, "12/03/2031"), () => TabOut(date.EditVE_Data_real_Data),
+                            () => { dated = true; Event(date, KMPRuntime.Lang.EventDefs.EventUserAction1); });
+                    else if (list == null && window != null && Settled(window))
+                        Steps(window, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    else if (list != null && date == null && (!asked || dated) && Settled(list))
+                        Steps(list, () => { asked = true; Key(list, Keys.F5); }, () => Later(list, list.Close));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            Assert.Empty(seen);
+            Assert.True(dated);
+            // The transfer alone stands in the documents, with the date typed.
+            Assert.Equal(new[] { "2031,3,7,2,MM,5,20310312" }, Listed("EMATSQL", "SELECT Rok, Mies, SyZak, SyMag, SyDok, NrDok, DzReal FROM dokoper ORDER BY Rok, NrDok"));
+        }
+
+        /// <summary>
         /// Wyksięgowanie stanów magaz.: the operator chooses store 1 of plant 4 and types the usage document RW as the document of
         /// the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or other issues) and keeps
         /// the cursor on the symbol. Then the sale document SP number 9 to partner 5 with contra account 731-0001-0000002, OK, and yes to
@@ -607,6 +680,54 @@ namespace EMat.Tests.Menu
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Przekazanie na kartot. magaz. in May 2031: the receipt correction PK 1 (receipts "-") of plant 1, store 2, confirmed and
+        /// accepted, with one line of A-1 (1 x 10,00); the operator takes the range with OK and answers yes: the line goes onto
+        /// A-1's card, lowering its stock to 4 and 40,00, and lowers the store's and the plant's stock and the plant's May receipts
+        /// by 10,00; the document is marked transferred.
+        /// </summary>
+        [Fact]
+        public void PrzekazanieNaKartotMagazTakesAReceiptCorrectionOffTheCardStoreAndPlant()
+        {
+            SignIn("EM: Przekazanie na kartoteki");
+            WorkingMonth(2031, 5);
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1", "WBZOO", 50m);
+            Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 2, "NaMag", "MAGAZYN NR2", "WBZOO", 50m);
+            Row("EMATSQL", "sdok", "SyDok", "PK", "NaDok", "KOREKTA PRZYJECIA", "Przych", "-", "Rozch", " ");
+            Row("EMATSQL", "sdokm", "SyZak", 1, "SyMag", 2, "SyDok", "PK");
+            Row("EMATSQL", "sroas", "RoAs", "M");
+            Row("EMATSQL", "sroasm", "SyZak", 1, "SyMag", 2, "RoAs", "M", "Konto1", 310);
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "A-1", "NaMat", "BLACHA", "IBZOO", 5m, "WBZOO", 50m, "CenaEw", 10m);
+            Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 5, "SyZak", 1, "SyMag", 2, "SyDok", "PK", "NrDok", 1, "DzWyst", new DateTime(2031, 5, 6),
+                "DzReal", new DateTime(2031, 5, 6), "Potw", 1, "Akcept", 1);
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 5, "SyZak", 1, "SyMag", 2, "SyDok", "PK", "NrDok", 1, "LpDow", 1, "FenviVo", "A-1", "RoAs", "M", "Ilo", 1m,
+                "CenaEw", 10m, "WarEw", 10m, "Konto1", 202, "DzWyst", new DateTime(2031, 5, 6), "DzReal", new DateTime(2031, 5, 6));
+
+            var seen = Job<EMat.Przekazanie_na_kart_mag_PROG.Zaklady>("mainMenuEntryEMAT_Ksiegowanie_Przekazanie_na_kartot_magaz_", question => true, null,
+                range => Click(range.ButtonOK));
+
+            var card = Listed("EMATSQL", "SELECT IBZOO, WBZOO FROM fenrarix");
+            var store = Listed("EMATSQL", "SELECT WBZOO FROM smag");
+            var plant = Listed("EMATSQL", "SELECT WBZOO, WPrz05 FROM szakl");
+            var document = Listed("EMATSQL", "SELECT PrzeTran FROM dokoper");
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sroas", "sroasm" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Assert.Equal(new[] { "Przekazać dokumenty na kartoteki magazynowe ?" }, seen);
+            Assert.Equal(new[] { "4,40" }, card);
+            Assert.Equal(new[] { "40" }, store);
+            Assert.Equal(new[] { "40,-10" }, plant);
+            Assert.Equal(new[] { "1" }, document);
+        }
+
         /// <summary>The plant 1 of March 2026, whose EMAT parameters let its costs go to the ledger, and the ledger's period March 2026.</summary>
         private static void CostsToTheLedger()
         {
@@ -661,7 +782,8 @@ namespace EMat.Tests.Menu
         /// Przekaz.do FK rozdz.koszt.+UD under the new chart: March's cost line of plant 1, post 5, on cost centre 501/1/3 (80,00
         /// not yet posted), which the conversion table gives as 501-01, the ledger's period 26 and its register RK; the operator gives the
         /// document RK/1 and the contra account 490-01, OK and yes: the ledger gets the document's debit of 501-01 and credit of
-        /// 490-01, 80,00 each, and the cost line is marked as passed once, on RK/1.
+        /// 490-01, 80,00 each, and the cost line is marked as passed once, on RK/1. The two EMAT lines of an earlier document
+        /// OLD/1 left in the ledger's work table are cleared before the new ones are handed over, and do not reach the ledger.
         /// </summary>
         [Fact]
         public void PrzekazDoFkRozdzKosztowPlusUdHandsTheCostLinesToTheLedgerUnderTheNewChart()
@@ -670,6 +792,8 @@ namespace EMat.Tests.Menu
             SignIn("EM: Przekaz.do FK dek.i zd.MPK");
             CostsToTheLedger();
             Empty("FKSQL", "MagicDekrety", () => new TableFKDekretyPom().CreateTable());
+            Row("FKSQL", "MagicDekrety", "Oper", "EMAT", "OkresO", 26, "Rok", 2026, "Mies", 3, "DowodNr", "OLD/1", "NrDekretu", 1, "KontoWN", "501-01", "DekretKwotaWN", 55m);
+            Row("FKSQL", "MagicDekrety", "Oper", "EMAT", "OkresO", 26, "Rok", 2026, "Mies", 3, "DowodNr", "OLD/1", "NrDekretu", 2, "KontoMA", "490-01", "DekretKwotaMA", 55m);
             Empty("FKSQL", "MagicDowNag", () => new TableFKDowNagPom().CreateTable());
             Empty("FKSQL", "FKDekrety", () => new TableFKDekrety().CreateTable());
             Empty("FKSQL", "FKRejestry", () => new TableFKRejestry().CreateTable());

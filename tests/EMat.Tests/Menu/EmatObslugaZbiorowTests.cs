@@ -942,6 +942,33 @@ namespace EMat.Tests.Menu
             Assert.Equal("TOPER3", found);
         }
 
+        /// <summary>
+        /// Mater.odpow.za magazyny, F3 and Tak on the person of operator "*" delete that person only: the person of
+        /// operator !TOPER1 in the same plant, warehouse and trade, above it in the list, stays.
+        /// </summary>
+        [Fact]
+        public void MaterOdpowZaMagazynyF3DeletesOnlyThePersonStoodOn()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            Empty("EMATSQL", "smodmag", () => new TableSModMag().CreateTable());
+            Row("EMATSQL", "sbranz", "SyBranz", 55, "Nazwa", "T BRANZYSTA 1");
+            foreach (string person in new[] { "!TOPER1", "*" })
+                Row("EMATSQL", "smodmag", "SyZak", 977, "SyMag", 1, "Operator", person, "SyBranz", 55, "Opis1", "T ODPOWIEDZIALNY " + person);
+            var seen = new List<string>();
+            List<string> shown = null;
+
+            Run(Entry + "Slowniki_Partnerzy_Mater_odpow_za_magazyny", In("Browse", w => Key(w, Keys.Down)), In("Browse", w => Key(w, Keys.F3)),
+                () => Decide(seen, true) && seen.Count > 0,
+                In("Browse", w => { shown = Texts(w); Key(w, Keys.Escape); }));
+
+            Assert.Equal(new[] { "Skasować pozycję?" }, seen);
+            Assert.Contains(shown, s => s.Contains("!TOPER1"));
+            Assert.Equal(new[] { "977|1|!TOPER1|55" },
+                Rows("EMATSQL", "SELECT SyZak, SyMag, Operator, SyBranz FROM smodmag").Select(r => string.Join("|", r.Select(v => Convert.ToString(v).Trim()))));
+        }
+
         [Fact]
         public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
         {

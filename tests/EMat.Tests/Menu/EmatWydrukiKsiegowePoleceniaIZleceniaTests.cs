@@ -488,11 +488,10 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Polecenia księg. wg zleceń: the order Z-1 of plant 7 with its costs on cost centre 501-0001-1 (February 11,00, March
-        /// 40,00, as zlecmpk holds them) printed for the parameters' March: from the year's start and for the month.
+        /// For Polecenia księg. wg zleceń: the parameters' March and the order Z-1 of plant 7 with its costs on cost centre
+        /// 501-0001-1 (February 11,00, March 40,00, as zlecmpk holds them).
         /// </summary>
-        [Fact]
-        public void PoleceniaKsiegWgZlecenPrintsTheOrdersCostsOfTheMonthOnTheirCostCentres()
+        private static void OrderOfMarch()
         {
             OnePlant(3);
             new TableSZlec().CreateTable();
@@ -515,6 +514,16 @@ namespace EMat.Tests.Menu
             costs.Koszt02.wartosc = 11m;
             costs.Koszt03.wartosc = 40m;
             costs.Insert();
+        }
+
+        /// <summary>
+        /// Polecenia księg. wg zleceń: the order Z-1 (OrderOfMarch) printed for the parameters' March: from the year's start and
+        /// for the month.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegWgZlecenPrintsTheOrdersCostsOfTheMonthOnTheirCostCentres()
+        {
+            OrderOfMarch();
             var seen = new List<string>();
 
             string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_wg_zlecen", () => ConfirmSettled("Polecenia_ksieg_wg_zlec_PROG", window => { }), seen);
@@ -522,6 +531,54 @@ namespace EMat.Tests.Menu
             string[] lines = printed.Split('\n');
             Assert.Matches(@"^501/0001/0000001\s+Z-1\s+ZLECENIE PIERWSZE\s+51,00\s+0,00\s+40,00\s+0,00\s*$", lines.Single(l => l.Contains("Z-1")));
             Assert.Matches(@"Ogółem przedsiębiorstwo\s+51,00\s+0,00\s+40,00\s+0,00", lines.Single(l => l.Contains("Ogółem")));
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
+        /// Polecenia księg. wg zleceń: the order Z-1 (OrderOfMarch) and the order Z-2 of plant 7 with March's 9,00 on cost centre
+        /// 502-0001-1; the operator chooses "Zleceniami", leaves the choice with Tab (which ticks "Sumować zakład"), comes back,
+        /// chooses "Kontami MPK" and confirms: after the plant's orders its summary lists each of its cost centres, then its total.
+        /// </summary>
+        [Fact]
+        public void PoleceniaKsiegWgZlecenByCostCentresTotalsThePlantOfTwoCostAccounts()
+        {
+            OrderOfMarch();
+            var order = new TableSZlec();
+            order.SyZak.SY_zakladu_Z = 7;
+            order.SyZlec.Zlecenie_Z = "Z-2";
+            order.NaZlec.nazwa = "ZLECENIE DRUGIE";
+            order.Insert();
+            var costs = new TableZlecMPK();
+            costs.SyZak.SY_zakladu_Z = 7;
+            costs.SyZlec.Zlecenie_Z = "Z-2";
+            costs.MPK1.Konto_synt_ = 502;
+            costs.MPK2.Konto_subs_ = 1;
+            costs.MPK3.Konto_anal_ = 1;
+            costs.Koszt03.wartosc = 9m;
+            costs.Insert();
+            var seen = new List<string>();
+            var ticked = new List<bool>();
+
+            string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Polecenia_ksieg_wg_zlecen", () =>
+            {
+                var w = MenuJob.Window<EMat.Polecenia_ksieg_wg_zlec_PROG.Polecenia_ksieg_wg_zlec_PROG>();
+                Func<string, System.Windows.Forms.RadioButton> layout = text => w.RadioPanelve_Konta_MPK.Controls.OfType<System.Windows.Forms.RadioButton>().First(b => b.Text.StartsWith(text));
+                if (w != null && Loaded(w) && Settled(w))
+                    Steps(w, () => Later(w, () => { layout("Zleceniami").Focus(); layout("Zleceniami").PerformClick(); }),
+                        () => TabOut(layout("Zleceniami")),
+                        () => Later(w, () => { ticked.Add(w.CheckBoxve_sum_zakl.Checked); layout("Kontami").Focus(); layout("Kontami").PerformClick(); }),
+                        () => RunEvent(w, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                return false;
+            }, seen);
+
+            string[] lines = printed.Split('\n');
+            Assert.Equal(new[] { true }, ticked);
+            Assert.Matches(@"^501/0001/0000001\s+Z-1\s+ZLECENIE PIERWSZE\s+51,00\s+0,00\s+40,00\s+0,00\s*$", lines.Single(l => l.Contains("Z-1")));
+            Assert.Matches(@"^502/0001/0000001\s+Z-2\s+ZLECENIE DRUGIE\s+9,00\s+0,00\s+9,00\s+0,00\s*$", lines.Single(l => l.Contains("Z-2")));
+            // The plant's summary lists each cost centre of the plant, then the plant's total.
+            Assert.True(lines.Any(l => System.Text.RegularExpressions.Regex.IsMatch(l, @"Z b i o r ó w k a   d l a   z a k ł a d u\s+501/0001/0000001\s+51,00\s+0,00\s+40,00\s+0,00\s*$")), printed);
+            Assert.Matches(@"^\s+502/0001/0000001\s+9,00\s+0,00\s+9,00\s+0,00\s*$", lines.Single(l => l.Contains("502/0001/0000001") && !l.Contains("Z-2")));
+            Assert.True(lines.Any(l => System.Text.RegularExpressions.Regex.IsMatch(l, @"Razem zakład\s+60,00\s+0,00\s+49,00\s+0,00")), printed);
             Assert.Empty(seen);
         }
     }

@@ -164,7 +164,8 @@ namespace EMat.Tests.Menu
         }
             /// <summary>
         /// Wydruki księgowe > Skrócone zest. stanów wyposaż: the cards of plant 7 with their stock on the report day (the
-        /// item range cut to the parameters' parts), a card without stock left out.
+        /// item range cut to the parameters' parts), a card without stock left out. Under valuation method 1 with price
+        /// markers in the catalogue, W-001 stands on two cards (posts 10 and 20, 500,00 and 300,00): its item total holds both.
         /// </summary>
         [Fact]
         public void SkroconeZestStanowWyposazPrintsTheCardsStock()
@@ -178,6 +179,8 @@ namespace EMat.Tests.Menu
                 par.Miesiac = 3;
                 par.Dl1Czl = 5;
                 par.DFenviVo = 5;
+                par.MetodyWyc = 1;
+                par.WyrCenFenteren.Tak_Nie_P = true;
                 par.Insert();
                 var plant = new TableSZakl();
                 plant.SyZak.SY_zakladu_Z = 7;
@@ -201,6 +204,15 @@ namespace EMat.Tests.Menu
                     card.WBORR.wartosc = c.Item4;
                     card.Insert();
                 }
+                var other = new TableKaWyp();
+                other.SyZak.SY_zakladu_Z = 7;
+                other.SyStan.Konto_anal_ = 20;
+                other.SyMOd.Konto_anal_ = 5;
+                other.FenviVo.SY_asortymentu_Z = "W-001";
+                other.NaMat.NZ_asortymentu = "WIERTARKA";
+                other.IBORR.ilosc = 1m;
+                other.WBORR.wartosc = 300m;
+                other.Insert();
 
                 string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Skrocone_zest_stanow_wyposaz", () =>
                 {
@@ -214,7 +226,10 @@ namespace EMat.Tests.Menu
 
                 Assert.Matches(@"1 007 0000010 0000005 K-0\s+KRZESLO\s+SZT.*3,000\s+240,00", printed);
                 Assert.Matches(@"2 007 0000010 0000005 W-0\s+WIERTARKA\s+SZT.*2,000\s+500,00", printed);
-                Assert.Matches(@"O g ó ł e m   w y d r u k\s+740,00", printed);
+                Assert.Matches(@"3 007 0000020 0000005 W-0\s+WIERTARKA\s+SZT.*1,000\s+300,00", printed);
+                // The item's total holds both its cards.
+                Assert.Matches(@"W-0\s+R a z e m\s+asortyment\s+800,00", printed);
+                Assert.Matches(@"O g ó ł e m   w y d r u k\s+1\.040,00", printed);
                 Assert.DoesNotContain("SZAFA", printed);
             }
         }

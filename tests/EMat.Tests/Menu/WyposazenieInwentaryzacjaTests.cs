@@ -634,5 +634,125 @@ namespace EMat.Tests.Menu
                 TableSDokW.ResetSource();
             }
         }
+
+        /// <summary>
+        /// Pobranie stanu księgowego for a sheet dated in January 2032, after the booked period March 2031: the card's stock up to
+        /// February 2031 and the receipts from 1 March 2031 to the sheet's date make the sheet line's book stock.
+        /// </summary>
+        [Fact]
+        public void PobranieStanuKsiegowegoAddsTheReceiptsFromTheBookedMonthToASheetOfALaterYear()
+        {
+            string parEmat = OwnTable("parem_t"), plants = OwnTable("szakl_t"), posts = OwnTable("stank_t"), persons = OwnTable("smod_t"), cards = OwnTable("kawyp_t"),
+                heads = OwnTable("nagin_t"), lines = OwnTable("inwyp_t"), trans = OwnTable("trwyp_t"), kinds = OwnTable("sdokw_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableKaWyp.SetSource(cards);
+            TableNagInWyp.SetSource(heads);
+            TableInWyp.SetSource(lines);
+            TableTranWyp.SetSource(trans);
+            TableSDokW.SetSource(kinds);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.DFenviVo = 20;
+                par.MetodyWyc = 2;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 7;
+                post.SyStan.Konto_anal_ = 3;
+                post.Insert();
+                new TableSMod().CreateTable();
+                // The receipt document PW adds to the stock.
+                var kind = new TableSDokW();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "PW";
+                kind.Przych.Plus_minus_P = "+";
+                kind.Insert();
+                // The sheet of post 3 was made for the whole post (person 0), on 10 January 2032.
+                var head = new TableNagInWyp();
+                head.CreateTable();
+                head.SyZak.SY_zakladu_Z = 7;
+                head.SyStan.Konto_anal_ = 3;
+                head.SyMOd.Konto_anal_ = 0;
+                head.DzInwR = new DateTime(2032, 1, 10);
+                head.Insert();
+                // Card: opening 10 pcs / 100.00, January receipt 5 / 50.00, February withdrawal 3 / 30.00.
+                var card = new TableKaWyp();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 7;
+                card.SyStan.Konto_anal_ = 3;
+                card.SyMOd.Konto_anal_ = 0;
+                card.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                card.IBORR.ilosc = 10m;
+                card.WBORR.wartosc = 100m;
+                card.IPrz01.ilosc = 5m;
+                card.WPrz01.wartosc = 50m;
+                card.IRoz02.ilosc = 3m;
+                card.WRoz02.wartosc = 30m;
+                card.Insert();
+                // A receipt PW of 2 pcs / 20.00 realised on 5 March 2031, in the booked month.
+                var tran = new TableTranWyp();
+                tran.CreateTable();
+                tran.Rok.Rok = 2031;
+                tran.Mies = 3;
+                tran.SyZak.SY_zakladu_Z = 7;
+                tran.SyStan.Konto_anal_ = 3;
+                tran.SyMOd.Konto_anal_ = 0;
+                tran.SyDok.SY_dokumentu_Z = "PW";
+                tran.NrDok.NR_dokumentu = 1;
+                tran.LpDow.Nr_kolejny = 1;
+                tran.DzWyst = new DateTime(2031, 3, 5);
+                tran.DzReal = new DateTime(2031, 3, 5);
+                tran.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                tran.Ilo.ilosc = 2m;
+                tran.WarEw.wartosc = 20m;
+                tran.PrzeTran.Tak_Nie_P = true;
+                tran.Insert();
+                var line = new TableInWyp();
+                line.CreateTable();
+                line.SyZak.SY_zakladu_Z = 7;
+                line.SyStan.Konto_anal_ = 3;
+                line.SyMOd.Konto_anal_ = 0;
+                line.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                line.NrArk.SY_zakladu_Z = 1;
+                line.NrPoz.NR_dokumentu = 1;
+                line.Insert();
+                // The post and person 0 (the whole post) are given on the form, then OK.
+                var seen = Job<EMat.Pobranie_stanu_ksieg_PROG_1.Pobranie_stanu_ksieg_PROG_1>("mainMenuEntryWyposazenie_Inwentaryzacja_Pobranie_stanu_ksiegowego", null, null,
+                    window => EmatAnalizyTests.Typed((window.Editve_SyStan_Konto_anal_, "3")), window => EmatAnalizyTests.Typed((window.Editve_SyMOd_Konto_anal_, "0")),
+                    window => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                Assert.Contains(seen, m => m.StartsWith("Stan księgowy został zmodyfikowany"));
+                var read = new DataEngine("EMATSQL", "SELECT IloKs, WarKs, CenaEw FROM " + DataEngine.MakeSafeName(lines));
+                read.InitSource();
+                // 10 + 5 - 3 + 2 = 14 pcs, 100 + 50 - 30 + 20 = 140.00, price 140 / 14 = 10.00.
+                Assert.Equal(14m, Convert.ToDecimal(read.ReadRow(0)["IloKs"]));
+                Assert.Equal(140m, Convert.ToDecimal(read.ReadRow(0)["WarKs"]));
+                Assert.Equal(10m, Convert.ToDecimal(read.ReadRow(0)["CenaEw"]));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, posts, persons, cards, heads, lines, trans, kinds })
+                    DropTable("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableKaWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+            }
+        }
     }
 }

@@ -89,6 +89,42 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Obroty i stany wyposażenia of May 2031 under valuation method 1, the catalogue without price markers: items A-001
+        /// and B-001 of plant 6, each on two cards (posts 10 and 20) holding 100,00 and 200,00, and 30,00 and 40,00 at the
+        /// year's start; the operator takes the item range and prints by item, the posts together: each item's total line
+        /// holds only its own two cards (300,00 and 70,00).
+        /// </summary>
+        [Fact]
+        public void ObrotyIStanyWyposazeniaTotalsEachItemOverItsOwnCards()
+        {
+            WorkingMonth(2031, 5);
+            Sql("EMATSQL", "UPDATE paremat SET Dl1Czl = 5, DFenviVo = 5, WFenviVo = 'XXXXX', MetodyWyc = 1, WyrCenFenteren = 0");
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "kawyp", () => new TableKaWyp().CreateTable());
+            Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+            Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 6, "NaZak", "ZAKLAD SZESC");
+            Row("EMATSQL", "kawyp", "SyZak", 6, "SyStan", 10, "SyMOd", 1, "FenviVo", "A-001", "NaMat", "BIURKO", "IBORR", 1m, "WBORR", 100m);
+            Row("EMATSQL", "kawyp", "SyZak", 6, "SyStan", 20, "SyMOd", 1, "FenviVo", "A-001", "NaMat", "BIURKO", "IBORR", 2m, "WBORR", 200m);
+            Row("EMATSQL", "kawyp", "SyZak", 6, "SyStan", 10, "SyMOd", 1, "FenviVo", "B-001", "NaMat", "LAMPA", "IBORR", 1m, "WBORR", 30m);
+            Row("EMATSQL", "kawyp", "SyZak", 6, "SyStan", 20, "SyMOd", 1, "FenviVo", "B-001", "NaMat", "LAMPA", "IBORR", 1m, "WBORR", 40m);
+
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Obroty_i_stany_wyposazenia", () =>
+            {
+                var window = MenuJob.Window<EMat.Obroty_i_stany_wyposaz_PROG.Obroty_i_stany_wyposaz_PROG>();
+                if (Loaded(window) && Settled(window))
+                    Steps(window,
+                        () => Later(window, () => Type(window.Editve_Mat_od, "")), () => TabOut(window.Editve_Mat_od),
+                        () => Later(window, () => Type(window.Editve_Mat_do, "ZZZZZ")), () => TabOut(window.Editve_Mat_do),
+                        () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                return false;
+            });
+
+            Assert.Matches(@"Razem A-00100\s+0,000\s+0,00\s+300,00\s+0,00\s+0,00\s+300,00", printed);
+            Assert.Matches(@"Razem B-00100\s+0,000\s+0,00\s+70,00\s+0,00\s+0,00\s+70,00", printed);
+        }
+
+        /// <summary>
         /// Syntet.zest.obrotów i stanów from January to the open March 2026, all documents: plant 1, station 5, person 7 (D KOWALSKI)
         /// whose card holds 100,00 at the year's start, receipts of 40,00 and 200,00 and issues of 10,00 and 30,00, and whose receipt
         /// ZW 3 of March (25,00) is not yet on the card: opening 100,00, closing 325,00, receipts 265,00, issues 40,00.
