@@ -669,7 +669,8 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
         /// Handlers are removed while the row is read, so each Read call does not set off
         /// Update_FenviVoTableKaWyp or a rebind one field at a time. The FENTEREN and TRANWYP rows are
         /// then loaded once, explicitly, further down. Every exit path must call
-        /// RegisterUpdateHandlers again, including the two early returns.
+        /// RegisterUpdateHandlers again, including the two early returns, except once Terminate
+        /// has released the KAWYP source.
         /// </summary>
         private bool DataInitialize(int RowNumber) {
             UnregisterUpdateHandlers();
@@ -678,7 +679,7 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
                 tableFenterenLink14.ResetIdentity();
                 tableTranWypLink22.ResetIdentity();
                 if (DataSourcetableKaWyp == null) {
-                    RegisterUpdateHandlers();
+                    if (!executionControl.IsTerminating) RegisterUpdateHandlers();
                     return false;
                 }
                 if (!DataSourcetableKaWyp.HasRow(RowNumber)) {
@@ -979,7 +980,7 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
 
         /// <summary>
         /// This is the batch loop. It runs one pass per KAWYP row until RowLoadData reports no row
-        /// at that index. Which tables are written depends on the mode: select mode writes only the
+        /// at that index or the task is terminating. Which tables are written depends on the mode: select mode writes only the
         /// transaction, and every other mode also updates the FENTEREN row. ApplicationEvents lets the
         /// form process messages between rows.
         /// </summary>
@@ -991,6 +992,7 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
                 RowInitialize();
                 RowContent();
                 RowFinalize();
+                if (executionControl.IsTerminating) break;
                 if (executionControl.IsCreateMode) {
                     tableKaWyp.Insert();
                     tableFenterenLink14.Update();

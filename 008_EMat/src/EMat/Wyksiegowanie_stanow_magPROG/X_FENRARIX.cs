@@ -779,7 +779,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 				// re-registering. That false ends the InitializeForm loop.
 				if( DataSourcetableFenrarix == null )
 				{
-					RegisterUpdateHandlers();
+					if( !executionControl.IsTerminating ) RegisterUpdateHandlers();
 					return false;
 				}
 				if( !DataSourcetableFenrarix.HasRow( RowNumber ) )
@@ -1160,6 +1160,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if( executionControl.IsTerminating ) break;
 				if( executionControl.IsCreateMode )
 				{
 					// Fenteren is updated in every mode except select mode. The tabletran line is

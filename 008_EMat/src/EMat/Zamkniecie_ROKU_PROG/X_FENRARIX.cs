@@ -464,7 +464,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableFenrarix.ResetIdentity();
 				if (DataSourcetableFenrarix == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				// A false return means there are no more rows. This is what ends the loop in
