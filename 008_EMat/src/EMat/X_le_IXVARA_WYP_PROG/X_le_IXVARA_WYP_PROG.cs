@@ -1966,6 +1966,22 @@ namespace EMat.X_le_IXVARA_WYP_PROG
                             key = null;
                         }
                     }
+                    if (Editv_MatOdp_Do_Konto_anal_.ContainsFocus || ActiveControl == Editv_MatOdp_Do_Konto_anal_)
+                    {
+                        if (key != null)
+                        {
+                            if (executionControl.BindControls && Editv_MatOdp_Do_Konto_anal_.Enabled && !Editv_MatOdp_Do_Konto_anal_.ReadOnly && Editv_MatOdp_Do_Konto_anal_.IsUserModified)
+                            {
+                                v_MatOdp_Do.Konto_anal_ = (int)Editv_MatOdp_Do_Konto_anal_.Value;
+                            }
+                            ProgMaterialnie_odpowiedz_SL = global::KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IMaterialnie_odpowiedz_SL>(this);
+                            ProgMaterialnie_odpowiedz_SL.Run(v_zaklad.SY_zakladu_Z, v_SyStan_do.Konto_anal_, v_MatOdp_Do.Konto_anal_, true);
+                            v_MatOdp_Do.Konto_anal_ = ProgMaterialnie_odpowiedz_SL.RT_MOd.Konto_anal_;
+                            ProcessKeys(true);
+                            ProcessKeys(true);
+                            key = null;
+                        }
+                    }
                     if (Editv_SyAsort_od.ContainsFocus || ActiveControl == Editv_SyAsort_od)
                     {
                         if (key != null)
