@@ -330,9 +330,9 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 // reflect the change from the previous row.
                 reflect.UndoRecordData();
                 reflect.RedoRecordData();
-                // The check runs on the first row and again whenever the document number changed;
-                // rows sharing a number with the previous row are reported at most once.
-                if( nn == 1 || tabletran.NrDok.isDirty_NR_dokumentu ) {
+                // The check runs on the first row and again whenever any part of the document key
+                // changed; rows sharing the whole key with the previous row are reported at most once.
+                if( nn == 1 || tabletran.isDirty_Mies || tabletran.SyZak.isDirty_SY_zakladu_Z || tabletran.SyMag.isDirty_SY_magazynu_Z || tabletran.SyDok.isDirty_SY_dokumentu_Z || tabletran.NrDok.isDirty_NR_dokumentu ) {
                     /* NrDok[PREFIX] */
                     ChangeInitialize_field_NrDokPREFIX();
                 }

@@ -333,7 +333,7 @@ namespace EMat.Zamkniecie_ROKU_PROG {
                 // Only the first row and rows whose document number changed are checked; for rows
                 // where the number is unchanged from the previous row, no missing-header line is
                 // printed.
-                if ( (rowNumber == 0) || (tableTranWyp.NrDok.isDirty_NR_dokumentu) ) {
+                if ( (rowNumber == 0) || tableTranWyp.isDirty_Mies || tableTranWyp.SyZak.isDirty_SY_zakladu_Z || tableTranWyp.SyStan.isDirty_Konto_anal_ || tableTranWyp.SyMOd.isDirty_Konto_anal_ || tableTranWyp.SyDok.isDirty_SY_dokumentu_Z || (tableTranWyp.NrDok.isDirty_NR_dokumentu) ) {
                     ChangeInitialize_field_NrDokPREFIX();
                 }
                 // The dirty flags are cleared after the NrDok test, so the next row's test sees

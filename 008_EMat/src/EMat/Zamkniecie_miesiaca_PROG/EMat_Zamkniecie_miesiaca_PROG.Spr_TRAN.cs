@@ -754,7 +754,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG
 	    reflect.RedoRecordData();
 	    // The header check runs for row 0 and afterwards only when NrDok is flagged dirty after
 	    // loading. Consecutive rows whose NrDok is flagged unchanged share one check.
-	    if ((RowNumber == 0) || (tabletran.NrDok.isDirty_NR_dokumentu))
+	    if ((RowNumber == 0) || tabletran.SyZak.isDirty_SY_zakladu_Z || tabletran.SyMag.isDirty_SY_magazynu_Z || tabletran.SyDok.isDirty_SY_dokumentu_Z || (tabletran.NrDok.isDirty_NR_dokumentu))
 	    {
 	        ChangeInitialize_field_NrDokPREFIX();
 	    }

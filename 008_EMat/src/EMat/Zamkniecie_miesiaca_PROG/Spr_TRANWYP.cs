@@ -872,7 +872,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG
 				// The prefix check runs for the first row and after that only when NrDok is marked
 				// dirty. ResetDirty below clears the marks, so each row is judged only against the
 				// one before it.
-				if (i == 0 || tableTranWyp.NrDok.isDirty_NR_dokumentu)
+				if (i == 0 || tableTranWyp.SyZak.isDirty_SY_zakladu_Z || tableTranWyp.SyStan.isDirty_Konto_anal_ || tableTranWyp.SyMOd.isDirty_Konto_anal_ || tableTranWyp.SyDok.isDirty_SY_dokumentu_Z || tableTranWyp.NrDok.isDirty_NR_dokumentu)
 				{
 					ChangeInitialize_field_NrDokPREFIX();
 				}
