@@ -382,6 +382,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
 
 				v_lp = v_lp + 1;
 
+				parent.vs_nr_linii = parent.vs_nr_linii + 2;
+
 				parent.IORaport_zamkniecia.Append(typeof(Report_Sprawdz_INW_Roznica_1),
 					new object[] { Language.Str(tableInw.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableInw.SyMag.SY_magazynu_Z, "##P0Z0") },
 					new object[0], new object[0]);
@@ -551,7 +553,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 
 			bool result;
 
-			bool srch = !parent.vs_Esc;
+			bool srch = parent.vs_Esc;
 
 			if (executionControl.CurrentDataRow != -1)
 			{
