@@ -327,6 +327,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 					parent.vs_nr_linii = parent.vs_nr_linii + 3;
 				v_lp = v_lp + 1;
 				parent.IORaport_zamkniecia.Append(typeof(Report_Sprawdz_INWYP_Roznica_1), new object[] { Language.Str(tableInWyp.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableInWyp.SyStan.Konto_anal_, "#######P0Z0"), Language.Str(tableInWyp.SyMOd.Konto_anal_, "#######P0Z0") }, new object[0], new object[0]);
+				parent.vs_nr_linii = parent.vs_nr_linii + 2;
 			}
 			ProcessKeys(true);
 		}
