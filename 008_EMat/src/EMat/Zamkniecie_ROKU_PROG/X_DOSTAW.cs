@@ -286,7 +286,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableDostaw.ResetIdentity();
 				if (DataSourcetableDostaw == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				if (!(DataSourcetableDostaw.HasRow(RowNumber)))

@@ -209,7 +209,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 	
 				if (DataSourcetableKaKonP == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 	

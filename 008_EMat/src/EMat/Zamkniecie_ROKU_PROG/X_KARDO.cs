@@ -209,7 +209,7 @@ namespace EMat.Zamkniecie_ROKU_PROG {
       UnregisterUpdateHandlers();
       if (!executionControl.IsCreateMode) {
         tableKarDo.ResetIdentity();
-        if (DataSourcetableKarDo == null) { RegisterUpdateHandlers(); return false; }
+        if (DataSourcetableKarDo == null) { if (!executionControl.IsTerminating) RegisterUpdateHandlers(); return false; }
         if (!DataSourcetableKarDo.HasRow(RowNumber)) { RegisterUpdateHandlers(); return false; }
         DataRowView aRow = DataSourcetableKarDo.ReadRow(RowNumber);
         tableKarDo.ReadIdentity(aRow);

@@ -228,7 +228,7 @@ namespace EMat.Zamkniecie_ROKU_PROG {
 			if (!executionControl.IsCreateMode) {
 				tableKarOd.ResetIdentity();
 				// Returning false here is what ends the row loop in InitializeForm.
-				if (DataSourcetableKarOd==null) {RegisterUpdateHandlers(); return false;}
+				if (DataSourcetableKarOd==null) {if (!executionControl.IsTerminating) RegisterUpdateHandlers(); return false;}
 				if (!DataSourcetableKarOd.HasRow(RowNumber)) {RegisterUpdateHandlers(); return false;}
 				DataRowView dataRow=DataSourcetableKarOd.ReadRow(RowNumber);
 				tableKarOd.ReadIdentity(dataRow);

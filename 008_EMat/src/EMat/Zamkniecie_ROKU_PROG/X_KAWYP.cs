@@ -416,7 +416,7 @@ namespace EMat.Zamkniecie_ROKU_PROG {
 				// A null data source or a row number past the end both mean no row, so the caller
 				// stops loading records.
 				if (DataSourcetableKaWyp == null) {
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				if (!DataSourcetableKaWyp.HasRow(RowNumber)) {

@@ -315,7 +315,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 
 				if (DataSourcetableRozKosz == null)
 				{ //5 if
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				} //5
 

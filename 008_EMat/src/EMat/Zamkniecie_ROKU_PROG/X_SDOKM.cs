@@ -355,7 +355,7 @@ public class X_SDOKM : System.Windows.Forms.Form
 			tableASDokMLink16.ResetIdentity();
 			if (DataSourcetableSDokM == null)
 			{
-				RegisterUpdateHandlers();
+				if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 				return false;
 			}
 			if (!DataSourcetableSDokM.HasRow(RowNumber))

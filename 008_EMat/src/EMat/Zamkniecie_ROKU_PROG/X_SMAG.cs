@@ -887,7 +887,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableASMagLink79.ResetIdentity();
 				if(DataSourcetableSMag == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				if(!DataSourcetableSMag.HasRow(RowNumber))

@@ -544,8 +544,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
 		private bool DataInitialize(int RowNumber)
 		{
 			// Handlers are detached while the 72 fields are read, so reading a row does not rebind
-			// the controls once per field. Every exit path, including both early returns, attaches
-			// them again so the subscription count stays at one.
+			// the controls once per field. Every exit path attaches them again, except when
+			// Terminate has already run, so the subscription count stays at one.
 			UnregisterUpdateHandlers();
 			// In create mode no row is read. The identity is reset, all figures start at zero, and
 			// the method reports success.
@@ -554,7 +554,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableSRoAs.ResetIdentity();
 				if (DataSourcetableSRoAs == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating)
+						RegisterUpdateHandlers();
 					return false;
 				}
 				if (!DataSourcetableSRoAs.HasRow(RowNumber))

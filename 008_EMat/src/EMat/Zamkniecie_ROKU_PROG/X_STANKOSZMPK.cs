@@ -488,7 +488,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				//  TableStanKoszMPK
 				if ( null == this.DataSourcetableStanKoszMPK )
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				else if ( ! this.DataSourcetableStanKoszMPK.HasRow(RowNumber) )

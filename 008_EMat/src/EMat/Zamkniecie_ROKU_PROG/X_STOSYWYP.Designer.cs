@@ -177,7 +177,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableStosyWyp.ResetIdentity();
 				if (DataSourcetableStosyWyp == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				if (!DataSourcetableStosyWyp.HasRow(RowNumber))

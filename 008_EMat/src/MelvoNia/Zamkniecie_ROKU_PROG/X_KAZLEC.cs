@@ -516,7 +516,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 tableKaZlec.ResetIdentity();
                 if(this.DataSourcetableKaZlec == null)
                 {
-                    RegisterUpdateHandlers();
+                    if (!executionControl.IsTerminating) RegisterUpdateHandlers();
                     return false;
                 }
                 if(!this.DataSourcetableKaZlec.HasRow(RowNumber))

@@ -283,7 +283,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 				tableOdbior.ResetIdentity();
 				if (DataSourcetableOdbior == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				}
 				if (!DataSourcetableOdbior.HasRow(RowNumber))

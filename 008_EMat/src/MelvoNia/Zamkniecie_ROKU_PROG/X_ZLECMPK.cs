@@ -393,7 +393,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 tableZlecMPK.ResetIdentity();
                 if ((DataSourcetableZlecMPK == null))
                 {
-                    RegisterUpdateHandlers();
+                    if (!executionControl.IsTerminating) RegisterUpdateHandlers();
                     return false;
                 }
                 if ((!DataSourcetableZlecMPK.HasRow(RowNumber)))

@@ -264,7 +264,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
 
 				if (DataSourcetableStanKosz == null)
 				{ //5 if
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating) RegisterUpdateHandlers();
 					return false;
 				} //5
 
