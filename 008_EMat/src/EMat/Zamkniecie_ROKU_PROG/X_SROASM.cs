@@ -956,7 +956,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
         {
             // Handlers are detached while many fields are assigned one by one, so BindControls
             // does not run for every assignment. Every return path below must call
-            // RegisterUpdateHandlers again, or the form stops refreshing for the rest of the run.
+            // RegisterUpdateHandlers again, or the form stops refreshing for the rest of the run,
+            // unless the form is already terminating.
             UnregisterUpdateHandlers();
             if( !executionControl.IsCreateMode )
             {
@@ -966,7 +967,10 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 // loop in InitializeForm at its first step.
                 if( DataSourcetableSRoAsM == null )
                 {
-                    RegisterUpdateHandlers();
+                    if( !executionControl.IsTerminating )
+                    {
+                        RegisterUpdateHandlers();
+                    }
                     return false;
                 }
                 // A missing row number is how the end of data is signalled. RowLoadData turns it
