@@ -237,8 +237,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
         private bool DataInitialize(int RowNumber)
         {
             // Handlers are detached while fields are written so each assignment does not trigger
-            // BindControls. Every return path below must re-register them, or later field updates
-            // stop refreshing the controls.
+            // BindControls. Every return path below must re-register them while the form is not
+            // terminating, or later field updates stop refreshing the controls.
             UnregisterUpdateHandlers();
             if (!executionControl.IsCreateMode)
             {
@@ -247,7 +247,10 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 // reject if no data source
                 if (DataSourcetableStosy == null)
                 {
-                    RegisterUpdateHandlers();
+                    if (!executionControl.IsTerminating)
+                    {
+                        RegisterUpdateHandlers();
+                    }
                     return false;
                 }
 
