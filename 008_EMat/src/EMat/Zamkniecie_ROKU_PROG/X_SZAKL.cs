@@ -615,7 +615,7 @@ namespace EMat.Zamkniecie_ROKU_PROG
                 // previous row's identity.
                 tableSZakl.ResetIdentity();
                 if (DataSourcetableSZakl == null)
-                { RegisterUpdateHandlers(); return false; }
+                { if (!executionControl.IsTerminating) RegisterUpdateHandlers(); return false; }
                 // check range
                 if (!DataSourcetableSZakl.HasRow(RowNumber))
                 { RegisterUpdateHandlers(); return false; }
