@@ -393,7 +393,6 @@ namespace EMat.Zamkniecie_miesiaca_PROG
             this.recordInitControl.Visible = false;
             // DataInitialize resets v_sa_pozycje to false for every row. It can only be true here
             // if it was set while Spr_TRAN_1 or the key processing above ran.
-            if (this.v_sa_pozycje)
             {
                 // Both error flags are recomputed for every document. vs_Blad_Przekaz is true
                 // whenever the document is not passed on. vs_Blad_AutoFk is true when its document
