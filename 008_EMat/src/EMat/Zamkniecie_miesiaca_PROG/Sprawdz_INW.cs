@@ -328,6 +328,7 @@ delegate() {
             }
             v_lp = (v_lp + 1);
             parent.IORaport_zamkniecia.Append(typeof(EMat.Zamkniecie_miesiaca_PROG.Report_Sprawdz_INW_Roznica), new object[] { KMPRuntime.Lang.Language.Str(tableInw.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableInw.SyMag.SY_magazynu_Z, "##P0Z0") }, new object[0], new object[0]);
+            parent.vs_nr_linii = (parent.vs_nr_linii + 2);
         }
         ProcessKeys(true);
     }
