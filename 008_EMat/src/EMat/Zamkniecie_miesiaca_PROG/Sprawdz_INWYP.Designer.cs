@@ -264,6 +264,7 @@ namespace EMat.Zamkniecie_miesiaca_PROG
                 values[1] = Language.Str(tableInWyp.SyStan.Konto_anal_, "#######P0Z0");
                 values[2] = Language.Str(tableInWyp.SyMOd.Konto_anal_, "#######P0Z0");
                 report.Append(reportType, values, new object[0], new object[0]);
+                parent.vs_nr_linii = parent.vs_nr_linii + 2;
             }
             ProcessKeys(true);
         }
