@@ -179,10 +179,9 @@ namespace EMat {
 				DataSource1tableROB_Potwierdz = tableROB_PotwierdzLink1.GetSource();
 				tableROB_PotwierdzWypLink14.SetFields("id_num,SyZak,SyStan,SyMOd,SyDok,NrDok");
 				tableROB_PotwierdzWypLink14.CreateTable();
-				// NrDok is not in this filter, so the first row in key order matching the other
-				// four fields is read. RowInitialize then overwrites its NrDok with the current
-				// value.
-				tableROB_PotwierdzWypLink14.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (SyDok = @SyDokMin)");
+				// The filter matches all five link fields, so only the row of the current document
+				// is read. RowInitialize then sets its fields from the current values.
+				tableROB_PotwierdzWypLink14.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
 				tableROB_PotwierdzWypLink14.SetOrder(tableROB_PotwierdzWypLink14.GetKey(1, true));
 				DataSource14tableROB_PotwierdzWyp = tableROB_PotwierdzWypLink14.GetSource();
 				return;
@@ -326,6 +325,8 @@ namespace EMat {
 					DataSource14tableROB_PotwierdzWyp.AddQuery("SyMOdMax", tableROB_PotwierdzWypLink14.PrepareSyMOd(parent.tableDokOperWypLink0.SyMOd.Konto_anal_));
 					DataSource14tableROB_PotwierdzWyp.AddQuery("SyDokMin", tableROB_PotwierdzWypLink14.PrepareSyDok(parent.tableDokOperWypLink0.SyDok.SY_dokumentu_Z));
 					DataSource14tableROB_PotwierdzWyp.AddQuery("SyDokMax", tableROB_PotwierdzWypLink14.PrepareSyDok(parent.tableDokOperWypLink0.SyDok.SY_dokumentu_Z));
+					DataSource14tableROB_PotwierdzWyp.AddQuery("NrDokMin", tableROB_PotwierdzWypLink14.PrepareNrDok(parent.tableDokOperWypLink0.NrDok.NR_dokumentu));
+					DataSource14tableROB_PotwierdzWyp.AddQuery("NrDokMax", tableROB_PotwierdzWypLink14.PrepareNrDok(parent.tableDokOperWypLink0.NrDok.NR_dokumentu));
 					DataSource14tableROB_PotwierdzWyp.ReinitSource();
 				}
 				if (DataSource14tableROB_PotwierdzWyp != null) {
