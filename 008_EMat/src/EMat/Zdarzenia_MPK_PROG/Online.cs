@@ -372,7 +372,7 @@ namespace EMat.Zdarzenia_MPK_PROG
         v_sa_zmiany = ( ( this.parent.tableParEmatLink0.ZD_StanKosz_MPK.Tak_Nie_P && ( ! Strings.StrEquals( this.v_odp, "A" ) ) ) ||
                         ( this.parent.tableParEmatLink0.ZD_ZlecMPK.Tak_Nie_P && ( ! Strings.StrEquals( this.v_odp, "B" ) ) ) ||
                         ( this.parent.tableParEmatLink0.ZD_Dowolne.Tak_Nie_P && ( ! Strings.StrEquals( this.v_odp, "C" ) ) ) ||
-                        ( this.parent.tableParEmatLink0.ZD_Puste.Tak_Nie_P && ( ! Strings.StrEquals( this.v_odp, "D" ) ) ) ||
+                        ( this.parent.tableParEmatLink0.ZD_Puste.Tak_Nie_P && ( ! this.parent.tableParEmatLink0.ZD_StanKosz_MPK.Tak_Nie_P ) && ( ! this.parent.tableParEmatLink0.ZD_ZlecMPK.Tak_Nie_P ) && ( ! this.parent.tableParEmatLink0.ZD_Dowolne.Tak_Nie_P ) && ( ! Strings.StrEquals( this.v_odp, "D" ) ) ) ||
                         ( this.parent.tableParEmatLink0.WieleZdarzen.Tak_Nie_P != this.v_obsluga_wielu_zd.Tak_Nie_P ) );
 
         this.parent.tableParEmatLink0.ZD_StanKosz_MPK.Tak_Nie_P = Strings.StrEquals( this.v_odp, "A" );
