@@ -56,7 +56,7 @@ namespace EMat.Zestaw_spisu_z_natury_PROG_1
             parent.parent.v_Nagl5.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.ve_Pozycje, "P") ? "Pozycje wykazujące różnice" : Strings.StrEquals(parent.parent.parent.ve_Pozycje, "W") ? "Wszystkie pozycje" : "????") + " wg " + (Strings.StrEquals(parent.parent.parent.ve_Sort, "A") ? "l.p. arkusza" : Strings.StrEquals(parent.parent.parent.ve_Sort, "B") ? "symbolu asortymentu" : Strings.StrEquals(parent.parent.parent.ve_Sort, "C") ? "nazwy asortymentu" : Strings.StrEquals(parent.parent.parent.ve_Sort, "D") ? "grupy+symolu asortymentu" : "");
             // For sorts E and F, the trim makes their text follow " wg " directly. For other
             // codes, this only strips spaces.
-            parent.parent.v_Nagl5.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl5.Linia_wydruku) + (Strings.StrEquals(parent.parent.parent.ve_Sort, "E") ? "miejsca składowania+symbolu asrtymentu" : Strings.StrEquals(parent.parent.parent.ve_Sort, "F") ? "miejsca składowania+nazwy asortymentu" : "");
+            parent.parent.v_Nagl5.Linia_wydruku = Strings.STrim(parent.parent.v_Nagl5.Linia_wydruku) + (Strings.StrEquals(parent.parent.parent.ve_Sort, "E") ? " miejsca składowania+symbolu asrtymentu" : Strings.StrEquals(parent.parent.parent.ve_Sort, "F") ? " miejsca składowania+nazwy asortymentu" : "");
             // Line 6 lists the selection ranges, from and to, for plants, stations, responsible
             // persons and sheets. The sheet range uses the same plant-symbol field and format as
             // the plant range.
