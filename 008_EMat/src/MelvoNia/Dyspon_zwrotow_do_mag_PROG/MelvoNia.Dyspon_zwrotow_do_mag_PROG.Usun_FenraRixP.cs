@@ -558,10 +558,12 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
                         tabletranLink65.ReadSyZak(tranRow);
                         tabletranLink65.ReadSyMag(tranRow);
                         tabletranLink65.ReadDzReal(tranRow);
+                        vs_jestTran = true;
                     }
                     else {
                         // With no transaction, the link fields are reset to empty and zero values
                         // so that nothing from an earlier row carries over into this one.
+                        vs_jestTran = false;
                         tabletranLink65.ResetIdentity();
                         tabletranLink65.FenviVo.SY_asortymentu_Z = "";
                         tabletranLink65.WyrCen.wyroznik_ceny_Z = 0;
