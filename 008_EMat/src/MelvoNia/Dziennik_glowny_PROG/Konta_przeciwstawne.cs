@@ -129,7 +129,7 @@ namespace EMat.Dziennik_glowny_PROG
 			ProcessKeys(true);
 		}
 		/// <summary>
-		/// Only one line is counted although two are appended here.
+		/// Two lines are appended here and both are counted.
 		/// </summary>
 		public virtual void ChangeInitialize_field_Konto2PREFIX()
 		{
@@ -147,7 +147,7 @@ namespace EMat.Dziennik_glowny_PROG
 			{
 				IOWydruk.Append(typeof(Report_Konta_przeciwstawne_Subsyntetyka), new object[] { Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"), Language.Str(tabletran.Konto2.Konto_subs_, "####P0Z0"), Language.Str(viewMagicTPKLink75.NzKonta, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				IOWydruk.Append(typeof(Report_Konta_przeciwstawne_Rozdziel), new object[] { Language.Str(Strings.Repeat(Language.ToOldChar(147), parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-				V_Nr_linii = V_Nr_linii + 1;
+				V_Nr_linii = V_Nr_linii + 2;
 				// Resetting v_Il_anal here makes it count analytic accounts per sub-synthetic
 				// group, which the later tests against 1 depend on.
 				v_Il_anal = 0;
