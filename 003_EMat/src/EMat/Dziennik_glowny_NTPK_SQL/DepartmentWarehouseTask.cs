@@ -286,9 +286,8 @@ public class DepartmentWarehouseTask {
 			},
 			new object[0], new object[0]);
 		#endregion
-		// The block is counted as one line in the caller's line counter, even though it prints
-		// three text lines.
-		P_Nr_Linii = P_Nr_Linii + 1;
+		// The block's three text lines are counted in the caller's line counter.
+		P_Nr_Linii = P_Nr_Linii + 3;
 	}
 	// load tables
 	private void InitDatabase() {

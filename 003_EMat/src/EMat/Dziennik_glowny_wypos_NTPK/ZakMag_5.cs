@@ -375,7 +375,7 @@ public class ZakMag_5
 				new object[0],
 				new object[0]);
 
-		P_Nr_Linii = P_Nr_Linii + 1;
+		P_Nr_Linii = P_Nr_Linii + 3;
 	}
 
 	/// <summary>

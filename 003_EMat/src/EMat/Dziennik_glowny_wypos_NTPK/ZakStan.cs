@@ -379,7 +379,7 @@ public class ZakStan
 				new object[0],
 				new object[0]);
 
-		P_Nr_Linii = P_Nr_Linii + 1;
+		P_Nr_Linii = P_Nr_Linii + 3;
 	}
 
 	/// <summary>

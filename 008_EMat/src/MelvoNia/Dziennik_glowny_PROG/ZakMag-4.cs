@@ -280,7 +280,7 @@ using System.Windows.Forms;
                 }, new object[0], new object[0]);
                 // This goes through the setter, so a change marks P_Nr_Linii dirty and raises
                 // eventUpdate_P_Nr_Linii for the caller.
-                P_Nr_Linii = P_Nr_Linii+1;
+                P_Nr_Linii = P_Nr_Linii+3;
             }
             private void InitDatabase()
             {

@@ -295,8 +295,8 @@ namespace EMat.Dziennik_glowny_PROG
 				Language.Str ("—"+Strings.Repeat("ť", P_Szer- 2)+"‰", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
 				new object[0], new object[0]);
 
-			// The caller's line counter advances by one for the whole three-line block.
-			P_Nr_Linii = P_Nr_Linii + 1;
+			// The caller's line counter advances by three, one per line of the block.
+			P_Nr_Linii = P_Nr_Linii + 3;
 		}
 
 		private void InitDatabase()

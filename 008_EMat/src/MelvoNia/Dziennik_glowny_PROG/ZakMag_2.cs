@@ -305,8 +305,8 @@ private void RowInitialize() {
                Language.Str(@"‡ Zakład " + Language.Str(tableSZaklLink5.SyZak.SY_zakladu_Z, "3P0Z0") + " " + Strings.STrim(tableSZaklLink5.NaZak.nazwa) + ", magazyn " + Language.Str(tableSMagLink10.SyMag.SY_magazynu_Z, "2P0Z0") + " " + tableSMagLink10.NaMag.nazwa + Strings.Repeat(" ", P_Szer - Strings.SLength(Strings.STrim(tableSZaklLink5.NaZak.nazwa)) - Strings.SLength(tableSMagLink10.NaMag.nazwa) - 27) + "‡", format_Wiersz),
                Language.Str("—" + Strings.Repeat("ť", P_Szer - 2) + "‰", format_Wiersz),
                }, new object[0], new object[0]);
-                    // Exactly one is added, although three text lines were appended above.
-                    P_Nr_Linii = P_Nr_Linii + 1;
+                    // Three are added, one for each text line appended above.
+                    P_Nr_Linii = P_Nr_Linii + 3;
 }
 
 private void InitDatabase() {
