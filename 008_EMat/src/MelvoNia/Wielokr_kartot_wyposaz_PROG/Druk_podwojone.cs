@@ -41,7 +41,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
             TextField(7, 0, 3, 1, (string)record.Data[1], HorizontalAlign.RIGHT);
             TextField(11, 0, 7, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
             TextField(19, 0, 7, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
-            TextField(27, 0, 30, 1, (string)record.Data[4]);
+            TextField(27, 0, 25, 1, (string)record.Data[4]);
             TextField(53, 0, 6, 1, (string)record.Data[5]);
             TextField(60, 0, 40, 1, (string)record.Data[6]);
             TextField(101, 0, 15, 1, (string)record.Data[7]);
