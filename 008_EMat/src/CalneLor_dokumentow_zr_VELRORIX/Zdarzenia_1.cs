@@ -163,6 +163,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 		// Only the first event line carries the "Dod.urządzenie" label. Every later line gets an
 		// empty string in that column, so the labels line up under one heading.
 		parent.parent.parent.IOWydruk.Append(typeof(Report_Zdarzenia_Zdarzenia_1), new object[] { Language.Str(((Runtime.IterCount(this, 0) == 1) ? "Dod.urządzenie    :" : ""), "XXXXXXXXXXXXXXXXXXX"), Language.Str(tableDokOperZdarzMPK.GrZd.Symb_GRZ, "UUU"), Language.Str(tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia, "UUUUUUUUUUUUUUU"), Language.Str(tableSL_zdarzenLink9.NZ_Zdarzenia.Nazwa_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] {}, new object[] {});
+		parent.parent.parent.parent.vs_Nr_linii = parent.parent.parent.parent.vs_Nr_linii + 1;
 	}
 	
 	/// <summary>

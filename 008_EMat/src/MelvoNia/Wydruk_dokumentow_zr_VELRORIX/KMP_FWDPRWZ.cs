@@ -147,6 +147,7 @@ public class Zdarzenia
                     Language.Str(tableDokOperZdarzMPK.GrZd.Symb_GRZ, "UUU"),
                     Language.Str(tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia, "UUUUUUUUUUUUUUU"),
                     Language.Str(tableSL_zdarzenLink9.NZ_Zdarzenia.Nazwa_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
+                parent.parent.parent.parent.vs_Nr_linii = parent.parent.parent.parent.vs_Nr_linii + 1;
     }
 
     private void InitDatabase ()
