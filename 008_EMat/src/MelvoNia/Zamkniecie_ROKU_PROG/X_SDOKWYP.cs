@@ -313,14 +313,18 @@ namespace EMat.Zamkniecie_ROKU_PROG
 		private bool DataInitialize(int RowNumber)
 		{
 			// Handlers are detached while the 24 fields are read, so each read does not trigger
-			// its own rebind. Every return path below reattaches them.
+			// its own rebind. Every return path below reattaches them, unless the form is
+			// terminating.
 			UnregisterUpdateHandlers();
 			if (!executionControl.IsCreateMode)
 			{
 				tableSDokWyp.ResetIdentity();
 				if (DataSourcetableSDokWyp == null)
 				{
-					RegisterUpdateHandlers();
+					if (!executionControl.IsTerminating)
+					{
+						RegisterUpdateHandlers();
+					}
 					return false;
 				}
 				if (!DataSourcetableSDokWyp.HasRow(RowNumber))
