@@ -445,9 +445,9 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		public virtual bool EventCustomActivationUser_Action_1_38()
 		{
 			// This is true unless window-less mode is set and the target is "O"; in that case
-			// confirmation is refused and false is returned. The test reads RET_gdzie_druk_EDP,
-			// which TaskFinalize overwrites from v_PrnPlikView only later.
-			if (!P_Czy_bez_OKNO || P_Czy_bez_OKNO && !KMPRuntime.Lang.Strings.StrEquals(RET_gdzie_druk_EDP.EkrPrnPlikView, "O"))
+			// confirmation is refused and false is returned. The test reads the dialog value
+			// v_PrnPlikView, which TaskFinalize copies to RET_gdzie_druk_EDP only later.
+			if (!P_Czy_bez_OKNO || P_Czy_bez_OKNO && !KMPRuntime.Lang.Strings.StrEquals(v_PrnPlikView, "O"))
 			{
 				TaskZatw_Wydruk = Zatw_Wydruk.Provide(this);
 				TaskZatw_Wydruk.Run();
@@ -465,7 +465,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		{
 			// Same rule as the Action_1 handler: confirming with F6 is refused only in window-less
 			// mode with target "O".
-			if (!P_Czy_bez_OKNO || P_Czy_bez_OKNO && !KMPRuntime.Lang.Strings.StrEquals(RET_gdzie_druk_EDP.EkrPrnPlikView, "O"))
+			if (!P_Czy_bez_OKNO || P_Czy_bez_OKNO && !KMPRuntime.Lang.Strings.StrEquals(v_PrnPlikView, "O"))
 			{
 				TaskZatw_Wydruk = Zatw_Wydruk.Provide(this);
 				TaskZatw_Wydruk.Run();
