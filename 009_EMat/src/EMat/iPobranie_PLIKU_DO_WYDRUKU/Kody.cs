@@ -66,6 +66,10 @@ namespace EMat.iPobranie_PLIKU_DO_WYDRUKU {
         /// </summary>
         private void RowInitialize() {
             TaskPodmien = Podmien.Provide(this);
+            // An empty replacement deletes the sequence and adds no delimiters. Tags are wrapped
+            // in character 64, so this runs before any tag is added.
+            TaskPodmien.Run(Language.ToOldChar(27) + Language.ToOldChar(64), "");
+            TaskPodmien = Podmien.Provide(this);
             // Order matters because each call rewrites the line before the next call searches it.
             // Multi-byte sequences come before their parts: 18+ESC+80 is handled before ESC+80 and
             // before 18 alone. Otherwise 18 would be tagged separately and one sequence would give
@@ -78,18 +82,13 @@ namespace EMat.iPobranie_PLIKU_DO_WYDRUKU {
             TaskPodmien = Podmien.Provide(this);
             TaskPodmien.Run(Language.ToOldChar(15) + Language.ToOldChar(27) + Language.ToOldChar(77), "20CPI");
             TaskPodmien = Podmien.Provide(this);
-            // An empty replacement deletes the sequence and adds no delimiters. Tags are wrapped
-            // in character 64, so this pattern would also match an ESC left directly before a tag
-            // added by the four rules above.
-            TaskPodmien.Run(Language.ToOldChar(27) + Language.ToOldChar(64), "");
-            TaskPodmien = Podmien.Provide(this);
             TaskPodmien.Run(Language.ToOldChar(27) + Language.ToOldChar(80), "10CPI");
             TaskPodmien = Podmien.Provide(this);
             TaskPodmien.Run(Language.ToOldChar(27) + Language.ToOldChar(77), "12CPI");
             TaskPodmien = Podmien.Provide(this);
             // Bytes 15 and 18 on their own are handled only after every sequence starting with
             // them has been tagged.
-            TaskPodmien.Run(Language.ToOldChar(15), "20CPI");
+            TaskPodmien.Run(Language.ToOldChar(15), "17CPI");
             TaskPodmien = Podmien.Provide(this);
             TaskPodmien.Run(Language.ToOldChar(18), "10CPI");
             TaskPodmien = Podmien.Provide(this);
