@@ -205,7 +205,7 @@ namespace EMat.Slownik_analityk_WYDRUK
 
   void TaskFinalize()
   {
-   // Nothing is written after an abort; the end-page block is added only if at least one record
+   // Nothing is written after an abort; the end-page block is added only if the report header
    // went out.
    if (!this.v_Przerwanie_wydruku)
    {
@@ -221,7 +221,7 @@ namespace EMat.Slownik_analityk_WYDRUK
 
   void RowFinalize()
   {
-   // Report header is printed once, before the first record, using header lines returned by the
+   // Report header is printed once, before the first row, using header lines returned by the
    // header program.
    if (!this.v_byl_nag_wydruku)
    {
@@ -275,6 +275,7 @@ namespace EMat.Slownik_analityk_WYDRUK
      }, new object[0], new object[0]);
     // Advances the line position past the 11-line report header.
     this.v_Nr_lini = this.v_Nr_lini + this.v_DL_nag_wydruku;
+    this.v_byl_nag_wydruku = true;
    }
    // SPRW_KONTA runs for every row and is expected to set v_Konto_OK_ before the check below.
    if (parent.parent.v_Czy_wybrane_konta)
