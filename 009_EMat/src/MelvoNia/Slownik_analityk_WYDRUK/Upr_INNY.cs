@@ -817,8 +817,8 @@ namespace EMat.Slownik_analityk_WYDRUK
 
     private void RowFinalize()
     {
-      // The print header is written once, before the first printed record; the flag is set only
-      // after a record is actually printed, so skipped accounts do not stop a later header.
+      // The print header is written once, before the first record; the flag is set as soon as the
+      // header is written, so skipped accounts do not repeat it.
       if (!v_byl_nag_wydruku)
       {
         ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
@@ -869,6 +869,7 @@ namespace EMat.Slownik_analityk_WYDRUK
         // The print header adds its fixed 11 lines on top of the line count returned by the header
         // program.
         v_Nr_lini = v_Nr_lini + v_DL_nag_wydruku;
+        v_byl_nag_wydruku = true;
       }
 
       // The per-account check runs before the print test, so its result decides whether this row
