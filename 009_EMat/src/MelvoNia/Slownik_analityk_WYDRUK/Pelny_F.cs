@@ -287,7 +287,7 @@ namespace EMat.Slownik_analityk_WYDRUK
    {
     // A break happens when the record plus page footer would overflow, e.g. page length 60 at line
     // 57: 57 + 3 + 1 = 61 > 60.
-    if (this.v_Nr_lini + this.v_DL_rekordu + this.v_DL_koniec_strony > parent.parent.v_DL_strony.DL_strony_wydruku)
+    if (this.v_Nr_lini + this.v_DL_rekordu + 1 + this.v_DL_koniec_strony > parent.parent.v_DL_strony.DL_strony_wydruku)
     {
      this.IOPlik_losowy.Append(typeof(Report_Pelny_Koniec_strony), new object[0], new object[0], new object[0]);
      // The page number must go up before the new page header, which prints it.

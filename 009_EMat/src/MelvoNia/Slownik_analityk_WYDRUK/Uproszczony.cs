@@ -635,6 +635,7 @@ namespace EMat.Slownik_analityk_WYDRUK
 				// Adds the fixed height of the report title block (11 by default) on top of the
 				// header lines.
 				v_Nr_lini = v_Nr_lini + v_DL_nag_wydruku;
+				v_byl_nag_wydruku = true;
 			}
 			// When accounts are pre-selected, SPRW_KONTA_1 runs per row and is expected to set
 			// v_Czy_konto_OK_; otherwise TaskInitialize set it true once and every row prints.
@@ -645,11 +646,11 @@ namespace EMat.Slownik_analityk_WYDRUK
 			}
 			if (v_Czy_konto_OK_)
 			{
-				// Page break test: the record (v_DL_rekordu lines) plus the page footer
-				// (v_DL_koniec_strony) must still fit under the page length. With defaults 3 and 1
-				// and a page length of 60, a record starting at line 57 forces a break, since
-				// 57+3+1 = 61 > 60.
-				if (v_Nr_lini + v_DL_rekordu + v_DL_koniec_strony > parent.parent.v_DL_strony.DL_strony_wydruku)
+				// Page break test: the record (v_DL_rekordu lines), its underline (1 line) and the
+				// page footer (v_DL_koniec_strony) must still fit under the page length. With
+				// defaults 3 and 1 and a page length of 60, a record starting at line 56 forces a
+				// break, since 56+3+1+1 = 61 > 60.
+				if (v_Nr_lini + v_DL_rekordu + 1 + v_DL_koniec_strony > parent.parent.v_DL_strony.DL_strony_wydruku)
 				{
 					IOPlik_losowy.Append(typeof(Report_Uproszczony_Koniec_strony), new object[]
                                                                                    	{
@@ -695,7 +696,7 @@ namespace EMat.Slownik_analityk_WYDRUK
 				// The extra 1 accounts for the underline appended after each record, so a record
 				// costs v_DL_rekordu + 1 lines (4 with the defaults).
 				v_Nr_lini = v_Nr_lini + v_DL_rekordu + 1;
-				// Set only after a record is actually printed. TaskFinalize uses it to decide
+				// Already set once the report header was printed. TaskFinalize uses it to decide
 				// whether a closing page footer is owed, and RowFinalize uses it to print the
 				// report header once.
 				v_byl_nag_wydruku = true;
