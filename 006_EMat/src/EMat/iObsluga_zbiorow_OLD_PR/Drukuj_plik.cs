@@ -226,7 +226,7 @@ namespace EMat.iObsluga_zbiorow_OLD_PR {
         // removes position+1 characters, which drops everything through "$1". For example, with
         // "lp $1 -o" the marker is at position 4, so "lp " is kept, "lp $1" is removed, and " -o"
         // is appended after the path.
-        V_Ok = Lang.External.ExternalProgramCall(Lang.Strings.LeftSubstring(parent.parent.V_KOM_drukuj.Pelny_plik, (Lang.Strings.SIndexOf(parent.parent.V_KOM_drukuj.Pelny_plik, "$1") - 1)) + (Lang.Strings.STrim(parent.parent.V_SD_wydruki.Pelny_plik) + (Lang.Strings.STrim(parent.tableROB_PlikRozmData.Plik.Krotki_plik) + Lang.Strings.Delete(parent.parent.V_KOM_drukuj.Pelny_plik, 1, (Lang.Strings.SIndexOf(parent.parent.V_KOM_drukuj.Pelny_plik, "$1") + 1)))), true);
+        V_Ok = Lang.External.ExternalProgramCall(Lang.Strings.SIndexOf(parent.parent.V_KOM_drukuj.Pelny_plik, "$1") == 0 ? parent.parent.V_KOM_drukuj.Pelny_plik : Lang.Strings.LeftSubstring(parent.parent.V_KOM_drukuj.Pelny_plik, (Lang.Strings.SIndexOf(parent.parent.V_KOM_drukuj.Pelny_plik, "$1") - 1)) + (Lang.Strings.STrim(parent.parent.V_SD_wydruki.Pelny_plik) + (Lang.Strings.STrim(parent.tableROB_PlikRozmData.Plik.Krotki_plik) + Lang.Strings.Delete(parent.parent.V_KOM_drukuj.Pelny_plik, 1, (Lang.Strings.SIndexOf(parent.parent.V_KOM_drukuj.Pelny_plik, "$1") + 1)))), true);
         // A zero result from the external call counts as success, and any other value counts as an
         // error. The two checks cover every value, so exactly one message is shown.
         if ((V_Ok == 0)) {

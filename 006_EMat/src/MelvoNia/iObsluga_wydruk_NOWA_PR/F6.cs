@@ -270,7 +270,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR {
 					// after "$1". If the command holds no "$1", the index arithmetic decides what
 					// survives, so a command without the placeholder will not print the file as
 					// intended.
-					V_Ok = External.ExternalProgramCall(Strings.LeftSubstring(parent.parent.parent.V_KOM_drukuj.Pelny_plik, (Strings.SIndexOf(parent.parent.parent.V_KOM_drukuj.Pelny_plik, "$1") - 1)) + Strings.STrim(parent.tableBaza_wydrukow.Pelna_sciezka_pliku) + Strings.Delete(parent.parent.parent.V_KOM_drukuj.Pelny_plik, 1, (Strings.SIndexOf(parent.parent.parent.V_KOM_drukuj.Pelny_plik, "$1") + 1)), true);
+					V_Ok = External.ExternalProgramCall(Strings.SIndexOf(parent.parent.parent.V_KOM_drukuj.Pelny_plik, "$1") == 0 ? parent.parent.parent.V_KOM_drukuj.Pelny_plik : Strings.LeftSubstring(parent.parent.parent.V_KOM_drukuj.Pelny_plik, (Strings.SIndexOf(parent.parent.parent.V_KOM_drukuj.Pelny_plik, "$1") - 1)) + Strings.STrim(parent.tableBaza_wydrukow.Pelna_sciezka_pliku) + Strings.Delete(parent.parent.parent.V_KOM_drukuj.Pelny_plik, 1, (Strings.SIndexOf(parent.parent.parent.V_KOM_drukuj.Pelny_plik, "$1") + 1)), true);
 
 					// An exit code of 0 counts as success; any other value is reported as a
 					// printing error.

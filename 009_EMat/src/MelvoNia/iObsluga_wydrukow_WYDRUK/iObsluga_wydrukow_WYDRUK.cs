@@ -498,9 +498,11 @@ namespace EMat.iObsluga_wydrukow_WYDRUK
                     // Splices the report path into the print command in place of the "$1" token.
                     // The 1-based index keeps the text before "$1" and the text after its two
                     // characters. Example: "lpr $1 -x" has "$1" at 5, so this gives "lpr " + path
-                    // + " -x". If the command holds no "$1", the index is 0, so the left part is
-                    // empty and the path is put in front of the whole command.
-                    v_komenda_drukujaca.Pelny_plik = ((v_komenda_drukujaca.Pelny_plik).STrim()).LeftSubstring(((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") - 1) + (P_plik_los.Pelny_plik).STrim() + ((v_komenda_drukujaca.Pelny_plik).STrim()).SSubstring(((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") + 2, ((v_komenda_drukujaca.Pelny_plik).STrim()).SLength() - ((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") + 1);
+                    // + " -x". If the command holds no "$1", it is left as it stands.
+                    if (((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") > 0)
+                    {
+                        v_komenda_drukujaca.Pelny_plik = ((v_komenda_drukujaca.Pelny_plik).STrim()).LeftSubstring(((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") - 1) + (P_plik_los.Pelny_plik).STrim() + ((v_komenda_drukujaca.Pelny_plik).STrim()).SSubstring(((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") + 2, ((v_komenda_drukujaca.Pelny_plik).STrim()).SLength() - ((v_komenda_drukujaca.Pelny_plik).STrim()).SIndexOf("$1") + 1);
+                    }
                 }
                 if (!(tableDrukarkiLink20._1Typ_2_Czy_komenda).SSubstring(2, 1).StrEquals("N"))
                 {
