@@ -130,11 +130,11 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             // selects months from the start year only. The plant and warehouse upper bounds are
             // skipped when their option parameter is 1.
             tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies >= @MiesMin) AND (Mies <= @MiesMax) AND (SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND (Konto1 >= @Konto1Min) AND (Konto1 <= @Konto1Max) AND (Konto2 >= @Konto2Min) AND (Konto2 <= @Konto2Max) AND (Konto3 >= @Konto3Min) AND (Konto3 <= @Konto3Max)");
-            // The default order runs by account levels first, which the grouped totals per account
-            // level depend on; a custom sort replaces it.
+            // The default order runs by plant, warehouse and account levels, which the grouped totals
+            // per plant, warehouse and account level depend on; a custom sort replaces it.
             tabletran.SetOrder(
                 (executionControl.IsCustomSort) ? executionControl.CustomSort :
-                "Konto1, Konto2, Konto3, LpDz, DzWyst");
+                "SyZak, SyMag, Konto1, Konto2, Konto3, LpDz, DzWyst");
             DataSourcetabletran = tabletran.GetSource();
             if ( DataSourcetabletran != null )
             {

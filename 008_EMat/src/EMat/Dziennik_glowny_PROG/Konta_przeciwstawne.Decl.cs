@@ -558,7 +558,7 @@ namespace EMat.Dziennik_glowny_PROG
 			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3,DzWyst,LpDow");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies >= @MiesMin) AND (Mies <= @MiesMax) AND (SyZak >= @SyZakMin) AND ((@SyZakMaxOption = 1) OR ((SyZak <= @SyZakMax))) AND (SyMag >= @SyMagMin) AND ((@SyMagMaxOption = 1) OR ((SyMag <= @SyMagMax))) AND (Konto1 >= @Konto1Min) AND (Konto1 <= @Konto1Max) AND (Konto2 >= @Konto2Min) AND (Konto2 <= @Konto2Max) AND (Konto3 >= @Konto3Min) AND (Konto3 <= @Konto3Max)");
-			tabletran.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : "Konto1, Konto2, Konto3, LpDz, DzWyst");
+			tabletran.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : "SyZak, SyMag, Konto1, Konto2, Konto3, LpDz, DzWyst");
 			DataSourcetabletran = tabletran.GetSource();
 			if (DataSourcetabletran != null)
 			{

@@ -1252,7 +1252,7 @@ public class Konta_MPK : Form {
 			// the break keys. A custom sort that splits a group prints that group's header and
 			// subtotal more than once.
 			tableDokoper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort :  
-				"MPK1, MPK2, MPK3, DzWyst");
+				"SyZak, SyMag, MPK1, MPK2, MPK3, DzWyst");
 
 			DataSourcetableDokoper = tableDokoper.GetSource();
 		if (DataSourcetableDokoper != null) {
