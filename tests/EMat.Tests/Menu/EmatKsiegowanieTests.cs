@@ -404,6 +404,83 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Odwoływanie dokumentów of two issues to equipment: GW 5 and GW 6 of store 2 (issues that make their equipment receipts
+        /// by themselves), whose partners are the receipts GP 1 and GP 2 of plant 7's cost centre 10 and person 801; F8 marks both,
+        /// F9 and yes to "Odwołać potwierdzenia realizacji dyspozycji ?" revoke them: both issues and both receipts lose their
+        /// confirmation and are realised on the day they were issued.
+        /// </summary>
+        [Fact]
+        public void OdwolywanieDokumentowRevokesTheMarkedIssuesToEquipmentAndEachOfTheirPartnerReceipts()
+        {
+            SignIn("EM: Odwołanie potwierdzenia");
+            WorkingMonth(2031, 3);
+            foreach (var create in new Action[] { new TableSZakl().CreateTable, new TableSMag().CreateTable, new TableSDok().CreateTable, new TableDokoper().CreateTable,
+                new Tabletran().CreateTable, new TableDokOperWyp().CreateTable })
+                create();
+            foreach (string table in new[] { "szakl", "smag", "sdok", "dokoper", "tran", "dokoperw" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            // The issue GW goes out of the store and makes its equipment receipt GP by itself.
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "GW";
+            type.Rozch.Plus_minus_P = "+";
+            type.PartSyDok.SY_dokumentu_Z = "GP";
+            type.AutoWyp.Tak_Nie_P = true;
+            type.Insert();
+            // The confirmed issues GW 5 and GW 6 of store 2 of plant 7, and their confirmed receipts GP 1 and GP 2 of the same person.
+            foreach (var pair in new[] { new[] { 5, 1 }, new[] { 6, 2 } })
+            {
+                var doc = new TableDokoper();
+                doc.Rok.Rok = 2031;
+                doc.Mies = 3;
+                doc.SyZak.SY_zakladu_Z = 7;
+                doc.SyMag.SY_magazynu_Z = 2;
+                doc.SyDok.SY_dokumentu_Z = "GW";
+                doc.NrDok.NR_dokumentu = pair[0];
+                doc.DzWyst = new DateTime(2031, 3, 5);
+                doc.DzReal = new DateTime(2031, 3, 6);
+                doc.Potw.Tak_Nie_P = true;
+                doc.SyStan.Konto_anal_ = 10;
+                doc.SyMOd.Konto_anal_ = 801;
+                doc.Partner.Konto_anal_ = 7;
+                doc.PartSyDok.SY_dokumentu_Z = "GP";
+                doc.DowodKth.Tresc = pair[1].ToString("000000");
+                doc.Insert();
+                Row("EMATSQL", "dokoperw", "Rok", 2031, "Mies", 3, "SyZak", 7, "SyStan", 10, "SyMOd", 801, "SyDok", "GP", "NrDok", pair[1], "DzWyst", new DateTime(2031, 3, 5),
+                    "DzReal", new DateTime(2031, 3, 6), "Potw", true, "Partner", 702, "PartSyDok", "GW", "DowodKth", pair[0].ToString("000000"));
+            }
+            DateTime signedIn = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            int lists = 0;
+            var seen = new List<string>();
+            try
+            {
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Ksiegowanie_Odwolywanie_dokumentow", () =>
+                {
+                    var window = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG>();
+                    var list = MenuJob.Window<EMat.Odwolywanie_dokumentowPROG.Obsluga>();
+                    if (Read(seen) | DecideBy(seen, question => true))
+                        return false;
+                    if (list == null && window != null && Settled(window))
+                        Steps(window, () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    else if (list != null && Settled(list))
+                        Steps(list, () => Key(list, ++lists == 1 ? Keys.F8 : Keys.F9));
+                    return false;
+                }));
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedIn;
+            }
+
+            Assert.Equal(new[] { "Odwołać potwierdzenia realizacji dyspozycji ?" }, seen);
+            Assert.Equal(new[] { "GW 5 False 20310305", "GW 6 False 20310305" }, Rows("EMATSQL", "SELECT SyDok, NrDok, Potw, DzReal FROM dokoper ORDER BY NrDok").Select(Shown));
+            Assert.Equal(new[] { "GP 1 False 20310305", "GP 2 False 20310305" }, Rows("EMATSQL", "SELECT SyDok, NrDok, Potw, DzReal FROM dokoperw ORDER BY NrDok").Select(Shown));
+        }
+
+        /// <summary>
         /// Wyksięgowanie stanów magaz.: the operator chooses store 1 of plant 4 and types the usage document RW as the document of
         /// the write-off, leaving it with Tab: the job refuses it (only sale, stock-taking difference or other issues) and keeps
         /// the cursor on the symbol. Then the sale document SP number 9 to partner 5 with contra account 731-0001-0000002, OK, and yes to

@@ -1020,6 +1020,116 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dziennik główny under the new chart of accounts, by cost centre (M) and by counter account (K): plant 1 with stores 1
+        /// and 2; in March 2026 store 1's consumptions RW 201 of 10.03 on cost centre and counter account 501/0001/0000003 (the
+        /// new chart's 501-01) of 10,00 and RW 202 of 11.03 on 501/0001/0000004 (501-02) of 20,00, and store 2's RW 203 of 12.03
+        /// on 501/0001/0000003 of 5,00; the operator types plant 1 (all its stores), chooses the order, types the range 501-01
+        /// to 501-02 and prints to a file: each store's subtotal once, store 1's 30,00 and store 2's 5,00, and the plant's 35,00.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyByCostCentreAndCounterAccountTotalsEachStoreOnce()
+        {
+            string[] tables = { "paremat", "szakl", "smag", "sdok", "fenteren", "dokoper", "tran", "ntpkkon" };
+            using (Operator.ProgramStart())
+                try
+                {
+                    Operator.NewChartOfAccounts();
+                    new ViewMagicTPK().CreateTable();
+                    new TableParEmat().CreateTable();
+                    new TableSZakl().CreateTable();
+                    new TableSMag().CreateTable();
+                    new TableSDok().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    new TableNTpkKonwersja().CreateTable();
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Empty("FKSQL", "XOkresy", () => new TableXOkresy().CreateTable());
+                    Empty("FKSQL", "XTPKOpis", () => new TableXTPKOpis().CreateTable());
+                    Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3);
+                    Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+                    foreach (int store in new[] { 1, 2 })
+                        Row("EMATSQL", "smag", "SyZak", 1, "SyMag", store, "NaMag", "MAGAZYN NR" + store);
+                    Row("EMATSQL", "sdok", "SyDok", "RW", "Rozch", "+", "Zuz", 1);
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "SRUBA");
+                    Row("FKSQL", "XOkresy", "OkresO", 26, "DataOd", new DateTime(2000, 1, 1), "DataDo", new DateTime(2099, 12, 31));
+                    foreach (var account in new[] { new { Konto = "501-01", Anal = 3 }, new { Konto = "501-02", Anal = 4 } })
+                    {
+                        Row("FKSQL", "XTPKOpis", "OkresO", 26, "Konto", account.Konto, "NzKonta", "KONTO " + account.Konto, "Ksiegowalny", 1);
+                        Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", account.Anal, "Konto", account.Konto);
+                    }
+                    foreach (var d in new[] { new { Store = 1, Nr = 201, Lp = 1, Day = 10, Anal = 3, Value = 10m },
+                        new { Store = 1, Nr = 202, Lp = 2, Day = 11, Anal = 4, Value = 20m },
+                        new { Store = 2, Nr = 203, Lp = 3, Day = 12, Anal = 3, Value = 5m } })
+                    {
+                        Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", d.Store, "SyDok", "RW", "NrDok", d.Nr,
+                            "DzWyst", new DateTime(2026, 3, d.Day), "DzReal", new DateTime(2026, 3, d.Day), "Treść", "WYDANIE",
+                            "MPK1", 501, "MPK2", 1, "MPK3", d.Anal, "Potw", 1, "PrzeTran", 1);
+                        Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", d.Store, "SyDok", "RW", "NrDok", d.Nr, "LpDz", d.Lp, "LpDow", 1,
+                            "DzWyst", new DateTime(2026, 3, d.Day), "FenviVo", "A-1", "Ilo", 1m, "CenaEw", d.Value, "WarEw", d.Value, "Konto1", 501, "Konto2", 1, "Konto3", d.Anal);
+                    }
+
+                    foreach (string key in new[] { "M", "K" })
+                    {
+                        var seen = new List<string>();
+                        int step = 0;
+                        string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () =>
+                        {
+                            var journal = MenuJob.Window<EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL>();
+                            Control from = key == "K" ? journal?.Editv_Konto_URK_od_NTPK_Konto : journal?.Editv_Konto_MPK_od_NTPK_Konto;
+                            Control to = key == "K" ? journal?.Editv_Konto_URK_do_NTPK_Konto : journal?.Editv_Konto_MPK_do_NTPK_Konto;
+                            if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                            {
+                                step++;
+                                Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                                Key(journal, Keys.Enter);
+                            }
+                            else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                            {
+                                step++;
+                                var order = journal.RadioPanelVE_Klucz.Controls.OfType<RadioButton>().ElementAt("LSDAKMZ".IndexOf(key));
+                                Later(journal, () => { order.Focus(); order.PerformClick(); });
+                            }
+                            else if (step == 2 && journal.VE_Klucz == key)
+                            {
+                                step++;
+                                Type(from, "501-01");
+                                Key(journal, Keys.Enter);
+                            }
+                            else if (step == 3 && to.ContainsFocus)
+                            {
+                                step++;
+                                Type(to, "501-02");
+                                Key(journal, Keys.Enter);
+                            }
+                            else if (step == 4 && !to.ContainsFocus)
+                            {
+                                step++;
+                                Click(journal.ButtonOK);
+                            }
+                            return false;
+                        }, seen);
+
+                        var lines = printed.Split('\n').Select(l => l.TrimEnd()).Where(l => l.Contains("Razem magazyn") || l.Contains("Razem zakład")).ToList();
+                        Assert.Empty(seen);
+                        Assert.Equal(3, lines.Count);
+                        Assert.Matches("Razem magazyn +01: +0,00 +30,00$", lines[0]);
+                        Assert.Matches("Razem magazyn +02: +0,00 +5,00$", lines[1]);
+                        Assert.Matches("Razem zakład +001: +0,00 +35,00$", lines[2]);
+                    }
+                }
+                finally
+                {
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Sql("FKSQL", "DELETE FROM XTPKOpis");
+                    Sql("FKSQL", "DELETE FROM XOkresy");
+                }
+        }
+
+        /// <summary>
         /// EMAT > Wydruki dokumentów > Wydruk dokumentów źródłowych: plant 7, store 2, the issue RW 11 printed to a file with its
         /// two lines and their sum; the range window that comes back for the next document is left with Anuluj.
         /// </summary>

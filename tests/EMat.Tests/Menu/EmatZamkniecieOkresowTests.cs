@@ -157,6 +157,112 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Zamknięcie miesiąca with one finished document of the month that has no lines: the report names it as a document
+        /// without lines, the closing is refused and the month stays open.
+        /// </summary>
+        [Fact]
+        public void ZamkniecieMiesiacaReportsADocumentWithoutLinesAndRefuses()
+        {
+            SignIn("EM: Zamkniecie miesiąca");
+            string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
+            TableParEmat.SetSource(parEmat);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var adm = new ViewMagicAdmParam();
+                adm.CreateTable();
+                adm.KWydruki = folder;
+                adm.Insert();
+                Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+                Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+                Empty("EMATSQL", "inw", () => new TableInw().CreateTable());
+                Empty("EMATSQL", "inwyp", () => new TableInWyp().CreateTable());
+                Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 1, "PrzeTran", 1, "Potw", 1, "Akcept", 1);
+
+                var report = new List<string>();
+                var seen = Job<EMat.iED_AK_PROC.ED_Nowy_CSharp>("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_miesiaca",
+                    question => question.StartsWith("Chcesz zamknąć miesiąc"), null, window => { report.AddRange(Texts(window)); Key(window, System.Windows.Forms.Keys.Escape); });
+
+                Assert.Contains("PZ  001/01/000001              Brak pozycji w tym dokumencie", report);
+                Assert.Contains("Znaleziono błędy uniemożliwiające zamknięcie miesiąca ...", seen);
+                Assert.Equal(new[] { "2031,3" }, Listed("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                DropTable("EMATSQL", parEmat);
+                DropTable("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+                System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkmies.bld"));
+            }
+        }
+
+        /// <summary>
+        /// Zamknięcie ROKU with a document number used in two stores, only the first with its header, and a stock-count sheet
+        /// whose second line has an unposted difference: the report names the document without a header, the operator is asked
+        /// of the unposted differences and declines, the closing is refused and the year stays open.
+        /// </summary>
+        [Fact]
+        public void ZamkniecieRokuReportsLinesWithoutHeaderAndAsksOfUnpostedStockCountDifferences()
+        {
+            SignIn("EM: Zamknięcie roku");
+            string parEmat = OwnTable("parem_t"), admParam = OwnTable("admpar_t"), folder = System.IO.Path.GetTempPath();
+            TableParEmat.SetSource(parEmat);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 13;
+                par.Insert();
+                var adm = new ViewMagicAdmParam();
+                adm.CreateTable();
+                adm.KWydruki = folder;
+                adm.Insert();
+                Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Empty("EMATSQL", "dokoperw", () => new TableDokOperWyp().CreateTable());
+                Empty("EMATSQL", "tranwyp", () => new TableTranWyp().CreateTable());
+                Empty("EMATSQL", "inw", () => new TableInw().CreateTable());
+                Empty("EMATSQL", "inwyp", () => new TableInWyp().CreateTable());
+                Row("EMATSQL", "dokoper", "Rok", 2031, "Mies", 12, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 1, "PrzeTran", 1, "Potw", 1, "Akcept", 1);
+                foreach (int store in new[] { 1, 2 })
+                    Row("EMATSQL", "tran", "Rok", 2031, "Mies", 12, "SyZak", 1, "SyMag", store, "SyDok", "PZ", "NrDok", 1, "LpDow", 1, "FenviVo", "A-1", "Ilo", 5, "PrzeTran", 1);
+                Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 1, "FenviVo", "A-1", "IloKs", 5m, "IloIn", 5m, "NrArk", 1, "NrPoz", 1);
+                Row("EMATSQL", "inw", "SyZak", 1, "SyMag", 1, "FenviVo", "A-2", "IloKs", 3m, "IloIn", 2m, "PrzeTran", 0, "NrArk", 1, "NrPoz", 2);
+
+                var report = new List<string>();
+                var seen = Job<EMat.iED_AK_PROC.ED_Nowy_CSharp>("mainMenuEntryEMAT_Zamkniecie_okresow_Zamkniecie_ROKU",
+                    question => question.StartsWith("Chcesz zamknąć ROK"), null, window => { report.AddRange(Texts(window)); Key(window, System.Windows.Forms.Keys.Escape); });
+
+                // Store 2's lines of PZ 1 have no header; store 1's have theirs.
+                Assert.Equal(new[] { "12 PZ  001/02/000001             Brak nagłówka dla dokumentu" }, report.Where(line => line.Contains("Brak nagłówka")));
+                Assert.Contains(seen, s => s.StartsWith("NIEZAKSIĘG.różnice inwentaryzacyjne ARKUSZY SPISOWYCH"));
+                Assert.Contains("Zakładzie 001 magazynie 01", report);
+                Assert.Contains("Znaleziono błędy uniemożliwiające zamknięcie roku ...", seen);
+                Assert.Equal(new[] { "2031,13" }, Listed("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                DropTable("EMATSQL", parEmat);
+                DropTable("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+                System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkroku.bld"));
+            }
+        }
+
         /// <summary>Tworzenie archiwum rocznego: the working year's documents and lines go into the archive, the other year's stay out, and the count is told.</summary>
         [Fact]
         public void TworzenieArchiwumRocznegoCopiesTheWorkingYearsDocumentsAndLinesIntoTheArchive()

@@ -520,6 +520,85 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon. zwrotów do magazynu: store 1 received 1 of E-1 on ZW+/4 of April, though it has no card of E-1; the header as
+        /// above, the line 2 of E-1 (it opens the store's card of E-1), Anuluj on the next, then F3 on the line and Tak, and
+        /// closes the next header: the line is gone from both sides, and the store keeps its card of E-1, with nothing disposed,
+        /// beside April's receipt.
+        /// </summary>
+        [Fact]
+        public void DysponZwrotowDoMagazynuF3KeepsTheStoresCardOfAnItemThatTheStoreReceivedBefore()
+        {
+            ReturnToStore();
+            Row("EMATSQL", "tran", "Rok", 2031, "Mies", 4, "SyZak", 7, "SyMag", 1, "SyDok", "ZW+", "NrDok", 4, "LpDow", 1, "FenviVo", "E-1",
+                "DzWyst", new DateTime(2031, 4, 10), "DzReal", new DateTime(2031, 4, 10), "Ilo", 1m, "CenaEw", 50m, "WarEw", 50m);
+            var seen = new List<string>();
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_SyDokW_SY_dokumentu_Z", "ZW-" },
+                { "Editve_TrescW_Tresc", "ZWROT" }, { "Editve_MagP_SY_magazynu_Z", "1" } };
+            var line = new Dictionary<string, string> { { "Editve_Asort", "E-1" }, { "Editve_Ilo", "2" } };
+            Form deletedOn = null;
+            bool written = false, left = false;
+            int tick = 0;
+
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.DopiszModyf>();
+                if (Read(seen) || Decide(seen, true) || ++tick % 5 != 0)
+                    return false;
+                Form top = (Form)adding ?? (Form)list ?? (MenuJob.Window<EMat.Dyspon_zwrotow_do_mag_PROG.Odtworz>() == null ? window : null);
+                if (top == null || !Loaded(top) || !Settled(top) || left)
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                var given = adding != null ? line : header;
+                string value;
+                if (adding != null && written)
+                    Click(adding.ButtonAnuluj);
+                else if (list != null && written && deletedOn == null)
+                {
+                    deletedOn = list;
+                    Key(list, Keys.F3);
+                }
+                else if (list != null && deletedOn != null && list != deletedOn)
+                    Click(list.ButtonKoniec);
+                else if (list == null && deletedOn != null)
+                {
+                    left = true;
+                    Later(window, window.Close);
+                }
+                else if (deletedOn != null)
+                    return false;
+                else if (focused is Button)
+                {
+                    written |= adding != null;
+                    Click((Button)focused);
+                }
+                else
+                {
+                    if (given.TryGetValue(focused.Name, out value))
+                    {
+                        Type(focused, value);
+                        given.Remove(focused.Name);
+                    }
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90));
+
+            var received = Listed("EMATSQL", "SELECT SyDok, NrDok, Mies, FenviVo, Ilo FROM tran WHERE SyZak = 7");
+            var issued = Listed("EMATSQL", "SELECT SyDok, NrDok, FenviVo, Ilo FROM tranwyp WHERE SyZak = 7");
+            var store = Listed("EMATSQL", "SELECT SyMag, FenviVo, CenaEw, IxvaRaR FROM fenrarix WHERE SyZak = 7");
+            foreach (string table in new[] { "kawyp", "fenrarix", "dokoperw", "dokoper", "tranwyp", "tran", "stosy", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.Equal(new[] { "Usunąć POZYCJĘ ?" }, seen);
+            Assert.Equal(new[] { "ZW+,4,4,E-1,1" }, received);
+            Assert.Empty(issued);
+            Assert.Equal(new[] { "1,E-1,50,0" }, store);
+        }
+
+        /// <summary>
         /// May 2031, plant 7 alone: person 1 of cost centre 5 holds 4 of E-2 worth 80,00 on the cards; person 2 of cost centre 6;
         /// PW- issues a transfer from a person (numbered per cost centre, paired with PW+), PW+ receives it at the other; both cost
         /// centres post to 400/7/5. No documents.
