@@ -30,7 +30,8 @@ namespace EMat.Tests.Menu
         /// Clicks the main window's entry (its field's name, the handler's without "_Click") with the programs
         /// registered as Program.Main registers them; drive runs on each tick at which the windows wait for the operator
         /// (Waiting) until it returns true. A guard closes
-        /// every window but the main one after guardSeconds (at once when drive throws, and the click then throws that).
+        /// every window but the main one once the open windows have not changed for guardSeconds (at once when drive throws,
+        /// and the click then throws that).
         /// Returns whether the guard had to act.
         /// </summary>
         public static bool Click(string entryName, Func<bool> drive = null, int guardSeconds = 30)
@@ -57,8 +58,17 @@ namespace EMat.Tests.Menu
             var timer = new Timer { Interval = 50 };
             var guard = new Timer { Interval = guardSeconds * 1000 };
             Exception failed = null;
+            string windows = null;
             timer.Tick += (s, e) =>
             {
+                // The guard counts from the last change of the open windows, so a slower machine has the time its steps take.
+                string now = string.Join("/", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetHashCode()));
+                if (now != windows)
+                {
+                    windows = now;
+                    guard.Stop();
+                    guard.Start();
+                }
                 // The operator acts once the windows wait for him, as they do between his keys.
                 if (!Waiting())
                     return;
