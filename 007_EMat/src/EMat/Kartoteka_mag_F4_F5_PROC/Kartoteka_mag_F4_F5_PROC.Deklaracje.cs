@@ -51,7 +51,7 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
         public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
         public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
-        // The form's controls, as InitializeComponent (Kartoteka_mag_F4_F5_PROC.cs.cs) creates them.
+        // The form's controls, as InitializeComponent (Kartoteka_mag_F4_F5_PROC.Layout.cs) creates them.
         public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
         public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_1;
         public KMPRuntime.UI.WideLabel LabelSymb_asortymentu;
