@@ -1,6 +1,6 @@
 // Written from their callers (Selekcja runs Czy_sa_wart_ and Czy_sa_dekrety for each card; the program's F9 on the "do"
 // fields runs F9 with mode 1, 2, 3 and its item fields run Help_asort); no file held them. Ported from the same steps of
-// the stock card print (008 CalneLor_kartoteki_magaz_PROG, _Selekcja.2.cs): the equipment card (KaWyp) and its lines
+// the stock card print (008 CalneLor_kartoteki_magaz_PROG, _Selekcja.SubTasks.cs): the equipment card (KaWyp) and its lines
 // (TranWyp) of the plant, cost centre and responsible person in place of the stock card and TRAN of the warehouse.
 namespace CalneLor_kartoteki_wyposazenia
 {

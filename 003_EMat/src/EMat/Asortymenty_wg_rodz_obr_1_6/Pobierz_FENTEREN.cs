@@ -1,4 +1,4 @@
-// Written from its callers (the main's item-code fields' zoom in Asortymenty_wg_rodz_obr_1_6.3.cs: Provide(this),
+// Written from its callers (the main's item-code fields' zoom in Asortymenty_wg_rodz_obr_1_6.KeyHandling.cs: Provide(this),
 // Run(code), P_FenviVo read back; the main's ProcessKeys, Terminate and CloseForm) on the model of 008
 // Skrocone_zest_stanow_wypPROG's Pobierz_FENTEREN (the item list Kartoteka_asortymentowa_F5_NEW on the code's item
 // part and price mark, the code rebuilt from the chosen item), with the main's ParEmat link 144 and one argument.

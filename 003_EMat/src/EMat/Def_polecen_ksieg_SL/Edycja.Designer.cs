@@ -1,6 +1,6 @@
 // Def_polecen_ksieg_SL's edit form Edycja: its designer piece (InitializeComponent) and the Enter/Validated handlers of the controls
 // before the register, which no file held (the MelvoNia piece holds only the handlers from EditviewMagicTPKLink87_NzKonta on): written
-// from its other pieces: the controls in the order BindControls (Edycja.2.cs) binds them, plain layout, each entry control writing its
+// from its other pieces: the controls in the order BindControls (Edycja.FieldChecks.cs) binds them, plain layout, each entry control writing its
 // ve_ field as the register's own handler (Editve_Rejestr_Rejestr_Validated) writes ve_Rejestr; the buttons hooked to their handlers.
 using System;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 // Def_polecen_ksieg_SL's list obsluga_wykazu: the part no file held, written from its other pieces (AccountingOrderListForm*.cs) on the
-// model of the sibling list Slownik_zlecen_SL's (ListManagerForm.3.cs): the lookups its update handlers reload (the same query and read
+// model of the sibling list Slownik_zlecen_SL's (ListManagerForm.FormBinding.cs): the lookups its update handlers reload (the same query and read
 // blocks as its DataInitialize), the update handlers RegisterUpdateHandlers names, ProcessKeys (F3-F7 and the buttons' user actions 3-7
 // as the buttons' own comment numbers them), PerformGUI, InitializeForm, BindControls and a plain InitializeComponent with the controls
 // the pieces name: the table control, the register (EditEmpty_Name_7, shown before its name as in the edit form) and the buttons.

@@ -1,4 +1,4 @@
-// Written from its callers (Drukuj runs it; the eight layouts of Dokumenty_zrodlowe_SL.2.cs read its V_Nagl_1..6, V_Rodz_dok,
+// Written from its callers (Drukuj runs it; the eight layouts of Dokumenty_zrodlowe_SL.ReportLayouts.cs read its V_Nagl_1..6, V_Rodz_dok,
 // V_Nr_strony and tableSDok) after Dok_zrodlowe_w_magazynach_SL's Wydruk and Poczatek_str_ (the same listing for SDokM), for the
 // document types of SDok: header, title, one line per type, page breaks, footer or the interrupt banner.
 using System;

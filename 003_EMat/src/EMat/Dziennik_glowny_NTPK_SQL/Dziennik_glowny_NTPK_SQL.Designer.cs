@@ -1,5 +1,5 @@
 // The form's designer piece (InitializeComponent), written after the twin form of 008 Dziennik_glowny_PROG
-// (Dziennik_glowny_PROG.7.cs) for the controls this form declares: the account ranges are NTPK account texts
+// (Dziennik_glowny_PROG.Layout.cs) for the controls this form declares: the account ranges are NTPK account texts
 // (Editv_Konto_URK/MPK_od/do_NTPK_Konto) in place of the twin's three number editors each, and the check box
 // v-Drukowac IloscOgolem, shown for key S, is added.
 namespace EMat.Dziennik_glowny_NTPK_SQL

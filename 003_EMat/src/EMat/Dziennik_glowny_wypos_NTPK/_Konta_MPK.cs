@@ -1,5 +1,5 @@
 // Written from its callers and the pieces that name it (Drukuj for key M: _Konta_MPK.Provide(this), Run; the layouts
-// Report__Konta_MPK_* of Dziennik_glowny_wypos_NTPK.7.cs and those joined from the twin Dziennik_glowny_wypos_SELBEVEX:
+// Report__Konta_MPK_* of Dziennik_glowny_wypos_NTPK.ReportLayouts.cs and those joined from the twin Dziennik_glowny_wypos_SELBEVEX:
 // IOWydruk, tableDokoper, viewMagicTPKLink33/39, V_Nr_strony and the totals v_Prz_/v_Roz_ ANAL, SUBS, SYNT, MAG, ZAK, STR,
 // v_Roz_WYDR_1 and v_Roz_WYDR) after this folder's Symbol_Zlec (the documents of the journal by order) and Konta_przeciw_
 // (the journal by account, with the headings and totals of the synthetic, subsynthetic and analytic account): the

@@ -1,5 +1,5 @@
 // Written from its callers (the pieces of Edycja: RegisterFields and ResetDirty in Edycja.cs, the links and update handlers in Edm_rora_N.mp.cs,
-// InitializeComponent in Edycja.5.cs, BindControls, ProcessKeys, and the tasks OK, Zapisz, Spr_mod_Tran, which read its fields); no file held the
+// InitializeComponent in Edycja.Layout.cs, BindControls, ProcessKeys, and the tasks OK, Zapisz, Spr_mod_Tran, which read its fields); no file held the
 // declaration piece of this form. The events bindControlsHandlerOne..Thirteen that RegisterUpdateHandlers binds are taken as the update events of
 // the form's thirteen own values in the order RegisterFields registers them; the update handlers Update_ve_* reload the links keyed on that value,
 // as the sibling Rodz_asortymentow_NEW_SL's do.

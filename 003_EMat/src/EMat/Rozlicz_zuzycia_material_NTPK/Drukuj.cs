@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.7.cs: OK and Drukuj (the print settings, Prosze_czekac_, then the print handler or the export message).
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.SubTasks.cs: OK and Drukuj (the print settings, Prosze_czekac_, then the print handler or the export message).
 using System;
 using System.Collections.Generic;
 using KMPRuntime;

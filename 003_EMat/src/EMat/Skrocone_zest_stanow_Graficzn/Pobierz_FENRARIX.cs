@@ -1,4 +1,4 @@
-// Written from its callers (the item-code fields' zoom in Skrocone_zest_stanow_Graficzn.5.cs, as the twin
+// Written from its callers (the item-code fields' zoom in Skrocone_zest_stanow_Graficzn.KeyHandling.cs, as the twin
 // Skrocone_zest_stanow_Mag2_SQL calls it) on the model of 008's Dyspon_przes_m_magaz_PROG/Pobierz_FENRARIX.
 namespace EMat.Skrocone_zest_stanow_Graficzn {
     using KMPRuntime.Attribute;

@@ -1,4 +1,4 @@
-// Written from its callers (the item-code fields' zoom in Skrocone_zest_stanow_Mag2_SQL.5.cs)
+// Written from its callers (the item-code fields' zoom in Skrocone_zest_stanow_Mag2_SQL.KeyHandling.cs)
 // on the model of 008's Dyspon_przes_m_magaz_PROG/Pobierz_FENRARIX.
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
     using KMPRuntime.Attribute;

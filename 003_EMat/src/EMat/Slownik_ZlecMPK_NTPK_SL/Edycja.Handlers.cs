@@ -1,6 +1,6 @@
 // Slownik_ZlecMPK_NTPK_SL Edycja's control handlers and update-handler registration, which no file of this program held: the Enter /
 // Validated / Click handlers that its InitializeComponent hooks, taken over from the same handlers of the twin Slownik_ZlecMPK_SL's Edycja
-// (EDYCJA_Form.Field.cs, Edycja.7.cs: the same controls), the three NTPK fields' handlers written on their pattern; RegisterUpdateHandlers
+// (EDYCJA_Form.Field.cs, Edycja.ControlEvents.cs: the same controls), the three NTPK fields' handlers written on their pattern; RegisterUpdateHandlers
 // subscribes BindControls to the form's own fields as RegisterFields registers them (the links are reloaded by DataInitialize).
 using System;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 // Slownik_ZlecMPK_NTPK_SL's list Obsluga_wykazu, its DataInitialize, which no file of this program held: written from its caller
-// (RowLoadData: "binding is switched off while the row loads") after the twin Slownik_ZlecMPK_SL's list (Obsluga_wykazu.4.cs: the ZlecMPK
+// (RowLoadData: "binding is switched off while the row loads") after the twin Slownik_ZlecMPK_SL's list (Obsluga_wykazu.DataLoading.cs: the ZlecMPK
 // row at RowNumber, or a blank one in create mode, then every linked lookup; handlers detached for the whole load), with this list's own
 // links and their LoadTableRow methods (13 NTpkKonwersja, 20 SZakl, 25 SZlec, 35 SlowKth, 41/47 StanKosz) and its ParEmat row (53).
 using System.Data;

@@ -1,4 +1,4 @@
-// (Slownik_ZlecMPK_NTPK_SL: written after the same step of the twin Slownik_ZlecMPK_SL.) Edycja's Sprawdz_dok step, which no file held: written from its caller (Edycja.4.cs: "Sprawdz_dok runs before the V_Koniec check
+// (Slownik_ZlecMPK_NTPK_SL: written after the same step of the twin Slownik_ZlecMPK_SL.) Edycja's Sprawdz_dok step, which no file held: written from its caller (Edycja.Lifecycle.cs: "Sprawdz_dok runs before the V_Koniec check
 // so that V_Dok_istn_ is filled") and from the documents check of this program's Kasuj (Dokoper rows of the same plant, order and
 // three account parts): sets the form's V_Dok_istn_ to whether a document stands on the assignment being edited.
 using System.Data;

@@ -1,4 +1,4 @@
-// Czytac_zdarz: a sub-task of Edycja, which no file held for this program: written from its callers (Edycja.4.cs, .6.cs) after the same task of the twin Slownik_ZlecMPK_NTPK_SL.
+// Czytac_zdarz: a sub-task of Edycja, which no file held for this program: written from its callers (Edycja.Lifecycle.cs, .FieldChecks.cs) after the same task of the twin Slownik_ZlecMPK_NTPK_SL.
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;

@@ -1,4 +1,4 @@
-// Edycja's Podstaw_zdarz step, which no file held: written from its caller (Edycja.6.cs: "on new records with v_zlec_du set, fills
+// Edycja's Podstaw_zdarz step, which no file held: written from its caller (Edycja.FieldChecks.cs: "on new records with v_zlec_du set, fills
 // the event fields from the cost position"): takes the event group, the event and its modifiable flag of the plant's cost
 // position (StanKoszMPK of the form's plant, cost position and account) into the assignment being added.
 using System.Data;

@@ -1,4 +1,4 @@
-// Edycja's Uzup_DZlec step, which no file held: written from its caller (Edycja.4.cs: after Zapisz, when the program keeps the
+// Edycja's Uzup_DZlec step, which no file held: written from its caller (Edycja.Lifecycle.cs: after Zapisz, when the program keeps the
 // order dates on the assignments (v_DZlecMPK_) and an assignment was modified) and its name ("complete the order dates"): writes the
 // opening and closing dates entered on the form into the order (SZlec) of the same plant and order symbol.
 using System.Data;

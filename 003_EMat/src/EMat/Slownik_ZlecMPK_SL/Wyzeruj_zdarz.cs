@@ -1,4 +1,4 @@
-// Edycja's Wyzeruj_zdarz step, which no file held: written from its caller (Edycja.4.cs: when the account carries no events or
+// Edycja's Wyzeruj_zdarz step, which no file held: written from its caller (Edycja.Lifecycle.cs: when the account carries no events or
 // ParEmat's ZD_ZlecMPK is off, "events are cleared") after the same step of Stanowiska_k_konta_SL (Wyzeruj_Zdarz): clears the
 // event group, the event and its modifiable flag of the edited assignment.
 using KMPRuntime.Flow;

@@ -1,4 +1,4 @@
-// Stanowiska_k_konta_SL Edycja's Wyzeruj_Zdarz step: written from its caller (Edycja.3.cs: "the event fields are reset" when the account has no linked devices or ParEmat's ZD_StanKosz_MPK is off): clears the event group and event of the account.
+// Stanowiska_k_konta_SL Edycja's Wyzeruj_Zdarz step: written from its caller (Edycja.TaskEvents.cs: "the event fields are reset" when the account has no linked devices or ParEmat's ZD_StanKosz_MPK is off): clears the event group and event of the account.
 using KMPRuntime.Flow;
 
 namespace EMat.Stanowiska_k_konta_SL

@@ -1,4 +1,4 @@
-// Wydruk's text layouts, written after 008 Syntet_zestaw_zlecen_PROG_1.6.cs (the same report).
+// Wydruk's text layouts, written after 008 Syntet_zestaw_zlecen_PROG_1.ReportSections.cs (the same report).
 #pragma warning disable 1591
 #pragma warning restore 1591
 namespace EMat.Syntet_zestaw_zlecen_NTPK

@@ -1,4 +1,4 @@
-// Wydruk_wg_grup_zlecen's text layouts, written after 008 Syntet_zestaw_zlecen_PROG_1.3.cs (MelvoNia folder, the same report).
+// Wydruk_wg_grup_zlecen's text layouts, written after 008 Syntet_zestaw_zlecen_PROG_1.ReportSections.cs (MelvoNia folder, the same report).
 using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;

@@ -1,4 +1,4 @@
-// Written after 008 Syntet_zestaw_zlecen_PROG_1.4.cs (the program's buttons, radio panels and record controls).
+// Written after 008 Syntet_zestaw_zlecen_PROG_1.ButtonEvents.cs (the program's buttons, radio panels and record controls).
 namespace EMat.Syntet_zestaw_zlecen_NTPK
 {
 	using System;

@@ -1,4 +1,4 @@
-// Written after 008 Syntet_zestaw_zlecen_PROG_1.2.cs (the program's row load), parameter table link 79.
+// Written after 008 Syntet_zestaw_zlecen_PROG_1.RowLoading.cs (the program's row load), parameter table link 79.
 using System;
 using System.Data;
 using System.Data.Common;

@@ -1,4 +1,4 @@
-// Written after 008 Syntet_zestaw_zlecen_PROG_1.5.cs (the program's form); one text editor per NTPK account end in place of the three account parts.
+// Written after 008 Syntet_zestaw_zlecen_PROG_1.Layout.cs (the program's form); one text editor per NTPK account end in place of the three account parts.
 using EMat.AllPrograms;
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Written after 008 Syntet_zestaw_zlecen_PROG_1.2.cs (MelvoNia folder: the editors' enter/validate handlers).
+// Written after 008 Syntet_zestaw_zlecen_PROG_1.EditEvents.cs (MelvoNia folder: the editors' enter/validate handlers).
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Written after 008 Syntet_zestaw_zlecen_PROG_1.3.cs (the program's keys); the zoom on each NTPK account end opens Konta_MPK2_TPKNTPK with the account and its description.
+// Written after 008 Syntet_zestaw_zlecen_PROG_1.KeyHandling.cs (the program's keys); the zoom on each NTPK account end opens Konta_MPK2_TPKNTPK with the account and its description.
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;

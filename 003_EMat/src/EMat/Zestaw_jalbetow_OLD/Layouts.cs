@@ -1,5 +1,5 @@
 // The layouts of Wydruk that its pieces name and no file held, as the twin Zestaw_jalbetow_i_stanow_PRP_1 holds them
-// (its Composed.cs and wydruk.11.cs), renumbered to the names this program's Wydruk uses.
+// (its Composed.cs and wydruk.ReportSections.cs), renumbered to the names this program's Wydruk uses.
 namespace EMat.Zestaw_jalbetow_OLD {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;

@@ -1,5 +1,5 @@
 // The value and quantity accumulators of Wydruk that its pieces read and no piece declared: each hands out its
-// data_ holder (declared in Wydruk.cs), as the other accumulators in Wydruk.2.cs do.
+// data_ holder (declared in Wydruk.cs), as the other accumulators in Wydruk.Properties.cs do.
 using System.ComponentModel;
 using LannoDex;
 

@@ -1,4 +1,4 @@
-// Written from its callers (Zwroty_glowka_AZW_1.12.cs: run after the return's cost centre when it has a device and ZD_Puste is off) on the model of 008's Dom_zdarzenia (Dysponowanie_dokumentow_PROG_1), for the return's plant, cost station, order and cost centre.
+// Written from its callers (Zwroty_glowka_AZW_1.Navigation.cs: run after the return's cost centre when it has a device and ZD_Puste is off) on the model of 008's Dom_zdarzenia (Dysponowanie_dokumentow_PROG_1), for the return's plant, cost station, order and cost centre.
 using System.Windows.Forms;
 using System.Collections;
 using VB = KMPRuntime.Lang.Language;

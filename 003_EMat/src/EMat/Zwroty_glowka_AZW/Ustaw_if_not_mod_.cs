@@ -1,4 +1,4 @@
-// Written from its callers (Zwroty_glowka_AZW_1.12.cs: run when a new return is keyed, not a modification) and the same step of the sibling Zwroty_glowka_NTPK_AZW (its account conversions to the new chart left out: this form has no NTPK fields).
+// Written from its callers (Zwroty_glowka_AZW_1.Navigation.cs: run when a new return is keyed, not a modification) and the same step of the sibling Zwroty_glowka_NTPK_AZW (its account conversions to the new chart left out: this form has no NTPK fields).
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

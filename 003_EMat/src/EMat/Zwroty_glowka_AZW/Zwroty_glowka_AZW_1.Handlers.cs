@@ -1,5 +1,5 @@
 // Written from its callers: the update-event delegates that the pieces of Zwroty_glowka_AZW_1 invoke in the setters,
-// join in the events' add/remove (Zwroty_glowka_AZW_1.3.cs) and in Register/UnregisterUpdateHandlers, and no piece declares.
+// join in the events' add/remove (Zwroty_glowka_AZW_1.UpdateHandlers.cs) and in Register/UnregisterUpdateHandlers, and no piece declares.
 using System;
 
 namespace EMat.Zwroty_glowka_AZW

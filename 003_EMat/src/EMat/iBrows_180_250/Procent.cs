@@ -1,4 +1,4 @@
-// Written from its caller Browse_ASRoAsMTableRow.3.cs, whose percentage columns (WZuz07 ...) take the editor's value
+// Written from its caller Browse_ASRoAsMTableRow.WSprSEditors.cs, whose percentage columns (WZuz07 ...) take the editor's value
 // as a Procent before it is stored in the field.
 namespace EMat.iTypes
 {

@@ -1,6 +1,6 @@
 // Written from its callers: the declaration piece of F4F5_2 that no file held - the properties of the fields whose
 // formats, backing fields and dirty flags F4F5_2.cs declares, their update events (each raises the handler field
-// ggf..gjf that RegisterUpdateHandlers in F4F5_2.2.cs subscribes, in F4F5_2.cs's declaration order) and RegisterFields,
+// ggf..gjf that RegisterUpdateHandlers in F4F5_2.Registration.cs subscribes, in F4F5_2.cs's declaration order) and RegisterFields,
 // in the style of the folder's Uzup_POZOSTALE.
 using System;
 using KMPRuntime.Lang;

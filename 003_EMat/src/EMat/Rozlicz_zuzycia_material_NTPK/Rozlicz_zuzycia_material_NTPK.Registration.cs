@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.2.cs: the field registration, TaskInitialize (the NTPK upper bounds from Daj_Ostatnie_Konto_NTPK_PROC, as Rozdzielnik_kosztow_zuz_NTPK sets them) and RowInitialize.
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.Registration.cs: the field registration, TaskInitialize (the NTPK upper bounds from Daj_Ostatnie_Konto_NTPK_PROC, as Rozdzielnik_kosztow_zuz_NTPK sets them) and RowInitialize.
 using System;
 using System.Windows.Forms;
 using KMPRuntime;

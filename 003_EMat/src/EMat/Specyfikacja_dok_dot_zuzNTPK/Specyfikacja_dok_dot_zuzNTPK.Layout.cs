@@ -1,5 +1,5 @@
 // Written for Specyfikacja_dok_dot_zuzNTPK (registered; its program, form, OK and Drukuj in no file of the first commit) on
-// the model of 008 Specyfikacja_dok_dot_zuzPROG_1's Specyfikacja_dok_dot_zuzPROG_1.5.cs, with the cost-centre range as the NTPK accounts v_MPK_Od/v_MPK_Do
+// the model of 008 Specyfikacja_dok_dot_zuzPROG_1's Specyfikacja_dok_dot_zuzPROG_1.Layout.cs, with the cost-centre range as the NTPK accounts v_MPK_Od/v_MPK_Do
 // of ISpecyfikacja_dok_dot_zuzNTPK (one text editor each, F5 by Konta_MPK2_TPKNTPK as in Rozdzielnik_kosztow_zuz_NTPK).
 using System;
 using System.Drawing;

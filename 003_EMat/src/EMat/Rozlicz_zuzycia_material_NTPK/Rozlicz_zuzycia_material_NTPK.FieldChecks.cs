@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.4.cs: InitializeForm, PerformGUI, BindControls and the first editors' handlers.
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.FormFlow.cs: InitializeForm, PerformGUI, BindControls and the first editors' handlers.
 namespace EMat.Rozlicz_zuzycia_material_NTPK {
     public partial class Rozlicz_zuzycia_material_NTPK : System.Windows.Forms.Form, EMat.AllPrograms.IRozlicz_zuzycia_material_NTPK {
         /// <summary>

@@ -1,4 +1,4 @@
-// Slownik_zlecen_NTPK_SL's Edycja (the same form as the twin Slownik_zlecen_SL's: the same links 77-126 and fields), the part no file of this program held: written after the twin's piece Edycja.3.cs.
+// Slownik_zlecen_NTPK_SL's Edycja (the same form as the twin Slownik_zlecen_SL's: the same links 77-126 and fields), the part no file of this program held: written after the twin's piece Edycja.KeyHandling.cs.
 namespace EMat.Slownik_zlecen_NTPK_SL
 {
     using System;

@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.3.cs: RowFinalize (the order range, the work file, Drukuj), the user actions, Run, Terminate and the parameter row.
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.TaskFlow.cs: RowFinalize (the order range, the work file, Drukuj), the user actions, Run, Terminate and the parameter row.
 using System;
 using System.Windows.Forms;
 using System.Data;

@@ -1,4 +1,4 @@
-// Written after the same task of this program's twin 008 Dziennik_glowny_PROG (Symbol_asortymentu.6.cs), which prints the same journal by
+// Written after the same task of this program's twin 008 Dziennik_glowny_PROG (Symbol_asortymentu.DataLoading.cs), which prints the same journal by
 // assortment: its layouts here drop the twin's _1 suffix, its parent is Drukuj_NTPK.
 using System.Windows.Forms;
 using KMPRuntime.Lang;

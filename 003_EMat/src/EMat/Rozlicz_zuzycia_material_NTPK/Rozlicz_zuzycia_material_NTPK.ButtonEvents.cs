@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.6.cs: the handlers of the last buttons (its MelvoNia piece).
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.Layout.cs: the handlers of the last buttons (its MelvoNia piece).
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;

@@ -1,5 +1,5 @@
 // Written for the program class of Rozlicz_zuzycia_material_NTPK_1.cs's form, in no file of the first commit, on the model of
-// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.5.cs: the handlers of the editors and buttons.
+// 008 Rozlicz_zuzycia_materialPROG's Rozlicz_zuzycia_materialPROG.EditEvents.cs: the handlers of the editors and buttons.
 using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
