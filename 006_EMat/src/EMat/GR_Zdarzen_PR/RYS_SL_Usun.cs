@@ -1,4 +1,4 @@
-// Written on the model of 006 MelvoNia/iGR_Slownik_wlasny_PR/RYS_SL_Usun_Gr_rzedow.5.cs (the key legend RYS_SL_F_ and the delete step Usun of the list), over TableGR_zdarzen. No file held it.
+// Written on the model of 006 MelvoNia/iGR_Slownik_wlasny_PR/RYS_SL_Usun_Gr_rzedow.DeleteDialog.cs (the key legend RYS_SL_F_ and the delete step Usun of the list), over TableGR_zdarzen. No file held it.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,5 +1,5 @@
 // The declaration piece of Typ_K (the data of an analytic of kind K: a contractor), which no file held: written from its pieces
-// (MelvoNia's Typ_K.cs: the task, RegisterFields, ResetData, the handlers over gil..giu; Typ_K.2.cs: the row load; EMat's Typ_K.cs,
+// (MelvoNia's Typ_K.cs: the task, RegisterFields, ResetData, the handlers over gil..giu; Typ_K.Lifecycle.cs: the row load; EMat's Typ_K.cs,
 // .2.cs and .3.cs: BindControls, the controls' handlers, InitializeComponent). The pictures: v_kl_ok is the ten characters of
 // "Oświad.VAT" and of the telephone masks that share its constant (DataTelefon); v_Regon (14) and v_Konto (32, a bank account
 // in groups) are this writer's reading of their editors' widths (138 and 288 pixels); v_KLUCZ_GLOWNY and v_PAM_Opis_klucza as

@@ -1,5 +1,5 @@
 // The common part of Typ_P and Typ_I (the data of an analytic of kind "P", a person, and "I", another analytic), which no file
-// held (the name is this writer's): written on the model of their twin Typ_K (MelvoNia's Typ_K.cs and Typ_K.2.cs: a panel shown
+// held (the name is this writer's): written on the model of their twin Typ_K (MelvoNia's Typ_K.cs and Typ_K.Lifecycle.cs: a panel shown
 // in the list (ShowControl), v_TRYB "C" new / "M" change / "Q" view; outside "Q" the entry's lock is released on entry and on exit
 // (Blokada_KASOWANIE_S_PROC), in "M" it is checked (Czy_jest_blokada_SPlusDPlusRPROC) and a locked entry is only shown; OK runs
 // the panel's OK step (v_bylo_ok) and the record is written (DODMOD_1 / DODMOD_2, then in "M" Uzup_TPK_1 / Uzup_TPK_2); after a

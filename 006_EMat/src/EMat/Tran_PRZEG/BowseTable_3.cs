@@ -1,8 +1,8 @@
-// Written from its callers (MelvoNia/Bowse.cs declares TableBowse as BowseTable_3; Bowse.5.cs calls InitializeTable, FetchData,
+// Written from its callers (MelvoNia/Bowse.cs declares TableBowse as BowseTable_3; Bowse.FormEvents.cs calls InitializeTable, FetchData,
 // LoadData, ResetData, ViewRefresh, the row moves and SelectedRow; BowseTable_3Row reads DataInitialize, v_linia, dbInit,
 // TaskRecordInitialize): the list's table control, no file held it. Built on FENTEREN_ROB_PRZEG's BowseTable (window of 19 rows
 // over a DataFilter, TableHandler, Range and Locate); unlike that table, Tran_PRZEG's Bowse itself holds the row load
-// (Bowse.4.cs DataInitialize over tabletran and its links, the columns and v_linia), so a row is read through it.
+// (Bowse.RowData.cs DataInitialize over tabletran and its links, the columns and v_linia), so a row is read through it.
 namespace EMat.Tran_PRZEG
 {
   using System;
@@ -114,7 +114,7 @@ namespace EMat.Tran_PRZEG
       return dataFilter != null && dataFilter.IndexSize() > 0;
     }
     /// <summary>
-    /// The row filter: v_warunek_akceptacja (confirmation / acceptance / posting, Bowse.4.cs) and, when the user has a saved
+    /// The row filter: v_warunek_akceptacja (confirmation / acceptance / posting, Bowse.RowData.cs) and, when the user has a saved
     /// condition (v_jest_warunek), the condition's one or two ranges over the fields numbered from FieldNum(111) (as the columns).
     /// </summary>
     private bool Range()

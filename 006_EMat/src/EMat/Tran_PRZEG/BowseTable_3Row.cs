@@ -1,4 +1,4 @@
-// Written from its callers (Bowse.5.cs binds TableBowse.SelectedRow.Editv_linia; the table BowseTable_3 is in no file yet): the list's row,
+// Written from its callers (Bowse.FormEvents.cs binds TableBowse.SelectedRow.Editv_linia; the table BowseTable_3 is in no file yet): the list's row,
 // no file held it; FENTEREN_ROB_PRZEG's BowseTableRow (same one-line v_linia row) with its table type changed.
 using System;
 using System.Collections;

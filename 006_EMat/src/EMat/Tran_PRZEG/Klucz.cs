@@ -1,5 +1,5 @@
 // Klucz of Tran_PRZEG (F9: the list's key), written from its callers (Bowse declares it and runs it on F9; OK sets v_bylo_ok;
-// Bowse.3.cs sorts tabletran by parent.v_klucz over the four keys of Tabletran), a copy of FENTEREN_ROB_PRZEG's Klucz (itself
+// Bowse.Lifecycle.cs sorts tabletran by parent.v_klucz over the four keys of Tabletran), a copy of FENTEREN_ROB_PRZEG's Klucz (itself
 // 008 FENTEREN_MinMax_PROG's) with the keys and the kept position changed (the position as this folder's "_" keeps it).
 using System;
 using System.Windows.Forms;

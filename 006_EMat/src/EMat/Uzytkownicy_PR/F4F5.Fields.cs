@@ -1,6 +1,6 @@
 // Written from its callers: the declaration piece of the users form, which no file held. The names and types are the ones the
-// other pieces use (F4F5.cs: the v_ properties over field_/isDirty_/updateHandler_; F4F5.2.cs: the update events and the link
-// tableUzytkownicyLink6; F4F5.3.cs: RegisterFields over the data_ models; F4F5.6.cs: the controls it creates; MelvoNia/F4F5.cs:
+// other pieces use (F4F5.cs: the v_ properties over field_/isDirty_/updateHandler_; F4F5.UpdateHandlers.cs: the update events and the link
+// tableUzytkownicyLink6; F4F5.Registration.cs: RegisterFields over the data_ models; F4F5.Layout.cs: the controls it creates; MelvoNia/F4F5.cs:
 // the tasks, parent and P_Tryb_pracy); the pictures of the user's columns are those of TableUzytkownicy.
 using System;
 using System.ComponentModel;

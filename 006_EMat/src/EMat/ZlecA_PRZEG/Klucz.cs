@@ -1,5 +1,5 @@
 // Klucz of ZlecA_PRZEG (F9: the list's key), written from its callers (Bowse runs it on F9 and ends it; OK sets v_bylo_ok;
-// Bowse.4.cs sorts tableROB_KaZlec by parent.v_klucz over the two keys of TableROB_KaZlec), a copy of FENTEREN_ROB_PRZEG's
+// Bowse.KeyEvents.cs sorts tableROB_KaZlec by parent.v_klucz over the two keys of TableROB_KaZlec), a copy of FENTEREN_ROB_PRZEG's
 // Klucz with the keys and the kept position changed (the position as this folder's Nazwy_definicja keeps it).
 using System;
 using System.Windows.Forms;

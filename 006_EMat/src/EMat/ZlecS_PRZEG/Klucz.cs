@@ -1,5 +1,5 @@
 // Klucz of ZlecS_PRZEG (F9: the list's key), written from its callers (Bowse runs it on F9 and ends it; OK sets v_bylo_ok;
-// MelvoNia's Bowse.3.cs sorts tableROB_ZlecMPK by parent.v_klucz over the three keys of TableROB_ZlecMPK_1), as the sibling
+// MelvoNia's Bowse.Lifecycle.cs sorts tableROB_ZlecMPK by parent.v_klucz over the three keys of TableROB_ZlecMPK_1), as the sibling
 // ZlecA_PRZEG's Klucz with the keys and the kept position changed (the position as this folder's Nazwy_definicja keeps it).
 using System;
 using System.Windows.Forms;

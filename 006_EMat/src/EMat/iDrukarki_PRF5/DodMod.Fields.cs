@@ -1,5 +1,5 @@
 // Written from its callers: DodMod's declaration piece (fields, controls, InitializeComponent, the task's steps), which no
-// file held. Its other pieces (DodMod.cs, DodMod.2.cs) name every member declared here; Link_WRITE and Link_W_DOD read the
+// file held. Its other pieces (DodMod.cs, DodMod.FormEvents.cs) name every member declared here; Link_WRITE and Link_W_DOD read the
 // fields; the steps follow the same form pieces of 006 Obs_ParEMDod_PR (F4) and iPolaczenia_DRUKARKA_OPER_PR (DoDMod).
 using System;
 using System.ComponentModel;

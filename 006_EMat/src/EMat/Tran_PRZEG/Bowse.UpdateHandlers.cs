@@ -1,5 +1,5 @@
 // Written from its callers (RegisterUpdateHandlers / UnregisterUpdateHandlers in Bowse.cs name these handlers; no file held
-// them): each recomputes what DataInitialize (Bowse.4.cs) derives from the changed field, in the same words, as the sibling
+// them): each recomputes what DataInitialize (Bowse.RowData.cs) derives from the changed field, in the same words, as the sibling
 // FENTEREN_ROB_PRZEG's BowseTable handlers do (link row reloaded; display values rebuilt).
 using System;
 using KMPRuntime.Lang;
