@@ -1,5 +1,5 @@
 // The declaration piece of F5_Wpis_LICENCJI: its fields, constructors, the programs and tasks it runs, the
-// controls that its InitializeComponent (F5_Wpis_LICENCJI.2.cs) makes, and the properties K1..K27 whose
+// controls that its InitializeComponent (F5_Wpis_LICENCJI.Layout.cs) makes, and the properties K1..K27 whose
 // K28..K30 and update events stand in F5_Wpis_LICENCJI2.Data.cs, written after them and after F8_Czas's
 // declarations (MelvoNia/iLicencja_dla_PROCEDUR_PR/F8_Czas.cs); no file held them.
 using System;

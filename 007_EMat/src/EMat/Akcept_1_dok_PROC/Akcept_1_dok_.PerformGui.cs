@@ -1,7 +1,7 @@
 // Akcept_1_dok_'s flow method PerformGUI, which no piece of the class held (Run hands it to the execution control):
 // written on the model of the same form's twin, Dysponowanie_dokumentow_PROG_2, whose PerformGUI runs the partner
 // panels when the operator leaves the date fields forward, and of the panels' own PerformGUI for the end of the row.
-// The Partner_*_Rerun methods of this form (Akcept_1_dok_.11.cs) choose the panel by the document type.
+// The Partner_*_Rerun methods of this form (Akcept_1_dok_.ButtonEvents.cs) choose the panel by the document type.
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
