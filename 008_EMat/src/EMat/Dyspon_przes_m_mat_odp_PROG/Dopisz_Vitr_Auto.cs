@@ -2,7 +2,7 @@
 // OLD_AK_Automat composes it), its quantity, price and value come as Run's arguments. Written from its callers (no file held it):
 // OLD_AK_Automat (Provide, Run with seven values, Terminate, CloseForm), its sub-tasks Szuk_cene_1 and Zapisz_Poz_1 (they read v_FenviVo,
 // v_WyrCen, v_WyrCenP, ve_Ilo, ve_Cena, ve_War, PAR_F5_NieKasowac, tableFenterenLink23, tableKaWypLink10). What it does is
-// DopiszModyf's OK without the form (DopiszModyf.2.cs RowFinalize): the receiving distinguisher is searched (Szuk_cene_1) when
+// DopiszModyf's OK without the form (DopiszModyf.Lifecycle.cs RowFinalize): the receiving distinguisher is searched (Szuk_cene_1) when
 // MetodyWyc is 1 and WyrCenFenteren is off, then the pair of rows is written (Zapisz_Poz_1). Nothing runs OLD_AK_Automat.
 using System.Data;
 using KMPRuntime.Attribute;

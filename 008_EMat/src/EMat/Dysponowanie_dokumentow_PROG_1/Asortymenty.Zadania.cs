@@ -1,6 +1,6 @@
 // The steps of the lines screen that no piece of it held, written from its callers and its own pieces:
 // field registration, dirty flags, update handlers, task and row steps, Provide (DokOper) and the handlers
-// of its function keys (ProcessKeys in Asortymenty.3.cs). The keys follow the buttons' captions and the
+// of its function keys (ProcessKeys in Asortymenty.KeyHandling.cs). The keys follow the buttons' captions and the
 // user actions they queue (Usuń F3, Nowy F4, Zmień F5, Drukuj F6, F7 Usuń dowód, F8 Główka, Przeglądanie
 // kolejki) and their visibility rules in BindControls; the twin Dysponowanie_dokumentow_PROG's lines
 // screen has the same keys.

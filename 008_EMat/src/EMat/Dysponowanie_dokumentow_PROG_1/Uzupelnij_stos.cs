@@ -1,4 +1,4 @@
-// Written from its callers (Dysponowanie_dokumentow_PROG_1.7.cs, .8.cs: the program closes its task slot
+// Written from its callers (Dysponowanie_dokumentow_PROG_1.Execution.cs, .Shutdown.cs: the program closes its task slot
 // TaskUzupelnij_stos on leaving); no piece of this program starts it, so it holds only the slot's parent
 // link and the two calls, on the model of the program's other sub-tasks (Nacisnij_TAB).
 using KMPRuntime.Attribute;

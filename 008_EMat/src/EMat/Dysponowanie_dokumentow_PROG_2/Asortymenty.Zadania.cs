@@ -1,7 +1,7 @@
 // The steps of Dysponowanie_dokumentow_PROG_2's lines screen that no piece of it held, written from its
 // callers and its own pieces after the twin Dysponowanie_dokumentow_PROG_1's Asortymenty.Zadania.cs: field
 // registration, dirty flags, update handlers, task and row steps, Provide (DokOper) and the handlers of its
-// keys (ProcessKeys in Asortymenty.3.cs): Usuń F3, Nowy F4, Zmień F5 (hidden for the pricing methods 4
+// keys (ProcessKeys in Asortymenty.KeyHandling.cs): Usuń F3, Nowy F4, Zmień F5 (hidden for the pricing methods 4
 // and 5 in BindControls), Drukuj F6, F7 Usuń dowód, F8 Główka and Koniec.
 using System;
 using KMPRuntime.Flow;

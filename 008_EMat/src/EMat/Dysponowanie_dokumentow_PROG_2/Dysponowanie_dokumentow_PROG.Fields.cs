@@ -1,7 +1,7 @@
 // The declaration piece of Dysponowanie_dokumentow_PROG_2's form, which no file held, written from its
 // callers (its own pieces: RegisterFields, the update handlers, DataInitialize, InitializeComponent,
 // CloseForm, Terminate, ProcessKeys, PerformGUI) after the twins' declaration pieces
-// (Dysponowanie_dokumentow_PROG.2.cs and .13.cs): the parent, the links and their sources, the working
+// (Dysponowanie_dokumentow_PROG.Declarations.cs and .TaskFields.cs): the parent, the links and their sources, the working
 // fields, the sub-tasks and programs, the controls and the constructors.
 using System;
 using System.ComponentModel;

@@ -3,7 +3,7 @@
 // .7's InitializeComponent), the constructors, the update handlers (each reloads the lookups keyed on the field that
 // changed and the values DataInitialize computes from it; the document header loader is DataInitialize's), and the
 // record steps no piece holds: RowInitialize/RowContent/RowFinalize and Run after the same task of the twin
-// 003 Dziennik_glowny_wypos_NTPK (Konta_przeciw_.3.cs), InitDatabase after this program's Lp_Dzienn_ with the
+// 003 Dziennik_glowny_wypos_NTPK (Konta_przeciw_.Lifecycle.cs), InitDatabase after this program's Lp_Dzienn_ with the
 // twin's account range and order (Konto1, Konto2, Konto3, LpDz, DzWyst), which the account group breaks need.
 // The update events eventUpdate_Var1..5 are read as those of v_konto, V_Nr_linii, V_Nr_strony, v_il_poz and
 // v_Il_anal, in the order RegisterUpdateHandlers subscribes them.

@@ -1,5 +1,5 @@
 // Wydruk's members that its other pieces use and no file declared, written from them: the controls its
-// InitializeComponent (Wydruk.10.cs) creates, the dictionary view link 84, the update delegates ubr..ucc that
+// InitializeComponent (Wydruk.Layout.cs) creates, the dictionary view link 84, the update delegates ubr..ucc that
 // Wydruk.cs's event accessors hold, the numbered updateEvent01..12 that RegisterUpdateHandlers (train piece)
 // subscribes (the same twelve fields' events, in Wydruk.cs's order), the two formats held in fields, the sub-tasks.
 namespace EMat.Obroty_i_stany_wyposaz_PROG

@@ -1,4 +1,4 @@
-// Written from its callers (Browse.cs, Browse.2.cs, Browse.3.cs): Browse holds it as TaskF9 and only ends it, closes its form
+// Written from its callers (Browse.cs, Browse.TaskFlow.cs, Browse.FormFlow.cs): Browse holds it as TaskF9 and only ends it, closes its form
 // and passes it the keys; no file shows its Run (the "F9 Przeceń" key has no handler in Browse), so only those members stand.
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

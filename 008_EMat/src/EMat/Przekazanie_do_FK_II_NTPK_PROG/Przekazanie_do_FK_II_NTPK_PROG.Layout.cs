@@ -1,5 +1,5 @@
 // Przekazanie_do_FK_II_NTPK_PROG's layout piece, written from its callers (the control fields and their Enter/Validated/Click
-// handlers that the other pieces declare) on the model of Przekazanie_do_FK_III_PROG.6.cs: the controls both forms share keep
+// handlers that the other pieces declare) on the model of Przekazanie_do_FK_III_PROG.Layout.cs: the controls both forms share keep
 // that form's places; the register name, the NTPK account with its description and the FK period are placed where that form
 // has its register and account fields.
 using System;

@@ -1,7 +1,7 @@
 // The form piece of Dokument (the "Proszę czekać" step that carries each prepared document of the work file to the equipment cards),
 // written from its callers (no file held it): Dokument.Designer.cs wires the Enter/Validated handlers of its 15 editors, Dokument_Shown and
 // recordFinalizeControl_Enter; Run hands PerformGUI and InitializeForm to the flow; RegisterUpdateHandlers and the sub-tasks call
-// BindControls and ProcessKeys. Made after the same piece of the twin Przekazanie_na_kart_mag_PROG (Dokument.8.cs): ProcessKeys over this
+// BindControls and ProcessKeys. Made after the same piece of the twin Przekazanie_na_kart_mag_PROG (Dokument.FormEvents.cs): ProcessKeys over this
 // form's sub-tasks and programs, InitializeForm walking the work file's rows (RowInitialize / RowContent / RowFinalize, then the writes of
 // the work row and its links as that twin commits them; the twin's Range has no counterpart here), BindControls over the editors.
 using System;

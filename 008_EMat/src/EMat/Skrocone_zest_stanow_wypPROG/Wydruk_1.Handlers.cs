@@ -1,5 +1,5 @@
 // Wydruk_1's handler piece, written from its callers: RegisterUpdateHandlers (UnregisterUpdateHandlers in Wydruk_1.bin.cs with +=),
-// and the card-row handlers it names, which rerun the lookups that hang on each key (as DataInitialize in Wydruk_1.4.cs loads them)
+// and the card-row handlers it names, which rerun the lookups that hang on each key (as DataInitialize in Wydruk_1.TaskFlow.cs loads them)
 // and rework the keys, as Wydruk's Update_*TableKaWyp do.
 using System;
 using System.Data;

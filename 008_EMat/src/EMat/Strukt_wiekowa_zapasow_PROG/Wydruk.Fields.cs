@@ -1,4 +1,4 @@
-// Written from its callers: the delegates behind Wydruk's update events (eventUpdate_* in Wydruk.2.cs), which no
+// Written from its callers: the delegates behind Wydruk's update events (eventUpdate_* in Wydruk.FieldUpdates.cs), which no
 // piece of Wydruk declared.
 using System;
 
