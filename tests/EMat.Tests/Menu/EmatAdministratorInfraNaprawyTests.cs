@@ -769,6 +769,53 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Konwersja kont na NTPK with "Czy naprawiać ?" ticked on table 3 (store accounts) or 26 (equipment operations): the
+        /// row's old account 301/2/7, whose new account 310-05 stands as 310/5/1, takes 310/5/1, and the conversion table's
+        /// line of 310/5/1 is given 310-05.
+        /// </summary>
+        [Theory]
+        [InlineData("3", "sroasm")]
+        [InlineData("26", "dokoperw")]
+        public void KonwersjaKontNaNtpkRepairGivesTheRepairedAccountItsNewAccount(string number, string table)
+        {
+            Keyboard.SetLastKey("");
+            new TableSRoAsM().CreateTable();
+            Empty("sroasm");
+            new TableDokOperWyp().CreateTable();
+            Empty("dokoperw");
+            new TablePOM_tpk_ntpk().CreateTable();
+            Empty("pomntpk");
+            new TableNTpkKonwersja().CreateTable();
+            Empty("ntpkkon");
+            Row("EMATSQL", table, "Konto1", 301, "Konto2", 2, "Konto3", 7);
+            Row("EMATSQL", "pomntpk", "Synt", 301, "Subs", 2, "Anal", 7, "NTPK", "310-05");
+            Row("EMATSQL", "pomntpk", "Synt", 310, "Subs", 5, "Anal", 1);
+            Row("EMATSQL", "ntpkkon", "Konto", "310-05", "Sbs", 5, "Anal", 1);
+            var seen = new List<string>();
+            bool asked = false;
+
+            using (ProgramStart())
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_kont_na_NTPK_U", () =>
+            {
+                var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
+                if (Decide(seen, true) | Read(seen) || asked || window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1)
+                    return false;
+                asked = true;
+                Later(window, () =>
+                {
+                    Type(window.Editv_NR_BAZY, number);
+                    window.CheckBoxv_Czy_Naprawiac_.Focus();
+                    window.CheckBoxv_Czy_Naprawiac_.Checked = true;
+                });
+                RunEvent(window, EventDefs.EventUserAction1);
+                return false;
+            }, 60));
+
+            Assert.Equal(new[] { "310 5 1" }, Column("SELECT Konto1, Konto2, Konto3 FROM " + table));
+            Assert.Equal(new[] { "301 2 7 310-05", "310 5 1 310-05" }, Column("SELECT Synt, Subs, Anal, NTPK FROM pomntpk ORDER BY Synt"));
+        }
+
+        /// <summary>
         /// Konwersja kont na NTPK on a database that holds no conversion table: the window opens, its title counting the rows
         /// of the (empty) conversion table that the program made.
         /// </summary>

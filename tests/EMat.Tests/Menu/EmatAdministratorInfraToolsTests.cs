@@ -290,6 +290,60 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// PKWIU Wymiana of a chain of codes (A-1 to PK-11, PK-11 to PK-22): the cards of A-1 are walked again while a pass
+        /// changes a code, so both cards end with PK-22.
+        /// </summary>
+        [Fact]
+        public void PkwiuWymianaCarriesTheCardsAlongAChainOfCodes()
+        {
+            using (Operator.ProgramStart())
+            {
+                Operator.SignIn("EM: Monitor P");
+                Operator.WorkingMonth(2026, 5);
+                Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 2");
+                new TablePKWiU().CreateTable();
+                new Tabletran().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableFenrarix().CreateTable();
+                new TableKaWyp().CreateTable();
+                new TableKonwFenviVoPKWIU().CreateTable();
+                string[] tables = { "pkwiu", "tran", "karod", "kardo", "fenteren", "fenrarix", "kawyp", "konwpkwi" };
+                foreach (string t in tables)
+                    Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                try
+                {
+                    foreach (var pair in new[] { new[] { "A-1", "PK-11" }, new[] { "PK-11", "PK-22" } })
+                    {
+                        var code = new TablePKWiU();
+                        code.FenviVo.SY_asortymentu_Z = pair[0];
+                        code.PKWiU.SY_asortymentu_Z = pair[1];
+                        code.Insert();
+                    }
+                    var from = new TableKarOd();
+                    from.SyKth.Konto_anal_ = 5;
+                    from.FenviVo.SY_asortymentu_Z = "A-1";
+                    from.Insert();
+                    var to = new TableKarDo();
+                    to.SyKth.Konto_anal_ = 5;
+                    to.FenviVo.SY_asortymentu_Z = "A-1";
+                    to.Insert();
+
+                    Operator.PrintedBy("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wymiana", () => false, new List<string>());
+
+                    Assert.Equal(new[] { "PK-22" }, Operator.Listed("EMATSQL", "SELECT FenviVo FROM karod"));
+                    Assert.Equal(new[] { "PK-22" }, Operator.Listed("EMATSQL", "SELECT FenviVo FROM kardo"));
+                }
+                finally
+                {
+                    foreach (string t in tables)
+                        Operator.Sql("EMATSQL", "DELETE FROM " + t);
+                }
+            }
+        }
+
+        /// <summary>
         /// PKWIU Wymiana of a table whose row keeps the item's code: the replacement ends, and the lines keep
         /// their codes.
         /// </summary>

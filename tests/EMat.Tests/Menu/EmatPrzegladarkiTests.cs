@@ -162,6 +162,22 @@ namespace EMat.Tests.Menu
             }, shown);
         }
 
+        [Fact]
+        public void StanyMagazynoweInJanuaryShowDecemberOfThePreviousYear()
+        {
+            Documents();
+
+            var shown = InPeriod(2026, 1, () => MonthEndStates("mainMenuEntryEMAT_Przegladarki_Stany_magazynowe_na_koniec_miesiaca",
+                () => Confirm<EMat.StanyMagazynoweNaKoniecMiesiac.Rok_Mies>()));
+
+            Assert.Equal(new[]
+            {
+                "Stany magazynowe na koniec miesiąca 12/2025",
+                "977|1|T28-A|0|T28 SRUBA|10|100",
+                "977|1|T28-B|0|T28 NAKRETKA|0|0",
+            }, shown);
+        }
+
         /// <summary>Clicks Dokumenty rozchodu, gives the period and item range in its dialog, and reads the message that names the file.</summary>
         private static string Export(int monthFrom, int monthTo, int year, string itemFrom, string itemTo)
         {

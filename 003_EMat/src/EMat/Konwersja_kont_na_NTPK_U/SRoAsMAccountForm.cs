@@ -207,16 +207,15 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 				// The period returned by the routine is kept on the grandparent and passed into
 				// the call for the next record.
 				this.parent.parent.v_Okres_NTPK = this.ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				// NTPK_Konto is written before the three code parts. Each part that then changes
-				// value re-runs the lookup through the update handlers, and that lookup replaces
-				// NTPK_Konto with the matched row's value or an empty string.
-				this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// DataInitialize re-attaches the handlers at its end. So each of these three
 				// assignments that changes its part triggers a full lookup with the parts set so
 				// far.
 				this.tableSRoAsM.Konto1.Konto_synt_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				this.tableSRoAsM.Konto2.Konto_subs_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				this.tableSRoAsM.Konto3.Konto_anal_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+				// NTPK_Konto is written after the three code parts, so the lookups they re-run
+				// cannot replace it before the save.
+				this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				this.ProcessKeys(true);
 			}
 			ProcessKeys(true);

@@ -420,11 +420,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// returned.
 				ProgKonwersja_NKonto_SSA_PROC.Run( parent.parent.v_Okres_NTPK , tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto , tableDokOperWyp.Konto1.Konto_synt_ , tableDokOperWyp.Konto2.Konto_subs_ , tableDokOperWyp.Konto3.Konto_anal_ );
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				// The converted new-style account is stored on the link before the three account
-				// parts are replaced. Those account-part fields have update handlers attached that
-				// re-run the link-5 lookup, and that lookup rewrites every link-5 field,
-				// NTPK_Konto included.
-				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				tableDokOperWyp.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				tableDokOperWyp.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				tableDokOperWyp.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
@@ -434,19 +429,23 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// account parts with empty group and event codes.
 				tableDokOperWyp.GRZ.Symb_GRZ = "";
 				tableDokOperWyp.ZD.SYMB_Zdarzenia = "";
+				// The converted new-style account is stored on the link only after the account
+				// parts and codes above have re-run the link-5 lookup, which rewrites every
+				// link-5 field, NTPK_Konto included.
+				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// A fresh instance is fetched for the cost-centre conversion. The field keeps only
 				// this last one, and only that one is reached by Terminate, CloseForm and
 				// ProcessKeys.
 				ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>( this );
 				ProgKonwersja_NKonto_SSA_PROC.Run( parent.parent.v_Okres_NTPK , tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto , tableDokOperWyp.MPK1.Konto_synt_ , tableDokOperWyp.MPK2.Konto_subs_ , tableDokOperWyp.MPK3.Konto_anal_ );
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				tableDokOperWyp.MPK1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				tableDokOperWyp.MPK2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				tableDokOperWyp.MPK3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
 				ProcessKeys( true );
 				tableDokOperWyp.GRZ_MPK.Symb_GRZ = "";
 				tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia = "";
+				tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 			}
 			ProcessKeys( true );
 		}

@@ -7,8 +7,9 @@ namespace EMat.PKWIU_Wymiana
   using KMPRuntime.Flow;
 
   /// <summary>
-  /// Runs the KarDo card form (ProductCardForm) once with the change flag cleared beforehand; the
-  /// form sets the flag when it replaces a code and leaves the last card's code in v_ostatni.
+  /// Runs the KarDo card form (ProductCardForm), each pass with the change flag cleared beforehand,
+  /// until a pass leaves the flag unset; the form sets the flag when it replaces a code and leaves
+  /// the last card's code in v_ostatni.
   /// </summary>
   public class KarDo_ptla
   {
@@ -194,13 +195,12 @@ namespace EMat.PKWIU_Wymiana
     {
       this.executionControl.DisableKeys = true;
       bool flag;
-      bool stopAfterFirst = true;
-      // Because stopAfterFirst is already true, the Esc check does not change the result, and the
-      // loop always ends after one pass.
-      stopAfterFirst = stopAfterFirst || Keyboard.PoolEscKey();
+      // After the first pass the loop ends once a pass made no change, or on Esc.
+      bool stopLoop = !this.v_sa_zmiany;
+      stopLoop = stopLoop || Keyboard.PoolEscKey();
       if (this.executionControl.CurrentDataRow != -1)
       {
-        if (stopAfterFirst)
+        if (stopLoop)
         {
           this.executionControl.DisableKeys = false;
           return false;

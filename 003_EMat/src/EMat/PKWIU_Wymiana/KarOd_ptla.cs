@@ -6,8 +6,8 @@ namespace EMat.PKWIU_Wymiana
   using KMPRuntime.Flow;
 
   /// <summary>
-  /// Runs the parOd step once with the change flag cleared beforehand; that step and its children
-  /// may set the flag.
+  /// Runs the parOd step, each pass with the change flag cleared beforehand, until a pass leaves
+  /// the flag unset; that step and its children may set the flag.
   /// </summary>
   public class KarOd_ptla
   {
@@ -182,13 +182,12 @@ namespace EMat.PKWIU_Wymiana
     {
       this.executionControl.DisableKeys = true;
       bool flag;
-      bool stopAfterFirst = true;
-      // Because stopAfterFirst is already true, the Esc check does not change the result, and the
-      // loop always ends after one pass.
-      stopAfterFirst = stopAfterFirst || Keyboard.PoolEscKey();
+      // After the first pass the loop ends once a pass made no change, or on Esc.
+      bool stopLoop = !this.v_sa_zmiany;
+      stopLoop = stopLoop || Keyboard.PoolEscKey();
       if (this.executionControl.CurrentDataRow != -1)
       {
-        if (stopAfterFirst)
+        if (stopLoop)
         {
           this.executionControl.DisableKeys = false;
           return false;

@@ -11,7 +11,7 @@ namespace EMat.PKWIU_Wymiana
 {
 	/// <summary>
 	/// The replacement itself. The product cards (KarOd, KarDo) look the PKWiU code up for each of
-	/// their own rows, so their loops run once, first (they skip a product whose conversion Konw has
+	/// their own rows, so their loops are started once, first (they skip a product whose conversion Konw has
 	/// already logged). Then, for each row of the PKWiU table (old code FenviVo, new code PKWiU), the
 	/// loops over inventories, equipment inventories, order cards, price changes, transactions and
 	/// equipment transactions write the new code where the old one stands, and Konw logs the

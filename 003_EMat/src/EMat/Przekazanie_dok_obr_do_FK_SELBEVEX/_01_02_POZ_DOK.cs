@@ -201,14 +201,25 @@ private bool DataInitialize(
 	tableXIPozDoDLink0.Info3 = parent.parent.parent.tableDokoper.SyDok.SY_dokumentu_Z;
 	tableXIPozDoDLink0.NrDokumentu = Language.Str( parent.parent.parent.tableDokoper.Mies, "#2P0Z0" ) + Language.Str( parent.parent.parent.tableDokoper.NrDok.NR_dokumentu, "#6P0Z0" ) + Strings.STrim( parent.parent.parent.v_Prefix ) + Strings.STrim( parent.parent.parent.tableDokoper.SyDok.SY_dokumentu_Z );
 	tableXIPozDoDLink0.Indeks = Strings.StrEquals( Strings.STrim( parent.parent.parent.parent.parent.v_WYPELNIANIE_INDEX ), "01" ) ? parent.tabletran.RoAs.SY_RD_asortymentu_Z : ( Strings.StrEquals( Strings.STrim( parent.parent.parent.parent.parent.v_WYPELNIANIE_INDEX ), "02" ) ? parent.tabletran.FenviVo.SY_asortymentu_Z : ( Strings.StrEquals( Strings.STrim( parent.parent.parent.parent.parent.v_WYPELNIANIE_INDEX ), "03" ) ? Strings.STrim( parent.v_KONTO_Selbevex.SELBEVEX_Konto ) : parent.tableFenterenLink15.SyGrup.SY_GR_asortymentu_Z ) );
-	// The amounts are cleared here, before RowInitialize adds to them. So each written line
-	// carries only the values of the current item, even if a matching row was found.
-	tableXIPozDoDLink0.Kwota1 = 0;
-	tableXIPozDoDLink0.Kwota2 = 0;
-	tableXIPozDoDLink0.Kwota3 = 0;
-	tableXIPozDoDLink0.Kwota9 = 0;
-	tableXIPozDoDLink0.Kwota10 = 0;
-	tableXIPozDoDLink0.Kwota11 = 0;
+	// A matching row is read with its identity and stored amounts, so RowInitialize adds the
+	// current item to them and Write updates that row. A new line starts from zero amounts.
+	if ( DataSource0tableXIPozDoD != null && DataSource0tableXIPozDoD.HasRow( 0 ) ) {
+		System.Data.DataRowView row = DataSource0tableXIPozDoD.ReadRow( 0 );
+		tableXIPozDoDLink0.ReadIdentity( row );
+		tableXIPozDoDLink0.ReadKwota1( row );
+		tableXIPozDoDLink0.ReadKwota2( row );
+		tableXIPozDoDLink0.ReadKwota3( row );
+		tableXIPozDoDLink0.ReadKwota9( row );
+		tableXIPozDoDLink0.ReadKwota10( row );
+		tableXIPozDoDLink0.ReadKwota11( row );
+	} else {
+		tableXIPozDoDLink0.Kwota1 = 0;
+		tableXIPozDoDLink0.Kwota2 = 0;
+		tableXIPozDoDLink0.Kwota3 = 0;
+		tableXIPozDoDLink0.Kwota9 = 0;
+		tableXIPozDoDLink0.Kwota10 = 0;
+		tableXIPozDoDLink0.Kwota11 = 0;
+	}
 	tableXIPozDoDLink0.Oper = "EMAT";
 	// The timestamp is refreshed on each write, including when an existing row is rewritten.
 	tableXIPozDoDLink0.DataCzas = DateTime.Now;

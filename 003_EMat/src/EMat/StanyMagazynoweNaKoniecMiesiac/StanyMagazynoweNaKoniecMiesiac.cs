@@ -146,10 +146,12 @@ using LannoDex;
 		private void RowInitialize() {
 			vRok.Rok = tableParEmatLink3.Rok.Rok;
 			vMies.Miesiac = tableParEmatLink3.Miesiac;
-			// Month 1 is not decremented and no wrap to December of the previous year is done, so
-			// January stays at month 1 of the same year.
+			// The month before the working one: month 1 becomes month 12 of the previous year.
 			if (vMies.Miesiac > 1) {
 				vMies.Miesiac = vMies.Miesiac - 1;
+			} else if (vMies.Miesiac == 1) {
+				vMies.Miesiac = 12;
+				vRok.Rok = vRok.Rok - 1;
 			}
 			if (TaskRok_Mies != null) {
 				TaskRok_Mies.Terminate();
