@@ -262,13 +262,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 // The returned period is written back to parent.parent.v_Okres_NTPK, so the next
                 // record's repair call starts from it.
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 // These assignments overwrite the ledger row's account parts with the converted
                 // ones. The registered Update_Konto handlers rerun the mapping lookup whenever
-                // these parts report a change.
+                // these parts report a change, so the converted NTPK_Konto is written after them.
                 tableKaKonPFK.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 tableKaKonPFK.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 tableKaKonPFK.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+                tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 ProcessKeys(true);
             }
             ProcessKeys(true);

@@ -548,13 +548,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                     ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
                     ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink25.NTPK.NTPK_Konto, tableSMPK2.Link1.Konto_synt_, tableSMPK2.Link2.Konto_subs_, tableSMPK2.Link3.Konto_anal_);
                     parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                    // The mapping's NTPK account is replaced by the converter's P_NKonto before
+                    // The mapping's NTPK account is replaced by the converter's P_NKonto after
                     // Link1–Link3 are assigned below. Those assignments are wired to requery this
                     // same lookup, so order matters here.
-                    tablePOM_tpk_ntpkLink25.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                     tableSMPK2.Link1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                     tableSMPK2.Link2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                     tableSMPK2.Link3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+                    tablePOM_tpk_ntpkLink25.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                     this.ProcessKeys(true);
                 }
             }

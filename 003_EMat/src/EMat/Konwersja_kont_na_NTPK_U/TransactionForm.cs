@@ -410,7 +410,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// period the first one returned.
 				ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, tabletran.Konto1.Konto_synt_, tabletran.Konto2.Konto_subs_, tabletran.Konto3.Konto_anal_);
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// These three assignments and the two clears below are tied in
 				// RegisterUpdateHandlers to handlers that re-run the mapping lookup. Link 5 and
 				// v_Jest_KONTO therefore follow the converted codes. This only works because
@@ -421,9 +420,10 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				ProcessKeys(true);
 				// Clearing the group and event symbols also re-queries link 5, whose filter
 				// matches on both. From here on the mapping row is searched with empty group and
-				// event symbols.
+				// event symbols, and only then is the converted account set on link 5.
 				tabletran.GRZ.Symb_GRZ = "";
 				tabletran.ZD.SYMB_Zdarzenia = "";
+				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// Provide is called once per conversion. The field keeps only the latest instance,
 				// and that is the one Terminate, CloseForm and ProcessKeys reach.
 				ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
@@ -432,10 +432,10 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// loaded.
 				ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto, tabletran.MPK_1.Konto_synt_, tabletran.MPK_2.Konto_subs_, tabletran.MPK_3.Konto_anal_);
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				tabletran.MPK_1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				tabletran.MPK_2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				tabletran.MPK_3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+				tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				ProcessKeys(true);
 			}
 			ProcessKeys(true);

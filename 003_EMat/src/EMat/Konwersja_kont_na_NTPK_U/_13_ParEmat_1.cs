@@ -273,14 +273,14 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 // The period is read back into the shared parent state, so the next row's call
                 // starts from the value this call returned.
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink10.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 // If these setters raise their update events, each assignment starts a fresh
                 // lookup. The lookup after the first one still uses the old subs and anal parts,
                 // so only the lookup after the last one matches all three new parts. Those lookups
-                // also read or blank NTPK_Konto again.
+                // also read or blank NTPK_Konto again, so the converted one is written after them.
                 tableParEmat.KontoMM1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 tableParEmat.KontoMM2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 tableParEmat.KontoMM3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+                tablePOM_tpk_ntpkLink10.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 ProcessKeys(true);
                 tableParEmat.ZD_StanKosz_MPK.Tak_Nie_P = false;
                 tableParEmat.ZD_ZlecMPK.Tak_Nie_P = false;

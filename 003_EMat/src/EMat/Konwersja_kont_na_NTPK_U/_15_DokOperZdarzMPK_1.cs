@@ -288,10 +288,9 @@ public class _15_DokOperZdarzMPK_1 : System.Windows.Forms.Form {
 			ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IKonwersja_NKonto_SSA_PROC>(this);
 			ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, tableDokOperZdarzMPK.MPK_1.Konto_synt_, tableDokOperZdarzMPK.MPK_2.Konto_subs_, tableDokOperZdarzMPK.MPK_3.Konto_anal_);
 			parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-			tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 			// These key assignments can raise the update events wired in RegisterUpdateHandlers.
 			// Each one reruns the mapping lookup and rereads or clears tablePOM_tpk_ntpkLink5,
-			// including the NTPK_Konto just set above.
+			// including its NTPK_Konto, which is therefore set only after the lookups below.
 			tableDokOperZdarzMPK.MPK_1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 			tableDokOperZdarzMPK.MPK_2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 			tableDokOperZdarzMPK.MPK_3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
@@ -300,6 +299,7 @@ public class _15_DokOperZdarzMPK_1 : System.Windows.Forms.Form {
 			// here searches with empty group and event.
 			tableDokOperZdarzMPK.GrZd.Symb_GRZ = "";
 			tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia = "";
+			tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 		}
 		ProcessKeys(true);
 	}

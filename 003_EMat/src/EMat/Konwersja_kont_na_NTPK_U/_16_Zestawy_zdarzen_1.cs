@@ -261,7 +261,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// copied back into those same places below.
 				ProgKonwersja_NKonto_SSA_PROC.Run(new int?(parent.parent.v_Okres_NTPK), tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, new int?(tableZestawy_zdarzen.MPK1.Konto_synt_), new int?(tableZestawy_zdarzen.MPK2.Konto_subs_), new int?(tableZestawy_zdarzen.MPK3.Konto_anal_));
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// These writes to the key fields run while the update handlers are attached. Each
 				// one can re-run LoadTableRow5tablePOM_tpk_ntpk and rebind the form.
 				tableZestawy_zdarzen.MPK1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
@@ -271,9 +270,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// and event are cleared.
 				ProcessKeys( true);
 				// Clearing group and event also goes through the update handlers. The mapping
-				// lookup that follows uses empty group and event symbols.
+				// lookup that follows uses empty group and event symbols. The converted NTPK
+				// account is set on the link after these lookups, which would replace it.
 				tableZestawy_zdarzen.GrZdarz.Symb_GRZ = "";
 				tableZestawy_zdarzen.Zdarz.SYMB_Zdarzenia = "";
+				tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 			}
 			ProcessKeys( true);
 		}

@@ -283,14 +283,14 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         // parent.parent, so the next row starts from the period this row returned.
         this.ProgKonwersja_NKonto_SSA_PROC.Run((int?)parent.parent.v_Okres_NTPK, this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto, (int?)this.tableKonta_MPK_Filtr.Synt.Konto_synt_, (int?)this.tableKonta_MPK_Filtr.Subs.Konto_subs_, (int?)this.tableKonta_MPK_Filtr.Anal.Konto_anal_);
         parent.parent.v_Okres_NTPK = this.ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-        this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // Each of these three assignments fires Update_*TableKonta_MPK_Filtr when its value
         // changes, so the mapping lookup can run up to three times. After the Synt line it briefly
         // queries with the new Synt and the old Subs and Anal. Only after the Anal line does the
-        // link row match all three returned key parts.
+        // link row match all three returned key parts, and only then is its NTPK account set.
         this.tableKonta_MPK_Filtr.Synt.Konto_synt_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
         this.tableKonta_MPK_Filtr.Subs.Konto_subs_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
         this.tableKonta_MPK_Filtr.Anal.Konto_anal_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+        this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         this.ProcessKeys(true);
       }
       this.ProcessKeys(true);

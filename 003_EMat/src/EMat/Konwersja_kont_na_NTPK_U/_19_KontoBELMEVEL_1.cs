@@ -488,23 +488,23 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 ProgKonwersja_NKonto_SSA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKonwersja_NKonto_SSA_PROC>(this);
                 ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, (tableKontoBELMEVEL.WN_1.Konto_synt_), (tableKontoBELMEVEL.WN_2.Konto_subs_), (tableKontoBELMEVEL.WN_3.Konto_anal_));
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 tableKontoBELMEVEL.WN_1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 tableKontoBELMEVEL.WN_2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 tableKontoBELMEVEL.WN_3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
                 ProcessKeys(true);
                 tableKontoBELMEVEL.GrZd_WN.Symb_GRZ = "";
                 tableKontoBELMEVEL.Zd_WN.SYMB_Zdarzenia = "";
+                tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 ProgKonwersja_NKonto_SSA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKonwersja_NKonto_SSA_PROC>(this);
                 ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto, (tableKontoBELMEVEL.MPK1.Konto_synt_), (tableKontoBELMEVEL.MPK2.Konto_subs_), (tableKontoBELMEVEL.MPK3.Konto_anal_));
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 tableKontoBELMEVEL.MPK1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 tableKontoBELMEVEL.MPK2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 tableKontoBELMEVEL.MPK3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
                 ProcessKeys(true);
                 tableKontoBELMEVEL.GrZd_MPK.Symb_GRZ = "";
                 tableKontoBELMEVEL.Zd_MPK.SYMB_Zdarzenia = "";
+                tablePOM_tpk_ntpkLink20.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
             }
             ProcessKeys(true);
         }

@@ -471,20 +471,20 @@ using EMat.AllPrograms;
                 /*member variables*/
                 this.parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
                 /*outputs*/
-                this.tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 // If assigning these account parts raises their update events, the registered
                 // Update_Konto*TableATran handlers re-query link5 with the converted numbers. That
-                // lookup then loads the matching mapping row or blanks its fields, so the
-                // NTPK_Konto assigned just above can be replaced or cleared.
+                // lookup then loads the matching mapping row or blanks its fields.
                 this.tableATran.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 this.tableATran.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 this.tableATran.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
                 this.ProcessKeys(true);
                 // The GRZ and event codes are cleared after the account conversion. Each change
                 // can again trigger Update_GRZTableATran or Update_ZDTableATran, which re-runs the
-                // link5 lookup, this time with empty GRZ and event values.
+                // link5 lookup, this time with empty GRZ and event values. The converted NTPK_Konto
+                // is written after these lookups, so none of them replaces or clears it.
                 this.tableATran.GRZ.Symb_GRZ = "";
                 this.tableATran.ZD.SYMB_Zdarzenia = "";
+                this.tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 this.ProgKonwersja_NKonto_SSA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
                 // The second conversion handles the cost-centre account MPK_1..MPK_3 against
                 // link18. The field is reassigned here, so Terminate, CloseForm and ProcessKeys
@@ -493,13 +493,12 @@ using EMat.AllPrograms;
                 /*member variables*/
                 this.parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
                 /*outputs*/
-                this.tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 // Like the Konto assignments above, these can fire Update_MPK_*TableATran and
-                // reload link18 with the converted numbers. That can replace or blank the
-                // NTPK_Konto set just above.
+                // reload link18 with the converted numbers, so the NTPK_Konto is set after them.
                 this.tableATran.MPK_1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 this.tableATran.MPK_2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 this.tableATran.MPK_3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+                this.tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 this.ProcessKeys(true);
             }
             this.ProcessKeys(true);

@@ -379,31 +379,31 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         // period it returns carries into the MPK call here and into later records.
         ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, tableTranWyp.Konto1.Konto_synt_, tableTranWyp.Konto2.Konto_subs_, tableTranWyp.Konto3.Konto_anal_);
         parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres ;
-        tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // Konto1, Konto2 and Konto3 carry the handlers attached in RegisterUpdateHandlers. When an
         // assignment here raises its update event, the Link5 lookup runs again with the converted
-        // codes. It then replaces the NTPK_Konto set just above with the found row, or with an
-        // empty string and v_Jest_KONTO false when nothing matches.
+        // codes. It then replaces the link's NTPK_Konto with the found row's, or with an empty
+        // string and v_Jest_KONTO false when nothing matches.
         tableTranWyp.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
         tableTranWyp.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
         tableTranWyp.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
         ProcessKeys(true);
         // Clearing GRZ and ZD goes through the same handlers, and the Link5 filter requires both
         // to match. After this, any re-run of the mapping lookup uses empty group and event
-        // symbols.
+        // symbols. The converted NTPK_Konto is set on the link only after these lookups.
         tableTranWyp.GRZ.Symb_GRZ = "";
         tableTranWyp.ZD.SYMB_Zdarzenia = "";
+        tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // A fresh instance is requested for the cost-centre pass. It is seeded with the Link18
         // NTPK_Konto found in DataInitialize and with the period left by the account pass.
         ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
         ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto, tableTranWyp.MPK_1.Konto_synt_, tableTranWyp.MPK_2.Konto_subs_, tableTranWyp.MPK_3.Konto_anal_);
         parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres ;
-        tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // As with Konto1..3, these assignments can re-run the Link18 lookup through the MPK update
-        // handlers.
+        // handlers, so the link's NTPK_Konto is set after them.
         tableTranWyp.MPK_1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
         tableTranWyp.MPK_2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
         tableTranWyp.MPK_3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+        tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         ProcessKeys(true);
       }
       ProcessKeys(true);

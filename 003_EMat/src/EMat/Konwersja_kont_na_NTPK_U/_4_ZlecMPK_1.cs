@@ -306,19 +306,18 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IKonwersja_NKonto_SSA_PROC>(this);
         ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink6.NTPK.NTPK_Konto, tableZlecMPK.MPK1.Konto_synt_, tableZlecMPK.MPK2.Konto_subs_, tableZlecMPK.MPK3.Konto_anal_);
         parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-        tablePOM_tpk_ntpkLink6.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // These writes go to fields whose update events re-run the lookup (see
-        // RegisterUpdateHandlers). The link row, including the NTPK_Konto just assigned, can
-        // therefore be replaced by the row matching the converted accounts, or cleared when none
-        // matches.
+        // RegisterUpdateHandlers). The link row can therefore be replaced by the row matching the
+        // converted accounts, or cleared when none matches.
         tableZlecMPK.MPK1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
         tableZlecMPK.MPK2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
         tableZlecMPK.MPK3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
         ProcessKeys(true);
         // Clearing the group and event symbols re-runs the lookup, so after repair the link row is
-        // searched with empty GRZ and event symbols.
+        // searched with empty GRZ and event symbols. Its NTPK_Konto is set only after that.
         tableZlecMPK.GRZ_MPK.Symb_GRZ = "";
         tableZlecMPK.Zdarz_MPK.SYMB_Zdarzenia = "";
+        tablePOM_tpk_ntpkLink6.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         tableZlecMPK.Mod.Tak_Nie_P = false;
       }
 

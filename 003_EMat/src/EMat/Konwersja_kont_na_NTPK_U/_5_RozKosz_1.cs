@@ -390,8 +390,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                 // receives. It is also stored on the grandparent, so it carries over to the next
                 // row.
                 parent.parent.v_Okres_NTPK = this.ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                this.tablePOM_tpk_ntpkLink7.NTPK.NTPK_Konto = 
-                    this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
+                // The MPK account's new NTPK account is kept until the write-back below, whose
+                // link-7 lookup would otherwise replace it.
+                string v_NKonto_MPK = this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 this.v_M1.Konto_synt_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 this.v_M2.Konto_subs_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 this.v_M3.Konto_anal_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
@@ -407,20 +408,22 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     this.v_U2.Konto_subs_, 
                     this.v_U3.Konto_anal_);
                 parent.parent.v_Okres_NTPK = this.ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                this.tablePOM_tpk_ntpkLink15.NTPK.NTPK_Konto = 
-                    this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 this.v_U1.Konto_synt_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 this.v_U2.Konto_subs_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 this.v_U3.Konto_anal_ = this.ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
                 this.ProcessKeys(true);
                 // The write-back starts only after both conversions have returned. Nothing in the
-                // table row changes while either call is running.
+                // table row changes while either call is running. Each account's new NTPK account
+                // is set after its parts, whose write-back re-runs that account's lookup.
                 this.tableRozKosz.MPK1.Konto_synt_ = this.v_M1.Konto_synt_;
                 this.tableRozKosz.MPK2.Konto_subs_ = this.v_M2.Konto_subs_;
                 this.tableRozKosz.MPK3.Konto_anal_ = this.v_M3.Konto_anal_;
+                this.tablePOM_tpk_ntpkLink7.NTPK.NTPK_Konto = v_NKonto_MPK;
                 this.tableRozKosz.URK1.Konto_synt_ = this.v_U1.Konto_synt_;
                 this.tableRozKosz.URK2.Konto_subs_ = this.v_U2.Konto_subs_;
                 this.tableRozKosz.URK3.Konto_anal_ = this.v_U3.Konto_anal_;
+                this.tablePOM_tpk_ntpkLink15.NTPK.NTPK_Konto = 
+                    this.ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
             }
 
             // Esc is checked whether or not repair is on. The answer is stored in the

@@ -421,7 +421,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 // stay in this order.
                 ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto, tableStanKosz.Umorz1.Konto_synt_, tableStanKosz.Umorz2.Konto_subs_, tableStanKosz.Umorz3.Konto_anal_);
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 // These write-backs go to fields that have update handlers attached in
                 // RegisterUpdateHandlers. Each assignment can therefore re-run the link5 lookup
                 // with the key as it stands at that moment.
@@ -431,18 +430,19 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 ProcessKeys(true);
                 // GRZ and the event symbol are part of the link5 filter. Once they are blanked
                 // here, any later link5 lookup for this record matches on empty GRZ and empty
-                // event.
+                // event. The converted NTPK_Konto is set on link5 after these lookups.
                 tableStanKosz.GrzW.Symb_GRZ = "";
                 tableStanKosz.ZdarzW.SYMB_Zdarzenia = "";
+                tablePOM_tpk_ntpkLink5.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 ProgKonwersja_NKonto_SSA_PROC = ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
                 // The second run repairs the outflow account (Wyp1-3) against the link18 mapping.
                 // It starts from the period the first run returned.
                 ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto, tableStanKosz.Wyp1.Konto_synt_, tableStanKosz.Wyp2.Konto_subs_, tableStanKosz.Wyp3.Konto_anal_);
                 parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-                tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 tableStanKosz.Wyp1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
                 tableStanKosz.Wyp2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
                 tableStanKosz.Wyp3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+                tablePOM_tpk_ntpkLink18.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
                 ProcessKeys(true);
             }
             ProcessKeys(true);

@@ -251,10 +251,10 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				ProgKonwersja_NKonto_SSA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKonwersja_NKonto_SSA_PROC>(this);
 				ProgKonwersja_NKonto_SSA_PROC.Run(parent.parent.v_Okres_NTPK, this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto, this.tableKaKonP.Konto1.Konto_synt_, this.tableKaKonP.Konto2.Konto_subs_, this.tableKaKonP.Konto3.Konto_anal_);
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				this.tableKaKonP.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				this.tableKaKonP.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				this.tableKaKonP.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+				this.tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				ProcessKeys(true);
 			}
 

@@ -287,11 +287,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				// the updated value.
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
 				// If the key assignments below raise their update events, the lookup re-reads
-				// NTPK_Konto from the matched row or clears it, replacing this value.
-				tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
+				// NTPK_Konto from the matched row or clears it, so the new value is set after them.
 				tableSRoAs.URK1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				tableSRoAs.URK2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				tableSRoAs.URK3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+				tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				ProcessKeys(sendKeyBack: true);
 			}
 			ProcessKeys(sendKeyBack: true);

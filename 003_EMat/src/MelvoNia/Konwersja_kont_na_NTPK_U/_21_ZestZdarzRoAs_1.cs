@@ -278,14 +278,15 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 						                                  tableZestZdarzRoAs.Konto3.Konto_anal_);
 
 				parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-				tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				// Each Konto assignment below fires the Update_Konto handlers, which repeat the
 				// conversion lookup and rewrite tablePOM_tpk_ntpkLink3, NTPK_Konto included. The
 				// lookup after Konto1 runs with the new Konto1 but the old Konto2 and Konto3, so
-				// the order of these lines decides what tablePOM_tpk_ntpkLink3 holds afterwards.
+				// the order of these lines decides what tablePOM_tpk_ntpkLink3 holds afterwards, and
+				// the converted NTPK_Konto is set after the last of them.
 				tableZestZdarzRoAs.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
 				tableZestZdarzRoAs.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
 				tableZestZdarzRoAs.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+				tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
 				ProcessKeys(true);
 			}
 			ProcessKeys(true);
