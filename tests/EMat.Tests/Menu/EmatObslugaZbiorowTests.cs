@@ -1555,6 +1555,27 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "R1", "R2", "R3", "R5", "R6" }, Rows("EMATSQL", "SELECT Rejestr FROM defpk ORDER BY Rejestr").Select(r => (string)r[0]));
         }
 
+        /// <summary>In F7 Szuk, F5 on Rodzaj with MA in it opens the kinds on MA; Down and Enter there put TO in the field.</summary>
+        [Fact]
+        public void DefinicjaPolecenKsiegowaniaSzukTakesTheKindPickedWithF5()
+        {
+            NewChartOfAccounts(false);
+            Definitions();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            foreach (string kind in new[] { "MA", "TO" })
+                Row("EMATSQL", "sroas", "RoAs", kind, "NaRoAs", "T RODZAJ " + kind);
+            string picked = null;
+
+            Run(Entry + "Tabele_Definicje_Definicja_polecen_ksiegowania",
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.F7)),
+                () => Window("SearchForm") is EMat.Def_polecen_ksieg_SL.SearchForm s && Steps(s, () => Type(s.Editve_RoAs_SY_RD_asortymentu_Z, "MA"), () => Key(s, Keys.F5)),
+                In<EMat.Rodz_asortymentow_NEW_SL.Obsluga_wykazu>(w => { Key(w, Keys.Down); Key(w, Keys.Enter); }),
+                In<EMat.Def_polecen_ksieg_SL.SearchForm>(s => { picked = s.Editve_RoAs_SY_RD_asortymentu_Z.Text; Key(s, Keys.Escape); }),
+                In<EMat.Def_polecen_ksieg_SL.obsluga_wykazu>(list => Key(list, Keys.Escape)));
+
+            Assert.Equal("TO", picked.Trim());
+        }
+
         /// <summary>Nowy OP 82/2 TO, account 300/81, register OR2, and OK: the list comes back standing on the new definition, Down goes on to R2 and Koniec ends it.</summary>
         [Fact]
         public void DefinicjaPolecenKsiegowaniaShowsTheNewDefinitionAndTakesTheNextKeys()

@@ -422,5 +422,55 @@ namespace EMat.Tests.Menu
             Assert.Contains(lines, l => l.Contains("ABCDEFGHIJKLMNOPQRST") && !l.Contains("UVWXYZ0123"));
             Assert.Single(lines, l => l.Contains("UVWXYZ0123"));
         }
+
+        /// <summary>
+        /// Dziennik dotyczący zużycia by contra account (K) of plant 1 in March 2026: the report opens with the four lines of
+        /// the print header, as under the other keys, and then the operator's line and the title.
+        /// </summary>
+        [Fact]
+        public void DziennikDotyczacyZuzyciaByContraAccountPrintsTheFourHeaderLinesBeforeTheTitle()
+        {
+            NewChartOfAccounts();
+            new TableParEmat().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Insert();
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+
+            int step = 0;
+            Func<KMPRuntime.UI.MultiRadioButton, string, RadioButton> item = (panel, text) => panel.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith(text));
+            string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Dziennik_dotyczacy_zuzycia", () =>
+            {
+                var journal = MenuJob.Window<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>();
+                if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                {
+                    step++;
+                    Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                    Key(journal, Keys.Enter);
+                }
+                else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Klucz, "K").Focus(); item(journal.RadioPanelVE_Klucz, "K").PerformClick(); });
+                }
+                else if (step == 2 && journal.VE_Klucz == "K")
+                {
+                    step++;
+                    Click(journal.ButtonOK);
+                }
+                return false;
+            });
+
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Equal(5, lines.FindIndex(l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI KONT PRZECIWSTAWNYCH")));
+        }
     }
 }

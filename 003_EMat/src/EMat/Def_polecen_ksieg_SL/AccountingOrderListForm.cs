@@ -444,7 +444,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 			vk_Dopisz = "&Nowy  ";
 			vk_Modyfikuj = "&Zmień ";
 			vk_Drukuj = "&Drukuj";
-			// vk_Szukaj is not assigned here, so it keeps the value ResetData gave it.
+			vk_Szukaj = "F7 Szuk";
 			vk_Wybor = "<Ů Wybór";
 			executionControl.BindControls = true;
 		}

@@ -1827,6 +1827,7 @@ namespace EMat.Def_polecen_ksieg_SL
 							}
 							ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
 							ProgRodz_asortymentow_NEW_SL.Run(GoodsTypeRecord.SY_RD_asortymentu_Z, true);
+							GoodsTypeRecord.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
 							ProcessKeys(true);
 							ProcessKeys(true);
 							keyStr = null;
