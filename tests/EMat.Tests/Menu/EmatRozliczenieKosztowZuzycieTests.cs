@@ -472,5 +472,71 @@ namespace EMat.Tests.Menu
             var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
             Assert.Equal(5, lines.FindIndex(l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI KONT PRZECIWSTAWNYCH")));
         }
+
+        /// <summary>
+        /// Dziennik dotyczący zużycia by document symbol (S) and by item (A): plant 1's consumption return ZW 8 of March 2026
+        /// (receipt sign "-", issue sign blank) on the document's account 330/0002/0000005 (the new chart's 330-05), with a line
+        /// of its own on 501/0001/0000000 (501-00); the operator types plant 1, chooses all documents and the key, confirms and
+        /// prints to a file: the issue column shows the line's account, as the receipt side would, and not the document's.
+        /// </summary>
+        [Theory]
+        [InlineData("S")]
+        [InlineData("A")]
+        public void DziennikDotyczacyZuzyciaShowsTheLinesOwnIssueAccountWithAZeroPart(string key)
+        {
+            NewChartOfAccounts();
+            new TableParEmat().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSRoAsM().CreateTable();
+            new TableNTpkKonwersja().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm", "ntpkkon" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Row("EMATSQL", "ntpkkon", "Sbs", 1, "Anal", 0, "Konto", "501-00");
+            Row("EMATSQL", "ntpkkon", "Sbs", 2, "Anal", 5, "Konto", "330-05");
+            Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3, "Dl2Czl", 2);
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+            Row("EMATSQL", "sdok", "SyDok", "ZW", "Przych", "-", "Zuz", 1);
+            Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "ZW", "NrDok", 8, "DzWyst", new DateTime(2026, 3, 10),
+                "DzReal", new DateTime(2026, 3, 10), "Partner", 1, "Konto1", 330, "Konto2", 2, "Konto3", 5);
+            Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 2, "SyDok", "ZW", "NrDok", 8, "LpDz", 1, "LpDow", 1, "DzWyst", new DateTime(2026, 3, 10),
+                "FenviVo", "MAT-1", "Ilo", 1m, "CenaEw", 4m, "WarEw", 4m, "RoAs", "M", "Konto1", 501, "Konto2", 1, "Konto3", 0);
+
+            var seen = new List<string>();
+            int step = 0;
+            Func<KMPRuntime.UI.MultiRadioButton, string, RadioButton> item = (panel, text) => panel.Controls.OfType<RadioButton>().First(b => b.Text.StartsWith(text));
+            string printed = PrintedBy("mainMenuEntryEMAT_Rozliczenie_kosztow_Dziennik_dotyczacy_zuzycia", () =>
+            {
+                var journal = MenuJob.Window<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>();
+                if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                {
+                    step++;
+                    Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                    Key(journal, Keys.Enter);
+                }
+                else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Opcja, "W").Focus(); item(journal.RadioPanelVE_Opcja, "W").PerformClick(); });
+                }
+                else if (step == 2 && journal.VE_Opcja == "W")
+                {
+                    step++;
+                    Later(journal, () => { item(journal.RadioPanelVE_Klucz, key).Focus(); item(journal.RadioPanelVE_Klucz, key).PerformClick(); });
+                }
+                else if (step == 3 && journal.VE_Klucz == key)
+                {
+                    step++;
+                    Click(journal.ButtonOK);
+                }
+                return false;
+            }, seen);
+
+            Assert.Contains(" 501-00 ", printed);
+            Assert.DoesNotContain("330-05", printed);
+        }
     }
 }

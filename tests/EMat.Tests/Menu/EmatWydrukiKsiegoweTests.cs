@@ -1020,6 +1020,145 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dziennik główny under the new chart of accounts, by document numbers (S): plant 1's receipt PZ 20 (issue sign blank) on
+        /// the document's account 330/0002/0000005 has a line of its own on 300/0001/0000000: the issue column shows the line's
+        /// account, as the receipt side does, and not the document's.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyByDocumentNumbersShowsTheLinesOwnIssueAccountWithAZeroPart()
+        {
+            string[] tables = { "paremat", "szakl", "smag", "sdok", "fenteren", "dokoper", "tran" };
+            using (Operator.ProgramStart())
+                try
+                {
+                    Operator.NewChartOfAccounts();
+                    new ViewMagicTPK().CreateTable();
+                    new TableParEmat().CreateTable();
+                    new TableSZakl().CreateTable();
+                    new TableSMag().CreateTable();
+                    new TableSDok().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3);
+                    Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+                    Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 1, "NaMag", "MAGAZYN NR1");
+                    Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "SRUBA");
+                    Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 20, "DzWyst", new DateTime(2026, 3, 10),
+                        "DzReal", new DateTime(2026, 3, 10), "Treść", "DOSTAWA", "Potw", 1, "PrzeTran", 1, "Konto1", 330, "Konto2", 2, "Konto3", 5);
+                    Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 20, "LpDz", 1, "LpDow", 1,
+                        "DzWyst", new DateTime(2026, 3, 10), "FenviVo", "A-1", "Ilo", 1m, "CenaEw", 20m, "WarEw", 20m, "Konto1", 300, "Konto2", 1, "Konto3", 0);
+
+                    int step = 0;
+                    var seen = new List<string>();
+                    string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () =>
+                    {
+                        var journal = MenuJob.Window<EMat.Dziennik_glowny_NTPK_SQL.Dziennik_glowny_NTPK_SQL>();
+                        if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                        {
+                            step++;
+                            Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                            Key(journal, Keys.Enter);
+                        }
+                        else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                        {
+                            step++;
+                            var order = journal.RadioPanelVE_Klucz.Controls.OfType<RadioButton>().ElementAt("LSDAKMZ".IndexOf('S'));
+                            Later(journal, () => { order.Focus(); order.PerformClick(); });
+                        }
+                        else if (step == 2 && journal.VE_Klucz == "S")
+                        {
+                            step++;
+                            Click(journal.ButtonOK);
+                        }
+                        return false;
+                    }, seen);
+
+                    Assert.Empty(seen);
+                    string line = printed.Split('\n').Single(l => System.Text.RegularExpressions.Regex.IsMatch(l, "^ +1 +0*20 "));
+                    Assert.Contains("300/0001/", line);
+                    Assert.DoesNotContain("330/0002/", line);
+                }
+                finally
+                {
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                }
+        }
+
+        /// <summary>
+        /// Dziennik główny under the old chart of accounts, by document numbers (S): the same receipt PZ 20 and its line of its own
+        /// on 300/0001/0000000: the issue column shows the line's account, and not the document's 330/0002/0000005.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyOldChartByDocumentNumbersShowsTheLinesOwnIssueAccountWithAZeroPart()
+        {
+            string[] tables = { "paremat", "szakl", "smag", "sdok", "fenteren", "dokoper", "tran" };
+            using (Operator.ProgramStart())
+                try
+                {
+                    new TableParEmat().CreateTable();
+                    new TableSZakl().CreateTable();
+                    new TableSMag().CreateTable();
+                    new TableSDok().CreateTable();
+                    new TableFenteren().CreateTable();
+                    new TableDokoper().CreateTable();
+                    new Tabletran().CreateTable();
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+                    Row("EMATSQL", "paremat", "Rok", 2026, "Miesiac", 3, "WFenviVo", "XXXXXXXXXXXXXXXXXXXX", "Dl1Czl", 3);
+                    Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+                    Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 1, "NaMag", "MAGAZYN NR1");
+                    Row("EMATSQL", "sdok", "SyDok", "PZ", "Przych", "+");
+                    Row("EMATSQL", "fenteren", "FenviVo", "A-1", "NaMat", "SRUBA");
+                    Row("EMATSQL", "dokoper", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 20, "DzWyst", new DateTime(2026, 3, 10),
+                        "DzReal", new DateTime(2026, 3, 10), "Treść", "DOSTAWA", "Potw", 1, "PrzeTran", 1, "Konto1", 330, "Konto2", 2, "Konto3", 5);
+                    Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyMag", 1, "SyDok", "PZ", "NrDok", 20, "LpDz", 1, "LpDow", 1,
+                        "DzWyst", new DateTime(2026, 3, 10), "FenviVo", "A-1", "Ilo", 1m, "CenaEw", 20m, "WarEw", 20m, "Konto1", 300, "Konto2", 1, "Konto3", 0);
+
+                    int step = 0;
+                    var seen = new List<string>();
+                    string printed = PrintedBy("mainMenuEntryCalneLori_ksiegowe_Dziennik_glowny", () =>
+                    {
+                        var journal = MenuJob.Window<EMat.Dziennik_glowny_PROG.Dziennik_glowny_PROG>();
+                        if (step == 0 && Loaded(journal) && Settled(journal) && Ready(journal))
+                        {
+                            step++;
+                            Type(journal.EditVE_SyZak_SY_zakladu_Z, "1");
+                            Key(journal, Keys.Enter);
+                        }
+                        else if (step == 1 && journal.VE_SyZak.SY_zakladu_Z == 1 && !journal.EditVE_SyZak_SY_zakladu_Z.ContainsFocus)
+                        {
+                            step++;
+                            var order = journal.RadioPanelVE_Klucz.Controls.OfType<RadioButton>().ElementAt("LSDAKMZ".IndexOf('S'));
+                            Later(journal, () => { order.Focus(); order.PerformClick(); });
+                        }
+                        else if (step == 2 && journal.VE_Klucz == "S")
+                        {
+                            step++;
+                            Click(journal.ButtonOK);
+                        }
+                        return false;
+                    }, seen);
+
+                    Assert.Empty(seen);
+                    string line = printed.Split('\n').Single(l => System.Text.RegularExpressions.Regex.IsMatch(l, "^ +1 +0*20 "));
+                    Assert.Contains("300/0001/", line);
+                    Assert.DoesNotContain("330/0002/", line);
+                }
+                finally
+                {
+                    foreach (string table in tables)
+                        Sql("EMATSQL", "DELETE FROM " + table);
+                }
+        }
+
+        /// <summary>
         /// Dziennik główny under the new chart of accounts, by cost centre (M) and by counter account (K): plant 1 with stores 1
         /// and 2; in March 2026 store 1's consumptions RW 201 of 10.03 on cost centre and counter account 501/0001/0000003 (the
         /// new chart's 501-01) of 10,00 and RW 202 of 11.03 on 501/0001/0000004 (501-02) of 20,00, and store 2's RW 203 of 12.03

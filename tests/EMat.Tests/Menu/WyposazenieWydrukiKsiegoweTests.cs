@@ -196,6 +196,53 @@ namespace EMat.Tests.Menu
             Assert.Matches(@"O g ó ł e m\s+wydruk przychody:\s+0,00\s+rozchody:\s+60,00", printed);
         }
 
+        /// <summary>
+        /// Dziennik główny wyposażenia under the new chart, key S (by document numbers): plant 1's receipt PW 41 of 10.03.2026 (issue
+        /// sign blank) on the document's account 330/0002/0000005, with a line of its own on 501/0001/0000000; the operator takes
+        /// key S and every document and prints to a file: the issue column shows the line's account, as the receipt side does,
+        /// and not the document's.
+        /// </summary>
+        [Fact]
+        public void DziennikGlownyWyposazeniaShowsTheLinesOwnIssueAccountWithAZeroPart()
+        {
+            string[] tables = { "szakl", "sdokw", "dokoperw", "tranwyp" };
+            NewChartOfAccounts(true);
+            new TableSZakl().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            foreach (string table in tables)
+                Sql("EMATSQL", "DELETE FROM " + table);
+            try
+            {
+                Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD NR1");
+                Row("EMATSQL", "sdokw", "SyDok", "PW", "Przych", "+");
+                Row("EMATSQL", "dokoperw", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyDok", "PW", "NrDok", 41, "DzWyst", new DateTime(2026, 3, 10),
+                    "DzReal", new DateTime(2026, 3, 10), "Konto1", 330, "Konto2", 2, "Konto3", 5);
+                Row("EMATSQL", "tranwyp", "Rok", 2026, "Mies", 3, "SyZak", 1, "SyDok", "PW", "NrDok", 41, "LpDz", 1, "LpDow", 1,
+                    "FenviVo", "IDX-W", "Ilo", 1m, "CenaEw", 50m, "WarEw", 50m, "Konto1", 501, "Konto2", 1, "Konto3", 0);
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia", () =>
+                {
+                    var window = MenuJob.Window<EMat.Dziennik_glowny_wypos_NTPK.Dziennik_glowny_wypos_NTPK>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window,
+                            () => Later(window, () => Choose(window.RadioPanelVE_Klucz, "S")),
+                            () => Later(window, () => Choose(window.RadioPanelVE_Opcja, "W")),
+                            () => RunEvent(window, KMPRuntime.Lang.EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                Assert.Contains(" 501/0001/0000000 ", printed);
+                Assert.DoesNotContain("330/0002/", printed);
+            }
+            finally
+            {
+                foreach (string table in tables)
+                    Sql("EMATSQL", "DELETE FROM " + table);
+            }
+        }
+
         /// <summary>The operator chooses the panel's choice that starts with the text.</summary>
         private static void Choose(KMPRuntime.UI.MultiRadioButton panel, string text)
         {

@@ -436,7 +436,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				Language.Str(tableDokoperLink20.DowodKth.Tresc, "XXXXXXXXXXXXXXX"),
 				Language.Str(tableDokoperLink20.Partner.Konto_anal_, "#######P0Z0"),
 				Language.Str(Konto(tableSDokLink63.Przych.Plus_minus_P, false), "XXXXXXXXXXXXXXXX"),
-				Language.Str(Konto(tableSDokLink63.Rozch.Plus_minus_P, true), "XXXXXXXXXXXXXXXX"),
+				Language.Str(Konto(tableSDokLink63.Rozch.Plus_minus_P, false), "XXXXXXXXXXXXXXXX"),
 				Language.Str(asort, parent.v_pom_FenviVo_pic),
 				Language.Str(tabletran.RoAs.SY_RD_asortymentu_Z, "UUU"),
 				Language.Str(tableFenterenLink46.Jemi1.Jednostka_miary, "UUUUU"),

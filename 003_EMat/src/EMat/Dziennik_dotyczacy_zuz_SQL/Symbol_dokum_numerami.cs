@@ -1478,12 +1478,10 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				kontoPrzych = Lang.Language.Str(tableSRoAsMLink54.Konto1.Konto_synt_, "3P0Z0") + "/" + Lang.Language.Str(tableSRoAsMLink54.Konto2.Konto_subs_, "4P0Z0") + "/" + Lang.Language.Str(tableSRoAsMLink54.Konto3.Konto_anal_, "7P0Z0");
 			}
 			string kontoRozch;
-			// Issue-side account, from the same sources. Here the document's accounts replace the
-			// line's as soon as any one of the three line parts is zero, not only when all three
-			// are.
+			// Issue-side account, from the same sources and by the same rule.
 			if (!Lang.Strings.StrEquals(tableSDokLink63.Rozch.Plus_minus_P, "+") && !Lang.Strings.StrEquals(tableSDokLink63.Rozch.Plus_minus_P, "-"))
 			{
-				if (tabletran.Konto1.Konto_synt_ == 0 || tabletran.Konto2.Konto_subs_ == 0 || tabletran.Konto3.Konto_anal_ == 0)
+				if (tabletran.Konto1.Konto_synt_ == 0 && tabletran.Konto2.Konto_subs_ == 0 && tabletran.Konto3.Konto_anal_ == 0)
 				{
 					kontoRozch = Lang.Language.Str(tableDokoperLink20.Konto1.Konto_synt_, "3P0Z0") + "/" + Lang.Language.Str(tableDokoperLink20.Konto2.Konto_subs_, "4P0Z0") + "/" + Lang.Language.Str(tableDokoperLink20.Konto3.Konto_anal_, "7P0Z0");
 				}

@@ -227,12 +227,12 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         // The period is written back to the grandparent, so the next row starts from the value
         // this row returned.
         parent.parent.v_Okres_NTPK = ProgKonwersja_NKonto_SSA_PROC.P_Okres;
-        tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         // Konto1..3 carry the update handlers from RegisterUpdateHandlers, so writing the repaired
-        // parts re-reads the mapping for the new key.
+        // parts re-reads the mapping for the new key. The new account is written after them.
         tableDefPk.Konto1.Konto_synt_ = ProgKonwersja_NKonto_SSA_PROC.RET_Synt.Konto_synt_;
         tableDefPk.Konto2.Konto_subs_ = ProgKonwersja_NKonto_SSA_PROC.RET_Subs.Konto_subs_;
         tableDefPk.Konto3.Konto_anal_ = ProgKonwersja_NKonto_SSA_PROC.RET_Anal.Konto_anal_;
+        tablePOM_tpk_ntpkLink3.NTPK.NTPK_Konto = ProgKonwersja_NKonto_SSA_PROC.P_NKonto.NTPK_Konto;
         ProcessKeys(true);
       }
       ProcessKeys(true);

@@ -182,8 +182,8 @@ namespace EMat.Dziennik_glowny_PROG {
                                                 + Language.Str(this.tabletran.Konto3.Konto_anal_, @"7P0Z0"))) : (Language.Str(this.tableSRoAsMLink52.Konto1.Konto_synt_, @"3P0Z0") + "/" 
                                                 + Language.Str(this.tableSRoAsMLink52.Konto2.Konto_subs_, @"4P0Z0") + "/" 
                                                 + Language.Str(this.tableSRoAsMLink52.Konto3.Konto_anal_, @"7P0Z0"))), @"XXXXXXXXXXXXXXXX"), Language.Str(((!Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "+") && !Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "-")) ? (((this.tabletran.Konto1.Konto_synt_ == 0) 
-                                                || (this.tabletran.Konto2.Konto_subs_ == 0) 
-                                                || (this.tabletran.Konto3.Konto_anal_ == 0)) ? (Language.Str(this.tableDokoperLink17.Konto1.Konto_synt_, @"3P0Z0") + "/" 
+                                                && (this.tabletran.Konto2.Konto_subs_ == 0) 
+                                                && (this.tabletran.Konto3.Konto_anal_ == 0)) ? (Language.Str(this.tableDokoperLink17.Konto1.Konto_synt_, @"3P0Z0") + "/" 
                                                 + Language.Str(this.tableDokoperLink17.Konto2.Konto_subs_, @"4P0Z0") + "/" 
                                                 + Language.Str(this.tableDokoperLink17.Konto3.Konto_anal_, @"7P0Z0")) : (Language.Str(this.tabletran.Konto1.Konto_synt_, @"3P0Z0") + "/" 
                                                 + Language.Str(this.tabletran.Konto2.Konto_subs_, @"4P0Z0") + "/" 
