@@ -192,6 +192,51 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void LtF4RefusesToEditAProtocolWithNoIssuedDocument()
+        {
+            Operator.WorkingMonth(2026, 5);
+            new TableComfort_LTIlo().CreateTable();
+            new TableCOMFORT_RET_LT_NISKO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
+            var protocol = new TableComfort_LTIlo();
+            protocol.NrProtokoluWewn = 6;
+            protocol.NrProtokolu = "P/6";
+            protocol.DataProtokolu = new DateTime(2026, 4, 15);
+            protocol.LikwZnacznikZaakcept = "T";
+            protocol.Insert();
+            var seen = new List<string>();
+            bool edited = false;
+            bool guarded = false;
+
+            SignedIn(() => guarded = MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe", () =>
+            {
+                if (Operator.Read(seen))
+                    return false;
+                var document = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG>();
+                if (document != null)
+                {
+                    if (Operator.Ready(document))
+                    {
+                        edited = true;
+                        Operator.Click((Button)Operator.Find(document, "ButtonAnuluj"));
+                    }
+                    return false;
+                }
+                // F4 on the protocol, then Esc on the browse (at once on a browse that opens again after an edit).
+                var browse = MenuJob.Window<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>();
+                return Operator.Steps(browse, () => Operator.Key(browse, edited ? Keys.Escape : Keys.F4), () => Operator.Key(browse, Keys.Escape));
+            }));
+
+            Assert.False(guarded);
+            // No document was issued for the protocol, so F4 is refused and the edit does not open.
+            Assert.False(edited);
+            Assert.Contains("Edycja jest niemożliwa", Assert.Single(seen));
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
+
+        [Fact]
         public void MtListsTheAcceptedProtocolsWithTheOldAndNewCostPosts()
         {
             var parameters = new TableParEmat();

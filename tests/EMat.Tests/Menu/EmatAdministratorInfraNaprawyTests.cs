@@ -769,12 +769,13 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
-        /// Konwersja kont na NTPK with "Czy naprawiać ?" ticked on table 3 (store accounts), 22 (account totals for the ledger),
+        /// Konwersja kont na NTPK with "Czy naprawiać ?" ticked on table 3 (store accounts), 21 (event sets), 22 (account totals for the ledger),
         /// 26 (equipment operations) or 28 (equipment transactions): the row's old account 301/2/7, whose new account 310-05
         /// stands as 310/5/1, takes 310/5/1, and the conversion table's line of 310/5/1 is given 310-05.
         /// </summary>
         [Theory]
         [InlineData("3", "sroasm")]
+        [InlineData("21", "zezdroas")]
         [InlineData("22", "kakonpfk")]
         [InlineData("26", "dokoperw")]
         [InlineData("28", "tranwyp")]
@@ -789,6 +790,8 @@ namespace EMat.Tests.Menu
             Empty("kakonpfk");
             new TableTranWyp().CreateTable();
             Empty("tranwyp");
+            new TableZestZdarzRoAs().CreateTable();
+            Empty("zezdroas");
             new TablePOM_tpk_ntpk().CreateTable();
             Empty("pomntpk");
             new TableNTpkKonwersja().CreateTable();

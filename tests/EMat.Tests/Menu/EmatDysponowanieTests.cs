@@ -590,6 +590,67 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie automat. zwrotów with many events, the return ZW 1 holding the event G1 of group GR1 (both in the
+        /// dictionaries) on the cost account 500-1-2, whose synthetic account has devices: the header as above up to OK, the
+        /// account prompt that leaving the account opens left with Esc. The return takes the group GR1 and the event G1, and no order.
+        /// </summary>
+        [Fact]
+        public void AutomaticReturnsWithManyEventsTakeTheGroupAndTheEventOfTheReturnsCostAccount()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu", "EM: Wersja 1.6");
+            ReturnStore();
+            Sql("EMATSQL", "UPDATE paremat SET WieleZdarzen = 1");
+            Empty("EMATSQL", "dokzdarz", () => new TableDokOperZdarzMPK().CreateTable());
+            var events = new TableDokOperZdarzMPK();
+            events.Rok.Rok = 2031;
+            events.Mc = 3;
+            events.SyZak.SY_zakladu_Z = 7;
+            events.SyMag.SY_magazynu_Z = 1;
+            events.SyDok.SY_dokumentu_Z = "ZW";
+            events.NrDok.NR_dokumentu = 1;
+            events.MPK_1.Konto_synt_ = 500;
+            events.MPK_2.Konto_subs_ = 1;
+            events.MPK_3.Konto_anal_ = 2;
+            events.GrZd.Symb_GRZ = "GR1";
+            events.Zdarz.SYMB_Zdarzenia = "G1";
+            events.Insert();
+            Empty("INFRA", "ktzdarz", () => new TableKT_zdarzen().CreateTable());
+            Empty("INFRA", "grzdarz", () => new TableGR_zdarzen().CreateTable());
+            Empty("INFRA", "slzdarz", () => new TableSL_zdarzen().CreateTable());
+            Row("INFRA", "ktzdarz", "Synt", 500, "TPPola", "1");
+            Row("INFRA", "grzdarz", "SymbGRZ", "GR1");
+            Row("INFRA", "slzdarz", "SymbGRZ", "GR1", "SymbZD", "G1");
+            var seen = new List<string>();
+            var header = ReturnHeader();
+            List<string> returns = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow", () =>
+            {
+                if (Read(seen) | Decide(seen, true))
+                    return false;
+                var prompt = MenuJob.Window<EMat.Pobr_kontPlusurzadzenie_PROC.DopMod>();
+                var lines = MenuJob.Window<EMat.Zwroty_pozycje_AZW.TRAN_R>();
+                // The header waits while the account prompt stands over it.
+                if (prompt != null && Settled(prompt))
+                    Steps(prompt, () => Key(prompt, Keys.Escape));
+                else if (prompt == null && lines == null)
+                    header(MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>());
+                else if (lines != null && Settled(lines))
+                    Steps(lines, () => returns = Listed("EMATSQL", "SELECT SyZlec, GRZ_MPK, Zdarz_MPK FROM dokoper WHERE SyDok = 'ZW'"),
+                        () => Event(lines, KMPRuntime.Lang.EventDefs.KeyEsc));
+                return false;
+            }, 60));
+
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy", "dokzdarz" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            foreach (string table in new[] { "kontourz", "ktzdarz", "grzdarz", "slzdarz" })
+                Sql("INFRA", "DELETE FROM " + table);
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('SYDOKRWZW', 'SYDOKAUZW')");
+            Sql("FKDIR", "DELETE FROM MagicTPK");
+            Assert.Empty(seen);
+            Assert.Equal(new[] { ",GR1,G1" }, returns);
+        }
+
+        /// <summary>
         /// Dysponowanie automat. zwrotów on the base issue RW 1 (A-1 5 at 2,00 and A-2 3 at 4,00, the store's cards holding the
         /// issue's dispositions 5 and 3): the header as above up to OK, then the lines' window shows the issue's lines; on A-1
         /// the operator types 2 as the quantity returned and presses Enter, Down to A-2, types 1, Enter, Tab (the return's
@@ -771,9 +832,10 @@ namespace EMat.Tests.Menu
                 department.NrZleceniaProdukcyj_ = (int)order[1];
                 department.Data_zlecenia_zmiany = day;
                 department.WydzialWykonujacy = "D" + order[1];
+                department.Wydz_Osoba = "KOWALSKI";
                 department.Insert();
             }
-            // Work time corrections of 2026 of department D50 for order 50: one in March, one in February, and one of D120 in March.
+            // Work time corrections of 2026 of department D50 for order 50 changed on the day: one in March, one in February, and one of D120 in March.
             new TableDzienna_KP_korekty().CreateTable();
             Sql("EKP", "DELETE FROM dzkprk");
             foreach (var row in new[] { new object[] { 1, 3, "D50" }, new object[] { 2, 2, "D50" }, new object[] { 3, 3, "D120" } })
@@ -784,6 +846,8 @@ namespace EMat.Tests.Menu
                 correction.McKorekty = (int)row[1];
                 correction.MPKKomorka = (string)row[2];
                 correction.OldNrZlecProd = KMPRuntime.Lang.Language.Str(50, "#####P0Z0");
+                correction.NrZlecProdEKP = "50";
+                correction.Data_Zlecenia_Zmiany = day;
                 correction.NrEwid = 700 + (int)row[0];
                 correction.Insert();
             }
@@ -796,7 +860,7 @@ namespace EMat.Tests.Menu
                 var month = MenuJob.Window<EMat.Przegladarka_PROC.Podaj_MC>();
                 var listed = MenuJob.Window<EMat.Przegladarka_PROC.Brows>();
                 if (listed != null)
-                    Steps(listed, () => corrections = listed.DataSourcetableDzienna_KP_korekty.RowCount() + " " + listed.tableDzienna_KP_korekty.NrEwid, () => Key(listed, Keys.Escape));
+                    Steps(listed, () => corrections = listed.DataSourcetableDzienna_KP_korekty.RowCount() + " " + listed.tableDzienna_KP_korekty.NrEwid + " " + listed.TableBrows.tableZmiana_StKosztowWydzLink25.Wydz_Osoba.Trim(), () => Key(listed, Keys.Escape));
                 else if (month != null)
                     Steps(month, () => Type(month.EditMiesiac, "3"), () => Click(month.ButtonOK));
                 else if (list != null && list.TaskWydzialy != null && Settled(list))
@@ -805,9 +869,10 @@ namespace EMat.Tests.Menu
                 return false;
             }));
 
-            // The list opens on the first order and the panel shows its department; F5 lists the department's March correction until Esc.
+            // The list opens on the first order and the panel shows its department; F5 lists the department's March correction, with the
+            // person of its order's change for the department, until Esc.
             Assert.Equal("50 D50", shown);
-            Assert.Equal("1 701", corrections);
+            Assert.Equal("1 701 KOWALSKI", corrections);
         }
 
         /// <summary>

@@ -124,6 +124,38 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Wydruk arkuszy spisowych of station 20's sheet without the price and the book stock: the heading's rule, also ruling
+        /// off the positions, is the narrow heading's, its junction under the separator at 109 and its corner at 121.
+        /// </summary>
+        [Fact]
+        public void WydrukArkuszySpisowychWithoutPriceAndBookStockRulesThePositionsUnderItsOwnColumns()
+        {
+            try
+            {
+                InventorySheets();
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych", () =>
+                {
+                    var window = MenuJob.Window<CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1>();
+                    return Loaded(window) && Settled(window) && Steps(window, () => EmatAnalizyTests.Typed((window.Editve_SyZak_SY_zakladu_Z, "61"), (window.Editve_SyStan_Konto_anal_, "20"),
+                        (window.Editve_SyMOd_Konto_anal_, "30"), (window.Editve_NrArk_od_SY_zakladu_Z, "1"), (window.Editve_NrArk_do_SY_zakladu_Z, "1")), () => Later(window, () =>
+                    {
+                        window.CheckBoxve_Druk_cene.Checked = false;
+                        window.CheckBoxve_Druk_stan_ksieg.Checked = false;
+                    }), () => Event(window, KMPRuntime.Lang.EventDefs.EventUserAction1)) && false;
+                });
+
+                string[] rules = printed.Split('\n').Select(l => l.TrimEnd('\r', ' ')).Where(l => l.StartsWith("–““““““”")).ToArray();
+                Assert.Equal(2, rules.Length);
+                Assert.All(rules, l => Assert.Equal("”\u0083", l.Substring(109, 1) + l.Substring(121)));
+            }
+            finally
+            {
+                RemoveInventorySheets();
+            }
+        }
+
+        /// <summary>
         /// Wydruk arkuszy spisowych of person 30's sheets 1 and 2 at plant 61's station 20, typed with 60 blank positions, by "C. Grupa
         /// asort." and with the counted value's column: sheet 1 whole in its groups' order (KRZESLO and WIERTARKA without a
         /// group, then ARMATA of GZ), then sheet 2 (LAMPA of GA), each under its one title and closed by its rule; the blank

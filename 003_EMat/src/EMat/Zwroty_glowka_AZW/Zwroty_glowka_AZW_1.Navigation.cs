@@ -752,9 +752,9 @@ namespace EMat.Zwroty_glowka_AZW
 						{
 							ProgEdycja_Konta_PROC=(AllPrograms.IEdycja_Konta_PROC)ClassRepository.Repository.Provide<AllPrograms.IEdycja_Konta_PROC>(this);
 							/*Pass parameters*/ProgEdycja_Konta_PROC.Run( Language.Str(VE_Rok_Zwr.Rok,("#4P0Z0"))+Language.Str(VE_Mies_Zwr.Miesiac,("#2P0Z0"))+Language.Str(VE_Zaklad_Zwr.SY_zakladu_Z,("#3P0Z0"))+Language.Str(VE_Magazyn_Zwr.SY_magazynu_Z,("#2P0Z0"))+VE_SyDok_Zwr.SY_dokumentu_Z+Language.Str(VE_NrDok_Zwr.NR_dokumentu,("#6P0Z0"))
-		,  VE_MPK_1_Zwr.Konto_synt_,  VE_MPK_2_Zwr.Konto_subs_,  VE_MPK_3_Zwr.Konto_anal_,  VE_Zlecenie_Zwr.Zlecenie_Z,  VE_GrZd_Zwr.Symb_GRZ,  VE_Partner_Zwr.Konto_anal_,  VE_SyStan_Zwr.Konto_anal_
+		,  VE_MPK_1_Zwr.Konto_synt_,  VE_MPK_2_Zwr.Konto_subs_,  VE_MPK_3_Zwr.Konto_anal_,  VE_GrZd_Zwr.Symb_GRZ,  VE_Zdarz_Zwr.SYMB_Zdarzenia,  VE_Partner_Zwr.Konto_anal_,  VE_SyStan_Zwr.Konto_anal_
 			   ,  VE_Zlecenie_Zwr.Zlecenie_Z );
-							/*Exit parameters*/VE_MPK_1_Zwr.Konto_synt_=ProgEdycja_Konta_PROC.RET_MPK_1.Konto_synt_;  VE_MPK_2_Zwr.Konto_subs_=ProgEdycja_Konta_PROC.RET_MPK_2.Konto_subs_;  VE_MPK_3_Zwr.Konto_anal_=ProgEdycja_Konta_PROC.RET_MPK_3.Konto_anal_;  VE_Zlecenie_Zwr.Zlecenie_Z=ProgEdycja_Konta_PROC.RET_GRZd.Symb_GRZ;  VE_GrZd_Zwr.Symb_GRZ=ProgEdycja_Konta_PROC.RET_Zd.SYMB_Zdarzenia; ProcessKeys(true);
+							/*Exit parameters*/VE_MPK_1_Zwr.Konto_synt_=ProgEdycja_Konta_PROC.RET_MPK_1.Konto_synt_;  VE_MPK_2_Zwr.Konto_subs_=ProgEdycja_Konta_PROC.RET_MPK_2.Konto_subs_;  VE_MPK_3_Zwr.Konto_anal_=ProgEdycja_Konta_PROC.RET_MPK_3.Konto_anal_;  VE_GrZd_Zwr.Symb_GRZ=ProgEdycja_Konta_PROC.RET_GRZd.Symb_GRZ;  VE_Zdarz_Zwr.SYMB_Zdarzenia=ProgEdycja_Konta_PROC.RET_Zd.SYMB_Zdarzenia; ProcessKeys(true);
 						}
 					}
 				}

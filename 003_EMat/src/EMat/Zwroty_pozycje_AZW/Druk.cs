@@ -46,8 +46,8 @@ namespace EMat.Zwroty_pozycje_AZW
 			// plant, warehouse, document type and number. The document type is passed as it
 			// stands; the other five are wrapped as nullable ints.
 			this.ProgWydruk_dokumentow_zr_VELRORIX.Run(new int?(this.parent.parent.RET_Rok_Z.Rok), new int?(this.parent.parent.RET_Mc_Z.Miesiac), new int?(this.parent.parent.RET_Zakl_Z.SY_zakladu_Z), new int?(this.parent.parent.RET_Mag_Z.SY_magazynu_Z), this.parent.parent.RET_SyDok_Z.SY_dokumentu_Z, new int?(this.parent.parent.RET_NrDok_Z.NR_dokumentu));
-			// Queuing Esc after the printout returns makes this step close itself once control
-			// goes back to the event loop.
+			// This step ends after its one row; the Esc queued after the printout returns reaches
+			// the lines' window once control goes back to its event loop, and closes it.
 			Keyboard.KeyPut(EventDefs.KeyEsc);
 		}
 		

@@ -311,26 +311,21 @@ public class Zapisz_dane_plikow_DOS
     // trailing dot. The extension itself is appended untrimmed. For example, name "PLIK  " and
     // extension "TXT" give "PLIK.TXT".
     tableROB_PlikRozmData.Plik.Krotki_plik = KMPRuntime.Lang.Strings.STrim (parent.V_Nazwa_pliku) + ((KMPRuntime.Lang.Strings.SLength (KMPRuntime.Lang.Strings.STrim (parent.V_Rozszerz_)) > 0) ? "." + parent.V_Rozszerz_ : "");
-    // Each layout is tried in turn and later checks overwrite earlier ones, so the last of
-    // V_Dat1..V_Dat6 that falls strictly between the two bounds becomes the stored date. If none
+    // Each layout is tried in turn and the first of V_Dat1..V_Dat6 that falls strictly between the
+    // two bounds becomes the stored date, so a day-first reading wins over the later ones. If none
     // is in range, Data keeps the value it already had, which in create mode is InitialDate from
     // DataInitialize.
     if (V_Dat1 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat1 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat1;
-    }
-    if (V_Dat2 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat2 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
+    } else if (V_Dat2 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat2 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat2;
-    }
-    if (V_Dat3 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat3 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
+    } else if (V_Dat3 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat3 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat3;
-    }
-    if (V_Dat4 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat4 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
+    } else if (V_Dat4 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat4 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat4;
-    }
-    if (V_Dat5 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat5 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
+    } else if (V_Dat5 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat5 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat5;
-    }
-    if (V_Dat6 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat6 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
+    } else if (V_Dat6 > KMPRuntime.Lang.Language.DVal ("01/01/1900", format_V_Dat2) && V_Dat6 < KMPRuntime.Lang.Language.DVal ("01.01.2100", "DD/MM,YYYY")) {
       tableROB_PlikRozmData.Data.Data = V_Dat6;
     }
     // The time is copied as text, with no parsing or range check.

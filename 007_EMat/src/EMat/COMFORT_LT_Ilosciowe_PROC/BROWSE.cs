@@ -1444,14 +1444,15 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC
                     return false;
                 }
                 key = Keyboard.PoolKeyBuffer();
-                // F4 opens the document edit task at once and sets key to null.
+                // F4 is refused first when no document was generated or it was transferred; only
+                // then does it open the document edit task and set key to null.
+                if ((key == EventDefs.KeyF4) && this.EventCustomKeyF4_2())
+                {
+                    key = null;
+                }
                 if (key == EventDefs.KeyF4)
                 {
                     this.EventCustomKeyF4();
-                    key = null;
-                }
-                if ((key == EventDefs.KeyF4) && this.EventCustomKeyF4_2())
-                {
                     key = null;
                 }
                 if (key == EventDefs.KeyF9)

@@ -116,15 +116,18 @@ namespace EMat.Lewy_margines_na_wydruku_PROC
 					v_Plik_ROB_WYNIK.Pelny_plik=ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik; 
 					TaskPrzepisz = Przepisz.Provide(this);
 					TaskPrzepisz.Run();
-					ProgiKasuj_ROB = ClassRepository.Repository.Provide<IiKasuj_ROB>(this);
-					// The original is deleted only after Przepisz has finished and generated the
-					// new file, so the text is still on disk if copying stops early.
-					ProgiKasuj_ROB.Run(PRET_Plik_ROB_WYDRUKU.Pelny_plik);//kasec pliku PRET_Plik_ROB_WYDRUKU
-					PRET_Plik_ROB_WYDRUKU.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;//kasec pliku PRET_Plik_ROB_WYDRUKU
+					// The original is deleted only after Przepisz has copied it to the end; when Esc
+					// stopped the copy early, the original stays and is still the one to print.
+					if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
+					{
+						ProgiKasuj_ROB = ClassRepository.Repository.Provide<IiKasuj_ROB>(this);
+						ProgiKasuj_ROB.Run(PRET_Plik_ROB_WYDRUKU.Pelny_plik);//kasec pliku PRET_Plik_ROB_WYDRUKU
+						PRET_Plik_ROB_WYDRUKU.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;//kasec pliku PRET_Plik_ROB_WYDRUKU
 					
-					// This overwrites the value assigned just above, so after a shift the caller's
-					// print path always points at the new file.
-					PRET_Plik_ROB_WYDRUKU.Pelny_plik = v_Plik_ROB_WYNIK.Pelny_plik;//ustawienie domyslnej nazwy pod print
+						// This overwrites the value assigned just above, so after a shift the caller's
+						// print path always points at the new file.
+						PRET_Plik_ROB_WYDRUKU.Pelny_plik = v_Plik_ROB_WYNIK.Pelny_plik;//ustawienie domyslnej nazwy pod print
+					}
 				}
 				
 			}

@@ -659,15 +659,14 @@ namespace EMat.iPicture_PROC {
             // a placeholder and takes the next input character from PAR_VAR; any other mask
             // character is copied literally. Example: PAR_PIC "##-##" and PAR_VAR "1234" give
             // "12-34".
-            parent.RET_STRING = KMPRuntime.Lang.Strings.SSubstring(parent.RET_STRING, 0, KMPRuntime.Lang.Runtime.IterCount(this, 0) - 1) + (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "U") || (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "#") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "X")) ? KMPRuntime.Lang.Strings.SSubstring(parent.PAR_VAR, v_i_variable, 1) : KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1));
+            parent.RET_STRING = KMPRuntime.Lang.Strings.SSubstring(parent.RET_STRING, 1, KMPRuntime.Lang.Runtime.IterCount(this, 0) - 1) + (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "U") || (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "#") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "X")) ? KMPRuntime.Lang.Strings.SSubstring(parent.PAR_VAR, v_i_variable, 1) : KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1));
+            // v_i_picture still names the mask position just written: the input index moves on
+            // only when that position is a placeholder, so a literal never consumes an input
+            // character, and the order of this line before the increment below must be kept.
+            v_i_variable = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "U") || (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "#") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "X")) ? v_i_variable + 1 : v_i_variable;
             // Advances through the mask on every iteration, literal or placeholder; RowLoadData
             // stops the loop once this passes the mask length.
             v_i_picture = v_i_picture + 1;
-            // v_i_picture has already been advanced, so this tests the next mask position: the
-            // input index moves on only when that next position is a placeholder. Because of this,
-            // a literal never consumes an input character, and the order of this line after the
-            // increment above must be kept.
-            v_i_variable = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "U") || (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "#") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(parent.PAR_PIC, v_i_picture, 1), "X")) ? v_i_variable + 1 : v_i_variable;
         }
         public virtual void Run() {
             executionControl = new ExecutionControl('M', false, false, true, false);

@@ -656,6 +656,11 @@ namespace EMat.Przegladarka_PROC {
                 this.tableK_O_P_Link17.SetWhereFilter("(Nrewidencyjnyprac = @NrewidencyjnypracMin) AND (Numerarchiwalny = @NumerarchiwalnyMin)");
                 this.tableK_O_P_Link17.SetOrder(this.tableK_O_P_Link17.GetKey(6, true));
                 this.DataSource17tableK_O_P_ = this.tableK_O_P_Link17.GetSource();
+                this.tableZmiana_StKosztowWydzLink25.SetFields("Rok,NrZleceniaProdukcyj,Data_zlecenia_zmiany,WydzialWykonujacy,Wydz_Osoba");
+                this.tableZmiana_StKosztowWydzLink25.CreateTable();
+                this.tableZmiana_StKosztowWydzLink25.SetWhereFilter("(Rok = @RokMin) AND (NrZleceniaProdukcyj = @NrZleceniaProdukcyjMin) AND (Data_zlecenia_zmiany = @Data_zlecenia_zmianyMin) AND (WydzialWykonujacy = @WydzialWykonujacyMin)");
+                this.tableZmiana_StKosztowWydzLink25.SetOrder(this.tableZmiana_StKosztowWydzLink25.GetKey(1, true));
+                this.DataSource25tableZmiana_StKosztowWydz = this.tableZmiana_StKosztowWydzLink25.GetSource();
                 this.dbInit = false;
             }
             if ((this.dataFilter == null)) {

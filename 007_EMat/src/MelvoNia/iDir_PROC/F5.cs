@@ -266,8 +266,8 @@ namespace EMat.iDir_PROC
 				this.executionControl.FocusCurrent();
 		}
 		/// <summary>
-		/// Only the first load succeeds. Once CurrentDataRow is not -1, every call returns false,
-		/// so callers such as PerformGUI, cancel and refresh end up calling Terminate.
+		/// Only row 0 loads, again on cancel and refresh. Once CurrentDataRow is not -1, a later row
+		/// returns false, so PerformGUI ends up calling Terminate.
 		/// </summary>
 		public virtual bool RowLoadData(int RowNumber)
 		{
@@ -277,7 +277,7 @@ namespace EMat.iDir_PROC
 				this.RowFinalize();
 			}
 			bool retval = true;
-			if(this.executionControl.CurrentDataRow != -1)
+			if(this.executionControl.CurrentDataRow != -1 && RowNumber != 0)
 			{
 				if(retval)
 				{

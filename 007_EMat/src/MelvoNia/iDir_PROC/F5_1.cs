@@ -269,10 +269,10 @@ public virtual void TaskFinalize() {
 				RowFinalize();
 			bool rowInitStatus;
 			bool RuntimeExceptionOccured = true;
-			// Only row 0 ever loads. A later call (cancel, refresh, or leaving the last field)
-			// returns false, and its caller then calls Terminate, which runs the copy unless Esc
-			// was the last key.
-			if (executionControl.CurrentDataRow != -1) {
+			// Only row 0 ever loads, again on cancel or refresh. A later row (leaving the last
+			// field) returns false, and its caller then calls Terminate, which runs the copy unless
+			// Esc was the last key.
+			if (executionControl.CurrentDataRow != -1 && RowNumber != 0) {
 				if (RuntimeExceptionOccured) {
 					executionControl.DisableKeys = false;
 					return false;
