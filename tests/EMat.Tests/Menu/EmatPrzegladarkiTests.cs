@@ -545,25 +545,58 @@ namespace EMat.Tests.Menu
         internal static string OrderCards(string entry, string documents, List<string> seen, params object[] card)
         {
             Operator.SignIn("EM: Osługa zbiorów");
+            Operator.OwnPrinter();
             Browsers();
             Operator.Empty("EMATSQL", "kazlec", () => new TableKaZlec().CreateTable());
-            Operator.Row("EMATSQL", "kazlec", new object[] { "SyZak", 977, "SyZlec", "T42-ZLEC", "FenviVo", "T42-A", "IKoszt03", 5, "WKoszt03", 50 }.Concat(card).ToArray());
+            Operator.Row("EMATSQL", "kazlec", new object[] { "SyZak", 977, "SyZlec", "T42-ZLEC", "FenviVo", "T42-A", "IKoszt03", 5, "WKoszt03", 50 }.Concat(card.Where(v => !(v is Func<bool>))).ToArray());
             string shipped = Path.Combine(Path.GetDirectoryName(typeof(EMat.App.Program).Assembly.Location), "MAGIC.INI"), shown = null;
             Func<EMat.Przegladarki_MENU.Obsluga_wykazu> list = MenuJob.Window<EMat.Przegladarki_MENU.Obsluga_wykazu>;
             Func<EMat.Zlecenia_pw_zb_PROC.Online> online = MenuJob.Window<EMat.Zlecenia_pw_zb_PROC.Online>;
             Func<EMat.ZlecA_PRZEG.Bowse> browser = MenuJob.Window<EMat.ZlecA_PRZEG.Bowse>;
             using (Operator.Settings(File.ReadAllLines(shipped)))
-                Assert.False(InPeriod(2026, 3, () => MenuJob.Click(entry, Operator.Steps(
+                Assert.False(InPeriod(2026, 3, () => MenuJob.Click(entry, Operator.Steps(new Func<bool>[] {
                     () => Operator.Ready(list()) && Operator.Send(list(), Keys.Enter),
                     () => online() != null && Operator.Ready(online()) && Operator.Type(online(), "EditPAR_WszPrz", documents),
                     () => Operator.Press(online(), "ButtonOK"),
-                    () => browser() != null && Operator.Settled(browser()) && (shown = Operator.Shown(browser())) != null,
+                    () => browser() != null && Operator.Settled(browser()) && (shown = Operator.Shown(browser())) != null }
+                    .Concat(card.OfType<Func<bool>>()).Concat(new Func<bool>[] {
                     () => Operator.Send(browser(), Keys.Escape),
                     () => browser() == null && list() != null && Operator.Send(list(), Keys.Escape),
-                    () => false))), Operator.At);
+                    () => false }).ToArray()))), Operator.At);
             seen.AddRange(Operator.Messages);
             Assert.Empty(FormStack.Stack.Tasks);
             return shown;
+        }
+
+        /// <summary>
+        /// Kartoteka zleceń: F8 Opis on T42-ZLEC opens its card, whose F6 prints it into a file (TXT); the cost station printed is the
+        /// order's own (zlecmpk's 4), under its name in stankosz.
+        /// </summary>
+        [Fact]
+        public void KartotekaZlecenPrintsTheCardWithTheOrdersCostStation()
+        {
+            Operator.Empty("EMATSQL", "zlecmpk", () => new TableZlecMPK().CreateTable());
+            Operator.Row("EMATSQL", "zlecmpk", "SyZak", 977, "SyZlec", "T42-ZLEC", "SyStan", 4);
+            Operator.Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Operator.Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 4, "NaStan", "T STANOWISKO 4");
+            string admParam = Operator.OwnTable("admpar_t"), folder = Path.Combine(Path.GetTempPath(), Operator.OwnTable("wydruk")), file = Path.Combine(folder, "KARTA.TXT");
+            Func<Form> card = () => Operator.Window("Etykieta_zlecenia_A_PROC");
+            var seen = new List<string>();
+            Directory.CreateDirectory(folder);
+            ViewMagicAdmParam.SetSource(admParam);
+            new ViewMagicAdmParam().CreateTable();
+            new ViewMagicAdmParam { KWydruki = Path.GetTempPath(), DlStrony = 60 }.Insert();
+
+            OrderCards("mainMenuEntryEMAT_Przegladarki_Kartoteka_zlecen", "P", seen, (Func<bool>)(() => Operator.Press(MenuJob.Window<EMat.ZlecA_PRZEG.Bowse>(), "ButtonF8_Opis")),
+                (Func<bool>)(() => card() != null && Operator.Settled(card()) && Operator.Send(card(), Keys.F6)), (Func<bool>)(() => Operator.PrintInto(file)),
+                (Func<bool>)(() => MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>() == null && card() != null && Operator.Send(card(), Keys.Escape)),
+                (Func<bool>)(() => card() == null));
+            ViewMagicAdmParam.ResetSource();
+            Operator.DropTable("FKDIR", admParam);
+            string printed = File.ReadAllText(file);
+            Directory.Delete(folder, true);
+
+            Assert.Matches(@"Stanowisko kosztów \(wykonawca\) +0+4 T STANOWISKO 4", printed);
         }
 
         [Fact]

@@ -79,10 +79,10 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
 			this.EdittableSZaklLink123_NaZak_nazwa.ReadOnly = this.executionControl.IsSelectMode;
 			string newTextEdittableSZaklLink123_NaZak_nazwa = this.tableSZaklLink123.NaZak.nazwa;
 			this.EdittableSZaklLink123_NaZak_nazwa.SetTextIfDifferent(newTextEdittableSZaklLink123_NaZak_nazwa);
-			// The January cost quantity is bound here, ahead of the other months. The same value
-			// is also bound to EditEmpty_Name_2 further down.
+			// The order's cost station is shown beside its name; the January cost quantity is
+			// bound to EditEmpty_Name_2 further down.
 			this.EdittableROB_KaZlecLink44_IKoszt01_ilosc.ReadOnly = this.executionControl.IsSelectMode;
-			decimal newValueEdittableROB_KaZlecLink44_IKoszt01_ilosc = ((decimal)(this.tableROB_KaZlecLink44.IKoszt01.ilosc));
+			decimal newValueEdittableROB_KaZlecLink44_IKoszt01_ilosc = ((decimal)(this.tableZlecMPKLink112.SyStan.Konto_anal_));
 			this.EdittableROB_KaZlecLink44_IKoszt01_ilosc.SetValueIfDifferent(newValueEdittableROB_KaZlecLink44_IKoszt01_ilosc);
 			this.EdittableStanKoszLink128_NaStan_nazwa.ReadOnly = this.executionControl.IsSelectMode;
 			string newTextEdittableStanKoszLink128_NaStan_nazwa = this.tableStanKoszLink128.NaStan.nazwa;
@@ -122,9 +122,8 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
 			this.EdittableROB_KaZlecLink44_WBORRP_wartosc.ReadOnly = this.executionControl.IsSelectMode;
 			decimal newValueEdittableROB_KaZlecLink44_WBORRP_wartosc = ((decimal)(this.tableROB_KaZlecLink44.WBORRP.wartosc));
 			this.EdittableROB_KaZlecLink44_WBORRP_wartosc.SetValueIfDifferent(newValueEdittableROB_KaZlecLink44_WBORRP_wartosc);
-			// This second control shows the same IKoszt01 quantity as
-			// EdittableROB_KaZlecLink44_IKoszt01_ilosc. Because it has no handler shown here, it
-			// is only ever written from the record, never read back.
+			// This control shows the IKoszt01 quantity, in the month rows. Because it has no
+			// handler shown here, it is only ever written from the record, never read back.
 			decimal newValueEmpty_Name_2 = ((decimal)(this.tableROB_KaZlecLink44.IKoszt01.ilosc));
 			this.EditEmpty_Name_2.SetValueIfDifferent(newValueEmpty_Name_2);
 			// From here to month 12, each month binds four fields in a fixed order: cost quantity,

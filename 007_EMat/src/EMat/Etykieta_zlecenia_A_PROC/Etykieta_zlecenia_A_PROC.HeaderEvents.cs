@@ -183,10 +183,8 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
 
         private void EdittableROB_KaZlecLink44_IKoszt01_ilosc_Validated(object sender, EventArgs e) {
             if (executionControl.BindControls && ((TextEditor)EdittableROB_KaZlecLink44_IKoszt01_ilosc).Enabled && !((TextEditor)EdittableROB_KaZlecLink44_IKoszt01_ilosc).ReadOnly && ((TextEditor)EdittableROB_KaZlecLink44_IKoszt01_ilosc).IsUserModified) {
-                // The ilosc and wartosc fields of tableROB_KaZlecLink44 take the editor Value
-                // without a cast, so whatever numeric type the editor returns is assigned directly
-                // to the nested member.
-                tableROB_KaZlecLink44.IKoszt01.ilosc = EdittableROB_KaZlecLink44_IKoszt01_ilosc.Value;
+                // The editor shows the order's cost station, so its Value goes back to SyStan.
+                tableZlecMPKLink112.SyStan.Konto_anal_ = (int)EdittableROB_KaZlecLink44_IKoszt01_ilosc.Value;
             }
             executionControl.PreviousControl = (Control)EdittableROB_KaZlecLink44_IKoszt01_ilosc;
             executionControl.CurrentControl = ActiveControl;

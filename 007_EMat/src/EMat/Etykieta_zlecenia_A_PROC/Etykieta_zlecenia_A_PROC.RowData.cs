@@ -362,6 +362,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
                     tableZlecMPKLink112.ReadMPK1(DataSource112tableZlecMPK_row);
                     tableZlecMPKLink112.ReadMPK2(DataSource112tableZlecMPK_row);
                     tableZlecMPKLink112.ReadMPK3(DataSource112tableZlecMPK_row);
+                    tableZlecMPKLink112.ReadSyStan(DataSource112tableZlecMPK_row);
                     tableZlecMPKLink112.ReadPod(DataSource112tableZlecMPK_row);
                     tableZlecMPKLink112.ReadPom(DataSource112tableZlecMPK_row);
                     tableZlecMPKLink112.ReadPoz(DataSource112tableZlecMPK_row);
@@ -374,6 +375,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
                     tableZlecMPKLink112.MPK1.Konto_synt_ = ((int)(0));
                     tableZlecMPKLink112.MPK2.Konto_subs_ = ((int)(0));
                     tableZlecMPKLink112.MPK3.Konto_anal_ = ((int)(0));
+                    tableZlecMPKLink112.SyStan.Konto_anal_ = ((int)(0));
                     tableZlecMPKLink112.Pod.Tak_Nie_P = false;
                     tableZlecMPKLink112.Pom.Tak_Nie_P = false;
                     tableZlecMPKLink112.Poz.Tak_Nie_P = false;
@@ -403,11 +405,11 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
             if ((DataSource128tableStanKosz != null)) {
                 DataSource128tableStanKosz.AddQuery("SyZakMin", tableStanKoszLink128.PrepareSyZak(((decimal)(PAR_SZak.SY_zakladu_Z))));
                 DataSource128tableStanKosz.AddQuery("SyZakMax", tableStanKoszLink128.PrepareSyZak(((decimal)(PAR_SZak.SY_zakladu_Z))));
-                // The cost lookup takes its key from IKoszt01.ilosc of the monthly totals read
-                // above, so this block has to stay after tableROB_KaZlecLink44 is filled. With no
-                // totals row the key is 0.
-                DataSource128tableStanKosz.AddQuery("SyStanMin", tableStanKoszLink128.PrepareSyStan(tableROB_KaZlecLink44.IKoszt01.ilosc));
-                DataSource128tableStanKosz.AddQuery("SyStanMax", tableStanKoszLink128.PrepareSyStan(tableROB_KaZlecLink44.IKoszt01.ilosc));
+                // The cost lookup takes its key from the order's cost station (SyStan) read with the
+                // cost centres above, so this block has to stay after tableZlecMPKLink112 is filled.
+                // With no cost-centre row the key is 0.
+                DataSource128tableStanKosz.AddQuery("SyStanMin", tableStanKoszLink128.PrepareSyStan(tableZlecMPKLink112.SyStan.Konto_anal_));
+                DataSource128tableStanKosz.AddQuery("SyStanMax", tableStanKoszLink128.PrepareSyStan(tableZlecMPKLink112.SyStan.Konto_anal_));
                 DataSource128tableStanKosz.ReinitSource();
             }
             if ((DataSource128tableStanKosz != null)) {

@@ -187,6 +187,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
                     tableZlecMPKLink112.ReadMPK1(row112tableZlecMPK);
                     tableZlecMPKLink112.ReadMPK2(row112tableZlecMPK);
                     tableZlecMPKLink112.ReadMPK3(row112tableZlecMPK);
+                    tableZlecMPKLink112.ReadSyStan(row112tableZlecMPK);
                     tableZlecMPKLink112.ReadPod(row112tableZlecMPK);
                     tableZlecMPKLink112.ReadPom(row112tableZlecMPK);
                     tableZlecMPKLink112.ReadPoz(row112tableZlecMPK);
@@ -201,6 +202,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
                     tableZlecMPKLink112.MPK1.Konto_synt_=0;
                     tableZlecMPKLink112.MPK2.Konto_subs_=0;
                     tableZlecMPKLink112.MPK3.Konto_anal_=0;
+                    tableZlecMPKLink112.SyStan.Konto_anal_=0;
                     tableZlecMPKLink112.Pod.Tak_Nie_P=false;
                     tableZlecMPKLink112.Pom.Tak_Nie_P=false;
                     tableZlecMPKLink112.Poz.Tak_Nie_P=false;
@@ -216,12 +218,12 @@ namespace EMat.Etykieta_zlecenia_A_PROC
             {
                 DataSource128tableStanKosz.AddQuery("SyZakMin", tableStanKoszLink128.PrepareSyZak(PAR_SZak.SY_zakladu_Z));
                 DataSource128tableStanKosz.AddQuery("SyZakMax", tableStanKoszLink128.PrepareSyZak(PAR_SZak.SY_zakladu_Z));
-                // The cost-account lookup key is taken from IKoszt01.ilosc, a field filled by
-                // LoadTableRow44tableROB_KaZlec, so that method must run first or this query uses
-                // a stale or zeroed value. When no order cost row was found, IKoszt01.ilosc is 0
+                // The cost-account lookup key is the order's cost station (SyStan), a field filled by
+                // LoadTableRow112tableZlecMPK, so that method must run first or this query uses
+                // a stale or zeroed value. When no cost-centre row was found, SyStan is 0
                 // and the lookup is made for account 0.
-                DataSource128tableStanKosz.AddQuery("SyStanMin", tableStanKoszLink128.PrepareSyStan(tableROB_KaZlecLink44.IKoszt01.ilosc));
-                DataSource128tableStanKosz.AddQuery("SyStanMax", tableStanKoszLink128.PrepareSyStan(tableROB_KaZlecLink44.IKoszt01.ilosc));
+                DataSource128tableStanKosz.AddQuery("SyStanMin", tableStanKoszLink128.PrepareSyStan(tableZlecMPKLink112.SyStan.Konto_anal_));
+                DataSource128tableStanKosz.AddQuery("SyStanMax", tableStanKoszLink128.PrepareSyStan(tableZlecMPKLink112.SyStan.Konto_anal_));
                 DataSource128tableStanKosz.ReinitSource();
             }
             if(DataSource128tableStanKosz!=null)

@@ -120,6 +120,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
             this.tableZlecMPKLink112.RegisterMPK1(this.reflect);
             this.tableZlecMPKLink112.RegisterMPK2(this.reflect);
             this.tableZlecMPKLink112.RegisterMPK3(this.reflect);
+            this.tableZlecMPKLink112.RegisterSyStan(this.reflect);
             this.tableZlecMPKLink112.RegisterPod(this.reflect);
             this.tableZlecMPKLink112.RegisterPom(this.reflect);
             this.tableZlecMPKLink112.RegisterPoz(this.reflect);
@@ -444,6 +445,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
                 "MPK1," +
                 "MPK2," +
                 "MPK3," +
+                "SyStan," +
                 "Pod," +
                 "Pom," +
                 "Poz," +

@@ -61,9 +61,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			tableROB_KaZlecLink44.FenviVo.eventUpdate_SY_asortymentu_Z += BindControls;
 			tableROB_KaZlecLink44.WyrCen.eventUpdate_wyroznik_ceny_Z += BindControls;
 			tableROB_KaZlecLink44.IBORRK.eventUpdate_ilosc += BindControls;
-			// IKoszt01 is the only monthly field with a handler other than BindControls. Its
-			// removal must name Update_IKoszt01TableROB_KaZlecLink44 too.
-			tableROB_KaZlecLink44.IKoszt01.eventUpdate_ilosc += Update_IKoszt01TableROB_KaZlecLink44;
+			tableROB_KaZlecLink44.IKoszt01.eventUpdate_ilosc += BindControls;
 			tableROB_KaZlecLink44.IKoszt02.eventUpdate_ilosc += BindControls;
 			tableROB_KaZlecLink44.IKoszt03.eventUpdate_ilosc += BindControls;
 			tableROB_KaZlecLink44.IKoszt04.eventUpdate_ilosc += BindControls;
@@ -125,6 +123,9 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			tableZlecMPKLink112.MPK1.eventUpdate_Konto_synt_ += BindControls;
 			tableZlecMPKLink112.MPK2.eventUpdate_Konto_subs_ += BindControls;
 			tableZlecMPKLink112.MPK3.eventUpdate_Konto_anal_ += BindControls;
+			// The cost station has its own handler, which looks its name up again. Its removal
+			// must name Update_SyStanTableZlecMPKLink112 too.
+			tableZlecMPKLink112.SyStan.eventUpdate_Konto_anal_ += Update_SyStanTableZlecMPKLink112;
 			tableZlecMPKLink112.Pod.eventUpdate_Tak_Nie_P += BindControls;
 			tableZlecMPKLink112.Pom.eventUpdate_Tak_Nie_P += BindControls;
 			tableZlecMPKLink112.Poz.eventUpdate_Tak_Nie_P += BindControls;
@@ -188,9 +189,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			tableROB_KaZlecLink44.FenviVo.eventUpdate_SY_asortymentu_Z -= BindControls;
 			tableROB_KaZlecLink44.WyrCen.eventUpdate_wyroznik_ceny_Z -= BindControls;
 			tableROB_KaZlecLink44.IBORRK.eventUpdate_ilosc -= BindControls;
-			// Month 01 is removed with its own handler, as it was subscribed. BindControls in its
-			// place would leave the delegate attached.
-			tableROB_KaZlecLink44.IKoszt01.eventUpdate_ilosc -= Update_IKoszt01TableROB_KaZlecLink44;
+			tableROB_KaZlecLink44.IKoszt01.eventUpdate_ilosc -= BindControls;
 			tableROB_KaZlecLink44.IKoszt02.eventUpdate_ilosc -= BindControls;
 			tableROB_KaZlecLink44.IKoszt03.eventUpdate_ilosc -= BindControls;
 			tableROB_KaZlecLink44.IKoszt04.eventUpdate_ilosc -= BindControls;
@@ -252,6 +251,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			tableZlecMPKLink112.MPK1.eventUpdate_Konto_synt_ -= BindControls;
 			tableZlecMPKLink112.MPK2.eventUpdate_Konto_subs_ -= BindControls;
 			tableZlecMPKLink112.MPK3.eventUpdate_Konto_anal_ -= BindControls;
+			tableZlecMPKLink112.SyStan.eventUpdate_Konto_anal_ -= Update_SyStanTableZlecMPKLink112;
 			tableZlecMPKLink112.Pod.eventUpdate_Tak_Nie_P -= BindControls;
 			tableZlecMPKLink112.Pom.eventUpdate_Tak_Nie_P -= BindControls;
 			tableZlecMPKLink112.Poz.eventUpdate_Tak_Nie_P -= BindControls;

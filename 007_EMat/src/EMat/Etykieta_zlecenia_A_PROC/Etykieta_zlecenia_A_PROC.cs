@@ -514,10 +514,10 @@ namespace EMat.Etykieta_zlecenia_A_PROC
     }
 
     /// <summary>
-    /// The cost station is found through the first month's cost field of the order card. When that
-    /// field changes, the station is looked up again.
+    /// The cost station is found through the order's cost-centre record. When its station code
+    /// changes, the station is looked up again.
     /// </summary>
-    private void Update_IKoszt01TableROB_KaZlecLink44(System.Object sender, System.EventArgs e)
+    private void Update_SyStanTableZlecMPKLink112(System.Object sender, System.EventArgs e)
     {
       LoadTableRow128tableStanKosz();
       BindControls();

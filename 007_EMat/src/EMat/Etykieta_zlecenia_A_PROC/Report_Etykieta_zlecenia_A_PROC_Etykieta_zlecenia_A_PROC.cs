@@ -237,7 +237,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC {
 			parent.v_stacz = Language.ValStr(TextRead(1, 3, 1, 1), parent.Formatv_stacz);
 			parent.tableSZlecLink14.Partner.SY_zakladu_Z_String = TextRead(45, 3, 3, 1);
 			parent.tableSZaklLink123.NaZak.nazwa = Language.ValStr(TextRead(49, 3, 30, 1), parent.tableSZaklLink123.NaZak.Formatnazwa);
-			parent.tableROB_KaZlecLink44.IKoszt01.ilosc_String = TextRead(41, 4, 7, 1);
+			parent.tableZlecMPKLink112.SyStan.Konto_anal__String = TextRead(41, 4, 7, 1);
 			parent.tableStanKoszLink128.NaStan.nazwa = Language.ValStr(TextRead(49, 4, 30, 1), parent.tableStanKoszLink128.NaStan.Formatnazwa);
 			parent.tableFenterenLink103.NaMat.NZ_asortymentu = Language.ValStr(TextRead(33, 5, 40, 1), parent.tableFenterenLink103.NaMat.FormatNZ_asortymentu);
 			parent.tableParEmatLink36.Rok.Rok_String = TextRead(3, 7, 4, 1);
