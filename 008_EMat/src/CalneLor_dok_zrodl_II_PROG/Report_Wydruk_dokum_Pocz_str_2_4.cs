@@ -23,7 +23,7 @@ namespace CalneLor_dok_zrodl_II_PROG
 		{
 			// Only this rule differs from the other continuation headers. The fields below share
 			// their positions.
-			TextField(5,0,132,1,"—ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťť‰");
+			TextField(5,0,132,1,"—ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťť‰");
 			TextField(5,1,13,1,"... c.d. str.");
 			TextField(19,1,5,1,(string)record.Data[0],TextOutputForm.HorizontalAlign.Right);
 			TextField(25,1,1,1,(string)record.Data[1]);

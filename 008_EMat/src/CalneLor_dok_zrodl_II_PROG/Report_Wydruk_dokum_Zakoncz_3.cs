@@ -38,7 +38,7 @@ namespace CalneLor_dok_zrodl_II_PROG
 		 {
 			  // The closing frame uses the same top-frame pattern as the continuation header, but
 			  // without the middle junction.
-			  TextField(5, 0, 132, 1, "—ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť‰");
+			  TextField(5, 0, 132, 1, "—ťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť‰");
 			  // Slot 0 starts at column 30 and is 242 wide, so it ends at column 272, the full
 			  // width given by GetSize.
 			  TextField(30, 1, 242, 1, (string)((Object[])record.Data)[0]);

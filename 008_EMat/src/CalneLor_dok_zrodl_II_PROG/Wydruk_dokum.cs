@@ -413,6 +413,13 @@ namespace CalneLor_dok_zrodl_II_PROG {
 			// Cleared before the check so that after it the flag reflects only whether this
 			// page-start step set it.
 			parent.parent.vs_pocz_strony = false;
+			// The accumulated total is passed in and read back, and v_slownie receives the amount
+			// in words. The total and its words must both be final before the page-fit check and
+			// the total line printed below.
+			ProgiSlownie_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiSlownie_PROC>(this);
+			ProgiSlownie_PROC.Run(v_razem.wartosc, v_slownie);
+			v_razem.wartosc = ProgiSlownie_PROC.P_Kwota.Obroty;
+			v_slownie = ProgiSlownie_PROC.RET_String_slownie;
 			// Page-fit check before the total: 3 fixed lines plus 1, 2 or 3 lines for the amount
 			// in words, by its trimmed length (up to 72, 73 to 161, over 161). For example, 100
 			// characters gives 3 + 2 = 5 more lines. If vs_Nr_linii + 5 exceeds the page length, a
@@ -422,13 +429,6 @@ namespace CalneLor_dok_zrodl_II_PROG {
 				TaskPocztek_strony = Pocztek_strony.Provide(this);
 				TaskPocztek_strony.Run(1);
 			}
-			// The accumulated total is passed in and read back, and v_slownie receives the amount
-			// in words. The total and its words must both be final before the total line is
-			// printed below.
-			ProgiSlownie_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiSlownie_PROC>(this);
-			ProgiSlownie_PROC.Run(v_razem.wartosc, v_slownie);
-			v_razem.wartosc = ProgiSlownie_PROC.P_Kwota.Obroty;
-			v_slownie = ProgiSlownie_PROC.RET_String_slownie;
 			// The separator is printed only while vs_pocz_strony is false, so it is not emitted
 			// when the flag was set by the page-start step above.
 			if (!parent.parent.vs_pocz_strony)

@@ -398,7 +398,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 			TextField(128, 2, 2, 1, (string) ((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
 			TextField(130, 2, 1, 1, "/");
 			TextField(131, 2, 6, 1, (string) ((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(5, 3, 132, 1, "ăťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťť\u0088");
+			TextField(5, 3, 132, 1, "ăťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťť\u0088");
 		}
 
 		public override void Read()

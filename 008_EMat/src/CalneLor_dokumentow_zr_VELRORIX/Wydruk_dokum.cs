@@ -609,6 +609,17 @@ public class Wydruk_dokum : Form
         // Oblicz, czy bedzie koniec strony
         this.parent.parent.parent.vs_pocz_strony = false;
 
+        // The called program receives both the amount and the current text, and both of its
+        // results are written back. After this call v_razem.wartosc holds the value the program
+        // returns, not only the sum from RowInitialize.
+        this.ProgiSlownie_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiSlownie_PROC>(this);
+        this.ProgiSlownie_PROC.Run(this.v_razem.wartosc, this.v_slownie);
+        this.v_razem.wartosc = this.ProgiSlownie_PROC.P_Kwota.Obroty;
+        this.v_slownie = this.ProgiSlownie_PROC.RET_String_slownie;
+
+        // Handling keyboard input
+        ProcessKeys(true);
+
         if (this.parent.parent.parent.vs_Nr_linii +
             3 +
             (Strings.SLength(Strings.STrim(this.v_slownie)) > 72 ? Strings.SLength(Strings.STrim(this.v_slownie)) > 161 ? 3 : 2 : 1) >
@@ -620,17 +631,6 @@ public class Wydruk_dokum : Form
             // Handling keyboard input
             ProcessKeys(true);
         }
-
-        // The called program receives both the amount and the current text, and both of its
-        // results are written back. After this call v_razem.wartosc holds the value the program
-        // returns, not only the sum from RowInitialize.
-        this.ProgiSlownie_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiSlownie_PROC>(this);
-        this.ProgiSlownie_PROC.Run(this.v_razem.wartosc, this.v_slownie);
-        this.v_razem.wartosc = this.ProgiSlownie_PROC.P_Kwota.Obroty;
-        this.v_slownie = this.ProgiSlownie_PROC.RET_String_slownie;
-
-        // Handling keyboard input
-        ProcessKeys(true);
 
         // This branch and the one at 680 are exclusive on v_razem_ilosc. Here the words start on
         // the first total line. A longer text goes on at position 73 and then at 162, each up to

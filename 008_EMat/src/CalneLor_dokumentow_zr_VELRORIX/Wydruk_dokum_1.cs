@@ -408,22 +408,22 @@ namespace CalneLor_dokumentow_zr_VELRORIX {
       // Cleared before any page break below, so the later !vs_pocz_strony tests react only to a
       // value set after this point.
       parent.parent.parent.vs_pocz_strony = false;
-      // Page-break test before the total. The block needs 3 lines plus 1, 2 or 3 lines for the
-      // amount in words, depending on whether the trimmed text is over 72 or over 161 characters.
-      // v_slownie is measured here, before the words for this total are produced below, so the
-      // test uses whatever text it holds at this point. Example: counter 50, a 100-character text
-      // and a page length of 54 give 50 + 3 + 2 = 55 > 54, so page start mode 1 runs first.
-      if (parent.parent.parent.vs_Nr_linii + 3 + (Strings.SLength(Strings.STrim(v_slownie)) > 72 ? Strings.SLength(Strings.STrim(v_slownie)) > 161 ? 3 : 2 : 1) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku) {
-        TaskPocztek_strony_2 = Pocztek_strony_2.Provide(this);
-        TaskPocztek_strony_2.Run(1);
-        ProcessKeys(true);
-      }
       // Converts the accumulated value into words. The call takes and returns both the amount and
       // the text, and both are written back, so v_razem.wartosc may come back changed.
       ProgiSlownie_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiSlownie_PROC>(this);
       ProgiSlownie_PROC.Run(v_razem.wartosc, v_slownie);
       v_razem.wartosc = ProgiSlownie_PROC.P_Kwota.Obroty; v_slownie = ProgiSlownie_PROC.RET_String_slownie;
       ProcessKeys(true);
+      // Page-break test before the total. The block needs 3 lines plus 1, 2 or 3 lines for the
+      // amount in words, depending on whether the trimmed text is over 72 or over 161 characters.
+      // v_slownie is measured here, after the words for this total are produced above. Example:
+      // counter 50, a 100-character text and a page length of 54 give 50 + 3 + 2 = 55 > 54, so
+      // page start mode 1 runs first.
+      if (parent.parent.parent.vs_Nr_linii + 3 + (Strings.SLength(Strings.STrim(v_slownie)) > 72 ? Strings.SLength(Strings.STrim(v_slownie)) > 161 ? 3 : 2 : 1) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku) {
+        TaskPocztek_strony_2 = Pocztek_strony_2.Provide(this);
+        TaskPocztek_strony_2.Run(1);
+        ProcessKeys(true);
+      }
       // There are two layouts. Without the quantity total, the words wrap after 72 and 161
       // characters. With it (the block at 412), the first line is narrower and the words wrap at
       // 54, 128 and 202.

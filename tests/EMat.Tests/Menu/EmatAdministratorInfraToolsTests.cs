@@ -225,6 +225,95 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Przejście na ceny średn. with documents and both inventories in the working year: after a yes, the print of its checks,
+        /// shown on the screen with pages of eight lines, holds the three reasons that refuse the change, each below the header
+        /// of a continued page; the pages carry the numbers 2, 3 and 4 in turn.
+        /// </summary>
+        [Fact]
+        public void PrzejscieNaCenySrednPrintsTheReasonsOnContinuedPagesNumberedInTurn()
+        {
+            Operator.WorkingMonth(2031, 1);
+            Operator.Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 1, DFenviVo = 20");
+            string suffix = Operator.OwnTable("_p"), folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wydruk" + suffix) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            ViewMagicAdmParam.SetSource("magicadmparam" + suffix);
+            TableDrukarki.SetSource("drukarki" + suffix);
+            try
+            {
+                new ViewMagicAdmParam().CreateTable();
+                // Pages of eight lines.
+                new ViewMagicAdmParam { KWydruki = folder, DlStrony = 8 }.Insert();
+                Operator.OwnPrinter();
+                new TableDokoper().CreateTable();
+                new TableNagInw().CreateTable();
+                new TableNagInWyp().CreateTable();
+                var document = new TableDokoper();
+                document.Rok.Rok = 2031;
+                document.Mies = 1;
+                document.SyZak.SY_zakladu_Z = 977;
+                document.Insert();
+                var inventory = new TableNagInw();
+                inventory.Rok.Rok = 2031;
+                inventory.SyZak.SY_zakladu_Z = 977;
+                inventory.Insert();
+                var equipmentInventory = new TableNagInWyp();
+                equipmentInventory.Rok.Rok = 2031;
+                equipmentInventory.SyZak.SY_zakladu_Z = 977;
+                equipmentInventory.Insert();
+                var seen = new List<string>();
+                string previewed = null;
+
+                using (Operator.ProgramStart())
+                using (Operator.Settings("[DRUKARKA]", "wydruk=" + folder))
+                    Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Przejscie_na_ceny_sredn_", () =>
+                    {
+                        if (Operator.Decide(seen, true) | Operator.Read(seen))
+                            return false;
+                        var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+                        if (print != null)
+                        {
+                            // The print shown on the screen.
+                            if (Operator.Ready(print))
+                                Operator.Click(print.ButtonOK);
+                            return false;
+                        }
+                        var preview = MenuJob.Window<EMat.iED_AK_PROC.ED_Nowy_CSharp>();
+                        if (preview != null)
+                        {
+                            if (Operator.Ready(preview))
+                            {
+                                previewed = string.Join("\n", Operator.Texts(preview));
+                                Operator.Key(preview, Keys.Escape);
+                            }
+                            return false;
+                        }
+                        var window = MenuJob.Window<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>();
+                        if (window != null && (!(window.Tag is int) || (int)window.Tag < 2 || previewed != null))
+                            Operator.Steps(window, () => Operator.Later(window, () => window.CheckBoxv_przecenic_dok_.Focus()),
+                                () => Operator.TabOut(window.CheckBoxv_przecenic_dok_), () => Operator.Later(window, window.Close));
+                        return false;
+                    }));
+
+                Assert.Equal("Zmienić sposób wyceny?", seen.First());
+                Assert.Contains(seen, s => s.Contains("Wystąpiły błędy uniemożliwiające zmianę"));
+                var pages = System.Text.RegularExpressions.Regex.Matches(previewed, @"c\.d\.\s*(\d+)")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value);
+                Assert.Equal(new[] { "2", "3", "4" }, pages);
+            }
+            finally
+            {
+                ViewMagicAdmParam.ResetSource();
+                TableDrukarki.ResetSource();
+                Operator.Sql("FKDIR", "DROP TABLE IF EXISTS magicadmparam" + suffix);
+                Operator.Sql("INFRA", "DROP TABLE IF EXISTS drukarki" + suffix);
+                System.IO.Directory.Delete(folder, true);
+                Operator.Sql("EMATSQL", "DELETE FROM dokoper WHERE SyZak = 977 AND Rok = 2031");
+                Operator.Sql("EMATSQL", "DELETE FROM nginw WHERE SyZak = 977 AND Rok = 2031");
+                Operator.Sql("EMATSQL", "DELETE FROM nginwyp WHERE SyZak = 977 AND Rok = 2031");
+            }
+        }
+
+        /// <summary>
         /// PKWIU Wymiana (from Administrator INFRA > Tools and from Obsługa zbiorów > Słowniki, with the entry's right): its checks
         /// find no error, the print of the checks goes to a file, and the item with a PKWiU code takes it in the lines and the
         /// cards; the conversion is logged.

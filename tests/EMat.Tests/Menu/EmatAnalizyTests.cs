@@ -312,6 +312,48 @@ namespace EMat.Tests.Menu
             }
         }
 
+        /// <summary>
+        /// Syntet.specyf.obrotów dokum. for March 2026, all stores of all plants (variant A), over plants 1 to 13, each receiving in
+        /// its store 2: the print runs over pages of 60 lines (the printing parameters' page length), each page that the page heading
+        /// opens, its heading and its "c.d." line included, within them.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotowDokumKeepsEachPageWithinThePageLength()
+        {
+            using (ProgramStart())
+            {
+                WorkingMonth(2026, 3);
+                Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+                Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+                Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+                Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+                Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+");
+                for (int plant = 1; plant <= 13; plant++)
+                {
+                    Row("EMATSQL", "szakl", "SyZak", plant, "NaZak", "T ZAKLAD " + plant);
+                    Row("EMATSQL", "smag", "SyZak", plant, "SyMag", 2, "NaMag", "T MAGAZYN 2");
+                    Row("EMATSQL", "tran", "Rok", 2026, "Mies", 3, "SyZak", plant, "SyMag", 2, "SyDok", "TP", "NrDok", plant, "LpDow", 1, "FenviVo", "A-1", "WarEw", plant);
+                }
+
+                try
+                {
+                    string printed = PrintOf<EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG>("mainMenuEntryEMAT_Analizy_Syntet_specyf_jalbetow_dokum_", w => { });
+
+                    string[] pages = printed.Split('\f');
+                    int[] lengths = pages.Select((page, i) => page.TrimEnd('\r', '\n').Split('\n').Length - (i == 0 ? 0 : 1)).ToArray();
+                    Assert.True(pages.Length > 2 && lengths.Skip(1).All(n => n <= 60), string.Join(", ", lengths) + "\n" + printed);
+                    Assert.Contains("T ZAKLAD 13", printed);
+                }
+                finally
+                {
+                    // The plants' stores and lines are not left behind for the tests that follow.
+                    Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+                    Empty("EMATSQL", "tran", () => new Tabletran().CreateTable());
+                }
+            }
+        }
+
         /// <summary>The operator types each text into its field and leaves it with Tab, one after another, after the tick.</summary>
         public static void Typed(params (Control field, string text)[] fields)
         {

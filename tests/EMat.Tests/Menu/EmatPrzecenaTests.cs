@@ -41,6 +41,32 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Definiowanie cen in store 2 of the plant's two stores, chosen in the picker: the revaluation of T-1 (4 x 3.00 - 10.00) makes
+        /// the total 2.00; F3 on the line answered Nie keeps the line and leaves the total as it was.
+        /// </summary>
+        [Fact]
+        public void DefiniowanieCenKeepsTheTotalWhenTheLineIsNotDeleted()
+        {
+            PlantAndPrices();
+            Row("EMATSQL", "smag", "SyZak", 1, "SyMag", 3, "NaMag", "T MAGAZYN 3");
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "fenrarix", "SyZak", 1, "SyMag", 2, "FenviVo", "T-1", "NaMat", "T SRUBA", "CenaEw", 2.5m, "IBZOO", 4, "WBZOO", 10);
+            string before = null, after = null;
+
+            Run("mainMenuEntryEMAT_Przecena_Definiowanie_cen",
+                In<EMat.Przecena_PROG.ZaklMag>(w => { Later(w, () => Type(w.EditVE_Magazyn_SY_magazynu_Z, "2")); TabOut(w.EditVE_Magazyn_SY_magazynu_Z); }),
+                In<EMat.Przecena_PROG.ZaklMag>(w => Click(w.ButtonOK)),
+                In<EMat.Przecena_PROG.Browse>(w => { before = w.Editparent_V_SUMA_wartosc.Text.Trim(); Key(w, System.Windows.Forms.Keys.F3); }),
+                In<EMat.iTN_decyzja.Okienko_v_2>(w => Click(w.ButtonAnuluj)),
+                In<EMat.Przecena_PROG.Browse>(w => { after = w.Editparent_V_SUMA_wartosc.Text.Trim(); Key(w, System.Windows.Forms.Keys.Escape); }),
+                In<EMat.Przecena_PROG.ZaklMag>(w => Click(w.ButtonAnuluj)));
+
+            Assert.Equal("2,00", before);
+            Assert.Equal("2,00", after);
+            Assert.Equal(new[] { "2,T-1", "3,T-2" }, Listed("EMATSQL", "SELECT SyMag, FenviVo FROM przecena ORDER BY SyMag"));
+        }
+
+        /// <summary>
         /// P r z e c e n a of the one plant's one store: T-1, 4 in stock at 2.50, gets its new price 3.00 through the repricing
         /// document PC 5 of 31 March on account 790-1-1, after the operator's Kontynuować? and Przeceniać?;
         /// the document goes to the card at once, whose stock is then worth 12.00.

@@ -191,6 +191,57 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Specyfikacja dok.dot.zużycia under the older chart of accounts, by cost centre: May's usage of cost centre 000/0010/0000020
+        /// went to plant 1 (12,50) and to plant 2 (5,00), one document each. The cost centre is totalled once, over both plants;
+        /// its level 000/0010 above, which holds no other cost centre, gets no total of its own.
+        /// </summary>
+        [Fact]
+        public void SpecyfikacjaDokDotZuzyciaTotalsTheCostCentreOverItsTwoPlants()
+        {
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
+            Operator.Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 1, "NaZak", "ZAKLAD");
+            Row("EMATSQL", "szakl", "SyZak", 2, "NaZak", "ODBIORCA");
+            var document = new TableDokoper();
+            document.Rok.Rok = 2026;
+            document.Mies = 5;
+            document.DzReal = new DateTime(2026, 5, 12);
+            document.SyZak.SY_zakladu_Z = 1;
+            document.SyMag.SY_magazynu_Z = 2;
+            document.SyDok.SY_dokumentu_Z = "RW";
+            document.NrDok.NR_dokumentu = 7;
+            document.MPK2.Konto_subs_ = 10;
+            document.MPK3.Konto_anal_ = 20;
+            document.Konto2.Konto_subs_ = 30;
+            document.Konto3.Konto_anal_ = 40;
+            document.Partner.Konto_anal_ = 2;
+            document.SyStan.Konto_anal_ = 10;
+            document.SyZlec.Zlecenie_Z = "Z1";
+            document.Insert();
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "RW";
+            line.NrDok.NR_dokumentu = 7;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = "M-1";
+            line.Ilo.ilosc = 1;
+            line.CenaEw.Cena = 5m;
+            line.WarEw.wartosc = 5m;
+            line.Insert();
+
+            string[] lines = Printed<EMat.Specyfikacja_dok_dot_zuzPROG_1.Specyfikacja_dok_dot_zuzPROG_1>("mainMenuEntryEMAT_Rozliczenie_kosztow_Specyfikacja_dok_dot_zuzycia",
+                "Editve_FenviVo_od", "M-1");
+
+            Assert.True(2 == lines.Count(l => l.Contains(" RW ")), string.Join("\n", lines));
+            string[] totals = lines.Where(l => l.Contains("Razem konto MPK")).ToArray();
+            Assert.True(1 == totals.Length, string.Join("\n", lines));
+            Assert.Matches(@"Razem konto MPK\s+\S*/\s*\S*10/\s*\S*20\s.*17,50", totals[0]);
+        }
+
+        /// <summary>
         /// Specyfikacja dok.dot.zużycia under the older chart of accounts: the operator chooses the documents "Niepotwierdzone
         /// zadysponowane" and confirms; the print is headed with that choice.
         /// </summary>

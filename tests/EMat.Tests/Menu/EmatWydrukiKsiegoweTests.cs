@@ -1363,5 +1363,118 @@ namespace EMat.Tests.Menu
                 Assert.Contains("60,00", printed);
             }
         }
+
+        /// <summary>
+        /// Wydruk dokumentów źródłowych in the layout of WERSJADOK (none: the first; 3: the third): the issue RW 12 of 38 lines
+        /// fills its page of 60 to line 56, and its sum of 1.777.777,77 reads in words over two lines. The totals would need line
+        /// 61, so they go to a next page ("c.d. str."), whose head rule meets the words line's divider.
+        /// </summary>
+        [Theory]
+        [InlineData(0)]
+        [InlineData(3)]
+        public void WydrukDokumentowZrodlowychStartsANewPageForTotalsWhoseWordsTakeTwoLines(int layout)
+        {
+            using (Operator.ProgramStart())
+            {
+                Operator.SignIn("EM: Wydruki dokumentów");
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                new TableSDok().CreateTable();
+                new TableSDokM().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                foreach (string table in new[] { "szakl", "smag", "sdok", "sdokm", "fenteren", "dokoper", "tran" })
+                    Sql("EMATSQL", "DELETE FROM " + table);
+                Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'WERSJADOK'");
+                if (layout != 0)
+                    Row("EMATSQL", "paremdod", "Program", "EMAT", "Rok_S", 2026, "Parametr", "WERSJADOK", "Typ", "N", "Numeryczny", layout);
+                WorkingMonth(2026, 3);
+                var plant = new TableSZakl();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD SIODMY";
+                plant.Insert();
+                var store = new TableSMag();
+                store.SyZak.SY_zakladu_Z = 7;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.NaMag.nazwa = "MAGAZYN DRUGI";
+                store.Insert();
+                var type = new TableSDok();
+                type.SyDok.SY_dokumentu_Z = "RW";
+                type.NaDok.Nazwa_dokumentu = "ROZCHOD WEWNETRZNY";
+                type.Insert();
+                var typeInStore = new TableSDokM();
+                typeInStore.SyZak.SY_zakladu_Z = 7;
+                typeInStore.SyMag.SY_magazynu_Z = 2;
+                typeInStore.SyDok.SY_dokumentu_Z = "RW";
+                typeInStore.Insert();
+                var header = new TableDokoper();
+                header.Rok.Rok = 2026;
+                header.Mies = 3;
+                header.SyZak.SY_zakladu_Z = 7;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "RW";
+                header.NrDok.NR_dokumentu = 12;
+                header.DzWyst = new DateTime(2026, 3, 6);
+                header.Insert();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "SRUBA-M8";
+                item.NaMat.NZ_asortymentu = "SRUBA M8";
+                item.Insert();
+                for (int lp = 1; lp <= 38; lp++)
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 7;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = 12;
+                    line.LpDow.Nr_kolejny = lp;
+                    line.FenviVo.SY_asortymentu_Z = "SRUBA-M8";
+                    line.Ilo.ilosc = 1m;
+                    line.CenaEw.Cena = lp < 38 ? 1m : 1777740.77m;
+                    line.WarEw.wartosc = line.CenaEw.Cena;
+                    line.Insert();
+                }
+
+                CalneLor_dokumentow_zr_VELRORIX.Pobieranie_dokum answered = null;
+                string printed;
+                try
+                {
+                    printed = PrintedBy("mainMenuEntryCalneLori_dokumentow_Wydruk_dokumentow_zrodlowych", () =>
+                    {
+                        var window = MenuJob.Window<CalneLor_dokumentow_zr_VELRORIX.Pobieranie_dokum>();
+                        if (window == null || window == answered || !Loaded(window) || !Settled(window))
+                            return false;
+                        if (answered != null && Ready(window))
+                        {
+                            Click(window.ButtonAnuluj);
+                            answered = window;
+                        }
+                        else if (answered == null && Steps(window, () => Later(window, () => Type(window.Editve_SyZak_SY_zakladu_Z, "7")),
+                            () => Later(window, () => Type(window.Editve_SyMag_SY_magazynu_Z, "2")), () => Later(window, () => Type(window.Editve_SyDok_SY_dokumentu_Z, "RW")),
+                            () => Later(window, () => Type(window.Editve_NrDok_od_NR_dokumentu, "12")), () => Later(window, () => Type(window.Editve_Nrdok_do_NR_dokumentu, "12")),
+                            () => Later(window, () => Click(window.ButtonOK))))
+                            answered = window;
+                        return false;
+                    });
+                }
+                finally
+                {
+                    Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'WERSJADOK'");
+                }
+
+                string[] lines = printed.Replace("\r", "").Split('\n');
+                int words = Array.FindIndex(lines, l => l.Contains("Słownie złotych:"));
+                int lastItem = Array.FindLastIndex(lines, l => l.Contains("SRUBA M8"));
+                Assert.True(words > 0, printed);
+                Assert.Equal(38, lines.Count(l => l.Contains("SRUBA M8")));
+                Assert.Contains(lines.Skip(lastItem).Take(words - lastItem), l => l.Contains("c.d. str."));
+                Assert.Contains("1.777.777,77", lines[words]);
+                int divider = lines[words].IndexOf('€');
+                Assert.NotEqual(lines[words - 1][divider - 1], lines[words - 1][divider]);
+            }
+        }
     }
 }

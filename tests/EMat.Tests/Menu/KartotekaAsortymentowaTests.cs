@@ -84,5 +84,65 @@ namespace EMat.Tests.Menu
             Assert.Equal("Podkladki", groupName);
             Assert.Empty(FormStack.Stack.Tasks);
         }
+
+        /// <summary>
+        /// F6 in the list prints the items of one kind in the wide layout: with the parameters' Norma on and no selling price,
+        /// each item's line carries its norm in the column headed Norma.
+        /// </summary>
+        [Fact]
+        public void F6PrintsTheNormOfEachItemUnderTheNormaHeading()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.DFenviVo = 6;
+            settings.Dl1Czl = 6;
+            settings.Norma.Tak_Nie_P = true;
+            settings.Insert();
+            new TableFenteren().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM fenteren").Execute();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "SRB010";
+            item.SyGrup.SY_GR_asortymentu_Z = "SRUBY";
+            item.NaMat.NZ_asortymentu = "Sruba M10";
+            item.RoAs.SY_RD_asortymentu_Z = "MAT";
+            item.Norma.NR_katalog_asortym = "PN-82105";
+            item.Insert();
+            new TableSGrup().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM sgrup").Execute();
+            new TableSRoAs().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM " + new TableSRoAs().GetName()).Execute();
+            var kind = new TableSRoAs();
+            kind.RoAs.SY_RD_asortymentu_Z = "MAT";
+            kind.Insert();
+            bool asked = false, printing = false;
+
+            string printed = Operator.PrintedBy("mainMenuEntryWyposazenie_Obsluga_zbiorow_Kartoteka_asortymentowa", () =>
+            {
+                var list = MenuJob.Window<Obsluga_wykazu>();
+                var print = MenuJob.Window<EMat.Kartoteka_asort_WYDR_PROG.Kartoteka_asort_WYDR_PROG>();
+                if (print != null)
+                {
+                    printing = true;
+                    Operator.Steps(print, () => Operator.Type(print.EditVE_RoAs_SY_RD_asortymentu_Z, "MAT"),
+                        () => Operator.TabOut(print.EditVE_RoAs_SY_RD_asortymentu_Z), () => Operator.Click(print.ButtonOK));
+                }
+                else if (list != null && !asked && Operator.Ready(list))
+                {
+                    asked = true;
+                    Operator.Key(list, Keys.F6);
+                }
+                else if (list != null && printing && list.Enabled)
+                {
+                    printing = false;
+                    Operator.Key(list, Keys.Escape);
+                }
+                return false;
+            });
+
+            Assert.Contains("Norma", printed);
+            Assert.Matches(@"1\s+SRB010\s+SRUBA M10\s.*PN-82105", printed);
+        }
     }
 }

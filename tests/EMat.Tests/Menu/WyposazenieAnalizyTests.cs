@@ -136,6 +136,41 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// All cost posts of all plants (kind A) over plants 7 and 11 to 22, each with a receipt at its post 10: the print runs over
+        /// pages of 60 lines (the printing parameters' page length), each page, its heading and its "c.d." line included, within them.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotDokumWypKeepsEachPageWithinThePageLength()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
+            {
+                Documents();
+                var plant = new TableSZakl();
+                for (int p = 11; p <= 22; p++)
+                {
+                    plant.SyZak.SY_zakladu_Z = p;
+                    plant.NaZak.nazwa = "ZAKLAD " + p;
+                    plant.Insert();
+                    Line("ZW", 100 + p, p, 3, p);
+                }
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
+                {
+                    var window = MenuJob.Window<EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                string[] pages = printed.Split('\f');
+                int[] lengths = pages.Select((page, i) => page.TrimEnd('\r', '\n').Split('\n').Length - (i == 0 ? 0 : 1)).ToArray();
+                Assert.True(pages.Length > 2 && lengths.All(n => n <= 60), string.Join(", ", lengths) + "\n" + printed);
+                Assert.Contains("ZAKLAD 22", printed);
+            }
+        }
+
+        /// <summary>
         /// A chosen person (kind D): the operator types plant 7, post 10 and the person 8103, whose receipt ZW 5 of 60,00 is
         /// printed without the other person's documents.
         /// </summary>

@@ -663,6 +663,35 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon.przesunięć min.mat.odp as above under FIFO (MetodyWyc 4), person 1 of cost centre 5 holding the 4 of E-2 in one
+        /// batch: the line 3 x 20,00 is taken from that batch of person 1, and the documents keep cost centre 5 and person 1 on
+        /// the issuing side.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMatOdpUnderFifoTakesTheLineFromTheIssuingPersonsBatch()
+        {
+            TransferBetweenPersons();
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 4");
+            new TableFIFOLIFOWyp().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fifoliwy WHERE SyZak = 7");
+            Row("EMATSQL", "fifoliwy", "Rok", 2031, "Mies", 5, "SyZak", 7, "StanKosz", 5, "MatOdp", 1, "FenviVo", "E-2", "DzPartii", "20250101",
+                "NrKol", 1, "CenaEw", 20m, "IBZOO", 4m, "WBZOO", 80m);
+            var seen = new List<string>();
+
+            bool guarded = TransferBetweenPersons(new[] { "3" }, false, seen, new List<string>());
+
+            var documents = Listed("EMATSQL", "SELECT SyStan, SyMOd, SyDok, NrDok FROM dokoperw WHERE SyZak = 7 ORDER BY SyStan");
+            var batches = Listed("EMATSQL", "SELECT StanKosz, MatOdp, FenviVo, NrKol, IBZOO, IxvaRaP, IxvaRaR FROM fifoliwy WHERE SyZak = 7 ORDER BY StanKosz, MatOdp, DzPartii, NrKol");
+            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp", "fifoliwy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "UPDATE paremat SET MetodyWyc = 3");
+            Assert.False(guarded);
+            Assert.Equal(new[] { "5,1,PW-,1", "6,2,PW+,1" }, documents);
+            Assert.Equal(new[] { "5,1,E-2,1,4,0,3", "6,2,E-2,1,0,3,0" }, batches);
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
         /// Dyspon.przesunięć min.mat.odp as above with one line 1 x 20,00, then F9 'Usuń dokument' on the lines' list and Tak:
         /// neither PW-/1 nor PW+/1 is kept, and each number goes back to its cost centre's equipment stack beside its next
         /// number 2, none to the stores' stack.

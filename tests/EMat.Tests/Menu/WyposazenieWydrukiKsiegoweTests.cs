@@ -536,6 +536,11 @@ namespace EMat.Tests.Menu
             Assert.Contains("500,00", printed);
             Assert.Contains("240,00", printed);
             Assert.Contains("740,00", printed);
+            // Every rule of the frame, the closing one too, ends in its corner at the frame's right edge.
+            var rules = printed.Replace("\r", "").Split('\n').Where(l => l.Contains("ťťťť")).Select(l => l.TrimEnd(' ')).ToList();
+            Assert.NotEmpty(rules);
+            Assert.All(rules, rule => Assert.NotEqual('ť', rule[rule.Length - 1]));
+            Assert.Single(rules.Select(rule => rule.Length).Distinct());
         }
 
         /// <summary>Wydruk dokumentów źródłowych of a purchase from contractor 5: the header's address line reads the contractor's postcode and city.</summary>

@@ -250,10 +250,9 @@ namespace EMat.TalreLio
 			// still run.
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
 			{
-				// The difference value uses IloIn as stored before the next line copies in the
-				// edited count. Example: book 10, stored count 12, price 2.50 gives WarRoz 5.00.
-				// Swapping these two lines changes which count WarRoz reflects.
-				tableInw.WarRoz.wartosc = (tableInw.IloIn.ilosc - tableInw.IloKs.ilosc) * tableInw.CenaEw.Cena;
+				// The difference value uses the edited count that the next line copies into IloIn.
+				// Example: book 10, counted 12, price 2.50 gives WarRoz 5.00.
+				tableInw.WarRoz.wartosc = (ve_IloIn.ilosc - tableInw.IloKs.ilosc) * tableInw.CenaEw.Cena;
 				tableInw.IloIn.ilosc = ve_IloIn.ilosc;
 
 				ZapiszROB();

@@ -126,12 +126,12 @@ namespace EMat.Przecena_PROG
         }
 
         /// <summary>
-        /// The line's value is taken off the running total whether or not the user confirms the
+        /// The line's value is taken off the running total only when the user confirms the
         /// deletion.
         /// </summary>
         private void RowFinalize()
         {
-            parent.parent.V_SUMA.wartosc = (parent.parent.V_SUMA.wartosc - parent.tablePrzecena.Wartosc.wartosc);
+            parent.parent.V_SUMA.wartosc = (parent.parent.V_SUMA.wartosc - (v_odp ? parent.tablePrzecena.Wartosc.wartosc : 0));
             if (v_odp)
             {
                 // On a yes answer F2 is queued so the calling screen reacts once this step

@@ -60,9 +60,8 @@ private void TaskInitialize() {
  KMPRuntime.Lang.Language.Str(this.parent.parent.v_Linia_nagl_str.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[] {
 }, new object[] {
 });
- // From here on v_NR_str_wydr holds v_dl_nagl_STRONY; the page number printed above is already in
- // the record.
- this.parent.parent.v_NR_str_wydr = this.parent.parent.v_dl_nagl_STRONY;
+ // From here on v_Nr_linii holds v_dl_nagl_STRONY, the lines the page header takes.
+ this.parent.parent.v_Nr_linii = this.parent.parent.v_dl_nagl_STRONY;
 }
 public virtual void Run() {
  this.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);

@@ -87,9 +87,9 @@ Language.Str(parent.parent.v_symbol_wydruku.Symbol_wydawnictwa, "UUUUUUUUU"),
 Language.Str(parent.parent.v_Linia_nagl_str.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},
 #line 135
 new object[] {}, new object[] {});
-        // After the header the page counter is set to the header length, so it then counts lines
+        // After the header the line counter is set to the header length, so it then counts lines
         // used on the page.
-        parent.parent.v_NR_str_wydr = parent.parent.v_dl_nagl_STRONY;
+        parent.parent.v_Nr_linii = parent.parent.v_dl_nagl_STRONY;
 
     }
 

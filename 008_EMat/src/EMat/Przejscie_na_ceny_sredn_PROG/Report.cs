@@ -173,10 +173,9 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 			// publication symbol in nine characters, and the header line. Reordering them breaks
 			// the printed layout.
 			parent.parent.IOPlik.Append(typeof(Report_NS_NS_1),new object[] {Language.Str(parent.parent.v_NR_str_wydr,"####"),Language.Str(Language.ToOldChar(12),"X"),Language.Str(parent.parent.v_symbol_wydruku.Symbol_wydawnictwa,"UUUUUUUUU"),Language.Str(parent.parent.v_Linia_nagl_str.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
-			// The counter is overwritten with v_dl_nagl_STRONY after the header is appended, so
-			// the page number just printed is not carried forward; the next page count starts from
-			// the header length value instead.
-			parent.parent.v_NR_str_wydr = (int) parent.parent.v_dl_nagl_STRONY;
+			// After the header the line counter holds the header length, so the page's lines are
+			// counted from below it; the page number stays for the next page.
+			parent.parent.v_Nr_linii = parent.parent.v_dl_nagl_STRONY;
 		}
 		public virtual void Run()
 		{

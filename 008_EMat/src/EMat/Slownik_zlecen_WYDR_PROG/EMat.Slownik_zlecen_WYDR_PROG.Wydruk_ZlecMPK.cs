@@ -228,6 +228,7 @@ namespace EMat.Slownik_zlecen_WYDR_PROG
             {
                 ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
                 ProgiTN_decyzja.Run("Czy przerwać drukowanie ?", false, true);
+                parent.parent.VS_Nacisnieto_ESC.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
             }
         }
         

@@ -703,8 +703,8 @@ V_Nagl_6.Linia_wydruku=ProgStopka_wydruku_EMAT_PROC.RET_Linia_1;
   }
   
   /// <summary>
-  /// On Esc the user is asked whether to stop printing. The answer is not read here. The loop stops
-  /// through the parent's Esc flag checked in RowLoadData.
+  /// On Esc the user is asked whether to stop printing. The answer goes to the parent's Esc flag,
+  /// which RowLoadData checks, so the loop stops there.
   /// </summary>
   private void RowFinalize()
   {
@@ -713,6 +713,7 @@ V_Nagl_6.Linia_wydruku=ProgStopka_wydruku_EMAT_PROC.RET_Linia_1;
     {
       ProgiTN_decyzja=ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
       ProgiTN_decyzja.Run("Czy przerwać drukowanie ?",false,true);
+      parent.VS_Nacisnieto_ESC.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
     }
   }
   

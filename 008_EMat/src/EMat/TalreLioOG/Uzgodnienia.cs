@@ -301,10 +301,9 @@ namespace EMat.TalreLioOG
 			// still run.
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
 			{
-				// The difference value uses IloIn as stored before the next line copies in the
-				// edited count. Example: book 10, stored count 12, price 2.50 gives WarRoz 5.00.
-				// Swapping these two lines changes which count WarRoz reflects.
-				tableInWyp.WarRoz.wartosc = (tableInWyp.IloIn.ilosc - tableInWyp.IloKs.ilosc) * tableInWyp.CenaEw.Cena;
+				// The difference value uses the edited count that the next line copies into IloIn.
+				// Example: book 10, counted 12, price 2.50 gives WarRoz 5.00.
+				tableInWyp.WarRoz.wartosc = (ve_IloIn.ilosc - tableInWyp.IloKs.ilosc) * tableInWyp.CenaEw.Cena;
 				tableInWyp.IloIn.ilosc = ve_IloIn.ilosc;
 
 				TaskLink_ROB = Link_ROB.Provide(this);
