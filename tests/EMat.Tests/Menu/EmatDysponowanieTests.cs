@@ -651,6 +651,55 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dysponowanie automat. zwrotów where the return ZW 1 of the base issue RW 1, made by automatic returns, is there
+        /// already and ZW not numbered there: the header as above with the return's number 1 typed; leaving it asks whether to
+        /// modify that return.
+        /// </summary>
+        [Fact]
+        public void AutomaticReturnsAskToModifyTheAutomaticReturnOfTheNumberGiven()
+        {
+            SignIn("EM: EMAT-Menu", "EM: Dysponowanie menu", "EM: Wersja 1.6");
+            ReturnStore();
+            var given = new TableDokoper();
+            given.Rok.Rok = 2031;
+            given.Mies = 3;
+            given.SyZak.SY_zakladu_Z = 7;
+            given.SyMag.SY_magazynu_Z = 1;
+            given.SyDok.SY_dokumentu_Z = "ZW";
+            given.NrDok.NR_dokumentu = 1;
+            given.DowodKth.Tresc = "RW 00701000001";
+            given.Auto_Zwrot.Tak_Nie_P = true;
+            given.Insert();
+            Sql("EMATSQL", "UPDATE sdokm SET Numeruj = 0 WHERE SyDok = 'ZW'");
+            var seen = new List<string>();
+            var header = ReturnHeader();
+            bool typed = false;
+            // The job is left to its guard once the first message has been answered.
+            MenuJob.Click("mainMenuEntryEMAT_Dysponowanie_Dysponowanie_automat_zwrotow", () =>
+            {
+                if (Read(seen) | Decide(seen, false) || seen.Count > 0)
+                    return seen.Count > 0;
+                var window = MenuJob.Window<EMat.Zwroty_glowka_AZW.Zwroty_glowka_AZW_1>();
+                // The return's number, not numbered by the store, is typed.
+                if (window != null && !typed && window.ActiveControl == window.EditVE_NrDok_Zwr_NR_dokumentu)
+                {
+                    typed = true;
+                    Type(window.EditVE_NrDok_Zwr_NR_dokumentu, "1");
+                }
+                else
+                    header(window);
+                return false;
+            }, 10);
+
+            foreach (string table in new[] { "fenrarix", "dokoper", "tran", "sdokm", "stosy" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Sql("EMATSQL", "DELETE FROM zwrot");
+            Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr IN ('SYDOKRWZW', 'SYDOKAUZW')");
+            Sql("FKDIR", "DELETE FROM MagicTPK");
+            Assert.Equal("Dokument już istnieje, był dysponowany", seen.FirstOrDefault()?.Split('&', '\n')[0]);
+        }
+
+        /// <summary>
         /// Dysponowanie automat. zwrotów on the base issue RW 1 (A-1 5 at 2,00 and A-2 3 at 4,00, the store's cards holding the
         /// issue's dispositions 5 and 3): the header as above up to OK, then the lines' window shows the issue's lines; on A-1
         /// the operator types 2 as the quantity returned and presses Enter, Down to A-2, types 1, Enter, Tab (the return's

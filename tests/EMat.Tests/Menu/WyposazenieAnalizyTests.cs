@@ -171,6 +171,38 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// All cost posts (kind A) of plant 7, posts 11 to 22 each with receipts of two persons, so that each post prints its own
+        /// receipts and issues totals: each page stays within the page length of 60 lines.
+        /// </summary>
+        [Fact]
+        public void SyntetSpecyfObrotDokumWypKeepsPagesOfPostsWithTwoPersonsWithinThePageLength()
+        {
+            string[] names;
+            using (Redirected(out names, typeof(TableParEmat), typeof(TableSZakl), typeof(TableStanKosz), typeof(TableSMod), typeof(TableTranWyp), typeof(TableSDokW), typeof(TableROB_Spec_obr_dok_wyp), typeof(TableDokOperWyp)))
+            {
+                Documents();
+                for (int post = 11; post <= 22; post++)
+                {
+                    Line("ZW", 100 + post, post, 3, 7, post, 5);
+                    Line("ZW", 200 + post, post, 3, 7, post, 6);
+                }
+
+                string printed = PrintedBy("mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp", () =>
+                {
+                    var window = MenuJob.Window<EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG>();
+                    if (Loaded(window) && Settled(window))
+                        Steps(window, () => RunEvent(window, EventDefs.EventUserAction1));
+                    return false;
+                });
+
+                string[] pages = printed.Split('\f');
+                int[] lengths = pages.Select((page, i) => page.TrimEnd('\r', '\n').Split('\n').Length - (i == 0 ? 0 : 1)).ToArray();
+                Assert.True(pages.Length > 2 && lengths.All(n => n <= 60), string.Join(", ", lengths) + "\n" + printed);
+                Assert.Contains("Razem przychody na stanowisku", printed);
+            }
+        }
+
+        /// <summary>
         /// A chosen person (kind D): the operator types plant 7, post 10 and the person 8103, whose receipt ZW 5 of 60,00 is
         /// printed without the other person's documents.
         /// </summary>

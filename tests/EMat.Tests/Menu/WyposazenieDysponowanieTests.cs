@@ -714,6 +714,75 @@ namespace EMat.Tests.Menu
         }
 
         /// <summary>
+        /// Dyspon.przesunięć min.mat.odp: Zoom on the line's empty item opens the cards' list on E-2; F4 (new card) on the next
+        /// card E-3, then Anuluj in the card's window: the list opens again where it was asked, on E-2, not on E-3.
+        /// </summary>
+        [Fact]
+        public void DysponPrzesuniecMinMatOdpNewCardCancelledKeepsTheItemAsked()
+        {
+            TransferBetweenPersons();
+            Row("EMATSQL", "kawyp", "SyZak", 7, "SyStan", 5, "SyMOd", 1, "FenviVo", "E-3", "NaMat", "PILA", "CenaEw", 30m);
+            var header = new Dictionary<string, string> { { "Editve_StnW_Konto_anal_", "5" }, { "Editve_TrescW_Tresc", "PRZEKAZANIE" },
+                { "Editve_StnP_Konto_anal_", "6" } };
+            var seen = new List<string>();
+            var stood = new List<string>();
+            int tick = 0;
+
+            bool guarded = MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp", () =>
+            {
+                var window = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>();
+                var list = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.Wydajacy_poz_>();
+                var adding = MenuJob.Window<EMat.Dyspon_przes_m_mat_odp_PROG.DopiszModyf>();
+                var cards = MenuJob.Window<SydaTia.KartotekaList>();
+                var card = MenuJob.Window<EMat.Kartoteka_wypos_F4_F5_PROC.Kartoteka_wypos_F4_F5_PROC>();
+                if (Read(seen) || Decide(seen, true) || ++tick % 5 != 0)
+                    return false;
+                if (cards != null)
+                {
+                    stood.Add((string)cards.Cards.CurrentRow.Cells[0].Value);
+                    Key(cards, stood.Count == 1 ? Keys.Down : Keys.Escape);
+                    if (stood.Count == 1)
+                        Key(cards, Keys.F4);
+                    return false;
+                }
+                Form top = (Form)card ?? (Form)adding ?? (Form)list ?? window;
+                if (top == null || !Loaded(top) || !Settled(top))
+                    return false;
+                Control focused = top;
+                while (focused is ContainerControl cc && cc.ActiveControl != null)
+                    focused = cc.ActiveControl;
+                string value;
+                if (card != null)
+                    Click((Button)card.Controls.Find("ButtonAnuluj", true)[0]);
+                else if (adding != null)
+                {
+                    if (stood.Count == 0)
+                        RunEvent(adding, EventDefs.EventZoom);
+                    else
+                        Click(adding.ButtonAnuluj);
+                }
+                else if (list != null)
+                    Click(list.ButtonKoniec);
+                else if (stood.Count > 0)
+                    Later(window, window.Close);
+                else if (focused is Button)
+                    Click((Button)focused);
+                else
+                {
+                    if (header.TryGetValue(focused.Name, out value))
+                        Type(focused, value);
+                    Keystroke(focused, Keys.Tab);
+                }
+                return false;
+            }, 90);
+
+            foreach (string table in new[] { "kawyp", "dokoperw", "tranwyp", "stosywyp" })
+                Sql("EMATSQL", "DELETE FROM " + table + " WHERE SyZak = 7");
+            Assert.False(guarded, string.Join(" / ", seen));
+            Assert.Equal(new[] { "E-2", "E-2" }, stood);
+        }
+
+        /// <summary>
         /// Runs Dyspon.przesunięć min.mat.odp from its entry as in the tests above, with lines of E-2 at 20,00 of the quantities
         /// given, and leaves the lines' list with Koniec, or with F9 where deleted; the messages and questions go into seen, a
         /// field typed without the cursor into cursorless. True where the guard ended the job.

@@ -317,5 +317,72 @@ namespace EMat.Tests.Menu
             Assert.Equal(2, seen.Count);
             Sql("EMATSQL", "DELETE FROM dokoperw");
         }
+
+        /// <summary>
+        /// Przekazanie na kart.wyposaż. of plant 7's one RW of May, whose line has its equipment card but neither the document nor
+        /// the line names an offset account: the transfer stops and says why.
+        /// </summary>
+        [Fact]
+        public void PrzekazanieNaKartWyposazSaysTheOffsetAccountIsMissingForALineWithItsCard()
+        {
+            SignIn("EM: Przekazanie na kartoteki");
+            WorkingMonth(2031, 5);
+            foreach (var create in new Action[] { new TableSZakl().CreateTable, new TableSDokW().CreateTable, new TableSDokWyp().CreateTable, new TableStanKosz().CreateTable,
+                new TableDokOperWyp().CreateTable, new TableTranWyp().CreateTable, new TableKaWyp().CreateTable })
+                create();
+            foreach (string table in new[] { "szakl", "sdokw", "sdokwyp", "stankosz", "dokoperw", "tranwyp", "kawyp" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 7;
+            plant.Insert();
+            var post = new TableStanKosz();
+            post.SyZak.SY_zakladu_Z = 7;
+            post.SyStan.Konto_anal_ = 10;
+            post.Insert();
+            var type = new TableSDokW();
+            type.SyDok.SY_dokumentu_Z = "RW";
+            type.Rozch.Plus_minus_P = "-";
+            type.Insert();
+            var typeAt = new TableSDokWyp();
+            typeAt.SyZak.SY_zakladu_Z = 7;
+            typeAt.SyStan.Konto_anal_ = 10;
+            typeAt.SyDok.SY_dokumentu_Z = "RW";
+            typeAt.Insert();
+            var doc = new TableDokOperWyp();
+            doc.Rok.Rok = 2031;
+            doc.Mies = 5;
+            doc.SyZak.SY_zakladu_Z = 7;
+            doc.SyStan.Konto_anal_ = 10;
+            doc.SyMOd.Konto_anal_ = 5;
+            doc.SyDok.SY_dokumentu_Z = "RW";
+            doc.NrDok.NR_dokumentu = 1;
+            doc.Potw.Tak_Nie_P = true;
+            doc.Akcept.Tak_Nie_P = true;
+            doc.Insert();
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2031;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 7;
+            line.SyStan.Konto_anal_ = 10;
+            line.SyMOd.Konto_anal_ = 5;
+            line.SyDok.SY_dokumentu_Z = "RW";
+            line.NrDok.NR_dokumentu = 1;
+            line.FenviVo.SY_asortymentu_Z = "W0001";
+            line.Insert();
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 7;
+            card.SyStan.Konto_anal_ = 10;
+            card.SyMOd.Konto_anal_ = 5;
+            card.FenviVo.SY_asortymentu_Z = "W0001";
+            card.Insert();
+
+            var seen = Job<EMat.Przekazanie_na_kart_wyp_PROG.Zaklady>("mainMenuEntryWyposazenie_Ksiegowanie_Przekazanie_na_kart_wyposaz_", question => true, null,
+                range => Click(range.ButtonOK));
+
+            foreach (string table in new[] { "dokoperw", "tranwyp", "kawyp", "sdokwyp", "stankosz" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            Assert.Contains(seen, m => m.StartsWith("Brak konta przeciwstawnego do konta zapasowego"));
+            Assert.DoesNotContain(seen, m => m.StartsWith("Brak kartoteki wyposażenia"));
+        }
     }
 }

@@ -188,6 +188,44 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "1 10 PZ", "2 10 WZ" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyDok FROM sdokwyp ORDER BY SyZak, SyStan, SyDok").Select(r => string.Join(" ", r)).ToArray());
         }
 
+        /// <summary>Drukuj (F6): a shortage document prints as Niedobór inwentaryzacyjny and a surplus document as Nadwyżka inwentaryzacyjna.</summary>
+        [Fact]
+        public void F6PrintsShortageAndSurplusDocumentsUnderTheirOwnKind()
+        {
+            SignIn("EM: Wyposażenie", "EM: Osługa zbiorów", EMat.Const.AccessRights.EM_SLDOKMG);
+            new TableSDokWyp().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableStanKosz().CreateTable();
+            new TableSDokW().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sdokwyp");
+            Sql("EMATSQL", "DELETE FROM sdokw WHERE SyDok IN ('N1', 'W1')");
+            DocumentOnPost(1, 10, "N1");
+            DocumentOnPost(1, 10, "W1");
+            Row("EMATSQL", "sdokw", "SyDok", "N1", "Rozch", "-", "Nied", true);
+            Row("EMATSQL", "sdokw", "SyDok", "W1", "Przych", "+", "Nadw", true);
+            int tasks = -1, ticks = 0;
+
+            // F6 runs the print inside the list's task; once it has left the stack, Esc leaves the list.
+            string printed = PrintedBy("mainMenuEntryWyposazenie_Obsluga_zbiorow_Dokum_zrodlowe_na_stan_koszt_", () =>
+            {
+                var list = MenuJob.Window<EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu>();
+                if (tasks < 0 && Ready(list))
+                {
+                    tasks = FormStack.Stack.Tasks.Length;
+                    Key(list, System.Windows.Forms.Keys.F6);
+                }
+                else if (tasks >= 0 && ++ticks > 4 && list != null && list.Enabled && FormStack.Stack.Tasks.Length == tasks)
+                {
+                    tasks = int.MaxValue;
+                    Key(list, System.Windows.Forms.Keys.Escape);
+                }
+                return false;
+            });
+
+            Assert.Matches(@"N1[^\n]*Niedobór inwentaryzacyjny", printed);
+            Assert.Matches(@"W1[^\n]*Nadwyżka inwentaryzacyjna", printed);
+        }
+
         /// <summary>Nowy (F4): the new document of a post opens in its window; typed and confirmed with OK, it is written for the post.</summary>
         [Fact]
         public void F4WritesTheNewDocumentOfThePost()

@@ -852,11 +852,13 @@ namespace EMat.Kartoteka_magazynWYP_F5_NEW {
 					// Language.Val with "##" reads the two-character price marker as a number; the
 					// cast to int drops any fraction.
 					ve_WyrCen.wyroznik_ceny_Z=(int)Language.Val(Strings.SSubstring(v_Wynik,23,2),"##");
-					// The item and price marker are copied to the RET fields as well as the
-					// working ve fields, so the caller sees the reply even when no branch below
-					// overwrites them.
-					RET_FenviVo.SY_asortymentu_Z=Strings.SSubstring(v_Wynik,3,20);
-					RET_WyrCen_.wyroznik_ceny_Z=(int)Language.Val(Strings.SSubstring(v_Wynik,23,2),"##");
+					// Except on an F4 reply, the item and price marker are copied to the RET fields
+					// as well as the working ve fields, so the caller sees the reply even when no
+					// branch below overwrites them. On F4 the RET fields keep the caller's item.
+					if (!(Strings.StrEquals(v_Dwa_znaki,"F4"))) {
+						RET_FenviVo.SY_asortymentu_Z=Strings.SSubstring(v_Wynik,3,20);
+						RET_WyrCen_.wyroznik_ceny_Z=(int)Language.Val(Strings.SSubstring(v_Wynik,23,2),"##");
+					}
 					ve_SyGrup.SY_GR_asortymentu_Z=Strings.SSubstring(v_Wynik,25,6);
 					ve_NaMat.NZ_asortymentu=Strings.SSubstring(v_Wynik,31,35);
 				}

@@ -325,6 +325,7 @@ namespace EMat.Materialnie_odpowiedz_SL
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
 			if (ProgiZapisz_START_pozycja_menu_PR != null) ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
 			if (ProgCzy_MONITOR_EMAT_PROC != null) ProgCzy_MONITOR_EMAT_PROC.ProcessKeys(sendKeyBack);
 			if (ProgiZapisz_STOP_pozycja_menu_PR != null) ProgiZapisz_STOP_pozycja_menu_PR.ProcessKeys(sendKeyBack);

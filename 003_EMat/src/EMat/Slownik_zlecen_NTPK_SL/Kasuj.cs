@@ -340,7 +340,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         if (this.ProgiCentr != null)
           this.ProgiCentr.Terminate();
         this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
-        this.ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
+        this.ProgiCentr.Run("Proszę czekać - sprawdzam możliwość usunięcia ...");
       }
       return;
     }

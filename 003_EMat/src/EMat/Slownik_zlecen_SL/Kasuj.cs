@@ -410,7 +410,7 @@ namespace EMat.Slownik_zlecen_SL {
 			if ((V_Odpowiedz && !(V_Koniec.Tak_Nie_P))) {
 				if ((ProgiCentr != null)) ProgiCentr.Terminate();
 				ProgiCentr = (IiCentr)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
-				ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
+				ProgiCentr.Run("Proszę czekać - sprawdzam możliwość usunięcia ...");
 			}
 			
 		}

@@ -474,7 +474,7 @@ namespace EMat.Zwroty_glowka_AZW
 			{
 				/*TAB21 Globals.C zmien dokument Globals*/if (v_mod_dok_Zwr==false && parent.RET_Glowka==false)
 				{
-					/*LNK906:VE_NrDok_Zwr.NR_dokumentu*/if (v_jest_dokoper_Zwr==true && !(Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc)))
+					/*LNK906:VE_NrDok_Zwr.NR_dokumentu*/if (v_jest_dokoper_Zwr==true && tableDokoperLink387.Auto_Zwrot.Tak_Nie_P==false && !(Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc)))
 					{
 						/*PRG553:ProgiKomunikatVerify_PROC.Run*/if (direction)
 						{

@@ -431,8 +431,9 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
             }
             if (tabIndex == EditVE_NrDok_Zwr_NR_dokumentu.TabIndex + 1) {
                 if (!v_mod_dok_Zwr && !parent.RET_Glowka) {
-                    // A return number that already exists in the operations table is rejected.
-                    if (v_jest_dokoper_Zwr && !Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)) {
+                    // A return number that already exists in the operations table, and was not
+                    // made by automatic returns, is rejected.
+                    if (v_jest_dokoper_Zwr && !tableDokoperLink372.Auto_Zwrot.Tak_Nie_P && !Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)) {
                         if (direction) {
                             if (direction) {
                                 ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);

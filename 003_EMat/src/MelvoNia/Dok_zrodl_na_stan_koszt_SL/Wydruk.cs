@@ -937,8 +937,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
       if (tableSDokWLink20.Nied.Tak_Nie_P)
       {
         {
-          // (368) line: />V_Rodz_dok/Linia_wydruku = Nadwyżka inwentaryzacyjna
-          V_Rodz_dok.Linia_wydruku = "Nadwyżka inwentaryzacyjna";
+          // (368) line: />V_Rodz_dok/Linia_wydruku = Niedobór inwentaryzacyjny
+          V_Rodz_dok.Linia_wydruku = "Niedobór inwentaryzacyjny";
         }
       }
       // (369) line: /endif
@@ -946,8 +946,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
       if (tableSDokWLink20.Nadw.Tak_Nie_P)
       {
         {
-          // (371) line: />V_Rodz_dok/Linia_wydruku = Niedobór inwentaryzacyjny
-          V_Rodz_dok.Linia_wydruku = "Niedobór inwentaryzacyjny";
+          // (371) line: />V_Rodz_dok/Linia_wydruku = Nadwyżka inwentaryzacyjna
+          V_Rodz_dok.Linia_wydruku = "Nadwyżka inwentaryzacyjna";
         }
       }
       // (372) line: /endif

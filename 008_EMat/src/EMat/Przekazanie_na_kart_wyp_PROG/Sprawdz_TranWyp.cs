@@ -280,7 +280,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				&& (tableTranWyp.Konto1.Konto_synt_ == 0
 				&& tableTranWyp.Konto2.Konto_subs_ == 0
 				&& tableTranWyp.Konto3.Konto_anal_ == 0)
-				&& !v_jestKaWyp
+				&& v_jestKaWyp
 			)
 			{
 				this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);

@@ -1091,7 +1091,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
             // A "from" code of 0 means all plants or all cost centres. Only the "from" values
             // appear in the title.
             this.parent.parent.v_Nagl3.Linia_wydruku = (this.parent.parent.parent.ve_SyZak_od.SY_zakladu_Z == 0 ? @"Wszystkie zakłady" : @"Zakład " + Language.Str(this.parent.parent.parent.ve_SyZak_od.SY_zakladu_Z, @"3P0Z0")) + ", " + (this.parent.parent.parent.ve_SyStan_od.Konto_anal_ == 0 ? @"wszystkie stanowiska" : @"magazyn od " + Language.Str(this.parent.parent.parent.ve_SyStan_od.Konto_anal_, @"2P0Z0"));
-            this.parent.parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"W") ? @"Dla wszystkich dokumentów" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"Z") ? @"Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"P") ? @"Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"P") ? @"Dokumenty zadysponowane niepotwierdzone" : @"????";
+            this.parent.parent.v_Nagl4.Linia_wydruku = Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"W") ? @"Dla wszystkich dokumentów" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"Z") ? @"Dokumenty zaksięgowane na kartoteki" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"P") ? @"Dokumenty potwierdzone niezaksięgowane" : Strings.StrEquals(this.parent.parent.parent.ve_Dokumenty, @"N") ? @"Dokumenty zadysponowane niepotwierdzone" : @"????";
             // Each title is centred separately by a new Centruj_tekst_PROC instance, given half
             // the print width (136 → 68). Each call replaces this field, so Terminate, CloseForm
             // and ProcessKeys reach only the last instance.
@@ -1295,6 +1295,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 
                     this.IOWydruk.Append(typeof(Report_MojWydruk_Razem_przychody_dla_stanowiska), new object[] { Language.Str(this.v_PRZ_OPR_STAN.wartosc, "N############.##C"), Language.Str(this.v_PRZ_BIE_STAN.wartosc, "N############.##C") }, new object[0], new object[0]);
                     this.IOWydruk.Append(typeof(Report_MojWydruk_Razem_rozchody_dla_stanowiska), new object[] { Language.Str(this.v_ROZ_OPR_STAN.wartosc, "N############.##C"), Language.Str(this.v_ROZ_BIE_STAN.wartosc, "N############.##C") }, new object[0], new object[0]);
+                    this.parent.parent.vs_Nr_linii = this.parent.parent.vs_Nr_linii + 2;
                 }
 
                 if (!this.vs_pocz_str && this.parent.parent.vs_Nr_linii + 2 <= this.parent.parent.vs_Dlug_strony.DL_strony_wydruku)
