@@ -136,7 +136,7 @@ namespace EMat.Tests.Menu
                 else if (list != null && printing && list.Enabled)
                 {
                     printing = false;
-                    Operator.Key(list, Keys.Escape);
+                    list.Close();
                 }
                 return false;
             });

@@ -277,6 +277,7 @@ namespace EMat.Tests.Menu
         /// <summary>The parameters' setting that the program works with the new chart of accounts (NOWETPK), for every year.</summary>
         public static void NewChartOfAccounts()
         {
+            new ViewMagicTPK().CreateTable();
             new TableParametry().CreateTable();
             Sql("EMATSQL", "DELETE FROM paremdod WHERE Parametr = 'NOWETPK'");
             foreach (int year in new[] { 0, 2026 })
